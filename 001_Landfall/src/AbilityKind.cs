@@ -1,0 +1,7 @@
+public enum AbilityKind
+{
+	BoardBoost,
+	Slomo,
+	Grapple,
+	Fly
+}

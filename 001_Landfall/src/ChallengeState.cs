@@ -1,0 +1,8 @@
+public enum ChallengeState
+{
+	Pregame,
+	Game,
+	Won,
+	Lost,
+	Neutral
+}

@@ -1,0 +1,9 @@
+public enum CurveAnimationType
+{
+	Scale,
+	Position,
+	RectPosition,
+	Rotation,
+	Value,
+	RectScale
+}

@@ -1,0 +1,6 @@
+public enum CurveAnimationUse
+{
+	In,
+	Out,
+	Boop
+}

@@ -1,0 +1,5 @@
+public struct DecalFaderData
+{
+    public float FadeValue;
+    public float FadeDistance;
+}

@@ -1,0 +1,5 @@
+public struct DroppedObjectState
+{
+    public bool HasLanded;
+    public bool IsHovering;
+}

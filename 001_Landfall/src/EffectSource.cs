@@ -1,0 +1,10 @@
+public enum EffectSource
+{
+	Coin,
+	Item,
+	Purchase,
+	Character,
+	Environment,
+	Obstacle,
+	FragmentModifier
+}

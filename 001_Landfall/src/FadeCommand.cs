@@ -1,0 +1,5 @@
+public struct FadeCommand
+{
+    public int Index;
+    public float FadeValue;
+}

@@ -1,0 +1,6 @@
+using Unity.Mathematics;
+using UnityEngine;
+
+public class Formation : MonoBehaviour
+{
+}

@@ -1,0 +1,5 @@
+public enum GiveItemType
+{
+	Specific,
+	Random
+}

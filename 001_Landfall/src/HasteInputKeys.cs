@@ -1,0 +1,4 @@
+public enum HasteInputKeys
+{
+	OpenMenu = 0
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Landfall.Haste;
+
+[Serializable]
+public class CameraShakeEvent : ILineEvent
+{
+	public void PlayEvent(Interaction interaction)
+	{
+	}
+}

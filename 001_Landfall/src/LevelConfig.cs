@@ -1,0 +1,11 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Groups several generation configs together in a serializable wrapper.
+/// </summary>
+[Serializable]
+public class LevelConfig
+{
+	public LevelGenConfig[] configs;
+}

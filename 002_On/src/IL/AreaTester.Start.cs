@@ -1,0 +1,23 @@
+using System;
+using System.Reflection;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+using MonoMod.Utils;
+using MonoMod.Cil;
+using Mono.Cecil.Cil;
+using Mono.Cecil;
+
+namespace IL;
+
+public static partial class AreaTester {
+    /// <summary>
+    /// Adding a manipulator rewrites the IL of the parameterless instance Start; removal needs the
+    /// same delegate instance that was added.
+    /// </summary>
+    public static event ILContext.Manipulator Start
+    {
+      // The empty type array limits the match to the overload with no parameters.
+      add => HookEndpointManager.Modify(typeof(global::AreaTester).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::AreaTester).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+    }
+}

@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Reflection;
+using UnityEngine;
+using Boxophobic.StyledGUI;
+using Mono.Cecil;
+using Mono.Cecil.Cil;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour.HookGen;
+using Boxophobic.Utils;
+using Random = UnityEngine.Random;
+using On.Boxophobic.StyledGUI;
+using IL.Boxophobic.Utils;
+
+namespace IL.Boxophobic.StyledGUI
+{
+    /// <summary>
+    /// IL-edit events for the three StyledText constructors: parameterless, alignment only, and
+    /// alignment with top and down.
+    /// </summary>
+    public static class StyledText
+    {
+        public static event ILContext.Manipulator ctor
+        {
+            add
+            {
+                // An empty Type[] selects only a constructor with no parameters. A constructor
+                // whose parameters are all optional is not matched.
+                HookEndpointManager.Modify<On.Boxophobic.StyledGUI.StyledText.hook_ctor>(typeof(global::Boxophobic.StyledGUI.StyledText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Unmodify<On.Boxophobic.StyledGUI.StyledText.hook_ctor>(typeof(global::Boxophobic.StyledGUI.StyledText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            }
+        }
+
+        public static event ILContext.Manipulator ctor_TextAnchor
+        {
+            add
+            {
+                // TextAnchor is a UnityEngine enum. The lookup needs typeof(TextAnchor), because
+                // typeof(int) would not match even though the enum is int-backed.
+                HookEndpointManager.Modify<On.Boxophobic.StyledGUI.StyledText.hook_ctor_TextAnchor>(typeof(global::Boxophobic.StyledGUI.StyledText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(TextAnchor) }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Unmodify<On.Boxophobic.StyledGUI.StyledText.hook_ctor_TextAnchor>(typeof(global::Boxophobic.StyledGUI.StyledText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(TextAnchor) }, null), value);
+            }
+        }
+
+        public static event ILContext.Manipulator ctor_TextAnchor_float_float
+        {
+            add
+            {
+                // Order matters: TextAnchor first, then the two floats. The same types in another
+                // order describe a different signature.
+                HookEndpointManager.Modify<On.Boxophobic.StyledGUI.StyledText.hook_ctor_TextAnchor_float_float>(typeof(global::Boxophobic.StyledGUI.StyledText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(TextAnchor), typeof(float), typeof(float) }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Unmodify<On.Boxophobic.StyledGUI.StyledText.hook_ctor_TextAnchor_float_float>(typeof(global::Boxophobic.StyledGUI.StyledText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(TextAnchor), typeof(float), typeof(float) }, null), value);
+            }
+        }
+    }
+}
+namespace On.Boxophobic.StyledGUI
+{
+    public static class StyledText
+    {
+        /// <summary>
+        /// Detour events for StyledText. Each event detours only the overload its Type[] selects.
+        /// </summary>
+        public static event hook_ctor ctor
+        {
+            add
+            {
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Boxophobic.StyledGUI.StyledText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Boxophobic.StyledGUI.StyledText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            }
+        }
+
+        public static event hook_ctor_TextAnchor ctor_TextAnchor
+        {
+            add
+            {
+                // The add and remove lookups must use the same Type[] so that removal finds the
+                // detour installed here.
+                HookEndpointManager.Add<hook_ctor_TextAnchor>(typeof(global::Boxophobic.StyledGUI.StyledText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(TextAnchor) }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_ctor_TextAnchor>(typeof(global::Boxophobic.StyledGUI.StyledText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(TextAnchor) }, null), value);
+            }
+        }
+
+        public static event hook_ctor_TextAnchor_float_float ctor_TextAnchor_float_float
+        {
+            add
+            {
+                HookEndpointManager.Add<hook_ctor_TextAnchor_float_float>(typeof(global::Boxophobic.StyledGUI.StyledText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(TextAnchor), typeof(float), typeof(float) }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_ctor_TextAnchor_float_float>(typeof(global::Boxophobic.StyledGUI.StyledText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(TextAnchor), typeof(float), typeof(float) }, null), value);
+            }
+        }
+
+        /// <summary>
+        /// In every hook, orig and self come first, and the remaining parameters follow the
+        /// constructor's order.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Boxophobic.StyledGUI.StyledText self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor_TextAnchor(orig_ctor_TextAnchor orig, global::Boxophobic.StyledGUI.StyledText self, TextAnchor alignment);
+
+        /// <summary>
+        /// top and down arrive as the caller gave them. A hook can change them before passing them
+        /// on to orig.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor_TextAnchor_float_float(orig_ctor_TextAnchor_float_float orig, global::Boxophobic.StyledGUI.StyledText self, TextAnchor alignment, float top, float down);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Boxophobic.StyledGUI.StyledText self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor_TextAnchor(global::Boxophobic.StyledGUI.StyledText self, TextAnchor alignment);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor_TextAnchor_float_float(global::Boxophobic.StyledGUI.StyledText self, TextAnchor alignment, float top, float down);
+
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour.HookGen;
+
+namespace IL.JetBrains.Annotations {
+    /// <summary>
+    /// Rewrites the compiled body of the same constructor that the On events wrap.
+    /// </summary>
+    public static class InvokerParameterNameAttribute {
+        public static event ILContext.Manipulator ctor {
+            // The lookup must match the On class so both hook kinds reach the same constructor.
+            add {
+                HookEndpointManager.Modify<On.JetBrains.Annotations.InvokerParameterNameAttribute.hook_ctor>(typeof(global::JetBrains.Annotations.InvokerParameterNameAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+            }
+            // Detaching requires the exact manipulator instance that was attached.
+            remove {
+                HookEndpointManager.Unmodify<On.JetBrains.Annotations.InvokerParameterNameAttribute.hook_ctor>(typeof(global::JetBrains.Annotations.InvokerParameterNameAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+            }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+namespace IL.UnityEngine.Rendering.PostProcessing {
+    /// <summary>
+    /// IL edit events for WaveformMonitor. A manipulator changes the instructions of the method
+    /// body instead of wrapping the call.
+    /// </summary>
+    public static class WaveformMonitor {
+        /// <summary>
+        /// The generic argument is the On hook delegate for the same constructor, so both kinds of
+        /// subscription name one target. The lookup is instance, any visibility, no parameters.
+        /// </summary>
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Rendering.PostProcessing.WaveformMonitor.hook_ctor>(typeof(global::UnityEngine.Rendering.PostProcessing.WaveformMonitor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Rendering.PostProcessing.WaveformMonitor.hook_ctor>(typeof(global::UnityEngine.Rendering.PostProcessing.WaveformMonitor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+        /// <summary>
+        /// Unsubscribing requires the manipulator instance that was subscribed. Any rewrite must
+        /// still leave a bool on the stack at every return.
+        /// </summary>
+        public static event global::MonoMod.Cil.ILContext.Manipulator ShaderResourcesAvailable { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Rendering.PostProcessing.WaveformMonitor.hook_ShaderResourcesAvailable>(typeof(global::UnityEngine.Rendering.PostProcessing.WaveformMonitor).GetMethod("ShaderResourcesAvailable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)}, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Rendering.PostProcessing.WaveformMonitor.hook_ShaderResourcesAvailable>(typeof(global::UnityEngine.Rendering.PostProcessing.WaveformMonitor).GetMethod("ShaderResourcesAvailable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)}, null), value); }
+        /// <summary>
+        /// Matched by name with exactly one PostProcessRenderContext parameter. Inserted or removed
+        /// instructions change Render for every caller.
+        /// </summary>
+        public static event global::MonoMod.Cil.ILContext.Manipulator Render { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Rendering.PostProcessing.WaveformMonitor.hook_Render>(typeof(global::UnityEngine.Rendering.PostProcessing.WaveformMonitor).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)}, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Rendering.PostProcessing.WaveformMonitor.hook_Render>(typeof(global::UnityEngine.Rendering.PostProcessing.WaveformMonitor).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)}, null), value); }
+        /// <summary>
+        /// No-parameter lookup. The edited body must still return a bool at each return point, as
+        /// the signature requires.
+        /// </summary>
+        public static event global::MonoMod.Cil.ILContext.Manipulator NeedsHalfRes { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Rendering.PostProcessing.WaveformMonitor.hook_NeedsHalfRes>(typeof(global::UnityEngine.Rendering.PostProcessing.WaveformMonitor).GetMethod("NeedsHalfRes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Rendering.PostProcessing.WaveformMonitor.hook_NeedsHalfRes>(typeof(global::UnityEngine.Rendering.PostProcessing.WaveformMonitor).GetMethod("NeedsHalfRes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+        /// <summary>
+        /// OnDisable is void, so rewritten code must return with an empty evaluation stack.
+        /// </summary>
+        public static event global::MonoMod.Cil.ILContext.Manipulator OnDisable { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.Rendering.PostProcessing.WaveformMonitor.hook_OnDisable>(typeof(global::UnityEngine.Rendering.PostProcessing.WaveformMonitor).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.Rendering.PostProcessing.WaveformMonitor.hook_OnDisable>(typeof(global::UnityEngine.Rendering.PostProcessing.WaveformMonitor).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+    }
+}

@@ -1,0 +1,19 @@
+#pragma warning disable CS0109   // Disable warning about new keyword not required
+#pragma warning disable CS1591   // Disable warning about missing XML comments
+#pragma warning disable CS0626   // Disable warning about missing implementation for extern functions
+using System.ComponentModel;
+using MonoMod;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour;
+
+namespace On {
+    /// <summary>
+    /// The job Execute is hooked per index, with the struct passed by ref.
+    /// </summary>
+    public static class BiomeTypeTextureGenerationJob { // On.BiomeTypeTextureGenerationJob
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Execute(ref global::BiomeTypeTextureGenerationJob self, int index);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Execute(orig_Execute orig, ref global::BiomeTypeTextureGenerationJob self, int index);
+    }
+}

@@ -1,0 +1,45 @@
+using System.ComponentModel;
+using BurstLibNoise;
+using Unity.Collections;
+
+namespace On.BurstLibNoise.Operator
+{
+    /// <summary>
+    /// Hook signatures for the multiplication operator over two inputs, lhs and rhs.
+    /// </summary>
+    public static class Multiply
+    {
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate float hook_GetBurstValue(orig_GetBurstValue orig, float x, float y, float z, NativeArray<ModuleData> data, int dataIndex);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate ModuleData hook_GetData(orig_GetData orig, global::BurstLibNoise.Operator.Multiply self, int[] sources);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate BurstModuleBase hook_Source(orig_Source orig, global::BurstLibNoise.Operator.Multiply self, int i);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::BurstLibNoise.Operator.Multiply self);
+
+        /// <summary>
+        /// Two-input constructor; a hook can substitute either operand before calling orig.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor_BurstModuleBase_BurstModuleBase(orig_ctor_BurstModuleBase_BurstModuleBase orig, global::BurstLibNoise.Operator.Multiply self, BurstModuleBase lhs, BurstModuleBase rhs);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate float orig_GetBurstValue(float x, float y, float z, NativeArray<ModuleData> data, int dataIndex);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate ModuleData orig_GetData(global::BurstLibNoise.Operator.Multiply self, int[] sources);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate BurstModuleBase orig_Source(global::BurstLibNoise.Operator.Multiply self, int i);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::BurstLibNoise.Operator.Multiply self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor_BurstModuleBase_BurstModuleBase(global::BurstLibNoise.Operator.Multiply self, BurstModuleBase lhs, BurstModuleBase rhs);
+    }
+}

@@ -1,0 +1,14 @@
+using System.ComponentModel;
+using JetBrains.Annotations;
+namespace On.JetBrains.Annotations
+{
+#pragma warning disable CS1591
+	public static class AssertionConditionAttribute
+	{
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::JetBrains.Annotations.AssertionConditionAttribute self, global::JetBrains.Annotations.AssertionConditionType conditionType);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::JetBrains.Annotations.AssertionConditionAttribute self, global::JetBrains.Annotations.AssertionConditionType conditionType);
+	}
+}

@@ -1,0 +1,15 @@
+using System;
+using System.ComponentModel;
+using JetBrains.Annotations;
+namespace On.JetBrains.Annotations
+{
+#pragma warning disable CS1591
+	public static class BaseTypeRequiredAttribute
+	{
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::JetBrains.Annotations.BaseTypeRequiredAttribute self, global::System.Type baseType);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::JetBrains.Annotations.BaseTypeRequiredAttribute self, global::System.Type baseType);
+	}
+}

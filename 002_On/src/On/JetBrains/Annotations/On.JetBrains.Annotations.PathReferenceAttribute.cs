@@ -1,0 +1,20 @@
+using System.ComponentModel;
+using JetBrains.Annotations;
+namespace On.JetBrains.Annotations
+{
+#pragma warning disable CS1591
+	public static class PathReferenceAttribute
+	{
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::JetBrains.Annotations.PathReferenceAttribute self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::JetBrains.Annotations.PathReferenceAttribute self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor_string(global::JetBrains.Annotations.PathReferenceAttribute self, string basePath);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor_string(orig_ctor_string orig, global::JetBrains.Annotations.PathReferenceAttribute self, string basePath);
+	}
+}

@@ -1,0 +1,14 @@
+using System.ComponentModel;
+using JetBrains.Annotations;
+namespace On.JetBrains.Annotations
+{
+#pragma warning disable CS1591
+	public static class ValueProviderAttribute
+	{
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::JetBrains.Annotations.ValueProviderAttribute self, string name);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::JetBrains.Annotations.ValueProviderAttribute self, string name);
+	}
+}

@@ -1,0 +1,147 @@
+namespace On.Landfall.Core.Masks {
+    using global::System.ComponentModel;
+    using global::System.Reflection;
+    using global::System;
+    using global::MonoMod.RuntimeDetour;
+    using global::MonoMod.RuntimeDetour.HookGen;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::Landfall.Core.Masks;
+    using global::MonoMod.Utils;
+    
+    
+    /// <summary>
+    /// Detour events for NormalEdgeMask. Besides Generate and ShouldAddChunk, it exposes two
+    /// parameterless bool queries. Every add and remove looks up its target again by name, binding
+    /// flags and exact parameter types.
+    /// </summary>
+    public static class NormalEdgeMask {
+        
+        /// <summary>
+        /// A handler stands in for the whole Generate call. Calling orig runs the next handler or
+        /// the game's body, and skipping it skips both.
+        /// </summary>
+        public static event hook_Generate Generate {
+            add {
+                HookEndpointManager.Add<hook_Generate>(typeof(global::Landfall.Core.Masks.NormalEdgeMask).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                            typeof(global::NeighbouringChunkData),
+                            typeof(global::ChunkData),
+                            typeof(global::UnityEngine.Transform),
+                            typeof(global::Unity.Jobs.JobHandle)}, null), value);
+            }
+            // Needs the same delegate given to add. The method lookup must stay identical to the
+            // one in add.
+            remove {
+                HookEndpointManager.Remove<hook_Generate>(typeof(global::Landfall.Core.Masks.NormalEdgeMask).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                            typeof(global::NeighbouringChunkData),
+                            typeof(global::ChunkData),
+                            typeof(global::UnityEngine.Transform),
+                            typeof(global::Unity.Jobs.JobHandle)}, null), value);
+            }
+        }
+        
+        public static event hook_ShouldAddChunk ShouldAddChunk {
+            add {
+                HookEndpointManager.Add<hook_ShouldAddChunk>(typeof(global::Landfall.Core.Masks.NormalEdgeMask).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                            typeof(global::WorldData),
+                            typeof(global::UnityEngine.Transform),
+                            typeof(global::UnityEngine.Bounds)}, null), value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_ShouldAddChunk>(typeof(global::Landfall.Core.Masks.NormalEdgeMask).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                            typeof(global::WorldData),
+                            typeof(global::UnityEngine.Transform),
+                            typeof(global::UnityEngine.Bounds)}, null), value);
+            }
+        }
+        
+        /// <summary>
+        /// A hook can change the returned bool without calling orig. The empty type array matches
+        /// only the parameterless overload.
+        /// </summary>
+        public static event hook_RequiresNormalPrestep RequiresNormalPrestep {
+            add {
+                HookEndpointManager.Add<hook_RequiresNormalPrestep>(typeof(global::Landfall.Core.Masks.NormalEdgeMask).GetMethod("RequiresNormalPrestep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_RequiresNormalPrestep>(typeof(global::Landfall.Core.Masks.NormalEdgeMask).GetMethod("RequiresNormalPrestep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            }
+        }
+        
+        /// <summary>
+        /// Same rule as RequiresNormalPrestep: no arguments, a bool result, and the answer can be
+        /// replaced outright.
+        /// </summary>
+        public static event hook_RequiresNeighbourData RequiresNeighbourData {
+            add {
+                HookEndpointManager.Add<hook_RequiresNeighbourData>(typeof(global::Landfall.Core.Masks.NormalEdgeMask).GetMethod("RequiresNeighbourData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_RequiresNeighbourData>(typeof(global::Landfall.Core.Masks.NormalEdgeMask).GetMethod("RequiresNeighbourData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            }
+        }
+        
+        /// <summary>
+        /// The constructor detour runs on an allocated object. State set by the game constructor
+        /// exists only after orig(self).
+        /// </summary>
+        public static event hook_ctor ctor {
+            add {
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Landfall.Core.Masks.NormalEdgeMask).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Landfall.Core.Masks.NormalEdgeMask).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            }
+        }
+        
+        /// <summary>
+        /// Generate's map argument is named unmodifiedHeightmap here but unmodifiedMap in
+        /// MaskVoronoiRadius. Names play no part in matching; only types and order do. The returned
+        /// JobHandle should still depend on dependsOn.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::Unity.Jobs.JobHandle hook_Generate(orig_Generate orig, global::Landfall.Core.Masks.NormalEdgeMask self, global::NeighbouringChunkData unmodifiedHeightmap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
+        
+        /// <summary>
+        /// The hook takes orig and self only, because the game method has no parameters.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_RequiresNeighbourData(orig_RequiresNeighbourData orig, global::Landfall.Core.Masks.NormalEdgeMask self);
+        
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_RequiresNormalPrestep(orig_RequiresNormalPrestep orig, global::Landfall.Core.Masks.NormalEdgeMask self);
+        
+        /// <summary>
+        /// Bounds is a struct, so the hook works on a copy. Changing it affects only what the hook
+        /// passes on to orig.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_ShouldAddChunk(orig_ShouldAddChunk orig, global::Landfall.Core.Masks.NormalEdgeMask self, global::WorldData world, global::UnityEngine.Transform transform, global::UnityEngine.Bounds bounds);
+        
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Core.Masks.NormalEdgeMask self);
+        
+        /// <summary>
+        /// orig takes self first, then the game arguments. A hook may alter those arguments before
+        /// passing them on.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::Unity.Jobs.JobHandle orig_Generate(global::Landfall.Core.Masks.NormalEdgeMask self, global::NeighbouringChunkData unmodifiedHeightmap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
+        
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_RequiresNeighbourData(global::Landfall.Core.Masks.NormalEdgeMask self);
+        
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_RequiresNormalPrestep(global::Landfall.Core.Masks.NormalEdgeMask self);
+        
+        /// <summary>
+        /// The orig for ShouldAddChunk returns the game's decision. A hook may return it unchanged,
+        /// invert it or ignore it.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_ShouldAddChunk(global::Landfall.Core.Masks.NormalEdgeMask self, global::WorldData world, global::UnityEngine.Transform transform, global::UnityEngine.Bounds bounds);
+        
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Landfall.Core.Masks.NormalEdgeMask self);
+    }
+}

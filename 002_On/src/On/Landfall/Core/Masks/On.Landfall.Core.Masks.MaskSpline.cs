@@ -1,0 +1,117 @@
+namespace On.Landfall.Core.Masks
+{
+    #pragma warning disable CS0108 // hides inherited member
+    #pragma warning disable CS0169 // Field is never used
+    #pragma warning disable CS0414 // The field is assigned but its value is never used
+    #pragma warning disable CS0618 // Obsolete
+    /// <summary>
+    /// Detour events for MaskSpline, in the same pattern as MaskRadius. Each hook gets orig and the
+    /// original arguments, and whatever it returns becomes the method's result. Fully qualified
+    /// names avoid binding Landfall to On.Landfall inside this namespace.
+    /// </summary>
+    public static class MaskSpline
+    {
+        /// <param name="orig">The original method, calling <c>orig(self, unmodifiedHeightmap, chunkData, transform, dependsOn)</c> will call the unhooked method</param>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::Unity.Jobs.JobHandle orig_Generate(global::Landfall.Core.Masks.MaskSpline self, global::NeighbouringChunkData unmodifiedHeightmap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
+        /// <param name="orig">The original method, can be invoked via <c>orig(self, unmodifiedHeightmap, chunkData, transform, dependsOn)</c></param>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::Unity.Jobs.JobHandle hook_Generate(global::On.Landfall.Core.Masks.MaskSpline.orig_Generate orig, global::Landfall.Core.Masks.MaskSpline self, global::NeighbouringChunkData unmodifiedHeightmap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
+        /// <summary>
+        /// Hook for <see cref="M:Landfall.Core.Masks.MaskSpline.Generate(NeighbouringChunkData,ChunkData,UnityEngine.Transform,Unity.Jobs.JobHandle)"/>.
+        /// </summary>
+        public static event hook_Generate Generate
+        {
+            // Here Generate's first parameter is named unmodifiedHeightmap. The lookup uses types
+            // only, so only the type list and its order must match the target.
+            add
+            {
+                // The flags find public and non-public instance methods, so a private Generate is
+                // hooked too. Static methods are excluded.
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Generate>(typeof(global::Landfall.Core.Masks.MaskSpline).GetMethod("Generate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::NeighbouringChunkData), typeof(global::ChunkData), typeof(global::UnityEngine.Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
+            }
+            remove
+            {
+                // Removal needs the delegate instance passed to add; a new lambda with the same
+                // body will not match.
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Generate>(typeof(global::Landfall.Core.Masks.MaskSpline).GetMethod("Generate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::NeighbouringChunkData), typeof(global::ChunkData), typeof(global::UnityEngine.Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
+            }
+        }
+        
+        /// <param name="orig">The original method, calling <c>orig(self, world, transform1, bounds)</c> will call the unhooked method</param>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_ShouldAddChunk(global::Landfall.Core.Masks.MaskSpline self, global::WorldData world, global::UnityEngine.Transform transform1, global::UnityEngine.Bounds bounds);
+        /// <param name="orig">The original method, can be invoked via <c>orig(self, world, transform1, bounds)</c></param>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_ShouldAddChunk(global::On.Landfall.Core.Masks.MaskSpline.orig_ShouldAddChunk orig, global::Landfall.Core.Masks.MaskSpline self, global::WorldData world, global::UnityEngine.Transform transform1, global::UnityEngine.Bounds bounds);
+        /// <summary>
+        /// Hook for <see cref="M:Landfall.Core.Masks.MaskSpline.ShouldAddChunk(WorldData,UnityEngine.Transform,UnityEngine.Bounds)"/>.
+        /// </summary>
+        public static event hook_ShouldAddChunk ShouldAddChunk
+        {
+            // The delegate's parameter is named transform1. Names only matter to hook code, since
+            // the lookup goes by type.
+            add
+            {
+                // Bounds arrives by value, so changing it in a hook affects only what orig
+                // receives. Returning without orig decides alone whether the chunk is added.
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShouldAddChunk>(typeof(global::Landfall.Core.Masks.MaskSpline).GetMethod("ShouldAddChunk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::WorldData), typeof(global::UnityEngine.Transform), typeof(global::UnityEngine.Bounds) }, null), value);
+            }
+            remove
+            {
+                // Keep the name and types identical to add, so both accessors resolve the same
+                // method.
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShouldAddChunk>(typeof(global::Landfall.Core.Masks.MaskSpline).GetMethod("ShouldAddChunk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::WorldData), typeof(global::UnityEngine.Transform), typeof(global::UnityEngine.Bounds) }, null), value);
+            }
+        }
+        
+        /// <param name="orig">The original method, calling <c>orig(self)</c> will call the unhooked method</param>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_RequiresNeighbourData(global::Landfall.Core.Masks.MaskSpline self);
+        /// <param name="orig">The original method, can be invoked via <c>orig(self)</c></param>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_RequiresNeighbourData(global::On.Landfall.Core.Masks.MaskSpline.orig_RequiresNeighbourData orig, global::Landfall.Core.Masks.MaskSpline self);
+        /// <summary>
+        /// Hook for <see cref="M:Landfall.Core.Masks.MaskSpline.RequiresNeighbourData"/>.
+        /// </summary>
+        public static event hook_RequiresNeighbourData RequiresNeighbourData
+        {
+            // A hook returning without orig fixes, for every MaskSpline instance, whether
+            // neighbour data is reported as required.
+            add
+            {
+                // The empty type array selects only the overload taking no parameters.
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RequiresNeighbourData>(typeof(global::Landfall.Core.Masks.MaskSpline).GetMethod("RequiresNeighbourData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            }
+            remove
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RequiresNeighbourData>(typeof(global::Landfall.Core.Masks.MaskSpline).GetMethod("RequiresNeighbourData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            }
+        }
+        
+        /// <param name="orig">The original method, calling <c>orig(self)</c> will call the unhooked method</param>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Landfall.Core.Masks.MaskSpline self);
+        /// <param name="orig">The original method, can be invoked via <c>orig(self)</c></param>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(global::On.Landfall.Core.Masks.MaskSpline.orig_ctor orig, global::Landfall.Core.Masks.MaskSpline self);
+        /// <summary>
+        /// Hook for <see cref="M:Landfall.Core.Masks.MaskSpline.#ctor"/>.
+        /// </summary>
+        public static event hook_ctor ctor
+        {
+            add
+            {
+                // Only the parameterless constructor matches. If a hook reads self before calling
+                // orig, fields set by the constructor body still hold their defaults.
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Landfall.Core.Masks.MaskSpline).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            }
+            remove
+            {
+                // Same constructor lookup as add, with the same delegate instance, or the hook
+                // stays attached.
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Landfall.Core.Masks.MaskSpline).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            }
+        }
+    }
+}

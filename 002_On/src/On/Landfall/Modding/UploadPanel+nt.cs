@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using UnityEngine.UIElements;
+using Landfall.Modding;
+
+namespace On.Landfall.Modding;
+
+public static partial class UploadPanel
+{
+    /// <summary>
+    /// Provides access to the original method.
+    /// </summary>
+    /// <param name="self">The UploadPanel instance.</param>
+    /// <param name="v">The ChangeEvent&lt;Boolean&gt;.</param>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_BoolChanged4(global::Landfall.Modding.UploadPanel self, global::UnityEngine.UIElements.ChangeEvent<bool> v);
+    /// <param name="orig">Provides access to the original method.</param>
+    /// <param name="self">The UploadPanel instance.</param>
+    /// <param name="v">The ChangeEvent&lt;Boolean&gt;.</param>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_BoolChanged4(UploadPanel.orig_BoolChanged4 orig, global::Landfall.Modding.UploadPanel self, global::UnityEngine.UIElements.ChangeEvent<bool> v);
+}

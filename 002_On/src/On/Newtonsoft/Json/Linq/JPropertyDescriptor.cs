@@ -1,0 +1,238 @@
+namespace On.Newtonsoft.Json.Linq {
+  /// <summary>
+  /// Detour hooks for Newtonsoft.Json.Linq.JPropertyDescriptor, one event per method. This class
+  /// sits inside namespace On.Newtonsoft.Json.Linq, so an unqualified
+  /// Newtonsoft.Json.Linq.JPropertyDescriptor would resolve to this class rather than the library
+  /// type. That is why every reference uses the global:: prefix, and removing it would break the
+  /// build.
+  /// </summary>
+  public static class JPropertyDescriptor {
+    /// <summary>
+    /// Each orig_ delegate matches the hooked method's signature. For instance methods, the target
+    /// object is passed first as self. A hook calls orig to run the original body, or skips that
+    /// call to replace it outright.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate bool orig_CanResetValue(global::Newtonsoft.Json.Linq.JPropertyDescriptor self, object component);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate global::Newtonsoft.Json.Linq.JObject orig_CastInstance(object instance);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate object orig_GetValue(global::Newtonsoft.Json.Linq.JPropertyDescriptor self, object component);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ResetValue(global::Newtonsoft.Json.Linq.JPropertyDescriptor self, object component);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_SetValue(global::Newtonsoft.Json.Linq.JPropertyDescriptor self, object component, object value);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate bool orig_ShouldSerializeValue(global::Newtonsoft.Json.Linq.JPropertyDescriptor self, object component);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::Newtonsoft.Json.Linq.JPropertyDescriptor self, string name);
+
+    /// <summary>
+    /// EditorBrowsable(Never) only hides these delegate types from IntelliSense. They stay public
+    /// because a handler's signature must name them.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Linq.JPropertyDescriptor self, string name);
+    /// <summary>
+    /// Adding a handler installs a detour on the string constructor, and removing it uninstalls
+    /// that detour. The handler runs during construction and receives the constructor argument as
+    /// name.
+    /// </summary>
+    public static event hook_ctor ctor {
+      add {
+        // The constructor is looked up again on every add and remove. The Type[] must be exactly {
+        // typeof(string) }, or a different overload, or none, is resolved.
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+      }
+      remove {
+        // Remove must be passed the same delegate instance that was added. A new lambda with
+        // identical code does not match, and the detour stays in place.
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+      }
+    }
+
+    /// <summary>
+    /// CastInstance is static, so neither the orig nor the hook delegate has a self parameter.
+    /// instance is the only argument.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate global::Newtonsoft.Json.Linq.JObject hook_CastInstance(orig_CastInstance orig, object instance);
+    /// <summary>
+    /// Unlike every other member here, this lookup uses BindingFlags.Static. Swapping in Instance
+    /// would stop the method from resolving.
+    /// </summary>
+    public static event hook_CastInstance CastInstance {
+      add {
+        // The name string and the Type[] together select the overload. If the library renames the
+        // method or changes its parameters, the lookup no longer finds it.
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CastInstance>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("CastInstance", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object) }, null), value);
+      }
+      remove {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CastInstance>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("CastInstance", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object) }, null), value);
+      }
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate bool hook_CanResetValue(orig_CanResetValue orig, global::Newtonsoft.Json.Linq.JPropertyDescriptor self, object component);
+    /// <summary>
+    /// The hook's bool result replaces the original answer, unless the handler returns orig(self,
+    /// component) unchanged.
+    /// </summary>
+    public static event hook_CanResetValue CanResetValue {
+      add {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanResetValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("CanResetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
+      }
+      remove {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanResetValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("CanResetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
+      }
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate object hook_GetValue(orig_GetValue orig, global::Newtonsoft.Json.Linq.JPropertyDescriptor self, object component);
+    /// <summary>
+    /// The object returned by the handler is what callers receive as the property value. orig gives
+    /// the value the original method would produce.
+    /// </summary>
+    public static event hook_GetValue GetValue {
+      add {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("GetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
+      }
+      remove {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("GetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
+      }
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ResetValue(orig_ResetValue orig, global::Newtonsoft.Json.Linq.JPropertyDescriptor self, object component);
+    /// <summary>
+    /// ResetValue returns nothing, so a handler that does not call orig suppresses the reset
+    /// entirely.
+    /// </summary>
+    public static event hook_ResetValue ResetValue {
+      add {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("ResetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
+      }
+      remove {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("ResetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
+      }
+    }
+
+    /// <summary>
+    /// SetValue passes both component and value through. Calling orig with a different value
+    /// changes what gets stored.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_SetValue(orig_SetValue orig, global::Newtonsoft.Json.Linq.JPropertyDescriptor self, object component, object value);
+    public static event hook_SetValue SetValue {
+      add {
+        // SetValue takes two parameters, so the Type[] lists typeof(object) twice, in order. With
+        // one entry it would resolve a different overload, or nothing at all.
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("SetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(object) }, null), value);
+      }
+      remove {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("SetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(object) }, null), value);
+      }
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate bool hook_ShouldSerializeValue(orig_ShouldSerializeValue orig, global::Newtonsoft.Json.Linq.JPropertyDescriptor self, object component);
+    /// <summary>
+    /// The bool returned here is the answer given whenever ShouldSerializeValue is called on the
+    /// descriptor.
+    /// </summary>
+    public static event hook_ShouldSerializeValue ShouldSerializeValue {
+      add {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShouldSerializeValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("ShouldSerializeValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
+      }
+      remove {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShouldSerializeValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("ShouldSerializeValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
+      }
+    }
+  }
+}
+
+namespace IL.Newtonsoft.Json.Linq {
+  /// <summary>
+  /// IL-edit counterparts to the On hooks, one Manipulator event per method. These rewrite the
+  /// method body instead of wrapping it.
+  /// </summary>
+  public static class JPropertyDescriptor {
+    /// <summary>
+    /// An ILContext.Manipulator receives the method's IL and edits it in place. Every handler added
+    /// here edits the same constructor that On.ctor detours.
+    /// </summary>
+    public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
+      add {
+        // The generic argument is the matching On hook delegate type, not the Manipulator type, so
+        // IL edits and detours for one method are registered against the same endpoint. It must
+        // stay paired with the right method: hook_ctor with the string constructor.
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Linq.JPropertyDescriptor.hook_ctor>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+      }
+      remove {
+        // Unmodify needs the same Manipulator instance that Modify received, and the same method
+        // lookup. A mismatch leaves the IL edit applied.
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Linq.JPropertyDescriptor.hook_ctor>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+      }
+    }
+    /// <summary>
+    /// As on the On side, CastInstance is resolved with BindingFlags.Static while the other events
+    /// use Instance.
+    /// </summary>
+    public static event global::MonoMod.Cil.ILContext.Manipulator CastInstance {
+      add {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Linq.JPropertyDescriptor.hook_CastInstance>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("CastInstance", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object) }, null), value);
+      }
+      remove {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Linq.JPropertyDescriptor.hook_CastInstance>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("CastInstance", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object) }, null), value);
+      }
+    }
+    public static event global::MonoMod.Cil.ILContext.Manipulator CanResetValue {
+      add {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Linq.JPropertyDescriptor.hook_CanResetValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("CanResetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
+      }
+      remove {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Linq.JPropertyDescriptor.hook_CanResetValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("CanResetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
+      }
+    }
+    public static event global::MonoMod.Cil.ILContext.Manipulator GetValue {
+      add {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Linq.JPropertyDescriptor.hook_GetValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("GetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
+      }
+      remove {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Linq.JPropertyDescriptor.hook_GetValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("GetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
+      }
+    }
+    public static event global::MonoMod.Cil.ILContext.Manipulator ResetValue {
+      add {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Linq.JPropertyDescriptor.hook_ResetValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("ResetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
+      }
+      remove {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Linq.JPropertyDescriptor.hook_ResetValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("ResetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
+      }
+    }
+    /// <summary>
+    /// The Type[] holds both object parameters of SetValue, the same array used by the On.SetValue
+    /// event, so both kinds of hook act on one method.
+    /// </summary>
+    public static event global::MonoMod.Cil.ILContext.Manipulator SetValue {
+      add {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Linq.JPropertyDescriptor.hook_SetValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("SetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(object) }, null), value);
+      }
+      remove {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Linq.JPropertyDescriptor.hook_SetValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("SetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(object) }, null), value);
+      }
+    }
+    /// <summary>
+    /// The lookup flags and Type[] here must match those in On.ShouldSerializeValue. If the two
+    /// differ, a detour and an IL edit meant for one method could end up on different overloads.
+    /// </summary>
+    public static event global::MonoMod.Cil.ILContext.Manipulator ShouldSerializeValue {
+      add {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Linq.JPropertyDescriptor.hook_ShouldSerializeValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("ShouldSerializeValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
+      }
+      remove {
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Linq.JPropertyDescriptor.hook_ShouldSerializeValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("ShouldSerializeValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
+      }
+    }
+  }
+}

@@ -1,0 +1,35 @@
+namespace On.Newtonsoft.Json.Linq
+{
+    /// <summary>
+    /// On hook on the JsonSelectSettings parameterless constructor. The hook runs in place of the
+    /// original.
+    /// </summary>
+    public static class JsonSelectSettings
+    {
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Newtonsoft.Json.Linq.JsonSelectSettings self);
+
+        /// <summary>
+        /// Skipping orig(self) skips the original constructor body. Calling it first lets the hook
+        /// adjust the built object.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Linq.JsonSelectSettings self);
+
+        public static event hook_ctor ctor
+        {
+            add
+            {
+                // An empty Type[] selects the parameterless instance constructor, public or not.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JsonSelectSettings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+            }
+
+            remove
+            {
+                // Remove must get the same delegate instance that was added, resolved against the
+                // same constructor.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JsonSelectSettings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+            }
+        }
+    }
+}

@@ -1,0 +1,77 @@
+#pragma warning disable CS0108 // hides inherited member
+namespace On.Newtonsoft.Json.Serialization {
+    /// <summary>
+    /// Hook points for the four members every delegate of this type has: its constructor, Invoke,
+    /// and the BeginInvoke/EndInvoke pair. Subscribing to an event installs a detour on that
+    /// member, and unsubscribing takes it off again.
+    /// </summary>
+    public static class SerializationErrorCallback {
+        /// <summary>
+        /// A delegate constructor takes the target object and a native pointer to the bound method,
+        /// so the lookup asks for exactly (object, IntPtr).
+        /// </summary>
+        public static event hook_ctor ctor {
+            // Public, NonPublic and Instance together match the member whatever its visibility,
+            // but never a static one. The type array must list the parameters in their exact
+            // order, or reflection finds nothing and returns null.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Newtonsoft.Json.Serialization.SerializationErrorCallback).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
+            // Removal repeats the same lookup, so it resolves the same constructor the handler was
+            // added to.
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Newtonsoft.Json.Serialization.SerializationErrorCallback).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
+        }
+        /// <summary>
+        /// The three types must match Invoke's parameters (object, StreamingContext, ErrorContext)
+        /// in order.
+        /// </summary>
+        public static event hook_Invoke Invoke {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::Newtonsoft.Json.Serialization.SerializationErrorCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(global::System.Runtime.Serialization.StreamingContext), typeof(global::Newtonsoft.Json.Serialization.ErrorContext) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::Newtonsoft.Json.Serialization.SerializationErrorCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(global::System.Runtime.Serialization.StreamingContext), typeof(global::Newtonsoft.Json.Serialization.ErrorContext) }, null), value);
+        }
+        /// <summary>
+        /// BeginInvoke takes the Invoke parameters followed by an AsyncCallback and a state object.
+        /// Its type list is therefore the three Invoke types plus those two.
+        /// </summary>
+        public static event hook_BeginInvoke BeginInvoke {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::Newtonsoft.Json.Serialization.SerializationErrorCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(global::System.Runtime.Serialization.StreamingContext), typeof(global::Newtonsoft.Json.Serialization.ErrorContext), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::Newtonsoft.Json.Serialization.SerializationErrorCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(global::System.Runtime.Serialization.StreamingContext), typeof(global::Newtonsoft.Json.Serialization.ErrorContext), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
+        }
+        /// <summary>
+        /// EndInvoke takes only the IAsyncResult that BeginInvoke returned.
+        /// </summary>
+        public static event hook_EndInvoke EndInvoke {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::Newtonsoft.Json.Serialization.SerializationErrorCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::Newtonsoft.Json.Serialization.SerializationErrorCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
+        }
+
+        /// <summary>
+        /// An orig_* delegate calls on to the next handler or to the original member, and self is
+        /// the delegate instance being invoked. EditorBrowsable(Never) hides these types from
+        /// IntelliSense, but they stay public and usable.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.IAsyncResult orig_BeginInvoke(global::Newtonsoft.Json.Serialization.SerializationErrorCallback self, object o, global::System.Runtime.Serialization.StreamingContext context, global::Newtonsoft.Json.Serialization.ErrorContext errorContext, global::System.AsyncCallback callback, object @object);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_EndInvoke(global::Newtonsoft.Json.Serialization.SerializationErrorCallback self, global::System.IAsyncResult result);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Invoke(global::Newtonsoft.Json.Serialization.SerializationErrorCallback self, object o, global::System.Runtime.Serialization.StreamingContext context, global::Newtonsoft.Json.Serialization.ErrorContext errorContext);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.SerializationErrorCallback self, object @object, System.IntPtr method);
+
+        /// <summary>
+        /// A hook_* delegate receives orig first, then self and the original arguments. This
+        /// handler must return an IAsyncResult, because EndInvoke later receives it.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Newtonsoft.Json.Serialization.SerializationErrorCallback self, object o, global::System.Runtime.Serialization.StreamingContext context, global::Newtonsoft.Json.Serialization.ErrorContext errorContext, global::System.AsyncCallback callback, object @object);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Newtonsoft.Json.Serialization.SerializationErrorCallback self, global::System.IAsyncResult result);
+        /// <summary>
+        /// A handler that returns without calling orig stops the original Invoke from running for
+        /// that call.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Invoke(orig_Invoke orig, global::Newtonsoft.Json.Serialization.SerializationErrorCallback self, object o, global::System.Runtime.Serialization.StreamingContext context, global::Newtonsoft.Json.Serialization.ErrorContext errorContext);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Serialization.SerializationErrorCallback self, object @object, System.IntPtr method);
+    }
+}

@@ -1,0 +1,200 @@
+// Ignore Spelling: Orig Hookgen
+namespace On.Newtonsoft.Json.Utilities
+{
+	/// <summary>
+	/// Every event below pairs a hook_X delegate, which gets orig plus the original parameters,
+	/// with an orig_X delegate that runs the wrapped method. Instance members pass the
+	/// ReflectionObject instance as the object self, so a hook has to cast it before using it as
+	/// that type.
+	/// </summary>
+	public static class ReflectionObject
+	{
+		// Type: Newtonsoft.Json.Utilities.ReflectionObject
+		// EventType: On.Newtonsoft.Json.Utilities.ReflectionObject+hook_ctor
+		// OriginalMethod: Newtonsoft.Json.Utilities.ReflectionObject._ctor(Newtonsoft.Json.Serialization.ObjectConstructor<System.Object>)
+		public static event hook_ctor ctor
+		{
+			// The constructor is picked out by its single ObjectConstructor<object> parameter with
+			// Instance binding. Public and NonPublic are both set so the lookup works whatever the
+			// member's visibility. If that parameter list changes, GetConstructor returns null.
+			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Newtonsoft.Json.Serialization.ObjectConstructor<object>) }, null), value);
+			// Remove repeats the add lookup exactly so that both resolve the same constructor.
+			// Keep the delegate that was added and pass that same one here.
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Newtonsoft.Json.Serialization.ObjectConstructor<object>) }, null), value);
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(object self, global::Newtonsoft.Json.Serialization.ObjectConstructor<object> creator);
+		/// <summary>
+		/// A hook that never calls orig means the original constructor body never runs for that
+		/// instance.
+		/// </summary>
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, object self, global::Newtonsoft.Json.Serialization.ObjectConstructor<object> creator);
+
+		// Type: Newtonsoft.Json.Utilities.ReflectionObject
+		// EventType: On.Newtonsoft.Json.Utilities.ReflectionObject+hook_GetValue
+		// OriginalMethod: Newtonsoft.Json.Utilities.ReflectionObject.GetValue(System.Object,System.String)
+		public static event hook_GetValue GetValue
+		{
+			// The Type[] of (object, string) pins this overload. Edit it together with the remove
+			// line and the matching IL event, since all three must resolve to the same method.
+			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetValue>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("GetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(string) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetValue>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("GetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(string) }, null), value);
+		}
+		/// <summary>
+		/// Whatever the hook returns replaces the original result for the caller. To keep the
+		/// normal read, return what orig gives back.
+		/// </summary>
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate object orig_GetValue(object self, object target, string member);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate object hook_GetValue(orig_GetValue orig, object self, object target, string member);
+
+		// Type: Newtonsoft.Json.Utilities.ReflectionObject
+		// EventType: On.Newtonsoft.Json.Utilities.ReflectionObject+hook_SetValue
+		// OriginalMethod: Newtonsoft.Json.Utilities.ReflectionObject.SetValue(System.Object,System.String,System.Object)
+		public static event hook_SetValue SetValue
+		{
+			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetValue>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("SetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(string), typeof(object) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetValue>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("SetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(string), typeof(object) }, null), value);
+		}
+		/// <summary>
+		/// In this delegate, value is the value being written, and a hook may change it before
+		/// passing it to orig. Inside the event accessors, value is instead the hook delegate being
+		/// added or removed.
+		/// </summary>
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_SetValue(object self, object target, string member, object value);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_SetValue(orig_SetValue orig, object self, object target, string member, object value);
+
+		// Type: Newtonsoft.Json.Utilities.ReflectionObject
+		// EventType: On.Newtonsoft.Json.Utilities.ReflectionObject+hook_GetType
+		// OriginalMethod: Newtonsoft.Json.Utilities.ReflectionObject.GetType(System.String)
+		public static event hook_GetType GetType
+		{
+			// The single string parameter is what sets this method apart from the parameterless
+			// object.GetType. Without the Type[] argument, the name alone could match both.
+			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetType>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("GetType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetType>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("GetType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+		}
+		/// <summary>
+		/// The hook's return is the Type reported for the named member.
+		/// </summary>
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate global::System.Type orig_GetType(object self, string member);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate global::System.Type hook_GetType(orig_GetType orig, object self, string member);
+
+		// Type: Newtonsoft.Json.Utilities.ReflectionObject
+		// EventType: On.Newtonsoft.Json.Utilities.ReflectionObject+hook_Create_Type_StringArray
+		// OriginalMethod: Newtonsoft.Json.Utilities.ReflectionObject.Create(System.Type,System.String[])
+		public static event hook_Create_Type_StringArray Create_Type_StringArray
+		{
+			// Create is static, so Static replaces Instance in the flags and the hook gets no
+			// self. The two Create overloads share a name and differ only in their Type[] arrays,
+			// so each array must keep its exact order.
+			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Create_Type_StringArray>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Type), typeof(string[]) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Create_Type_StringArray>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Type), typeof(string[]) }, null), value);
+		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate object orig_Create_Type_StringArray(global::System.Type t, string[] memberNames);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate object hook_Create_Type_StringArray(orig_Create_Type_StringArray orig, global::System.Type t, string[] memberNames);
+
+		// Type: Newtonsoft.Json.Utilities.ReflectionObject
+		// EventType: On.Newtonsoft.Json.Utilities.ReflectionObject+hook_Create_Type_MethodBase_StringArray
+		// OriginalMethod: Newtonsoft.Json.Utilities.ReflectionObject.Create(System.Type,System.Reflection.MethodBase,System.String[])
+		public static event hook_Create_Type_MethodBase_StringArray Create_Type_MethodBase_StringArray
+		{
+			// Here the MethodBase sits between Type and string[], matching the parameter order of
+			// this overload. Dropping it would select the other Create overload instead.
+			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Create_Type_MethodBase_StringArray>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Type), typeof(global::System.Reflection.MethodBase), typeof(string[]) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Create_Type_MethodBase_StringArray>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Type), typeof(global::System.Reflection.MethodBase), typeof(string[]) }, null), value);
+		}
+		/// <summary>
+		/// creator is a MethodBase here, unlike the ObjectConstructor&lt;object&gt; creator taken
+		/// by the constructor.
+		/// </summary>
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate object orig_Create_Type_MethodBase_StringArray(global::System.Type t, global::System.Reflection.MethodBase creator, string[] memberNames);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate object hook_Create_Type_MethodBase_StringArray(orig_Create_Type_MethodBase_StringArray orig, global::System.Type t, global::System.Reflection.MethodBase creator, string[] memberNames);
+	}
+}
+namespace IL.Newtonsoft.Json.Utilities
+{
+	/// <summary>
+	/// This class mirrors the On class member by member. Each event takes an ILContext.Manipulator
+	/// that rewrites the method's instructions instead of wrapping the call.
+	/// </summary>
+	public static class ReflectionObject
+	{
+		// Type: Newtonsoft.Json.Utilities.ReflectionObject
+		// EventType: void(ILContext)
+		// OriginalMethod: Newtonsoft.Json.Utilities.ReflectionObject._ctor(Newtonsoft.Json.Serialization.ObjectConstructor<System.Object>)
+		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		{
+			// Modify is keyed by the On hook type for the same member. The type argument and the
+			// constructor lookup must both match the On ctor event, or the two refer to different
+			// endpoints.
+			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Newtonsoft.Json.Utilities.ReflectionObject.hook_ctor>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Newtonsoft.Json.Serialization.ObjectConstructor<object>) }, null), value);
+			// Unmodify must repeat the type argument, the lookup and the same manipulator delegate
+			// that was added.
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Newtonsoft.Json.Utilities.ReflectionObject.hook_ctor>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Newtonsoft.Json.Serialization.ObjectConstructor<object>) }, null), value);
+		}
+
+		// Type: Newtonsoft.Json.Utilities.ReflectionObject
+		// EventType: void(ILContext)
+		// OriginalMethod: Newtonsoft.Json.Utilities.ReflectionObject.GetValue(System.Object,System.String)
+		public static event MonoMod.Cil.ILContext.Manipulator GetValue
+		{
+			// Same overload pin as the On GetValue event, (object, string), with Instance binding.
+			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Newtonsoft.Json.Utilities.ReflectionObject.hook_GetValue>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("GetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(string) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Newtonsoft.Json.Utilities.ReflectionObject.hook_GetValue>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("GetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(string) }, null), value);
+		}
+
+		// Type: Newtonsoft.Json.Utilities.ReflectionObject
+		// EventType: void(ILContext)
+		// OriginalMethod: Newtonsoft.Json.Utilities.ReflectionObject.SetValue(System.Object,System.String,System.Object)
+		public static event MonoMod.Cil.ILContext.Manipulator SetValue
+		{
+			// The parameter order (object, string, object) must match the On SetValue event
+			// exactly.
+			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Newtonsoft.Json.Utilities.ReflectionObject.hook_SetValue>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("SetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(string), typeof(object) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Newtonsoft.Json.Utilities.ReflectionObject.hook_SetValue>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("SetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(string), typeof(object) }, null), value);
+		}
+
+		// Type: Newtonsoft.Json.Utilities.ReflectionObject
+		// EventType: void(ILContext)
+		// OriginalMethod: Newtonsoft.Json.Utilities.ReflectionObject.GetType(System.String)
+		public static event MonoMod.Cil.ILContext.Manipulator GetType
+		{
+			// The string parameter again keeps this lookup off the parameterless object.GetType.
+			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Newtonsoft.Json.Utilities.ReflectionObject.hook_GetType>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("GetType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Newtonsoft.Json.Utilities.ReflectionObject.hook_GetType>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("GetType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+		}
+
+		// Type: Newtonsoft.Json.Utilities.ReflectionObject
+		// EventType: void(ILContext)
+		// OriginalMethod: Newtonsoft.Json.Utilities.ReflectionObject.Create(System.Type,System.String[])
+		public static event MonoMod.Cil.ILContext.Manipulator Create_Type_StringArray
+		{
+			// Static binding with (Type, string[]) selects only the two-parameter Create. A
+			// manipulator added here does not touch the three-parameter overload.
+			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Newtonsoft.Json.Utilities.ReflectionObject.hook_Create_Type_StringArray>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Type), typeof(string[]) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Newtonsoft.Json.Utilities.ReflectionObject.hook_Create_Type_StringArray>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Type), typeof(string[]) }, null), value);
+		}
+
+		// Type: Newtonsoft.Json.Utilities.ReflectionObject
+		// EventType: void(ILContext)
+		// OriginalMethod: Newtonsoft.Json.Utilities.ReflectionObject.Create(System.Type,System.Reflection.MethodBase,System.String[])
+		public static event MonoMod.Cil.ILContext.Manipulator Create_Type_MethodBase_StringArray
+		{
+			// This event rewrites only the Create overload that takes a MethodBase. Its Type[]
+			// must stay identical to the one in the remove line below.
+			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Newtonsoft.Json.Utilities.ReflectionObject.hook_Create_Type_MethodBase_StringArray>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Type), typeof(global::System.Reflection.MethodBase), typeof(string[]) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Newtonsoft.Json.Utilities.ReflectionObject.hook_Create_Type_MethodBase_StringArray>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Type), typeof(global::System.Reflection.MethodBase), typeof(string[]) }, null), value);
+		}
+	}
+}

@@ -1,0 +1,44 @@
+#pragma warning disable CS0108 // hides inherited member
+
+namespace On.Newtonsoft.Json.Utilities
+{
+    using global::System;
+    using global::Mono.Cecil;
+    using global::Mono.Cecil.Cil;
+    using global::MonoMod.Cil;
+    using IL.Newtonsoft.Json.Utilities;
+    using global::System.Collections.Generic;
+    using global::System.Collections.Concurrent;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Reflection;
+
+    /// <summary>
+    /// Detours only the parameterless instance constructor of the library's ReflectionMember class.
+    /// Because GetTarget passes EmptyTypes, constructors that take arguments are never reached.
+    /// </summary>
+    public static class ReflectionMember
+    {
+        private static global::System.Reflection.MethodBase GetTarget()
+        {
+            return typeof(global::Newtonsoft.Json.Utilities.ReflectionMember).GetConstructor(
+                global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                null,
+                global::System.Type.EmptyTypes,
+                null);
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(object self);
+        /// <summary>
+        /// The hook receives the new instance as object. The original constructor body runs only if
+        /// the hook calls orig with it.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, object self);
+        public static event hook_ctor ctor
+        {
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(GetTarget(), value); }
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(GetTarget(), value); }
+        }
+    }
+}

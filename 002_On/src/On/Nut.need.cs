@@ -1,0 +1,30 @@
+using System.ComponentModel;
+
+namespace On;
+
+/// <summary>
+/// Hooks for the collectible; Start runs once before the first Update, Update runs every frame.
+/// </summary>
+public static class Nut
+{
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_Start(global::Nut self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_Start(orig_Start orig, global::Nut self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_Update(global::Nut self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_Update(orig_Update orig, global::Nut self);
+
+    /// <summary>
+    /// Constructor hook; self exists but its fields are not yet initialised until orig runs.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::Nut self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::Nut self);
+}

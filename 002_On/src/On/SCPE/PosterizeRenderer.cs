@@ -1,0 +1,96 @@
+using SCPE;
+using UnityEngine.Rendering.PostProcessing;
+
+namespace On.SCPE {
+
+    /// <summary>
+    /// Hook points for SCPE.PosterizeRenderer. The renderer exposes Init, Render and its
+    /// constructor, but not the support, reset or serialization members of the effect classes.
+    /// Every delegate takes the renderer instance first, and its signature must match the target
+    /// exactly.
+    /// </summary>
+    public static class PosterizeRenderer {
+        /// <summary>
+        /// No documentation For SCPE.PosterizeRenderer.Init()
+        /// </summary>
+        /// <param name="self">The object that the target function is being called on</param>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Init(global::SCPE.PosterizeRenderer self);
+
+        /// <summary>
+        /// No documentation For SCPE.PosterizeRenderer.Init()
+        /// </summary>
+        /// <param name="orig">A delegate which can be used to call the original target function</param>
+        /// <param name="self">The object that the target function is being called on</param>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Init(orig_Init orig, global::SCPE.PosterizeRenderer self);
+
+        /// <summary>
+        /// No documentation For SCPE.PosterizeRenderer.Render(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
+        /// </summary>
+        /// <param name="self">The object that the target function is being called on</param>
+        /// <param name="context">Argument for context</param>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Render(global::SCPE.PosterizeRenderer self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
+
+        /// <summary>
+        /// No documentation For SCPE.PosterizeRenderer.Render(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
+        /// </summary>
+        /// <param name="orig">A delegate which can be used to call the original target function</param>
+        /// <param name="self">The object that the target function is being called on</param>
+        /// <param name="context">Argument for context</param>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Render(orig_Render orig, global::SCPE.PosterizeRenderer self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
+
+        /// <summary>
+        /// No documentation For SCPE.PosterizeRenderer.ctor()
+        /// </summary>
+        /// <param name="self">The object that the target function is being called on</param>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::SCPE.PosterizeRenderer self);
+
+        /// <summary>
+        /// No documentation For SCPE.PosterizeRenderer.ctor()
+        /// </summary>
+        /// <param name="orig">A delegate which can be used to call the original target function</param>
+        /// <param name="self">The object that the target function is being called on</param>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::SCPE.PosterizeRenderer self);
+
+        /// <summary>
+        /// No documentation For SCPE.PosterizeRenderer.Init()
+        /// </summary>
+        public static event global::On.SCPE.PosterizeRenderer.hook_Init Init {
+            // Init is matched by name with an empty parameter list. The lookup is repeated on
+            // every attach and detach; nothing is cached. A null from GetMethod means no instance
+            // method named Init with zero parameters exists.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SCPE.PosterizeRenderer.hook_Init>(((global::System.Reflection.MethodBase)typeof(global::SCPE.PosterizeRenderer).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)), value);
+            // The lookup must stay identical to the one in add. The handler passed must be the
+            // same delegate instance that was attached.
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SCPE.PosterizeRenderer.hook_Init>(((global::System.Reflection.MethodBase)typeof(global::SCPE.PosterizeRenderer).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)), value);
+        }
+
+        /// <summary>
+        /// No documentation For SCPE.PosterizeRenderer.Render(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
+        /// </summary>
+        public static event global::On.SCPE.PosterizeRenderer.hook_Render Render {
+            // Render is matched by its single PostProcessRenderContext parameter. If a handler
+            // returns without calling orig, the original rendering is skipped for that call. A
+            // handler may also call orig more than once, or pass a different context.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SCPE.PosterizeRenderer.hook_Render>(((global::System.Reflection.MethodBase)typeof(global::SCPE.PosterizeRenderer).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)}, null)), value);
+            // Removal pairs by delegate instance, so keep the reference that was used to attach.
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SCPE.PosterizeRenderer.hook_Render>(((global::System.Reflection.MethodBase)typeof(global::SCPE.PosterizeRenderer).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)}, null)), value);
+        }
+
+        /// <summary>
+        /// No documentation For SCPE.PosterizeRenderer.ctor()
+        /// </summary>
+        public static event global::On.SCPE.PosterizeRenderer.hook_ctor ctor {
+            // Only the parameterless instance constructor is matched; BindingFlags.Instance
+            // excludes static constructors. Skipping orig leaves the new renderer's field
+            // initializers and constructor body unrun.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SCPE.PosterizeRenderer.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::SCPE.PosterizeRenderer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SCPE.PosterizeRenderer.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::SCPE.PosterizeRenderer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)), value);
+        }
+    }
+}

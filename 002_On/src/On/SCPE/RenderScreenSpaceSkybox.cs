@@ -1,0 +1,27 @@
+using MonoMod.RuntimeDetour.HookGen;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using SCPE;
+
+namespace On.SCPE {
+    /// <summary>
+    /// Only the parameterless instance constructor can be hooked here. If a handler never calls
+    /// orig, that constructor body does not run.
+    /// </summary>
+    public static class RenderScreenSpaceSkybox {
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::SCPE.RenderScreenSpaceSkybox self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::SCPE.RenderScreenSpaceSkybox self);
+
+        public static event hook_ctor ctor {
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::SCPE.RenderScreenSpaceSkybox).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::SCPE.RenderScreenSpaceSkybox).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+        }
+    }
+}

@@ -1,0 +1,317 @@
+using System.ComponentModel;
+using MonoMod.RuntimeDetour;
+using MonoMod.Utils;
+using Unity.Burst.Intrinsics;
+
+namespace On.Unity.Burst.Intrinsics
+{
+  public static partial class Arm
+  {
+    public static partial class Neon
+    {
+      /// <summary>Multiply-add to accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlaq_s8(Arm.Neon.orig_vmlaq_s8 orig, v128 a, v128 b, v128 c);
+
+      /// <summary>Multiply-add to accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlaq_u16(Arm.Neon.orig_vmlaq_u16 orig, v128 a, v128 b, v128 c);
+
+      /// <summary>Multiply-add to accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlaq_u32(Arm.Neon.orig_vmlaq_u32 orig, v128 a, v128 b, v128 c);
+
+      /// <summary>Multiply-add to accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlaq_u8(Arm.Neon.orig_vmlaq_u8 orig, v128 a, v128 b, v128 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_f32(Arm.Neon.orig_vmls_f32 orig, v64 a, v64 b, v64 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_f64(Arm.Neon.orig_vmls_f64 orig, v64 a, v64 b, v64 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_lane_f32(Arm.Neon.orig_vmls_lane_f32 orig, v64 a, v64 b, v64 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_lane_s16(Arm.Neon.orig_vmls_lane_s16 orig, v64 a, v64 b, v64 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_lane_s32(Arm.Neon.orig_vmls_lane_s32 orig, v64 a, v64 b, v64 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_lane_u16(Arm.Neon.orig_vmls_lane_u16 orig, v64 a, v64 b, v64 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_lane_u32(Arm.Neon.orig_vmls_lane_u32 orig, v64 a, v64 b, v64 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_laneq_f32(Arm.Neon.orig_vmls_laneq_f32 orig, v64 a, v64 b, v128 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_laneq_s16(Arm.Neon.orig_vmls_laneq_s16 orig, v64 a, v64 b, v128 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_laneq_s32(Arm.Neon.orig_vmls_laneq_s32 orig, v64 a, v64 b, v128 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_laneq_u16(Arm.Neon.orig_vmls_laneq_u16 orig, v64 a, v64 b, v128 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_laneq_u32(Arm.Neon.orig_vmls_laneq_u32 orig, v64 a, v64 b, v128 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_n_f32(Arm.Neon.orig_vmls_n_f32 orig, v64 a, v64 b, float c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_n_s16(Arm.Neon.orig_vmls_n_s16 orig, v64 a, v64 b, short c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_n_s32(Arm.Neon.orig_vmls_n_s32 orig, v64 a, v64 b, int c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_n_u16(Arm.Neon.orig_vmls_n_u16 orig, v64 a, v64 b, ushort c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_n_u32(Arm.Neon.orig_vmls_n_u32 orig, v64 a, v64 b, uint c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_s16(Arm.Neon.orig_vmls_s16 orig, v64 a, v64 b, v64 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_s32(Arm.Neon.orig_vmls_s32 orig, v64 a, v64 b, v64 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_s8(Arm.Neon.orig_vmls_s8 orig, v64 a, v64 b, v64 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_u16(Arm.Neon.orig_vmls_u16 orig, v64 a, v64 b, v64 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_u32(Arm.Neon.orig_vmls_u32 orig, v64 a, v64 b, v64 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v64 hook_vmls_u8(Arm.Neon.orig_vmls_u8 orig, v64 a, v64 b, v64 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_high_lane_s16(Arm.Neon.orig_vmlsl_high_lane_s16 orig, v128 a, v128 b, v64 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_high_lane_s32(Arm.Neon.orig_vmlsl_high_lane_s32 orig, v128 a, v128 b, v64 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_high_lane_u16(Arm.Neon.orig_vmlsl_high_lane_u16 orig, v128 a, v128 b, v64 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_high_lane_u32(Arm.Neon.orig_vmlsl_high_lane_u32 orig, v128 a, v128 b, v64 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_high_laneq_s16(Arm.Neon.orig_vmlsl_high_laneq_s16 orig, v128 a, v128 b, v128 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_high_laneq_s32(Arm.Neon.orig_vmlsl_high_laneq_s32 orig, v128 a, v128 b, v128 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_high_laneq_u16(Arm.Neon.orig_vmlsl_high_laneq_u16 orig, v128 a, v128 b, v128 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_high_laneq_u32(Arm.Neon.orig_vmlsl_high_laneq_u32 orig, v128 a, v128 b, v128 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_high_n_s16(Arm.Neon.orig_vmlsl_high_n_s16 orig, v128 a, v128 b, short v);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_high_n_s32(Arm.Neon.orig_vmlsl_high_n_s32 orig, v128 a, v128 b, int v);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_high_n_u16(Arm.Neon.orig_vmlsl_high_n_u16 orig, v128 a, v128 b, ushort v);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_high_n_u32(Arm.Neon.orig_vmlsl_high_n_u32 orig, v128 a, v128 b, uint v);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_high_s16(Arm.Neon.orig_vmlsl_high_s16 orig, v128 a, v128 b, v128 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_high_s32(Arm.Neon.orig_vmlsl_high_s32 orig, v128 a, v128 b, v128 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_high_s8(Arm.Neon.orig_vmlsl_high_s8 orig, v128 a, v128 b, v128 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_high_u16(Arm.Neon.orig_vmlsl_high_u16 orig, v128 a, v128 b, v128 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_high_u32(Arm.Neon.orig_vmlsl_high_u32 orig, v128 a, v128 b, v128 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_high_u8(Arm.Neon.orig_vmlsl_high_u8 orig, v128 a, v128 b, v128 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_lane_s16(Arm.Neon.orig_vmlsl_lane_s16 orig, v128 a, v64 b, v64 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_lane_s32(Arm.Neon.orig_vmlsl_lane_s32 orig, v128 a, v64 b, v64 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_lane_u16(Arm.Neon.orig_vmlsl_lane_u16 orig, v128 a, v64 b, v64 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_lane_u32(Arm.Neon.orig_vmlsl_lane_u32 orig, v128 a, v64 b, v64 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_laneq_s16(Arm.Neon.orig_vmlsl_laneq_s16 orig, v128 a, v64 b, v128 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_laneq_s32(Arm.Neon.orig_vmlsl_laneq_s32 orig, v128 a, v64 b, v128 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_laneq_u16(Arm.Neon.orig_vmlsl_laneq_u16 orig, v128 a, v64 b, v128 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_laneq_u32(Arm.Neon.orig_vmlsl_laneq_u32 orig, v128 a, v64 b, v128 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_n_s16(Arm.Neon.orig_vmlsl_n_s16 orig, v128 a, v64 b, short c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_n_s32(Arm.Neon.orig_vmlsl_n_s32 orig, v128 a, v64 b, int c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_n_u16(Arm.Neon.orig_vmlsl_n_u16 orig, v128 a, v64 b, ushort c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_n_u32(Arm.Neon.orig_vmlsl_n_u32 orig, v128 a, v64 b, uint c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_s16(Arm.Neon.orig_vmlsl_s16 orig, v128 a, v64 b, v64 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_s32(Arm.Neon.orig_vmlsl_s32 orig, v128 a, v64 b, v64 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_s8(Arm.Neon.orig_vmlsl_s8 orig, v128 a, v64 b, v64 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_u16(Arm.Neon.orig_vmlsl_u16 orig, v128 a, v64 b, v64 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_u32(Arm.Neon.orig_vmlsl_u32 orig, v128 a, v64 b, v64 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsl_u8(Arm.Neon.orig_vmlsl_u8 orig, v128 a, v64 b, v64 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsq_f32(Arm.Neon.orig_vmlsq_f32 orig, v128 a, v128 b, v128 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsq_f64(Arm.Neon.orig_vmlsq_f64 orig, v128 a, v128 b, v128 c);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsq_lane_f32(Arm.Neon.orig_vmlsq_lane_f32 orig, v128 a, v128 b, v64 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsq_lane_s16(Arm.Neon.orig_vmlsq_lane_s16 orig, v128 a, v128 b, v64 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsq_lane_s32(Arm.Neon.orig_vmlsq_lane_s32 orig, v128 a, v128 b, v64 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsq_lane_u16(Arm.Neon.orig_vmlsq_lane_u16 orig, v128 a, v128 b, v64 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsq_lane_u32(Arm.Neon.orig_vmlsq_lane_u32 orig, v128 a, v128 b, v64 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsq_laneq_f32(Arm.Neon.orig_vmlsq_laneq_f32 orig, v128 a, v128 b, v128 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsq_laneq_s16(Arm.Neon.orig_vmlsq_laneq_s16 orig, v128 a, v128 b, v128 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsq_laneq_s32(Arm.Neon.orig_vmlsq_laneq_s32 orig, v128 a, v128 b, v128 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsq_laneq_u16(Arm.Neon.orig_vmlsq_laneq_u16 orig, v128 a, v128 b, v128 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsq_laneq_u32(Arm.Neon.orig_vmlsq_laneq_u32 orig, v128 a, v128 b, v128 v, int lane);
+
+      /// <summary>Multiply-subtract from accumulator</summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate v128 hook_vmlsq_n_f32(Arm.Neon.orig_vmlsq_n_f32 orig, v128 a, v128 b, float c);
+    }
+  }
+}

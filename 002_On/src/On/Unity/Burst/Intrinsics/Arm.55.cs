@@ -1,0 +1,427 @@
+using System.ComponentModel;
+using Unity.Burst.Intrinsics;
+
+namespace On.Unity.Burst.Intrinsics
+{
+    public static partial class Arm
+    {
+        public static partial class Neon
+        {
+            /// <summary>
+            /// Copies lane a1 of a0 into every lane of the result. A v64 holds four 16-bit lanes,
+            /// so a1 runs 0 to 3. For example, {1, 2, 3, 4} with a1 = 2 gives {3, 3, 3, 3}.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_lane_s16(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_lane_s32(v64 a0, int a1);
+
+            /// <summary>
+            /// A v64 holds one 64-bit lane, so a1 can only be 0 and the result has the same bits as
+            /// a0.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_lane_s64(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_lane_s8(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_lane_u16(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_lane_u32(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_lane_u64(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_lane_u8(v64 a0, int a1);
+
+            /// <summary>
+            /// The laneq forms read a v128 source but return a v64. Here a1 picks one of four f32
+            /// lanes, and the result holds two copies of it.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_laneq_f32(v128 a0, int a1);
+
+            /// <summary>
+            /// The source has two f64 lanes, so a1 is 0 or 1. The v64 result holds one copy.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_laneq_f64(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_laneq_s16(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_laneq_s32(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_laneq_s64(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_laneq_s8(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_laneq_u16(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_laneq_u32(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_laneq_u64(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_laneq_u8(v128 a0, int a1);
+
+            /// <summary>
+            /// Broadcasts the scalar into every lane. Two f32 lanes means two copies of a0.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_n_f32(float a0);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_n_f64(double a0);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_n_s16(short a0);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_n_s32(int a0);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_n_s64(long a0);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_n_s8(sbyte a0);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_n_u16(ushort a0);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_n_u32(uint a0);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_n_u64(ulong a0);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vdup_n_u8(byte a0);
+
+            /// <summary>
+            /// Returns lane a1 as a scalar instead of a vector. The b, h, s and d forms give 8-,
+            /// 16-, 32- and 64-bit results.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate sbyte orig_vdupb_lane_s8(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate byte orig_vdupb_lane_u8(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate sbyte orig_vdupb_laneq_s8(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate byte orig_vdupb_laneq_u8(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate double orig_vdupd_lane_f64(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate long orig_vdupd_lane_s64(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate ulong orig_vdupd_lane_u64(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate double orig_vdupd_laneq_f64(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate long orig_vdupd_laneq_s64(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate ulong orig_vdupd_laneq_u64(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate short orig_vduph_lane_s16(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate ushort orig_vduph_lane_u16(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate short orig_vduph_laneq_s16(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate ushort orig_vduph_laneq_u16(v128 a0, int a1);
+
+            /// <summary>
+            /// Widens a v64 source into a v128 result, so the selected lane appears twice as many
+            /// times as in the vdup_lane form.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_lane_f32(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_lane_f64(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_lane_s16(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_lane_s32(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_lane_s64(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_lane_s8(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_lane_u16(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_lane_u32(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_lane_u64(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_lane_u8(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_laneq_f32(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_laneq_f64(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_laneq_s16(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_laneq_s32(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_laneq_s64(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_laneq_s8(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_laneq_u16(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_laneq_u32(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_laneq_u64(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_laneq_u8(v128 a0, int a1);
+
+            /// <summary>
+            /// Fills all four f32 lanes of the v128 with a0.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_n_f32(float a0);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_n_f64(double a0);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_n_s16(short a0);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_n_s32(int a0);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_n_s64(long a0);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_n_s8(sbyte a0);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_n_u16(ushort a0);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_n_u32(uint a0);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_n_u64(ulong a0);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vdupq_n_u8(byte a0);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate float orig_vdups_lane_f32(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate int orig_vdups_lane_s32(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate uint orig_vdups_lane_u32(v64 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate float orig_vdups_laneq_f32(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate int orig_vdups_laneq_s32(v128 a0, int a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate uint orig_vdups_laneq_u32(v128 a0, int a1);
+
+            /// <summary>
+            /// A bitwise exclusive-or, so the element type does not change the bits produced; s16
+            /// and u8 inputs give the same output. Each variant is a separate method, so a hook on
+            /// this one does not see calls to the others.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_veor_s16(v64 a0, v64 a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_veor_s32(v64 a0, v64 a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_veor_s64(v64 a0, v64 a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_veor_s8(v64 a0, v64 a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_veor_u16(v64 a0, v64 a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_veor_u32(v64 a0, v64 a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_veor_u64(v64 a0, v64 a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_veor_u8(v64 a0, v64 a1);
+
+            /// <summary>
+            /// The 128-bit exclusive-or, with the same element-type rule as the 64-bit forms.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_veorq_s16(v128 a0, v128 a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_veorq_s32(v128 a0, v128 a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_veorq_s64(v128 a0, v128 a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_veorq_s8(v128 a0, v128 a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_veorq_u16(v128 a0, v128 a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_veorq_u32(v128 a0, v128 a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_veorq_u64(v128 a0, v128 a1);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_veorq_u8(v128 a0, v128 a1);
+
+            /// <summary>
+            /// Joins a0 (low lanes) and a1 (high lanes) and takes one vector's worth of lanes
+            /// starting at lane a2. With two f32 lanes, a2 is 0 or 1, and a2 = 1 gives {a0[1],
+            /// a1[0]}.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vext_f32(v64 a0, v64 a1, int a2);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vext_f64(v64 a0, v64 a1, int a2);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vext_s16(v64 a0, v64 a1, int a2);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vext_s32(v64 a0, v64 a1, int a2);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vext_s64(v64 a0, v64 a1, int a2);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vext_s8(v64 a0, v64 a1, int a2);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vext_u16(v64 a0, v64 a1, int a2);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vext_u32(v64 a0, v64 a1, int a2);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vext_u64(v64 a0, v64 a1, int a2);
+
+            /// <summary>
+            /// Eight byte lanes, so a2 runs 0 to 7. With a2 = 3 the result is bytes 3 to 7 of a0
+            /// followed by bytes 0 to 2 of a1. With a2 = 0 the result equals a0.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vext_u8(v64 a0, v64 a1, int a2);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vextq_f32(v128 a0, v128 a1, int a2);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vextq_f64(v128 a0, v128 a1, int a2);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vextq_s16(v128 a0, v128 a1, int a2);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vextq_s32(v128 a0, v128 a1, int a2);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vextq_s64(v128 a0, v128 a1, int a2);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vextq_s8(v128 a0, v128 a1, int a2);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vextq_u16(v128 a0, v128 a1, int a2);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vextq_u32(v128 a0, v128 a1, int a2);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vextq_u64(v128 a0, v128 a1, int a2);
+
+            /// <summary>
+            /// Sixteen byte lanes, so a2 runs 0 to 15. Otherwise this is the same lane walk as the
+            /// 64-bit form.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_vextq_u8(v128 a0, v128 a1, int a2);
+
+            /// <summary>
+            /// Computes a0 + a1 * a2 in each lane with a single rounding. A detour that rebuilds it
+            /// from a separate multiply and add can differ in the last bit. The accumulator comes
+            /// first, so swapping a0 with a multiplicand changes the result.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vfma_f32(v64 a0, v64 a1, v64 a2);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vfma_f64(v64 a0, v64 a1, v64 a2);
+
+            /// <summary>
+            /// Multiplies a1 by the one lane a3 of a2, then adds a0. a2 holds two f32 lanes, so a3
+            /// is 0 or 1.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vfma_lane_f32(v64 a0, v64 a1, v64 a2, int a3);
+
+            /// <summary>
+            /// A v64 holds a single f64 lane, so a3 can only be 0.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v64 orig_vfma_lane_f64(v64 a0, v64 a1, v64 a2, int a3);
+        }
+    }
+}

@@ -1,0 +1,332 @@
+using System.ComponentModel;
+using Unity.Burst.Intrinsics;
+
+namespace On.Unity.Burst.Intrinsics;
+
+public static partial class Arm
+{
+	public static partial class Neon
+	{
+		/// <summary>
+		/// These delegates describe the unhooked Arm.Neon methods, and a hook callback receives one
+		/// of them to call through to the original. Each return type and parameter list must match
+		/// its target exactly, v64 and v128 included, or the hook cannot bind.
+		/// EditorBrowsable(Never) only hides them from code completion. Per lane, vmls computes a0
+		/// - a1 * a2, so for s16 lanes 10 - 2 * 3 gives 4.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_f32(v64 a0, v64 a1, v64 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_f64(v64 a0, v64 a1, v64 a2);
+
+		/// <summary>
+		/// a3 picks one element of a2, and that element multiplies every lane of a1. The delegate
+		/// passes a3 through unchecked, so a wrapper has to keep it inside the lane count of a2.
+		/// For 32-bit elements in a v64 that is 0 or 1.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_lane_f32(v64 a0, v64 a1, v64 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_lane_s16(v64 a0, v64 a1, v64 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_lane_s32(v64 a0, v64 a1, v64 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_lane_u16(v64 a0, v64 a1, v64 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_lane_u32(v64 a0, v64 a1, v64 a2, int a3);
+
+		/// <summary>
+		/// In the laneq forms, a2 is a full v128, so the lane index covers twice as many lanes as
+		/// in the lane forms. For 16-bit elements a3 runs 0 to 7 here, against 0 to 3 when a2 is a
+		/// v64.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_laneq_f32(v64 a0, v64 a1, v128 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_laneq_s16(v64 a0, v64 a1, v128 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_laneq_s32(v64 a0, v64 a1, v128 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_laneq_u16(v64 a0, v64 a1, v128 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_laneq_u32(v64 a0, v64 a1, v128 a2, int a3);
+
+		/// <summary>
+		/// In the _n forms, the scalar a2 is applied to every lane. The scalar type matches the
+		/// element type, for example short for s16 and uint for u32.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_n_f32(v64 a0, v64 a1, float a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_n_s16(v64 a0, v64 a1, short a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_n_s32(v64 a0, v64 a1, int a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_n_u16(v64 a0, v64 a1, ushort a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_n_u32(v64 a0, v64 a1, uint a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_s16(v64 a0, v64 a1, v64 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_s32(v64 a0, v64 a1, v64 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_s8(v64 a0, v64 a1, v64 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_u16(v64 a0, v64 a1, v64 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_u32(v64 a0, v64 a1, v64 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmls_u8(v64 a0, v64 a1, v64 a2);
+
+		/// <summary>
+		/// This combines the high and lane rules. The upper half of a1 is used, while a2 stays a
+		/// v64 whose single lane is picked by a3.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_high_lane_s16(v128 a0, v128 a1, v64 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_high_lane_s32(v128 a0, v128 a1, v64 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_high_lane_u16(v128 a0, v128 a1, v64 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_high_lane_u32(v128 a0, v128 a1, v64 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_high_laneq_s16(v128 a0, v128 a1, v128 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_high_laneq_s32(v128 a0, v128 a1, v128 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_high_laneq_u16(v128 a0, v128 a1, v128 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_high_laneq_u32(v128 a0, v128 a1, v128 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_high_n_s16(v128 a0, v128 a1, short a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_high_n_s32(v128 a0, v128 a1, int a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_high_n_u16(v128 a0, v128 a1, ushort a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_high_n_u32(v128 a0, v128 a1, uint a2);
+
+		/// <summary>
+		/// The high forms take a1 and a2 as v128 and use only their upper halves, so the widened
+		/// result is still four 32-bit lanes for s16 input.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_high_s16(v128 a0, v128 a1, v128 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_high_s32(v128 a0, v128 a1, v128 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_high_s8(v128 a0, v128 a1, v128 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_high_u16(v128 a0, v128 a1, v128 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_high_u32(v128 a0, v128 a1, v128 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_high_u8(v128 a0, v128 a1, v128 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_lane_s16(v128 a0, v64 a1, v64 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_lane_s32(v128 a0, v64 a1, v64 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_lane_u16(v128 a0, v64 a1, v64 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_lane_u32(v128 a0, v64 a1, v64 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_laneq_s16(v128 a0, v64 a1, v128 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_laneq_s32(v128 a0, v64 a1, v128 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_laneq_u16(v128 a0, v64 a1, v128 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_laneq_u32(v128 a0, v64 a1, v128 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_n_s16(v128 a0, v64 a1, short a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_n_s32(v128 a0, v64 a1, int a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_n_u16(v128 a0, v64 a1, ushort a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_n_u32(v128 a0, v64 a1, uint a2);
+
+		/// <summary>
+		/// These are widening forms. a1 and a2 are v64 values of narrow elements, and a0 and the
+		/// result are v128 values holding elements of twice that width. For s16, four 16-bit
+		/// products are subtracted from four 32-bit lanes.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_s16(v128 a0, v64 a1, v64 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_s32(v128 a0, v64 a1, v64 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_s8(v128 a0, v64 a1, v64 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_u16(v128 a0, v64 a1, v64 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_u32(v128 a0, v64 a1, v64 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsl_u8(v128 a0, v64 a1, v64 a2);
+
+		/// <summary>
+		/// The q forms work on whole v128 values, so the lane count doubles compared with the v64
+		/// forms above. For f32 there are four lanes instead of two.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_f32(v128 a0, v128 a1, v128 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_f64(v128 a0, v128 a1, v128 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_lane_f32(v128 a0, v128 a1, v64 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_lane_s16(v128 a0, v128 a1, v64 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_lane_s32(v128 a0, v128 a1, v64 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_lane_u16(v128 a0, v128 a1, v64 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_lane_u32(v128 a0, v128 a1, v64 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_laneq_f32(v128 a0, v128 a1, v128 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_laneq_s16(v128 a0, v128 a1, v128 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_laneq_s32(v128 a0, v128 a1, v128 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_laneq_u16(v128 a0, v128 a1, v128 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_laneq_u32(v128 a0, v128 a1, v128 a2, int a3);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_n_f32(v128 a0, v128 a1, float a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_n_s16(v128 a0, v128 a1, short a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_n_s32(v128 a0, v128 a1, int a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_n_u16(v128 a0, v128 a1, ushort a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_n_u32(v128 a0, v128 a1, uint a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_s16(v128 a0, v128 a1, v128 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_s32(v128 a0, v128 a1, v128 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_s8(v128 a0, v128 a1, v128 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_u16(v128 a0, v128 a1, v128 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_u32(v128 a0, v128 a1, v128 a2);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v128 orig_vmlsq_u8(v128 a0, v128 a1, v128 a2);
+
+		/// <summary>
+		/// vmov_n copies the one scalar into every lane of the returned v64. A float fills two
+		/// lanes and a byte fills eight.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmov_n_f32(float a0);
+
+		/// <summary>
+		/// A v64 holds exactly one 64-bit element, so for f64, s64 and u64 the result is that
+		/// single value.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmov_n_f64(double a0);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmov_n_s16(short a0);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmov_n_s32(int a0);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmov_n_s64(long a0);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmov_n_s8(sbyte a0);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmov_n_u16(ushort a0);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmov_n_u32(uint a0);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmov_n_u64(ulong a0);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate v64 orig_vmov_n_u8(byte a0);
+	}
+}

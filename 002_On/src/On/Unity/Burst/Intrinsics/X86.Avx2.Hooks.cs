@@ -1,0 +1,376 @@
+namespace On.Unity.Burst.Intrinsics
+{
+    using global::System;
+    using global::System.ComponentModel;
+
+    using global::Unity.Burst.Intrinsics;
+
+    using MonoMod.RuntimeDetour;
+    using MonoMod.RuntimeDetour.HookGen;
+    
+
+    public static partial class X86
+    {
+        public static partial class Avx2
+        {
+            /// <summary>
+            /// Each orig_ delegate must match its hooked Avx2 method's parameter list and return
+            /// type exactly, because the detour binds the original routine to it; reordering or
+            /// retyping a parameter breaks the hook at registration. EditorBrowsable(Never) hides
+            /// these types from completion so they serve only as the callback parameter of a mod's
+            /// replacement.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v128 orig_mask_i32gather_epi64(v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v128 orig_mask_i32gather_pd(v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v128 orig_mask_i32gather_ps(v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v128 orig_mask_i64gather_epi32(v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v128 orig_mask_i64gather_epi64(v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v128 orig_mask_i64gather_pd(v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v128 orig_mask_i64gather_ps(v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+
+            /// <summary>
+            /// The 128-bit masked forms take v128 for both data and mask, while the mm256_ forms
+            /// take v256; a hook written for one width cannot be attached to the other, since the
+            /// delegate types differ.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v128 orig_maskload_epi32(void* mem_addr, v128 mask);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v128 orig_maskload_epi64(void* mem_addr, v128 mask);
+
+            /// <summary>
+            /// Masked stores return nothing, so a replacement that skips calling the original
+            /// leaves the memory at mem_addr unwritten rather than failing; the pointer is passed
+            /// through unchanged and its lifetime belongs to the caller.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate void orig_maskstore_epi32(void* mem_addr, v128 mask, v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate void orig_maskstore_epi64(void* mem_addr, v128 mask, v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_abs_epi16(v256 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_abs_epi32(v256 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_abs_epi8(v256 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_add_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_add_epi32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_add_epi64(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_add_epi8(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_adds_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_adds_epi8(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_adds_epu16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_adds_epu8(v256 a, v256 b);
+
+            /// <summary>
+            /// imm8 is carried as a plain int in the delegate; any range the original routine
+            /// places on it is not checked here, so a replacement that alters it before forwarding
+            /// passes the new value straight on.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_alignr_epi8(v256 a, v256 b, int imm8);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_and_si256(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_andnot_si256(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_avg_epu16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_avg_epu8(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_blend_epi16(v256 a, v256 b, int imm8);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_blend_epi32(v256 a, v256 b, int imm8);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_blendv_epi8(v256 a, v256 b, v256 mask);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_broadcastb_epi8(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_broadcastd_epi32(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_broadcastq_epi64(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_broadcastsd_pd(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_broadcastsi128_si256(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_broadcastss_ps(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_broadcastw_epi16(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_bslli_epi128(v256 a, int imm8);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_bsrli_epi128(v256 a, int imm8);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cmpeq_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cmpeq_epi32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cmpeq_epi64(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cmpeq_epi8(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cmpgt_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cmpgt_epi32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cmpgt_epi64(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cmpgt_epi8(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepi16_epi32(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepi16_epi64(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepi32_epi64(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepi8_epi16(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepi8_epi32(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepi8_epi64(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepu16_epi32(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepu16_epi64(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepu32_epi64(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepu8_epi16(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepu8_epi32(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepu8_epi64(v128 a);
+
+            /// <summary>
+            /// The scalar extractors return double, int and long rather than a vector, so a hook
+            /// for them must produce a plain value of that exact type.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate double orig_mm256_cvtsd_f64(v256 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate int orig_mm256_cvtsi256_si32(v256 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate long orig_mm256_cvtsi256_si64(v256 a);
+
+            /// <summary>
+            /// The extract delegates take the lane index as an ordinary int argument rather than a
+            /// typed immediate; as with imm8, no bound is applied in this declaration.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate int orig_mm256_extract_epi16(v256 a, int index);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate int orig_mm256_extract_epi8(v256 a, int index);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_mm256_extracti128_si256(v256 a, int imm8);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_hadd_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_hadd_epi32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_hadds_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_hsub_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_hsub_epi32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_hsubs_epi16(v256 a, v256 b);
+
+            /// <summary>
+            /// In the unmasked 256-bit gathers the index vector width depends on index and element
+            /// size: 32-bit indices for 64-bit elements fit in a v128, while 32-bit indices for
+            /// 32-bit elements need a v256. Matching the wrong width gives a delegate that cannot
+            /// bind.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_i32gather_epi32(void* base_addr, v256 vindex, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_i32gather_epi64(void* base_addr, v128 vindex, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_i32gather_pd(void* base_addr, v128 vindex, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_i32gather_ps(void* base_addr, v256 vindex, int scale);
+
+            /// <summary>
+            /// Gathering 32-bit values through 64-bit indices yields only four elements, so the
+            /// result here is v128 even though vindex is v256; the same holds for i64gather_ps.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v128 orig_mm256_i64gather_epi32(void* base_addr, v256 vindex, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_i64gather_epi64(void* base_addr, v256 vindex, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_i64gather_pd(void* base_addr, v256 vindex, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v128 orig_mm256_i64gather_ps(void* base_addr, v256 vindex, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_inserti128_si256(v256 a, v128 b, int imm8);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_madd_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_maddubs_epi16(v256 a, v256 b);
+
+            /// <summary>
+            /// Masked gathers take src before base_addr and mask before scale; a replacement
+            /// forwarding to the original must keep that order, since src and mask share a type in
+            /// several of these and a swap would still compile.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_mask_i32gather_epi32(v256 src, void* base_addr, v256 vindex, v256 mask, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_mask_i32gather_epi64(v256 src, void* base_addr, v128 vindex, v256 mask, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_mask_i32gather_pd(v256 src, void* base_addr, v128 vindex, v256 mask, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_mask_i32gather_ps(v256 src, void* base_addr, v256 vindex, v256 mask, int scale);
+
+            /// <summary>
+            /// For 64-bit indices with 32-bit elements, src, mask and the result shrink to v128
+            /// while vindex stays v256, so this signature mixes widths unlike its 64-bit-element
+            /// neighbours.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v128 orig_mm256_mask_i64gather_epi32(v128 src, void* base_addr, v256 vindex, v128 mask, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_mask_i64gather_epi64(v256 src, void* base_addr, v256 vindex, v256 mask, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_mask_i64gather_pd(v256 src, void* base_addr, v256 vindex, v256 mask, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v128 orig_mm256_mask_i64gather_ps(v128 src, void* base_addr, v256 vindex, v128 mask, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_maskload_epi32(void* mem_addr, v256 mask);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_maskload_epi64(void* mem_addr, v256 mask);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate void orig_mm256_maskstore_epi32(void* mem_addr, v256 mask, v256 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate void orig_mm256_maskstore_epi64(void* mem_addr, v256 mask, v256 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_max_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_max_epi32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_max_epi8(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_max_epu16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_max_epu32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_max_epu8(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_min_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_min_epi32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_min_epi8(v256 a, v256 b);
+        }
+    }
+}

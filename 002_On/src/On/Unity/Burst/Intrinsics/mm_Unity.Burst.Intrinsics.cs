@@ -1,0 +1,410 @@
+#pragma warning disable CS0618, CS0656 // Type or member is obsolete
+
+using System;
+using System.ComponentModel;
+using Unity.Burst.Intrinsics;
+
+namespace On.Unity.Burst.Intrinsics {
+    public static partial class X86 {
+        public static partial class Avx2 {
+
+            /// <summary>
+            /// The parameter and return types must match the hooked Avx2 method exactly, because
+            /// the detour binds an orig_ delegate by signature. EditorBrowsable Never keeps these
+            /// types out of code completion.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cmpeq_epi64(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cmpeq_epi8(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cmpgt_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cmpgt_epi32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cmpgt_epi64(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cmpgt_epi8(v256 a, v256 b);
+
+            /// <summary>
+            /// The low lanes of the v128 are sign-extended to fill 256 bits, so eight 16-bit values
+            /// become eight 32-bit values.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepi16_epi32(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepi16_epi64(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepi32_epi64(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepi8_epi16(v128 a);
+
+            /// <summary>
+            /// Only the low 8 of the 16 bytes in a are used, since eight 32-bit lanes already fill
+            /// 256 bits. The epi8-to-epi64 form uses only the low 4 bytes.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepi8_epi32(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepi8_epi64(v128 a);
+
+            /// <summary>
+            /// The epu forms zero-extend instead of sign-extending, so 0xFFFF becomes 65535 rather
+            /// than -1.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepu16_epi32(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepu16_epi64(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepu32_epi64(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepu8_epi16(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepu8_epi32(v128 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_cvtepu8_epi64(v128 a);
+
+            /// <summary>
+            /// Only the lowest 64-bit lane is returned.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate double orig_mm256_cvtsd_f64(v256 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate int orig_mm256_cvtsi256_si32(v256 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate long orig_mm256_cvtsi256_si64(v256 a);
+            
+            /// <summary>
+            /// index selects one of the sixteen 16-bit lanes.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate int orig_mm256_extract_epi16(v256 a, int index);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate int orig_mm256_extract_epi8(v256 a, int index);
+
+            /// <summary>
+            /// imm8 picks either the low half (0) or the high half (1) of the 256 bits.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v128 orig_mm256_extracti128_si256(v256 a, int imm8);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_hadd_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_hadd_epi32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_hadds_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_hsub_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_hsub_epi32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_hsubs_epi16(v256 a, v256 b);
+
+            /// <summary>
+            /// base_addr is a raw pointer, so the delegate has to be declared unsafe. Each element
+            /// is read from base_addr plus index times scale, so index 3 with scale 4 reads from
+            /// base_addr + 12.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_i32gather_epi32(void* base_addr, v256 vindex, int scale);
+
+            /// <summary>
+            /// Only four indices are needed for four 64-bit results, and four 32-bit indices fill
+            /// exactly 128 bits, so vindex is v128 while the result stays v256.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_i32gather_epi64(void* base_addr, v128 vindex, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_i32gather_pd(void* base_addr, v128 vindex, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_i32gather_ps(void* base_addr, v256 vindex, int scale);
+
+            /// <summary>
+            /// A v256 holds four 64-bit indices, so only four 32-bit values come back and the
+            /// result is v128.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v128 orig_mm256_i64gather_epi32(void* base_addr, v256 vindex, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_i64gather_epi64(void* base_addr, v256 vindex, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_i64gather_pd(void* base_addr, v256 vindex, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v128 orig_mm256_i64gather_ps(void* base_addr, v256 vindex, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_inserti128_si256(v256 a, v128 b, int imm8);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_madd_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_maddubs_epi16(v256 a, v256 b);
+
+            /// <summary>
+            /// Lanes whose mask high bit is clear keep the value from src instead of being loaded.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_mask_i32gather_epi32(v256 src, void* base_addr, v256 vindex, v256 mask, int scale);
+
+            /// <summary>
+            /// vindex is v128 for the same reason as the unmasked 32-bit-index gather of 64-bit
+            /// elements, while src and mask still cover four 64-bit lanes.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_mask_i32gather_epi64(v256 src, void* base_addr, v128 vindex, v256 mask, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_mask_i32gather_pd(v256 src, void* base_addr, v128 vindex, v256 mask, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_mask_i32gather_ps(v256 src, void* base_addr, v256 vindex, v256 mask, int scale);
+
+            /// <summary>
+            /// src and mask are v128 because they line up with the four 32-bit result lanes, even
+            /// though vindex is v256.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v128 orig_mm256_mask_i64gather_epi32(v128 src, void* base_addr, v256 vindex, v128 mask, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_mask_i64gather_epi64(v256 src, void* base_addr, v256 vindex, v256 mask, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_mask_i64gather_pd(v256 src, void* base_addr, v256 vindex, v256 mask, int scale);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v128 orig_mm256_mask_i64gather_ps(v128 src, void* base_addr, v256 vindex, v128 mask, int scale);
+            
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_maskload_epi32(void* mem_addr, v256 mask);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate v256 orig_mm256_maskload_epi64(void* mem_addr, v256 mask);
+
+            /// <summary>
+            /// Only lanes whose mask high bit is set are written, and the other memory locations
+            /// are left untouched.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate void orig_mm256_maskstore_epi32(void* mem_addr, v256 mask, v256 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public unsafe delegate void orig_mm256_maskstore_epi64(void* mem_addr, v256 mask, v256 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_max_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_max_epi32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_max_epi8(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_max_epu16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_max_epu32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_max_epu8(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_min_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_min_epi32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_min_epi8(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_min_epu16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_min_epu32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_min_epu8(v256 a, v256 b);
+
+            /// <summary>
+            /// The top bit of each of the 32 bytes is collected, so all 32 bits of the int are used
+            /// and the result can be negative.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate int orig_mm256_movemask_epi8(v256 a);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_mpsadbw_epu8(v256 a, v256 b, int imm8);
+
+            /// <summary>
+            /// Only the even 32-bit lanes are multiplied, which produces four 64-bit products.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_mul_epi32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_mul_epu32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_mulhi_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_mulhi_epu16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_mulhrs_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_mullo_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_mullo_epi32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_or_si256(v256 a, v256 b);
+
+            /// <summary>
+            /// The saturating packs work on each 128-bit half separately, so the outputs from a and
+            /// b interleave by half instead of being concatenated.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_packs_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_packs_epi32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_packus_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_packus_epi32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_permute2x128_si256(v256 a, v256 b, int imm8);
+
+            /// <summary>
+            /// imm8 holds four 2-bit selectors, one for each 64-bit lane. For example, 0x1B
+            /// reverses the lane order.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_permute4x64_epi64(v256 a, int imm8);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_permute4x64_pd(v256 a, int imm8);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_permutevar8x32_epi32(v256 a, v256 idx);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_permutevar8x32_ps(v256 a, v256 idx);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_sad_epu8(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_shuffle_epi32(v256 a, int imm8);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_shuffle_epi8(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_shufflehi_epi16(v256 a, int imm8);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_shufflelo_epi16(v256 a, int imm8);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_sign_epi16(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_sign_epi32(v256 a, v256 b);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_sign_epi8(v256 a, v256 b);
+
+            /// <summary>
+            /// The shift count comes from the low 64 bits of count and applies to every lane.
+            /// Counts of 16 or more clear the lanes.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_sll_epi16(v256 a, v128 count);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_sll_epi32(v256 a, v128 count);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_sll_epi64(v256 a, v128 count);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_slli_epi16(v256 a, int imm8);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_slli_epi32(v256 a, int imm8);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_slli_epi64(v256 a, int imm8);
+
+            /// <summary>
+            /// Bytes are shifted within each 128-bit half, not across the whole 256 bits.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_slli_si256(v256 a, int imm8);
+            
+            /// <summary>
+            /// Each lane is shifted by its own count, taken from the matching lane of count.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_sllv_epi32(v256 a, v256 count);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_sllv_epi64(v256 a, v256 count);
+
+            /// <summary>
+            /// Arithmetic shifts fill with the sign bit, so counts beyond the lane width give 0 or
+            /// -1.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_sra_epi16(v256 a, v128 count);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_sra_epi32(v256 a, v128 count);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_srai_epi16(v256 a, int imm8);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate v256 orig_mm256_srai_epi32(v256 a, int imm8);
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using global::MonoMod;
+using global::MonoMod.RuntimeDetour;
+using System.ComponentModel;
+using AmplifyImpostors;
+using UnityEngine;
+using System.Runtime.CompilerServices;
+using UnityEngine.UI;
+using Unity.Mathematics;
+using UnityEngine;
+using UnityEngine.UI;
+using Unity.Microsoft.GDK;
+
+namespace On.Unity.Microsoft.GDK
+{
+	/// <summary>
+	/// Hook signatures for CT_ExtendedAttributeList, covering its constructor and
+	/// RaisePropertyChanged, with self passed as a class reference.
+	/// </summary>
+	public static class CT_ExtendedAttributeList
+	{
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::Unity.Microsoft.GDK.CT_ExtendedAttributeList self);
+
+		/// <summary>
+		/// Fields set by the original constructor are readable only after orig returns.
+		/// </summary>
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(global::On.Unity.Microsoft.GDK.CT_ExtendedAttributeList.orig_ctor orig, global::Unity.Microsoft.GDK.CT_ExtendedAttributeList self);
+
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_RaisePropertyChanged(global::Unity.Microsoft.GDK.CT_ExtendedAttributeList self, string propertyName);
+
+		/// <summary>
+		/// Skipping orig means the original RaisePropertyChanged does not run for this instance.
+		/// </summary>
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_RaisePropertyChanged(global::On.Unity.Microsoft.GDK.CT_ExtendedAttributeList.orig_RaisePropertyChanged orig, global::Unity.Microsoft.GDK.CT_ExtendedAttributeList self, string propertyName);
+	}
+}

@@ -1,0 +1,699 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using UnityEngine;
+using global::Unity.Collections;
+using global::Unity.Netcode;
+using global::Unity.Netcode.Components;
+using MonoMod.RuntimeDetour.HookGen;
+
+namespace On.Unity.Netcode.Components;
+
+/// <summary>
+/// This class has the same name as the component it hooks, and it sits in an On.* namespace that
+/// mirrors the component's own. Inside this namespace an unqualified Unity would resolve to
+/// On.Unity first. For that reason every reference to the real type is written with global::.
+/// </summary>
+public static class NetworkAnimator
+{
+    /// <summary>
+    /// This nested class mirrors the component's nested TransitionStateinfo type, so its
+    /// constructor hook is reached as NetworkAnimator.TransitionStateinfo.ctor.
+    /// </summary>
+    public static class TransitionStateinfo
+    {
+        /// <summary>
+        /// Here self is typed object rather than the nested TransitionStateinfo type. A hook must
+        /// cast it before touching any member.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(object self);
+
+        /// <summary>
+        /// This hook_ctor is distinct from the outer NetworkAnimator.hook_ctor. Their self types
+        /// differ, so subscribing a handler to the wrong event fails to compile rather than
+        /// attaching to the wrong constructor.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, object self);
+
+        public static event hook_ctor ctor
+        {
+            add
+            {
+                // GetConstructor with an empty Type array and Instance flags matches only the
+                // parameterless instance constructor, public or not. The static type initializer
+                // is never matched.
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.Netcode.Components.NetworkAnimator.TransitionStateinfo).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Netcode.Components.NetworkAnimator.TransitionStateinfo).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Each orig_X and hook_X pair follows one pattern. orig_X has the hooked method's signature
+    /// with the instance as its first parameter, and hook_X puts orig in front of that. Calling
+    /// orig runs the original body, or the next hook in the chain. Returning without calling it
+    /// skips the original.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::Unity.Netcode.Components.NetworkAnimator self);
+
+    /// <summary>
+    /// A constructor hook that never calls orig leaves the constructor body unrun, including field
+    /// initializers and the base constructor call.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_Awake(global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_Awake(orig_Awake orig, global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_CheckForAnimatorChanges(global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_CheckForAnimatorChanges(orig_CheckForAnimatorChanges orig, global::Unity.Netcode.Components.NetworkAnimator self);
+
+    /// <summary>
+    /// Where the hooked method takes or returns one of the component's nested message structs,
+    /// these delegates use System.ValueType instead. The reflection lookups below name the real
+    /// struct types. A hook must cast the value to the concrete struct before reading its fields,
+    /// and a struct passed as ValueType is boxed.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate System.ValueType orig_GetAnimationMessage(global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate System.ValueType hook_GetAnimationMessage(orig_GetAnimationMessage orig, global::Unity.Netcode.Components.NetworkAnimator self);
+
+    /// <summary>
+    /// IsServerAuthoritative and OnIsServerAuthoritative are separate methods with separate events.
+    /// A hook on one only intercepts calls that reach that method. Whatever value the hook returns
+    /// is what the caller receives, whether or not orig was called.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate bool orig_IsServerAuthoritative(global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate bool hook_IsServerAuthoritative(orig_IsServerAuthoritative orig, global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_OnAfterDeserialize(global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_OnAfterDeserialize(orig_OnAfterDeserialize orig, global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_OnBeforeSerialize(global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_OnBeforeSerialize(orig_OnBeforeSerialize orig, global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_OnDestroy(global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_OnDestroy(orig_OnDestroy orig, global::Unity.Netcode.Components.NetworkAnimator self);
+
+    /// <summary>
+    /// A hook here can return its own bool without calling orig. In that case the original body
+    /// does not run for that call.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate bool orig_OnIsServerAuthoritative(global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate bool hook_OnIsServerAuthoritative(orig_OnIsServerAuthoritative orig, global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_OnNetworkDespawn(global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_OnNetworkDespawn(orig_OnNetworkDespawn orig, global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_OnNetworkSpawn(global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_OnNetworkSpawn(orig_OnNetworkSpawn orig, global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_ResetTrigger_int(global::Unity.Netcode.Components.NetworkAnimator self, int hash);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_ResetTrigger_int(orig_ResetTrigger_int orig, global::Unity.Netcode.Components.NetworkAnimator self, int hash);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_ResetTrigger_string(global::Unity.Netcode.Components.NetworkAnimator self, string triggerName);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_ResetTrigger_string(orig_ResetTrigger_string orig, global::Unity.Netcode.Components.NetworkAnimator self, string triggerName);
+
+    /// <summary>
+    /// The ClientRpcParams argument reaches the hook unchanged as its last parameter. Passing it on
+    /// to orig keeps the original call's ClientRpcParams.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_SendAnimStateClientRpc(global::Unity.Netcode.Components.NetworkAnimator self, System.ValueType animationMessage, global::Unity.Netcode.ClientRpcParams clientRpcParams);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_SendAnimStateClientRpc(orig_SendAnimStateClientRpc orig, global::Unity.Netcode.Components.NetworkAnimator self, System.ValueType animationMessage, global::Unity.Netcode.ClientRpcParams clientRpcParams);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_SendAnimStateRpc(global::Unity.Netcode.Components.NetworkAnimator self, System.ValueType animationMessage);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_SendAnimStateRpc(orig_SendAnimStateRpc orig, global::Unity.Netcode.Components.NetworkAnimator self, System.ValueType animationMessage);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_SendAnimTriggerClientRpc(global::Unity.Netcode.Components.NetworkAnimator self, System.ValueType animationTriggerMessage, global::Unity.Netcode.ClientRpcParams clientRpcParams);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_SendAnimTriggerClientRpc(orig_SendAnimTriggerClientRpc orig, global::Unity.Netcode.Components.NetworkAnimator self, System.ValueType animationTriggerMessage, global::Unity.Netcode.ClientRpcParams clientRpcParams);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_SendAnimTriggerRpc(global::Unity.Netcode.Components.NetworkAnimator self, System.ValueType animationTriggerMessage);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_SendAnimTriggerRpc(orig_SendAnimTriggerRpc orig, global::Unity.Netcode.Components.NetworkAnimator self, System.ValueType animationTriggerMessage);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_SendAnimTriggerServerRpc(global::Unity.Netcode.Components.NetworkAnimator self, System.ValueType animationTriggerMessage, global::Unity.Netcode.ServerRpcParams serverRpcParams);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_SendAnimTriggerServerRpc(orig_SendAnimTriggerServerRpc orig, global::Unity.Netcode.Components.NetworkAnimator self, System.ValueType animationTriggerMessage, global::Unity.Netcode.ServerRpcParams serverRpcParams);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_SendParametersUpdateClientRpc(global::Unity.Netcode.Components.NetworkAnimator self, System.ValueType parametersUpdate, global::Unity.Netcode.ClientRpcParams clientRpcParams);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_SendParametersUpdateClientRpc(orig_SendParametersUpdateClientRpc orig, global::Unity.Netcode.Components.NetworkAnimator self, System.ValueType parametersUpdate, global::Unity.Netcode.ClientRpcParams clientRpcParams);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_SendParametersUpdateRpc(global::Unity.Netcode.Components.NetworkAnimator self, System.ValueType parametersUpdate);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_SendParametersUpdateRpc(orig_SendParametersUpdateRpc orig, global::Unity.Netcode.Components.NetworkAnimator self, System.ValueType parametersUpdate);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_SetTrigger_int_bool(global::Unity.Netcode.Components.NetworkAnimator self, int hash, bool setTrigger);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_SetTrigger_int_bool(orig_SetTrigger_int_bool orig, global::Unity.Netcode.Components.NetworkAnimator self, int hash, bool setTrigger);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_SetTrigger_string(global::Unity.Netcode.Components.NetworkAnimator self, string triggerName);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_SetTrigger_string(orig_SetTrigger_string orig, global::Unity.Netcode.Components.NetworkAnimator self, string triggerName);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_UpdateAnimationState(global::Unity.Netcode.Components.NetworkAnimator self, System.ValueType animationState);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_UpdateAnimationState(orig_UpdateAnimationState orig, global::Unity.Netcode.Components.NetworkAnimator self, System.ValueType animationState);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_UpdateParameters(global::Unity.Netcode.Components.NetworkAnimator self, System.ValueType parametersUpdate);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_UpdateParameters(orig_UpdateParameters orig, global::Unity.Netcode.Components.NetworkAnimator self, System.ValueType parametersUpdate);
+
+    /// <summary>
+    /// Delegate names are orig_ or hook_ followed by the method name. For example, __getTypeName
+    /// yields orig___getTypeName, with three underscores.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate string orig___getTypeName(global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate string hook___getTypeName(orig___getTypeName orig, global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig___initializeRpcs(global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook___initializeRpcs(orig___initializeRpcs orig, global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig___initializeVariables(global::Unity.Netcode.Components.NetworkAnimator self);
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook___initializeVariables(orig___initializeVariables orig, global::Unity.Netcode.Components.NetworkAnimator self);
+
+    /// <summary>
+    /// Each add and remove repeats the reflection lookup. The name, binding flags and parameter
+    /// types in remove must stay identical to those in add so that both resolve to the same method.
+    /// The delegate passed to remove must be the one that was added.
+    /// </summary>
+    public static event hook_OnAfterDeserialize OnAfterDeserialize
+    {
+        add
+        {
+            // The empty Type array limits the match to the parameterless overload. Because
+            // NonPublic is among the flags, private and protected methods are found as well.
+            // Static methods are never matched, because Static is not among the flags.
+            HookEndpointManager.Add<hook_OnAfterDeserialize>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("OnAfterDeserialize", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_OnAfterDeserialize>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("OnAfterDeserialize", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+    }
+
+    /// <summary>
+    /// OnBeforeSerialize and OnAfterDeserialize are separate methods. A hook on one does not see
+    /// calls to the other.
+    /// </summary>
+    public static event hook_OnBeforeSerialize OnBeforeSerialize
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_OnBeforeSerialize>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("OnBeforeSerialize", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_OnBeforeSerialize>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("OnBeforeSerialize", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+    }
+
+    public static event hook_IsServerAuthoritative IsServerAuthoritative
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_IsServerAuthoritative>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("IsServerAuthoritative", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_IsServerAuthoritative>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("IsServerAuthoritative", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+    }
+
+    public static event hook_OnIsServerAuthoritative OnIsServerAuthoritative
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_OnIsServerAuthoritative>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("OnIsServerAuthoritative", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_OnIsServerAuthoritative>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("OnIsServerAuthoritative", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+    }
+
+    public static event hook_OnDestroy OnDestroy
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_OnDestroy>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_OnDestroy>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+    }
+
+    /// <summary>
+    /// Awake and OnDestroy are invoked by Unity on the component. A hook here intercepts those
+    /// engine calls for every NetworkAnimator instance, not for a single object.
+    /// </summary>
+    public static event hook_Awake Awake
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_Awake>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("Awake", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_Awake>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("Awake", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+    }
+
+    /// <summary>
+    /// The hook must return a ValueType. The caller receives that return value whether or not orig
+    /// was called.
+    /// </summary>
+    public static event hook_GetAnimationMessage GetAnimationMessage
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_GetAnimationMessage>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("GetAnimationMessage", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_GetAnimationMessage>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("GetAnimationMessage", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+    }
+
+    /// <summary>
+    /// OnNetworkSpawn and OnNetworkDespawn are separate events. A mod that sets something up on
+    /// spawn must subscribe to despawn separately to undo it.
+    /// </summary>
+    public static event hook_OnNetworkSpawn OnNetworkSpawn
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_OnNetworkSpawn>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("OnNetworkSpawn", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_OnNetworkSpawn>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("OnNetworkSpawn", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+    }
+
+    public static event hook_OnNetworkDespawn OnNetworkDespawn
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_OnNetworkDespawn>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("OnNetworkDespawn", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_OnNetworkDespawn>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("OnNetworkDespawn", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+    }
+
+    /// <summary>
+    /// This lookup matches only a parameterless CheckForAnimatorChanges.
+    /// </summary>
+    public static event hook_CheckForAnimatorChanges CheckForAnimatorChanges
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_CheckForAnimatorChanges>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("CheckForAnimatorChanges", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_CheckForAnimatorChanges>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("CheckForAnimatorChanges", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+    }
+
+    /// <summary>
+    /// The event name carries no suffix because only one UpdateParameters signature is looked up.
+    /// </summary>
+    public static event hook_UpdateParameters UpdateParameters
+    {
+        add
+        {
+            // The lookup asks for ParametersUpdateMessage by reference, so it only matches an
+            // UpdateParameters overload whose parameter is declared ref, in or out. A by-value
+            // overload of the same name would not be found. The hook delegate still names this
+            // parameter System.ValueType without ref.
+            HookEndpointManager.Add<hook_UpdateParameters>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("UpdateParameters", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Unity.Netcode.Components.NetworkAnimator.ParametersUpdateMessage).MakeByRefType() }, null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_UpdateParameters>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("UpdateParameters", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Unity.Netcode.Components.NetworkAnimator.ParametersUpdateMessage).MakeByRefType() }, null), (Delegate)value);
+        }
+    }
+
+    /// <summary>
+    /// AnimationState is looked up by value here, with no MakeByRefType, unlike the by-reference
+    /// parameter of UpdateParameters.
+    /// </summary>
+    public static event hook_UpdateAnimationState UpdateAnimationState
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_UpdateAnimationState>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("UpdateAnimationState", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Unity.Netcode.Components.NetworkAnimator.AnimationState) }, null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_UpdateAnimationState>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("UpdateAnimationState", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Unity.Netcode.Components.NetworkAnimator.AnimationState) }, null), (Delegate)value);
+        }
+    }
+
+    /// <summary>
+    /// This lookup has only the message parameter, so it finds SendParametersUpdateRpc. The
+    /// ClientRpc variant is a separately named method with its own event.
+    /// </summary>
+    public static event hook_SendParametersUpdateRpc SendParametersUpdateRpc
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_SendParametersUpdateRpc>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("SendParametersUpdateRpc", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Unity.Netcode.Components.NetworkAnimator.ParametersUpdateMessage) }, null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_SendParametersUpdateRpc>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("SendParametersUpdateRpc", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Unity.Netcode.Components.NetworkAnimator.ParametersUpdateMessage) }, null), (Delegate)value);
+        }
+    }
+
+    /// <summary>
+    /// Both the message type and ClientRpcParams are part of the lookup. Changing either one, or
+    /// their order, stops it from matching SendParametersUpdateClientRpc.
+    /// </summary>
+    public static event hook_SendParametersUpdateClientRpc SendParametersUpdateClientRpc
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_SendParametersUpdateClientRpc>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("SendParametersUpdateClientRpc", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[2]
+            {
+                typeof(global::Unity.Netcode.Components.NetworkAnimator.ParametersUpdateMessage),
+                typeof(global::Unity.Netcode.ClientRpcParams)
+            }, null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_SendParametersUpdateClientRpc>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("SendParametersUpdateClientRpc", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[2]
+            {
+                typeof(global::Unity.Netcode.Components.NetworkAnimator.ParametersUpdateMessage),
+                typeof(global::Unity.Netcode.ClientRpcParams)
+            }, null), (Delegate)value);
+        }
+    }
+
+    /// <summary>
+    /// The ClientRpc and plain Rpc sends for AnimationMessage are separate methods. A mod that
+    /// wants to see every outgoing state message needs to hook both.
+    /// </summary>
+    public static event hook_SendAnimStateClientRpc SendAnimStateClientRpc
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_SendAnimStateClientRpc>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("SendAnimStateClientRpc", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[2]
+            {
+                typeof(global::Unity.Netcode.Components.NetworkAnimator.AnimationMessage),
+                typeof(global::Unity.Netcode.ClientRpcParams)
+            }, null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_SendAnimStateClientRpc>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("SendAnimStateClientRpc", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[2]
+            {
+                typeof(global::Unity.Netcode.Components.NetworkAnimator.AnimationMessage),
+                typeof(global::Unity.Netcode.ClientRpcParams)
+            }, null), (Delegate)value);
+        }
+    }
+
+    public static event hook_SendAnimStateRpc SendAnimStateRpc
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_SendAnimStateRpc>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("SendAnimStateRpc", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Unity.Netcode.Components.NetworkAnimator.AnimationMessage) }, null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_SendAnimStateRpc>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("SendAnimStateRpc", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Unity.Netcode.Components.NetworkAnimator.AnimationMessage) }, null), (Delegate)value);
+        }
+    }
+
+    /// <summary>
+    /// Unlike the ClientRpc lookups, this one names ServerRpcParams as the second parameter.
+    /// Swapping in ClientRpcParams would not find the method.
+    /// </summary>
+    public static event hook_SendAnimTriggerServerRpc SendAnimTriggerServerRpc
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_SendAnimTriggerServerRpc>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("SendAnimTriggerServerRpc", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[2]
+            {
+                typeof(global::Unity.Netcode.Components.NetworkAnimator.AnimationTriggerMessage),
+                typeof(global::Unity.Netcode.ServerRpcParams)
+            }, null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_SendAnimTriggerServerRpc>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("SendAnimTriggerServerRpc", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[2]
+            {
+                typeof(global::Unity.Netcode.Components.NetworkAnimator.AnimationTriggerMessage),
+                typeof(global::Unity.Netcode.ServerRpcParams)
+            }, null), (Delegate)value);
+        }
+    }
+
+    /// <summary>
+    /// Trigger messages can go out through SendAnimTriggerRpc, SendAnimTriggerServerRpc or
+    /// SendAnimTriggerClientRpc. Each is a separate method with a separate event.
+    /// </summary>
+    public static event hook_SendAnimTriggerRpc SendAnimTriggerRpc
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_SendAnimTriggerRpc>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("SendAnimTriggerRpc", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Unity.Netcode.Components.NetworkAnimator.AnimationTriggerMessage) }, null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_SendAnimTriggerRpc>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("SendAnimTriggerRpc", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Unity.Netcode.Components.NetworkAnimator.AnimationTriggerMessage) }, null), (Delegate)value);
+        }
+    }
+
+    public static event hook_SendAnimTriggerClientRpc SendAnimTriggerClientRpc
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_SendAnimTriggerClientRpc>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("SendAnimTriggerClientRpc", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[2]
+            {
+                typeof(global::Unity.Netcode.Components.NetworkAnimator.AnimationTriggerMessage),
+                typeof(global::Unity.Netcode.ClientRpcParams)
+            }, null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_SendAnimTriggerClientRpc>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("SendAnimTriggerClientRpc", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[2]
+            {
+                typeof(global::Unity.Netcode.Components.NetworkAnimator.AnimationTriggerMessage),
+                typeof(global::Unity.Netcode.ClientRpcParams)
+            }, null), (Delegate)value);
+        }
+    }
+
+    /// <summary>
+    /// SetTrigger has two overloads. The _string and _int_bool suffixes record which one each event
+    /// attaches to, and the Type array in the lookup picks it. A hook on one overload does not
+    /// intercept calls made to the other.
+    /// </summary>
+    public static event hook_SetTrigger_string SetTrigger_string
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_SetTrigger_string>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("SetTrigger", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(string) }, null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_SetTrigger_string>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("SetTrigger", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(string) }, null), (Delegate)value);
+        }
+    }
+
+    /// <summary>
+    /// This matches only SetTrigger(int, bool), in that parameter order. A SetTrigger taking a
+    /// single int would not match.
+    /// </summary>
+    public static event hook_SetTrigger_int_bool SetTrigger_int_bool
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_SetTrigger_int_bool>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("SetTrigger", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[2]
+            {
+                typeof(int),
+                typeof(bool)
+            }, null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_SetTrigger_int_bool>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("SetTrigger", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[2]
+            {
+                typeof(int),
+                typeof(bool)
+            }, null), (Delegate)value);
+        }
+    }
+
+    /// <summary>
+    /// ResetTrigger is split by overload the same way. This event covers the string overload and
+    /// ResetTrigger_int covers the int overload. Each needs its own subscription.
+    /// </summary>
+    public static event hook_ResetTrigger_string ResetTrigger_string
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_ResetTrigger_string>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("ResetTrigger", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(string) }, null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_ResetTrigger_string>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("ResetTrigger", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(string) }, null), (Delegate)value);
+        }
+    }
+
+    public static event hook_ResetTrigger_int ResetTrigger_int
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_ResetTrigger_int>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("ResetTrigger", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_ResetTrigger_int>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("ResetTrigger", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+        }
+    }
+
+    /// <summary>
+    /// This constructor lookup is for NetworkAnimator itself. The nested type's constructor is
+    /// hooked through TransitionStateinfo.ctor above.
+    /// </summary>
+    public static event hook_ctor ctor
+    {
+        add
+        {
+            HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+    }
+
+    /// <summary>
+    /// The method is looked up by its exact name, including the two leading underscores. The event
+    /// keeps the same name.
+    /// </summary>
+    public static event hook___initializeVariables __initializeVariables
+    {
+        add
+        {
+            HookEndpointManager.Add<hook___initializeVariables>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("__initializeVariables", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook___initializeVariables>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("__initializeVariables", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+    }
+
+    /// <summary>
+    /// As with the other parameterless lookups, this matches __initializeRpcs only while it takes
+    /// no arguments.
+    /// </summary>
+    public static event hook___initializeRpcs __initializeRpcs
+    {
+        add
+        {
+            HookEndpointManager.Add<hook___initializeRpcs>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("__initializeRpcs", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook___initializeRpcs>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("__initializeRpcs", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+    }
+
+    public static event hook___getTypeName __getTypeName
+    {
+        add
+        {
+            HookEndpointManager.Add<hook___getTypeName>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("__getTypeName", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+        remove
+        {
+            HookEndpointManager.Remove<hook___getTypeName>(typeof(global::Unity.Netcode.Components.NetworkAnimator).GetMethod("__getTypeName", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+        }
+    }
+}

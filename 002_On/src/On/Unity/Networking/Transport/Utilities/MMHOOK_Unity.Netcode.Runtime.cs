@@ -1,0 +1,48 @@
+using System.ComponentModel;
+using MonoMod.RuntimeDetour;
+using MonoMod.Utils;
+using Unity.Networking.Transport;
+
+namespace On.Unity.Networking.Transport.Utilities {
+  /// <summary>
+  /// Each orig_ delegate matches the wrapped method's signature; the matching hook_ takes orig
+  /// first so a hook can call through, alter arguments, or skip it.
+  /// </summary>
+  public static class FragmentationStageParameterExtensions {
+    /// <summary>
+    /// Hidden from editor completion so these signatures don't clutter suggestions while still
+    /// being usable from code.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate global::Unity.Networking.Transport.Utilities.FragmentationUtility.Parameters orig_GetFragmentationStageParameters(ref NetworkSettings settings);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate global::Unity.Networking.Transport.Utilities.FragmentationUtility.Parameters hook_GetFragmentationStageParameters(orig_GetFragmentationStageParameters orig, ref NetworkSettings settings);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate ref NetworkSettings orig_WithFragmentationStageParameters(ref NetworkSettings settings, int payloadCapacity);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate ref NetworkSettings hook_WithFragmentationStageParameters(orig_WithFragmentationStageParameters orig, ref NetworkSettings settings, int payloadCapacity);
+  }
+  public static class FragmentationUtility {
+    /// <summary>
+    /// Nested static class mirrors the transport's nested Parameters struct so the hook delegates
+    /// sit under the same path as the method they wrap.
+    /// </summary>
+    public static class Parameters {
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate bool orig_Validate(ref global::Unity.Networking.Transport.Utilities.FragmentationUtility.Parameters self);
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate bool hook_Validate(orig_Validate orig, ref global::Unity.Networking.Transport.Utilities.FragmentationUtility.Parameters self);
+    }
+  }
+
+  public static class ReliableStageParameterExtensions {
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate global::Unity.Networking.Transport.Utilities.ReliableUtility.Parameters orig_GetReliableStageParameters(ref NetworkSettings settings);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate global::Unity.Networking.Transport.Utilities.ReliableUtility.Parameters hook_GetReliableStageParameters(orig_GetReliableStageParameters orig, ref NetworkSettings settings);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate ref NetworkSettings orig_WithReliableStageParameters(ref NetworkSettings settings, int windowSize, int minimumResendTime, int maximumResendTime);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate ref NetworkSettings hook_WithReliableStageParameters(orig_WithReliableStageParameters orig, ref NetworkSettings settings, int windowSize, int minimumResendTime, int maximumResendTime);
+  }
+}

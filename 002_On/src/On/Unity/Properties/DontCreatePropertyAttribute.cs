@@ -1,0 +1,34 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+using Unity.Properties;
+
+#pragma warning disable CS0618 // Type or member is obsolete
+#pragma warning disable CS1591 // Missing XML comment for publicly visible type or member
+
+namespace On.Unity.Properties
+{
+    public static class DontCreatePropertyAttribute
+    {
+        /// <summary>
+        /// orig runs the original parameterless constructor body. A handler that never calls it
+        /// skips that body entirely.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Unity.Properties.DontCreatePropertyAttribute self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.DontCreatePropertyAttribute self);
+        
+        /// <summary>
+        /// NonPublic lets the lookup find the constructor even when it is not public. Instance
+        /// keeps the static initializer out of the match.
+        /// </summary>
+        public static event hook_ctor ctor {
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.Properties.DontCreatePropertyAttribute).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null) , value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Properties.DontCreatePropertyAttribute).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null) , value);
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+using Unity.Properties;
+
+#pragma warning disable CS0618 // Type or member is obsolete
+#pragma warning disable CS1591 // Missing XML comment for publicly visible type or member
+
+namespace On.Unity.Properties
+{
+    public static class GeneratePropertyBagAttribute
+    {
+        /// <summary>
+        /// orig runs the parameterless constructor body on self. A handler that returns without
+        /// calling it skips that body.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Unity.Properties.GeneratePropertyBagAttribute self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.GeneratePropertyBagAttribute self);
+        
+        /// <summary>
+        /// The empty Type array matches only the parameterless instance constructor. Add and remove
+        /// must keep the same lookup.
+        /// </summary>
+        public static event hook_ctor ctor {
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.Properties.GeneratePropertyBagAttribute).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null) , value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Properties.GeneratePropertyBagAttribute).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null) , value);
+        }
+    }
+}

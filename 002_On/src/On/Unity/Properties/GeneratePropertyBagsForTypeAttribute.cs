@@ -1,0 +1,33 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+using Unity.Properties;
+
+#pragma warning disable CS0618 // Type or member is obsolete
+#pragma warning disable CS1591 // Missing XML comment for publicly visible type or member
+
+namespace On.Unity.Properties
+{
+    public static class GeneratePropertyBagsForTypeAttribute
+    {
+        /// <summary>
+        /// orig(self, type) runs the original constructor. The type a handler passes to orig is the
+        /// one the original body sees.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Unity.Properties.GeneratePropertyBagsForTypeAttribute self, System.Type type);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.GeneratePropertyBagsForTypeAttribute self, System.Type type);
+        
+        /// <summary>
+        /// Only the single-argument instance constructor taking a Type matches this lookup.
+        /// </summary>
+        public static event hook_ctor ctor {
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.Properties.GeneratePropertyBagsForTypeAttribute).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{ typeof(System.Type) }, null) , value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Properties.GeneratePropertyBagsForTypeAttribute).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{ typeof(System.Type) }, null) , value);
+        }
+    }
+}

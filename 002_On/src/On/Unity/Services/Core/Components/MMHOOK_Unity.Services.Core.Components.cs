@@ -1,0 +1,77 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using MonoMod.RuntimeDetour.HookGen;
+
+namespace On.Unity.Services.Core.Components
+{
+	/// <summary>
+	/// Hooks for ServicesBehaviour's Start, OnDestroy and parameterless constructor. Each hook gets
+	/// orig and the instance, and chooses whether to call orig.
+	/// </summary>
+	public static class ServicesBehaviour
+	{
+		public static event ServicesBehaviour.hook_Start Start
+		{
+			add
+			{
+				// The empty Type array limits the lookup to the parameterless overload. NonPublic
+				// lets it find Start even when Start is not public.
+				HookEndpointManager.Add<ServicesBehaviour.hook_Start>(typeof(global::Unity.Services.Core.Components.ServicesBehaviour).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+			}
+			remove
+			{
+				// Removal must pass the same delegate instance that was added.
+				HookEndpointManager.Remove<ServicesBehaviour.hook_Start>(typeof(global::Unity.Services.Core.Components.ServicesBehaviour).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+			}
+		}
+
+		public static event ServicesBehaviour.hook_OnDestroy OnDestroy
+		{
+			add
+			{
+				HookEndpointManager.Add<ServicesBehaviour.hook_OnDestroy>(typeof(global::Unity.Services.Core.Components.ServicesBehaviour).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+			}
+			remove
+			{
+				HookEndpointManager.Remove<ServicesBehaviour.hook_OnDestroy>(typeof(global::Unity.Services.Core.Components.ServicesBehaviour).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+			}
+		}
+
+		public static event ServicesBehaviour.hook_ctor ctor
+		{
+			add
+			{
+				// GetConstructor with Instance picks the parameterless instance constructor, never
+				// a static initializer.
+				HookEndpointManager.Add<ServicesBehaviour.hook_ctor>(typeof(global::Unity.Services.Core.Components.ServicesBehaviour).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+			}
+			remove
+			{
+				HookEndpointManager.Remove<ServicesBehaviour.hook_ctor>(typeof(global::Unity.Services.Core.Components.ServicesBehaviour).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_OnDestroy(ServicesBehaviour.orig_OnDestroy orig, global::Unity.Services.Core.Components.ServicesBehaviour self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_Start(ServicesBehaviour.orig_Start orig, global::Unity.Services.Core.Components.ServicesBehaviour self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(ServicesBehaviour.orig_ctor orig, global::Unity.Services.Core.Components.ServicesBehaviour self);
+
+		/// <summary>
+		/// Each orig delegate mirrors its original with the instance passed explicitly as self. A
+		/// hook calls it to continue to the original.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_OnDestroy(global::Unity.Services.Core.Components.ServicesBehaviour self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_Start(global::Unity.Services.Core.Components.ServicesBehaviour self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::Unity.Services.Core.Components.ServicesBehaviour self);
+	}
+}

@@ -1,0 +1,50 @@
+using System.Collections.Generic;
+using MonoMod;
+using System.ComponentModel;
+
+using MMILLogger = global::MonoMod.Logs.Logger;
+using MMILLogLevel = global::MonoMod.Logs.LogLevel;
+
+namespace On.Unity.Services.Matchmaker.Models
+{
+	/// <summary>
+	/// Two constructor overloads, each with its own pair, plus the serialization members.
+	/// </summary>
+	public static class CreateTicketResponse
+	{
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate global::System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Matchmaker.Models.CreateTicketResponse self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate string orig_SerializeAsPathParam(global::Unity.Services.Matchmaker.Models.CreateTicketResponse self);
+		/// <summary>
+		/// Overload with the id only.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor_string(global::Unity.Services.Matchmaker.Models.CreateTicketResponse self, string id);
+		/// <summary>
+		/// Overload that also carries an A/B testing result; the type suffix tells it apart from
+		/// the id-only one.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor_string_AbTestingResult(global::Unity.Services.Matchmaker.Models.CreateTicketResponse self, string id, global::Unity.Services.Matchmaker.Models.AbTestingResult abTestingResult);
+
+		/// <summary>
+		/// The result replaces the query parameters.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate global::System.Collections.Generic.Dictionary<string, string> hook_GetAsQueryParam(orig_GetAsQueryParam orig, global::Unity.Services.Matchmaker.Models.CreateTicketResponse self);
+		/// <summary>
+		/// The result replaces the path form.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate string hook_SerializeAsPathParam(orig_SerializeAsPathParam orig, global::Unity.Services.Matchmaker.Models.CreateTicketResponse self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor_string(orig_ctor_string orig, global::Unity.Services.Matchmaker.Models.CreateTicketResponse self, string id);
+		/// <summary>
+		/// Hooking one overload leaves the other untouched.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor_string_AbTestingResult(orig_ctor_string_AbTestingResult orig, global::Unity.Services.Matchmaker.Models.CreateTicketResponse self, string id, global::Unity.Services.Matchmaker.Models.AbTestingResult abTestingResult);
+
+	}
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using MonoMod.Cil;
+using UnityEngine;
+
+
+namespace On.Unity.Services.Qos.V2.Models {
+    /// <summary>
+    /// Hook signatures for QosServerAnnotations.
+    /// </summary>
+    public static class QosServerAnnotations {
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Qos.V2.Models.QosServerAnnotations self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.Collections.Generic.Dictionary<string, string> hook_GetAsQueryParam(orig_GetAsQueryParam orig, global::Unity.Services.Qos.V2.Models.QosServerAnnotations self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate string orig_SerializeAsPathParam(global::Unity.Services.Qos.V2.Models.QosServerAnnotations self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate string hook_SerializeAsPathParam(orig_SerializeAsPathParam orig, global::Unity.Services.Qos.V2.Models.QosServerAnnotations self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Unity.Services.Qos.V2.Models.QosServerAnnotations self, global::System.Collections.Generic.List<string> projectId, global::System.Collections.Generic.List<string> environmentId, global::System.Collections.Generic.List<string> relayRegionId, global::System.Collections.Generic.List<string> multiplayRegionId, global::System.Collections.Generic.List<string> multiplayFleetId, global::System.Collections.Generic.List<string> matchmakerQueueName, global::System.Collections.Generic.List<string> matchmakerPoolId);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Qos.V2.Models.QosServerAnnotations self, global::System.Collections.Generic.List<string> projectId, global::System.Collections.Generic.List<string> environmentId, global::System.Collections.Generic.List<string> relayRegionId, global::System.Collections.Generic.List<string> multiplayRegionId, global::System.Collections.Generic.List<string> multiplayFleetId, global::System.Collections.Generic.List<string> matchmakerQueueName, global::System.Collections.Generic.List<string> matchmakerPoolId);
+    }
+}

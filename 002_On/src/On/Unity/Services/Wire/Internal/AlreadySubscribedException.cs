@@ -1,0 +1,20 @@
+using MonoMod.RuntimeDetour;
+using System.ComponentModel;
+using On;
+namespace On.Unity.Services.Wire.Internal
+{
+    public static partial class AlreadySubscribedException
+    {
+        /// <summary>
+        /// The hook runs while the exception is built; skipping orig leaves its state from alias
+        /// uninitialised.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Wire.Internal.AlreadySubscribedException self, string alias);
+        /// <summary>
+        /// Runs the exception constructor body on self with alias.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Unity.Services.Wire.Internal.AlreadySubscribedException self, string alias);
+    }
+}

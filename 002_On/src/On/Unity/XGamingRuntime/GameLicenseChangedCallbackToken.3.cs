@@ -1,0 +1,21 @@
+using MonoMod.RuntimeDetour;
+using System;
+using System.ComponentModel;
+using On;
+namespace On.Unity.XGamingRuntime
+{
+    public static partial class GameLicenseChangedCallbackToken
+    {
+        /// <summary>
+        /// callback is typed as MulticastDelegate and context as a native-sized integer; a hook
+        /// forwards both unchanged unless it substitutes them.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.GameLicenseChangedCallbackToken self, global::Unity.XGamingRuntime.XStoreContext storeContext, global::System.MulticastDelegate callback, nint context);
+        /// <summary>
+        /// Runs the constructor body on self with storeContext, callback and context.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Unity.XGamingRuntime.GameLicenseChangedCallbackToken self, global::Unity.XGamingRuntime.XStoreContext storeContext, global::System.MulticastDelegate callback, nint context);
+    }
+}

@@ -1,0 +1,45 @@
+namespace On.Unity.XGamingRuntime.Interop {
+  using System;  
+  using System.Collections.Generic;  
+  using System.ComponentModel;  
+  using System.Reflection;  
+  using MonoMod;  
+  using MonoMod.RuntimeDetour;  
+  using MonoMod.RuntimeDetour.HookGen;  
+  using MonoMod.Utils;  
+  using UnityEngine;  
+  
+  /// <summary>  
+  /// On-hook class for <see cref="global::Unity.XGamingRuntime.Interop.XAsyncBlockPtr"/>.  
+  /// </summary>  
+  public static class XAsyncBlockPtr {
+    /// <summary>  
+    /// On-hook event for the pointer constructor of <see cref="global::Unity.XGamingRuntime.Interop.XAsyncBlockPtr"/>.  
+    /// </summary>  
+    public static event hook_ctor ctor {
+      // The hook gets self by ref along with the IntPtr argument. It may pass a different intPtr
+      // to orig. The original constructor body runs only if orig is called.
+      add => HookEndpointManager.Add<hook_ctor>(
+          typeof(global::Unity.XGamingRuntime.Interop.XAsyncBlockPtr)
+              .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(nint) }, null),
+          value);
+      // Uses the same lookup as Add, so the detour is removed from the constructor it was placed
+      // on.
+      remove => HookEndpointManager.Remove<hook_ctor>(
+          typeof(global::Unity.XGamingRuntime.Interop.XAsyncBlockPtr)
+              .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(nint) }, null),
+          value);
+    }
+    
+    /// <summary>  
+    /// Hook delegate type for <see cref="ctor"/>.  
+    /// </summary>  
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, ref global::Unity.XGamingRuntime.Interop.XAsyncBlockPtr self, nint intPtr);
+    /// <summary>  
+    /// Original-method delegate type for <see cref="ctor"/>.  
+    /// </summary>  
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_ctor(ref global::Unity.XGamingRuntime.Interop.XAsyncBlockPtr self, nint intPtr);
+  }
+}

@@ -1,0 +1,21 @@
+using MonoMod.RuntimeDetour;
+using System;
+using System.ComponentModel;
+using On;
+namespace On.Unity.XGamingRuntime
+{
+    public static partial class XErrorCallback
+    {
+        /// <summary>
+        /// Hooks the delegate's asynchronous begin; the returned IAsyncResult is what EndInvoke
+        /// later receives, so a replacement must stay compatible.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XErrorCallback self, int hr, string msg, nint context, global::System.AsyncCallback callback, object @object);
+        /// <summary>
+        /// Runs BeginInvoke on self with all arguments and returns its IAsyncResult.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XErrorCallback self, int hr, string msg, nint context, global::System.AsyncCallback callback, object @object);
+    }
+}

@@ -1,0 +1,33 @@
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Dynamic;
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using System.Security.Cryptography;
+using System.Security.Policy;
+using System.Security.Principal;
+using UnityEngine;
+using UnityEngine.Audio;
+using MonoMod.RuntimeDetour;
+using UMod = MonoMod.RuntimeDetour.HookGen.MMHook_UnityEngine.AudioMixerGroup;
+using On;
+using RuntimeDetour = MonoMod.RuntimeDetour;
+
+namespace On.UnityEngine.Audio {
+    /// <summary>
+    /// Holds only the constructor delegate shapes for AudioMixerGroup.
+    /// </summary>
+    public static class AudioMixerGroup {
+
+        /// <summary>
+        /// Original constructor body, taking the group being built as self.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::UnityEngine.Audio.AudioMixerGroup self);
+        /// <summary>
+        /// A hook receives orig and can run code before or after the original construction.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Audio.AudioMixerGroup self);
+    }
+}

@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Dynamic;
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using System.Security.Cryptography;
+using System.Security.Policy;
+using System.Security.Principal;
+using UnityEngine;
+using UnityEngine.Audio;
+using MonoMod.RuntimeDetour;
+using UMod = MonoMod.RuntimeDetour.HookGen.MMHook_UnityEngine.AudioMixerSnapshot;
+using On;
+using RuntimeDetour = MonoMod.RuntimeDetour;
+
+namespace On.UnityEngine.Audio {
+    /// <summary>
+    /// Hook points for AudioMixerSnapshot. It is a class, so self is passed by value.
+    /// </summary>
+    public static class AudioMixerSnapshot {
+
+        /// <summary>
+        /// Original TransitionTo, with the time in seconds.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_TransitionTo(global::UnityEngine.Audio.AudioMixerSnapshot self, float timeToReach);
+        /// <summary>
+        /// Hook for TransitionTo. Setting timeToReach to 0 before calling orig requests an
+        /// immediate transition.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TransitionTo(orig_TransitionTo orig, global::UnityEngine.Audio.AudioMixerSnapshot self, float timeToReach);
+
+        /// <summary>
+        /// Original constructor body for the snapshot.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::UnityEngine.Audio.AudioMixerSnapshot self);
+        /// <summary>
+        /// Constructor hook shape for the snapshot.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Audio.AudioMixerSnapshot self);
+        /// <summary>
+        /// <para>Transitions to the current Audio Mixer state.</para>
+        /// </summary>
+        /// <param name="timeToReach">Time in seconds to do the transition.</param>
+        public static event hook_TransitionTo On_TransitionTo {
+            // Installs or removes the TransitionTo hook.
+            add => UMod.TransitionTo.Add(value);
+            remove => UMod.TransitionTo.Remove(value);
+        }
+
+    }
+}

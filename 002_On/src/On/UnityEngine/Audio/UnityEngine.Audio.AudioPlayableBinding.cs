@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Dynamic;
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using System.Security.Cryptography;
+using System.Security.Policy;
+using System.Security.Principal;
+using UnityEngine;
+using UnityEngine.Audio;
+using UnityEngine.Playables;
+using MonoMod.RuntimeDetour;
+using UMod = MonoMod.RuntimeDetour.HookGen.MMHook_UnityEngine.AudioPlayableBinding;
+using On;
+using RuntimeDetour = MonoMod.RuntimeDetour;
+
+namespace On.UnityEngine.Audio {
+    /// <summary>
+    /// Hook point for the static binding factory.
+    /// </summary>
+    public static class AudioPlayableBinding {
+
+        /// <summary>
+        /// Original Create. It is static, so it takes only name and key, with no self.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate PlayableBinding orig_Create(string name, global::UnityEngine.Object key);
+        /// <summary>
+        /// Hook for Create. A hook may rename the binding or swap the key before calling orig.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate PlayableBinding hook_Create(orig_Create orig, string name, global::UnityEngine.Object key);
+        /// <summary>
+        /// <para>Creates a binding for an AudioMixerPlayable.</para>
+        /// </summary>
+        /// <param name="name">The name of the binding.</param>
+        /// <param name="key">The key of the binding.</param>
+        /// <returns>
+        /// <para>Returns the newly created binding for an AudioMixerPlayable.</para>
+        /// </returns>
+        public static event hook_Create On_Create {
+            // Installs or removes the Create hook.
+            add => UMod.Create.Add(value);
+            remove => UMod.Create.Remove(value);
+        }
+    }
+}

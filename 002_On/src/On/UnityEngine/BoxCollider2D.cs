@@ -1,0 +1,25 @@
+namespace On.UnityEngine {
+    /// <summary>
+    /// On-level hooks for BoxCollider2D. A handler wraps the call and decides whether and when the
+    /// original runs.
+    /// </summary>
+    public static class BoxCollider2D {
+
+        /// <summary>
+        /// Applies to every BoxCollider2D. If the handler never calls orig, the constructor body is
+        /// skipped.
+        /// </summary>
+        public static event hook_ctor ctor {
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.BoxCollider2D).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.BoxCollider2D).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::UnityEngine.BoxCollider2D self);
+        /// <summary>
+        /// The hook receives orig and self. Hidden from editor completion, but still public.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.BoxCollider2D self);
+    }
+}

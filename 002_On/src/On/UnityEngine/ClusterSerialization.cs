@@ -1,0 +1,237 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using Mono.Cecil;
+using Mono.Cecil.Cil;
+using MonoMod.Cil;
+using MonoMod;
+using MonoMod.RuntimeDetour.HookGen;
+using Unity.Collections;
+
+namespace On.UnityEngine {
+    /// <summary>
+    /// Detour hooks for the same six static methods. A handler wraps the call and decides whether,
+    /// when and with which buffer orig runs.
+    /// </summary>
+    public static class ClusterSerialization {
+
+        /// <summary>
+        /// These are static methods, so none of the delegates below carry a self parameter.
+        /// </summary>
+        public static event hook_SaveTimeManagerState SaveTimeManagerState {
+            add => HookEndpointManager.Add<hook_SaveTimeManagerState>(
+                typeof(global::UnityEngine.ClusterSerialization).GetMethod(
+                    "SaveTimeManagerState",
+                    BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
+                    null,
+                    new Type[] { typeof(NativeArray<System.Byte>) },
+                    null
+                ),
+                value
+            );
+            remove => HookEndpointManager.Remove<hook_SaveTimeManagerState>(
+                typeof(global::UnityEngine.ClusterSerialization).GetMethod(
+                    "SaveTimeManagerState",
+                    BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
+                    null,
+                    new Type[] { typeof(NativeArray<System.Byte>) },
+                    null
+                ),
+                value
+            );
+        }
+
+        /// <summary>
+        /// Calling orig runs the next handler in the chain or the engine method, passing it the
+        /// buffer.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate int orig_SaveTimeManagerState(NativeArray<System.Byte> buffer);
+        /// <summary>
+        /// The int the handler returns is what the engine's caller receives. If the handler returns
+        /// without calling orig, the original method never sees the buffer.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate int hook_SaveTimeManagerState(orig_SaveTimeManagerState orig, NativeArray<System.Byte> buffer);
+
+        /// <summary>
+        /// Both accessors resolve the method by name and by one NativeArray&lt;byte&gt; parameter.
+        /// A mismatch makes GetMethod return null.
+        /// </summary>
+        public static event hook_RestoreTimeManagerState RestoreTimeManagerState {
+            add => HookEndpointManager.Add<hook_RestoreTimeManagerState>(
+                typeof(global::UnityEngine.ClusterSerialization).GetMethod(
+                    "RestoreTimeManagerState",
+                    BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
+                    null,
+                    new Type[] { typeof(NativeArray<System.Byte>) },
+                    null
+                ),
+                value
+            );
+            remove => HookEndpointManager.Remove<hook_RestoreTimeManagerState>(
+                typeof(global::UnityEngine.ClusterSerialization).GetMethod(
+                    "RestoreTimeManagerState",
+                    BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
+                    null,
+                    new Type[] { typeof(NativeArray<System.Byte>) },
+                    null
+                ),
+                value
+            );
+        }
+
+        /// <summary>
+        /// Restore methods return bool rather than the int returned by the save methods.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_RestoreTimeManagerState(NativeArray<System.Byte> buffer);
+        /// <summary>
+        /// The handler's bool replaces the original result. It can pass a different buffer to orig
+        /// or skip orig altogether.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_RestoreTimeManagerState(orig_RestoreTimeManagerState orig, NativeArray<System.Byte> buffer);
+
+        /// <summary>
+        /// This uses the same lookup rules as the other save methods: Static binding and exactly
+        /// one NativeArray&lt;byte&gt; parameter.
+        /// </summary>
+        public static event hook_SaveInputManagerState SaveInputManagerState {
+            add => HookEndpointManager.Add<hook_SaveInputManagerState>(
+                typeof(global::UnityEngine.ClusterSerialization).GetMethod(
+                    "SaveInputManagerState",
+                    BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
+                    null,
+                    new Type[] { typeof(NativeArray<System.Byte>) },
+                    null
+                ),
+                value
+            );
+            remove => HookEndpointManager.Remove<hook_SaveInputManagerState>(
+                typeof(global::UnityEngine.ClusterSerialization).GetMethod(
+                    "SaveInputManagerState",
+                    BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
+                    null,
+                    new Type[] { typeof(NativeArray<System.Byte>) },
+                    null
+                ),
+                value
+            );
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate int orig_SaveInputManagerState(NativeArray<System.Byte> buffer);
+        /// <summary>
+        /// The returned int reaches the engine's caller unchanged unless the handler alters it.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate int hook_SaveInputManagerState(orig_SaveInputManagerState orig, NativeArray<System.Byte> buffer);
+
+        /// <summary>
+        /// Remove must repeat this exact lookup, or the handler is not detached.
+        /// </summary>
+        public static event hook_RestoreInputManagerState RestoreInputManagerState {
+            add => HookEndpointManager.Add<hook_RestoreInputManagerState>(
+                typeof(global::UnityEngine.ClusterSerialization).GetMethod(
+                    "RestoreInputManagerState",
+                    BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
+                    null,
+                    new Type[] { typeof(NativeArray<System.Byte>) },
+                    null
+                ),
+                value
+            );
+            remove => HookEndpointManager.Remove<hook_RestoreInputManagerState>(
+                typeof(global::UnityEngine.ClusterSerialization).GetMethod(
+                    "RestoreInputManagerState",
+                    BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
+                    null,
+                    new Type[] { typeof(NativeArray<System.Byte>) },
+                    null
+                ),
+                value
+            );
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_RestoreInputManagerState(NativeArray<System.Byte> buffer);
+        /// <summary>
+        /// The bool returned here is the caller's result, whether or not orig was called.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_RestoreInputManagerState(orig_RestoreInputManagerState orig, NativeArray<System.Byte> buffer);
+
+        /// <summary>
+        /// The name string and the generic hook type must both refer to SaveClusterInputState.
+        /// </summary>
+        public static event hook_SaveClusterInputState SaveClusterInputState {
+            add => HookEndpointManager.Add<hook_SaveClusterInputState>(
+                typeof(global::UnityEngine.ClusterSerialization).GetMethod(
+                    "SaveClusterInputState",
+                    BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
+                    null,
+                    new Type[] { typeof(NativeArray<System.Byte>) },
+                    null
+                ),
+                value
+            );
+            remove => HookEndpointManager.Remove<hook_SaveClusterInputState>(
+                typeof(global::UnityEngine.ClusterSerialization).GetMethod(
+                    "SaveClusterInputState",
+                    BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
+                    null,
+                    new Type[] { typeof(NativeArray<System.Byte>) },
+                    null
+                ),
+                value
+            );
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate int orig_SaveClusterInputState(NativeArray<System.Byte> buffer);
+        /// <summary>
+        /// Skipping orig means the engine never fills the buffer, and only the handler's int is
+        /// returned.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate int hook_SaveClusterInputState(orig_SaveClusterInputState orig, NativeArray<System.Byte> buffer);
+
+        /// <summary>
+        /// The lookup is keyed on the name and the single-buffer signature. Any signature change on
+        /// the engine side breaks it.
+        /// </summary>
+        public static event hook_RestoreClusterInputState RestoreClusterInputState {
+            add => HookEndpointManager.Add<hook_RestoreClusterInputState>(
+                typeof(global::UnityEngine.ClusterSerialization).GetMethod(
+                    "RestoreClusterInputState",
+                    BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
+                    null,
+                    new Type[] { typeof(NativeArray<System.Byte>) },
+                    null
+                ),
+                value
+            );
+            remove => HookEndpointManager.Remove<hook_RestoreClusterInputState>(
+                typeof(global::UnityEngine.ClusterSerialization).GetMethod(
+                    "RestoreClusterInputState",
+                    BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
+                    null,
+                    new Type[] { typeof(NativeArray<System.Byte>) },
+                    null
+                ),
+                value
+            );
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_RestoreClusterInputState(NativeArray<System.Byte> buffer);
+        /// <summary>
+        /// The handler chooses the bool result and whether orig sees the buffer at all.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_RestoreClusterInputState(orig_RestoreClusterInputState orig, NativeArray<System.Byte> buffer);
+    }
+}

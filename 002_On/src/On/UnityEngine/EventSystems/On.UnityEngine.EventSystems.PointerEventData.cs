@@ -1,0 +1,98 @@
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+using MonoMod.Utils;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+#pragma warning disable CS0169
+
+namespace On.UnityEngine.EventSystems {
+    /// <summary>
+    /// Wrapping hooks for PointerEventData. Handlers receive orig and self, and for members that
+    /// return a value, the handler's return value becomes the caller's result.
+    /// </summary>
+    public static class PointerEventData {
+        /// <summary>
+        /// Returning without calling orig replaces the movement test entirely. Calling orig and
+        /// then altering the bool only adjusts it.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_IsPointerMoving(orig_IsPointerMoving orig, global::UnityEngine.EventSystems.PointerEventData self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_IsScrolling(orig_IsScrolling orig, global::UnityEngine.EventSystems.PointerEventData self);
+
+        /// <summary>
+        /// The caller gets whatever string the handler returns. Returning orig(self) keeps the
+        /// default text.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate string hook_ToString(orig_ToString orig, global::UnityEngine.EventSystems.PointerEventData self);
+
+        /// <summary>
+        /// Runs for every PointerEventData built through this constructor. The eventSystem argument
+        /// can be swapped before calling orig.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.EventSystems.PointerEventData self, global::UnityEngine.EventSystems.EventSystem eventSystem);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_IsPointerMoving(global::UnityEngine.EventSystems.PointerEventData self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_IsScrolling(global::UnityEngine.EventSystems.PointerEventData self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate string orig_ToString(global::UnityEngine.EventSystems.PointerEventData self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::UnityEngine.EventSystems.PointerEventData self, global::UnityEngine.EventSystems.EventSystem eventSystem);
+
+        public static event hook_IsPointerMoving IsPointerMoving {
+            add {
+                // An empty Type array matches only the parameterless IsPointerMoving.
+                HookEndpointManager.Add<hook_IsPointerMoving>(typeof(global::UnityEngine.EventSystems.PointerEventData).GetMethod("IsPointerMoving", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_IsPointerMoving>(typeof(global::UnityEngine.EventSystems.PointerEventData).GetMethod("IsPointerMoving", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            }
+        }
+
+        public static event hook_IsScrolling IsScrolling {
+            add {
+                HookEndpointManager.Add<hook_IsScrolling>(typeof(global::UnityEngine.EventSystems.PointerEventData).GetMethod("IsScrolling", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_IsScrolling>(typeof(global::UnityEngine.EventSystems.PointerEventData).GetMethod("IsScrolling", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            }
+        }
+
+        public static event hook_ToString ToString {
+            add {
+                // GetMethod also searches base types. It finds PointerEventData's own
+                // parameterless ToString or, if there is none, an inherited public one.
+                HookEndpointManager.Add<hook_ToString>(typeof(global::UnityEngine.EventSystems.PointerEventData).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_ToString>(typeof(global::UnityEngine.EventSystems.PointerEventData).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            }
+        }
+
+        public static event hook_ctor ctor {
+            add {
+                // The Type array selects the constructor that takes one EventSystem.
+                HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.EventSystems.PointerEventData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::UnityEngine.EventSystems.EventSystem)}, null), value);
+            }
+            remove {
+                // Must be given the same delegate instance that was passed to add.
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.EventSystems.PointerEventData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::UnityEngine.EventSystems.EventSystem)}, null), value);
+            }
+        }
+    }
+}

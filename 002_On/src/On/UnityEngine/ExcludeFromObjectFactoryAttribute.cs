@@ -1,0 +1,15 @@
+namespace On.UnityEngine {
+
+    /// <summary>
+    /// Only the constructor is hookable here; a hook that skips orig leaves the attribute without
+    /// built-in setup.
+    /// </summary>
+    public static class ExcludeFromObjectFactoryAttribute {
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.ExcludeFromObjectFactoryAttribute self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::UnityEngine.ExcludeFromObjectFactoryAttribute self);
+    }
+}

@@ -1,0 +1,53 @@
+#pragma warning disable CS0108 // Member hides inherited member; missing new keyword
+#pragma warning disable CS0618 // Type or member is obsolete
+
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour.HookGen;
+
+namespace On.UnityEngine {
+    public static class Time {
+        /// <summary>
+        /// Signature of the original constructor; a hook calls it to run the engine's code, or
+        /// leaves the call out to replace it.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::UnityEngine.Time self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Time self);
+        /// <summary>
+        /// An empty Type[] picks the parameterless instance constructor, public or not. Remove
+        /// repeats the same lookup so it reaches the constructor that add hooked.
+        /// </summary>
+        public static event hook_ctor ctor {
+            add => HookEndpointManager.Add<hook_ctor>(
+                typeof(global::UnityEngine.Time).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null),
+                value
+            );
+            remove => HookEndpointManager.Remove<hook_ctor>(
+                typeof(global::UnityEngine.Time).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null),
+                value
+            );
+        }
+    }
+}
+
+
+namespace IL.UnityEngine {
+    public static class Time {
+        /// <summary>
+        /// Rewrites this constructor's IL instead of wrapping it.
+        /// </summary>
+        public static event ILContext.Manipulator ctor {
+            add {
+                HookEndpointManager.Modify<global::On.UnityEngine.Time.hook_ctor>(typeof(global::UnityEngine.Time).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+            }
+            remove {
+                HookEndpointManager.Unmodify<global::On.UnityEngine.Time.hook_ctor>(typeof(global::UnityEngine.Time).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
+            }
+        }
+    }
+}

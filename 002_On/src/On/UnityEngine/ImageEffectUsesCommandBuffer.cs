@@ -1,0 +1,17 @@
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+namespace On.UnityEngine;
+
+/// <summary>
+/// Hook and original signatures for the ImageEffectUsesCommandBuffer attribute constructor, which
+/// has no arguments.
+/// </summary>
+public static class ImageEffectUsesCommandBuffer
+{
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.ImageEffectUsesCommandBuffer self);
+
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate void orig_ctor(global::UnityEngine.ImageEffectUsesCommandBuffer self);
+}

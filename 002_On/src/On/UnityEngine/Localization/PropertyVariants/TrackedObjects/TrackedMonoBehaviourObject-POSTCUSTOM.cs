@@ -1,0 +1,111 @@
+using MonoMod.Cil;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.Localization.PropertyVariants.TrackedObjects;
+
+namespace On.UnityEngine.Localization.PropertyVariants.TrackedObjects
+{
+    /// <summary>
+    /// Detour events for TrackedMonoBehaviourObject. They cover its parameterless constructor and
+    /// PostApplyTrackedProperties.
+    /// </summary>
+    public static class TrackedMonoBehaviourObject
+    {
+        public static event hook_ctor ctor
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
+                    (MethodBase)typeof(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null),
+                    (Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
+                    (MethodBase)typeof(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null),
+                    (Delegate)value);
+            }
+        }
+
+        public static event hook_PostApplyTrackedProperties PostApplyTrackedProperties
+        {
+            add
+            {
+                // The empty Type array limits the lookup to the PostApplyTrackedProperties
+                // overload that takes no parameters.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PostApplyTrackedProperties>(
+                    (MethodBase)typeof(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject).GetMethod("PostApplyTrackedProperties", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null),
+                    (Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PostApplyTrackedProperties>(
+                    (MethodBase)typeof(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject).GetMethod("PostApplyTrackedProperties", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null),
+                    (Delegate)value);
+            }
+        }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject self);
+
+        /// <summary>
+        /// A constructor hook that leaves out orig also skips the field initializers, which run
+        /// inside the constructor body.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_PostApplyTrackedProperties(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject self);
+
+        /// <summary>
+        /// The handler runs in place of PostApplyTrackedProperties. Code placed after the orig call
+        /// sees the object once the original step has finished. Leaving orig out drops that step
+        /// completely.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_PostApplyTrackedProperties(orig_PostApplyTrackedProperties orig, global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject self);
+    }
+}
+namespace IL.UnityEngine.Localization.PropertyVariants.TrackedObjects
+{
+    /// <summary>
+    /// IL counterparts. A manipulator edits the method body itself rather than wrapping the call.
+    /// </summary>
+    public static class TrackedMonoBehaviourObject
+    {
+        public static event ILContext.Manipulator ctor
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject.hook_ctor>(
+                    (MethodBase)typeof(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null),
+                    value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject.hook_ctor>(
+                    (MethodBase)typeof(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null),
+                    value);
+            }
+        }
+        public static event ILContext.Manipulator PostApplyTrackedProperties
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject.hook_PostApplyTrackedProperties>(
+                    (MethodBase)typeof(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject).GetMethod("PostApplyTrackedProperties", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null),
+                    value);
+            }
+            remove
+            {
+                // Removal only matches the exact delegate that was added. A separately built
+                // manipulator with the same body stays in place.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject.hook_PostApplyTrackedProperties>(
+                    (MethodBase)typeof(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject).GetMethod("PostApplyTrackedProperties", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null),
+                    value);
+            }
+        }
+    }
+}

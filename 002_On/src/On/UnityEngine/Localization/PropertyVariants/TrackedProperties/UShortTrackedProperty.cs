@@ -1,0 +1,26 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using Mono.Cecil;
+using Mono.Cecil.Cil;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour;
+using Object = UnityEngine.Object;
+
+namespace On.UnityEngine.Localization.PropertyVariants.TrackedProperties {
+    /// <summary>Orig and hook delegates for UShortTrackedProperty.</summary>
+    public static class UShortTrackedProperty { // UnityEngine.Localization.PropertyVariants.TrackedProperties.UShortTrackedProperty
+        /// <summary>
+        /// Only the constructor is exposed, so a hook here cannot reach the type's conversion
+        /// behaviour.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        // UnityEngine.Localization.PropertyVariants.TrackedProperties.UShortTrackedProperty
+        public delegate void orig_ctor(global::UnityEngine.Localization.PropertyVariants.TrackedProperties.UShortTrackedProperty self);
+        /// <summary>
+        /// Call orig with self first if the hook needs initialised fields.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.PropertyVariants.TrackedProperties.UShortTrackedProperty self);
+    }
+}

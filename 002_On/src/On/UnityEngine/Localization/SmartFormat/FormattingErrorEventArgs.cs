@@ -1,0 +1,29 @@
+namespace On.UnityEngine.Localization.SmartFormat
+{
+    /// <summary>
+    /// Hook point for the constructor of the formatter's error event data.
+    /// </summary>
+    public static class FormattingErrorEventArgs
+    {
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.FormattingErrorEventArgs self, string rawText, int errorIndex, bool ignoreError);
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.SmartFormat.FormattingErrorEventArgs self, string rawText, int errorIndex, bool ignoreError);
+        /// <summary>
+        /// Matches only the (string, int, bool) constructor. The handler sees rawText, errorIndex
+        /// and ignoreError and may pass other values to orig. Skipping orig skips the constructor
+        /// body.
+        /// </summary>
+        public static event hook_ctor ctor
+        {
+            add
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.Localization.SmartFormat.FormattingErrorEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(int), typeof(bool) }, null), value);
+            }
+            remove
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Localization.SmartFormat.FormattingErrorEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(int), typeof(bool) }, null), value);
+            }
+        }
+    }
+}

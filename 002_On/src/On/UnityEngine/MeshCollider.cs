@@ -1,0 +1,16 @@
+namespace On.UnityEngine;
+
+using UnityEngine;
+using MonoMod.RuntimeDetour;
+using MonoMod.Utils;
+
+public static class MeshCollider
+{
+    /// <summary>
+    /// Only the constructor of MeshCollider is hookable here.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::UnityEngine.MeshCollider self);
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.MeshCollider self);
+
+
+}

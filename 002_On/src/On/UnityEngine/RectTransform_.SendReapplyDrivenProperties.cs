@@ -1,0 +1,27 @@
+using System;
+using System.Reflection;
+using MonoMod.RuntimeDetour.HookGen;
+
+namespace On.UnityEngine {
+    public static partial class RectTransform {
+        /// <summary>
+        /// The target is static, so the rect transform arrives as an ordinary argument named driven
+        /// rather than as self.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SendReapplyDrivenProperties(global::UnityEngine.RectTransform driven);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SendReapplyDrivenProperties(orig_SendReapplyDrivenProperties orig, global::UnityEngine.RectTransform driven);
+
+        public static event hook_SendReapplyDrivenProperties SendReapplyDrivenProperties {
+            add {
+                // Because the target is static, a hook here sees calls for every rect transform,
+                // not those of one instance.
+                HookEndpointManager.Add<hook_SendReapplyDrivenProperties>(typeof(global::UnityEngine.RectTransform).GetMethod("SendReapplyDrivenProperties", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RectTransform) }, null), value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_SendReapplyDrivenProperties>(typeof(global::UnityEngine.RectTransform).GetMethod("SendReapplyDrivenProperties", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.RectTransform) }, null), value);
+            }
+        }
+    }
+}

@@ -1,0 +1,60 @@
+namespace On.UnityEngine.Rendering.PostProcessing
+{
+    /// <summary>
+    /// Hooks for ScreenSpaceReflections, covering the enabled-and-supported check and the
+    /// parameterless constructor.
+    /// </summary>
+    public static class ScreenSpaceReflections
+    {
+        public static event ScreenSpaceReflections.hook_IsEnabledAndSupported IsEnabledAndSupported
+        {
+            add
+            {
+                // Matched by exact name and a single PostProcessRenderContext parameter. If that
+                // signature changes, GetMethod yields null rather than an exception.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ScreenSpaceReflections.hook_IsEnabledAndSupported>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Rendering.PostProcessing.ScreenSpaceReflections).GetMethod("IsEnabledAndSupported", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)}, null), value);
+            }
+
+            remove
+            {
+                // Removal matches by delegate, so keep the added instance for this call.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ScreenSpaceReflections.hook_IsEnabledAndSupported>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Rendering.PostProcessing.ScreenSpaceReflections).GetMethod("IsEnabledAndSupported", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)}, null), value);
+            }
+        }
+
+        public static event ScreenSpaceReflections.hook_ctor ctor
+        {
+            add
+            {
+                // The empty Type array with the Instance flag targets the parameterless instance
+                // constructor only.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ScreenSpaceReflections.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Rendering.PostProcessing.ScreenSpaceReflections).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ScreenSpaceReflections.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Rendering.PostProcessing.ScreenSpaceReflections).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            }
+        }
+
+        /// <summary>
+        /// The handler's return value replaces the check's result. When several handlers are added,
+        /// orig may be the next handler rather than the original method.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_IsEnabledAndSupported(ScreenSpaceReflections.orig_IsEnabledAndSupported orig, global::UnityEngine.Rendering.PostProcessing.ScreenSpaceReflections self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(ScreenSpaceReflections.orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.ScreenSpaceReflections self);
+
+        /// <summary>
+        /// The original method with the instance made explicit. Call it as orig(self, context) to
+        /// get the unmodified answer.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_IsEnabledAndSupported(global::UnityEngine.Rendering.PostProcessing.ScreenSpaceReflections self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.ScreenSpaceReflections self);
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using MonoMod.Cil;
+using MonoMod;
+using MonoMod.RuntimeDetour;
+using UnityEngine;
+using UnityEngine.Rendering.PostProcessing;
+
+
+namespace On.UnityEngine.Rendering.PostProcessing
+{
+	/// <summary>
+	/// Hook events for TextureParameter. Real types use global:: since UnityEngine here would
+	/// resolve to On.UnityEngine.
+	/// </summary>
+	public static class TextureParameter
+	{
+		public static event TextureParameter.hook_Interp Interp
+		{
+			add
+			{
+				// The types must be exactly Texture, Texture, float. Public and non-public
+				// instance methods qualify, static ones do not.
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TextureParameter.hook_Interp>(typeof(global::UnityEngine.Rendering.PostProcessing.TextureParameter).GetMethod("Interp", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					{
+						typeof(global::UnityEngine.Texture),
+						typeof(global::UnityEngine.Texture),
+						typeof(float)
+					}, null), value);
+			}
+			remove
+			{
+				// Removal only works with the delegate instance that was added.
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TextureParameter.hook_Interp>(typeof(global::UnityEngine.Rendering.PostProcessing.TextureParameter).GetMethod("Interp", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					{
+						typeof(global::UnityEngine.Texture),
+						typeof(global::UnityEngine.Texture),
+						typeof(float)
+					}, null), value);
+			}
+		}
+
+		public static event TextureParameter.hook_ctor ctor
+		{
+			add
+			{
+				// Only the parameterless instance constructor matches.
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TextureParameter.hook_ctor>(typeof(global::UnityEngine.Rendering.PostProcessing.TextureParameter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			}
+			remove
+			{
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TextureParameter.hook_ctor>(typeof(global::UnityEngine.Rendering.PostProcessing.TextureParameter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			}
+		}
+
+		/// <summary>
+		/// from and to are Texture references, so the signature allows null. The hook passes
+		/// whatever it chooses on to orig, or skips orig.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_Interp(TextureParameter.orig_Interp orig, global::UnityEngine.Rendering.PostProcessing.TextureParameter self, global::UnityEngine.Texture from, global::UnityEngine.Texture to, float t);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(TextureParameter.orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.TextureParameter self);
+
+		/// <summary>
+		/// Mirrors the target with self first.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_Interp(global::UnityEngine.Rendering.PostProcessing.TextureParameter self, global::UnityEngine.Texture from, global::UnityEngine.Texture to, float t);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.TextureParameter self);
+	}
+}

@@ -1,0 +1,78 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using MonoMod.Cil;
+using MonoMod;
+using MonoMod.RuntimeDetour;
+using UnityEngine;
+using UnityEngine.Rendering.PostProcessing;
+
+
+namespace On.UnityEngine.Rendering.PostProcessing
+{
+	/// <summary>
+	/// Hook events for Vector4Parameter. Real types are written with global:: because UnityEngine
+	/// here would otherwise mean the enclosing On.UnityEngine namespace.
+	/// </summary>
+	public static class Vector4Parameter
+	{
+		public static event Vector4Parameter.hook_Interp Interp
+		{
+			add
+			{
+				// Public and non-public instance methods qualify, static ones do not. The types
+				// must be exactly Vector4, Vector4, float, or GetMethod returns null.
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Vector4Parameter.hook_Interp>(typeof(global::UnityEngine.Rendering.PostProcessing.Vector4Parameter).GetMethod("Interp", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					{
+						typeof(global::UnityEngine.Vector4),
+						typeof(global::UnityEngine.Vector4),
+						typeof(float)
+					}, null), value);
+			}
+			remove
+			{
+				// Only the same delegate instance that was added can be removed.
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Vector4Parameter.hook_Interp>(typeof(global::UnityEngine.Rendering.PostProcessing.Vector4Parameter).GetMethod("Interp", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					{
+						typeof(global::UnityEngine.Vector4),
+						typeof(global::UnityEngine.Vector4),
+						typeof(float)
+					}, null), value);
+			}
+		}
+
+		public static event Vector4Parameter.hook_ctor ctor
+		{
+			add
+			{
+				// The empty type array restricts the match to the parameterless instance
+				// constructor.
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Vector4Parameter.hook_ctor>(typeof(global::UnityEngine.Rendering.PostProcessing.Vector4Parameter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			}
+			remove
+			{
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Vector4Parameter.hook_ctor>(typeof(global::UnityEngine.Rendering.PostProcessing.Vector4Parameter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			}
+		}
+
+		/// <summary>
+		/// orig comes first, then self and the arguments. The hook may change from, to or t before
+		/// passing them to orig, or skip orig altogether.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_Interp(Vector4Parameter.orig_Interp orig, global::UnityEngine.Rendering.PostProcessing.Vector4Parameter self, global::UnityEngine.Vector4 from, global::UnityEngine.Vector4 to, float t);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(Vector4Parameter.orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.Vector4Parameter self);
+
+		/// <summary>
+		/// Same signature as the target, with self made explicit.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_Interp(global::UnityEngine.Rendering.PostProcessing.Vector4Parameter self, global::UnityEngine.Vector4 from, global::UnityEngine.Vector4 to, float t);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.Vector4Parameter self);
+	}
+}

@@ -1,0 +1,142 @@
+namespace On.UnityEngine.UI {
+    /// <summary>
+    /// Static mirror of UnityEngine.UI.StencilMaterial with one event per hookable method. Each
+    /// event is named after the method plus its parameter types, so the three Add overloads get
+    /// distinct names. Subscribing installs a hook on the matching method; unsubscribing takes it
+    /// out again.
+    /// </summary>
+    public static class StencilMaterial {
+        /// <summary>
+        /// While a handler is subscribed, calls to Add(Material, int) go through it. The handler
+        /// gets orig and may call it, wrap it, or skip it and return its own Material.
+        /// </summary>
+        public static event hook_Add_Material_int Add_Material_int {
+            // Add has several overloads, so GetMethod is given the exact parameter list (Material,
+            // Int32). Called with the name alone, it would throw AmbiguousMatchException. The
+            // flags accept both public and non-public static methods, so the method's visibility
+            // does not affect which overload is found.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Add_Material_int>(typeof(global::UnityEngine.UI.StencilMaterial).GetMethod("Add", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.Material), typeof(global::System.Int32) }, null), value);
+            // Removal must repeat exactly the lookup used in add and be given the same handler
+            // instance. The hook is identified by target method and delegate, so a different
+            // lookup or a freshly created delegate leaves the original hook installed.
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Add_Material_int>(typeof(global::UnityEngine.UI.StencilMaterial).GetMethod("Add", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.Material), typeof(global::System.Int32) }, null), value);
+        }
+        public static event hook_Add_Material_int_StencilOp_CompareFunction_ColorWriteMask Add_Material_int_StencilOp_CompareFunction_ColorWriteMask {
+            // Here the overload is chosen by the Func type rather than by name. Its five parameter
+            // types and Material return type bind the method group to the five-argument Add, and
+            // .Method yields that overload's MethodInfo. Editing the type arguments binds a
+            // different overload or stops the line compiling.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Add_Material_int_StencilOp_CompareFunction_ColorWriteMask>(new global::System.Func<global::UnityEngine.Material, global::System.Int32, global::UnityEngine.Rendering.StencilOp, global::UnityEngine.Rendering.CompareFunction, global::UnityEngine.Rendering.ColorWriteMask, global::UnityEngine.Material>(global::UnityEngine.UI.StencilMaterial.Add).Method, value);
+            // The Func here must carry the same type arguments as in add; otherwise remove targets
+            // another overload and the handler stays attached.
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Add_Material_int_StencilOp_CompareFunction_ColorWriteMask>(new global::System.Func<global::UnityEngine.Material, global::System.Int32, global::UnityEngine.Rendering.StencilOp, global::UnityEngine.Rendering.CompareFunction, global::UnityEngine.Rendering.ColorWriteMask, global::UnityEngine.Material>(global::UnityEngine.UI.StencilMaterial.Add).Method, value);
+        }
+        public static event hook_Add_Material_int_StencilOp_CompareFunction_ColorWriteMask_int_int Add_Material_int_StencilOp_CompareFunction_ColorWriteMask_int_int {
+            // Same technique as the five-argument event. The two trailing Int32 type arguments,
+            // readMask and writeMask, are what select the seven-argument Add over the others.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Add_Material_int_StencilOp_CompareFunction_ColorWriteMask_int_int>(new global::System.Func<global::UnityEngine.Material, global::System.Int32, global::UnityEngine.Rendering.StencilOp, global::UnityEngine.Rendering.CompareFunction, global::UnityEngine.Rendering.ColorWriteMask, global::System.Int32, global::System.Int32, global::UnityEngine.Material>(global::UnityEngine.UI.StencilMaterial.Add).Method, value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Add_Material_int_StencilOp_CompareFunction_ColorWriteMask_int_int>(new global::System.Func<global::UnityEngine.Material, global::System.Int32, global::UnityEngine.Rendering.StencilOp, global::UnityEngine.Rendering.CompareFunction, global::UnityEngine.Rendering.ColorWriteMask, global::System.Int32, global::System.Int32, global::UnityEngine.Material>(global::UnityEngine.UI.StencilMaterial.Add).Method, value);
+        }
+        public static event hook_Remove Remove {
+            // Action<Material> binds the one-argument Remove. Because hook_Remove returns void, a
+            // handler can only decide whether orig runs and with which Material.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Remove>(new global::System.Action<global::UnityEngine.Material>(global::UnityEngine.UI.StencilMaterial.Remove).Method, value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Remove>(new global::System.Action<global::UnityEngine.Material>(global::UnityEngine.UI.StencilMaterial.Remove).Method, value);
+        }
+        public static event hook_ClearAll ClearAll {
+            // ClearAll takes no arguments, so a plain Action selects it. A handler that never
+            // calls orig keeps the original body from running at all.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClearAll>(new global::System.Action(global::UnityEngine.UI.StencilMaterial.ClearAll).Method, value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClearAll>(new global::System.Action(global::UnityEngine.UI.StencilMaterial.ClearAll).Method, value);
+        }
+        ///<summary>Allows users to provide their own implementation of the original method <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32)" />, either replacing it entirely,<br/>or running additional code around the original method's execution.</summary>
+        ///<param name="orig">A reference to a delegate which will call the original method, provided by MonoMod.</param>
+        ///<param name="baseMat">The method's <c>baseMat</c> argument.</param>
+        ///<param name="stencilID">The method's <c>stencilID</c> argument.</param>
+        ///<returns>The value which <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32)" /> would normally return.</returns>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::UnityEngine.Material hook_Add_Material_int(orig_Add_Material_int orig, global::UnityEngine.Material baseMat, global::System.Int32 stencilID);
+        ///<summary>Allows users to provide their own implementation of the original method <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32,UnityEngine.Rendering.StencilOp,UnityEngine.Rendering.CompareFunction,UnityEngine.Rendering.ColorWriteMask)" />, either replacing it entirely,<br/>or running additional code around the original method's execution.</summary>
+        ///<param name="orig">A reference to a delegate which will call the original method, provided by MonoMod.</param>
+        ///<param name="baseMat">The method's <c>baseMat</c> argument.</param>
+        ///<param name="stencilID">The method's <c>stencilID</c> argument.</param>
+        ///<param name="operation">The method's <c>operation</c> argument.</param>
+        ///<param name="compareFunction">The method's <c>compareFunction</c> argument.</param>
+        ///<param name="colorWriteMask">The method's <c>colorWriteMask</c> argument.</param>
+        ///<returns>The value which <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32,UnityEngine.Rendering.StencilOp,UnityEngine.Rendering.CompareFunction,UnityEngine.Rendering.ColorWriteMask)" /> would normally return.</returns>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::UnityEngine.Material hook_Add_Material_int_StencilOp_CompareFunction_ColorWriteMask(orig_Add_Material_int_StencilOp_CompareFunction_ColorWriteMask orig, global::UnityEngine.Material baseMat, global::System.Int32 stencilID, global::UnityEngine.Rendering.StencilOp operation, global::UnityEngine.Rendering.CompareFunction compareFunction, global::UnityEngine.Rendering.ColorWriteMask colorWriteMask);
+        ///<summary>Allows users to provide their own implementation of the original method <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32,UnityEngine.Rendering.StencilOp,UnityEngine.Rendering.CompareFunction,UnityEngine.Rendering.ColorWriteMask,System.Int32,System.Int32)" />, either replacing it entirely,<br/>or running additional code around the original method's execution.</summary>
+        ///<param name="orig">A reference to a delegate which will call the original method, provided by MonoMod.</param>
+        ///<param name="baseMat">The method's <c>baseMat</c> argument.</param>
+        ///<param name="stencilID">The method's <c>stencilID</c> argument.</param>
+        ///<param name="operation">The method's <c>operation</c> argument.</param>
+        ///<param name="compareFunction">The method's <c>compareFunction</c> argument.</param>
+        ///<param name="colorWriteMask">The method's <c>colorWriteMask</c> argument.</param>
+        ///<param name="readMask">The method's <c>readMask</c> argument.</param>
+        ///<param name="writeMask">The method's <c>writeMask</c> argument.</param>
+        ///<returns>The value which <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32,UnityEngine.Rendering.StencilOp,UnityEngine.Rendering.CompareFunction,UnityEngine.Rendering.ColorWriteMask,System.Int32,System.Int32)" /> would normally return.</returns>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::UnityEngine.Material hook_Add_Material_int_StencilOp_CompareFunction_ColorWriteMask_int_int(orig_Add_Material_int_StencilOp_CompareFunction_ColorWriteMask_int_int orig, global::UnityEngine.Material baseMat, global::System.Int32 stencilID, global::UnityEngine.Rendering.StencilOp operation, global::UnityEngine.Rendering.CompareFunction compareFunction, global::UnityEngine.Rendering.ColorWriteMask colorWriteMask, global::System.Int32 readMask, global::System.Int32 writeMask);
+        ///<summary>Allows users to provide their own implementation of the original method <see cref="global::UnityEngine.UI.StencilMaterial.Remove(global::UnityEngine.Material)" />, either replacing it entirely,<br/>or running additional code around the original method's execution.</summary>
+        ///<param name="orig">A reference to a delegate which will call the original method, provided by MonoMod.</param>
+        ///<param name="customMat">The method's <c>customMat</c> argument.</param>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Remove(orig_Remove orig, global::UnityEngine.Material customMat);
+        ///<summary>Allows users to provide their own implementation of the original method <see cref="global::UnityEngine.UI.StencilMaterial.ClearAll" />, either replacing it entirely,<br/>or running additional code around the original method's execution.</summary>
+        ///<param name="orig">A reference to a delegate which will call the original method, provided by MonoMod.</param>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ClearAll(orig_ClearAll orig);
+        ///<summary>Allows users to call the original implementation of the method <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32)" />.</summary>
+        ///<param name="baseMat">The method's <c>baseMat</c> argument.</param>
+        ///<param name="stencilID">The method's <c>stencilID</c> argument.</param>
+        ///<returns>The value which <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32)" /> would normally return.</returns>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::UnityEngine.Material orig_Add_Material_int(global::UnityEngine.Material baseMat, global::System.Int32 stencilID);
+        ///<summary>Allows users to call the original implementation of the method <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32,UnityEngine.Rendering.StencilOp,UnityEngine.Rendering.CompareFunction,UnityEngine.Rendering.ColorWriteMask)" />.</summary>
+        ///<param name="baseMat">The method's <c>baseMat</c> argument.</param>
+        ///<param name="stencilID">The method's <c>stencilID</c> argument.</param>
+        ///<param name="operation">The method's <c>operation</c> argument.</param>
+        ///<param name="compareFunction">The method's <c>compareFunction</c> argument.</param>
+        ///<param name="colorWriteMask">The method's <c>colorWriteMask</c> argument.</param>
+        ///<returns>The value which <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32,UnityEngine.Rendering.StencilOp,UnityEngine.Rendering.CompareFunction,UnityEngine.Rendering.ColorWriteMask)" /> would normally return.</returns>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::UnityEngine.Material orig_Add_Material_int_StencilOp_CompareFunction_ColorWriteMask(global::UnityEngine.Material baseMat, global::System.Int32 stencilID, global::UnityEngine.Rendering.StencilOp operation, global::UnityEngine.Rendering.CompareFunction compareFunction, global::UnityEngine.Rendering.ColorWriteMask colorWriteMask);
+        ///<summary>Allows users to call the original implementation of the method <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32,UnityEngine.Rendering.StencilOp,UnityEngine.Rendering.CompareFunction,UnityEngine.Rendering.ColorWriteMask,System.Int32,System.Int32)" />.</summary>
+        ///<param name="baseMat">The method's <c>baseMat</c> argument.</param>
+        ///<param name="stencilID">The method's <c>stencilID</c> argument.</param>
+        ///<param name="operation">The method's <c>operation</c> argument.</param>
+        ///<param name="compareFunction">The method's <c>compareFunction</c> argument.</param>
+        ///<param name="colorWriteMask">The method's <c>colorWriteMask</c> argument.</param>
+        ///<param name="readMask">The method's <c>readMask</c> argument.</param>
+        ///<param name="writeMask">The method's <c>writeMask</c> argument.</param>
+        ///<returns>The value which <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32,UnityEngine.Rendering.StencilOp,UnityEngine.Rendering.CompareFunction,UnityEngine.Rendering.ColorWriteMask,System.Int32,System.Int32)" /> would normally return.</returns>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::UnityEngine.Material orig_Add_Material_int_StencilOp_CompareFunction_ColorWriteMask_int_int(global::UnityEngine.Material baseMat, global::System.Int32 stencilID, global::UnityEngine.Rendering.StencilOp operation, global::UnityEngine.Rendering.CompareFunction compareFunction, global::UnityEngine.Rendering.ColorWriteMask colorWriteMask, global::System.Int32 readMask, global::System.Int32 writeMask);
+        ///<summary>Allows users to call the original implementation of the method <see cref="global::UnityEngine.UI.StencilMaterial.Remove(global::UnityEngine.Material)" />.</summary>
+        ///<param name="customMat">The method's <c>customMat</c> argument.</param>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Remove(global::UnityEngine.Material customMat);
+        ///<summary>Allows users to call the original implementation of the method <see cref="global::UnityEngine.UI.StencilMaterial.ClearAll" />.</summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ClearAll();public static class MatEntry {
+            /// <summary>
+            /// MatEntry is nested in StencilMaterial, so its hooks sit in a nested static class of
+            /// the same name. Only the parameterless instance constructor is matched, through
+            /// Type.EmptyTypes. The handler receives the instance typed as object and must call
+            /// orig(self) for the constructor's own initialisation to run.
+            /// </summary>
+            public static event hook_ctor ctor {
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.UI.StencilMaterial.MatEntry).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.UI.StencilMaterial.MatEntry).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
+            }
+            ///<summary>Allows users to provide their own implementation of the original method <see cref="global::UnityEngine.UI.StencilMaterial.MatEntry.MatEntry()" />, either replacing it entirely,<br/>or running additional code around the original method's execution.</summary>
+            ///<param name="orig">A reference to a delegate which will call the original method, provided by MonoMod.</param>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, object self);
+            ///<summary>Allows users to call the original implementation of the method <see cref="global::UnityEngine.UI.StencilMaterial.MatEntry.MatEntry()" />.</summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(object self);
+        }
+    }
+}

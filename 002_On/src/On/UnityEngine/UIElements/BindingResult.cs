@@ -1,0 +1,21 @@
+#pragma warning disable CS0626 // orig_ method is marked external and has no attributes on it.
+#pragma warning disable CS0108 // Member hides inherited member; missing new keyword
+#pragma warning disable CS1591 // Missing XML comment for publicly visible type or member
+
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Security;
+using MonoMod;
+namespace On.UnityEngine.UIElements {
+    /// <summary>
+    /// Struct constructor by ref: the status and message passed in are what orig stores unless the
+    /// hook passes other values.
+    /// </summary>
+    public static class BindingResult {
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, ref global::UnityEngine.UIElements.BindingResult self, global::UnityEngine.UIElements.BindingStatus status, string message);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(ref global::UnityEngine.UIElements.BindingResult self, global::UnityEngine.UIElements.BindingStatus status, string message);
+    }
+}

@@ -1,0 +1,33 @@
+namespace On.UnityEngine.UIElements;
+
+public static class UxmlLongAttributeDescription
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate long orig_GetValueFromBag(global::UnityEngine.UIElements.UxmlLongAttributeDescription self, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
+
+    /// <summary>
+    /// The long returned replaces what orig would have read from the bag, unless the hook passes
+    /// orig's result through.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate long hook_GetValueFromBag(orig_GetValueFromBag orig, global::UnityEngine.UIElements.UxmlLongAttributeDescription self, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate bool orig_TryGetValueFromBag(global::UnityEngine.UIElements.UxmlLongAttributeDescription self, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc, ref long value);
+
+    /// <summary>
+    /// value is a ref long holding the caller's value on entry. If nothing writes it, the caller
+    /// keeps that value whatever the hook returns.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate bool hook_TryGetValueFromBag(orig_TryGetValueFromBag orig, global::UnityEngine.UIElements.UxmlLongAttributeDescription self, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc, ref long value);
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::UnityEngine.UIElements.UxmlLongAttributeDescription self);
+
+    /// <summary>
+    /// Constructor hook. Skipping orig skips the constructor body and field initializers.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.UxmlLongAttributeDescription self);
+}

@@ -1,0 +1,33 @@
+namespace On.UnityEngine.UIElements;
+
+/// <summary>
+/// Three constructor overloads, told apart by suffix: none, a uxmlName string, and a uxmlName plus
+/// a Type array.
+/// </summary>
+public static class UxmlObjectReferenceAttribute
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::UnityEngine.UIElements.UxmlObjectReferenceAttribute self);
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.UxmlObjectReferenceAttribute self);
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor_string(global::UnityEngine.UIElements.UxmlObjectReferenceAttribute self, string uxmlName);
+
+    /// <summary>
+    /// Passing a different uxmlName to orig changes the name the attribute is built with.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor_string(orig_ctor_string orig, global::UnityEngine.UIElements.UxmlObjectReferenceAttribute self, string uxmlName);
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor_string_TypeArray(global::UnityEngine.UIElements.UxmlObjectReferenceAttribute self, string uxmlName, global::System.Type[] acceptedTypes);
+
+    /// <summary>
+    /// acceptedTypes is an array reference, so edits to its elements are visible to orig and to
+    /// whoever else holds it.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor_string_TypeArray(orig_ctor_string_TypeArray orig, global::UnityEngine.UIElements.UxmlObjectReferenceAttribute self, string uxmlName, global::System.Type[] acceptedTypes);
+}

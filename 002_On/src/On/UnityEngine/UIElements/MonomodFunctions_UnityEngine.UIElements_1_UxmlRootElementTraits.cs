@@ -1,0 +1,14 @@
+namespace On.UnityEngine.UIElements;
+
+public static class UxmlRootElementTraits
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::UnityEngine.UIElements.UxmlRootElementTraits self);
+
+    /// <summary>
+    /// Skipping orig leaves the traits object without its constructor body or field initializers
+    /// having run.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.UxmlRootElementTraits self);
+}

@@ -1,0 +1,51 @@
+namespace On.UnityEngine.UIElements
+{
+    public static partial class Scroller
+    {
+        public static partial class UxmlTraits
+        {
+            /// <summary>
+            /// ve, bag and cc are passed straight through to orig. A hook may read attributes from
+            /// bag itself, or substitute arguments, before forwarding them.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_Init(global::UnityEngine.UIElements.Scroller.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_Init(orig_Init orig, global::UnityEngine.UIElements.Scroller.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
+
+            /// <summary>
+            /// Values a hook applies to ve after calling orig take precedence over what the
+            /// engine's Init set. A hook that skips orig leaves ve without the engine's attribute
+            /// handling.
+            /// </summary>
+            public static event hook_Init Init
+            {
+                add
+                {
+                    // The three types, in this order, must match the engine's Init exactly, or no
+                    // method is found to detour.
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Init>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UIElements.Scroller.UxmlTraits).GetMethod(
+                        "Init", global::System.Reflection.BindingFlags.Instance |
+                        global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Public,
+                        null, new global::System.Type[]
+                        {
+                            typeof(global::UnityEngine.UIElements.VisualElement), typeof(global::UnityEngine.UIElements.IUxmlAttributes), typeof(global::UnityEngine.UIElements.CreationContext)
+                        }, null), value);
+                }
+
+                remove
+                {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Init>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UIElements.Scroller.UxmlTraits).GetMethod(
+                        "Init", global::System.Reflection.BindingFlags.Instance |
+                        global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Public,
+                        null, new global::System.Type[]
+                        {
+                            typeof(global::UnityEngine.UIElements.VisualElement), typeof(global::UnityEngine.UIElements.IUxmlAttributes), typeof(global::UnityEngine.UIElements.CreationContext)
+                        }, null), value);
+                }
+            }
+        }
+    }
+}

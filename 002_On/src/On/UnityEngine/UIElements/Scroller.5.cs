@@ -1,0 +1,45 @@
+namespace On.UnityEngine.UIElements
+{
+    public static partial class Scroller
+    {
+        /// <summary>
+        /// This is the parameterless ScrollPageDown. A hook that returns without calling orig
+        /// suppresses the page step entirely.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ScrollPageDown(global::UnityEngine.UIElements.Scroller self);
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ScrollPageDown(orig_ScrollPageDown orig, global::UnityEngine.UIElements.Scroller self);
+
+        /// <summary>
+        /// The empty parameter list distinguishes this from ScrollPageDown(float), which has its
+        /// own event, ScrollPageDown_float.
+        /// </summary>
+        public static event hook_ScrollPageDown ScrollPageDown
+        {
+            add
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ScrollPageDown>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UIElements.Scroller).GetMethod(
+                    "ScrollPageDown", global::System.Reflection.BindingFlags.Instance |
+                    global::System.Reflection.BindingFlags.NonPublic |
+                    global::System.Reflection.BindingFlags.Public,
+                    null, new global::System.Type[]
+                    {
+                    }, null), value);
+            }
+
+            remove
+            {
+                // Must resolve the same overload as add, so that the detour being removed is the
+                // one that was installed.
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ScrollPageDown>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UIElements.Scroller).GetMethod(
+                    "ScrollPageDown", global::System.Reflection.BindingFlags.Instance |
+                    global::System.Reflection.BindingFlags.NonPublic |
+                    global::System.Reflection.BindingFlags.Public,
+                    null, new global::System.Type[]
+                    {
+                    }, null), value);
+            }
+        }
+    }
+}

@@ -1,0 +1,47 @@
+namespace On.UnityEngine.UIElements
+{
+    public static partial class Scroller
+    {
+        /// <summary>
+        /// Hooks receive the factor passed to ScrollPageDown(float) and may change it before
+        /// calling orig.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ScrollPageDown_float(global::UnityEngine.UIElements.Scroller self, float factor);
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ScrollPageDown_float(orig_ScrollPageDown_float orig, global::UnityEngine.UIElements.Scroller self, float factor);
+
+        /// <summary>
+        /// Detours only the float overload of ScrollPageDown. Calls to the parameterless overload
+        /// are detoured through the ScrollPageDown event instead.
+        /// </summary>
+        public static event hook_ScrollPageDown_float ScrollPageDown_float
+        {
+            add
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ScrollPageDown_float>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UIElements.Scroller).GetMethod(
+                    "ScrollPageDown", global::System.Reflection.BindingFlags.Instance |
+                    global::System.Reflection.BindingFlags.NonPublic |
+                    global::System.Reflection.BindingFlags.Public,
+                    null, new global::System.Type[]
+                    {
+                        typeof(float)
+                    }, null), value);
+            }
+
+            remove
+            {
+                // The name, flags and float parameter must match the add accessor exactly, and the
+                // same delegate instance must be passed.
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ScrollPageDown_float>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UIElements.Scroller).GetMethod(
+                    "ScrollPageDown", global::System.Reflection.BindingFlags.Instance |
+                    global::System.Reflection.BindingFlags.NonPublic |
+                    global::System.Reflection.BindingFlags.Public,
+                    null, new global::System.Type[]
+                    {
+                        typeof(float)
+                    }, null), value);
+            }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using MonoMod.RuntimeDetour.HookGen;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.UIElements;
+
+namespace On.UnityEngine.UIElements
+{
+    public static partial class Image
+    {
+        /// <summary>
+        /// Hooks for the parameterless UxmlFactory constructor. Add and remove must resolve the
+        /// same constructor so that a subscribed wrapper can be taken off again.
+        /// </summary>
+        public static class UxmlFactory
+        {
+            public static event hook_ctor ctor
+            {
+                add
+                {
+                    HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::UnityEngine.UIElements.Image.UxmlFactory).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), (Delegate)value);
+                }
+                remove
+                {
+                    HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::UnityEngine.UIElements.Image.UxmlFactory).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), (Delegate)value);
+                }
+            }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::UnityEngine.UIElements.Image.UxmlFactory self);
+            /// <summary>
+            /// Calling orig(self) runs the engine constructor. A hook that skips it leaves the
+            /// factory's own initialization undone.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Image.UxmlFactory self);
+        }
+    }
+}

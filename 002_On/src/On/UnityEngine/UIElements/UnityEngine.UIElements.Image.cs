@@ -1,0 +1,56 @@
+using System;
+using MonoMod.RuntimeDetour.HookGen;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.UIElements;
+
+namespace On.UnityEngine.UIElements
+{
+    public static partial class Image
+    {
+        /// <summary>
+        /// Subscribing wraps the parameterless Image constructor, and unsubscribing removes that
+        /// wrapper. The global:: prefix is needed because inside this namespace the names
+        /// UnityEngine and Image resolve to these hook classes, not to the engine types.
+        /// </summary>
+        public static event hook_ctor ctor
+        {
+            add
+            {
+                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::UnityEngine.UIElements.Image).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), (Delegate)value);
+            }
+            remove
+            {
+                // This lookup must stay identical to the one in add so that removal targets the
+                // same constructor.
+                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::UnityEngine.UIElements.Image).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), (Delegate)value);
+            }
+        }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::UnityEngine.UIElements.Image self);
+        /// <summary>
+        /// A hook receives orig first. If it never calls orig(self), the engine constructor body
+        /// does not run.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Image self);
+
+        public static event hook_DoMeasure DoMeasure
+        {
+            add
+            {
+                // The type array must list float, MeasureMode, float, MeasureMode in this order.
+                // GetMethod matches the exact signature, so any change finds no method.
+                HookEndpointManager.Add<hook_DoMeasure>((MethodBase)typeof(global::UnityEngine.UIElements.Image).GetMethod("DoMeasure", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(global::UnityEngine.UIElements.VisualElement.MeasureMode), typeof(float), typeof(global::UnityEngine.UIElements.VisualElement.MeasureMode) }, null), (Delegate)value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_DoMeasure>((MethodBase)typeof(global::UnityEngine.UIElements.Image).GetMethod("DoMeasure", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(global::UnityEngine.UIElements.VisualElement.MeasureMode), typeof(float), typeof(global::UnityEngine.UIElements.VisualElement.MeasureMode) }, null), (Delegate)value);
+            }
+        }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate Vector2 orig_DoMeasure(global::UnityEngine.UIElements.Image self, float desiredWidth, global::UnityEngine.UIElements.VisualElement.MeasureMode widthMode, float desiredHeight, global::UnityEngine.UIElements.VisualElement.MeasureMode heightMode);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate Vector2 hook_DoMeasure(orig_DoMeasure orig, global::UnityEngine.UIElements.Image self, float desiredWidth, global::UnityEngine.UIElements.VisualElement.MeasureMode widthMode, float desiredHeight, global::UnityEngine.UIElements.VisualElement.MeasureMode heightMode);
+    }
+}

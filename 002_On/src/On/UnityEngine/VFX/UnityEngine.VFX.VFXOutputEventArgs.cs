@@ -1,0 +1,34 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using MonoMod.RuntimeDetour;   
+using MonoMod.RuntimeDetour.HookGen;
+ 
+namespace On.UnityEngine.VFX {
+    /// <summary>
+    /// Hooks the constructor of the struct UnityEngine.VFX.VFXOutputEventArgs.
+    /// </summary>
+    public static class VFXOutputEventArgs {
+        /// <summary>
+        /// self is passed by ref because the target is a struct and the constructor writes into the
+        /// caller's storage. A hook that skips orig must assign self itself, or the fields stay as
+        /// they were before the call.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(ref global::UnityEngine.VFX.VFXOutputEventArgs self, System.Int32 nameId, global::UnityEngine.VFX.VFXEventAttribute eventAttribute);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, ref global::UnityEngine.VFX.VFXOutputEventArgs self, System.Int32 nameId, global::UnityEngine.VFX.VFXEventAttribute eventAttribute);
+        
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static event hook_ctor ctor {
+            add {
+                // Without BindingFlags.Static, GetConstructor never matches a static constructor.
+                // The two types select the (Int32, VFXEventAttribute) constructor.
+                HookEndpointManager.Add(typeof(global::UnityEngine.VFX.VFXOutputEventArgs).GetConstructor(BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(global::System.Int32),typeof(global::UnityEngine.VFX.VFXEventAttribute)}, null), value);
+            }
+            remove {
+                HookEndpointManager.Remove(typeof(global::UnityEngine.VFX.VFXOutputEventArgs).GetConstructor(BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(global::System.Int32),typeof(global::UnityEngine.VFX.VFXEventAttribute)}, null), value);
+            }
+        }
+    }
+}

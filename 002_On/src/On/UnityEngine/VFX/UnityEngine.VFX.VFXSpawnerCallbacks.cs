@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using MonoMod.RuntimeDetour;   
+using MonoMod.RuntimeDetour.HookGen;
+ 
+namespace On.UnityEngine.VFX {
+    public static class VFXSpawnerCallbacks {
+        /// <summary>
+        /// The target is a class constructor. self is the new object, and skipping orig leaves it
+        /// without the original constructor's work.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::UnityEngine.VFX.VFXSpawnerCallbacks self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.VFX.VFXSpawnerCallbacks self);
+        
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static event hook_ctor ctor {
+            add {
+                // An empty Type array matches only the parameterless instance constructor of
+                // VFXSpawnerCallbacks.
+                HookEndpointManager.Add(typeof(global::UnityEngine.VFX.VFXSpawnerCallbacks).GetConstructor(BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            }
+            remove {
+                HookEndpointManager.Remove(typeof(global::UnityEngine.VFX.VFXSpawnerCallbacks).GetConstructor(BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            }
+        }
+    }
+}

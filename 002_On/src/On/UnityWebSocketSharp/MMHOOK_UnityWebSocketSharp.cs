@@ -1,0 +1,34 @@
+#pragma warning disable CS1591
+
+using System;
+using System.ComponentModel;
+
+namespace On.UnityWebSocketSharp {
+    /// <summary>
+    /// self is typed as EventArgs rather than the declaring class, so a hook must cast it before
+    /// touching that class's members. payloadData is typed object, so it also needs a cast.
+    /// </summary>
+    public static class CloseEventArgs {
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(EventArgs self, object payloadData, bool clean);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, EventArgs self, object payloadData, bool clean);
+    }
+    /// <summary>
+    /// Both ErrorEventArgs constructors take the message first. The Exception overload has its own
+    /// hook pair, and hooking only one leaves the other uncovered.
+    /// </summary>
+    public static class ErrorEventArgs {
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor_string(EventArgs self, string message);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor_string(orig_ctor_string orig, EventArgs self, string message);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor_string_Exception(EventArgs self, string message, Exception exception);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor_string_Exception(orig_ctor_string_Exception orig, EventArgs self, string message, Exception exception);
+    }
+}

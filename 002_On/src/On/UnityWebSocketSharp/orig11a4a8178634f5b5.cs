@@ -1,0 +1,5 @@
+using MonoMod;
+
+namespace On.UnityWebSocketSharp
+{
+}

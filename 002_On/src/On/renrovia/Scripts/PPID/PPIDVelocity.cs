@@ -1,0 +1,76 @@
+using MonoMod.RuntimeDetour.HookGen;
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+namespace On.renrovia.Scripts.PPID
+
+{
+    /// <summary>
+    /// Detour events for PPIDVelocity's parameterless constructor and its Start and Update methods.
+    /// </summary>
+    public static class PPIDVelocity
+    {
+        public static event hook_Start? Start
+        {
+            add
+            {
+                // Unity calls Start and Update by name whatever their access, so the lookup
+                // includes NonPublic members.
+                HookEndpointManager.Add<hook_Start>(typeof(global::renrovia.Scripts.PPID.PPIDVelocity).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_Start>(typeof(global::renrovia.Scripts.PPID.PPIDVelocity).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            }
+        }
+
+        public static event hook_Update? Update
+        {
+            add
+            {
+                // A handler here runs on every Update call. If it skips orig, the original
+                // per-call work does not happen.
+                HookEndpointManager.Add<hook_Update>(typeof(global::renrovia.Scripts.PPID.PPIDVelocity).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_Update>(typeof(global::renrovia.Scripts.PPID.PPIDVelocity).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            }
+        }
+
+        public static event hook_ctor? ctor
+        {
+            add
+            {
+                // The empty type array matches only the parameterless instance constructor.
+                HookEndpointManager.Add<hook_ctor>(typeof(global::renrovia.Scripts.PPID.PPIDVelocity).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::renrovia.Scripts.PPID.PPIDVelocity).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            }
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::renrovia.Scripts.PPID.PPIDVelocity self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::renrovia.Scripts.PPID.PPIDVelocity self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::renrovia.Scripts.PPID.PPIDVelocity self);
+
+        /// <summary>
+        /// Each hook_ delegate takes orig first. Calling it runs the original method or the next
+        /// attached hook.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPID.PPIDVelocity self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::renrovia.Scripts.PPID.PPIDVelocity self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::renrovia.Scripts.PPID.PPIDVelocity self);
+    }
+}
