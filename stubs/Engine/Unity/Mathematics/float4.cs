@@ -1,0 +1,54 @@
+// Stand-in for Unity.Mathematics.float4: 4-component float vector, component-wise maths computed for real.
+using System;
+
+namespace Unity.Mathematics
+{
+	[Serializable]
+	public struct float4 : IEquatable<float4>, IFormattable
+	{
+		public float x, y, z, w;
+		public static readonly float4 zero;
+
+		public float4(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
+		public float4(float v) { x = v; y = v; z = v; w = v; }
+		public float4(float3 xyz, float w) { x = xyz.x; y = xyz.y; z = xyz.z; this.w = w; }
+		public float4(float2 xy, float2 zw) { x = xy.x; y = xy.y; z = zw.x; w = zw.y; }
+		public float this[int index]
+		{
+			get => index switch { 0 => x, 1 => y, 2 => z, 3 => w, _ => throw new IndexOutOfRangeException() };
+			set { switch (index) { case 0: x = value; break; case 1: y = value; break; case 2: z = value; break; case 3: w = value; break; default: throw new IndexOutOfRangeException(); } }
+		}
+		public float2 xy { get => new float2(x, y); set { x = value.x; y = value.y; } }
+		public float2 xz { get => new float2(x, z); set { x = value.x; z = value.y; } }
+		public float2 xw { get => new float2(x, w); set { x = value.x; w = value.y; } }
+		public float2 zw { get => new float2(z, w); set { z = value.x; w = value.y; } }
+		public float3 xyz { get => new float3(x, y, z); set { x = value.x; y = value.y; z = value.z; } }
+
+		public static float4 operator +(float4 a, float4 b) => new float4(a.x + b.x, a.y + b.y, a.z + b.z, a.w + b.w);
+		public static float4 operator +(float4 a, float b) => new float4(a.x + b, a.y + b, a.z + b, a.w + b);
+		public static float4 operator +(float a, float4 b) => new float4(a + b.x, a + b.y, a + b.z, a + b.w);
+		public static float4 operator -(float4 a, float4 b) => new float4(a.x - b.x, a.y - b.y, a.z - b.z, a.w - b.w);
+		public static float4 operator -(float4 a, float b) => new float4(a.x - b, a.y - b, a.z - b, a.w - b);
+		public static float4 operator -(float a, float4 b) => new float4(a - b.x, a - b.y, a - b.z, a - b.w);
+		public static float4 operator *(float4 a, float4 b) => new float4(a.x * b.x, a.y * b.y, a.z * b.z, a.w * b.w);
+		public static float4 operator *(float4 a, float b) => new float4(a.x * b, a.y * b, a.z * b, a.w * b);
+		public static float4 operator *(float a, float4 b) => new float4(a * b.x, a * b.y, a * b.z, a * b.w);
+		public static float4 operator /(float4 a, float4 b) => new float4(a.x / b.x, a.y / b.y, a.z / b.z, a.w / b.w);
+		public static float4 operator /(float4 a, float b) => new float4(a.x / b, a.y / b, a.z / b, a.w / b);
+		public static float4 operator /(float a, float4 b) => new float4(a / b.x, a / b.y, a / b.z, a / b.w);
+		public static float4 operator %(float4 a, float4 b) => new float4(a.x % b.x, a.y % b.y, a.z % b.z, a.w % b.w);
+		public static float4 operator %(float4 a, float b) => new float4(a.x % b, a.y % b, a.z % b, a.w % b);
+		public static float4 operator %(float a, float4 b) => new float4(a % b.x, a % b.y, a % b.z, a % b.w);
+		public static float4 operator -(float4 a) => new float4(-a.x, -a.y, -a.z, -a.w);
+		public static float4 operator +(float4 a) => a;
+		public static implicit operator float4(float v) => new float4(v);
+		public static implicit operator UnityEngine.Vector4(float4 v) => new UnityEngine.Vector4(v.x, v.y, v.z, v.w);
+		public static implicit operator float4(UnityEngine.Vector4 v) => new float4(v.x, v.y, v.z, v.w);
+
+		public bool Equals(float4 o) => x == o.x && y == o.y && z == o.z && w == o.w;
+		public override bool Equals(object o) => o is float4 v && Equals(v);
+		public override int GetHashCode() => HashCode.Combine(x, y, z, w);
+		public override string ToString() => $"float4({x}f, {y}f, {z}f, {w}f)";
+		public string ToString(string format, IFormatProvider formatProvider) => $"float4({x.ToString(format, formatProvider)}f, {y.ToString(format, formatProvider)}f, {z.ToString(format, formatProvider)}f, {w.ToString(format, formatProvider)}f)";
+	}
+}
