@@ -1,0 +1,14 @@
+// Stand-in for the engine's UnityEngine.Keyframe: one key of an AnimationCurve (time, value, tangents).
+using System;
+
+namespace UnityEngine
+{
+	[Serializable]
+	public struct Keyframe
+	{
+		public float time, value, inTangent, outTangent;
+
+		public Keyframe(float time, float value) { this.time = time; this.value = value; inTangent = 0f; outTangent = 0f; }
+		public Keyframe(float time, float value, float inTangent, float outTangent) { this.time = time; this.value = value; this.inTangent = inTangent; this.outTangent = outTangent; }
+	}
+}
