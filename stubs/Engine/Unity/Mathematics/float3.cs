@@ -11,6 +11,7 @@ namespace Unity.Mathematics
 
 		public float3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
 		public float3(float v) { x = v; y = v; z = v; }
+		public float3(float3 xyz) { x = xyz.x; y = xyz.y; z = xyz.z; }
 		public float3(float2 xy, float z) { x = xy.x; y = xy.y; this.z = z; }
 		public float3(float x, float2 yz) { this.x = x; y = yz.x; z = yz.y; }
 		public float this[int index]
