@@ -85,5 +85,9 @@ namespace UnityEngine
 		}
 		public override bool Equals(object o) => o is AnimationCurve c && Equals(c);
 		public override int GetHashCode() => m_Keys.Count;
+
+		internal static class BindingsMarshaller
+		{
+		}
 	}
 }

@@ -66,5 +66,9 @@ namespace UnityEngine
 			&& ((System.Collections.IStructuralEquatable)m_AlphaKeys).Equals(other.m_AlphaKeys, System.Collections.StructuralComparisons.StructuralEqualityComparer);
 		public override bool Equals(object o) => o is Gradient g && Equals(g);
 		public override int GetHashCode() => m_ColorKeys.Length ^ (m_AlphaKeys.Length << 4);
+
+		internal static class BindingsMarshaller
+		{
+		}
 	}
 }

@@ -19,5 +19,9 @@ namespace UnityEngine
 		public override bool Equals(object o) => o is RectInt r && Equals(r);
 		public override int GetHashCode() => HashCode.Combine(x, y, width, height);
 		public override string ToString() => $"(x:{x}, y:{y}, width:{width}, height:{height})";
+
+		public struct PositionEnumerator
+		{
+		}
 	}
 }

@@ -47,5 +47,9 @@ namespace Unity.Mathematics
 		public override int GetHashCode() => HashCode.Combine(x, y);
 		public override string ToString() => $"float2({x}f, {y}f)";
 		public string ToString(string format, IFormatProvider formatProvider) => $"float2({x.ToString(format, formatProvider)}f, {y.ToString(format, formatProvider)}f)";
+
+		internal sealed class DebuggerProxy
+		{
+		}
 	}
 }

@@ -52,5 +52,9 @@ namespace Unity.Mathematics
 		public override int GetHashCode() => HashCode.Combine(x, y, z);
 		public override string ToString() => $"float3({x}f, {y}f, {z}f)";
 		public string ToString(string format, IFormatProvider formatProvider) => $"float3({x.ToString(format, formatProvider)}f, {y.ToString(format, formatProvider)}f, {z.ToString(format, formatProvider)}f)";
+
+		internal sealed class DebuggerProxy
+		{
+		}
 	}
 }

@@ -44,5 +44,9 @@ namespace Unity.Mathematics
 		public override int GetHashCode() => HashCode.Combine(x, y);
 		public override string ToString() => $"int2({x}, {y})";
 		public string ToString(string format, IFormatProvider formatProvider) => $"int2({x.ToString(format, formatProvider)}, {y.ToString(format, formatProvider)})";
+
+		internal sealed class DebuggerProxy
+		{
+		}
 	}
 }

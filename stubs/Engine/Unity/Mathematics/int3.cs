@@ -43,5 +43,9 @@ namespace Unity.Mathematics
 		public override int GetHashCode() => HashCode.Combine(x, y, z);
 		public override string ToString() => $"int3({x}, {y}, {z})";
 		public string ToString(string format, IFormatProvider formatProvider) => $"int3({x.ToString(format, formatProvider)}, {y.ToString(format, formatProvider)}, {z.ToString(format, formatProvider)})";
+
+		internal sealed class DebuggerProxy
+		{
+		}
 	}
 }

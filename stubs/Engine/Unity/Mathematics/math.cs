@@ -220,8 +220,14 @@ namespace Unity.Mathematics
 			float w1 = 1f - t, w2 = d < 0f ? -t : t;
 			return normalize(new quaternion(q1.value * w1 + q2.value * w2));
 		}
-		public static quaternion slerp(quaternion q1, quaternion q2, float t) =>
-			(UnityEngine.Quaternion.SlerpUnclamped(q1, q2, t));
+		public static quaternion slerp(quaternion q1, quaternion q2, float t) => UnityEngine.Quaternion.SlerpUnclamped(q1, q2, t);
 
+		public enum RotationOrder : byte
+		{
+		}
+
+		public enum ShuffleComponent : byte
+		{
+		}
 	}
 }

@@ -1,0 +1,7 @@
+// Stand-in for Unity.Mathematics.Geometry.MinMaxAABB: declaration only (named by the hook library; the game does not use it).
+namespace Unity.Mathematics.Geometry
+{
+	public struct MinMaxAABB
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for Unity.Mathematics.double4x4: declaration only (named by the hook library; the game does not use it).
+namespace Unity.Mathematics
+{
+	public struct double4x4
+	{
+	}
+}

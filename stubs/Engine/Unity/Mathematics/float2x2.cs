@@ -1,0 +1,7 @@
+// Stand-in for Unity.Mathematics.float2x2: declaration only (named by the hook library; the game does not use it).
+namespace Unity.Mathematics
+{
+	public struct float2x2
+	{
+	}
+}

@@ -1,0 +1,10 @@
+// Stand-in for Unity.Mathematics.half2: declaration only (named by the hook library; the game does not use it).
+namespace Unity.Mathematics
+{
+	public struct half2
+	{
+		internal sealed class DebuggerProxy
+		{
+		}
+	}
+}

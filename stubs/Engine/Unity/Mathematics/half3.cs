@@ -1,0 +1,10 @@
+// Stand-in for Unity.Mathematics.half3: declaration only (named by the hook library; the game does not use it).
+namespace Unity.Mathematics
+{
+	public struct half3
+	{
+		internal sealed class DebuggerProxy
+		{
+		}
+	}
+}

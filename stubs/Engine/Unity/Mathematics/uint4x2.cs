@@ -1,0 +1,7 @@
+// Stand-in for Unity.Mathematics.uint4x2: declaration only (named by the hook library; the game does not use it).
+namespace Unity.Mathematics
+{
+	public struct uint4x2
+	{
+	}
+}

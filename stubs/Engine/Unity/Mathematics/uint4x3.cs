@@ -1,0 +1,7 @@
+// Stand-in for Unity.Mathematics.uint4x3: declaration only (named by the hook library; the game does not use it).
+namespace Unity.Mathematics
+{
+	public struct uint4x3
+	{
+	}
+}
