@@ -33,21 +33,22 @@ namespace UnityEngine
 		{
 			get
 			{
-				// Rotation matrix R = Ry * Rx * Rz; read the angles back from it.
-				float r12 = 2f * (y * z - w * x);
-				float sx = Mathf.Clamp(-r12, -1f, 1f);
-				float ex = (float)Math.Asin(sx), ey, ez;
-				if (Math.Abs(sx) < 0.99999f)
+				// Rotation matrix R = Ry * Rx * Rz; read the angles back from it (in double, for accuracy near the poles).
+				double qx = x, qy = y, qz = z, qw = w;
+				double sx = Math.Clamp(-2.0 * (qy * qz - qw * qx), -1.0, 1.0);
+				double ex = Math.Asin(sx), ey, ez;
+				if (Math.Abs(sx) < 0.9999995)
 				{
-					ey = (float)Math.Atan2(2f * (x * z + w * y), 1f - 2f * (x * x + y * y));
-					ez = (float)Math.Atan2(2f * (x * y + w * z), 1f - 2f * (x * x + z * z));
+					ey = Math.Atan2(2.0 * (qx * qz + qw * qy), 1.0 - 2.0 * (qx * qx + qy * qy));
+					ez = Math.Atan2(2.0 * (qx * qy + qw * qz), 1.0 - 2.0 * (qx * qx + qz * qz));
 				}
 				else
 				{
-					ey = (float)Math.Atan2(-2f * (x * z - w * y), 1f - 2f * (y * y + z * z));
-					ez = 0f;
+					ex = Math.Sign(sx) * Math.PI / 2.0;
+					ey = Math.Atan2(-2.0 * (qx * qz - qw * qy), 1.0 - 2.0 * (qy * qy + qz * qz));
+					ez = 0.0;
 				}
-				return new Vector3(Wrap(ex * Mathf.Rad2Deg), Wrap(ey * Mathf.Rad2Deg), Wrap(ez * Mathf.Rad2Deg));
+				return new Vector3(Wrap((float)(ex * 180.0 / Math.PI)), Wrap((float)(ey * 180.0 / Math.PI)), Wrap((float)(ez * 180.0 / Math.PI)));
 			}
 			set => this = Euler(value);
 		}
