@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.AnimationCurve: keyed curve evaluated for real (cubic Hermite between keys using their tangents).
+// Stand-in for the engine's UnityEngine.AnimationCurve: keyed curve evaluated for real (cubic Hermite between keys using their tangents, clamped outside them).
 using System;
 using System.Collections.Generic;
 
@@ -23,29 +23,14 @@ namespace UnityEngine
 		}
 		public int length => m_Keys.Count;
 		public Keyframe this[int index] => m_Keys[index];
-		public WrapMode preWrapMode { get; set; } = WrapMode.Clamp;
-		public WrapMode postWrapMode { get; set; } = WrapMode.Clamp;
-
-		public int AddKey(Keyframe key)
-		{
-			int i = 0;
-			while (i < m_Keys.Count && m_Keys[i].time < key.time) i++;
-			if (i < m_Keys.Count && m_Keys[i].time == key.time) return -1;
-			m_Keys.Insert(i, key);
-			return i;
-		}
-		public int AddKey(float time, float value) => AddKey(new Keyframe(time, value));
 
 		public float Evaluate(float time)
 		{
 			int n = m_Keys.Count;
 			if (n == 0) return 0f;
 			if (n == 1) return m_Keys[0].value;
-			float start = m_Keys[0].time, end = m_Keys[n - 1].time, len = end - start;
-			if (time < start) time = Wrap(time, start, len, preWrapMode);
-			else if (time > end) time = Wrap(time, start, len, postWrapMode);
-			if (time <= start) return m_Keys[0].value;
-			if (time >= end) return m_Keys[n - 1].value;
+			if (time <= m_Keys[0].time) return m_Keys[0].value;
+			if (time >= m_Keys[n - 1].time) return m_Keys[n - 1].value;
 			int i = 1;
 			while (m_Keys[i].time < time) i++;
 			Keyframe k0 = m_Keys[i - 1], k1 = m_Keys[i];
@@ -56,14 +41,6 @@ namespace UnityEngine
 			float h00 = 2f * t3 - 3f * t2 + 1f, h10 = t3 - 2f * t2 + t, h01 = -2f * t3 + 3f * t2, h11 = t3 - t2;
 			return h00 * k0.value + h10 * dt * k0.outTangent + h01 * k1.value + h11 * dt * k1.inTangent;
 		}
-		static float Wrap(float time, float start, float len, WrapMode mode)
-		{
-			if (len <= 0f) return start;
-			if (mode == WrapMode.Loop) return start + Mathf.Repeat(time - start, len);
-			if (mode == WrapMode.PingPong) return start + Mathf.PingPong(time - start, len);
-			return time;
-		}
-
 		public static AnimationCurve Linear(float timeStart, float valueStart, float timeEnd, float valueEnd)
 		{
 			if (timeStart == timeEnd) return new AnimationCurve(new Keyframe(timeStart, valueStart));

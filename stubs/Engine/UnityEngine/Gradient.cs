@@ -9,7 +9,6 @@ namespace UnityEngine
 		GradientColorKey[] m_ColorKeys = { new GradientColorKey(Color.white, 0f), new GradientColorKey(Color.white, 1f) };
 		GradientAlphaKey[] m_AlphaKeys = { new GradientAlphaKey(1f, 0f), new GradientAlphaKey(1f, 1f) };
 
-		public GradientMode mode { get; set; }
 		public GradientColorKey[] colorKeys
 		{
 			get => (GradientColorKey[])m_ColorKeys.Clone();
@@ -20,12 +19,6 @@ namespace UnityEngine
 			get => (GradientAlphaKey[])m_AlphaKeys.Clone();
 			set { m_AlphaKeys = (GradientAlphaKey[])value.Clone(); Array.Sort(m_AlphaKeys, (a, b) => a.time.CompareTo(b.time)); }
 		}
-		public void SetKeys(GradientColorKey[] colorKeys, GradientAlphaKey[] alphaKeys)
-		{
-			this.colorKeys = colorKeys;
-			this.alphaKeys = alphaKeys;
-		}
-
 		public Color Evaluate(float time)
 		{
 			Color c = EvaluateColor(time);
@@ -40,7 +33,6 @@ namespace UnityEngine
 			for (int i = 1; i < k.Length; i++)
 			{
 				if (t > k[i].time) continue;
-				if (mode == GradientMode.Fixed) return k[i].color;
 				float span = k[i].time - k[i - 1].time;
 				return Color.Lerp(k[i - 1].color, k[i].color, span > 0f ? (t - k[i - 1].time) / span : 1f);
 			}
@@ -54,14 +46,13 @@ namespace UnityEngine
 			for (int i = 1; i < k.Length; i++)
 			{
 				if (t > k[i].time) continue;
-				if (mode == GradientMode.Fixed) return k[i].alpha;
 				float span = k[i].time - k[i - 1].time;
 				return Mathf.Lerp(k[i - 1].alpha, k[i].alpha, span > 0f ? (t - k[i - 1].time) / span : 1f);
 			}
 			return k[k.Length - 1].alpha;
 		}
 
-		public bool Equals(Gradient other) => other is not null && mode == other.mode
+		public bool Equals(Gradient other) => other is not null
 			&& ((System.Collections.IStructuralEquatable)m_ColorKeys).Equals(other.m_ColorKeys, System.Collections.StructuralComparisons.StructuralEqualityComparer)
 			&& ((System.Collections.IStructuralEquatable)m_AlphaKeys).Equals(other.m_AlphaKeys, System.Collections.StructuralComparisons.StructuralEqualityComparer);
 		public override bool Equals(object o) => o is Gradient g && Equals(g);

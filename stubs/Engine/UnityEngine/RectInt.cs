@@ -12,8 +12,6 @@ namespace UnityEngine
 
 		public int xMin => Math.Min(x, x + width);
 		public int yMin => Math.Min(y, y + height);
-		public int xMax => Math.Max(x, x + width);
-		public int yMax => Math.Max(y, y + height);
 
 		public bool Equals(RectInt o) => x == o.x && y == o.y && width == o.width && height == o.height;
 		public override bool Equals(object o) => o is RectInt r && Equals(r);

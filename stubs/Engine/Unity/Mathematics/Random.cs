@@ -25,7 +25,7 @@ namespace Unity.Mathematics
 			return n;
 		}
 
-		public void InitState(uint seed = 0x6E624EB7u)
+		public void InitState(uint seed)
 		{
 			state = seed;
 			NextState();
@@ -40,10 +40,6 @@ namespace Unity.Mathematics
 			return t;
 		}
 
-		public bool NextBool() => (NextState() & 1) == 1;
-		public uint NextUInt() => NextState() - 1u;
-		public uint NextUInt(uint max) => (uint)((NextState() * (ulong)max) >> 32);
-		public uint NextUInt(uint min, uint max) => min + (uint)((NextState() * (ulong)(max - min)) >> 32);
 		public int NextInt() => (int)NextState() ^ -2147483648;
 		public int NextInt(int max) => (int)((NextState() * (ulong)max) >> 32);
 		public int NextInt(int min, int max) => min + (int)((NextState() * (ulong)(uint)(max - min)) >> 32);
@@ -51,19 +47,5 @@ namespace Unity.Mathematics
 		public float NextFloat() => BitConverter.Int32BitsToSingle(0x3f800000 | (int)(NextState() >> 9)) - 1f;
 		public float NextFloat(float max) => NextFloat() * max;
 		public float NextFloat(float min, float max) => NextFloat() * (max - min) + min;
-		public float2 NextFloat2() => new float2(NextFloat(), NextFloat());
-		public float2 NextFloat2(float2 min, float2 max) => NextFloat2() * (max - min) + min;
-		public float3 NextFloat3() => new float3(NextFloat(), NextFloat(), NextFloat());
-		public float3 NextFloat3(float3 min, float3 max) => NextFloat3() * (max - min) + min;
-		public float2 NextFloat2Direction()
-		{
-			float angle = NextFloat() * math.PI * 2f;
-			return new float2(math.cos(angle), math.sin(angle));
-		}
-		public float3 NextFloat3Direction()
-		{
-			float z = NextFloat() * 2f - 1f, r = math.sqrt(math.max(1f - z * z, 0f)), angle = NextFloat() * math.PI * 2f;
-			return new float3(math.cos(angle) * r, math.sin(angle) * r, z);
-		}
 	}
 }

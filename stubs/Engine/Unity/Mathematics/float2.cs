@@ -18,7 +18,6 @@ namespace Unity.Mathematics
 			set { switch (index) { case 0: x = value; break; case 1: y = value; break; default: throw new IndexOutOfRangeException(); } }
 		}
 		public float2 xy { get => new float2(x, y); set { x = value.x; y = value.y; } }
-		public float2 yx { get => new float2(y, x); set { y = value.x; x = value.y; } }
 
 		public static float2 operator +(float2 a, float2 b) => new float2(a.x + b.x, a.y + b.y);
 		public static float2 operator +(float2 a, float b) => new float2(a.x + b, a.y + b);

@@ -21,8 +21,6 @@ namespace Unity.Mathematics
 		}
 		public float2 xy { get => new float2(x, y); set { x = value.x; y = value.y; } }
 		public float2 xz { get => new float2(x, z); set { x = value.x; z = value.y; } }
-		public float2 yz { get => new float2(y, z); set { y = value.x; z = value.y; } }
-		public float2 zx { get => new float2(z, x); set { z = value.x; x = value.y; } }
 		public float3 xyz { get => new float3(x, y, z); set { x = value.x; y = value.y; z = value.z; } }
 
 		public static float3 operator +(float3 a, float3 b) => new float3(a.x + b.x, a.y + b.y, a.z + b.z);

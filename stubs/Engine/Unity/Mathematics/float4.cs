@@ -21,7 +21,6 @@ namespace Unity.Mathematics
 		public float2 xy { get => new float2(x, y); set { x = value.x; y = value.y; } }
 		public float2 xz { get => new float2(x, z); set { x = value.x; z = value.y; } }
 		public float2 xw { get => new float2(x, w); set { x = value.x; w = value.y; } }
-		public float2 zw { get => new float2(z, w); set { z = value.x; w = value.y; } }
 		public float3 xyz { get => new float3(x, y, z); set { x = value.x; y = value.y; z = value.z; } }
 
 		public static float4 operator +(float4 a, float4 b) => new float4(a.x + b.x, a.y + b.y, a.z + b.z, a.w + b.w);

@@ -1,22 +1,12 @@
 // Stand-in for Unity.Mathematics.math: the static maths functions the game calls, computed for real.
 using System;
-using System.Numerics;
 
 namespace Unity.Mathematics
 {
 	public static class math
 	{
-		public const float PI = 3.14159265358979323846f;
-		public const float EPSILON = 1.1920929e-7f;
-
 		public static float2 float2(float x, float y) => new float2(x, y);
-		public static float3 float3(float x, float y, float z) => new float3(x, y, z);
-		public static float3 float3(float2 xy, float z) => new float3(xy, z);
-		public static float4 float4(float x, float y, float z, float w) => new float4(x, y, z, w);
-		public static float4 float4(float3 xyz, float w) => new float4(xyz, w);
-		public static int2 int2(int x, int y) => new int2(x, y);
 		public static int3 int3(int x, int y, int z) => new int3(x, y, z);
-		public static quaternion quaternion(float x, float y, float z, float w) => new quaternion(x, y, z, w);
 		public static float abs(float x) => Math.Abs(x);
 		public static float2 abs(float2 x) => new float2(abs(x.x), abs(x.y));
 		public static float3 abs(float3 x) => new float3(abs(x.x), abs(x.y), abs(x.z));
@@ -69,123 +59,63 @@ namespace Unity.Mathematics
 		public static float3 smoothstep(float3 a, float3 b, float3 x) => new float3(smoothstep(a.x, b.x, x.x), smoothstep(a.y, b.y, x.y), smoothstep(a.z, b.z, x.z));
 		public static float4 smoothstep(float4 a, float4 b, float4 x) => new float4(smoothstep(a.x, b.x, x.x), smoothstep(a.y, b.y, x.y), smoothstep(a.z, b.z, x.z), smoothstep(a.w, b.w, x.w));
 		static float smoothstepT(float t) => t * t * (3f - 2f * t);
-		public static float step(float y, float x) => x >= y ? 1f : 0f;
-		public static float2 step(float2 y, float2 x) => new float2(step(y.x, x.x), step(y.y, x.y));
-		public static float3 step(float3 y, float3 x) => new float3(step(y.x, x.x), step(y.y, x.y), step(y.z, x.z));
-		public static float4 step(float4 y, float4 x) => new float4(step(y.x, x.x), step(y.y, x.y), step(y.z, x.z), step(y.w, x.w));
 		public static float floor(float x) => MathF.Floor(x);
 		public static float2 floor(float2 x) => new float2(floor(x.x), floor(x.y));
 		public static float3 floor(float3 x) => new float3(floor(x.x), floor(x.y), floor(x.z));
 		public static float4 floor(float4 x) => new float4(floor(x.x), floor(x.y), floor(x.z), floor(x.w));
-		public static float ceil(float x) => MathF.Ceiling(x);
-		public static float2 ceil(float2 x) => new float2(ceil(x.x), ceil(x.y));
-		public static float3 ceil(float3 x) => new float3(ceil(x.x), ceil(x.y), ceil(x.z));
-		public static float4 ceil(float4 x) => new float4(ceil(x.x), ceil(x.y), ceil(x.z), ceil(x.w));
-		public static float round(float x) => MathF.Round(x);
-		public static float2 round(float2 x) => new float2(round(x.x), round(x.y));
-		public static float3 round(float3 x) => new float3(round(x.x), round(x.y), round(x.z));
-		public static float4 round(float4 x) => new float4(round(x.x), round(x.y), round(x.z), round(x.w));
 		public static float frac(float x) => x - MathF.Floor(x);
 		public static float2 frac(float2 x) => new float2(frac(x.x), frac(x.y));
 		public static float3 frac(float3 x) => new float3(frac(x.x), frac(x.y), frac(x.z));
 		public static float4 frac(float4 x) => new float4(frac(x.x), frac(x.y), frac(x.z), frac(x.w));
-		public static float sign(float x) => x > 0f ? 1f : x < 0f ? -1f : 0f;
-		public static float2 sign(float2 x) => new float2(sign(x.x), sign(x.y));
-		public static float3 sign(float3 x) => new float3(sign(x.x), sign(x.y), sign(x.z));
-		public static float4 sign(float4 x) => new float4(sign(x.x), sign(x.y), sign(x.z), sign(x.w));
 		public static float sqrt(float x) => MathF.Sqrt(x);
 		public static float2 sqrt(float2 x) => new float2(sqrt(x.x), sqrt(x.y));
 		public static float3 sqrt(float3 x) => new float3(sqrt(x.x), sqrt(x.y), sqrt(x.z));
 		public static float4 sqrt(float4 x) => new float4(sqrt(x.x), sqrt(x.y), sqrt(x.z), sqrt(x.w));
-		public static float rsqrt(float x) => 1f / MathF.Sqrt(x);
-		public static float2 rsqrt(float2 x) => new float2(rsqrt(x.x), rsqrt(x.y));
-		public static float3 rsqrt(float3 x) => new float3(rsqrt(x.x), rsqrt(x.y), rsqrt(x.z));
-		public static float4 rsqrt(float4 x) => new float4(rsqrt(x.x), rsqrt(x.y), rsqrt(x.z), rsqrt(x.w));
 		public static float pow(float x, float y) => MathF.Pow(x, y);
 		public static float2 pow(float2 x, float2 y) => new float2(pow(x.x, y.x), pow(x.y, y.y));
 		public static float3 pow(float3 x, float3 y) => new float3(pow(x.x, y.x), pow(x.y, y.y), pow(x.z, y.z));
 		public static float4 pow(float4 x, float4 y) => new float4(pow(x.x, y.x), pow(x.y, y.y), pow(x.z, y.z), pow(x.w, y.w));
-		public static float exp(float x) => MathF.Exp(x);
-		public static float2 exp(float2 x) => new float2(exp(x.x), exp(x.y));
-		public static float3 exp(float3 x) => new float3(exp(x.x), exp(x.y), exp(x.z));
-		public static float4 exp(float4 x) => new float4(exp(x.x), exp(x.y), exp(x.z), exp(x.w));
-		public static float sin(float x) => MathF.Sin(x);
-		public static float2 sin(float2 x) => new float2(sin(x.x), sin(x.y));
-		public static float3 sin(float3 x) => new float3(sin(x.x), sin(x.y), sin(x.z));
-		public static float4 sin(float4 x) => new float4(sin(x.x), sin(x.y), sin(x.z), sin(x.w));
-		public static float cos(float x) => MathF.Cos(x);
-		public static float2 cos(float2 x) => new float2(cos(x.x), cos(x.y));
-		public static float3 cos(float3 x) => new float3(cos(x.x), cos(x.y), cos(x.z));
-		public static float4 cos(float4 x) => new float4(cos(x.x), cos(x.y), cos(x.z), cos(x.w));
-		public static float tan(float x) => MathF.Tan(x);
-		public static float2 tan(float2 x) => new float2(tan(x.x), tan(x.y));
-		public static float3 tan(float3 x) => new float3(tan(x.x), tan(x.y), tan(x.z));
-		public static float4 tan(float4 x) => new float4(tan(x.x), tan(x.y), tan(x.z), tan(x.w));
-		public static float atan2(float y, float x) => MathF.Atan2(y, x);
-		public static float2 atan2(float2 y, float2 x) => new float2(atan2(y.x, x.x), atan2(y.y, x.y));
-		public static float3 atan2(float3 y, float3 x) => new float3(atan2(y.x, x.x), atan2(y.y, x.y), atan2(y.z, x.z));
-		public static float4 atan2(float4 y, float4 x) => new float4(atan2(y.x, x.x), atan2(y.y, x.y), atan2(y.z, x.z), atan2(y.w, x.w));
-		public static float radians(float x) => x * 0.0174532925f;
-		public static float2 radians(float2 x) => new float2(radians(x.x), radians(x.y));
-		public static float3 radians(float3 x) => new float3(radians(x.x), radians(x.y), radians(x.z));
-		public static float4 radians(float4 x) => new float4(radians(x.x), radians(x.y), radians(x.z), radians(x.w));
-		public static float degrees(float x) => x * 57.295779513f;
-		public static float2 degrees(float2 x) => new float2(degrees(x.x), degrees(x.y));
-		public static float3 degrees(float3 x) => new float3(degrees(x.x), degrees(x.y), degrees(x.z));
-		public static float4 degrees(float4 x) => new float4(degrees(x.x), degrees(x.y), degrees(x.z), degrees(x.w));
 		public static float dot(float2 x, float2 y) => x.x * y.x + x.y * y.y;
 		public static float lengthsq(float2 x) => dot(x, x);
 		public static float length(float2 x) => MathF.Sqrt(dot(x, x));
 		public static float distance(float2 x, float2 y) => length(y - x);
 		public static float distancesq(float2 x, float2 y) => lengthsq(y - x);
-		public static float2 normalize(float2 x) => rsqrt(dot(x, x)) * x;
+		public static float2 normalize(float2 x) => 1f / MathF.Sqrt(dot(x, x)) * x;
 		public static float2 normalizesafe(float2 x, float2 defaultvalue = new float2())
 		{
 			float len = dot(x, x);
-			return len > 1.17549435e-38f ? x * rsqrt(len) : defaultvalue;
+			return len > 1.17549435e-38f ? x * (1f / MathF.Sqrt(len)) : defaultvalue;
 		}
 		public static float2 reflect(float2 i, float2 n) => i - 2f * n * dot(i, n);
-		public static float csum(float2 x) => x.x + x.y;
-		public static float cmin(float2 x) => min(x.x, x.y);
-		public static float cmax(float2 x) => max(x.x, x.y);
 		public static float dot(float3 x, float3 y) => x.x * y.x + x.y * y.y + x.z * y.z;
 		public static float lengthsq(float3 x) => dot(x, x);
 		public static float length(float3 x) => MathF.Sqrt(dot(x, x));
 		public static float distance(float3 x, float3 y) => length(y - x);
 		public static float distancesq(float3 x, float3 y) => lengthsq(y - x);
-		public static float3 normalize(float3 x) => rsqrt(dot(x, x)) * x;
+		public static float3 normalize(float3 x) => 1f / MathF.Sqrt(dot(x, x)) * x;
 		public static float3 normalizesafe(float3 x, float3 defaultvalue = new float3())
 		{
 			float len = dot(x, x);
-			return len > 1.17549435e-38f ? x * rsqrt(len) : defaultvalue;
+			return len > 1.17549435e-38f ? x * (1f / MathF.Sqrt(len)) : defaultvalue;
 		}
 		public static float3 reflect(float3 i, float3 n) => i - 2f * n * dot(i, n);
-		public static float csum(float3 x) => x.x + x.y + x.z;
-		public static float cmin(float3 x) => min(min(x.x, x.y), x.z);
-		public static float cmax(float3 x) => max(max(x.x, x.y), x.z);
 		public static float dot(float4 x, float4 y) => x.x * y.x + x.y * y.y + x.z * y.z + x.w * y.w;
 		public static float lengthsq(float4 x) => dot(x, x);
 		public static float length(float4 x) => MathF.Sqrt(dot(x, x));
 		public static float distance(float4 x, float4 y) => length(y - x);
 		public static float distancesq(float4 x, float4 y) => lengthsq(y - x);
-		public static float4 normalize(float4 x) => rsqrt(dot(x, x)) * x;
+		public static float4 normalize(float4 x) => 1f / MathF.Sqrt(dot(x, x)) * x;
 		public static float4 normalizesafe(float4 x, float4 defaultvalue = new float4())
 		{
 			float len = dot(x, x);
-			return len > 1.17549435e-38f ? x * rsqrt(len) : defaultvalue;
+			return len > 1.17549435e-38f ? x * (1f / MathF.Sqrt(len)) : defaultvalue;
 		}
 		public static float4 reflect(float4 i, float4 n) => i - 2f * n * dot(i, n);
-		public static float csum(float4 x) => x.x + x.y + x.z + x.w;
-		public static float cmin(float4 x) => min(min(min(x.x, x.y), x.z), x.w);
-		public static float cmax(float4 x) => max(max(max(x.x, x.y), x.z), x.w);
 		public static float length(float x) => Math.Abs(x);
 		public static float distance(float x, float y) => Math.Abs(y - x);
 		public static float dot(float x, float y) => x * y;
 		public static float3 cross(float3 x, float3 y) => new float3(x.y * y.z - x.z * y.y, x.z * y.x - x.x * y.z, x.x * y.y - x.y * y.x);
-		public static int tzcnt(int x) => x == 0 ? 32 : BitOperations.TrailingZeroCount(x);
-		public static int tzcnt(uint x) => x == 0 ? 32 : BitOperations.TrailingZeroCount(x);
-		public static int tzcnt(long x) => x == 0 ? 64 : BitOperations.TrailingZeroCount(x);
-		public static int tzcnt(ulong x) => x == 0 ? 64 : BitOperations.TrailingZeroCount(x);
+		public static int tzcnt(int x) => x == 0 ? 32 : System.Numerics.BitOperations.TrailingZeroCount(x);
 
 		public static float4 mul(float4x4 a, float4 b) => a.c0 * b.x + a.c1 * b.y + a.c2 * b.z + a.c3 * b.w;
 		public static float4x4 mul(float4x4 a, float4x4 b) => new float4x4(mul(a, b.c0), mul(a, b.c1), mul(a, b.c2), mul(a, b.c3));
