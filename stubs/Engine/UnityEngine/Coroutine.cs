@@ -1,0 +1,33 @@
+// Stand-in for the engine's UnityEngine.Coroutine: a running coroutine (its stack of enumerators and what it waits for), stepped by EngineLoop.
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+	public sealed class Coroutine : YieldInstruction
+	{
+		internal readonly MonoBehaviour m_Owner;
+
+		internal readonly IEnumerator m_Routine;
+
+		internal readonly string m_MethodName;
+
+		internal readonly Stack<IEnumerator> m_Stack = new Stack<IEnumerator>();
+
+		internal object m_Waiting;
+
+		internal int m_WaitFrame;
+
+		internal float m_ResumeTime;
+
+		internal bool m_Done;
+
+		internal Coroutine(MonoBehaviour owner, IEnumerator routine, string methodName)
+		{
+			m_Owner = owner;
+			m_Routine = routine;
+			m_MethodName = methodName;
+			m_Stack.Push(routine);
+		}
+	}
+}

@@ -1,0 +1,5 @@
+// Stand-in for the engine's UnityEngine.Events.UnityAction: a callback with no arguments.
+namespace UnityEngine.Events
+{
+	public delegate void UnityAction();
+}
