@@ -85,6 +85,51 @@ namespace UnityEngine
 			}
 		}
 
+		/// <summary>Builds the Awaitable<T> of an async method (a class, so that copies of the state machine share it).</summary>
+		public sealed class AwaitableAsyncMethodBuilder<T>
+		{
+			private readonly Awaitable<T> m_Task = new Awaitable<T>();
+
+			private readonly AwaitableAsyncMethodBuilder m_Inner = AwaitableAsyncMethodBuilder.Create();
+
+			public Awaitable<T> Task => m_Task;
+
+			public static AwaitableAsyncMethodBuilder<T> Create()
+			{
+				return new AwaitableAsyncMethodBuilder<T>();
+			}
+
+			public void Start<TStateMachine>(ref TStateMachine stateMachine) where TStateMachine : IAsyncStateMachine
+			{
+				stateMachine.MoveNext();
+			}
+
+			public void SetStateMachine(IAsyncStateMachine stateMachine)
+			{
+			}
+
+			public void SetResult(T result)
+			{
+				m_Task.m_Result = result;
+				m_Task.m_Done.Finish(null);
+			}
+
+			public void SetException(Exception exception)
+			{
+				m_Task.m_Done.Finish(exception);
+			}
+
+			public void AwaitOnCompleted<TAwaiter, TStateMachine>(ref TAwaiter awaiter, ref TStateMachine stateMachine) where TAwaiter : INotifyCompletion where TStateMachine : IAsyncStateMachine
+			{
+				m_Inner.AwaitOnCompleted(ref awaiter, ref stateMachine);
+			}
+
+			public void AwaitUnsafeOnCompleted<TAwaiter, TStateMachine>(ref TAwaiter awaiter, ref TStateMachine stateMachine) where TAwaiter : ICriticalNotifyCompletion where TStateMachine : IAsyncStateMachine
+			{
+				m_Inner.AwaitUnsafeOnCompleted(ref awaiter, ref stateMachine);
+			}
+		}
+
 		private readonly object m_Lock = new object();
 
 		private bool m_Completed;

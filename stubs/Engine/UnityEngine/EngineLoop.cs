@@ -144,11 +144,6 @@ namespace UnityEngine
 
 		internal static bool IsMainThread => s_MainThread == null || Thread.CurrentThread == s_MainThread;
 
-		static EngineLoop()
-		{
-			SceneManager.Reset();
-		}
-
 		/// <summary>Runs one frame; does nothing once the application has quit.</summary>
 		public static void RunFrame()
 		{

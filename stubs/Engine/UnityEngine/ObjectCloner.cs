@@ -130,7 +130,7 @@ namespace UnityEngine
 				{
 					foreach (FieldInfo field in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 					{
-						if (!field.IsInitOnly && !field.IsNotSerialized && (field.IsPublic || field.IsDefined(typeof(SerializeField), false) || field.IsDefined(typeof(SerializeReference), false)))
+						if (!field.IsInitOnly && (field.Attributes & FieldAttributes.NotSerialized) == 0 && (field.IsPublic || field.IsDefined(typeof(SerializeField), false) || field.IsDefined(typeof(SerializeReference), false)))
 						{
 							list.Add(field);
 						}
@@ -207,7 +207,7 @@ namespace UnityEngine
 				copy = newList;
 				return true;
 			}
-			if (!type.IsSerializable || type.IsAbstract)
+			if ((type.Attributes & TypeAttributes.Serializable) == 0 || type.IsAbstract)
 			{
 				return false;
 			}

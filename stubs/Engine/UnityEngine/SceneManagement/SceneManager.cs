@@ -40,6 +40,11 @@ namespace UnityEngine.SceneManagement
 
 		internal static int ActiveHandle { get; private set; }
 
+		static SceneManager()
+		{
+			Reset();
+		}
+
 		public static event UnityAction<Scene, LoadSceneMode> sceneLoaded;
 
 		public static event UnityAction<Scene> sceneUnloaded;
