@@ -1,0 +1,66 @@
+// Stand-in for the engine's Unity.Collections.FixedString64Bytes: a short string of at most 61 UTF-8 bytes, held as a value.
+using System;
+using System.Text;
+
+namespace Unity.Collections
+{
+	public struct FixedString64Bytes : IEquatable<string>, IEquatable<FixedString64Bytes>
+	{
+		public const int UTF8MaxLengthInBytes = 61;
+
+		private string m_Value;
+
+		public FixedString64Bytes(string source)
+		{
+			m_Value = source ?? "";
+			while (Encoding.UTF8.GetByteCount(m_Value) > UTF8MaxLengthInBytes)
+			{
+				m_Value = m_Value.Substring(0, m_Value.Length - 1);
+			}
+		}
+
+		public int Length => Encoding.UTF8.GetByteCount(m_Value ?? "");
+
+		public bool IsEmpty => string.IsNullOrEmpty(m_Value);
+
+		public static implicit operator FixedString64Bytes(string b)
+		{
+			return new FixedString64Bytes(b);
+		}
+
+		public override string ToString()
+		{
+			return m_Value ?? "";
+		}
+
+		public bool Equals(string other)
+		{
+			return ToString() == (other ?? "");
+		}
+
+		public bool Equals(FixedString64Bytes other)
+		{
+			return ToString() == other.ToString();
+		}
+
+		public override bool Equals(object obj)
+		{
+			return (obj is FixedString64Bytes other && Equals(other)) || (obj is string s && Equals(s));
+		}
+
+		public override int GetHashCode()
+		{
+			return ToString().GetHashCode();
+		}
+
+		public static bool operator ==(FixedString64Bytes a, FixedString64Bytes b)
+		{
+			return a.Equals(b);
+		}
+
+		public static bool operator !=(FixedString64Bytes a, FixedString64Bytes b)
+		{
+			return !a.Equals(b);
+		}
+	}
+}
