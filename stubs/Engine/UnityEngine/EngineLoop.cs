@@ -692,6 +692,10 @@ namespace UnityEngine
 			}
 			foreach (GameObject go in subtree)
 			{
+				if (go.m_Destroyed)
+				{
+					continue;
+				}
 				foreach (Component component in go.m_Components.ToArray())
 				{
 					DestroyComponent(component);
@@ -704,6 +708,10 @@ namespace UnityEngine
 
 		private static void DestroyComponent(Component component)
 		{
+			if (component.m_Destroyed)
+			{
+				return;
+			}
 			if (component is MonoBehaviour behaviour)
 			{
 				Disable(behaviour);
