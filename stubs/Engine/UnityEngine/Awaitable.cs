@@ -167,14 +167,7 @@ namespace UnityEngine
 				continuation = m_Continuation;
 				m_Continuation = null;
 			}
-			if (continuation != null)
-			{
-				continuation();
-			}
-			else if (exception != null && !(exception is OperationCanceledException))
-			{
-				Debug.LogException(exception);
-			}
+			continuation?.Invoke();
 		}
 
 		internal void OnCompleted(Action continuation)
