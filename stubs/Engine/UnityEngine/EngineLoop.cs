@@ -48,6 +48,8 @@ namespace UnityEngine
 			public int Frame;
 
 			public float ResumeTime;
+
+			public float FixedTime;
 		}
 
 		/// <summary>Runs continuations posted by async code on the loop's thread, during Update.</summary>
@@ -910,7 +912,8 @@ namespace UnityEngine
 					Awaitable = awaitable,
 					Phase = phase,
 					Frame = Time.frameCount,
-					ResumeTime = Time.time + seconds
+					ResumeTime = Time.time + seconds,
+					FixedTime = Time.fixedTime
 				});
 			}
 		}
@@ -924,7 +927,12 @@ namespace UnityEngine
 			}
 			foreach (AwaitableEntry entry in entries)
 			{
-				bool ready = entry.Awaitable.IsCompleted || (entry.Phase == phase && (phase != Phase.Update || (Time.frameCount > entry.Frame && Time.time >= entry.ResumeTime)));
+				bool ready = entry.Awaitable.IsCompleted || (entry.Phase == phase && phase switch
+				{
+					Phase.Update => Time.frameCount > entry.Frame && Time.time >= entry.ResumeTime,
+					Phase.FixedUpdate => Time.fixedTime > entry.FixedTime,
+					_ => true
+				});
 				if (ready)
 				{
 					lock (s_Awaitables)
