@@ -1,0 +1,40 @@
+// Stand-in for Steamworks.NET's Steamworks.EInputActionOrigin: a button or axis of a controller (the origins the game names).
+namespace Steamworks
+{
+	public enum EInputActionOrigin
+	{
+		k_EInputActionOrigin_None = 0,
+		k_EInputActionOrigin_PS5_Mute = 1,
+		k_EInputActionOrigin_PS5_RightPad_Click = 2,
+		k_EInputActionOrigin_Switch_Capture = 3,
+		k_EInputActionOrigin_XBox360_A = 4,
+		k_EInputActionOrigin_XBox360_B = 5,
+		k_EInputActionOrigin_XBox360_Back = 6,
+		k_EInputActionOrigin_XBox360_DPad_East = 7,
+		k_EInputActionOrigin_XBox360_DPad_Move = 8,
+		k_EInputActionOrigin_XBox360_DPad_North = 9,
+		k_EInputActionOrigin_XBox360_DPad_South = 10,
+		k_EInputActionOrigin_XBox360_DPad_West = 11,
+		k_EInputActionOrigin_XBox360_LeftBumper = 12,
+		k_EInputActionOrigin_XBox360_LeftStick_Click = 13,
+		k_EInputActionOrigin_XBox360_LeftStick_DPadEast = 14,
+		k_EInputActionOrigin_XBox360_LeftStick_DPadNorth = 15,
+		k_EInputActionOrigin_XBox360_LeftStick_DPadSouth = 16,
+		k_EInputActionOrigin_XBox360_LeftStick_DPadWest = 17,
+		k_EInputActionOrigin_XBox360_LeftStick_Move = 18,
+		k_EInputActionOrigin_XBox360_LeftTrigger_Click = 19,
+		k_EInputActionOrigin_XBox360_LeftTrigger_Pull = 20,
+		k_EInputActionOrigin_XBox360_RightBumper = 21,
+		k_EInputActionOrigin_XBox360_RightStick_Click = 22,
+		k_EInputActionOrigin_XBox360_RightStick_DPadEast = 23,
+		k_EInputActionOrigin_XBox360_RightStick_DPadNorth = 24,
+		k_EInputActionOrigin_XBox360_RightStick_DPadSouth = 25,
+		k_EInputActionOrigin_XBox360_RightStick_DPadWest = 26,
+		k_EInputActionOrigin_XBox360_RightStick_Move = 27,
+		k_EInputActionOrigin_XBox360_RightTrigger_Click = 28,
+		k_EInputActionOrigin_XBox360_RightTrigger_Pull = 29,
+		k_EInputActionOrigin_XBox360_Start = 30,
+		k_EInputActionOrigin_XBox360_X = 31,
+		k_EInputActionOrigin_XBox360_Y = 32,
+	}
+}
