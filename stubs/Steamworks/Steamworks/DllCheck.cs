@@ -1,7 +1,7 @@
 // Stand-in for Steamworks.NET's Steamworks.DllCheck: the native library version check (no native library here, so it holds).
 namespace Steamworks
 {
-	public static class DllCheck
+	public class DllCheck
 	{
 		public static bool Test() => true;
 	}

@@ -3,7 +3,7 @@ using System;
 
 namespace Steamworks
 {
-	public static class InteropHelp
+	public class InteropHelp
 	{
 		/// <summary>Throws: SteamAPI.Init never succeeds without a Steam client.</summary>
 		public static void TestIfAvailableClient()
