@@ -38,7 +38,7 @@ public static class ModManager
             Debug.LogError($"Unable to SteamUGC.SetAllowCachedResponse({cacheAllowedMaxAgeSeconds.Value})");
         // The result code is not checked; on failure the count is expected to be zero and an empty
         // list comes back.
-        var authoredFilesResult = await SteamUGC.SendQueryUGCRequest(authoredFilesRequest).ToAsync();
+        var authoredFilesResult = await SteamUGC.SendQueryUGCRequest(authoredFilesRequest).ToAsync<SteamUGCQueryCompleted_t>();
         var result = new List<SteamUGCDetails_t>();
         for (uint i = 0; i < authoredFilesResult.m_unNumResultsReturned; ++i)
             if (SteamUGC.GetQueryUGCResult(authoredFilesResult.m_handle, i, out var details))
@@ -63,7 +63,7 @@ public static class ModManager
             Debug.LogError($"Unable to SteamUGC.SetReturnChildren(true)");
         if (cacheAllowedMaxAgeSeconds.HasValue && !SteamUGC.SetAllowCachedResponse(request, cacheAllowedMaxAgeSeconds.Value))
             Debug.LogError($"Unable to SteamUGC.SetAllowCachedResponse({cacheAllowedMaxAgeSeconds.Value})");
-        SteamUGCQueryCompleted_t result = await SteamUGC.SendQueryUGCRequest(request).ToAsync();
+        SteamUGCQueryCompleted_t result = await SteamUGC.SendQueryUGCRequest(request).ToAsync<SteamUGCQueryCompleted_t>();
         if (result.m_eResult != EResult.k_EResultOK)
         {
             Debug.LogError($"Could not fetch Steam Workshop item details: {result.m_eResult}");

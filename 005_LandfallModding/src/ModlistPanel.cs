@@ -146,7 +146,7 @@ namespace Landfall.Modding
                     idsToDisplay.Add(id);
             }
             var items = await ModManager.FetchUgcItems(idsToDisplay.ToArray(), true);
-            await ModManager.FillCacheWithDependencies(items);
+            await ModManager.FillCacheWithDependencies(items, recursive: true);
             // Clearing happens only after both awaits finish, so the old list stays visible while
             // fetching. If a fetch throws, the old list is kept.
             _modlist.Clear();
@@ -309,7 +309,7 @@ namespace Landfall.Modding
                         {
                             try
                             {
-                                var result = await Steamworks.SteamUGC.SubscribeItem(childId).ToAsync();
+                                var result = await Steamworks.SteamUGC.SubscribeItem(childId).ToAsync<Steamworks.RemoteStorageSubscribePublishedFileResult_t>();
                                 // Both log lines use the "selected" parameter captured when the
                                 // panel was drawn, not the current Selected field. After the await
                                 // the user may have picked another mod, and the messages must
@@ -341,7 +341,7 @@ namespace Landfall.Modding
             {
                 // Assembly paths are shown relative to the loaded directory when there is one, and
                 // as absolute Location otherwise.
-                var relaDir = Modloader.LoadedItemDirectories.TryGetValue(details.m_nPublishedFileId, out var loadedDirValue) ? loadedDirValue.dir : null;
+                var relaDir = Modloader.LoadedItemDirectories.TryGetValue(details.m_nPublishedFileId, out var loadedDirValue) ? loadedDirValue.directory : null;
                 _assemblies.text = string.Join(Environment.NewLine, assemblies.Select(a => relaDir != null ? System.IO.Path.GetRelativePath(relaDir, a.Location) : a.Location));
             }
             else

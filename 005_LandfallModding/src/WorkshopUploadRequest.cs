@@ -270,7 +270,7 @@ namespace Landfall.Modding
                 Debug.Log($"Submit workshop item update with changenote {ChangeNote}");
                 var submitResult =
                     await SteamUGC.SubmitItemUpdate(_updateHandle, ChangeNote)
-                    .ToAsync();
+                    .ToAsync<SubmitItemUpdateResult_t>();
 
                 Debug.Log($"Workshop item upload result: {submitResult.m_eResult} (needs legal={submitResult.m_bUserNeedsToAcceptWorkshopLegalAgreement})");
 
@@ -297,7 +297,7 @@ namespace Landfall.Modding
                 Debug.Log("Creating new workshop item");
                 var createResult =
                     await SteamUGC.CreateItem(SteamUtils.GetAppID(), EWorkshopFileType.k_EWorkshopFileTypeCommunity)
-                        .ToAsync();
+                        .ToAsync<CreateItemResult_t>();
 
                 if (createResult.m_eResult != EResult.k_EResultOK)
                 {
@@ -410,7 +410,7 @@ namespace Landfall.Modding
                 }
 
                 // Send and wait for the result
-                var result = await SteamUGC.SendQueryUGCRequest(query).ToAsync();
+                var result = await SteamUGC.SendQueryUGCRequest(query).ToAsync<SteamUGCQueryCompleted_t>();
 
                 // A failed query is only logged; the loop still reads its results and cursor, so a
                 // failure counts as no duplicate unless an earlier page found one.
