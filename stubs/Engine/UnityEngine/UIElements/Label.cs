@@ -1,0 +1,15 @@
+// Stand-in for the engine's UnityEngine.UIElements.Label: a text element.
+namespace UnityEngine.UIElements
+{
+	public class Label : TextElement
+	{
+		public Label()
+		{
+		}
+
+		public Label(string text)
+		{
+			this.text = text;
+		}
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's UnityEngine.UIElements.TextField: a field holding a string.
+namespace UnityEngine.UIElements
+{
+	public class TextField : BaseField<string>
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's UnityEngine.UIElements.Toggle: a field holding a bool.
+namespace UnityEngine.UIElements
+{
+	public class Toggle : BaseField<bool>
+	{
+	}
+}
