@@ -1,0 +1,216 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Reflection.Emit;
+using Landfall.Modding;
+using Steamworks;
+using UnityEngine;
+using Xunit;
+
+namespace Tests.Part005;
+
+/// <summary>
+/// The mod jobs of part 005, run behind the launch check against the local workshop folder.
+/// Modloader and the workshop are static, so these tests share one collection and run in turn.
+/// </summary>
+[Collection("Steam workshop")]
+public class ModdingTests : IDisposable
+{
+	private readonly string _root = Path.Combine(Path.GetTempPath(), "workshop-" + Guid.NewGuid().ToString("N"));
+	private readonly string _scratch = Path.Combine(Path.GetTempPath(), "workshop-scratch-" + Guid.NewGuid().ToString("N"));
+
+	public ModdingTests()
+	{
+		Directory.CreateDirectory(_root);
+		Directory.CreateDirectory(_scratch);
+		SteamWorkshopFolder.Path = _root;
+	}
+
+	public void Dispose()
+	{
+		SteamWorkshopFolder.Path = null;
+		Directory.Delete(_root, true);
+		Directory.Delete(_scratch, true);
+	}
+
+	/// <summary>Pumps Steam callbacks until the awaitable is done, as the platform's event loop pumper does each frame.</summary>
+	private static T Pump<T>(Awaitable<T> awaitable)
+	{
+		for (var i = 0; i < 100 && !awaitable.IsCompleted; i++)
+			SteamAPI.RunCallbacks();
+		return awaitable.GetAwaiter().GetResult();
+	}
+
+	private static void Pump(Awaitable awaitable)
+	{
+		for (var i = 0; i < 100 && !awaitable.IsCompleted; i++)
+			SteamAPI.RunCallbacks();
+		awaitable.GetAwaiter().GetResult();
+	}
+
+	private string ItemFolder(ulong id, string marker = null)
+	{
+		var folder = Directory.CreateDirectory(Path.Combine(_root, id.ToString())).FullName;
+		if (marker != null)
+			File.WriteAllText(Path.Combine(folder, SteamWorkshopFolder.StateFileName), marker);
+		return folder;
+	}
+
+	/// <summary>
+	/// Writes a mod assembly whose [LandfallPlugin] type's static constructor sets the AppDomain
+	/// datum named by key to true.
+	/// </summary>
+	private static void WriteModDll(string path, string key)
+	{
+		var name = Path.GetFileNameWithoutExtension(path);
+		var assembly = new PersistedAssemblyBuilder(new AssemblyName(name), typeof(object).Assembly);
+		var type = assembly.DefineDynamicModule(name).DefineType("TestMod.Plugin", TypeAttributes.Public | TypeAttributes.Class);
+		type.SetCustomAttribute(new CustomAttributeBuilder(typeof(LandfallPlugin).GetConstructor(Type.EmptyTypes), Array.Empty<object>()));
+		var il = type.DefineTypeInitializer().GetILGenerator();
+		il.Emit(OpCodes.Call, typeof(AppDomain).GetProperty(nameof(AppDomain.CurrentDomain)).GetMethod);
+		il.Emit(OpCodes.Ldstr, key);
+		il.Emit(OpCodes.Ldc_I4_1);
+		il.Emit(OpCodes.Box, typeof(bool));
+		il.Emit(OpCodes.Callvirt, typeof(AppDomain).GetMethod(nameof(AppDomain.SetData), new[] { typeof(string), typeof(object) }));
+		il.Emit(OpCodes.Ret);
+		type.CreateType();
+		assembly.Save(path);
+	}
+
+	[Fact]
+	public void LoadPass_LoadsEachInstalledItemsDlls_RunsPluginTypes_AndRecordsFailingItems()
+	{
+		var key = "mod-" + Guid.NewGuid().ToString("N");
+		WriteModDll(Path.Combine(ItemFolder(9001), "GoodMod" + key + ".dll"), key);
+		File.WriteAllText(Path.Combine(ItemFolder(9002), "broken.dll"), "not an assembly");
+		var completed = false;
+		Action onComplete = () => completed = true;
+		Modloader.LoadPassComplete += onComplete;
+		try
+		{
+			Modloader.PerformLoadPass(preload: false);
+		}
+		finally
+		{
+			Modloader.LoadPassComplete -= onComplete;
+		}
+
+		Assert.Equal(true, AppDomain.CurrentDomain.GetData(key));
+		Assert.Contains(new PublishedFileId_t(9001), Modloader.LoadedItems);
+		Assert.DoesNotContain(new PublishedFileId_t(9001), Modloader.ItemsWithErrors);
+		Assert.Contains(new PublishedFileId_t(9002), Modloader.ItemsWithErrors);
+		Assert.Contains(Modloader.ModLogs[new PublishedFileId_t(9002)], log => log.type == LogType.Error && log.condition.Contains("broken.dll"));
+		Assert.True(completed);
+	}
+
+	[Fact]
+	public void LoadPass_DefersAnItemThatNeedsAnUpdate_UntilItsDownloadIsInstalled()
+	{
+		var key = "mod-" + Guid.NewGuid().ToString("N");
+		WriteModDll(Path.Combine(ItemFolder(9101, "needs-update"), "LateMod" + key + ".dll"), key);
+
+		Modloader.PerformLoadPass(preload: false);
+		Assert.DoesNotContain(new PublishedFileId_t(9101), Modloader.LoadedItems);
+
+		// The download the pass asked for finishes; ItemInstalled_t runs another pass.
+		SteamAPI.RunCallbacks();
+		Assert.Contains(new PublishedFileId_t(9101), Modloader.LoadedItems);
+		Assert.Equal(true, AppDomain.CurrentDomain.GetData(key));
+	}
+
+	[Fact]
+	public void LocalOverrideDirectory_IsPreferredWhileSetAndNotEmpty()
+	{
+		var id = new PublishedFileId_t(9201);
+		var installed = ItemFolder(9201);
+		File.WriteAllText(Path.Combine(installed, "content.txt"), "x");
+		var overrideDir = Directory.CreateDirectory(Path.Combine(_scratch, "override")).FullName;
+
+		Modloader.SetLocalOverrideDirectory(id, overrideDir);
+		Assert.True(Modloader.TryGetLocalOverrideDirectory(id, out var stored));
+		Assert.Equal(overrideDir, stored);
+		// An empty override does not count.
+		Assert.True(Modloader.GetDirectoryFromFileId(id, out var dir, out var isOverride));
+		Assert.Equal((installed, false), (dir, isOverride));
+
+		File.WriteAllText(Path.Combine(overrideDir, "mod.txt"), "y");
+		Assert.True(Modloader.GetDirectoryFromFileId(id, out dir, out isOverride));
+		Assert.Equal((overrideDir, true), (dir, isOverride));
+
+		Modloader.UnsetLocalOverrideDirectory(id);
+		Assert.False(Modloader.TryGetLocalOverrideDirectory(id, out _));
+		Assert.True(Modloader.GetDirectoryFromFileId(id, out dir, out isOverride));
+		Assert.Equal((installed, false), (dir, isOverride));
+	}
+
+	[Fact]
+	public void ModList_FetchesTheItemsAndTheirDependenciesIntoTheCache()
+	{
+		new WorkshopItemMetadata { Title = "Main mod", Children = new List<ulong> { 9302 } }.Write(ItemFolder(9301));
+		new WorkshopItemMetadata { Title = "Library", Children = new List<ulong> { 9303 } }.Write(ItemFolder(9302));
+		new WorkshopItemMetadata { Title = "Core library" }.Write(ItemFolder(9303));
+
+		var items = Pump(ModManager.FetchUgcItems(new[] { new PublishedFileId_t(9301) }, returnChildren: true));
+		Pump(ModManager.FillCacheWithDependencies(items, recursive: true));
+
+		Assert.Equal("Main mod", Assert.Single(items).Details.m_rgchTitle);
+		Assert.Equal(new[] { new PublishedFileId_t(9302) }, items[0].Children);
+		Assert.Equal("Library", new PublishedFileId_t(9302).Title());
+		Assert.Equal("Core library", new PublishedFileId_t(9303).Title());
+	}
+
+	[Fact]
+	public void Upload_CreatesTheItem_SetsItsFieldsAndContent_AndReportsProgress()
+	{
+		var content = Directory.CreateDirectory(Path.Combine(_scratch, "content")).FullName;
+		File.WriteAllText(Path.Combine(content, "mod.dll"), "12345678");
+		var title = "Uploaded " + Guid.NewGuid().ToString("N");
+		var request = new WorkshopUploadRequest
+		{
+			SetTitle = true, Title = title,
+			SetDescription = true, Description = "A test mod",
+			SetTags = true, Tags = new List<string> { "Gameplay" },
+			SetContent = true, ContentDirectory = content,
+			ChangeNote = "first",
+		};
+
+		var upload = request.Upload();
+		var statuses = new List<string>();
+		while (!upload.IsCompleted)
+		{
+			request.CheckStatus(out var message, out _);
+			statuses.Add(message);
+			SteamAPI.RunCallbacks();
+		}
+		var id = upload.GetAwaiter().GetResult();
+
+		Assert.NotNull(id);
+		Assert.Equal(request.PublishedFileId, id.Value);
+		Assert.Contains("Uploading content", statuses);
+		Assert.Equal(WorkshopUploadRequest.Status.Success, request.CheckStatus(out _, out _));
+		var folder = Path.Combine(_root, id.Value.ToString());
+		Assert.Equal("12345678", File.ReadAllText(Path.Combine(folder, "mod.dll")));
+		var metadata = WorkshopItemMetadata.Read(folder);
+		Assert.Equal((title, "A test mod", "first"), (metadata.Title, metadata.Description, metadata.ChangeNote));
+		Assert.Equal(new[] { "Gameplay" }, metadata.Tags);
+
+		// The same title again is refused after the workshop query finds it.
+		var again = new WorkshopUploadRequest { SetTitle = true, Title = title.ToUpperInvariant() };
+		Assert.Null(Pump(again.Upload()));
+		Assert.Equal(WorkshopUploadRequest.Status.Failure, again.CheckStatus(out var why, out _));
+		Assert.Equal("A workshop item with that title already exists", why);
+	}
+
+	[Fact]
+	public void Upload_RefusesARequestThatFailsItsChecks()
+	{
+		var request = new WorkshopUploadRequest { SetTitle = true, Title = "Missing content", SetContent = true, ContentDirectory = Path.Combine(_scratch, "nowhere") };
+
+		Assert.Null(Pump(request.Upload()));
+		Assert.Equal(WorkshopUploadRequest.Status.Failure, request.CheckStatus(out var why, out _));
+		Assert.Equal("Content directory does not exist", why);
+		Assert.Empty(Directory.GetDirectories(_root));
+	}
+}
