@@ -341,7 +341,7 @@ namespace Landfall.Modding
             {
                 // Assembly paths are shown relative to the loaded directory when there is one, and
                 // as absolute Location otherwise.
-                var relaDir = Modloader.LoadedItemDirectories.TryGetValue(details.m_nPublishedFileId, out var loadedDirValue) ? loadedDirValue.directory : null;
+                var relaDir = Modloader.LoadedItemDirectories.TryGetValue(details.m_nPublishedFileId, out var loadedDirValue) ? loadedDirValue.dir : null;
                 _assemblies.text = string.Join(Environment.NewLine, assemblies.Select(a => relaDir != null ? System.IO.Path.GetRelativePath(relaDir, a.Location) : a.Location));
             }
             else

@@ -33,7 +33,7 @@ namespace Landfall.Modding
         private static readonly List<(PublishedFileId_t item, Assembly asm)> PendingAssemblyInit = new List<(PublishedFileId_t, Assembly)>();
         public static readonly HashSet<PublishedFileId_t> LoadedItems = new HashSet<PublishedFileId_t>();
         public static readonly HashSet<PublishedFileId_t> ItemsWithErrors = new HashSet<PublishedFileId_t>();
-        public static readonly Dictionary<PublishedFileId_t, (string directory, bool isOverride)> LoadedItemDirectories = new Dictionary<PublishedFileId_t, (string directory, bool isOverride)>();
+        public static readonly Dictionary<PublishedFileId_t, (string dir, bool isOverride)> LoadedItemDirectories = new Dictionary<PublishedFileId_t, (string dir, bool isOverride)>();
         public static readonly Dictionary<PublishedFileId_t, List<Assembly>> Assemblies = new Dictionary<PublishedFileId_t, List<Assembly>>();
         /// <summary>
         /// Filled by the AssemblyLoad hook in the static constructor, so it also records dependency

@@ -137,7 +137,7 @@ public class UploadPanel
                 // for a new item or one not loaded.
                 _contentPath.value = _currentlyEditing is { } details
                     && Modloader.LoadedItemDirectories.TryGetValue(details.m_nPublishedFileId, out var file)
-                    ? file.directory : "";
+                    ? file.dir : "";
             }
             ValidateCanClickUpload();
             UpdateFilesList();
