@@ -3,7 +3,7 @@ namespace Steamworks
 {
 	public static class SteamAPI
 	{
-		public const string NoSteamClientMessage = "no Steam client";
+		internal const string NoSteamClientMessage = "no Steam client";
 
 		/// <summary>True: the game must be started through a Steam client, and there is none here.</summary>
 		public static bool RestartAppIfNecessary(AppId_t unOwnAppID) => true;

@@ -9,9 +9,9 @@ namespace Steamworks
 	public static class SteamUGC
 	{
 		/// <summary>Results per query page, as the workshop pages them.</summary>
-		public const uint ResultsPerPage = 50;
+		private const uint ResultsPerPage = 50;
 		/// <summary>Description length returned when a query did not ask for the long description.</summary>
-		public const int ShortDescriptionLength = 255;
+		private const int ShortDescriptionLength = 255;
 
 		private enum QueryKind
 		{
