@@ -8,6 +8,7 @@ namespace UnityEngine.UIElements
 		StyleColor color { get; set; }
 		StyleEnum<WhiteSpace> whiteSpace { get; set; }
 		StyleEnum<FlexDirection> flexDirection { get; set; }
+		StyleFloat flexGrow { get; set; }
 		StyleLength marginTop { get; set; }
 		StyleLength marginBottom { get; set; }
 		StyleLength marginLeft { get; set; }

@@ -8,6 +8,7 @@ namespace UnityEngine.UIElements
 		public StyleColor color { get; set; }
 		public StyleEnum<WhiteSpace> whiteSpace { get; set; }
 		public StyleEnum<FlexDirection> flexDirection { get; set; }
+		public StyleFloat flexGrow { get; set; }
 		public StyleLength marginTop { get; set; }
 		public StyleLength marginBottom { get; set; }
 		public StyleLength marginLeft { get; set; }
