@@ -1,0 +1,8 @@
+// Stand-in for the engine's UnityEngine.EventSystems.IDragHandler: receives drag events.
+namespace UnityEngine.EventSystems
+{
+	public interface IDragHandler : IEventSystemHandler
+	{
+		void OnDrag(PointerEventData eventData);
+	}
+}
