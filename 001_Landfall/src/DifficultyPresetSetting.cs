@@ -102,29 +102,28 @@ public class DifficultyPresetSetting : SettingPreset<DifficultyPresetSetting.Pre
 		}
 		if (v == Presets.Easy)
 		{
-			// Preset writes pass updateAchievementState false, so applying a preset does not
-			// update achievement state.
-			_obstacleDifficulty.SetValue(80f, settingHandler, updateAchievementState: false);
-			_speedDifficulty.SetValue(80f, settingHandler, updateAchievementState: false);
-			_damageTakenDifficulty.SetValue(80f, settingHandler, updateAchievementState: false);
-			_itemCostDifficulty.SetValue(70f, settingHandler, updateAchievementState: false);
-			_landingPrecisionDifficulty.SetValue(70f, settingHandler, updateAchievementState: false);
+			// Preset writes pass fromUI false, so each difficulty's own UI is told of the change.
+			_obstacleDifficulty.SetValue(80f, settingHandler, fromUI: false);
+			_speedDifficulty.SetValue(80f, settingHandler, fromUI: false);
+			_damageTakenDifficulty.SetValue(80f, settingHandler, fromUI: false);
+			_itemCostDifficulty.SetValue(70f, settingHandler, fromUI: false);
+			_landingPrecisionDifficulty.SetValue(70f, settingHandler, fromUI: false);
 		}
 		if (v == Presets.Medium)
 		{
-			_obstacleDifficulty.SetValue(100f, settingHandler, updateAchievementState: false);
-			_speedDifficulty.SetValue(100f, settingHandler, updateAchievementState: false);
-			_damageTakenDifficulty.SetValue(100f, settingHandler, updateAchievementState: false);
-			_itemCostDifficulty.SetValue(100f, settingHandler, updateAchievementState: false);
-			_landingPrecisionDifficulty.SetValue(100f, settingHandler, updateAchievementState: false);
+			_obstacleDifficulty.SetValue(100f, settingHandler, fromUI: false);
+			_speedDifficulty.SetValue(100f, settingHandler, fromUI: false);
+			_damageTakenDifficulty.SetValue(100f, settingHandler, fromUI: false);
+			_itemCostDifficulty.SetValue(100f, settingHandler, fromUI: false);
+			_landingPrecisionDifficulty.SetValue(100f, settingHandler, fromUI: false);
 		}
 		if (v == Presets.Hard)
 		{
-			_obstacleDifficulty.SetValue(125f, settingHandler, updateAchievementState: false);
-			_speedDifficulty.SetValue(100f, settingHandler, updateAchievementState: false);
-			_damageTakenDifficulty.SetValue(100f, settingHandler, updateAchievementState: false);
-			_itemCostDifficulty.SetValue(125f, settingHandler, updateAchievementState: false);
-			_landingPrecisionDifficulty.SetValue(100f, settingHandler, updateAchievementState: false);
+			_obstacleDifficulty.SetValue(125f, settingHandler, fromUI: false);
+			_speedDifficulty.SetValue(100f, settingHandler, fromUI: false);
+			_damageTakenDifficulty.SetValue(100f, settingHandler, fromUI: false);
+			_itemCostDifficulty.SetValue(125f, settingHandler, fromUI: false);
+			_landingPrecisionDifficulty.SetValue(100f, settingHandler, fromUI: false);
 		}
 	}
 

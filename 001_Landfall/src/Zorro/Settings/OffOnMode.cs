@@ -1,0 +1,7 @@
+namespace Zorro.Settings;
+
+public enum OffOnMode
+{
+	OFF,
+	ON
+}
