@@ -20,10 +20,10 @@ public struct BiomeTypeTextureGenerationJob : IJobParallelFor
         byte biomeId = ChunkData.Heightmap[flatIndex].BiomeID;
         Biome.BiomeType biome = BiomeIDToBiomeType[biomeId];
         
-        // Alpha stays 0; biome types other than Start, Desert and Snow produce black.
+        // Alpha stays 0; biome types other than Grass, Desert and Snow produce black.
         Color32 color = new Color32
         {
-            r = (byte)(biome == Biome.BiomeType.Start ? 255 : 0),
+            r = (byte)(biome == Biome.BiomeType.Grass ? 255 : 0),
             g = (byte)(biome == Biome.BiomeType.Desert ? 255 : 0),
             b = (byte)(biome == Biome.BiomeType.Snow ? 255 : 0),
         };

@@ -72,7 +72,7 @@ public struct SplineHeightmapGenerationJob: IJobParallelFor {
 	public float ApplyPlateau(float closestDistance, float distAlongSpline) {
 		closestDistance -= plateauWidth;
 		switch(plateauType) {
-			case WG_SplineHeightmapModifier.PLATEAU_TYPE.width:
+			case WG_SplineHeightmapModifier.PLATEAU_TYPE.constant:
 				break;
 			case WG_SplineHeightmapModifier.PLATEAU_TYPE.curve:
 				closestDistance -= plateauCurve.EvaluateLerp(distAlongSpline) * plateuCurveWidth;

@@ -75,7 +75,7 @@ public struct SplineLineJob : IJobParallelFor {
     public static float ApplyPlateau(float closestDistance, float distAlongSpline, float plateauWidth, WG_SplineHeightmapModifierChunked.PLATEAU_TYPE plateauType, RadiusBasedNativeAnimationCurve plateauCurve, float plateuCurveWidth) {
         closestDistance -= plateauWidth;
         switch(plateauType) {
-            case WG_SplineHeightmapModifierChunked.PLATEAU_TYPE.width:
+            case WG_SplineHeightmapModifierChunked.PLATEAU_TYPE.constant:
                 break;
             case WG_SplineHeightmapModifierChunked.PLATEAU_TYPE.curve:
                 closestDistance -= plateauCurve.EvaluateLerp(distAlongSpline) * plateuCurveWidth;

@@ -70,7 +70,7 @@ public class WorldData : IDisposable
     /// The returned data shares the chunks' heightmaps, so it must not be disposed with DisposeAll,
     /// which would free chunk-owned and placeholder arrays.
     /// </summary>
-    public NeighbouringChunkData GetNeighbouringChunkData(int2 chunkID, List<int2> whitelist)
+    public NeighbouringChunkData GetNeighbouringChunkData(int2 chunkID, List<int2> whitelist = null)
     {
         bool TryGetHeightmap(int2 topLeftID, out Heightmap heightmap)
         {

@@ -205,6 +205,8 @@ namespace Unity.Mathematics
 			return v + q.value.w * t + cross(u, t);
 		}
 		public static float3 rotate(quaternion q, float3 v) => mul(q, v);
+		public static float3 rotate(float4x4 a, float3 b) => (a.c0 * b.x + a.c1 * b.y + a.c2 * b.z).xyz;
+		public static float3 transform(float4x4 a, float3 b) => (a.c0 * b.x + a.c1 * b.y + a.c2 * b.z + a.c3).xyz;
 		public static quaternion normalize(quaternion q) => new quaternion(normalize(q.value));
 		public static quaternion inverse(quaternion q)
 		{

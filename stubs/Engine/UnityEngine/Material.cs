@@ -1,0 +1,67 @@
+// Stand-in for the engine's UnityEngine.Material: holds the shader and the property values set on it; draws nothing.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+	public class Material : Object
+	{
+		private readonly Dictionary<int, object> m_Values = new Dictionary<int, object>();
+		private readonly HashSet<string> m_Keywords = new HashSet<string>();
+
+		public Shader shader { get; set; }
+
+		public Material(Shader shader)
+		{
+			this.shader = shader;
+		}
+
+		public Material(Material source)
+		{
+			shader = source.shader;
+			name = source.name;
+			foreach (var pair in source.m_Values)
+			{
+				m_Values[pair.Key] = pair.Value;
+			}
+			m_Keywords.UnionWith(source.m_Keywords);
+		}
+
+		public Color color
+		{
+			get => GetColor("_Color");
+			set => SetColor("_Color", value);
+		}
+
+		public Texture mainTexture
+		{
+			get => GetTexture("_MainTex");
+			set => SetTexture("_MainTex", value);
+		}
+
+		public void SetTexture(string name, Texture value) => m_Values[Shader.PropertyToID(name)] = value;
+		public void SetTexture(int nameID, Texture value) => m_Values[nameID] = value;
+		public Texture GetTexture(string name) => GetTexture(Shader.PropertyToID(name));
+		public Texture GetTexture(int nameID) => m_Values.TryGetValue(nameID, out var v) ? v as Texture : null;
+
+		public void SetVector(string name, Vector4 value) => m_Values[Shader.PropertyToID(name)] = value;
+		public void SetVector(int nameID, Vector4 value) => m_Values[nameID] = value;
+		public Vector4 GetVector(string name) => m_Values.TryGetValue(Shader.PropertyToID(name), out var v) && v is Vector4 f ? f : default;
+
+		public void SetColor(string name, Color value) => m_Values[Shader.PropertyToID(name)] = value;
+		public void SetColor(int nameID, Color value) => m_Values[nameID] = value;
+		public Color GetColor(string name) => m_Values.TryGetValue(Shader.PropertyToID(name), out var v) && v is Color c ? c : default;
+
+		public void SetFloat(string name, float value) => m_Values[Shader.PropertyToID(name)] = value;
+		public void SetFloat(int nameID, float value) => m_Values[nameID] = value;
+		public float GetFloat(string name) => m_Values.TryGetValue(Shader.PropertyToID(name), out var v) && v is float f ? f : 0f;
+
+		public void SetInt(string name, int value) => m_Values[Shader.PropertyToID(name)] = value;
+		public void SetInt(int nameID, int value) => m_Values[nameID] = value;
+
+		public bool HasProperty(string name) => m_Values.ContainsKey(Shader.PropertyToID(name));
+
+		public void EnableKeyword(string keyword) => m_Keywords.Add(keyword);
+		public void DisableKeyword(string keyword) => m_Keywords.Remove(keyword);
+		public bool IsKeywordEnabled(string keyword) => m_Keywords.Contains(keyword);
+	}
+}

@@ -1,0 +1,37 @@
+// Stand-in for the engine's UnityEngine.Splines.SplineContainer: the component holding a GameObject's splines.
+using System.Collections.Generic;
+
+namespace UnityEngine.Splines
+{
+	public class SplineContainer : MonoBehaviour
+	{
+		private readonly List<Spline> m_Splines = new List<Spline> { new Spline() };
+
+		/// <summary>The first spline.</summary>
+		public Spline Spline
+		{
+			get => m_Splines.Count > 0 ? m_Splines[0] : null;
+			set
+			{
+				if (m_Splines.Count > 0)
+				{
+					m_Splines[0] = value;
+				}
+				else
+				{
+					m_Splines.Add(value);
+				}
+			}
+		}
+
+		public IReadOnlyList<Spline> Splines => m_Splines;
+
+		public void AddSpline(Spline spline) => m_Splines.Add(spline);
+
+		/// <summary>World-space length of the first spline.</summary>
+		public float CalculateLength()
+		{
+			return new NativeSpline(Spline, transform.localToWorldMatrix, Unity.Collections.Allocator.Temp).GetLength();
+		}
+	}
+}
