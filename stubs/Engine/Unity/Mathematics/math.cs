@@ -205,6 +205,8 @@ namespace Unity.Mathematics
 			return v + q.value.w * t + cross(u, t);
 		}
 		public static float3 rotate(quaternion q, float3 v) => mul(q, v);
+		public static float3 rotate(float4x4 a, float3 b) => (a.c0 * b.x + a.c1 * b.y + a.c2 * b.z).xyz;
+		public static float3 transform(float4x4 a, float3 b) => (a.c0 * b.x + a.c1 * b.y + a.c2 * b.z + a.c3).xyz;
 		public static quaternion normalize(quaternion q) => new quaternion(normalize(q.value));
 		public static quaternion inverse(quaternion q)
 		{
@@ -220,8 +222,14 @@ namespace Unity.Mathematics
 			float w1 = 1f - t, w2 = d < 0f ? -t : t;
 			return normalize(new quaternion(q1.value * w1 + q2.value * w2));
 		}
-		public static quaternion slerp(quaternion q1, quaternion q2, float t) =>
-			(UnityEngine.Quaternion.SlerpUnclamped(q1, q2, t));
+		public static quaternion slerp(quaternion q1, quaternion q2, float t) => UnityEngine.Quaternion.SlerpUnclamped(q1, q2, t);
 
+		public enum RotationOrder : byte
+		{
+		}
+
+		public enum ShuffleComponent : byte
+		{
+		}
 	}
 }
