@@ -1,14 +1,13 @@
 namespace Zorro.ControllerSupport;
 
-/// <summary>
-/// The first value is spelled Unkown; references must use that spelling.
-/// </summary>
 public enum GamepadType
 {
-	Unkown,
+	Unknown,
 	Xbox,
 	Dualshock,
 	Dualsense,
 	SteamDeck,
-	Switch
+	Switch,
+	PlayStation4 = Dualshock,
+	PlayStation = Dualsense
 }

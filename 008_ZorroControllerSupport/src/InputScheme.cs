@@ -7,5 +7,13 @@ public enum InputScheme
 {
 	KeyboardMouse,
 	Gamepad,
-	Unknown
+	Unknown,
+	MouseKeyboard = KeyboardMouse,
+	KeyboardAndMouse = KeyboardMouse,
+	MouseAndKeyboard = KeyboardMouse,
+	Keyboard = KeyboardMouse,
+	Mouse = KeyboardMouse,
+	Controller = Gamepad,
+	GamePad = Gamepad,
+	GAMEPAD = Gamepad
 }

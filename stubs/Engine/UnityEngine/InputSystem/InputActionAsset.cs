@@ -1,0 +1,65 @@
+// Stand-in for the input system's UnityEngine.InputSystem.InputActionAsset: the asset holding the action maps.
+using System;
+using System.Collections.Generic;
+using UnityEngine.InputSystem.Utilities;
+
+namespace UnityEngine.InputSystem
+{
+	public class InputActionAsset : ScriptableObject
+	{
+		internal readonly List<InputActionMap> m_ActionMaps = new List<InputActionMap>();
+
+		public ReadOnlyArray<InputActionMap> actionMaps => m_ActionMaps.ToArray();
+
+		public InputBinding? bindingMask { get; set; }
+
+		public bool enabled => m_ActionMaps.Exists(m => m.enabled);
+
+		public InputAction this[string actionNameOrId] => FindAction(actionNameOrId) ?? throw new KeyNotFoundException($"Cannot find action '{actionNameOrId}' in '{this}'");
+
+		/// <summary>
+		/// "map/action" looks in that map; a bare name looks through every map in order.
+		/// </summary>
+		public InputAction FindAction(string actionNameOrId, bool throwIfNotFound = false)
+		{
+			InputAction found = null;
+			int slash = actionNameOrId.IndexOf('/');
+			if (slash >= 0)
+			{
+				found = FindActionMap(actionNameOrId.Substring(0, slash))?.FindAction(actionNameOrId.Substring(slash + 1));
+			}
+			else
+			{
+				foreach (InputActionMap map in m_ActionMaps)
+				{
+					found = map.FindAction(actionNameOrId);
+					if (found != null)
+						break;
+				}
+			}
+			if (found == null && throwIfNotFound)
+				throw new ArgumentException($"No action '{actionNameOrId}' in '{this}'", nameof(actionNameOrId));
+			return found;
+		}
+
+		public InputActionMap FindActionMap(string nameOrId, bool throwIfNotFound = false)
+		{
+			InputActionMap found = m_ActionMaps.Find(m => string.Equals(m.name, nameOrId, StringComparison.OrdinalIgnoreCase));
+			if (found == null && throwIfNotFound)
+				throw new ArgumentException($"No action map '{nameOrId}' in '{this}'", nameof(nameOrId));
+			return found;
+		}
+
+		public void Enable()
+		{
+			foreach (InputActionMap map in m_ActionMaps)
+				map.Enable();
+		}
+
+		public void Disable()
+		{
+			foreach (InputActionMap map in m_ActionMaps)
+				map.Disable();
+		}
+	}
+}

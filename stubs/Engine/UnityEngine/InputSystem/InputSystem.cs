@@ -1,0 +1,114 @@
+// Stand-in for the input system's UnityEngine.InputSystem.InputSystem: the device list, the project-wide actions and control lookup by path.
+using System;
+using System.Collections.Generic;
+using UnityEngine.InputSystem.Utilities;
+
+namespace UnityEngine.InputSystem
+{
+	public static class InputSystem
+	{
+		private static readonly List<InputDevice> s_Devices = new List<InputDevice>();
+		private static readonly List<InputAction> s_EnabledActions = new List<InputAction>();
+		private static int s_NextDeviceId = 1;
+
+		/// <summary>
+		/// The project-wide actions.
+		/// </summary>
+		public static InputActionAsset actions { get; set; }
+
+		public static ReadOnlyArray<InputDevice> devices => s_Devices.ToArray();
+
+		public static TDevice AddDevice<TDevice>(string name = null) where TDevice : InputDevice, new()
+		{
+			TDevice device = new TDevice();
+			string baseName = name ?? typeof(TDevice).Name;
+			string uniqueName = baseName;
+			for (int i = 1; s_Devices.Exists(d => string.Equals(d.name, uniqueName, StringComparison.OrdinalIgnoreCase)); i++)
+				uniqueName = baseName + i;
+			device.m_Name = uniqueName;
+			device.m_DisplayName = baseName;
+			device.m_DeviceId = s_NextDeviceId++;
+			device.FinishSetup();
+			s_Devices.Add(device);
+			if (device is Gamepad gamepad)
+				Gamepad.Register(gamepad, true);
+			else
+				device.MakeCurrent();
+			return device;
+		}
+
+		public static void RemoveDevice(InputDevice device)
+		{
+			if (!s_Devices.Remove(device))
+				return;
+			device.m_DeviceId = 0;
+			if (device is Gamepad gamepad)
+				Gamepad.Register(gamepad, false);
+			if (device is Mouse mouse)
+				Mouse.Forget(mouse);
+		}
+
+		/// <summary>
+		/// The first control on any added device that the path matches, or null.
+		/// </summary>
+		public static InputControl FindControl(string path)
+		{
+			List<InputControl> found = FindControls(path);
+			return found.Count > 0 ? found[0] : null;
+		}
+
+		public static List<InputControl> FindControls(string path)
+		{
+			List<InputControl> result = new List<InputControl>();
+			if (string.IsNullOrEmpty(path))
+				return result;
+			foreach (InputDevice device in s_Devices)
+			{
+				if (InputControlPath.Matches(path, device))
+					result.Add(device);
+				foreach (InputControl control in device.AllControls())
+				{
+					if (InputControlPath.Matches(path, control))
+						result.Add(control);
+				}
+			}
+			return result;
+		}
+
+		internal static void SetActionEnabled(InputAction action, bool enabled)
+		{
+			if (enabled)
+			{
+				if (!s_EnabledActions.Contains(action))
+					s_EnabledActions.Add(action);
+			}
+			else
+			{
+				s_EnabledActions.Remove(action);
+			}
+		}
+
+		/// <summary>
+		/// A control's value changed: the device becomes current, players may switch scheme, and the
+		/// enabled actions bound to the control update.
+		/// </summary>
+		internal static void OnControlChanged(InputControl control)
+		{
+			InputDevice device = control.device ?? control as InputDevice;
+			if (device != null)
+			{
+				device.lastUpdateTime = Time.realtimeSinceStartup;
+				if (control.EvaluateMagnitude() > 0f)
+				{
+					device.MakeCurrent();
+					PlayerInput.OnDeviceActuated(device);
+				}
+			}
+			foreach (InputAction action in s_EnabledActions.ToArray())
+			{
+				if (action.IsBoundTo(control))
+					action.Process(control);
+			}
+		}
+	}
+}
