@@ -212,12 +212,12 @@ namespace UnityEngine.InputSystem
 			if (!m_Pressed && magnitude >= pressPoint)
 			{
 				m_Pressed = true;
-				m_PressedFrame = Time.frameCount;
+				m_PressedFrame = InputSystem.updateFrame;
 			}
 			else if (m_Pressed && magnitude < pressPoint * ReleasePointFactor)
 			{
 				m_Pressed = false;
-				m_ReleasedFrame = Time.frameCount;
+				m_ReleasedFrame = InputSystem.updateFrame;
 			}
 			switch (type)
 			{
@@ -253,10 +253,10 @@ namespace UnityEngine.InputSystem
 		private void ChangePhase(InputActionPhase newPhase)
 		{
 			if (m_Phase == InputActionPhase.Performed && newPhase != InputActionPhase.Performed)
-				m_CompletedFrame = Time.frameCount;
+				m_CompletedFrame = InputSystem.updateFrame;
 			m_Phase = newPhase;
 			if (newPhase == InputActionPhase.Performed)
-				m_PerformedFrame = Time.frameCount;
+				m_PerformedFrame = InputSystem.updateFrame;
 			CallbackContext context = new CallbackContext { m_Action = this, m_Phase = newPhase };
 			switch (newPhase)
 			{

@@ -18,6 +18,12 @@ namespace UnityEngine.InputSystem
 
 		public static ReadOnlyArray<InputDevice> devices => s_Devices.ToArray();
 
+		/// <summary>
+		/// The frame that input fed now belongs to: input fed between frames (by tests or the start
+		/// program) arrives in the next frame, as the engine's input does at the start of a frame.
+		/// </summary>
+		internal static int updateFrame => Time.frameCount + 1;
+
 		public static TDevice AddDevice<TDevice>(string name = null) where TDevice : InputDevice, new()
 		{
 			TDevice device = new TDevice();

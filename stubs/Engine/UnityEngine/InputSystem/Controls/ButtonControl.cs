@@ -42,9 +42,9 @@ namespace UnityEngine.InputSystem.Controls
 		{
 			bool pressed = newValue >= DefaultPressPoint;
 			if (pressed && !m_WasPressed)
-				m_PressedFrame = Time.frameCount;
+				m_PressedFrame = InputSystem.updateFrame;
 			else if (!pressed && m_WasPressed)
-				m_ReleasedFrame = Time.frameCount;
+				m_ReleasedFrame = InputSystem.updateFrame;
 			m_WasPressed = pressed;
 			SetValue(newValue);
 		}

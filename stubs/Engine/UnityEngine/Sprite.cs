@@ -1,0 +1,21 @@
+// Stand-in for the engine's UnityEngine.Sprite: a named rectangle of a texture (nothing is drawn).
+namespace UnityEngine
+{
+	public sealed class Sprite : Object
+	{
+		public Texture2D texture { get; private set; }
+
+		public Rect rect { get; private set; }
+
+		public Vector2 pivot { get; private set; }
+
+		public float pixelsPerUnit { get; private set; } = 100f;
+
+		public Bounds bounds => new Bounds(Vector3.zero, new Vector3(rect.width / pixelsPerUnit, rect.height / pixelsPerUnit, 0f));
+
+		public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit = 100f)
+		{
+			return new Sprite { texture = texture, rect = rect, pivot = pivot, pixelsPerUnit = pixelsPerUnit };
+		}
+	}
+}

@@ -1,0 +1,41 @@
+// Stand-in for the engine's UnityEngine.UI.Button: a Selectable that raises onClick when clicked or submitted.
+using System;
+using UnityEngine.Events;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI
+{
+	public class Button : Selectable, IPointerClickHandler, ISubmitHandler
+	{
+		[Serializable]
+		public class ButtonClickedEvent : UnityEvent
+		{
+		}
+
+		[SerializeField]
+		private ButtonClickedEvent m_OnClick = new ButtonClickedEvent();
+
+		public ButtonClickedEvent onClick
+		{
+			get => m_OnClick;
+			set => m_OnClick = value;
+		}
+
+		private void Press()
+		{
+			if (IsActive() && IsInteractable())
+				m_OnClick.Invoke();
+		}
+
+		public virtual void OnPointerClick(PointerEventData eventData)
+		{
+			if (eventData.button == PointerEventData.InputButton.Left)
+				Press();
+		}
+
+		public virtual void OnSubmit(BaseEventData eventData)
+		{
+			Press();
+		}
+	}
+}
