@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace TMPro
 {
-    public abstract class TMP_Text : MaskableGraphic
+    public abstract partial class TMP_Text : MaskableGraphic
     {
         /// <summary>
         /// The base returns black for every index unless a derived type overrides it.
