@@ -1,0 +1,8 @@
+// Stand-in for the engine's UnityEngine.Localization.Tables.TableEntryReference: the key of a string table entry.
+namespace UnityEngine.Localization.Tables
+{
+	public struct TableEntryReference
+	{
+		public string Key { get; set; }
+	}
+}
