@@ -4,11 +4,14 @@ namespace Zorro.Core
 {
 	/// <summary>
 	/// A component retrieved on first use: the one in the loaded scenes, or else a new GameObject made
-	/// for it. OnCreated runs once, when the instance is first retrieved.
+	/// for it. OnCreated runs once, when the instance is first retrieved. m_shuttingDown turns true when
+	/// the application quits, so subclasses can stop touching Instance while everything is torn down.
 	/// </summary>
 	public class RetrievableSingleton<T> : MonoBehaviour where T : RetrievableSingleton<T>
 	{
 		private static T s_instance;
+
+		protected static bool m_shuttingDown;
 
 		public static T Instance
 		{
@@ -28,6 +31,11 @@ namespace Zorro.Core
 
 		protected virtual void OnCreated()
 		{
+		}
+
+		private void OnApplicationQuit()
+		{
+			m_shuttingDown = true;
 		}
 	}
 }
