@@ -71,7 +71,7 @@ public static class ExtSpline
     }
 
     
-    public static bool AreLinesIntersecting(float2 l1_p1, float2 l1_p2, float2 l2_p1, float2 l2_p2, bool shouldIncludeEndPoints) {
+    public static bool AreLinesIntersecting(float2 l1_p1, float2 l1_p2, float2 l2_p1, float2 l2_p2, bool shouldIncludeEndPoints = false) {
         return false;
     }
     

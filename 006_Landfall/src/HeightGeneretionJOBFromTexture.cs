@@ -1,5 +1,4 @@
 using System;
-using Landfall.WorldGenerator;
 using Unity.Collections;
 using Unity.Jobs;
 using Unity.Mathematics;

@@ -1,4 +1,3 @@
-using Landfall.WorldGenerator;
 using Unity.Collections;
 using Unity.Jobs;
 using Unity.Burst;

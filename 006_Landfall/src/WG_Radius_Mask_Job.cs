@@ -1,4 +1,3 @@
-using Landfall.WorldGenerator;
 using Unity.Burst;
 using Unity.Collections;
 using Unity.Jobs;

@@ -16,7 +16,7 @@ namespace Zorro.Core
         private float startTime;
         private float endTime;
 
-        public NativeAnimationCurve(AnimationCurve curve, int resolution, Allocator allocator)
+        public NativeAnimationCurve(AnimationCurve curve, int resolution = 100, Allocator allocator = Allocator.Persistent)
         {
             var keys = curve.keys;
             startTime = keys.Length > 0 ? keys[0].time : 0f;

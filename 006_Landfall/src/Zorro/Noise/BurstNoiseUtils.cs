@@ -1,3 +1,4 @@
+using System;
 using Unity.Mathematics;
 
 namespace Zorro.Noise
@@ -53,7 +54,7 @@ namespace Zorro.Noise
             double gx = ValueNoise3D(ix, iy, iz, h);
             double gy = ValueNoise3D(ix, iy, iz, h + 1013);
             double gz = ValueNoise3D(ix, iy, iz, h + 2029);
-            double length = math.sqrt(gx * gx + gy * gy + gz * gz);
+            double length = Math.Sqrt(gx * gx + gy * gy + gz * gz);
             if (length < 1e-9)
             {
                 return 0.0;
@@ -87,7 +88,7 @@ namespace Zorro.Noise
 
         public static double IEEERemainder(double x, double y)
         {
-            return x - y * math.round(x / y);
+            return x - y * Math.Round(x / y);
         }
 
         /// <summary>

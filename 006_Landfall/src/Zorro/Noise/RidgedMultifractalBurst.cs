@@ -1,3 +1,4 @@
+using System;
 using Unity.Mathematics;
 
 namespace Zorro.Noise
@@ -42,10 +43,10 @@ namespace Zorro.Noise
                     BurstNoiseUtils.MakeInt32Range(z),
                     octaveSeed);
 
-                signal = Offset - math.abs(signal);
+                signal = Offset - Math.Abs(signal);
                 signal *= signal;
                 signal *= weight;
-                weight = math.clamp(signal * Gain, 0.0, 1.0);
+                weight = Math.Clamp(signal * Gain, 0.0, 1.0);
 
                 value += signal * spectralWeight;
                 spectralWeight /= lacunarity;

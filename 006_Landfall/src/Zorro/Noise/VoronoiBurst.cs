@@ -1,3 +1,4 @@
+using System;
 using Unity.Mathematics;
 
 namespace Zorro.Noise
@@ -29,9 +30,9 @@ namespace Zorro.Noise
             double x = position.x * frequency;
             double y = position.y * frequency;
             double z = position.z * frequency;
-            int xInt = (int)math.floor(x);
-            int yInt = (int)math.floor(y);
-            int zInt = (int)math.floor(z);
+            int xInt = (int)Math.Floor(x);
+            int yInt = (int)Math.Floor(y);
+            int zInt = (int)Math.Floor(z);
 
             double minDistance = double.MaxValue;
             double xCandidate = 0, yCandidate = 0, zCandidate = 0;
@@ -64,13 +65,13 @@ namespace Zorro.Noise
             double value = 0.0;
             if (distance)
             {
-                value = math.sqrt(minDistance) * Sqrt3 - 1.0;
+                value = Math.Sqrt(minDistance) * Sqrt3 - 1.0;
             }
 
             return (float)(value + displacement * BurstNoiseUtils.ValueNoise3D(
-                (int)math.floor(xCandidate),
-                (int)math.floor(yCandidate),
-                (int)math.floor(zCandidate),
+                (int)Math.Floor(xCandidate),
+                (int)Math.Floor(yCandidate),
+                (int)Math.Floor(zCandidate),
                 0));
         }
     }

@@ -26,7 +26,7 @@ namespace UnityEngine.Splines
 
 		public IReadOnlyList<Spline> Splines => m_Splines;
 
-		public void AddSpline(Spline spline) => m_Splines.Add(spline);
+		public Spline this[int index] => m_Splines[index];
 
 		/// <summary>World-space length of the first spline.</summary>
 		public float CalculateLength()

@@ -1,0 +1,4 @@
+// GrassRenderer imports this namespace for nothing it uses; this declares it.
+namespace Zorro.Core.Serizalization
+{
+}

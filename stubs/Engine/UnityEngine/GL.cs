@@ -1,0 +1,14 @@
+// Stand-in for the engine's UnityEngine.GL: low-level drawing state; nothing is drawn.
+namespace UnityEngine
+{
+	public static class GL
+	{
+		public static void PushMatrix()
+		{
+		}
+
+		public static void PopMatrix()
+		{
+		}
+	}
+}
