@@ -80,7 +80,7 @@ namespace Unity.Collections
 			}
 		}
 
-		internal Span<T> AsSpan()
+		public Span<T> AsSpan()
 		{
 			if (m_Buffer == null)
 			{
@@ -136,6 +136,16 @@ namespace Unity.Collections
 		public T[] ToArray()
 		{
 			return AsSpan().ToArray();
+		}
+
+		/// <summary>
+		/// The same bytes seen as elements of type U. Over managed memory the result is a copy:
+		/// later writes to one array are not seen by the other.
+		/// </summary>
+		public NativeArray<U> Reinterpret<U>(int expectedTypeSize) where U : struct
+		{
+			var bytes = System.Runtime.InteropServices.MemoryMarshal.AsBytes(AsSpan());
+			return new NativeArray<U>(System.Runtime.InteropServices.MemoryMarshal.Cast<byte, U>(bytes).ToArray(), 0, bytes.Length / expectedTypeSize);
 		}
 
 		public NativeArray<T> GetSubArray(int start, int length)
