@@ -29,6 +29,10 @@ namespace UnityEngine
 				EngineLoop.SendAssetMessage(copy, "OnEnable");
 				return copy;
 			}
+			if (original is Material material)
+			{
+				return new Material(material) { name = material.name + "(Clone)" };
+			}
 			GameObject source = original as GameObject ?? (original as Component)?.gameObject;
 			if (source == null)
 			{
