@@ -7,22 +7,12 @@ namespace UnityEngine
 	{
 		private Array m_Data;
 
-		public int count { get; }
-		public int stride { get; }
-		public ComputeBufferType type { get; }
-		public uint counterValue { get; private set; }
-		public bool IsValid() => m_Valid;
-		private bool m_Valid = true;
-
 		public ComputeBuffer(int count, int stride) : this(count, stride, ComputeBufferType.Default)
 		{
 		}
 
 		public ComputeBuffer(int count, int stride, ComputeBufferType type)
 		{
-			this.count = count;
-			this.stride = stride;
-			this.type = type;
 		}
 
 		public void SetData(Array data) => m_Data = (Array)data.Clone();
@@ -35,9 +25,13 @@ namespace UnityEngine
 			}
 		}
 
-		public void SetCounterValue(uint counterValue) => this.counterValue = counterValue;
+		public void SetCounterValue(uint counterValue)
+		{
+		}
 
-		public void Release() => m_Valid = false;
+		public void Release()
+		{
+		}
 
 		public void Dispose() => Release();
 	}

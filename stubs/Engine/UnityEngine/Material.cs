@@ -32,16 +32,8 @@ namespace UnityEngine
 			set => SetColor("_Color", value);
 		}
 
-		public Texture mainTexture
-		{
-			get => GetTexture("_MainTex");
-			set => SetTexture("_MainTex", value);
-		}
-
 		public void SetTexture(string name, Texture value) => m_Values[Shader.PropertyToID(name)] = value;
 		public void SetTexture(int nameID, Texture value) => m_Values[nameID] = value;
-		public Texture GetTexture(string name) => GetTexture(Shader.PropertyToID(name));
-		public Texture GetTexture(int nameID) => m_Values.TryGetValue(nameID, out var v) ? v as Texture : null;
 
 		public void SetVector(string name, Vector4 value) => m_Values[Shader.PropertyToID(name)] = value;
 		public void SetVector(int nameID, Vector4 value) => m_Values[nameID] = value;
@@ -58,10 +50,7 @@ namespace UnityEngine
 		public void SetInt(string name, int value) => m_Values[Shader.PropertyToID(name)] = value;
 		public void SetInt(int nameID, int value) => m_Values[nameID] = value;
 
-		public bool HasProperty(string name) => m_Values.ContainsKey(Shader.PropertyToID(name));
 
 		public void EnableKeyword(string keyword) => m_Keywords.Add(keyword);
-		public void DisableKeyword(string keyword) => m_Keywords.Remove(keyword);
-		public bool IsKeywordEnabled(string keyword) => m_Keywords.Contains(keyword);
 	}
 }

@@ -32,16 +32,5 @@ namespace UnityEngine
 		public static void SetGlobalInt(string name, int value) => s_Globals[PropertyToID(name)] = value;
 		public static void SetGlobalColor(string name, Color value) => s_Globals[PropertyToID(name)] = value;
 
-		public static Texture GetGlobalTexture(string name) => s_Globals.TryGetValue(PropertyToID(name), out var v) ? v as Texture : null;
-		public static float GetGlobalFloat(string name) => s_Globals.TryGetValue(PropertyToID(name), out var v) && v is float f ? f : 0f;
-		public static Vector4 GetGlobalVector(string name) => s_Globals.TryGetValue(PropertyToID(name), out var v) && v is Vector4 f ? f : default;
-
-		public static void EnableKeyword(string keyword)
-		{
-		}
-
-		public static void DisableKeyword(string keyword)
-		{
-		}
 	}
 }

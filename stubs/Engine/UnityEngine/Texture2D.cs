@@ -15,7 +15,6 @@ namespace UnityEngine
 		public TextureFormat format { get; private set; }
 		public GraphicsFormat graphicsFormat { get; private set; }
 		public override bool isReadable => m_Readable;
-		public int mipmapCount => m_Mips.Length;
 
 		public Texture2D(int width, int height)
 			: this(width, height, TextureFormat.RGBA32, true)
@@ -85,25 +84,11 @@ namespace UnityEngine
 			}
 		}
 
-		public void SetPixel(int x, int y, Color color) => SetPixel(x, y, color, 0);
-
-		public void SetPixel(int x, int y, Color color, int mipLevel)
-		{
-			m_Mips[mipLevel][Index(x, y, mipLevel)] = color;
-		}
-
 		public Color GetPixel(int x, int y) => GetPixel(x, y, 0);
 
 		public Color GetPixel(int x, int y, int mipLevel)
 		{
 			return m_Mips[mipLevel][Index(x, y, mipLevel)];
-		}
-
-		public Color[] GetPixels() => (Color[])m_Mips[0].Clone();
-
-		public void SetPixels(Color[] colors)
-		{
-			Array.Copy(colors, m_Mips[0], Math.Min(colors.Length, m_Mips[0].Length));
 		}
 
 		/// <summary>The texels of mip 0 in the asked layout (Color32, Color or float).</summary>

@@ -8,7 +8,7 @@ namespace UnityEngine.Splines
 	public class Spline : ISpline
 	{
 		private readonly List<BezierKnot> m_Knots = new List<BezierKnot>();
-		private bool m_Closed;
+		private readonly bool m_Closed;
 
 		/// <summary>Raised after a knot or the closed flag changes: the spline, the knot index (-1 for none) and what changed.</summary>
 		public static event Action<Spline, int, SplineModification> Changed;
@@ -25,15 +25,7 @@ namespace UnityEngine.Splines
 
 		public int Count => m_Knots.Count;
 
-		public bool Closed
-		{
-			get => m_Closed;
-			set
-			{
-				m_Closed = value;
-				Changed?.Invoke(this, -1, SplineModification.ClosedModified);
-			}
-		}
+		public bool Closed => m_Closed;
 
 		public BezierKnot this[int index]
 		{
