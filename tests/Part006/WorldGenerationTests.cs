@@ -149,6 +149,31 @@ namespace Tests.Part006
 		}
 
 		[Fact]
+		public void RestoreUntilModifierBringsBackTheHeightsCachedAtThatStep()
+		{
+			var generator = MakeWorld(out var probe);
+			var noise = AddModifier<WG_Perlin>(generator, "Noise", Vector3.zero);
+			noise.str = 20;
+			noise.scale = 20;
+			var hill = AddModifier<WG_Constant>(generator, "Hill", Vector3.zero);
+			hill.str = 50;
+			hill.m_operator = ModifierOperator.Add;
+
+			generator.FullGenerate();
+			var both = new Dictionary<int2, (float3 pos, float height, byte biome)[]>(probe.Chunks);
+			// Step 0 is the noise: restoring it drops the hill everywhere.
+			generator.RestoreUntilModifier(0);
+
+			foreach (var (chunkID, pixels) in probe.Chunks)
+			{
+				for (int i = 0; i < pixels.Length; i++)
+				{
+					Assert.True(System.Math.Abs(both[chunkID][i].height - 50f - pixels[i].height) < 1e-3f, $"{chunkID} {i}: {both[chunkID][i].height} then {pixels[i].height}");
+				}
+			}
+		}
+
+		[Fact]
 		public void GrassIsAddedInsideItsRadiusAndRemovedInsideTheRemover()
 		{
 			var generator = MakeWorld(out _);

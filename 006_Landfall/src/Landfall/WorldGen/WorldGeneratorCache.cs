@@ -48,8 +48,27 @@ namespace Landfall.WorldGen
             }
         }
 
+        /// <summary>
+        /// Snapshots the chunk under the task and records the task at its step for the chunk. A
+        /// later pass of the same task replaces its snapshot.
+        /// </summary>
         public void AddTaskModifier(TaskID taskID, ChunkData chunk, int stepIndex)
         {
+            if (taskToCacheMap.TryGetValue(taskID, out var oldCache))
+            {
+                oldCache.Dispose();
+            }
+            taskToCacheMap[taskID] = chunk.GetCachedData();
+
+            if (!m_chunkIDToTaskInfoMap.TryGetValue(taskID.ChunkID, out var taskInfos))
+            {
+                taskInfos = new List<TaskInfo>();
+                m_chunkIDToTaskInfoMap.Add(taskID.ChunkID, taskInfos);
+            }
+            // Steps arrive in increasing order, which keeps the list in the step order that
+            // FindTaskToRestoreAtStepIndex expects.
+            taskInfos.RemoveAll(info => info.TaskID.Equals(taskID));
+            taskInfos.Add(new TaskInfo(stepIndex, taskID));
         }
 
         public ChunkData GetChunkDataFromCache(TaskID taskID, WorldDataConfig config, int grassTypesCount, Allocator allocator)
