@@ -1,19 +1,22 @@
-// Stand-in for Unity.Mathematics.half: a 16-bit float (held as System.Half), converted to and from float for real.
+// Stand-in for Unity.Mathematics.half: a 16-bit float kept as its bits, read as a float (Texture2D pixel data uses it).
+using System;
+
 namespace Unity.Mathematics
 {
 	public struct half
 	{
-		public System.Half value;
+		public ushort value;
 
 		public half(float v)
 		{
-			value = (System.Half)v;
+			value = BitConverter.HalfToUInt16Bits((Half)v);
 		}
 
 		public static explicit operator half(float v) => new half(v);
 
-		public static implicit operator float(half d) => (float)d.value;
-
-		public override string ToString() => ((float)value).ToString();
+		public static implicit operator float(half d)
+		{
+			return (float)BitConverter.UInt16BitsToHalf(d.value);
+		}
 	}
 }
