@@ -1,4 +1,4 @@
-using Landfall.Haste.PlatformSelector;
+using Landfall.Haste;
 using System;
 using System.Linq;
 using System.Threading;

@@ -96,7 +96,7 @@ namespace Landfall.Haste.Steam {
             };
             // The LoadPassComplete handler is added before the load pass starts, so it sees the
             // loaded count once the pass is done.
-            Modloader.PerformLoadPass();
+            Modloader.PerformLoadPass(preload: false);
             var handler = new GameObject("Steam Platform") {
                 hideFlags = HideFlags.DontSave
             };
