@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
+using UnityEngine;
+using Zorro.Core.CLI;
+
+/// <summary>
+/// Does what the engine does when play begins at scene 0, as in the editor: puts the boot scene's
+/// BootScreen on a GameObject and runs frames. Once the boot has made the GameHandler, each line
+/// read from standard input goes to the game's console as if typed there, one at a time. Ends at
+/// the end of input (after the last command has finished) or when the game quits.
+/// Usage: Start [data folder]; the folder (default ./gamedata, or $GAME_DATA) holds the saves and
+/// the settings file.
+/// </summary>
+internal static class Program
+{
+	private static int Main(string[] args)
+	{
+		string dataPath = (args.Length > 0) ? args[0] : (Environment.GetEnvironmentVariable("GAME_DATA") ?? Path.Combine(Environment.CurrentDirectory, "gamedata"));
+		EngineLoop.IsEditor = true;
+		EngineLoop.PersistentDataPath = Path.GetFullPath(dataPath);
+		new GameObject("BootScreen").AddComponent<BootScreen>();
+		BlockingCollection<string> lines = new BlockingCollection<string>();
+		Thread reader = new Thread(() =>
+		{
+			string line;
+			while ((line = Console.ReadLine()) != null)
+			{
+				lines.Add(line);
+			}
+			lines.CompleteAdding();
+		});
+		reader.IsBackground = true;
+		reader.Start();
+		Task<bool> command = null;
+		int frames = 0;
+		while (!EngineLoop.QuitRequested)
+		{
+			EngineLoop.RunFrame();
+			frames++;
+			if (GameHandler.Instance == null)
+			{
+				if (frames > 10000)
+				{
+					Console.Error.WriteLine("The boot did not finish.");
+					return 1;
+				}
+				continue;
+			}
+			if (command != null && !command.IsCompleted)
+			{
+				continue;
+			}
+			command = null;
+			if (lines.TryTake(out string typed, 10))
+			{
+				Console.WriteLine("> " + typed);
+				command = ConsoleHandler.ProcessCommand(typed);
+			}
+			else if (lines.IsCompleted)
+			{
+				break;
+			}
+		}
+		return EngineLoop.ExitCode;
+	}
+}
