@@ -11,6 +11,7 @@ namespace Unity.Mathematics
 
 		public float3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
 		public float3(float v) { x = v; y = v; z = v; }
+		public float3(float3 xyz) { x = xyz.x; y = xyz.y; z = xyz.z; }
 		public float3(float2 xy, float z) { x = xy.x; y = xy.y; this.z = z; }
 		public float3(float x, float2 yz) { this.x = x; y = yz.x; z = yz.y; }
 		public float this[int index]
@@ -51,5 +52,9 @@ namespace Unity.Mathematics
 		public override int GetHashCode() => HashCode.Combine(x, y, z);
 		public override string ToString() => $"float3({x}f, {y}f, {z}f)";
 		public string ToString(string format, IFormatProvider formatProvider) => $"float3({x.ToString(format, formatProvider)}f, {y.ToString(format, formatProvider)}f, {z.ToString(format, formatProvider)}f)";
+
+		internal sealed class DebuggerProxy
+		{
+		}
 	}
 }
