@@ -65,7 +65,7 @@ public class DebugUIHandler : Singleton<DebugUIHandler>
 		}
 	}
 
-	protected override void OnDestroy()
+	public override void OnDestroy()
 	{
 		base.OnDestroy();
 		IsOpen = false;
