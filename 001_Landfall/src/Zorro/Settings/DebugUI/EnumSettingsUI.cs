@@ -17,7 +17,10 @@ public class EnumSettingsUI : SettingUI
 	{
 		this.setting = setting;
 		this.settingHandler = settingHandler;
-		dropdown = new DropdownField(setting.GetType().Name, setting.GetUnlocalizedChoices(), setting.GetValue());
+		dropdown = new DropdownField();
+		dropdown.name = setting.GetType().Name;
+		dropdown.choices = setting.GetUnlocalizedChoices();
+		dropdown.index = setting.GetValue();
 		dropdown.RegisterValueChangedCallback(Callback);
 		Add(dropdown);
 		RegisterSettingListener((Setting)setting);
@@ -35,6 +38,6 @@ public class EnumSettingsUI : SettingUI
 
 	protected override void OnSettingChangedExternal(Setting _)
 	{
-		dropdown.SetValueWithoutNotify(setting.GetUnlocalizedChoices()[setting.GetValue()]);
+		dropdown.SetValueWithoutNotify(dropdown.choices[setting.GetValue()]);
 	}
 }

@@ -18,7 +18,8 @@ public class FloatSettingUI : SettingUI
 	{
 		this.setting = setting;
 		this.settingHandler = settingHandler;
-		slider = new Slider(setting.GetType().Name, setting.Clamp(float.MinValue), setting.Clamp(float.MaxValue));
+		slider = new Slider(setting.Clamp(float.MinValue), setting.Clamp(float.MaxValue));
+		slider.name = setting.GetType().Name;
 		slider.SetValueWithoutNotify(setting.Value);
 		slider.RegisterValueChangedCallback(Callback);
 		Add(slider);
