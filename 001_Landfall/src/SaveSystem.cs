@@ -338,9 +338,9 @@ public static class SaveSystem
 		{
 			if (Enum.TryParse<HasteStatType>(item.Key, out var result))
 			{
-				// dontOverride is passed so stats read from file do not replace values the
-				// platform already holds.
-				HasteStats.SetStat(result, item.Value, save: false, dontOverride: true, dontRecordProfileStatsChange: true);
+				// onlyInc is passed so stats read from file do not lower values the platform
+				// already holds; they are backend values, set outside a run too.
+				HasteStats.SetStat(result, item.Value, onlyInc: true, force: true, fromBackend: true);
 			}
 		}
 	}
@@ -351,8 +351,8 @@ public static class SaveSystem
 		HasteStatType[] statTypes = HasteStats.StatTypes;
 		foreach (HasteStatType hasteStatType in statTypes)
 		{
-			// None is excluded and only stats that currently have a value are written.
-			if (hasteStatType != HasteStatType.None && HasteStats.TryGetStat(hasteStatType, out var stat))
+			// INVALID is excluded and only stats that currently have a value are written.
+			if (hasteStatType != HasteStatType.INVALID && HasteStats.TryGetStat(hasteStatType, out var stat))
 			{
 				dictionary.Add(hasteStatType.ToString(), stat);
 			}

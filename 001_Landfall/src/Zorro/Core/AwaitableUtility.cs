@@ -5,40 +5,33 @@ using UnityEngine;
 namespace Zorro.Core;
 
 /// <summary>
-/// Ready-made awaitables: already completed, completed with a result, or failed.
+/// Ready-made awaitables: already completed, completed with a result, or failed. Each call makes
+/// a new one, since an awaitable is awaited once.
 /// </summary>
 public static class AwaitableUtility
 {
-	public static Awaitable CompletedAwaitable
+	public static Awaitable CompletedAwaitable => Completed();
+
+#pragma warning disable CS1998 // these complete at once, by design
+	private static async Awaitable Completed()
 	{
-		get
-		{
-			AwaitableCompletionSource source = new AwaitableCompletionSource();
-			source.SetResult();
-			return source.Awaitable;
-		}
 	}
 
-	public static Awaitable<T> FromResult<T>(T result)
+	public static async Awaitable<T> FromResult<T>(T result)
 	{
-		AwaitableCompletionSource<T> source = new AwaitableCompletionSource<T>();
-		source.SetResult(result);
-		return source.Awaitable;
+		return result;
 	}
 
-	public static Awaitable FromException(Exception ex)
+	public static async Awaitable FromException(Exception ex)
 	{
-		AwaitableCompletionSource source = new AwaitableCompletionSource();
-		source.SetException(ex);
-		return source.Awaitable;
+		throw ex;
 	}
 
-	public static Awaitable<T> FromException<T>(Exception ex)
+	public static async Awaitable<T> FromException<T>(Exception ex)
 	{
-		AwaitableCompletionSource<T> source = new AwaitableCompletionSource<T>();
-		source.SetException(ex);
-		return source.Awaitable;
+		throw ex;
 	}
+#pragma warning restore CS1998
 
 	public static async Task AsTask(this Awaitable a)
 	{
