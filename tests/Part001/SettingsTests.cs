@@ -1,0 +1,88 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+using Zorro.Settings;
+
+namespace Tests.Part001;
+
+public class SettingsTests : IDisposable
+{
+	/// <summary>
+	/// Saves a changed setting the way the game's settings handler does: into the store, then to disk.
+	/// </summary>
+	private class SavingHandler : ISettingHandler
+	{
+		public readonly ISettingsSaveLoad saveLoad = new DefaultSettingsSaveLoad();
+
+		public void SaveSetting(Setting setting)
+		{
+			setting.Save(saveLoad);
+			saveLoad.WriteToDisk();
+		}
+	}
+
+	private readonly string folder = Path.Combine(Path.GetTempPath(), "settings-test-" + Guid.NewGuid().ToString("N"));
+
+	public SettingsTests()
+	{
+		EngineLoop.Reset();
+		EngineLoop.PersistentDataPath = folder;
+	}
+
+	public void Dispose()
+	{
+		if (Directory.Exists(folder))
+		{
+			Directory.Delete(folder, recursive: true);
+		}
+	}
+
+	[Fact]
+	public void ChangedSettingIsWrittenToTheSettingsFileAndLoadedBack()
+	{
+		SmallShadowDistanceFactorSetting setting = new SmallShadowDistanceFactorSetting();
+		SavingHandler handler = new SavingHandler();
+		setting.Load(handler.saveLoad);
+		Assert.Equal(1f, setting.Value);
+		setting.SetValue(0.25f, handler, fromUI: true);
+		Assert.True(File.Exists(Path.Combine(folder, "settings.json")));
+		SmallShadowDistanceFactorSetting loaded = new SmallShadowDistanceFactorSetting();
+		loaded.Load(new DefaultSettingsSaveLoad());
+		Assert.Equal(0.25f, loaded.Value);
+	}
+
+	[Fact]
+	public void ValuesOutsideTheSettingsBoundsAreClamped()
+	{
+		SmallShadowDistanceFactorSetting setting = new SmallShadowDistanceFactorSetting();
+		SavingHandler handler = new SavingHandler();
+		setting.SetValue(5f, handler, fromUI: false);
+		Assert.Equal(1f, setting.Value);
+		ISettingsSaveLoad store = new DefaultSettingsSaveLoad();
+		store.SaveFloat(typeof(SmallShadowDistanceFactorSetting), -3f);
+		setting.Load(store);
+		Assert.Equal(0.01f, setting.Value);
+	}
+
+	[Fact]
+	public void SettingsFileKeepsEveryKindOfValue()
+	{
+		ISettingsSaveLoad store = new DefaultSettingsSaveLoad();
+		store.SaveInt(typeof(SaveSlotMarker), 2);
+		store.SaveBool("flag", true);
+		store.SaveString("json", "{\"a\": \"b c\"}");
+		store.WriteToDisk();
+		ISettingsSaveLoad reread = new DefaultSettingsSaveLoad();
+		Assert.True(reread.TryLoadInt(typeof(SaveSlotMarker), out int slot));
+		Assert.Equal(2, slot);
+		Assert.True(reread.TryLoadBool("flag", out bool flag) && flag);
+		Assert.True(reread.TryLoadString("json", out string json));
+		Assert.Equal("{\"a\": \"b c\"}", json);
+		Assert.False(reread.TryLoadFloat("missing", out _));
+	}
+
+	private class SaveSlotMarker
+	{
+	}
+}
