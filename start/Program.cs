@@ -21,6 +21,8 @@ internal static class Program
 		string dataPath = (args.Length > 0) ? args[0] : (Environment.GetEnvironmentVariable("GAME_DATA") ?? Path.Combine(Environment.CurrentDirectory, "gamedata"));
 		EngineLoop.IsEditor = true;
 		EngineLoop.PersistentDataPath = Path.GetFullPath(dataPath);
+		// Build scene 0 holds BootScreen; BootScreen loads build index 1, the main menu.
+		EngineLoop.SetBuildScenes("Boot", "MainMenu");
 		new GameObject("BootScreen").AddComponent<BootScreen>();
 		BlockingCollection<string> lines = new BlockingCollection<string>();
 		Thread reader = new Thread(() =>
