@@ -82,6 +82,38 @@ public class SettingsTests : IDisposable
 		Assert.False(reread.TryLoadFloat("missing", out _));
 	}
 
+	[Fact]
+	public void ChoiceSettingsSaveTheChoiceMadeInTheMenu()
+	{
+		SavingHandler handler = new SavingHandler();
+		PlaySoundsWhenInactiveSetting sounds = new PlaySoundsWhenInactiveSetting();
+		LevelDangerSetting danger = new LevelDangerSetting();
+		sounds.Load(handler.saveLoad);
+		danger.Load(handler.saveLoad);
+		Assert.True(sounds.Value);
+		Assert.Equal(OffOnMode.ON, danger.Value);
+		((IEnumSetting)sounds).SetValue(0, handler, fromUI: true);
+		((IEnumSetting)danger).SetValue(0, handler, fromUI: true);
+		ISettingsSaveLoad reread = new DefaultSettingsSaveLoad();
+		PlaySoundsWhenInactiveSetting loadedSounds = new PlaySoundsWhenInactiveSetting();
+		LevelDangerSetting loadedDanger = new LevelDangerSetting();
+		loadedSounds.Load(reread);
+		loadedDanger.Load(reread);
+		Assert.False(loadedSounds.Value);
+		Assert.Equal(OffOnMode.OFF, loadedDanger.Value);
+		Assert.Equal(0, ((IEnumSetting)loadedDanger).GetValue());
+	}
+
+	[Fact]
+	public void StoredChoiceThatIsNoLongerValidFallsBackToTheDefault()
+	{
+		ISettingsSaveLoad store = new DefaultSettingsSaveLoad();
+		store.SaveInt(typeof(LevelDangerSetting), 7);
+		LevelDangerSetting danger = new LevelDangerSetting();
+		danger.Load(store);
+		Assert.Equal(OffOnMode.ON, danger.Value);
+	}
+
 	private class SaveSlotMarker
 	{
 	}

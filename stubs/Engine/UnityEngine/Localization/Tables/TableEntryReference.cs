@@ -4,5 +4,10 @@ namespace UnityEngine.Localization.Tables
 	public struct TableEntryReference
 	{
 		public string Key { get; set; }
+
+		public static implicit operator TableEntryReference(string key)
+		{
+			return new TableEntryReference { Key = key };
+		}
 	}
 }

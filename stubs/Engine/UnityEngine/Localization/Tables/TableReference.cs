@@ -1,0 +1,13 @@
+// Stand-in for the engine's UnityEngine.Localization.Tables.TableReference: the name of a string table.
+namespace UnityEngine.Localization.Tables
+{
+	public struct TableReference
+	{
+		public string TableCollectionName { get; set; }
+
+		public static implicit operator TableReference(string tableCollectionName)
+		{
+			return new TableReference { TableCollectionName = tableCollectionName };
+		}
+	}
+}
