@@ -8,7 +8,7 @@ using Zorro.Core.CLI;
 
 /// <summary>
 /// Does what the engine does when play begins at scene 0, as in the editor: puts the boot scene's
-/// BootScreen on a GameObject and runs frames. Once the boot has made the GameHandler, each line
+/// BootScreen and the debug console (DebugUIHandler) on GameObjects and runs frames. Once the boot has made the GameHandler, each line
 /// read from standard input goes to the game's console as if typed there, one at a time. Ends at
 /// the end of input (after the last command has finished) or when the game quits.
 /// Usage: Start [data folder]; the folder (default ./gamedata, or $GAME_DATA) holds the saves and
@@ -24,6 +24,8 @@ internal static class Program
 		// Build scene 0 holds BootScreen; BootScreen loads build index 1, the main menu.
 		EngineLoop.SetBuildScenes("Boot", "MainMenu");
 		new GameObject("BootScreen").AddComponent<BootScreen>();
+		// The debug console the player types in; it hands the command registry to ConsoleHandler.
+		new GameObject("DebugUI").AddComponent<DebugUIHandler>();
 		BlockingCollection<string> lines = new BlockingCollection<string>();
 		Thread reader = new Thread(() =>
 		{

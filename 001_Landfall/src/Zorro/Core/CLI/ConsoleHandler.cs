@@ -16,17 +16,16 @@ namespace Zorro.Core.CLI;
 /// </summary>
 public static class ConsoleHandler
 {
-	private static List<ConsoleCommand> consoleCommands;
+	private static List<ConsoleCommand> consoleCommands = new List<ConsoleCommand>();
 
-	private static Dictionary<Type, CLITypeParser> typeParsers;
+	private static Dictionary<Type, CLITypeParser> typeParsers = new Dictionary<Type, CLITypeParser>();
 
 	private static readonly List<string> history = new List<string>();
 
-	static ConsoleHandler()
-	{
-		Initialize(ConsoleCommands.ConsoleCommandMethods, ConsoleCommands.TypeParsers);
-	}
-
+	/// <summary>
+	/// Sets the commands and parsers the console knows (the console UI hands it the registry,
+	/// ConsoleCommands, when it comes up).
+	/// </summary>
 	public static void Initialize(List<ConsoleCommand> consoleCommands, Dictionary<Type, CLITypeParser> typeParsers)
 	{
 		ConsoleHandler.consoleCommands = consoleCommands;

@@ -6,8 +6,9 @@ using UnityEngine.InputSystem;
 namespace Zorro.Core.CLI;
 
 /// <summary>
-/// The debug console (F1): a set of named pages that game code registers, one open at a time.
-/// It opens only while AllowOpen is set; IsOpen tells gameplay to ignore input meanwhile.
+/// The debug console (F1): it sets up the console's commands from the registry, and holds a set of
+/// named pages that game code registers, one open at a time. It opens only while AllowOpen is set;
+/// IsOpen tells gameplay to ignore input meanwhile.
 /// </summary>
 public class DebugUIHandler : Singleton<DebugUIHandler>
 {
@@ -18,6 +19,12 @@ public class DebugUIHandler : Singleton<DebugUIHandler>
 	private DebugPage currentPage;
 
 	public static bool IsOpen { get; private set; }
+
+	protected override void Awake()
+	{
+		base.Awake();
+		ConsoleHandler.Initialize(ConsoleCommands.ConsoleCommandMethods, ConsoleCommands.TypeParsers);
+	}
 
 	public void RegisterPage(string text, Func<DebugPage> page)
 	{
