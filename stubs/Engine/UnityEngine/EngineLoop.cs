@@ -48,6 +48,8 @@ namespace UnityEngine
 			public int Frame;
 
 			public float ResumeTime;
+
+			public float FixedTime;
 		}
 
 		/// <summary>Runs continuations posted by async code on the loop's thread, during Update.</summary>
@@ -143,11 +145,6 @@ namespace UnityEngine
 		public static int FramesRun => Time.frameCount;
 
 		internal static bool IsMainThread => s_MainThread == null || Thread.CurrentThread == s_MainThread;
-
-		static EngineLoop()
-		{
-			SceneManager.Reset();
-		}
 
 		/// <summary>Runs one frame; does nothing once the application has quit.</summary>
 		public static void RunFrame()
@@ -697,6 +694,10 @@ namespace UnityEngine
 			}
 			foreach (GameObject go in subtree)
 			{
+				if (go.m_Destroyed)
+				{
+					continue;
+				}
 				foreach (Component component in go.m_Components.ToArray())
 				{
 					DestroyComponent(component);
@@ -709,6 +710,10 @@ namespace UnityEngine
 
 		private static void DestroyComponent(Component component)
 		{
+			if (component.m_Destroyed)
+			{
+				return;
+			}
 			if (component is MonoBehaviour behaviour)
 			{
 				Disable(behaviour);
@@ -907,7 +912,8 @@ namespace UnityEngine
 					Awaitable = awaitable,
 					Phase = phase,
 					Frame = Time.frameCount,
-					ResumeTime = Time.time + seconds
+					ResumeTime = Time.time + seconds,
+					FixedTime = Time.fixedTime
 				});
 			}
 		}
@@ -921,7 +927,12 @@ namespace UnityEngine
 			}
 			foreach (AwaitableEntry entry in entries)
 			{
-				bool ready = entry.Awaitable.IsCompleted || (entry.Phase == phase && (phase != Phase.Update || (Time.frameCount > entry.Frame && Time.time >= entry.ResumeTime)));
+				bool ready = entry.Awaitable.IsCompleted || (entry.Phase == phase && phase switch
+				{
+					Phase.Update => Time.frameCount > entry.Frame && Time.time >= entry.ResumeTime,
+					Phase.FixedUpdate => Time.fixedTime > entry.FixedTime,
+					_ => true
+				});
 				if (ready)
 				{
 					lock (s_Awaitables)
