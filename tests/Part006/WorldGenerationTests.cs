@@ -6,6 +6,7 @@ using Landfall.Grass;
 using Landfall.WorldGen;
 using Unity.Mathematics;
 using UnityEngine;
+using UnityEngine.Splines;
 using Xunit;
 
 namespace Tests.Part006
@@ -169,6 +170,39 @@ namespace Tests.Part006
 				for (int i = 0; i < pixels.Length; i++)
 				{
 					Assert.True(System.Math.Abs(both[chunkID][i].height - 50f - pixels[i].height) < 1e-3f, $"{chunkID} {i}: {both[chunkID][i].height} then {pixels[i].height}");
+				}
+			}
+		}
+
+		[Fact]
+		public void SplineModifierRaisesAPlateauAlongTheCurvedSpline()
+		{
+			var generator = MakeWorld(out var probe);
+			AddModifier<WG_Constant>(generator, "Ground", Vector3.zero).str = 0;
+			var road = AddModifier<WG_SplineHeightmapModifierChunked>(generator, "Road", Vector3.zero);
+			road.AddSpline();
+			// A curved spline: it leaves (-60, 0) heading +z and arrives at (60, 0) heading -z, so
+			// its middle bulges to z = 30 (three quarters of the tangent length).
+			road.splineContainer.Spline.Add(new BezierKnot(new float3(-60, 10, 0), float3.zero, new float3(0, 0, 40), quaternion.identity));
+			road.splineContainer.Spline.Add(new BezierKnot(new float3(60, 10, 0), new float3(0, 0, 40), float3.zero, quaternion.identity));
+			road.splineSamplesPer1000Meter = 500;
+			road.applyType = WG_SplineHeightmapModifierChunked.APPLY_TYPE.set;
+			road.plateauWidth = 4;
+			road.rimRadius = 10;
+
+			generator.FullGenerate();
+
+			var pixels = probe.Chunks[new int2(0, 1)];
+			Assert.Contains(pixels, p => math.distance(p.pos.xz, new float2(0, 30)) < 2.5f && math.abs(p.height - 10f) < 0.01f);
+			foreach (var (chunkID, chunk) in probe.Chunks)
+			{
+				foreach (var pixel in chunk)
+				{
+					// Below the top of the bulge and far from it, the ground stays flat.
+					if (pixel.pos.z < -15f || pixel.pos.z > 45f)
+					{
+						Assert.Equal(0f, pixel.height);
+					}
 				}
 			}
 		}
