@@ -23,7 +23,7 @@ public class AbilityUnlockControllerNavigation : MonoBehaviour
 		{
 			return;
 		}
-		bool flag = Zorro.ControllerSupport.InputHandler.GetCurrentUsedInputScheme() != InputSystemUIInputModule.InputScheme.MouseKeyboard;
+		bool flag = Zorro.ControllerSupport.InputHandler.GetCurrentUsedInputScheme() != Zorro.ControllerSupport.InputScheme.MouseKeyboard;
 		bool flag2 = EventSystem.current.currentSelectedGameObject == null && !EventSystem.current.alreadySelecting;
 		if (!flag2 && EventSystem.current.currentSelectedGameObject != null && !EventSystem.current.currentSelectedGameObject.transform.IsGrandChildOf(base.transform))
 		{

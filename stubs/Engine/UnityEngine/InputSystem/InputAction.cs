@@ -65,7 +65,7 @@ namespace UnityEngine.InputSystem
 			this.expectedControlType = expectedControlType;
 			id = Guid.NewGuid();
 			if (binding != null)
-				m_Bindings.Add(new InputBinding(binding, name));
+				m_Bindings.Add(new InputBinding(binding, name) { id = Guid.NewGuid() });
 		}
 
 		public string name { get; }

@@ -1,11 +1,12 @@
 // Stand-in for the input system's UnityEngine.InputSystem.InputActionAsset: the asset holding the action maps.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using UnityEngine.InputSystem.Utilities;
 
 namespace UnityEngine.InputSystem
 {
-	public class InputActionAsset : ScriptableObject
+	public class InputActionAsset : ScriptableObject, IEnumerable<InputAction>
 	{
 		internal readonly List<InputActionMap> m_ActionMaps = new List<InputActionMap>();
 
@@ -54,6 +55,20 @@ namespace UnityEngine.InputSystem
 		{
 			foreach (InputActionMap map in m_ActionMaps)
 				map.Enable();
+		}
+
+		public IEnumerator<InputAction> GetEnumerator()
+		{
+			foreach (InputActionMap map in m_ActionMaps)
+			{
+				foreach (InputAction action in map.m_Actions)
+					yield return action;
+			}
+		}
+
+		IEnumerator IEnumerable.GetEnumerator()
+		{
+			return GetEnumerator();
 		}
 
 		public void Disable()

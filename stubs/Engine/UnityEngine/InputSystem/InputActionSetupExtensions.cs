@@ -32,6 +32,8 @@ namespace UnityEngine.InputSystem
 		public static int AddBinding(this InputAction action, InputBinding binding)
 		{
 			binding.action ??= action.name;
+			if (binding.id == System.Guid.Empty)
+				binding.id = System.Guid.NewGuid();
 			action.m_Bindings.Add(binding);
 			return action.m_Bindings.Count - 1;
 		}

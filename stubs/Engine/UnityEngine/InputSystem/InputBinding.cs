@@ -26,6 +26,8 @@ namespace UnityEngine.InputSystem
 			this.interactions = interactions;
 			this.name = name;
 			overridePath = null;
+			overrideInteractions = null;
+			overrideProcessors = null;
 			isComposite = false;
 			isPartOfComposite = false;
 			id = Guid.Empty;
@@ -41,7 +43,11 @@ namespace UnityEngine.InputSystem
 
 		public string interactions { get; set; }
 
+		public string overrideInteractions { get; set; }
+
 		public string processors { get; set; }
+
+		public string overrideProcessors { get; set; }
 
 		public string groups { get; set; }
 
@@ -53,7 +59,11 @@ namespace UnityEngine.InputSystem
 
 		public string effectivePath => overridePath ?? path;
 
-		public bool hasOverrides => overridePath != null;
+		public string effectiveInteractions => overrideInteractions ?? interactions;
+
+		public string effectiveProcessors => overrideProcessors ?? processors;
+
+		public bool hasOverrides => overridePath != null || overrideInteractions != null || overrideProcessors != null;
 
 		public static InputBinding MaskByGroup(string group)
 		{

@@ -10,6 +10,48 @@ namespace UnityEngine.InputSystem
 		private static readonly List<InputDevice> s_Devices = new List<InputDevice>();
 		private static readonly List<InputAction> s_EnabledActions = new List<InputAction>();
 		private static int s_NextDeviceId = 1;
+		private static readonly AnyButtonPress s_AnyButtonPress = new AnyButtonPress();
+
+		/// <summary>
+		/// Raised with each button control that goes past its press point.
+		/// </summary>
+		private sealed class AnyButtonPress : IObservable<InputControl>
+		{
+			private readonly List<IObserver<InputControl>> m_Observers = new List<IObserver<InputControl>>();
+
+			private sealed class Subscription : IDisposable
+			{
+				private readonly AnyButtonPress m_Owner;
+				private readonly IObserver<InputControl> m_Observer;
+
+				public Subscription(AnyButtonPress owner, IObserver<InputControl> observer)
+				{
+					m_Owner = owner;
+					m_Observer = observer;
+				}
+
+				public void Dispose()
+				{
+					m_Owner.m_Observers.Remove(m_Observer);
+				}
+			}
+
+			public IDisposable Subscribe(IObserver<InputControl> observer)
+			{
+				m_Observers.Add(observer);
+				return new Subscription(this, observer);
+			}
+
+			public void Raise(InputControl control)
+			{
+				foreach (IObserver<InputControl> observer in m_Observers.ToArray())
+					observer.OnNext(control);
+			}
+		}
+
+		public static IObservable<InputControl> onAnyButtonPress => s_AnyButtonPress;
+
+		internal static event Action<InputControl> onControlActuated;
 
 		/// <summary>
 		/// The project-wide actions.
@@ -52,6 +94,8 @@ namespace UnityEngine.InputSystem
 				Gamepad.Register(gamepad, false);
 			if (device is Mouse mouse)
 				Mouse.Forget(mouse);
+			if (device is Keyboard keyboard)
+				Keyboard.Forget(keyboard);
 		}
 
 		/// <summary>
@@ -115,6 +159,13 @@ namespace UnityEngine.InputSystem
 				if (action.IsBoundTo(control))
 					action.Process(control);
 			}
+			if (control.EvaluateMagnitude() >= Controls.ButtonControl.DefaultPressPoint)
+				onControlActuated?.Invoke(control);
+		}
+
+		internal static void OnButtonPressed(InputControl button)
+		{
+			s_AnyButtonPress.Raise(button);
 		}
 	}
 }

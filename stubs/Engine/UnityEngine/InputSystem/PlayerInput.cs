@@ -72,7 +72,7 @@ namespace UnityEngine.InputSystem
 		{
 			if (device is Gamepad)
 				return GamepadScheme;
-			if (device is Mouse || device.layout == "Keyboard")
+			if (device is Mouse || device is Keyboard)
 				return KeyboardMouseScheme;
 			return null;
 		}
