@@ -145,7 +145,7 @@ public class Challenge : MonoBehaviour
 		{
 			// Only moves on from a loading-like status, so a status already set by play is not
 			// overwritten.
-			RunHandler.RunData.currentNodeStatus = (overrideStartPregame ? NGOPlayer.PlayerNodeStatus.Waiting : NGOPlayer.PlayerNodeStatus.InteractingAndWaiting);
+			RunHandler.RunData.currentNodeStatus = (overrideStartPregame ? NGOPlayer.PlayerNodeStatus.LoadingComplete : NGOPlayer.PlayerNodeStatus.ChallengePregame);
 		}
 	}
 
@@ -190,7 +190,7 @@ public class Challenge : MonoBehaviour
 			{
 				Player.localPlayer.EditLives(-1);
 				Player.localPlayer.SetFullHealth();
-				RunHandler.RunData.currentNodeStatus = ((Player.localPlayer.data.lives > 0) ? NGOPlayer.PlayerNodeStatus.Retrying : NGOPlayer.PlayerNodeStatus.Rematching);
+				RunHandler.RunData.currentNodeStatus = ((Player.localPlayer.data.lives > 0) ? NGOPlayer.PlayerNodeStatus.DiedAndWaiting : NGOPlayer.PlayerNodeStatus.ZeroLivesAndWaiting);
 			}
 			else
 			{

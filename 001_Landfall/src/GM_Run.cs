@@ -133,7 +133,7 @@ public class GM_Run : MonoBehaviour
 	private void Generate()
 	{
 		// Normal nodes may roll an override biome once, and only while no override is set yet.
-		if (RunHandler.RunData.currentNode.type == LevelSelectionNode.NodeType.Normal && RunHandler.configOverride == null && RunHandler.config.overRideLevelConfigs.Length != 0)
+		if (RunHandler.RunData.currentNode.type == LevelSelectionNode.NodeType.Default && RunHandler.configOverride == null && RunHandler.config.overRideLevelConfigs.Length != 0)
 		{
 			float chance = RunHandler.config.overRideLevelConfigChance.Evaluate(RunHandler.GetRunProgressClamped());
 			if (ExtSpline.NextFloat(RunHandler.GetCurrentLevelRandomInstance(0)) <= chance)
@@ -318,7 +318,7 @@ public class GM_Run : MonoBehaviour
 			GamefeelHandler.instance.AddPerlinShake(15, 0.3f, 15);
 		}
 
-		RunHandler.RunData.currentNodeStatus = player.data.lives <= 0 ? NGOPlayer.PlayerNodeStatus.ZeroLivesAndWaiting : NGOPlayer.PlayerNodeStatus.DeadAndWaiting;
+		RunHandler.RunData.currentNodeStatus = player.data.lives <= 0 ? NGOPlayer.PlayerNodeStatus.ZeroLivesAndWaiting : NGOPlayer.PlayerNodeStatus.DiedAndWaiting;
 	}
 
 	public void PlayerEnteredPortal(Player player)

@@ -198,7 +198,7 @@ public class LevelAssembler : MonoBehaviour
 			{
 				
 				// Tier 1 bosses never get a variant, even when the roll succeeds.
-				if (RunHandler.config == null || RunHandler.config.bossTeir != BossManager.BossTeir.Teir1)
+				if (RunHandler.config == null || RunHandler.config.bossTeir != (int)BossManager.BossTeir.Teir1)
 				{
 					generatedConfig.biome = LevelGenConfig.BiomeVariant.Choose(validBiomeVariants.ToArray(), random);
 					isUsingBiomeVariant = true;

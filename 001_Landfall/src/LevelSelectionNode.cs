@@ -35,7 +35,7 @@ public class LevelSelectionNode : MonoBehaviour
         public readonly int currentLevel;
         public readonly int restartCounter;
 
-        public Data(int id, NodeType type, int currentLevel, int restartCounter)
+        public Data(int id, NodeType type, int currentLevel, int restartCounter = 0)
         {
             this.id = id;
             this.type = type;

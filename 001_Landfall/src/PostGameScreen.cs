@@ -162,7 +162,7 @@ public class PostGameScreen : MonoBehaviour
             itemsContainer.SetActive(value: false);
             StartCoroutine(FadeOutCanvas(winLoseText.gameObject));
             StartCoroutine(FadeOutCanvas(background));
-            RunHandler.RunData.currentNodeStatus = (_wantToKeepRunning ? Landfall.Haste.NGOPlayer.PlayerNodeStatus.CompletedShardButWantsToKeepRunning : Landfall.Haste.NGOPlayer.PlayerNodeStatus.Spectating);
+            RunHandler.RunData.currentNodeStatus = (_wantToKeepRunning ? Landfall.Haste.NGOPlayer.PlayerNodeStatus.PostGameScreenCompleteKeepRunning : Landfall.Haste.NGOPlayer.PlayerNodeStatus.PostGameScreenCompleteDone);
         }
     }
 

@@ -26,9 +26,9 @@ public class ProgressDisplay : MonoBehaviour
         if (!playerListElement.networkPlayer) return;
 
         float lerpValue = 0;
-        LevelSelectionNode node = HasteNetworking.Player.PlayerSceneState.currentNode;
+        LevelSelectionNode.Data node = HasteNetworking.Player.PlayerSceneState.currentNode;
 
-        if (node.type == LevelSelectionNode.NodeType.Start || node.type == LevelSelectionNode.NodeType.Challenge)
+        if (node.type == LevelSelectionNode.NodeType.Default || node.type == LevelSelectionNode.NodeType.Challenge)
         {
             // Progress is mapped onto startFinishValues: with the defaults, 0 gives -35, 0.5 gives
             // 0 and 1 gives 35. Other node types set the scale to 0.

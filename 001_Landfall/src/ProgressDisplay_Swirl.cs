@@ -16,7 +16,7 @@ public class ProgressDisplay_Swirl : MonoBehaviour
         if (!HasteNetworking.IsMultiplayer) return;
         if (HasteNetworking.Player.PlayerSceneState.currentNodeStatus != Landfall.Haste.NGOPlayer.PlayerNodeStatus.Running) return;
 
-        LevelSelectionNode node = HasteNetworking.Player.PlayerSceneState.currentNode;
+        LevelSelectionNode.Data node = HasteNetworking.Player.PlayerSceneState.currentNode;
         if(node.type == LevelSelectionNode.NodeType.Encounter)
         {
             // SetActive is called only when the state actually changes.

@@ -196,7 +196,7 @@ public static class RunHandler
 			RunHandler.lastRunState = RunHandler.LastRunState.Lose;
 		}
 		Singleton<RunTimeCounter>.Instance.EndTotalTimer();
-		RunData.currentNodeStatus = (win ? NGOPlayer.PlayerNodeStatus.Victory : NGOPlayer.PlayerNodeStatus.Defeat);
+		RunData.currentNodeStatus = (win ? NGOPlayer.PlayerNodeStatus.PostGameScreenWin : NGOPlayer.PlayerNodeStatus.PostGameScreenLose);
 		GM_API.OnRunEnd(RunHandler.lastRunState);
 		// The caller takes over the scene change; timers, node status and OnRunEnd have already
 		// been handled above.

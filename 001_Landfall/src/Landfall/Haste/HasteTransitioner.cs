@@ -32,7 +32,7 @@ public static partial class HasteTransitioner
     /// </summary>
     private static NGOPlayer.SceneState ComputeTargetState(NGOPlayer.SceneState currentState)
     {
-        if (currentState.currentNodeStatus is NGOPlayer.PlayerNodeStatus.Empty)
+        if (currentState.currentNodeStatus is NGOPlayer.PlayerNodeStatus.None)
         {
             return currentState;
         }
@@ -323,6 +323,79 @@ public static partial class HasteTransitioner
 
         result = default;
         return false;
+    }
+
+    /// <summary>
+    /// Carries this client from its scene state to the target one: a new node is played, a restarted node is
+    /// restarted, and a new status starts the step that leads to it (each of which sets that status at once, so the
+    /// next tick finds the states equal).
+    /// </summary>
+    private static void GoToTargetSceneState(NGOPlayer.SceneState currentState, NGOPlayer.SceneState targetState)
+    {
+        if (targetState.currentNodeStatus is NGOPlayer.PlayerNodeStatus.None)
+        {
+            if (currentState.currentNodeStatus is not NGOPlayer.PlayerNodeStatus.None)
+            {
+                RunHandler.ClearCurrentRun();
+                RunHandler.TransitionToHub();
+            }
+            return;
+        }
+
+        if (currentState.currentNodeStatus is NGOPlayer.PlayerNodeStatus.None)
+            return;
+
+        if (targetState.currentNode != currentState.currentNode)
+        {
+            if (targetState.currentNode.EqualsIgnoringRestartCounter(currentState.currentNode))
+            {
+                RunHandler.RunData.currentNode = targetState.currentNode;
+                if (GM_Run.instance)
+                    GM_Run.instance.TransitionToRestartRound();
+                else if (Challenge.instance)
+                    Challenge.instance.TransitionRestartLevel();
+                return;
+            }
+
+            LevelSelectionHandler.PlayNode(targetState.currentNode);
+            return;
+        }
+
+        if (targetState.currentNodeStatus == currentState.currentNodeStatus)
+            return;
+
+        switch (targetState.currentNodeStatus)
+        {
+            case NGOPlayer.PlayerNodeStatus.Running when currentState.currentNodeStatus.IsLoadingLike():
+                if (GM_Run.instance)
+                    GM_Run.instance.LoadingComplete();
+                else if (Challenge.instance)
+                    Challenge.instance.LoadingComplete();
+                else
+                    RunHandler.RunData.currentNodeStatus = NGOPlayer.PlayerNodeStatus.Running;
+                break;
+            case NGOPlayer.PlayerNodeStatus.Running when currentState.currentNodeStatus is NGOPlayer.PlayerNodeStatus.ChallengePregame:
+                Challenge.instance.StartChallenge();
+                break;
+            case NGOPlayer.PlayerNodeStatus.PostLevelScreen:
+                RunHandler.TransitionOnLevelCompleted();
+                break;
+            case NGOPlayer.PlayerNodeStatus.PostLevelScreenComplete:
+                RunHandler.TransitionBackToLevelMap();
+                break;
+            case NGOPlayer.PlayerNodeStatus.LevelSelecting:
+                RunHandler.TransitionToLevelSelectionScene();
+                break;
+            case NGOPlayer.PlayerNodeStatus.PostGameScreenWin:
+                RunHandler.WinRun();
+                break;
+            case NGOPlayer.PlayerNodeStatus.PostGameScreenLose:
+                RunHandler.LoseRun();
+                break;
+            default:
+                RunHandler.RunData.currentNodeStatus = targetState.currentNodeStatus;
+                break;
+        }
     }
 
     /// <summary>

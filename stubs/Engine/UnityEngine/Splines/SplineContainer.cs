@@ -28,6 +28,18 @@ namespace UnityEngine.Splines
 
 		public Spline this[int index] => m_Splines[index];
 
+		/// <summary>World-space position on the first spline at t (0..1 over its length).</summary>
+		public Unity.Mathematics.float3 EvaluatePosition(float t)
+		{
+			return transform.TransformPoint(Spline.EvaluatePosition(t));
+		}
+
+		/// <summary>World-space tangent of the first spline at t.</summary>
+		public Unity.Mathematics.float3 EvaluateTangent(float t)
+		{
+			return transform.TransformDirection(Spline.EvaluateTangent(t));
+		}
+
 		/// <summary>World-space length of the first spline.</summary>
 		public float CalculateLength()
 		{

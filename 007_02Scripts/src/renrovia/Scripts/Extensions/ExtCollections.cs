@@ -44,5 +44,10 @@ namespace renrovia.Scripts.Extensions
         /// The element with the lowest value; the first of equals; default when empty.
         /// </summary>
         public static T GetLeast<T>(this IEnumerable<T> me, Func<T, float> value) => me.GetMost(t => -value(t));
+
+        /// <summary>
+        /// A new list holding just this item.
+        /// </summary>
+        public static List<T> PToList<T>(this T me) => new List<T> { me };
     }
 }
