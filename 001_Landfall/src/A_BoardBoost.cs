@@ -67,7 +67,7 @@ public class A_BoardBoost : MonoBehaviour
             this.depleted = false;
         }
         // Needs enough energy to cover one minimum-length boost.
-        if (this.player.input.abilityIsPressed && this.player.player.data.energy > this.landConsumption * this.minBoostTime && !this.depleted && this.player.data.movementType == MovementType.Normal)
+        if (this.player.input.abilityIsPressed && this.player.player.data.energy > this.landConsumption * this.minBoostTime && !this.depleted && this.player.data.movementType == MovementType.Fast)
         {
             this.StartBoost();
         }

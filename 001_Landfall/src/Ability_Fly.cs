@@ -84,7 +84,7 @@ public class Ability_Fly : MonoBehaviour
         counter += Time.deltaTime;
 
         if (player.input.abilityWasPressed &&
-            player.data.movementType == MovementType.Normal &&
+            player.data.movementType == MovementType.Fast &&
             player.player.data.energy >= airCost &&
             counter > cooldown)
         {
@@ -116,7 +116,7 @@ public class Ability_Fly : MonoBehaviour
         player.player.data.energyBars = 1 / groundCost;
 
 		if (player.input.abilityWasPressed &&
-            player.data.movementType == MovementType.Normal &&
+            player.data.movementType == MovementType.Fast &&
             player.player.data.energy >= groundCost)
         {
 			player.refs.animationHandler.PlayAnimation("SageSpecialGround");

@@ -80,7 +80,7 @@ public class Ability_Slomo : MonoBehaviour
 
         // Pressing only counts during Normal movement with energy left; at zero energy it behaves
         // as released and fires the boost.
-        if(this.player.input.abilityIsPressed && player.data.movementType == MovementType.Normal && this.player.player.data.energy > 0f)
+        if(this.player.input.abilityIsPressed && player.data.movementType == MovementType.Fast && this.player.player.data.energy > 0f)
         {
             // A new press within the linger after release hides the previous arms before they are
             // shown again.

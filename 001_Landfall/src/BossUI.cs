@@ -30,7 +30,7 @@ public class BossUI : MonoBehaviour
     private void Update()
     {
         float target = 1f;
-        if (Challenge.instance.currentState == Challenge.ChallengeState.NotStarted)
+        if (Challenge.instance.currentState == ChallengeState.None)
         {
             // A target of -1 fades alpha faster toward zero; CanvasGroup clamps alpha to 0..1, so
             // the bar is hidden before the challenge starts.

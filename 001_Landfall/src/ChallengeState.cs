@@ -1,5 +1,6 @@
 public enum ChallengeState
 {
+	None,
 	Pregame,
 	Game,
 	Won,

@@ -86,7 +86,7 @@ public class JumperBoss : MonoBehaviour
             {
                   return;
             }
-            if (Challenge.instance.currentState == ChallengeState.Lobby)
+            if (Challenge.instance.currentState == ChallengeState.Pregame)
             {
                   gun.SetActive(value: false);
             }

@@ -143,7 +143,7 @@ public class KeyPropHandler : MonoBehaviour
 		TerrainModAdditionTiming[] mods = GetComponentsInChildren<TerrainModAdditionTiming>();
 		foreach (TerrainModAdditionTiming timing in mods)
 		{
-			if (timing.timing == TerrainModAdditionTiming.KeyPropModTimingType.Normal)
+			if (timing.timing == TerrainModAdditionTiming.KeyPropModTimingType.Late)
 			{
 				HelperFunctions.UnpackIfNeeded(timing.transform);
 				timing.transform.SetParent(transform);

@@ -26,7 +26,7 @@ public class Speed_IT : ItemTrigger
         }
         // Unless allowed, any movement type other than Normal blocks the trigger and freezes its
         // timers.
-        if (!allowInSlowmode && p.character.data.movementType != MovementType.Normal)
+        if (!allowInSlowmode && p.character.data.movementType != MovementType.Fast)
         {
             return false;
         }

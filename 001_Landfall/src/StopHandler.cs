@@ -26,7 +26,7 @@ public class StopHandler : MonoBehaviour
         }
 
         // Later checks win, so these override the toggle in the same frame.
-        if (RunHandler.InRun && RunHandler.lastRunState != RunState.None)
+        if (RunHandler.InRun && RunHandler.lastRunState != RunHandler.LastRunState.None)
         {
             IsStopped = false;
         }

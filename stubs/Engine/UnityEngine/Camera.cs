@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.Camera: a view into the world; renders nothing.
+// Stand-in for the engine's UnityEngine.Camera: a view into the world with its projection (screen, viewport and world points map for real); renders nothing.
 namespace UnityEngine
 {
 	public class Camera : Behaviour
@@ -17,6 +17,76 @@ namespace UnityEngine
 				}
 				return null;
 			}
+		}
+
+		public float fieldOfView { get; set; } = 60f;
+
+		public float nearClipPlane { get; set; } = 0.3f;
+
+		public bool orthographic { get; set; }
+
+		public float orthographicSize { get; set; } = 5f;
+
+		public int cullingMask { get; set; } = -1;
+
+		public float[] layerCullDistances { get; set; } = new float[32];
+
+		/// <summary>The view has no window behind it; it stands at 1920 by 1080 pixels.</summary>
+		public int pixelWidth => 1920;
+
+		public int pixelHeight => 1080;
+
+		public float aspect => (float)pixelWidth / pixelHeight;
+
+		public void Render()
+		{
+		}
+
+		// Half the view's height and width at the given depth.
+		private Vector2 HalfSize(float depth)
+		{
+			float halfHeight = orthographic ? orthographicSize : Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad) * depth;
+			return new Vector2(halfHeight * aspect, halfHeight);
+		}
+
+		public Vector3 ViewportToWorldPoint(Vector3 position)
+		{
+			Vector2 half = HalfSize(position.z);
+			return transform.TransformPoint(new Vector3((position.x - 0.5f) * 2f * half.x, (position.y - 0.5f) * 2f * half.y, position.z));
+		}
+
+		private Vector3 WorldToViewportPoint(Vector3 position)
+		{
+			Vector3 local = transform.InverseTransformPoint(position);
+			Vector2 half = HalfSize(local.z);
+			return new Vector3(local.x / (2f * half.x) + 0.5f, local.y / (2f * half.y) + 0.5f, local.z);
+		}
+
+		public Vector3 ViewportToScreenPoint(Vector3 position)
+		{
+			return new Vector3(position.x * pixelWidth, position.y * pixelHeight, position.z);
+		}
+
+		public Vector3 ScreenToViewportPoint(Vector3 position)
+		{
+			return new Vector3(position.x / pixelWidth, position.y / pixelHeight, position.z);
+		}
+
+		public Vector3 WorldToScreenPoint(Vector3 position)
+		{
+			return ViewportToScreenPoint(WorldToViewportPoint(position));
+		}
+
+		public Ray ViewportPointToRay(Vector3 position)
+		{
+			Vector3 near = ViewportToWorldPoint(new Vector3(position.x, position.y, nearClipPlane));
+			Vector3 far = ViewportToWorldPoint(new Vector3(position.x, position.y, nearClipPlane + 1f));
+			return new Ray(orthographic ? near : transform.position, far - near);
+		}
+
+		public Ray ScreenPointToRay(Vector3 position)
+		{
+			return ViewportPointToRay(ScreenToViewportPoint(position));
 		}
 	}
 }

@@ -8,6 +8,16 @@ namespace UnityEngine
 		private readonly Dictionary<int, object> m_Values = new Dictionary<int, object>();
 
 		public void Clear() => m_Values.Clear();
+
+		/// <summary>Makes this block hold the same values as the other (Renderer.Get/SetPropertyBlock copy through it).</summary>
+		internal void CopyFrom(MaterialPropertyBlock other)
+		{
+			m_Values.Clear();
+			foreach (KeyValuePair<int, object> pair in other.m_Values)
+			{
+				m_Values[pair.Key] = pair.Value;
+			}
+		}
 		public void SetTexture(int nameID, Texture value) => m_Values[nameID] = value;
 		public void SetTexture(string name, Texture value) => m_Values[Shader.PropertyToID(name)] = value;
 		public void SetBuffer(int nameID, ComputeBuffer value) => m_Values[nameID] = value;

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.RaycastHit: what a ray hit; with no physics running, the collider stays null (a miss).
+// Stand-in for the engine's UnityEngine.RaycastHit: what a physics query hit (collider null for a miss).
 namespace UnityEngine
 {
 	public struct RaycastHit
@@ -7,5 +7,8 @@ namespace UnityEngine
 		public Vector3 normal { get; set; }
 		public float distance { get; set; }
 		public Collider collider { get; set; }
+		public Transform transform => collider ? collider.transform : null;
+		public Rigidbody rigidbody => collider ? collider.attachedRigidbody : null;
+		public int colliderInstanceID => collider ? collider.GetInstanceID() : 0;
 	}
 }

@@ -13,5 +13,11 @@ namespace UnityEngine
 		}
 
 		public Bounds bounds { get; set; }
+
+		private readonly MaterialPropertyBlock m_PropertyBlock = new MaterialPropertyBlock();
+
+		public void GetPropertyBlock(MaterialPropertyBlock properties) => properties.CopyFrom(m_PropertyBlock);
+
+		public void SetPropertyBlock(MaterialPropertyBlock properties) => m_PropertyBlock.CopyFrom(properties);
 	}
 }
