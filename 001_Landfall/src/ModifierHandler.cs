@@ -34,7 +34,7 @@ public class ModifierHandler : MonoBehaviour
 			// Plateau rim noise is turned on only when the preset has noise strength.
 			if (selectedRoadWidthPreset.noiseStrength > 0f)
 			{
-				wg_SplineHeightmapModifierChunked.rimNoise = WG_SplineHeightmapModifierChunked.RIM_NOISE.RewrittenPlateauNoise;
+				wg_SplineHeightmapModifierChunked.rimNoise = WG_SplineHeightmapModifierChunked.RIM_NOISE.perlin;
 			}
 		}
 	}
