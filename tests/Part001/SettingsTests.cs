@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using UnityEngine;
+using UnityEngine.Audio;
 using Xunit;
 using Zorro.Settings;
 
@@ -112,6 +113,32 @@ public class SettingsTests : IDisposable
 		LevelDangerSetting danger = new LevelDangerSetting();
 		danger.Load(store);
 		Assert.Equal(OffOnMode.ON, danger.Value);
+	}
+
+	[Fact]
+	public void MasterVolumeIsSilencedOutOfFocusUnlessSoundsMayPlayWhenInactive()
+	{
+		SavingHandler handler = new SavingHandler();
+		AudioMixer mixer = new AudioMixer();
+		PlaySoundsWhenInactiveSetting playWhenInactive = new PlaySoundsWhenInactiveSetting();
+		playWhenInactive.Load(handler.saveLoad);
+		MasterVolumeSetting master = new MasterVolumeSetting(playWhenInactive, new AudioMixerGroup { audioMixer = mixer });
+		master.Load(handler.saveLoad);
+		master.SetValue(0.5f, handler, fromUI: true);
+		Assert.True(mixer.GetFloat("MasterVolume", out float volume));
+		Assert.Equal(-6.02f, volume, 2);
+		EngineLoop.SetFocus(false);
+		master.ApplyValue();
+		mixer.GetFloat("MasterVolume", out volume);
+		Assert.Equal(-6.02f, volume, 2);
+		playWhenInactive.SetValue(false, handler);
+		master.ApplyValue();
+		mixer.GetFloat("MasterVolume", out volume);
+		Assert.Equal(-80f, volume, 2);
+		EngineLoop.SetFocus(true);
+		master.ApplyValue();
+		mixer.GetFloat("MasterVolume", out volume);
+		Assert.Equal(-6.02f, volume, 2);
 	}
 
 	private class SaveSlotMarker

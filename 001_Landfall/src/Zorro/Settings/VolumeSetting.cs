@@ -27,7 +27,7 @@ public abstract class VolumeSetting : FloatSetting
 	{
 		if (mixerGroup != null && mixerGroup.audioMixer != null)
 		{
-			mixerGroup.audioMixer.SetFloat(GetParameterName(), Mathf.Log10(math.max(AppliedVolume, 0.0001f)) * 20f);
+			mixerGroup.audioMixer.SetFloat(GetParameterName(), Mathf.Log(math.max(AppliedVolume, 0.0001f), 10f) * 20f);
 		}
 	}
 

@@ -5,6 +5,11 @@ namespace UnityEngine.Localization.Tables
 	{
 		public string Key { get; set; }
 
+		public TableEntryReference(string key)
+		{
+			Key = key;
+		}
+
 		public static implicit operator TableEntryReference(string key)
 		{
 			return new TableEntryReference { Key = key };

@@ -5,9 +5,14 @@ namespace UnityEngine.Localization.Tables
 	{
 		public string TableCollectionName { get; set; }
 
+		public TableReference(string tableCollectionName)
+		{
+			TableCollectionName = tableCollectionName;
+		}
+
 		public static implicit operator TableReference(string tableCollectionName)
 		{
-			return new TableReference { TableCollectionName = tableCollectionName };
+			return new TableReference(tableCollectionName);
 		}
 	}
 }
