@@ -12,6 +12,8 @@ namespace Unity.Mathematics
 			value = BitConverter.HalfToUInt16Bits((Half)v);
 		}
 
+		public static explicit operator half(float v) => new half(v);
+
 		public static implicit operator float(half d)
 		{
 			return (float)BitConverter.UInt16BitsToHalf(d.value);
