@@ -31,7 +31,7 @@ public class RadiusGrassMask : GrassMask
     {
         // The distance is measured from the transform to the closest point of the chunk bounds, so
         // a chunk that only partly overlaps the circle is still processed.
-        return Vector3Extensions.Get2DDistance(transform.position, bounds.ClosestPoint(transform.position)) <= Radius * transform.localScale.x;
+        return Zorro.Core.Vector3Extensions.Get2DDistance(transform.position, bounds.ClosestPoint(transform.position)) <= Radius * transform.localScale.x;
     }
 
     public override void DrawGizmos(Transform transform)
