@@ -8,21 +8,7 @@ namespace UnityEngine.Splines
 		private readonly List<Spline> m_Splines = new List<Spline> { new Spline() };
 
 		/// <summary>The first spline.</summary>
-		public Spline Spline
-		{
-			get => m_Splines.Count > 0 ? m_Splines[0] : null;
-			set
-			{
-				if (m_Splines.Count > 0)
-				{
-					m_Splines[0] = value;
-				}
-				else
-				{
-					m_Splines.Add(value);
-				}
-			}
-		}
+		public Spline Spline => m_Splines.Count > 0 ? m_Splines[0] : null;
 
 		public IReadOnlyList<Spline> Splines => m_Splines;
 
