@@ -113,8 +113,6 @@ namespace UnityEngine
 				m_Storage.SubMeshes[index] = desc;
 			}
 
-			public SubMeshDescriptor GetSubMesh(int index) => m_Storage.SubMeshes[index];
-
 			/// <summary>One element per vertex of the stream; the same array on every call until the layout changes.</summary>
 			public NativeArray<T> GetVertexData<T>(int stream = 0) where T : struct
 			{

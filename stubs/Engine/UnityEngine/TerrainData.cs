@@ -21,10 +21,6 @@ namespace UnityEngine
 
 		public Vector3 size { get; set; }
 
-		public int detailWidth { get; private set; }
-		public int detailHeight { get; private set; }
-		public int detailResolutionPerPatch { get; private set; }
-
 		/// <summary>Writes heights[y, x] at (xBase + x, yBase + y); samples beyond the heightmap are dropped.</summary>
 		public void SetHeights(int xBase, int yBase, float[,] heights)
 		{
@@ -39,11 +35,9 @@ namespace UnityEngine
 			}
 		}
 
+		/// <summary>Detail (grass) layers are not kept.</summary>
 		public void SetDetailResolution(int detailResolution, int resolutionPerPatch)
 		{
-			detailWidth = detailResolution;
-			detailHeight = detailResolution;
-			detailResolutionPerPatch = resolutionPerPatch;
 		}
 	}
 }
