@@ -22,6 +22,8 @@ namespace UnityEngine.InputSystem
 
 		public ButtonControl enterKey => (ButtonControl)this["enter"];
 
+		public ButtonControl f1Key => (ButtonControl)this["f1"];
+
 		protected internal override void FinishSetup()
 		{
 			for (char c = 'a'; c <= 'z'; c++)
