@@ -61,10 +61,10 @@ namespace UnityEngine
 			Quit(0);
 		}
 
-		/// <summary>Raises quitting, sends OnApplicationQuit and stops the player loop with this exit code.</summary>
+		/// <summary>Raises quitting, sends OnApplicationQuit and stops the player loop with this exit code; ignored in the editor (EngineLoop.IsEditor), as the engine does.</summary>
 		public static void Quit(int exitCode)
 		{
-			if (EngineLoop.QuitRequested)
+			if (EngineLoop.QuitRequested || EngineLoop.IsEditor)
 			{
 				return;
 			}
