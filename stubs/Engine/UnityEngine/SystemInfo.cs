@@ -1,0 +1,8 @@
+// Stand-in for the engine's UnityEngine.SystemInfo: a machine with no graphics device, so no compute shaders.
+namespace UnityEngine
+{
+	public static class SystemInfo
+	{
+		public static bool supportsComputeShaders => false;
+	}
+}
