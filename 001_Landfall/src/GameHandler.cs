@@ -8,7 +8,9 @@ using Zorro.Core.CLI;
 /// The game's one global object, made at boot (GameBooter.ManualBoot) and kept across scene loads.
 /// It owns the settings (every reader goes through Instance.SettingsHandler), adds the game's pages
 /// to the debug console, and ticks the run's scene flow (HasteTransitioner) every frame.
+/// Its order is after LevelSelectionHandler's (5), which must run before it.
 /// </summary>
+[DefaultExecutionOrder(10)]
 public class GameHandler : MonoBehaviour
 {
 	public static GameHandler Instance { get; private set; }
