@@ -10,21 +10,23 @@ namespace Zorro.Settings;
 /// </summary>
 public class SettingsPage : DebugPage
 {
+	private readonly ScrollView scrollView;
+
 	public SettingsPage(List<Setting> settings, ISettingHandler settingHandler)
 	{
-		ScrollView scrollView = new ScrollView();
+		scrollView = new ScrollView();
 		Add(scrollView);
 		foreach (Setting setting in settings)
 		{
-			DrawSettings(scrollView, setting, settingHandler);
+			DrawSettings(setting, settingHandler);
 		}
 	}
 
-	private void DrawSettings(VisualElement parent, Setting setting, ISettingHandler settingHandler)
+	private void DrawSettings(Setting setting, ISettingHandler settingHandler)
 	{
 		SettingUI ui = setting.GetDebugUI(settingHandler);
 		ui.RegisterCallback<DetachFromPanelEvent>(evt => Callback(evt, ui));
-		parent.Add(ui);
+		scrollView.Add(ui);
 	}
 
 	private void Callback(DetachFromPanelEvent evt, SettingUI ui)
