@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
 using UnityEngine.Audio;
+using UnityEngine.UIElements;
 using Xunit;
 using Zorro.Settings;
 
@@ -139,6 +141,27 @@ public class SettingsTests : IDisposable
 		master.ApplyValue();
 		mixer.GetFloat("MasterVolume", out volume);
 		Assert.Equal(-6.02f, volume, 2);
+	}
+
+	[Fact]
+	public void DebugSettingsPageChangesAndSavesTheSettingsThroughTheirRows()
+	{
+		SavingHandler handler = new SavingHandler();
+		SmallShadowDistanceFactorSetting shadows = new SmallShadowDistanceFactorSetting();
+		LevelDangerSetting danger = new LevelDangerSetting();
+		shadows.Load(handler.saveLoad);
+		danger.Load(handler.saveLoad);
+		Zorro.Settings.SettingsPage page = new Zorro.Settings.SettingsPage(new List<Setting> { shadows, danger }, handler);
+		VisualElement rows = page[0];
+		((Slider)rows[0][0]).value = 0.5f;
+		((DropdownField)rows[1][0]).value = "OFF";
+		Assert.Equal(0.5f, shadows.Value);
+		Assert.Equal(OffOnMode.OFF, danger.Value);
+		ISettingsSaveLoad reread = new DefaultSettingsSaveLoad();
+		Assert.True(reread.TryLoadFloat(typeof(SmallShadowDistanceFactorSetting), out float factor));
+		Assert.Equal(0.5f, factor);
+		Assert.True(reread.TryLoadInt(typeof(LevelDangerSetting), out int mode));
+		Assert.Equal((int)OffOnMode.OFF, mode);
 	}
 
 	private class SaveSlotMarker
