@@ -11,6 +11,7 @@ namespace UnityEngine
 		AnchoredPositionX = 2,
 		AnchoredPositionY = 4,
 		AnchoredPosition = 6,
+		Anchors = 3840,
 		SizeDeltaX = 4096,
 		SizeDeltaY = 8192,
 		SizeDelta = 12288

@@ -7,10 +7,21 @@ namespace UnityEngine.UI
 {
 	public class Slider : Selectable
 	{
+		public enum Direction
+		{
+			LeftToRight,
+			RightToLeft,
+			BottomToTop,
+			TopToBottom
+		}
+
 		[Serializable]
 		public class SliderEvent : UnityEvent<float>
 		{
 		}
+
+		[SerializeField]
+		private Direction m_Direction;
 
 		[SerializeField]
 		private float m_MinValue;
@@ -26,6 +37,12 @@ namespace UnityEngine.UI
 
 		[SerializeField]
 		private SliderEvent m_OnValueChanged = new SliderEvent();
+
+		public Direction direction
+		{
+			get => m_Direction;
+			set => m_Direction = value;
+		}
 
 		public float minValue
 		{
@@ -99,8 +116,9 @@ namespace UnityEngine.UI
 		}
 
 		/// <summary>
-		/// Left and right move the value by a step (a tenth of the range, or 1 for whole numbers); other
-		/// directions, or a slider that is not interactable, navigate as any Selectable.
+		/// A move along the slider's own axis steps the value (a tenth of the range, or 1 for whole
+		/// numbers) toward the end it points at; other moves, or a slider that is not interactable,
+		/// navigate as any Selectable.
 		/// </summary>
 		public override void OnMove(AxisEventData eventData)
 		{
@@ -109,13 +127,18 @@ namespace UnityEngine.UI
 				base.OnMove(eventData);
 				return;
 			}
+			bool horizontal = m_Direction == Direction.LeftToRight || m_Direction == Direction.RightToLeft;
+			bool inverted = m_Direction == Direction.RightToLeft || m_Direction == Direction.TopToBottom;
+			float step = inverted ? -stepSize : stepSize;
 			switch (eventData.moveDir)
 			{
-				case MoveDirection.Left:
-					Set(value - stepSize);
+				case MoveDirection.Left when horizontal:
+				case MoveDirection.Down when !horizontal:
+					Set(value - step);
 					break;
-				case MoveDirection.Right:
-					Set(value + stepSize);
+				case MoveDirection.Right when horizontal:
+				case MoveDirection.Up when !horizontal:
+					Set(value + step);
 					break;
 				default:
 					base.OnMove(eventData);
