@@ -1,6 +1,9 @@
+using TMPro;
 using UnityEngine;
 using UnityEngine.InputSystem;
+using UnityEngine.UI;
 using Xunit;
+using Zorro.ControllerSupport;
 using Zorro.ControllerSupport.Glyphs;
 
 namespace Tests.Part008
@@ -59,6 +62,67 @@ namespace Tests.Part008
 			InputAction confirm = new InputAction("Confirm", InputActionType.Button, "<Gamepad>/buttonSouth");
 			Assert.True(m_database.TryGetGlyphForInputAction(confirm, out Sprite fromControl));
 			Assert.Same(m_cross, fromControl);
+		}
+	
+		[Fact]
+		public void IconShowsTheBracketedKeyForMouseAndKeyboardAndTheGlyphOnceTheGamepadIsUsed()
+		{
+			EngineLoop.RegisterResource("GlyphDatabase", m_database);
+			InputActionAsset asset = ScriptableObject.CreateInstance<InputActionAsset>();
+			InputAction interact = asset.AddActionMap("Player").AddAction("Interact", InputActionType.Button);
+			interact.AddBinding("<Keyboard>/q", groups: "Keyboard&Mouse");
+			interact.AddBinding("<Gamepad>/buttonSouth", groups: "Gamepad");
+			InputSystem.actions = asset;
+			asset.Enable();
+			PlayerInput player = InputHandler.Instance.PlayerInput;
+			player.actions = asset;
+			player.SwitchCurrentControlScheme("Keyboard&Mouse");
+			EngineLoop.RunFrame();
+
+			GameObject root = new GameObject("glyph");
+			root.SetActive(false);
+			Image icon = new GameObject("icon").AddComponent<Image>();
+			TextMeshProUGUI text = new GameObject("text").AddComponent<TextMeshProUGUI>();
+			icon.transform.SetParent(root.transform);
+			text.transform.SetParent(root.transform);
+			GlyphIcon_UI glyph = root.AddComponent<GlyphIcon_UI>();
+			glyph.ActionReference = InputActionReference.Create(interact);
+			glyph.icon = icon;
+			glyph.backupText = text;
+			root.SetActive(true);
+
+			Assert.Equal("[Q]", text.text);
+			Assert.True(text.gameObject.activeSelf);
+			Assert.False(icon.gameObject.activeSelf);
+
+			Pad.buttonSouth.Press();
+			EngineLoop.RunFrame();
+			Assert.Equal(InputScheme.Gamepad, InputHandler.GetCurrentUsedInputScheme());
+			Assert.Same(m_cross, icon.sprite);
+			Assert.True(icon.gameObject.activeSelf);
+			Assert.False(text.gameObject.activeSelf);
+		}
+
+		[Fact]
+		public void GamepadIconMatchesTheGamepadTypeAndHidesForMouseAndKeyboard()
+		{
+			GameObject go = new GameObject("icons");
+			Image xbox = new GameObject("xbox").AddComponent<Image>();
+			Image dualSense = new GameObject("dualsense").AddComponent<Image>();
+			GamepadTypeIconSelector selector = go.AddComponent<GamepadTypeIconSelector>();
+			selector.m_icons = new[]
+			{
+				new GamepadTypeIconSelector.GamepadIcon { Gamepad = GamepadType.Xbox, Icon = xbox },
+				new GamepadTypeIconSelector.GamepadIcon { Gamepad = GamepadType.Dualsense, Icon = dualSense }
+			};
+			EngineLoop.RunFrame();
+			Assert.True(dualSense.enabled);
+			Assert.False(xbox.enabled);
+
+			InputHandler.Instance.PlayerInput.SwitchCurrentControlScheme("Keyboard&Mouse");
+			EngineLoop.RunFrame();
+			Assert.False(dualSense.enabled);
+			Assert.False(xbox.enabled);
 		}
 	}
 }

@@ -48,11 +48,17 @@ namespace UnityEngine.InputSystem
 			s_AllActivePlayers.Remove(this);
 		}
 
+		/// <summary>
+		/// Pairs the devices and masks the player's actions to the scheme's binding group (named as the
+		/// scheme).
+		/// </summary>
 		public bool SwitchCurrentControlScheme(string controlScheme, params InputDevice[] devices)
 		{
 			currentControlScheme = controlScheme;
 			m_Devices.Clear();
 			m_Devices.AddRange(devices);
+			if (m_Actions != null)
+				m_Actions.bindingMask = InputBinding.MaskByGroup(controlScheme);
 			return true;
 		}
 
