@@ -1,5 +1,7 @@
 using UnityEngine;
+using UnityEngine.InputSystem;
 using Xunit;
+using Zorro.ControllerSupport;
 using Zorro.ControllerSupport.Rumble;
 
 namespace Tests.Part008
@@ -39,6 +41,25 @@ namespace Tests.Part008
 			Assert.False(baseInstance.registered);
 			Assert.Equal(0f, Pad.lowFrequencyMotorSpeed);
 			Assert.Equal(0f, Pad.highFrequencyMotorSpeed);
+		}
+	
+		[Fact]
+		public void SwitchingGamepadsStopsTheOldOneAndARepeatedRegistrationIsIgnored()
+		{
+			RumbleInstance instance = Clip(10, RumbleClip.Mode.Max, 0.5f, 5f).Play();
+			Assert.Same(instance, RumbleHandler.RegisterInstance(instance));
+			EngineLoop.RunFrame();
+			Assert.Equal(0.5f, Pad.lowFrequencyMotorSpeed, 3);
+
+			Gamepad second = InputSystem.AddDevice<Gamepad>();
+			InputHandler.Instance.PlayerInput.SwitchCurrentControlScheme("Gamepad", second);
+			EngineLoop.RunFrame();
+			Assert.Equal(0f, Pad.lowFrequencyMotorSpeed);
+			Assert.Equal(0.5f, second.lowFrequencyMotorSpeed, 3);
+
+			RumbleHandler.UnregisterInstance(instance);
+			EngineLoop.RunFrame();
+			Assert.Equal(0f, second.lowFrequencyMotorSpeed);
 		}
 	}
 }
