@@ -8,14 +8,38 @@ using Zorro.Core.CLI;
 
 /// <summary>
 /// Does what the engine does when play begins at scene 0, as in the editor: puts the boot scene's
-/// BootScreen and the debug console (DebugUIHandler) on GameObjects and runs frames. Once the boot has made the GameHandler, each line
-/// read from standard input goes to the game's console as if typed there, one at a time. Ends at
-/// the end of input (after the last command has finished) or when the game quits.
+/// BootScreen and the debug console (DebugUIHandler) on GameObjects and runs frames. Once the boot
+/// has made the GameHandler, each line read from standard input goes to the game's console as if
+/// typed there, one at a time, during a frame (as the engine hands over typed text). Ends at the
+/// end of input (after the last command has finished) or when the game quits.
 /// Usage: Start [data folder]; the folder (default ./gamedata, or $GAME_DATA) holds the saves and
 /// the settings file.
 /// </summary>
 internal static class Program
 {
+	/// <summary>
+	/// The engine's side of typing in the console: hands one typed line at a time to the console,
+	/// the next once the previous command has finished.
+	/// </summary>
+	private sealed class TypedInput : MonoBehaviour
+	{
+		public BlockingCollection<string> lines;
+
+		public Task<bool> command;
+
+		public bool Idle => command == null || command.IsCompleted;
+
+		private void Update()
+		{
+			if (GameHandler.Instance == null || !Idle || !lines.TryTake(out string typed))
+			{
+				return;
+			}
+			Console.WriteLine("> " + typed);
+			command = ConsoleHandler.ProcessCommand(typed);
+		}
+	}
+
 	private static int Main(string[] args)
 	{
 		string dataPath = (args.Length > 0) ? args[0] : (Environment.GetEnvironmentVariable("GAME_DATA") ?? Path.Combine(Environment.CurrentDirectory, "gamedata"));
@@ -38,34 +62,30 @@ internal static class Program
 		});
 		reader.IsBackground = true;
 		reader.Start();
-		Task<bool> command = null;
-		int frames = 0;
+		GameObject keyboard = new GameObject("TypedInput");
+		UnityEngine.Object.DontDestroyOnLoad(keyboard);
+		TypedInput input = keyboard.AddComponent<TypedInput>();
+		input.lines = lines;
 		while (!EngineLoop.QuitRequested)
 		{
 			EngineLoop.RunFrame();
-			frames++;
 			if (GameHandler.Instance == null)
 			{
-				if (frames > 10000)
+				if (EngineLoop.FramesRun > 10000)
 				{
 					Console.Error.WriteLine("The boot did not finish.");
 					return 1;
 				}
 				continue;
 			}
-			if (command != null && !command.IsCompleted)
+			if (input.Idle && lines.Count == 0)
 			{
-				continue;
-			}
-			command = null;
-			if (lines.TryTake(out string typed, 10))
-			{
-				Console.WriteLine("> " + typed);
-				command = ConsoleHandler.ProcessCommand(typed);
-			}
-			else if (lines.IsCompleted)
-			{
-				break;
+				if (lines.IsCompleted)
+				{
+					break;
+				}
+				// Waiting for the player to type: frames go on at about the engine's pace.
+				Thread.Sleep(10);
 			}
 		}
 		return EngineLoop.ExitCode;
