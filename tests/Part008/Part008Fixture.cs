@@ -14,6 +14,7 @@ namespace Tests.Part008
 
 		protected Part008Fixture(string gamepadName = null)
 		{
+			ClearInput();
 			EngineLoop.Reset();
 			Pad = InputSystem.AddDevice<Gamepad>(gamepadName);
 			InputHandler.Instance.PlayerInput.SwitchCurrentControlScheme("Gamepad", Pad);
@@ -21,11 +22,16 @@ namespace Tests.Part008
 
 		public virtual void Dispose()
 		{
+			ClearInput();
+			EngineLoop.Reset();
+		}
+
+		private static void ClearInput()
+		{
 			foreach (InputDevice device in InputSystem.devices)
 				InputSystem.RemoveDevice(device);
 			InputSystem.actions?.Disable();
 			InputSystem.actions = null;
-			EngineLoop.Reset();
 		}
 	}
 }
