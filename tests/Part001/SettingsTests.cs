@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
+using UnityEngine.Audio;
+using UnityEngine.UIElements;
 using Xunit;
 using Zorro.Settings;
 
@@ -112,6 +115,53 @@ public class SettingsTests : IDisposable
 		LevelDangerSetting danger = new LevelDangerSetting();
 		danger.Load(store);
 		Assert.Equal(OffOnMode.ON, danger.Value);
+	}
+
+	[Fact]
+	public void MasterVolumeIsSilencedOutOfFocusUnlessSoundsMayPlayWhenInactive()
+	{
+		SavingHandler handler = new SavingHandler();
+		AudioMixer mixer = new AudioMixer();
+		PlaySoundsWhenInactiveSetting playWhenInactive = new PlaySoundsWhenInactiveSetting();
+		playWhenInactive.Load(handler.saveLoad);
+		MasterVolumeSetting master = new MasterVolumeSetting(playWhenInactive, new AudioMixerGroup { audioMixer = mixer });
+		master.Load(handler.saveLoad);
+		master.SetValue(0.5f, handler, fromUI: true);
+		Assert.True(mixer.GetFloat("MasterVolume", out float volume));
+		Assert.Equal(-6.02f, volume, 2);
+		EngineLoop.SetFocus(false);
+		master.ApplyValue();
+		mixer.GetFloat("MasterVolume", out volume);
+		Assert.Equal(-6.02f, volume, 2);
+		playWhenInactive.SetValue(false, handler);
+		master.ApplyValue();
+		mixer.GetFloat("MasterVolume", out volume);
+		Assert.Equal(-80f, volume, 2);
+		EngineLoop.SetFocus(true);
+		master.ApplyValue();
+		mixer.GetFloat("MasterVolume", out volume);
+		Assert.Equal(-6.02f, volume, 2);
+	}
+
+	[Fact]
+	public void DebugSettingsPageChangesAndSavesTheSettingsThroughTheirRows()
+	{
+		SavingHandler handler = new SavingHandler();
+		SmallShadowDistanceFactorSetting shadows = new SmallShadowDistanceFactorSetting();
+		LevelDangerSetting danger = new LevelDangerSetting();
+		shadows.Load(handler.saveLoad);
+		danger.Load(handler.saveLoad);
+		Zorro.Settings.SettingsPage page = new Zorro.Settings.SettingsPage(new List<Setting> { shadows, danger }, handler);
+		VisualElement rows = page[0];
+		((Slider)rows[0][0]).value = 0.5f;
+		((DropdownField)rows[1][0]).value = "OFF";
+		Assert.Equal(0.5f, shadows.Value);
+		Assert.Equal(OffOnMode.OFF, danger.Value);
+		ISettingsSaveLoad reread = new DefaultSettingsSaveLoad();
+		Assert.True(reread.TryLoadFloat(typeof(SmallShadowDistanceFactorSetting), out float factor));
+		Assert.Equal(0.5f, factor);
+		Assert.True(reread.TryLoadInt(typeof(LevelDangerSetting), out int mode));
+		Assert.Equal((int)OffOnMode.OFF, mode);
 	}
 
 	private class SaveSlotMarker
