@@ -558,7 +558,7 @@ public class PlayerCharacter : MonoBehaviour
         refs.movement.EnableMode();
         refs.slowMovement.DisableMode();
         refs.animationHandler.SetConfidence(RunHandler.GetRunProgressClamped());
-        SFX_Run.instance.PlayPortalExit(refs.rig.transform, play: true);
+        SFX_Run.instance.PlayPortalExit(refs.rig.transform, follow: true);
     }
 
     public void RestartPlayer_Launch(float minVel = 0f)
