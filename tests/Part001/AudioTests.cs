@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using Landfall.Haste.Music;
 using Xunit;
 
 namespace Tests.Part001;
@@ -40,5 +41,44 @@ public class AudioTests : IDisposable
 		// The finished source is reused.
 		Assert.Single(player.GetComponentsInChildren<AudioSource>());
 		Assert.True(source.isPlaying);
+	}
+
+	[Fact]
+	public void MusicCrossfadesToTheNewPlaylistKeepsItsPlaceBetweenTracksAndFadesOut()
+	{
+		MusicPlayer music = new GameObject("Music").AddComponent<MusicPlayer>();
+		MusicPlaylist menu = ScriptableObject.CreateInstance<MusicPlaylist>();
+		menu.tracks = new[] { new MusicPlaylist.MusicPlaylistTrack { clip = new AudioClip { length = 100f } } };
+		MusicPlaylist level = ScriptableObject.CreateInstance<MusicPlaylist>();
+		level.tracks = new[]
+		{
+			new MusicPlaylist.MusicPlaylistTrack { clip = new AudioClip { length = 60f }, volume = 0.5f },
+			new MusicPlaylist.MusicPlaylistTrack { clip = new AudioClip { length = 120f } }
+		};
+		EngineLoop.RunFrame();
+		AudioSource[] sources = music.GetComponents<AudioSource>();
+
+		music.ChangePlaylist(menu);
+		EngineLoop.RunForSeconds(2f);
+		music.ChangePlaylist(level, 0);
+		EngineLoop.RunForSeconds(10f);
+		Assert.Same(level, music.currentlyPlaying.playlist);
+		AudioSource playing = Array.Find(sources, s => s.isPlaying);
+		Assert.Same(level.tracks[0].clip, playing.clip);
+		Assert.Equal(0.5f, playing.volume, 3);
+		Assert.Single(sources, s => s.isPlaying);
+
+		// The louder layer of the same music starts at the same place (a sixth in).
+		music.ChangePlaylist(level, 1);
+		AudioSource layer = Array.Find(sources, s => s.clip == level.tracks[1].clip);
+		Assert.Equal(20f, layer.time, 0);
+		EngineLoop.RunForSeconds(2f);
+
+		music.FadeOutCurrentMusic(1f);
+		EngineLoop.RunForSeconds(0.5f);
+		Assert.InRange(layer.volume, 0.01f, 0.99f);
+		EngineLoop.RunForSeconds(1f);
+		Assert.All(sources, s => Assert.False(s.isPlaying));
+		Assert.Null(music.currentlyPlaying.playlist);
 	}
 }
