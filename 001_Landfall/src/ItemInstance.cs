@@ -465,7 +465,7 @@ public class ItemInstance : MonoBehaviour
 	{
 		string text = "";
 		ItemInstanceExpiration component = GetComponent<ItemInstanceExpiration>();
-		if (component != null && component.expirationType == ItemInstanceExpiration.ExpirationType.LimitedTimesUsed)
+		if (component != null && component.expirationType == ItemInstanceExpiration.ItemExpirationType.NrOfLevels)
 		{
 			text = text + UnityEngine.Localization.Settings.LocalizationSettings.StringDatabase.GetLocalizedString("Items", "NumberOfLevels_Plural_TriggerDescription", new List<object> { component }) + ":\n";
 		}

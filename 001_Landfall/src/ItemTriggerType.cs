@@ -17,5 +17,6 @@ public enum ItemTriggerType
 	EnterRunningLevel,
 	OnDie,
 	ContiniousTriggered,
-	OnBoostRing
+	OnBoostRing,
+	Triggered
 }

@@ -4,5 +4,6 @@ public enum MovementType
 	/// Fast is 0 and is the default.
 	/// </summary>
 	Fast,
-	Slow
+	Slow,
+	Normal = Fast
 }

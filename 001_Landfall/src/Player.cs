@@ -495,7 +495,7 @@ public class Player : MonoBehaviour
 	{
 		// Pickups go to temporaryResource with no resourceChangedAction and no stat. Other sources
 		// go straight to resource, and the stat cast drops the fraction (2.7 counts as 2).
-		if (source == EffectSource.Pickup)
+		if (source == EffectSource.Coin)
 		{
 			data.temporaryResource += amount * stats.sparkMultiplier.GetValue();
 			Action pickUpCoinAction = this.pickUpCoinAction;

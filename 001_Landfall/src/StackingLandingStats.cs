@@ -29,7 +29,7 @@ public class StackingLandingStats : SpecialItemEffect
     public void DoTrigger()
     {
         var stacks = item.GetEntry<LandingStacksEntry>();
-        if (item.player.character.data.landingType == PropType.Land)
+        if (item.player.character.data.landingType == (int)LandingType.Perfect)
         {
             HelperFunctions.AddStatEffects(item.player, variableType, amount, this);
             stacks.Value += 1;

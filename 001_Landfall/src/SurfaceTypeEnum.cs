@@ -7,5 +7,6 @@ public enum SurfaceTypeEnum
 	Water,
 	Metal,
 	Rock,
-	Wood
+	Wood,
+	Normal = Ground
 }
