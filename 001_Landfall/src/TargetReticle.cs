@@ -81,7 +81,7 @@ public class TargetReticle : MonoBehaviour
 		followTarget = null;
 		if (Vector3.Distance(pos, base.transform.position) < lerpDistanceThreshold)
 		{
-			base.transform.position = FRILerp.Lerp(base.transform.position, pos, lerpSpeed, affectY: true);
+			base.transform.position = FRILerp.Lerp(base.transform.position, pos, lerpSpeed, useTimeScale: true);
 		}
 		else
 		{
