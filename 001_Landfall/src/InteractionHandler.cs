@@ -49,7 +49,7 @@ public class InteractionHandler
 	private void ShowInteraction(Interaction interaction, InteractionCameraRig cameraRig, Action onComplete)
 	{
 		m_onComplete = onComplete;
-		FactSystem.AddToFact(new Fact("played_" + interaction.name));
+		FactSystem.AddToFact(new Fact("played_" + interaction.name), 1f);
 		InteractionPlayer interactionPlayer = UnityEngine.Object.FindAnyObjectByType<InteractionPlayer>();
 		if (interactionPlayer == null)
 		{

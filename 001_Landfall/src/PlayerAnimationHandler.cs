@@ -264,7 +264,7 @@ public class PlayerAnimationHandler : MonoBehaviour
                 if (this.player.data.mostlyGroundedFor > 0.5f && UnityEngine.Random.value < Mathf.Lerp(0.05f, 0.9f, this._vocalTriggerCounter / 5f))
                 {
                     this._vocalTriggerCounter = 0f;
-                    PlayerVocalSFX.SoundEffectType sfxType = (this.player.data.jumpType >= 2) ? PlayerVocalSFX.SoundEffectType.JumpMiddle : PlayerVocalSFX.SoundEffectType.JumpLow;
+                    PlayerVocalSFX.SoundEffectType sfxType = (this.player.data.jumpType >= 2) ? PlayerVocalSFX.SoundEffectType.BigJumping : PlayerVocalSFX.SoundEffectType.Jumping;
                     PlayerVocalSFX.Instance.PlayVocal(sfxType, PlayerVocalSFX.Priority.Mid, 0f);
                 }
             }

@@ -319,7 +319,7 @@ public class ShopItemHandler : Singleton<ShopItemHandler>
 		item.IsBought = true;
 		item.IsUnlocked = true;
 		HasteStats.AddStat(HasteStatType.STAT_SPARKS_SPENT, price);
-		if (HasteStats.CheckAchievementEval(Achievements.ACH_SPENDER, 0))
+		if (HasteStats.CheckAchievementEval(Achievements.ACH_SPENDER, 0, false))
 		{
 			AchievementHandler.Unlock(Achievements.ACH_SPENDER);
 		}
@@ -329,7 +329,7 @@ public class ShopItemHandler : Singleton<ShopItemHandler>
 		}
 		if ((int)FactSystem.GetFact(new Fact("tutorial_finished")) == 1 && GM_Shop.instance.isInTutorial)
 		{
-			MonoFunctions.DelayCall(GM_Shop.instance.TriggerTutorial3);
+			MonoFunctions.DelayCall(GM_Shop.instance.TriggerTutorial3, 0f);
 			Singleton<TutorialPopUpHandler>.Instance.CloseCurrentPopUp();
 		}
 	}

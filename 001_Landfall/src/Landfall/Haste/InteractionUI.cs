@@ -125,15 +125,15 @@ namespace Landfall.Haste
 				// appear instantly; every other portrait starts hidden.
 				if (interactionCharacter != null && characterSprite.Key == interactionCharacter.CharacterSprite)
 				{
-					characterSprite.Value.transform.GetComponentInParent<InteractionCharacterUI>(includeInactive: true).SetDisplaying(active: true, instant: true);
+					characterSprite.Value.transform.GetComponentInParent<InteractionCharacterUI>(includeInactive: true).SetDisplaying(true, true);
 				}
 				else if (characterSprite.Key == Courier.CharacterSprite)
 				{
-					characterSprite.Value.transform.GetComponentInParent<InteractionCharacterUI>(includeInactive: true).SetDisplaying(active: true, instant: true);
+					characterSprite.Value.transform.GetComponentInParent<InteractionCharacterUI>(includeInactive: true).SetDisplaying(true, true);
 				}
 				else
 				{
-					characterSprite.Value.transform.GetComponentInParent<InteractionCharacterUI>(includeInactive: true).SetDisplaying(active: false, instant: true);
+					characterSprite.Value.transform.GetComponentInParent<InteractionCharacterUI>(includeInactive: true).SetDisplaying(false, true);
 				}
 				Debug.Log("Registered sprite: " + characterSprite.Key?.ToString() + " to image: " + characterSprite.Value.name, characterSprite.Value);
 			}
@@ -168,19 +168,19 @@ namespace Landfall.Haste
 			}
 			if (m_currentCharacterUI != null)
 			{
-				m_currentCharacterUI.Active(active: false);
+				m_currentCharacterUI.Active(false);
 			}
 			// A different non-Courier speaker replaces the previous one, which slides out. Courier
 			// lines leave it on screen.
 			if (m_lastNonCourierSpeaker.IsSome && character != Courier && m_lastNonCourierSpeaker.Value.section != character)
 			{
-				m_lastNonCourierSpeaker.Value.sectionUi.SetDisplaying(active: false, instant: false);
+				m_lastNonCourierSpeaker.Value.sectionUi.SetDisplaying(false, false);
 			}
 			if (m_characterSprites.TryGetValue(character.CharacterSprite, out var value))
 			{
 				m_currentCharacterUI = value.transform.parent.GetComponent<InteractionCharacterUI>();
-				m_currentCharacterUI.SetDisplaying(active: true, instant: false);
-				m_currentCharacterUI.Active(active: true);
+				m_currentCharacterUI.SetDisplaying(true, false);
+				m_currentCharacterUI.Active(true);
 				InteractionCharacterFacialHolder componentInChildren = value.GetComponentInChildren<InteractionCharacterFacialHolder>();
 				if (componentInChildren != null)
 				{
@@ -243,7 +243,7 @@ namespace Landfall.Haste
 		{
 			if (m_currentCharacterUI != null)
 			{
-				m_currentCharacterUI.Active(active: false);
+				m_currentCharacterUI.Active(false);
 			}
 			foreach (KeyValuePair<Sprite, Image> characterSprite in m_characterSprites)
 			{
@@ -311,7 +311,7 @@ namespace Landfall.Haste
 		{
 			if (m_characterSprites.TryGetValue(character.CharacterSprite, out var value))
 			{
-				value.transform.parent.GetComponent<InteractionCharacterUI>().SetDisplaying(active: false, instant: false);
+				value.transform.parent.GetComponent<InteractionCharacterUI>().SetDisplaying(false, false);
 			}
 		}
 

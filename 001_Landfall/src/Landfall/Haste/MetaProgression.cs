@@ -271,13 +271,13 @@ public class MetaProgression : SingletonAsset<MetaProgression>
 		switch (kind)
 		{
 		case AbilityKind.Grapple:
-			Singleton<TutorialPopUpHandler>.Instance.TriggerPopUp(TutorialType.Ability_Grapple, triggerOnlyInGroup: false);
+			Singleton<TutorialPopUpHandler>.Instance.TriggerPopUp(TutorialType.Ability_Grapple);
 			break;
 		case AbilityKind.Fly:
-			Singleton<TutorialPopUpHandler>.Instance.TriggerPopUp(TutorialType.Ability_Fly, triggerOnlyInGroup: false);
+			Singleton<TutorialPopUpHandler>.Instance.TriggerPopUp(TutorialType.Ability_Fly);
 			break;
 		case AbilityKind.Slomo:
-			Singleton<TutorialPopUpHandler>.Instance.TriggerPopUp(TutorialType.Ability_Slomo, triggerOnlyInGroup: false);
+			Singleton<TutorialPopUpHandler>.Instance.TriggerPopUp(TutorialType.Ability_Slomo);
 			break;
 		}
 		// Saves right away so the chosen ability persists even when it is not unlocked.

@@ -40,7 +40,8 @@ public static class SkinManager
     {
         Locked,
         Unlocked,
-        Purchased
+        Purchased,
+        Equipped
     }
 
     /// <summary>
