@@ -8,6 +8,15 @@ namespace UnityEngine
 		private readonly Dictionary<int, object> m_Values = new Dictionary<int, object>();
 
 		public void Clear() => m_Values.Clear();
+
+		internal void CopyFrom(MaterialPropertyBlock other)
+		{
+			if (other == this)
+				return;
+			m_Values.Clear();
+			foreach (KeyValuePair<int, object> pair in other.m_Values)
+				m_Values[pair.Key] = pair.Value;
+		}
 		public void SetTexture(int nameID, Texture value) => m_Values[nameID] = value;
 		public void SetTexture(string name, Texture value) => m_Values[Shader.PropertyToID(name)] = value;
 		public void SetBuffer(int nameID, ComputeBuffer value) => m_Values[nameID] = value;

@@ -1,16 +1,56 @@
-// Stand-in for the engine's UnityEngine.Renderer: the materials a GameObject is drawn with; nothing is drawn.
+// Stand-in for the engine's UnityEngine.Renderer: the materials a GameObject is drawn with and its property block; nothing is drawn.
+using System.Collections.Generic;
+
 namespace UnityEngine
 {
 	public class Renderer : Component
 	{
+		private Material[] m_Materials = new Material[0];
+
+		private readonly MaterialPropertyBlock m_PropertyBlock = new MaterialPropertyBlock();
+
 		public bool enabled { get; set; } = true;
-		public Material sharedMaterial { get; set; }
+
+		public Material sharedMaterial
+		{
+			get => m_Materials.Length > 0 ? m_Materials[0] : null;
+			set
+			{
+				if (m_Materials.Length == 0)
+					m_Materials = new Material[1];
+				m_Materials[0] = value;
+			}
+		}
 
 		public Material material
 		{
 			get => sharedMaterial;
 			set => sharedMaterial = value;
 		}
+
+		/// <summary>
+		/// A copy of the material list; setting it replaces the list.
+		/// </summary>
+		public Material[] sharedMaterials
+		{
+			get => (Material[])m_Materials.Clone();
+			set => m_Materials = value == null ? new Material[0] : (Material[])value.Clone();
+		}
+
+		public Material[] materials
+		{
+			get => sharedMaterials;
+			set => sharedMaterials = value;
+		}
+
+		public void SetMaterials(List<Material> materials) => sharedMaterials = materials.ToArray();
+
+		/// <summary>
+		/// Copies the renderer's property values into properties.
+		/// </summary>
+		public void GetPropertyBlock(MaterialPropertyBlock properties) => properties.CopyFrom(m_PropertyBlock);
+
+		public void SetPropertyBlock(MaterialPropertyBlock properties) => m_PropertyBlock.CopyFrom(properties);
 
 		public Bounds bounds { get; set; }
 	}
