@@ -1,5 +1,4 @@
 using Landfall.Haste;
-using Landfall.Haste.Audio;
 using System;
 using System.Collections.Generic;
 using TMPro;
