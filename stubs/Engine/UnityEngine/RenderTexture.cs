@@ -1,4 +1,6 @@
-// Stand-in for the engine's UnityEngine.RenderTexture: a GPU render target; only its size is kept.
+// Stand-in for the engine's UnityEngine.RenderTexture: a GPU render target; only its size and format are kept, and which one is active.
+using UnityEngine.Experimental.Rendering;
+
 namespace UnityEngine
 {
 	public class RenderTexture : Texture
@@ -11,6 +13,18 @@ namespace UnityEngine
 			this.height = height;
 			this.depth = depth;
 		}
+
+		public RenderTexture(int width, int height, int depth, GraphicsFormat format) : this(width, height, depth)
+		{
+			graphicsFormat = format;
+		}
+
+		public GraphicsFormat graphicsFormat { get; set; }
+
+		/// <summary>
+		/// The render target drawn into (null: the screen).
+		/// </summary>
+		public static RenderTexture active { get; set; }
 
 		public bool Create() => true;
 
