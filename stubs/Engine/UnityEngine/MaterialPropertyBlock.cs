@@ -17,6 +17,13 @@ namespace UnityEngine
 			{
 				m_Values[pair.Key] = pair.Value;
 			}
+		internal void CopyFrom(MaterialPropertyBlock other)
+		{
+			if (other == this)
+				return;
+			m_Values.Clear();
+			foreach (KeyValuePair<int, object> pair in other.m_Values)
+				m_Values[pair.Key] = pair.Value;
 		}
 		public void SetTexture(int nameID, Texture value) => m_Values[nameID] = value;
 		public void SetTexture(string name, Texture value) => m_Values[Shader.PropertyToID(name)] = value;
