@@ -296,7 +296,11 @@ public class SplineGenerator : MonoBehaviour
 		Spline road = Generator.Generate(generator.GetFirstSplineKey().spline.Spline, toChooseFrom, config.GetLength(), config.random);
 		GameObject holder = new GameObject("Spline");
 		holder.transform.SetParent(base.transform, false);
-		holder.AddComponent<SplineContainer>().Spline = road;
+		Spline container = holder.AddComponent<SplineContainer>().Spline;
+		foreach (BezierKnot knot in road)
+		{
+			container.Add(knot);
+		}
 		spline = holder.AddComponent<SplineKey>();
 		FinalizeSpline();
 	}

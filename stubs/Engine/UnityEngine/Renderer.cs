@@ -53,11 +53,5 @@ namespace UnityEngine
 		public void SetPropertyBlock(MaterialPropertyBlock properties) => m_PropertyBlock.CopyFrom(properties);
 
 		public Bounds bounds { get; set; }
-
-		private readonly MaterialPropertyBlock m_PropertyBlock = new MaterialPropertyBlock();
-
-		public void GetPropertyBlock(MaterialPropertyBlock properties) => properties.CopyFrom(m_PropertyBlock);
-
-		public void SetPropertyBlock(MaterialPropertyBlock properties) => m_PropertyBlock.CopyFrom(properties);
 	}
 }
