@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Landfall.Core.Modifiers;
-using Landfall.WorldGenerator;
 using Landfall.Haste.Music;
 using Unity.Mathematics;
 using UnityEngine;
