@@ -138,7 +138,7 @@ public class CameraMovement : MonoBehaviour
 			velocityChange.y *= 1.5f;
 		}
 		wobbleVel += -velocityChange * wobble;
-		wobbleVel = FRILerp.Lerp(wobbleVel, (0f - wobblePos) * spring, drag);
+		wobbleVel = FRILerp.Lerp(wobbleVel, -wobblePos * spring, drag);
 		wobblePos += wobbleVel * Time.deltaTime;
 		Vector3 cameraPosition = position + offset + wobblePos;
 		base.transform.position = cameraPosition;

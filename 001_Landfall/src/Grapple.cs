@@ -145,7 +145,7 @@ public class Grapple : MonoBehaviour
 		{
 			reticle.Target(hit.point, 25, 60);
 			if (player.character.input.abilityIsPressed &&
-				player.character.data.movementType == CharacterData.MovementType.Running)
+				player.character.data.movementType == MovementType.Fast)
 			{
 				Activate();
 				player.character.UseEnergy(EnergyUse);

@@ -20,7 +20,7 @@ public class VFX_Fastfall : MonoBehaviour
 
 	private void LateUpdate()
 	{
-		if (player.data.fastFalling && player.data.movementType == PlayerCharacterData.MovementType.Slam)
+		if (player.data.fastFalling && player.data.movementType == MovementType.Fast)
 		{
 			// Builds up at one unit per second to 3.25 while slamming, but drains three times
 			// faster.
