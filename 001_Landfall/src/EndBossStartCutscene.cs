@@ -26,7 +26,7 @@ public class EndBossStartCutscene : MonoBehaviour
 		// so Update's skip branch is reached only if going is set elsewhere.
 		EndBoss.instance.enterSceneEvent.Invoke();
 		PlayerCharacter.localPlayer.refs.slowMovement.EnableMode();
-		PlayerCharacter.localPlayer.refs.slowMovement.SetAllowMovement(forwardAllowed: false);
+		PlayerCharacter.localPlayer.refs.slowMovement.SetAllowMovement(false);
 		PlayerCharacter.localPlayer.refs.playerVisualRotation.allowedToRotate = false;
 		PlayerCharacter.localPlayer.refs.playerVisualRotation.visual.rotation = PlayerCharacter.localPlayer.transform.rotation;
 	}

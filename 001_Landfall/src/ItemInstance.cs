@@ -347,7 +347,7 @@ public class ItemInstance : MonoBehaviour
 	{
 		string text = base.gameObject.name;
 		text = text.Replace("(Clone)", "") + suffix;
-		Mesh[] overrideMeshes = ItemDatabase.instance.OverrideMeshes;
+		List<Mesh> overrideMeshes = ItemDatabase.instance.OverrideMeshes;
 		foreach (Mesh mesh in overrideMeshes)
 		{
 			if (mesh.name == text)

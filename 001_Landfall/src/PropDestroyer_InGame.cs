@@ -31,7 +31,7 @@ public class PropDestroyer_InGame : MonoBehaviour
 			{
 				continue;
 			}
-			componentInParent.Break(array[i].bounds.center, showParticles: true, 15f, 0.35f, inflictDamage: true);
+			componentInParent.Break(array[i].bounds.center, true, 15f, 0.35f, true);
 		}
 	}
 }
