@@ -5,7 +5,7 @@ using UnityEngine;
 
 public class DisableBasedOnFact : MonoBehaviour
 {
-    public FactRequirement disableIf;
+    public Landfall.Haste.FactRequirement disableIf;
 
     private void Awake()
     {
