@@ -4,5 +4,6 @@ namespace UnityEngine
 	public static class Input
 	{
 		public static Vector2 mouseScrollDelta => Vector2.zero;
+		public static Vector3 mousePosition => Vector3.zero;
 	}
 }

@@ -12,6 +12,13 @@ namespace UnityEngine
 			set => sharedMaterial = value;
 		}
 
+		/// <summary>The renderer's materials: its one material (none when it has none).</summary>
+		public Material[] materials
+		{
+			get => sharedMaterial != null ? new[] { sharedMaterial } : new Material[0];
+			set => sharedMaterial = value != null && value.Length > 0 ? value[0] : null;
+		}
+
 		public Bounds bounds { get; set; }
 	}
 }
