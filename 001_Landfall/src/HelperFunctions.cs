@@ -23,6 +23,19 @@ public class HelperFunctions
 	}
 
 	/// <summary>
+	/// Rank tiers, fastest first (S is tier 0).
+	/// </summary>
+	public enum Tier
+	{
+		S,
+		A,
+		B,
+		C,
+		D,
+		E
+	}
+
+	/// <summary>
 	/// A transform's local pose, kept to put the transform back later.
 	/// </summary>
 	public class TransformState
