@@ -85,11 +85,12 @@ public class GamefeelHandler : MonoBehaviour
 	}
 
 	/// <summary>
-	/// A shake from a point: full strength at the camera, none at range or beyond.
+	/// A shake from a point: full strength at the main camera, none at range or beyond.
 	/// </summary>
 	public void AddPerlinShake(float amount, float duration, float scale, Vector3 pos, float range)
 	{
-		float num = Vector3.Distance(transform.position, pos);
+		Camera main = Camera.main;
+		float num = Vector3.Distance((main != null) ? main.transform.position : transform.position, pos);
 		float num2 = 1f - Mathf.Clamp01(num / range);
 		if (num2 > 0f)
 		{
