@@ -1,4 +1,5 @@
 // Stand-in for the engine's UnityEngine.LineRenderer: a line through points; the points are kept, nothing is drawn.
+// Stand-in for the engine's UnityEngine.LineRenderer: keeps its points, widths and colours; nothing is drawn.
 namespace UnityEngine
 {
 	public class LineRenderer : Renderer
@@ -6,6 +7,11 @@ namespace UnityEngine
 		private Vector3[] m_Positions = new Vector3[0];
 
 		public LineTextureMode textureMode { get; set; }
+		public int positionCount
+		{
+			get => m_Positions.Length;
+			set => System.Array.Resize(ref m_Positions, value);
+		}
 
 		public float startWidth { get; set; } = 1f;
 
@@ -26,5 +32,16 @@ namespace UnityEngine
 		public Vector3 GetPosition(int index) => m_Positions[index];
 
 		public void SetPositions(Vector3[] positions) => m_Positions = (Vector3[])positions.Clone();
+		public LineTextureMode textureMode { get; set; }
+
+		public void SetPosition(int index, Vector3 position) => m_Positions[index] = position;
+
+		/// <summary>
+		/// Sets the first positions.Length points (positionCount stays as set).
+		/// </summary>
+		public void SetPositions(Vector3[] positions)
+		{
+			System.Array.Copy(positions, m_Positions, System.Math.Min(positions.Length, m_Positions.Length));
+		}
 	}
 }
