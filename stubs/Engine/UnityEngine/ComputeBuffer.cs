@@ -1,0 +1,38 @@
+// Stand-in for the engine's UnityEngine.ComputeBuffer: a GPU buffer; holds the data set on it, runs nothing.
+using System;
+
+namespace UnityEngine
+{
+	public class ComputeBuffer : IDisposable
+	{
+		private Array m_Data;
+
+		public ComputeBuffer(int count, int stride) : this(count, stride, ComputeBufferType.Default)
+		{
+		}
+
+		public ComputeBuffer(int count, int stride, ComputeBufferType type)
+		{
+		}
+
+		public void SetData(Array data) => m_Data = (Array)data.Clone();
+
+		public void GetData(Array data)
+		{
+			if (m_Data != null)
+			{
+				Array.Copy(m_Data, data, Math.Min(m_Data.Length, data.Length));
+			}
+		}
+
+		public void SetCounterValue(uint counterValue)
+		{
+		}
+
+		public void Release()
+		{
+		}
+
+		public void Dispose() => Release();
+	}
+}
