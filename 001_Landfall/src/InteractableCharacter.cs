@@ -10,7 +10,7 @@ public class InteractableCharacter : Interactable
 	/// Owns the floating marker above a character; at most one marker exists, since each spawn
 	/// destroys the previous one.
 	/// </summary>
-	public class StateMachine : StateMachine<CharacterState>
+	public class StateMachine : Zorro.Core.StateMachine<CharacterState>
 	{
 		public InteractionQuestionMark SpawnedMark { get; private set; }
 

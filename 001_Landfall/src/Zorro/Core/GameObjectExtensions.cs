@@ -19,5 +19,19 @@ namespace Zorro.Core
 			setup?.Invoke(component);
 			return component;
 		}
+
+		/// <summary>
+		/// Hands the component of type T on the same GameObject to found, when there is one.
+		/// </summary>
+		public static bool HasComponent<T>(this Component component, Action<T> found) where T : Component
+		{
+			T other = component.GetComponent<T>();
+			if (other == null)
+			{
+				return false;
+			}
+			found(other);
+			return true;
+		}
 	}
 }
