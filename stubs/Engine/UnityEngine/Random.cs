@@ -61,15 +61,6 @@ namespace UnityEngine
 				return p;
 			}
 		}
-		public static Vector2 insideUnitCircle
-		{
-			get
-			{
-				Vector2 p;
-				do p = new Vector2(Range(-1f, 1f), Range(-1f, 1f)); while (p.sqrMagnitude > 1f);
-				return p;
-			}
-		}
 		public static Vector3 onUnitSphere
 		{
 			get
