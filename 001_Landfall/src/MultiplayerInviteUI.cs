@@ -233,7 +233,7 @@ public class MultiplayerInviteUI : Singleton<MultiplayerInviteUI> {
 			try
 			{
 				string @string = LocalizationSettings.StringDatabase.GetLocalizedString("PostRelease3", "MultiplayerUI_JoinTab_JoinCode");
-				text = await PlatformSelector.Platform.OnscreenKeyboard(OnscreenKeyboardOpenKind.Alphanumeric, @string);
+				text = await PlatformSelector.Platform.OnscreenKeyboard(OnscreenKeyboardOpenKind.Alphanumeric, @string, default(RectInt));
 			}
 			catch (Exception exception)
 			{

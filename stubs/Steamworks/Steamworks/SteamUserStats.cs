@@ -1,4 +1,4 @@
-// Stand-in for Steamworks.NET's Steamworks.SteamUserStats: achievements and stats; with no Steam client every call fails (returns false).
+// Stand-in for Steamworks.NET's Steamworks.SteamUserStats: achievements and stats; with no Steam client every call fails (returns false, no achievements).
 namespace Steamworks
 {
 	public static class SteamUserStats
@@ -9,6 +9,27 @@ namespace Steamworks
 		}
 
 		public static bool ClearAchievement(string pchName)
+		{
+			return false;
+		}
+
+		public static bool GetAchievement(string pchName, out bool pbAchieved)
+		{
+			pbAchieved = false;
+			return false;
+		}
+
+		public static uint GetNumAchievements()
+		{
+			return 0;
+		}
+
+		public static string GetAchievementName(uint iAchievement)
+		{
+			return "";
+		}
+
+		public static bool IndicateAchievementProgress(string pchName, uint nCurProgress, uint nMaxProgress)
 		{
 			return false;
 		}

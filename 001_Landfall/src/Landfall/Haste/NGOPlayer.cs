@@ -436,8 +436,8 @@ public class NGOPlayer : NetworkBehaviour
             base.NetworkManager.NetworkTickSystem.Tick += NetworkTick;
             _username.Value = PlatformSelector.Platform.NickName;
             _userID.Value = PlatformSelector.Platform.UserID;
-            FactSystem.SubscribeToFact(SkinManager.EquippedSkinHeadFact, SkinHeadFactChanged, invokeWithDefault: true);
-            FactSystem.SubscribeToFact(SkinManager.EquippedSkinBodyFact, SkinBodyFactChanged, invokeWithDefault: true);
+            FactSystem.SubscribeToFact(SkinManager.EquippedSkinHeadFact, SkinHeadFactChanged, invokeImmediately: true);
+            FactSystem.SubscribeToFact(SkinManager.EquippedSkinBodyFact, SkinBodyFactChanged, invokeImmediately: true);
         }
         else
         {
@@ -843,6 +843,39 @@ public class NGOPlayer : NetworkBehaviour
     public void NeedsLevelSelectionPathReGenerationRpc()
     {
         RunHandler.needsLevelSelectionPathReGeneration = true;
+    }
+
+    [Rpc(SendTo.Server)]
+    public void StartAndPlayNewRunRpc(string runConfigName, int shardID, int seed, RunConfigRuntimeData runConfigRuntimeData)
+    {
+        RunConfig runConfig = ObjectDatabaseAsset<RunConfigDatabase, RunConfig>.GetObjectFromString(runConfigName);
+        if ((bool)runConfig)
+        {
+            RunHandler.StartAndPlayNewRun(runConfig, shardID, seed, runConfigRuntimeData);
+        }
+        else
+        {
+            UnityEngine.Debug.LogWarning("StartAndPlayNewRunRpc called with an unknown run config " + runConfigName);
+        }
+    }
+
+    // Each player votes on its own NGOPlayer, whose vote only its owner may write.
+    [Rpc(SendTo.Everyone)]
+    public void StartAbandonVoteRpc(string asker, EscapeMenuAbandonPage.AbandonVote abandon)
+    {
+        if ((bool)HasteNetworking.Player)
+        {
+            HasteNetworking.Player.StartAbandonVoteImpl(asker, abandon);
+        }
+    }
+
+    [Rpc(SendTo.Everyone)]
+    public void FinishAbandonVoteRpc(EscapeMenuAbandonPage.AbandonVote result)
+    {
+        if ((bool)HasteNetworking.Player)
+        {
+            HasteNetworking.Player.FinishAbandonVoteImpl(result);
+        }
     }
 
     private void StartAbandonVoteImpl(string asker, EscapeMenuAbandonPage.AbandonVote abandon)

@@ -56,6 +56,11 @@ namespace Unity.Collections
 			}
 		}
 
+		public bool Remove(TKey key)
+		{
+			return Map.Remove(key);
+		}
+
 		public bool TryGetValue(TKey key, out TValue item)
 		{
 			return Map.TryGetValue(key, out item);

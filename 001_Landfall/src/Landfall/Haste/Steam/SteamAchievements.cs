@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Steamworks;
 using UnityEngine;
 
@@ -7,12 +8,18 @@ namespace Landfall.Haste.Steam;
 /// <summary>
 /// Achievements and stats on Steam: an achievement or stat is named on Steam as its enum value is
 /// (ACH_TUTORIAL, STAT_...). Init reads the player's stats from Steam into HasteStats; SyncStats
-/// writes them back.
+/// writes them back. Steam reports each store through the two callbacks.
 /// </summary>
 public static class SteamAchievements
 {
+	private static Callback<UserStatsStored_t> m_UserStatsStored;
+
+	private static Callback<UserAchievementStored_t> m_AchievementStored;
+
 	public static void Init()
 	{
+		m_UserStatsStored ??= Callback<UserStatsStored_t>.Create(OnUserStatsStored);
+		m_AchievementStored ??= Callback<UserAchievementStored_t>.Create(OnAchievementStored);
 		GetSteamStats();
 	}
 
@@ -61,5 +68,47 @@ public static class SteamAchievements
 		{
 			Debug.LogWarning("Could not store stats on Steam");
 		}
+	}
+
+	/// <summary>
+	/// The API names of the achievements the player has unlocked.
+	/// </summary>
+	public static string[] GetAchievements()
+	{
+		List<string> unlocked = new List<string>();
+		uint count = SteamUserStats.GetNumAchievements();
+		for (uint i = 0; i < count; i++)
+		{
+			string name = SteamUserStats.GetAchievementName(i);
+			if (SteamUserStats.GetAchievement(name, out bool achieved) && achieved)
+			{
+				unlocked.Add(name);
+			}
+		}
+		return unlocked.ToArray();
+	}
+
+	/// <summary>
+	/// Shows Steam's progress pop-up for an achievement that is not unlocked yet.
+	/// </summary>
+	public static void IndicateAchievementProgress(string name, uint curProgress, uint maxProgress)
+	{
+		if (!SteamUserStats.IndicateAchievementProgress(name, curProgress, maxProgress))
+		{
+			Debug.LogWarning($"Could not show progress {curProgress}/{maxProgress} of achievement {name} on Steam");
+		}
+	}
+
+	private static void OnUserStatsStored(UserStatsStored_t param)
+	{
+		if (param.m_eResult != EResult.k_EResultOK)
+		{
+			Debug.LogWarning("Steam failed to store stats: " + param.m_eResult);
+		}
+	}
+
+	private static void OnAchievementStored(UserAchievementStored_t param)
+	{
+		Debug.Log($"Steam stored achievement {param.m_rgchAchievementName} ({param.m_nCurProgress}/{param.m_nMaxProgress})");
 	}
 }

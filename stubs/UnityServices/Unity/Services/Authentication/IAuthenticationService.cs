@@ -1,0 +1,12 @@
+// Stand-in for Unity Services' Unity.Services.Authentication.IAuthenticationService: the player's sign-in.
+using System.Threading.Tasks;
+
+namespace Unity.Services.Authentication
+{
+	public interface IAuthenticationService
+	{
+		bool IsSignedIn { get; }
+
+		Task SignInAnonymouslyAsync();
+	}
+}
