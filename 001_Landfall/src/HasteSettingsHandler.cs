@@ -14,7 +14,7 @@ using Zorro.Settings;
 
 public class HasteSettingsHandler : ISettingHandler
 {
-	private readonly List<Setting> settings;
+	public readonly List<Setting> settings;
 
 	private readonly ISettingsSaveLoad _settingsSaveLoad;
 

@@ -15,6 +15,12 @@ namespace UnityEngine.Localization
 			return locale;
 		}
 
+		/// <summary>The locales to read a missing string from; none are set up here.</summary>
+		public System.Collections.Generic.IEnumerable<Locale> GetFallbacks()
+		{
+			return System.Array.Empty<Locale>();
+		}
+
 		public override string ToString()
 		{
 			return Identifier.Code;

@@ -1,16 +1,23 @@
-// Stand-in for the engine's UnityEngine.Localization.LocalizedString: a reference to a table entry; no string tables are loaded, so it reads as its key.
+// Stand-in for the engine's UnityEngine.Localization.LocalizedString: a reference to a table entry; no string tables are loaded, so it reads as its key. StringChanged handlers get the string when added, on RefreshString and when the selected locale changes.
 using System.Collections.Generic;
+using UnityEngine.Localization.Settings;
 using UnityEngine.Localization.Tables;
 
 namespace UnityEngine.Localization
 {
 	public class LocalizedString
 	{
+		public delegate void ChangeHandler(string value);
+
+		private ChangeHandler m_StringChanged;
+
 		public TableReference TableReference { get; set; }
 
 		public TableEntryReference TableEntryReference { get; set; }
 
 		public IList<object> Arguments { get; set; }
+
+		public bool IsEmpty => string.IsNullOrEmpty(TableReference.TableCollectionName) || string.IsNullOrEmpty(TableEntryReference.Key);
 
 		public LocalizedString()
 		{
@@ -22,10 +29,39 @@ namespace UnityEngine.Localization
 			TableEntryReference = entryReference;
 		}
 
-		public string GetLocalizedString() => TableEntryReference.Key;
+		public event ChangeHandler StringChanged
+		{
+			add
+			{
+				if (m_StringChanged == null)
+				{
+					LocalizationSettings.SelectedLocaleChanged += OnSelectedLocaleChanged;
+				}
+				m_StringChanged += value;
+				value(GetLocalizedString());
+			}
+			remove
+			{
+				m_StringChanged -= value;
+				if (m_StringChanged == null)
+				{
+					LocalizationSettings.SelectedLocaleChanged -= OnSelectedLocaleChanged;
+				}
+			}
+		}
+
+		public string GetLocalizedString() => LocalizationSettings.StringDatabase.GetLocalizedString(TableReference, TableEntryReference, Arguments);
+
+		public string GetLocalizedString(params object[] arguments) => LocalizationSettings.StringDatabase.GetLocalizedString(TableReference, TableEntryReference, arguments);
 
 		public void RefreshString()
 		{
+			m_StringChanged?.Invoke(GetLocalizedString());
+		}
+
+		private void OnSelectedLocaleChanged(Locale locale)
+		{
+			RefreshString();
 		}
 	}
 }

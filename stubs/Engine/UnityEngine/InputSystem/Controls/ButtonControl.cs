@@ -45,8 +45,11 @@ namespace UnityEngine.InputSystem.Controls
 				m_PressedFrame = InputSystem.updateFrame;
 			else if (!pressed && m_WasPressed)
 				m_ReleasedFrame = InputSystem.updateFrame;
+			bool wentDown = pressed && !m_WasPressed;
 			m_WasPressed = pressed;
 			SetValue(newValue);
+			if (wentDown)
+				InputSystem.OnButtonPressed(this);
 		}
 	}
 }
