@@ -49,6 +49,10 @@ namespace UnityEngine.InputSystem.Controls
 			m_WasPressed = pressed;
 			SetValue(newValue);
 			if (wentDown)
+			bool pressedNow = pressed && !m_WasPressed;
+			m_WasPressed = pressed;
+			SetValue(newValue);
+			if (pressedNow)
 				InputSystem.OnButtonPressed(this);
 		}
 	}

@@ -1,4 +1,5 @@
 // Stand-in for the input system's UnityEngine.InputSystem.Utilities.Observable: filtering an observable and calling back on its next value only.
+// Stand-in for the input system's UnityEngine.InputSystem.Utilities.Observable: filter and call-once helpers on observables (such as InputSystem.onAnyButtonPress).
 using System;
 
 namespace UnityEngine.InputSystem.Utilities
@@ -21,6 +22,7 @@ namespace UnityEngine.InputSystem.Utilities
 		}
 
 		private class WhereObservable<TValue> : IObservable<TValue>
+		private sealed class WhereObservable<TValue> : IObservable<TValue>
 		{
 			private readonly IObservable<TValue> m_Source;
 			private readonly Func<TValue, bool> m_Predicate;
@@ -67,6 +69,23 @@ namespace UnityEngine.InputSystem.Utilities
 			public CallOnceObserver(Action<TValue> action)
 			{
 				m_Action = action;
+				return m_Source.Subscribe(new Observer<TValue>(value =>
+				{
+					if (m_Predicate(value))
+						observer.OnNext(value);
+				}, observer.OnCompleted));
+			}
+		}
+
+		private sealed class Observer<TValue> : IObserver<TValue>
+		{
+			private readonly Action<TValue> m_OnNext;
+			private readonly Action m_OnCompleted;
+
+			public Observer(Action<TValue> onNext, Action onCompleted = null)
+			{
+				m_OnNext = onNext;
+				m_OnCompleted = onCompleted;
 			}
 
 			public void OnNext(TValue value)
@@ -74,10 +93,12 @@ namespace UnityEngine.InputSystem.Utilities
 				Action<TValue> action = m_Action;
 				Dispose();
 				action?.Invoke(value);
+				m_OnNext?.Invoke(value);
 			}
 
 			public void OnCompleted()
 			{
+				m_OnCompleted?.Invoke();
 			}
 
 			public void OnError(Exception error)
@@ -89,6 +110,38 @@ namespace UnityEngine.InputSystem.Utilities
 				m_Action = null;
 				subscription?.Dispose();
 			}
+				Debug.LogException(error);
+			}
+		}
+
+		public static IObservable<TValue> Where<TValue>(this IObservable<TValue> source, Func<TValue, bool> predicate)
+		{
+			return new WhereObservable<TValue>(source, predicate);
+		}
+
+		public static IDisposable Call<TValue>(this IObservable<TValue> source, Action<TValue> action)
+		{
+			return source.Subscribe(new Observer<TValue>(action));
+		}
+
+		/// <summary>
+		/// Calls the action on the first value only, then unsubscribes.
+		/// </summary>
+		public static IDisposable CallOnce<TValue>(this IObservable<TValue> source, Action<TValue> action)
+		{
+			IDisposable subscription = null;
+			bool called = false;
+			subscription = source.Subscribe(new Observer<TValue>(value =>
+			{
+				if (called)
+					return;
+				called = true;
+				subscription?.Dispose();
+				action(value);
+			}));
+			if (called)
+				subscription.Dispose();
+			return subscription;
 		}
 	}
 }
