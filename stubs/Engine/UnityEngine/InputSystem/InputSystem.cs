@@ -142,43 +142,6 @@ namespace UnityEngine.InputSystem
 		/// A control's value changed: the device becomes current, players may switch scheme, and the
 		/// enabled actions bound to the control update.
 		/// </summary>
-		private static readonly List<IObserver<InputControl>> s_ButtonPressObservers = new List<IObserver<InputControl>>();
-
-		/// <summary>
-		/// Tells its observers of each button that goes down, on any device.
-		/// </summary>
-		public static IObservable<InputControl> onAnyButtonPress { get; } = new ButtonPressObservable();
-
-		private class ButtonPressObservable : IObservable<InputControl>
-		{
-			public IDisposable Subscribe(IObserver<InputControl> observer)
-			{
-				s_ButtonPressObservers.Add(observer);
-				return new Unsubscriber(observer);
-			}
-		}
-
-		private class Unsubscriber : IDisposable
-		{
-			private readonly IObserver<InputControl> m_Observer;
-
-			public Unsubscriber(IObserver<InputControl> observer)
-			{
-				m_Observer = observer;
-			}
-
-			public void Dispose()
-			{
-				s_ButtonPressObservers.Remove(m_Observer);
-			}
-		}
-
-		internal static void OnButtonPressed(InputControl control)
-		{
-			foreach (IObserver<InputControl> observer in s_ButtonPressObservers.ToArray())
-				observer.OnNext(control);
-		}
-
 		internal static void OnControlChanged(InputControl control)
 		{
 			InputDevice device = control.device ?? control as InputDevice;

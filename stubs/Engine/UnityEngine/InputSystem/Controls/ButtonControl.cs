@@ -45,10 +45,6 @@ namespace UnityEngine.InputSystem.Controls
 				m_PressedFrame = InputSystem.updateFrame;
 			else if (!pressed && m_WasPressed)
 				m_ReleasedFrame = InputSystem.updateFrame;
-			bool wentDown = pressed && !m_WasPressed;
-			m_WasPressed = pressed;
-			SetValue(newValue);
-			if (wentDown)
 			bool pressedNow = pressed && !m_WasPressed;
 			m_WasPressed = pressed;
 			SetValue(newValue);

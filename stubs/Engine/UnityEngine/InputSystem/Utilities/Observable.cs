@@ -1,4 +1,3 @@
-// Stand-in for the input system's UnityEngine.InputSystem.Utilities.Observable: filtering an observable and calling back on its next value only.
 // Stand-in for the input system's UnityEngine.InputSystem.Utilities.Observable: filter and call-once helpers on observables (such as InputSystem.onAnyButtonPress).
 using System;
 
@@ -6,22 +5,6 @@ namespace UnityEngine.InputSystem.Utilities
 {
 	public static class Observable
 	{
-		public static IObservable<TValue> Where<TValue>(this IObservable<TValue> source, Func<TValue, bool> predicate)
-		{
-			return new WhereObservable<TValue>(source, predicate);
-		}
-
-		/// <summary>
-		/// Calls action with the next value only, then stops listening; disposing the result stops it sooner.
-		/// </summary>
-		public static IDisposable CallOnce<TValue>(this IObservable<TValue> source, Action<TValue> action)
-		{
-			CallOnceObserver<TValue> observer = new CallOnceObserver<TValue>(action);
-			observer.subscription = source.Subscribe(observer);
-			return observer;
-		}
-
-		private class WhereObservable<TValue> : IObservable<TValue>
 		private sealed class WhereObservable<TValue> : IObservable<TValue>
 		{
 			private readonly IObservable<TValue> m_Source;
@@ -35,40 +18,6 @@ namespace UnityEngine.InputSystem.Utilities
 
 			public IDisposable Subscribe(IObserver<TValue> observer)
 			{
-				return m_Source.Subscribe(new WhereObserver(observer, m_Predicate));
-			}
-
-			private class WhereObserver : IObserver<TValue>
-			{
-				private readonly IObserver<TValue> m_Observer;
-				private readonly Func<TValue, bool> m_Predicate;
-
-				public WhereObserver(IObserver<TValue> observer, Func<TValue, bool> predicate)
-				{
-					m_Observer = observer;
-					m_Predicate = predicate;
-				}
-
-				public void OnNext(TValue value)
-				{
-					if (m_Predicate(value))
-						m_Observer.OnNext(value);
-				}
-
-				public void OnCompleted() => m_Observer.OnCompleted();
-
-				public void OnError(Exception error) => m_Observer.OnError(error);
-			}
-		}
-
-		private class CallOnceObserver<TValue> : IObserver<TValue>, IDisposable
-		{
-			private Action<TValue> m_Action;
-			public IDisposable subscription;
-
-			public CallOnceObserver(Action<TValue> action)
-			{
-				m_Action = action;
 				return m_Source.Subscribe(new Observer<TValue>(value =>
 				{
 					if (m_Predicate(value))
@@ -90,9 +39,6 @@ namespace UnityEngine.InputSystem.Utilities
 
 			public void OnNext(TValue value)
 			{
-				Action<TValue> action = m_Action;
-				Dispose();
-				action?.Invoke(value);
 				m_OnNext?.Invoke(value);
 			}
 
@@ -103,13 +49,6 @@ namespace UnityEngine.InputSystem.Utilities
 
 			public void OnError(Exception error)
 			{
-			}
-
-			public void Dispose()
-			{
-				m_Action = null;
-				subscription?.Dispose();
-			}
 				Debug.LogException(error);
 			}
 		}
