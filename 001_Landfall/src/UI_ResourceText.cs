@@ -1,5 +1,5 @@
 using Landfall.Haste;
-using Landfall.Haste.MetaProgression;
+using static Landfall.Haste.MetaProgression;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine.EventSystems;
-using SettingsTABS = global::SettingsTABS;
 
 namespace UnityEngine.UI;
 
