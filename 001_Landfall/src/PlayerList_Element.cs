@@ -352,7 +352,7 @@ using Zorro.Core;
 
 		private void AbandonVoteVisual()
 		{
-			if (this.networkPlayer.AbandonVote != EscapeMenuAbandonPage.AbandonVote.NotDecided && this.abandonVisualShown)
+			if (this.networkPlayer.AbandonVote != EscapeMenuAbandonPage.AbandonVote.None && this.abandonVisualShown)
 			{
 				if (this.networkPlayer.AbandonVote == EscapeMenuAbandonPage.AbandonVote.Continue)
 				{

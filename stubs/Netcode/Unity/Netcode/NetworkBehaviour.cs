@@ -19,6 +19,8 @@ namespace Unity.Netcode
 
 		public NetworkManager NetworkManager => NetworkObject && NetworkObject.NetworkManager ? NetworkObject.NetworkManager : NetworkManager.Singleton;
 
+		public RpcTarget RpcTarget { get; } = new RpcTarget();
+
 		public bool IsSpawned => NetworkObject && NetworkObject.IsSpawned;
 
 		public bool IsOwner => NetworkObject && NetworkObject.IsOwner;

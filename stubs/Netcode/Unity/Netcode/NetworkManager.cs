@@ -143,7 +143,7 @@ namespace Unity.Netcode
 		/// <summary>
 		/// Only the server may disconnect a client; the host's own client cannot be disconnected this way.
 		/// </summary>
-		public void DisconnectClient(ulong clientId)
+		public void DisconnectClient(ulong clientId, string reason = null)
 		{
 			if (!IsServer || clientId == ServerClientId || !m_ConnectedClients.TryGetValue(clientId, out NetworkClient client))
 				return;

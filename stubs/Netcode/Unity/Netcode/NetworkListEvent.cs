@@ -1,0 +1,25 @@
+// Stand-in for Netcode's Unity.Netcode.NetworkListEvent<T>: one change of a NetworkList.
+namespace Unity.Netcode
+{
+	public struct NetworkListEvent<T>
+	{
+		public enum EventType : byte
+		{
+			Add,
+			Insert,
+			Remove,
+			RemoveAt,
+			Value,
+			Clear,
+			Full
+		}
+
+		public EventType Type;
+
+		public T Value;
+
+		public T PreviousValue;
+
+		public int Index;
+	}
+}
