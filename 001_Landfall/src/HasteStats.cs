@@ -641,9 +641,9 @@ public static class HasteStats
 		switch (statType)
 		{
 			case HasteStatType.STAT_PERFECT_LANDINGS:
-			case HasteStatType.STAT_MINOR_LANDINGS:
+			case HasteStatType.STAT_GOOD_LANDINGS:
 			case HasteStatType.STAT_BAD_LANDINGS:
-			case HasteStatType.STAT_WORST_LANDSINGS:
+			case HasteStatType.STAT_OK_LANDINGS:
 				// A landing after the node has stopped running would otherwise still count toward
 				// the totals.
 				if (RunHandler.RunData.currentNodeStatus != NGOPlayer.PlayerNodeStatus.Running)
