@@ -29,6 +29,29 @@ namespace UnityEngine.UIElements
 			m_Children.Add(child);
 		}
 
+		public int IndexOf(VisualElement element) => m_Children.IndexOf(element);
+
+		public void Insert(int index, VisualElement child)
+		{
+			child.parent?.m_Children.Remove(child);
+			child.parent = this;
+			m_Children.Insert(index, child);
+		}
+
+		public void RemoveAt(int index)
+		{
+			m_Children[index].parent = null;
+			m_Children.RemoveAt(index);
+		}
+
+		/// <summary>The element's laid-out style; no layout runs here, so sizes read 0.</summary>
+		public IResolvedStyle resolvedStyle { get; } = new ResolvedStyle();
+
+		private class ResolvedStyle : IResolvedStyle
+		{
+			public float height => 0f;
+		}
+
 		public void Clear()
 		{
 			foreach (var child in m_Children)
