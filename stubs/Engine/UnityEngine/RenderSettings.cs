@@ -1,0 +1,20 @@
+// Stand-in for the engine's UnityEngine.RenderSettings: the scene's ambient light, fog and sky, kept as set; nothing is rendered with them.
+namespace UnityEngine
+{
+	public static class RenderSettings
+	{
+		public static Color ambientSkyColor { get; set; }
+
+		public static Color ambientEquatorColor { get; set; }
+
+		public static Color ambientGroundColor { get; set; }
+
+		public static bool fog { get; set; }
+
+		public static Color fogColor { get; set; }
+
+		public static float fogDensity { get; set; }
+
+		public static Material skybox { get; set; }
+	}
+}

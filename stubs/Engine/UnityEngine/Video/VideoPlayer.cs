@@ -1,0 +1,7 @@
+// Stand-in for the engine's UnityEngine.Video.VideoPlayer: a video component; no video is played.
+namespace UnityEngine.Video
+{
+	public class VideoPlayer : Behaviour
+	{
+	}
+}
