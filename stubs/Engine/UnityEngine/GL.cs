@@ -10,5 +10,9 @@ namespace UnityEngine
 		public static void PopMatrix()
 		{
 		}
+
+		public static void Clear(bool clearDepth, bool clearColor, Color backgroundColor)
+		{
+		}
 	}
 }

@@ -7,6 +7,17 @@ namespace UnityEngine.UIElements
 	{
 		private TValueType m_Value;
 
+		public string label { get; set; }
+
+		protected BaseField()
+		{
+		}
+
+		protected BaseField(string label)
+		{
+			this.label = label;
+		}
+
 		public virtual TValueType value
 		{
 			get => m_Value;

@@ -7,6 +7,16 @@ namespace UnityEngine.UIElements
 	{
 		public List<string> choices { get; set; } = new List<string>();
 
+		public DropdownField()
+		{
+		}
+
+		public DropdownField(string label, List<string> choices, int defaultIndex) : base(label)
+		{
+			this.choices = choices;
+			SetValueWithoutNotify(defaultIndex >= 0 && defaultIndex < choices.Count ? choices[defaultIndex] : null);
+		}
+
 		public int index
 		{
 			get => choices.IndexOf(value);

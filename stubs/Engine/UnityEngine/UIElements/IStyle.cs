@@ -9,6 +9,7 @@ namespace UnityEngine.UIElements
 		StyleEnum<WhiteSpace> whiteSpace { get; set; }
 		StyleEnum<FlexDirection> flexDirection { get; set; }
 		StyleFloat flexGrow { get; set; }
+		StyleTranslate translate { get; set; }
 		StyleLength marginTop { get; set; }
 		StyleLength marginBottom { get; set; }
 		StyleLength marginLeft { get; set; }

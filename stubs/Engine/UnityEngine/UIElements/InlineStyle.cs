@@ -9,6 +9,7 @@ namespace UnityEngine.UIElements
 		public StyleEnum<WhiteSpace> whiteSpace { get; set; }
 		public StyleEnum<FlexDirection> flexDirection { get; set; }
 		public StyleFloat flexGrow { get; set; }
+		public StyleTranslate translate { get; set; }
 		public StyleLength marginTop { get; set; }
 		public StyleLength marginBottom { get; set; }
 		public StyleLength marginLeft { get; set; }

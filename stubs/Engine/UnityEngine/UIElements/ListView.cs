@@ -12,6 +12,8 @@ namespace UnityEngine.UIElements
 		public Action<VisualElement, int> bindItem { get; set; }
 		public Action<VisualElement, int> unbindItem { get; set; }
 		public bool showAddRemoveFooter { get; set; }
+		public bool reorderable { get; set; }
+		public CollectionVirtualizationMethod virtualizationMethod { get; set; }
 
 		public IList itemsSource
 		{

@@ -3,5 +3,8 @@ namespace UnityEngine.UIElements
 {
 	public class ScrollView : VisualElement
 	{
+		public Scroller verticalScroller { get; } = new Scroller();
+		public ScrollerVisibility verticalScrollerVisibility { get; set; }
+		public ScrollerVisibility horizontalScrollerVisibility { get; set; }
 	}
 }

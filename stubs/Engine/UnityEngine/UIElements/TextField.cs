@@ -3,5 +3,12 @@ namespace UnityEngine.UIElements
 {
 	public class TextField : BaseField<string>
 	{
+		public TextField()
+		{
+		}
+
+		public TextField(string label) : base(label)
+		{
+		}
 	}
 }

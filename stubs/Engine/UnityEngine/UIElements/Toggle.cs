@@ -3,5 +3,12 @@ namespace UnityEngine.UIElements
 {
 	public class Toggle : BaseField<bool>
 	{
+		public Toggle()
+		{
+		}
+
+		public Toggle(string label) : base(label)
+		{
+		}
 	}
 }

@@ -52,6 +52,12 @@ namespace UnityEngine.UIElements
 			public float height => 0f;
 		}
 
+		public void RemoveFromHierarchy()
+		{
+			parent?.m_Children.Remove(this);
+			parent = null;
+		}
+
 		public void Clear()
 		{
 			foreach (var child in m_Children)

@@ -1,0 +1,13 @@
+// Stand-in for the engine's UnityEngine.UIElements.Foldout: a titled group of elements that is open (value true) or folded.
+namespace UnityEngine.UIElements
+{
+	public class Foldout : BaseField<bool>
+	{
+		public string text { get; set; }
+
+		public Foldout()
+		{
+			SetValueWithoutNotify(true);
+		}
+	}
+}
