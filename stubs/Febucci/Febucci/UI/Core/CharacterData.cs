@@ -1,4 +1,5 @@
 // Stand-in for Febucci.UI.Core.CharacterData: one character of the animated text.
+// Stand-in for Febucci's Febucci.UI.Core.CharacterData: one visible character of an animated text.
 namespace Febucci.UI.Core
 {
 	public struct CharacterData
@@ -9,5 +10,6 @@ namespace Febucci.UI.Core
 		}
 
 		public Info info;
+		public TextCharacterInfo info;
 	}
 }
