@@ -17,5 +17,17 @@ namespace UnityEngine
 		public static void DrawCube(Vector3 center, Vector3 size)
 		{
 		}
+
+		public static void DrawLine(Vector3 from, Vector3 to)
+		{
+		}
+
+		public static void DrawRay(Vector3 from, Vector3 direction)
+		{
+		}
+
+		public static void DrawSphere(Vector3 center, float radius)
+		{
+		}
 	}
 }
