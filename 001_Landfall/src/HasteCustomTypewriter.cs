@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Febucci.TextAnimatorForUnity.HasteIntegration;
 using Febucci.UI.Core;
 using Landfall.Haste;
 using UnityEngine;

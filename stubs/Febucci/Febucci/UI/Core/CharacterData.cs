@@ -1,8 +1,13 @@
-// Stand-in for Febucci's Febucci.UI.Core.CharacterData: one visible character of an animated text.
+// Stand-in for Febucci.UI.Core.CharacterData: one character of the animated text.
 namespace Febucci.UI.Core
 {
 	public struct CharacterData
 	{
-		public TextCharacterInfo info;
+		public struct Info
+		{
+			public char character;
+		}
+
+		public Info info;
 	}
 }
