@@ -14,5 +14,6 @@ namespace UnityEngine
 		public static bool GetKeyUp(KeyCode key) => false;
 
 		public static float GetAxis(string axisName) => 0f;
+		public static Vector3 mousePosition => Vector3.zero;
 	}
 }
