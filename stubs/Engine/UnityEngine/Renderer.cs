@@ -28,13 +28,6 @@ namespace UnityEngine
 			set => sharedMaterial = value;
 		}
 
-		/// <summary>The renderer's materials: its one material (none when it has none).</summary>
-		public Material[] materials
-		{
-			get => sharedMaterial != null ? new[] { sharedMaterial } : new Material[0];
-			set => sharedMaterial = value != null && value.Length > 0 ? value[0] : null;
-		}
-
 		/// <summary>
 		/// A copy of the material list; setting it replaces the list.
 		/// </summary>
@@ -58,6 +51,13 @@ namespace UnityEngine
 		public void GetPropertyBlock(MaterialPropertyBlock properties) => properties.CopyFrom(m_PropertyBlock);
 
 		public void SetPropertyBlock(MaterialPropertyBlock properties) => m_PropertyBlock.CopyFrom(properties);
+
+		/// <summary>The renderer's materials: its one material (none when it has none).</summary>
+		public Material[] materials
+		{
+			get => sharedMaterial != null ? new[] { sharedMaterial } : new Material[0];
+			set => sharedMaterial = value != null && value.Length > 0 ? value[0] : null;
+		}
 
 		public Bounds bounds { get; set; }
 
