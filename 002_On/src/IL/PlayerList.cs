@@ -8,7 +8,7 @@ namespace IL {
     /// <summary>
     /// Contains events to manipulate the IL of <see cref="global::PlayerList"/>.
     /// </summary>
-    public static class PlayerList {
+    public static partial class PlayerList {
         /// <summary>
         /// Private and non-public instance members are both searched so hooks can reach methods the
         /// game does not expose; static methods are never matched by this lookup.
@@ -67,11 +67,6 @@ namespace IL {
         public static event ILContext.Manipulator SetChallengeOutCome { add => HookEndpointManager.Modify<On.PlayerList.hook_SetChallengeOutCome>(Method("SetChallengeOutCome", typeof(global::Landfall.Haste.NGOPlayer), typeof(ChallengeState)), value); remove => HookEndpointManager.Unmodify<On.PlayerList.hook_SetChallengeOutCome>(Method("SetChallengeOutCome", typeof(global::Landfall.Haste.NGOPlayer), typeof(ChallengeState)), value); }
         public static event ILContext.Manipulator StartAbandonVote { add => HookEndpointManager.Modify<On.PlayerList.hook_StartAbandonVote>(Method("StartAbandonVote"), value); remove => HookEndpointManager.Unmodify<On.PlayerList.hook_StartAbandonVote>(Method("StartAbandonVote"), value); }
         public static event ILContext.Manipulator FinishAbandonVote { add => HookEndpointManager.Modify<On.PlayerList.hook_FinishAbandonVote>(Method("FinishAbandonVote"), value); remove => HookEndpointManager.Unmodify<On.PlayerList.hook_FinishAbandonVote>(Method("FinishAbandonVote"), value); }
-        /// <summary>
-        /// The delegate type argument ties this IL change to the matching On hook entry for the
-        /// same constructor.
-        /// </summary>
-        public static event ILContext.Manipulator ctor { add => HookEndpointManager.Modify<On.PlayerList.hook_ctor>(Constructor(), value); remove => HookEndpointManager.Unmodify<On.PlayerList.hook_ctor>(Constructor(), value); }
     }
 }
 #pragma warning restore CS0108 // hides inherited member.

@@ -4,7 +4,7 @@ namespace On
     /// These are detour hooks. Each event wraps one DropOffZone member, and subscribing attaches a
     /// handler that receives the original as orig. add and remove must resolve the same MethodBase.
     /// </summary>
-    public static class DropOffZone
+    public static partial class DropOffZone
     {
         public static event On.DropOffZone.hook_Awake Awake
         {

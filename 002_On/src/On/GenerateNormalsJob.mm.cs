@@ -3,11 +3,7 @@ namespace On {
     /// self is passed by ref, so changes a handler makes before calling orig are what orig runs
     /// with. The method is matched only by its single int parameter.
     /// </summary>
-    public static class GenerateNormalsJob {
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Execute(ref global::GenerateNormalsJob self, int index);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Execute(orig_Execute orig, ref global::GenerateNormalsJob self, int index);
+    public static partial class GenerateNormalsJob {
         
         public static event hook_Execute Execute {
             add {

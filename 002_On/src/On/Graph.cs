@@ -12,14 +12,14 @@ namespace On
     /// as its first argument. A hook handler must keep this shape, because MonoMod.RuntimeDetour
     /// binds by signature and a mismatch fails when the hook is applied.
     /// </summary>
-    public static class ExtSpline
+    public static partial class ExtSpline
     {
         /// <summary>
         /// Nested static classes carry the hooks for nested types, so the path
         /// On.ExtSpline.NativeSplineDisposeJob matches global::ExtSpline.NativeSplineDisposeJob.
         /// Moving a nested class out of its parent breaks that correspondence.
         /// </summary>
-        public static class NativeSplineDisposeJob
+        public static partial class NativeSplineDisposeJob
         {
             /// <summary>
             /// Instance methods of a struct take self by ref. Writes through self inside a hook
@@ -258,7 +258,7 @@ namespace On
     /// hook runs once per index, possibly on worker threads, so any state it shares across calls
     /// must tolerate concurrent access.
     /// </summary>
-    public static class GenerateNormalsJob
+    public static partial class GenerateNormalsJob
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Execute(ref global::GenerateNormalsJob self, int index);
@@ -271,7 +271,7 @@ namespace On
     /// GraphVisualizerClient is a class, so self is passed by reference with no ref keyword.
     /// ClearGraphs and GetGraphs take no self and hook static routines.
     /// </summary>
-    public static class GraphVisualizerClient
+    public static partial class GraphVisualizerClient
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ClearGraphs();
@@ -322,7 +322,7 @@ namespace On
         public delegate void hook_ctor(orig_ctor orig, global::GraphVisualizerClient self);
     }
 
-    public static class GrassBiomeMask
+    public static partial class GrassBiomeMask
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Execute(ref global::GrassBiomeMask self, int index);
@@ -339,7 +339,7 @@ public delegate bool orig_Check(ref global::GrassBiomeMask self, byte biomeID, g
 public delegate bool hook_Check(orig_Check orig, ref global::GrassBiomeMask self, byte biomeID, global::HeightmapPixel pixel);
     }
 
-    public static class GrassBiomeSplatyTextureGenerationJob
+    public static partial class GrassBiomeSplatyTextureGenerationJob
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Execute(ref global::GrassBiomeSplatyTextureGenerationJob self, int index);
@@ -351,7 +351,7 @@ public delegate bool hook_Check(orig_Check orig, ref global::GrassBiomeMask self
     /// <summary>
     /// GrassChunk methods take self by ref, so the hook works on the caller's chunk in place.
     /// </summary>
-    public static class GrassChunk
+    public static partial class GrassChunk
     {
         /// <summary>
         /// Copy allocates with the allocator it is given. The caller owns the returned chunk and
@@ -414,7 +414,7 @@ public delegate void orig_ctor_NativeArray1_int2_int_float_float3(ref global::Gr
 public delegate void hook_ctor_NativeArray1_int2_int_float_float3(orig_ctor_NativeArray1_int2_int_float_float3 orig, ref global::GrassChunk self, Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel> data, global::Unity.Mathematics.int2 chunkID, int chunkResolution, float chunkSize, global::Unity.Mathematics.float3 chunkWorldPos);
     }
 
-    public static class GrassClampHeightMaskJob
+    public static partial class GrassClampHeightMaskJob
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Execute(ref global::GrassClampHeightMaskJob self, int index);
@@ -433,7 +433,7 @@ public delegate void hook_ctor_NativeArray1_int2_int_float_float3(orig_ctor_Nati
         public delegate bool hook_ShouldExist(orig_ShouldExist orig, ref global::GrassClampHeightMaskJob self, float height);
     }
 
-    public static class GrassPerlinMaskJob
+    public static partial class GrassPerlinMaskJob
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Execute(ref global::GrassPerlinMaskJob self, int index);
@@ -448,7 +448,7 @@ public delegate void hook_ctor_NativeArray1_int2_int_float_float3(orig_ctor_Nati
         public delegate bool hook_ShouldExist(orig_ShouldExist orig, ref global::GrassPerlinMaskJob self, Unity.Mathematics.float3 worldPos);
     }
 
-    public static class GrassPlacementJob
+    public static partial class GrassPlacementJob
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Execute(ref global::GrassPlacementJob self, int index);
@@ -457,7 +457,7 @@ public delegate void hook_ctor_NativeArray1_int2_int_float_float3(orig_ctor_Nati
         public delegate void hook_Execute(orig_Execute orig, ref global::GrassPlacementJob self, int index);
     }
 
-    public static class GrassRadiusMaskJob
+    public static partial class GrassRadiusMaskJob
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Execute(ref global::GrassRadiusMaskJob self, int index);
@@ -465,7 +465,7 @@ public delegate void hook_ctor_NativeArray1_int2_int_float_float3(orig_ctor_Nati
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Execute(orig_Execute orig, ref global::GrassRadiusMaskJob self, int index);
     }
-    public static class GrassMask
+    public static partial class GrassMask
     {
         /// <summary>
         /// GrassMask is a class with a hooked constructor. As with other ctor hooks, work placed
@@ -478,7 +478,7 @@ public delegate void hook_ctor_NativeArray1_int2_int_float_float3(orig_ctor_Nati
         public delegate void hook_ctor(orig_ctor orig, global::GrassMask self);
     }
 
-    public static class GrassRemovalJob
+    public static partial class GrassRemovalJob
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Execute(ref global::GrassRemovalJob self, int index);

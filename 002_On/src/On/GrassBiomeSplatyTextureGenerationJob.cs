@@ -10,23 +10,8 @@ namespace On
     /// <summary>
     /// Patch class for GrassBiomeSplatyTextureGenerationJob.
     /// </summary>
-    public static class GrassBiomeSplatyTextureGenerationJob
+    public static partial class GrassBiomeSplatyTextureGenerationJob
     {
-        /// <summary>
-        /// Represents the original <see cref="global::GrassBiomeSplatyTextureGenerationJob.Execute(System.Int32)"/> method.
-        /// </summary>
-        /// <param name="self">The <see langword="this"/> instance of the object being hooked.</param>
-        /// <param name="index">The method's <c>index</c> argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Execute(ref global::GrassBiomeSplatyTextureGenerationJob self, int index);
-        /// <summary>
-        /// Represents the caller-supplied hook for the <see cref="global::GrassBiomeSplatyTextureGenerationJob.Execute(System.Int32)"/> method.
-        /// </summary>
-        /// <param name="orig">The relinker that allows invoking the original method inside the hook.</param>
-        /// <param name="self">The <see langword="this"/> instance of the object being hooked.</param>
-        /// <param name="index">The method's <c>index</c> argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Execute(orig_Execute orig, ref global::GrassBiomeSplatyTextureGenerationJob self, int index);
 
         /// <summary>
         /// Hook event for the <see cref="global::GrassBiomeSplatyTextureGenerationJob.Execute(System.Int32)"/> method.

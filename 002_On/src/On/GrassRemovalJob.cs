@@ -9,7 +9,7 @@ namespace On {
     /// Wraps GrassRemovalJob.Execute(int). A hook runs in place of the original, and the original
     /// body runs only if the hook calls orig.
     /// </summary>
-    public static class GrassRemovalJob {
+    public static partial class GrassRemovalJob {
         private static MethodBase ExecuteMethod() {
             return typeof(global::GrassRemovalJob).GetMethod("Execute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null);
         }
@@ -28,21 +28,5 @@ namespace On {
                 HookEndpointManager.Remove<global::On.GrassRemovalJob.hook_Execute>(ExecuteMethod(), value);
             }
         }
-        /// <summary>
-        /// Delegate type for the Execute hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method without invoking this hook.</param>
-        /// <param name="self">The `self` instance.</param>
-        /// <param name="index">The `index` argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Execute(global::On.GrassRemovalJob.orig_Execute orig, ref global::GrassRemovalJob self, int index);
-        /// <summary>
-        /// Delegate type for the original Execute method.
-        /// </summary>
-        /// <param name="self">The `self` instance.</param>
-        /// <param name="index">The `index` argument.</param>
-        /// <seealso cref="hook_Execute"/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Execute(ref global::GrassRemovalJob self, int index);
     }
 }

@@ -73,7 +73,7 @@ namespace On{ public static class TimeMod{
  public static event MonoMod.Cil.ILContext.Manipulator ctor{ add=>HookEndpointManager.Modify<On.TimeMod.hook_ctor>((MethodBase)typeof(global::TimeMod).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), (Delegate)value); remove=>HookEndpointManager.Unmodify<On.TimeMod.hook_ctor>((MethodBase)typeof(global::TimeMod).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), (Delegate)value); }
 
  } }
- namespace On{ public static class TimerKeeper_UI{ 
+ namespace On{ public static partial class TimerKeeper_UI{ 
  /// <summary>
  /// The delegate's parameter types must line up with the game method's signature: NodeType first,
  /// then int. Swapping them or changing the int type breaks the match with the type array used for

@@ -5,7 +5,7 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 
 namespace On {
-    public static class GrassClampHeightMaskJob {
+    public static partial class GrassClampHeightMaskJob {
 
         /// <summary>
         /// Each add resolves the target by name, instance binding and the exact parameter list, so
@@ -31,34 +31,6 @@ namespace On {
                 HookEndpointManager.Remove<hook_ShouldExist>(typeof(global::GrassClampHeightMaskJob).GetMethod("ShouldExist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(Single)}, null), value);
             }
         }
-
-        /// <summary>
-        /// The orig and hook delegates are hidden from the editor's completion lists but stay
-        /// public because subscribers must name them in their handler signatures.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Execute(ref global::GrassClampHeightMaskJob self, Int32 index);
-  
-        /// <summary>
-        /// The job is passed by ref, so field writes a hook makes before calling orig are seen by
-        /// the original code, and writes made by orig are visible to the hook after it returns.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Execute(orig_Execute orig, ref global::GrassClampHeightMaskJob self, Int32 index);
-
-        /// <summary>
-        /// ShouldExist takes only the height, so any other condition the mask uses must come from
-        /// the job's own fields.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ShouldExist(ref global::GrassClampHeightMaskJob self, Single height);
-  
-        /// <summary>
-        /// The hook's return value replaces the original result, so a hook that never calls orig
-        /// bypasses the height test entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ShouldExist(orig_ShouldExist orig, ref global::GrassClampHeightMaskJob self, Single height);
   
     }
 }
@@ -95,7 +67,7 @@ namespace On {
     /// Same event pair as the height job, but ShouldExist here is resolved by a float3 world
     /// position instead of a height.
     /// </summary>
-    public static class GrassPerlinMaskJob {
+    public static partial class GrassPerlinMaskJob {
 
         public static event hook_Execute Execute {
             add {
@@ -118,22 +90,6 @@ namespace On {
                 HookEndpointManager.Remove<hook_ShouldExist>(typeof(global::GrassPerlinMaskJob).GetMethod("ShouldExist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Unity.Mathematics.float3)}, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Execute(ref global::GrassPerlinMaskJob self, Int32 index);
-  
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Execute(orig_Execute orig, ref global::GrassPerlinMaskJob self, Int32 index);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ShouldExist(ref global::GrassPerlinMaskJob self, global::Unity.Mathematics.float3 worldPos);
-  
-        /// <summary>
-        /// As with the height mask, returning without calling orig decides placement for that
-        /// position on its own.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ShouldExist(orig_ShouldExist orig, ref global::GrassPerlinMaskJob self, global::Unity.Mathematics.float3 worldPos);
   
     }
 }
@@ -162,7 +118,7 @@ namespace On {
     /// <summary>
     /// This job exposes only Execute, so there is no per-point predicate to hook separately.
     /// </summary>
-    public static class GrassRadiusMaskJob {
+    public static partial class GrassRadiusMaskJob {
 
         public static event hook_Execute Execute {
             add {
@@ -172,12 +128,6 @@ namespace On {
                 HookEndpointManager.Remove<hook_Execute>(typeof(global::GrassRadiusMaskJob).GetMethod("Execute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(Int32)}, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Execute(ref global::GrassRadiusMaskJob self, Int32 index);
-  
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Execute(orig_Execute orig, ref global::GrassRadiusMaskJob self, Int32 index);
   
     }
 }

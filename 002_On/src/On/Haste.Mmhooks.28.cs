@@ -216,44 +216,6 @@ namespace On {
                 public delegate int orig_cmpestrc(global::Unity.Burst.Intrinsics.v128 a, int la, global::Unity.Burst.Intrinsics.v128 b, int lb, int imm8);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_cmpestri(global::Unity.Burst.Intrinsics.v128 a, int la, global::Unity.Burst.Intrinsics.v128 b, int lb, int imm8);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Unity.Burst.Intrinsics.v128 orig_cmpestrm(global::Unity.Burst.Intrinsics.v128 a, int la, global::Unity.Burst.Intrinsics.v128 b, int lb, int imm8);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_cmpestro(global::Unity.Burst.Intrinsics.v128 a, int la, global::Unity.Burst.Intrinsics.v128 b, int lb, int imm8);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_cmpestrs(global::Unity.Burst.Intrinsics.v128 a, int la, global::Unity.Burst.Intrinsics.v128 b, int lb, int imm8);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_cmpestrz(global::Unity.Burst.Intrinsics.v128 a, int la, global::Unity.Burst.Intrinsics.v128 b, int lb, int imm8);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Unity.Burst.Intrinsics.v128 orig_cmpgt_epi64(global::Unity.Burst.Intrinsics.v128 val1, global::Unity.Burst.Intrinsics.v128 val2);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_cmpistra(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, int imm8);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_cmpistrc(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, int imm8);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_cmpistri(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, int imm8);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Unity.Burst.Intrinsics.v128 orig_cmpistrm(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, int imm8);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_cmpistro(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, int imm8);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_cmpistrs(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, int imm8);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_cmpistrz(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, int imm8);
-                /// <summary>
-                /// EditorBrowsable Never only hides these delegates from code completion. They stay
-                /// public and bindable for hook authors.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate uint orig_crc32_u16(uint crc, ushort v);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate uint orig_crc32_u32(uint crc, uint v);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate ulong orig_crc32_u64_ulong_long(ulong crc_ul, long v);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate ulong orig_crc32_u64_ulong_ulong(ulong crc_ul, ulong v);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate uint orig_crc32_u8(uint crc, byte v);
             }
         }
     }

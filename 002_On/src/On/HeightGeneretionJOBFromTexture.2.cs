@@ -11,19 +11,14 @@ namespace On {
     /// shape, and the matching hook_ delegate has the same shape with that orig_ added as its first
     /// parameter. A wrapper that never calls orig replaces the routine outright.
     /// </summary>
-    public static class HeightGeneretionJOBFromTexture
+    public static partial class HeightGeneretionJOBFromTexture
     {
         /// <summary>
         /// ArgsC is a class, so its constructor hook receives the instance by reference and needs
         /// no ref.
         /// </summary>
-        public static class ArgsC
+        public static partial class ArgsC
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HeightGeneretionJOBFromTexture.ArgsC self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HeightGeneretionJOBFromTexture.ArgsC self);
         }
 
         /// <summary>
@@ -33,17 +28,7 @@ namespace On {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float hook_ignore511(orig_ignore511 orig, float pos, float _size);
 
-        /// <summary>
-        /// The job is a struct passed by ref, so field writes the hook makes to self stay in the
-        /// caller's job value.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Execute(orig_Execute orig, ref global::HeightGeneretionJOBFromTexture self, int index);
-
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float orig_ignore511(float pos, float _size);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Execute(ref global::HeightGeneretionJOBFromTexture self, int index);
     }
 }

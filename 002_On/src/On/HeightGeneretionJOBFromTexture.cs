@@ -10,7 +10,7 @@ namespace On
     /// <summary>
     /// Patch class for HeightGeneretionJOBFromTexture.
     /// </summary>
-    public static class HeightGeneretionJOBFromTexture
+    public static partial class HeightGeneretionJOBFromTexture
     {
         /// <summary>
         /// Represents the original <see cref="global::HeightGeneretionJOBFromTexture.Execute(System.Int32)"/> method.
@@ -76,7 +76,7 @@ namespace On
         /// <summary>
         /// Patch class for HeightGeneretionJOBFromTexture.ArgsC.
         /// </summary>
-        public static class ArgsC
+        public static partial class ArgsC
         {
             /// <summary>
             /// Represents the original constructor of <see cref="global::HeightGeneretionJOBFromTexture.ArgsC"/>.

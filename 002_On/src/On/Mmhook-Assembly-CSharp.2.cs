@@ -50,7 +50,7 @@ namespace On
             public delegate void hook_ctor(orig_ctor orig, object self);
         }
 
-        public static class MpbText
+        public static partial class MpbText
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_TransferShapeProperties(object self);
@@ -64,7 +64,7 @@ namespace On
             public delegate void hook_ctor(orig_ctor orig, object self);
         }
 
-        public static class MpbTexture
+        public static partial class MpbTexture
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_TransferShapeProperties(object self);
@@ -131,7 +131,7 @@ namespace On
             public delegate void hook_ctor(orig_ctor orig, global::System.Attribute self);
         }
 
-        public static class Polygon
+        public static partial class Polygon
         {
             /// <summary>
             /// In each pair, orig is the next callable in the hook chain, not necessarily the
@@ -224,7 +224,7 @@ namespace On
             public delegate void hook_ctor(orig_ctor orig, global::Shapes.Polygon self);
         }
 
-        public static class PolygonPath
+        public static partial class PolygonPath
         {
             /// <summary>
             /// Every public ArcTo overload has to reach this routine in the end. A hook here sees
@@ -495,7 +495,7 @@ namespace On
         /// These targets are static extension methods, so there is no self. The enum value being
         /// tested is the first and only argument, and it is passed straight to orig.
         /// </summary>
-        public static class PolylineJoinsExtensions
+        public static partial class PolylineJoinsExtensions
         {
             /// <summary>
             /// The bool decides later branching in the drawing code, so overriding it for a join

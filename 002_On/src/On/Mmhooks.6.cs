@@ -177,7 +177,7 @@ namespace On
 	/// <summary>
 	/// Only the parameterless constructor of GrassMask is hookable here.
 	/// </summary>
-	public static class GrassMask {
+	public static partial class GrassMask {
 		private const BindingFlags Flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
 		public static event hook_ctor ctor {
@@ -188,19 +188,13 @@ namespace On
 				HookEndpointManager.Remove<hook_ctor>(typeof(global::GrassMask).GetConstructor(Flags, null, Type.EmptyTypes, null), value);
 			}
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::GrassMask self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::GrassMask self);
 	}
 
 	/// <summary>
 	/// Execute here takes a single int index, so its lookup and delegates differ from the mask
 	/// classes above.
 	/// </summary>
-	public static class GrassBiomeMask {
+	public static partial class GrassBiomeMask {
 		private const BindingFlags Flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
 		public static event hook_Execute Execute {
@@ -222,26 +216,6 @@ namespace On
 				HookEndpointManager.Remove<hook_Check>(typeof(global::GrassBiomeMask).GetMethod("Check", Flags, null, new Type[] { typeof(byte), typeof(global::HeightmapPixel) }, null), value);
 			}
 		}
-
-		/// <summary>
-		/// self is taken by ref, so changes the original makes to the instance reach the caller; a
-		/// hook should pass on the same ref it received.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Execute(ref global::GrassBiomeMask self, int index);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Execute(orig_Execute orig, ref global::GrassBiomeMask self, int index);
-
-		/// <summary>
-		/// A hook returning its own bool without calling orig overrides the result for that biome
-		/// ID and pixel.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_Check(ref global::GrassBiomeMask self, byte biomeID, global::HeightmapPixel pixel);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_Check(orig_Check orig, ref global::GrassBiomeMask self, byte biomeID, global::HeightmapPixel pixel);
 	}
 }
 

@@ -429,7 +429,7 @@ namespace On
 		public delegate void orig_ctor(object self);
 	}
 
-	public static class WG_Constant
+	public static partial class WG_Constant
 	{
 		/// <summary>
 		/// Subscribers get orig and decide whether to call it. Calling orig keeps the built-in
@@ -470,7 +470,7 @@ namespace On
 		public delegate void orig_ctor(global::WG_Constant self);
 	}
 
-	public static class WG_Constant_Job
+	public static partial class WG_Constant_Job
 	{
 		/// <summary>
 		/// Execute is raised once per iteration of the parallel job. The index is that iteration's
@@ -489,7 +489,7 @@ namespace On
 	/// WG_Functions groups grid and chunk helpers as static methods. Only the constructor hook
 	/// receives an instance.
 	/// </summary>
-	public static class WG_Functions
+	public static partial class WG_Functions
 	{
 		public static event global::On.WG_Functions.hook_FlatToGrid FlatToGrid;
 
@@ -664,7 +664,7 @@ namespace On
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_Execute(ref global::WG_PerlinRadius_Mask_Job self, int index);
 	}
-	public static class WG_Perlin_Job
+	public static partial class WG_Perlin_Job
 	{
 		/// <summary>
 		/// Calls can arrive concurrently from worker threads, so a subscriber should not touch

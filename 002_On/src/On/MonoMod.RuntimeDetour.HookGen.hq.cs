@@ -9,7 +9,7 @@ namespace On
     /// <summary>
     /// Hooks originating from global::WorldGenerator.
     /// </summary>
-    public static class WorldGenerator
+    public static partial class WorldGenerator
     {
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.OnDestroy. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
@@ -679,7 +679,7 @@ namespace On
         /// WorldGenerator.GrassSplatData. Inside it the bare name GrassSplatData means this class,
         /// which is why the game type is always written with global::.
         /// </summary>
-        public static class GrassSplatData
+        public static partial class GrassSplatData
         {
             /// <summary>
             /// Delegate type to hook global::WorldGenerator.GrassSplatData.ctor. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.

@@ -12,7 +12,7 @@ namespace On;
 /// Detour events for the game type of the same name. A handler receives the original as orig and
 /// decides whether and when to call it. global:: reaches the game type rather than this class.
 /// </summary>
-public static class NeighbouringChunkData
+public static partial class NeighbouringChunkData
 { 
     /// <summary>
     /// self is passed by ref because the target is a value type. Writes to self inside a hook reach

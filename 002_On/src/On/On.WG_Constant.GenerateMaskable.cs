@@ -35,67 +35,8 @@ namespace On
 	/// Hooks for WG_Constant. Self is a class reference here, so unlike the stream structs no ref
 	/// is needed for changes to stick.
 	/// </summary>
-	public static class WG_Constant
+	public static partial class WG_Constant
 	{
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate JobHandle orig_GenerateMaskable(global::WG_Constant self,NeighbouringChunkData input,BurstedChunkData output);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate JobHandle hook_GenerateMaskable(global::On.WG_Constant.orig_GenerateMaskable orig, global::WG_Constant self, NeighbouringChunkData input, BurstedChunkData output);
-
-        public static event global::On.WG_Constant.hook_GenerateMaskable GenerateMaskable
-        {
-            add
-            {
-                // Both parameter types are needed to select this GenerateMaskable overload.
-                HookEndpointManager.Add<global::On.WG_Constant.hook_GenerateMaskable>(typeof(global::WG_Constant).GetMethod("GenerateMaskable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NeighbouringChunkData),typeof(BurstedChunkData) }, null), value);
-            }
-            remove
-            {
-                HookEndpointManager.Remove<global::On.WG_Constant.hook_GenerateMaskable>(typeof(global::WG_Constant).GetMethod("GenerateMaskable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NeighbouringChunkData),typeof(BurstedChunkData) }, null), value);
-            }
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsGlobal(global::WG_Constant self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsGlobal(global::On.WG_Constant.orig_IsGlobal orig, global::WG_Constant self);
-
-        /// <summary>
-        /// Whatever a hook returns replaces IsGlobal's result for every caller.
-        /// </summary>
-        public static event global::On.WG_Constant.hook_IsGlobal IsGlobal
-        {
-            add
-            {
-                // An empty type array matches only the parameterless overload.
-                HookEndpointManager.Add<global::On.WG_Constant.hook_IsGlobal>(typeof(global::WG_Constant).GetMethod("IsGlobal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            }
-            remove
-            {
-                HookEndpointManager.Remove<global::On.WG_Constant.hook_IsGlobal>(typeof(global::WG_Constant).GetMethod("IsGlobal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            }
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::WG_Constant self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.WG_Constant.orig_ctor orig, global::WG_Constant self);
-
-        /// <summary>
-        /// Hooks the parameterless constructor. Field initializers run inside it, so code after
-        /// orig sees them already set.
-        /// </summary>
-        public static event global::On.WG_Constant.hook_ctor ctor
-        {
-            add
-            {
-                HookEndpointManager.Add<global::On.WG_Constant.hook_ctor>(typeof(global::WG_Constant).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            }
-            remove
-            {
-                HookEndpointManager.Remove<global::On.WG_Constant.hook_ctor>(typeof(global::WG_Constant).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            }
-        }
     }
 }
 namespace IL

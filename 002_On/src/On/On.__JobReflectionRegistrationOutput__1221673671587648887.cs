@@ -13,7 +13,7 @@ namespace On
     /// <summary>
     /// Contains the On hook event and helpers for <see cref="global::__JobReflectionRegistrationOutput__1221673671587648887"/>.
     /// </summary>
-    public static class __JobReflectionRegistrationOutput__1221673671587648887
+    public static partial class __JobReflectionRegistrationOutput__1221673671587648887
     {
         /// <summary>
         /// Called when <see cref="global::__JobReflectionRegistrationOutput__1221673671587648887.CreateJobReflectionData"/> is invoked.
@@ -24,18 +24,6 @@ namespace On
             add => HookEndpointManager.Add<hook_CreateJobReflectionData>(typeof(global::__JobReflectionRegistrationOutput__1221673671587648887).GetMethod("CreateJobReflectionData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{}, null), value);
             remove => HookEndpointManager.Remove<hook_CreateJobReflectionData>(typeof(global::__JobReflectionRegistrationOutput__1221673671587648887).GetMethod("CreateJobReflectionData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{}, null), value);
         }
-        /// <summary>
-        /// Delegate type for the <see cref="CreateJobReflectionData"/> hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CreateJobReflectionData();
-        /// <summary>
-        /// The hook gets only orig, with no instance or arguments to inspect. Calling orig runs the
-        /// original registration, and leaving it out skips that registration entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CreateJobReflectionData(orig_CreateJobReflectionData orig);
 
         /// <summary>
         /// Called when <see cref="global::__JobReflectionRegistrationOutput__1221673671587648887.EarlyInit"/> is invoked.
@@ -46,17 +34,5 @@ namespace On
             add => HookEndpointManager.Add<hook_EarlyInit>(typeof(global::__JobReflectionRegistrationOutput__1221673671587648887).GetMethod("EarlyInit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{}, null), value);
             remove => HookEndpointManager.Remove<hook_EarlyInit>(typeof(global::__JobReflectionRegistrationOutput__1221673671587648887).GetMethod("EarlyInit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{}, null), value);
         }
-        /// <summary>
-        /// Delegate type for the <see cref="EarlyInit"/> hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EarlyInit();
-        /// <summary>
-        /// This has the same shape as the other hook: no arguments and no return value. A hook can
-        /// only run code around orig or suppress it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EarlyInit(orig_EarlyInit orig);
     }
 }

@@ -7,29 +7,17 @@ namespace On;
 /// The type name is used as it stands and must match the game type exactly, because the lookup is
 /// by typeof.
 /// </summary>
-public static class __JobReflectionRegistrationOutput__17127445829547203645 {
+public static partial class __JobReflectionRegistrationOutput__17127445829547203645 {
     public static event hook_CreateJobReflectionData CreateJobReflectionData {
         // BindingFlags.Static is used because these methods have no instance. That is why orig and
         // hook carry no self parameter.
         add => HookEndpointManager.Add<hook_CreateJobReflectionData>(typeof(global::__JobReflectionRegistrationOutput__17127445829547203645).GetMethod("CreateJobReflectionData", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{}, null), value);
         remove => HookEndpointManager.Remove<hook_CreateJobReflectionData>(typeof(global::__JobReflectionRegistrationOutput__17127445829547203645).GetMethod("CreateJobReflectionData", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{}, null), value);
     }
-    /// <summary>
-    /// Calling orig runs the original method. If a hook returns without calling it, the original
-    /// body never runs.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_CreateJobReflectionData();
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_CreateJobReflectionData(orig_CreateJobReflectionData orig);
 
     public static event hook_EarlyInit EarlyInit {
         // EarlyInit is looked up under the same rules: static, parameterless, public or not.
         add => HookEndpointManager.Add<hook_EarlyInit>(typeof(global::__JobReflectionRegistrationOutput__17127445829547203645).GetMethod("EarlyInit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{}, null), value);
         remove => HookEndpointManager.Remove<hook_EarlyInit>(typeof(global::__JobReflectionRegistrationOutput__17127445829547203645).GetMethod("EarlyInit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{}, null), value);
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_EarlyInit();
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_EarlyInit(orig_EarlyInit orig);
 }

@@ -11,7 +11,7 @@ namespace On
         /// orig_X as its first argument. Skipping the call to orig replaces the original method
         /// body instead of wrapping it.
         /// </summary>
-        public static class PRayCollision
+        public static partial class PRayCollision
         {
             /// <summary>
             /// EditorBrowsable Never only hides this member from IntelliSense. It stays public and
@@ -76,7 +76,7 @@ namespace On
         /// Delegates for renrovia.Scripts.PRayCollisionDMG. Its two methods take a PRaycastHit by
         /// parameter, with no out parameter, so a hook may return without touching the hit.
         /// </summary>
-        public static class PRayCollisionDMG
+        public static partial class PRayCollisionDMG
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PRayCollisionDMG self);
@@ -119,7 +119,7 @@ namespace On
         /// Delegates for renrovia.Scripts.PRayCollisionSelfDestroy. The member names Sepukku and
         /// CheckCriterias are the method names as they stand, and hooks bind to those exact names.
         /// </summary>
-        public static class PRayCollisionSelfDestroy
+        public static partial class PRayCollisionSelfDestroy
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PRayCollisionSelfDestroy self);
@@ -159,7 +159,7 @@ namespace On
         /// PRaycastHit exposes only a constructor, so the constructor is the only point where its
         /// creation can be intercepted.
         /// </summary>
-        public static class PRaycastHit
+        public static partial class PRaycastHit
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PRaycastHit self);
@@ -171,7 +171,7 @@ namespace On
         /// Delegates for renrovia.Scripts.PRectEncapsulateChildren. Encapuslate is spelled exactly as
         /// the target method, and a hook must use that spelling to bind.
         /// </summary>
-        public static class PRectEncapsulateChildren
+        public static partial class PRectEncapsulateChildren
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PRectEncapsulateChildren self);
@@ -204,7 +204,7 @@ namespace On
         /// leaves ReloadScene unreached from that path, while direct calls to ReloadScene still go
         /// through hook_ReloadScene.
         /// </summary>
-        public static class PReloadSceneShortCut
+        public static partial class PReloadSceneShortCut
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ReloadScene(orig_ReloadScene orig, global::renrovia.Scripts.PReloadSceneShortCut self);
@@ -223,7 +223,7 @@ namespace On
         /// <summary>
         /// Delegates for renrovia.Scripts.PRigVelocityTurner.
         /// </summary>
-        public static class PRigVelocityTurner
+        public static partial class PRigVelocityTurner
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PRigVelocityTurner self);
@@ -255,7 +255,7 @@ namespace On
         /// Delegates for renrovia.Scripts.PRotationalShake, covering Awake, Update and the
         /// constructor.
         /// </summary>
-        public static class PRotationalShake
+        public static partial class PRotationalShake
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PRotationalShake self);
@@ -274,7 +274,7 @@ namespace On
         /// <summary>
         /// Delegates for renrovia.Scripts.PScaleShake.
         /// </summary>
-        public static class PScaleShake
+        public static partial class PScaleShake
         {
             /// <summary>
             /// The Vector3 force is a struct passed by value, so a hook can scale it before passing
@@ -310,7 +310,7 @@ namespace On
         /// Delegates for renrovia.Scripts.PSphereCollision. CastCollision takes no arguments and
         /// returns nothing, so a hook sees only what is reachable through self.
         /// </summary>
-        public static class PSphereCollision
+        public static partial class PSphereCollision
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PSphereCollision self);

@@ -143,7 +143,7 @@ namespace IL {
     /// Only the constructor has an IL event here; method bodies of the list are reachable only
     /// through the On wrappers.
     /// </summary>
-    public static class PlayerList {
+    public static partial class PlayerList {
         /// <summary>
         /// Modify and Unmodify are typed by On.PlayerList.hook_ctor to share that endpoint; the
         /// manipulator must be the same instance on removal.

@@ -10,7 +10,7 @@ namespace On
 	/// add and remove, so the parameter types listed there must keep matching the game's
 	/// signatures.
 	/// </summary>
-	public static class WorldData
+	public static partial class WorldData
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::WorldData self, global::WorldDataConfig config, int grassTypeCount, global::Unity.Collections.Allocator allocator);

@@ -16,7 +16,7 @@ namespace On
         /// first and then the same parameters. A hook either calls orig to run the original or
         /// returns its own result in place of it.
         /// </summary>
-        public static class AccessibilityHierarchy
+        public static partial class AccessibilityHierarchy
         {
             /// <summary>
             /// EditorBrowsable Never hides these delegates from code completion. They can still be
@@ -249,7 +249,7 @@ namespace On
         /// These are static methods, so there is no self parameter. The hook sees only the new
         /// value.
         /// </summary>
-        public static class AccessibilitySettings
+        public static partial class AccessibilitySettings
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_InvokeBoldTextStatusChanged(System.Boolean enabled);
@@ -275,7 +275,7 @@ namespace On
         /// The outer methods here are static, with no self parameter. The nested class covers an
         /// instance type that is handled untyped.
         /// </summary>
-        public static class AssistiveSupport
+        public static partial class AssistiveSupport
         {
             /// <summary>
             /// Initialize takes no arguments, so its hook gets only orig. Not calling orig skips
@@ -306,7 +306,7 @@ namespace On
             /// Nested static class for the dispatcher's methods. Every instance parameter in it is
             /// System.Object.
             /// </summary>
-            public static class NotificationDispatcher
+            public static partial class NotificationDispatcher
             {
                 /// <summary>
                 /// The instance parameter is typed as System.Object rather than a named dispatcher
@@ -356,7 +356,7 @@ namespace On
         /// Hooks for context methods. The instance is passed first as self, typed as the engine's
         /// FSR2Context.
         /// </summary>
-        public static class FSR2Context
+        public static partial class FSR2Context
         {
             /// <summary>
             /// The nint return is a native-sized pointer value, 8 bytes in a 64-bit process and 4
@@ -405,7 +405,7 @@ namespace On
         /// Hooks for device methods. Most take a CommandBuffer, so orig records into the same
         /// buffer the caller passed in.
         /// </summary>
-        public static class GraphicsDevice
+        public static partial class GraphicsDevice
         {
             /// <summary>
             /// The init settings are passed as [In] ref, mirroring a read-only by-reference

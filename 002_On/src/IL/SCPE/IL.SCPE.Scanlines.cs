@@ -53,13 +53,7 @@ namespace On.SCPE {
     /// <summary>
     /// Contains methods detoured from <see cref="T:SCPE.ScanlinesRenderer" />.
     /// </summary>
-    public static class ScanlinesRenderer {
-        /// <summary>
-        /// This only hides the delegate from code completion. It stays public because hook handlers
-        /// receive it as their first argument.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Init(global::SCPE.ScanlinesRenderer self);
+    public static partial class ScanlinesRenderer {
         /// <summary>
         /// Attaching a handler here detours ScanlinesRenderer.Init for every instance, not for one
         /// object. The handler gets the original as orig and the instance as self, and the original
@@ -71,33 +65,10 @@ namespace On.SCPE {
             // same body is a different instance and leaves the first hook in place.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ScanlinesRenderer.hook_Init>((global::System.Reflection.MethodBase)typeof(global::SCPE.ScanlinesRenderer).GetMethod("Init", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        /// <summary>
-        /// The parameters are the original's, with orig in front and the instance made explicit as
-        /// self. A change in the target's signature needs the same change here, in orig_Init and in
-        /// the lookup above.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Init(orig_Init orig, global::SCPE.ScanlinesRenderer self);
-
-        /// <summary>
-        /// Release takes nothing besides the instance. A handler that skips orig means the original
-        /// release step does not run.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Release(global::SCPE.ScanlinesRenderer self);
         public static event ScanlinesRenderer.hook_Release Release {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ScanlinesRenderer.hook_Release>((global::System.Reflection.MethodBase)typeof(global::SCPE.ScanlinesRenderer).GetMethod("Release", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ScanlinesRenderer.hook_Release>((global::System.Reflection.MethodBase)typeof(global::SCPE.ScanlinesRenderer).GetMethod("Release", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Release(orig_Release orig, global::SCPE.ScanlinesRenderer self);
-
-        /// <summary>
-        /// The render context reaches the original unchanged unless the handler passes a different
-        /// one to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Render(global::SCPE.ScanlinesRenderer self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
         /// <summary>
         /// Render binds only to the overload that takes exactly one PostProcessRenderContext. With
         /// any other parameter list, GetMethod returns null.
@@ -106,15 +77,6 @@ namespace On.SCPE {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ScanlinesRenderer.hook_Render>((global::System.Reflection.MethodBase)typeof(global::SCPE.ScanlinesRenderer).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ScanlinesRenderer.hook_Render>((global::System.Reflection.MethodBase)typeof(global::SCPE.ScanlinesRenderer).GetMethod("Render", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext) }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Render(orig_Render orig, global::SCPE.ScanlinesRenderer self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        /// <summary>
-        /// self is the object still under construction. A ctor handler that never calls orig leaves
-        /// the constructor's own initialisation unrun.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.ScanlinesRenderer self);
         /// <summary>
         /// Only the parameterless instance constructor is hooked, found through GetConstructor
         /// rather than by name.
@@ -123,8 +85,6 @@ namespace On.SCPE {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ScanlinesRenderer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SCPE.ScanlinesRenderer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ScanlinesRenderer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SCPE.ScanlinesRenderer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::SCPE.ScanlinesRenderer self);
     }
 }
 namespace IL.SCPE {
@@ -170,13 +130,7 @@ namespace On.SCPE {
     /// <summary>
     /// Contains methods detoured from <see cref="T:SCPE.Sharpen" />.
     /// </summary>
-    public static class Sharpen {
-        /// <summary>
-        /// The bool a handler returns becomes the result callers see. A handler that returns
-        /// without calling orig decides the outcome on its own.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsEnabledAndSupported(global::SCPE.Sharpen self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
+    public static partial class Sharpen {
         /// <summary>
         /// The lookup includes the context parameter type, so this binds only the overload with
         /// exactly that one argument, whether public or not.
@@ -186,15 +140,6 @@ namespace On.SCPE {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Sharpen.hook_IsEnabledAndSupported>((global::System.Reflection.MethodBase)typeof(global::SCPE.Sharpen).GetMethod("IsEnabledAndSupported", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext) }, null), value);
         }
         /// <summary>
-        /// orig must be called with the same self and context to get the original answer. Passing
-        /// another context changes what the original sees.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsEnabledAndSupported(orig_IsEnabledAndSupported orig, global::SCPE.Sharpen self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::SCPE.Sharpen self);
-        /// <summary>
         /// Reset on Sharpen is matched with no parameters. The hook applies to every Sharpen
         /// instance once attached, until it is removed.
         /// </summary>
@@ -202,14 +147,6 @@ namespace On.SCPE {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Sharpen.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::SCPE.Sharpen).GetMethod("Reset", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Sharpen.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::SCPE.Sharpen).GetMethod("Reset", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Reset(orig_Reset orig, global::SCPE.Sharpen self);
-
-        /// <summary>
-        /// SerializeShader returns bool, so a handler must return a value even when it skips orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_SerializeShader(global::SCPE.Sharpen self);
         /// <summary>
         /// The name and empty parameter list must match the target exactly. A renamed or
         /// overloaded-only method makes GetMethod return null.
@@ -218,15 +155,6 @@ namespace On.SCPE {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Sharpen.hook_SerializeShader>((global::System.Reflection.MethodBase)typeof(global::SCPE.Sharpen).GetMethod("SerializeShader", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Sharpen.hook_SerializeShader>((global::System.Reflection.MethodBase)typeof(global::SCPE.Sharpen).GetMethod("SerializeShader", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_SerializeShader(orig_SerializeShader orig, global::SCPE.Sharpen self);
-
-        /// <summary>
-        /// As with the other constructors, self is not yet fully built when a handler runs before
-        /// calling orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.Sharpen self);
         /// <summary>
         /// Only the parameterless instance constructor of Sharpen is looked up. The static
         /// constructor is excluded by the Instance flag.
@@ -235,19 +163,11 @@ namespace On.SCPE {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Sharpen.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SCPE.Sharpen).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Sharpen.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SCPE.Sharpen).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::SCPE.Sharpen self);
 
         /// <summary>
         /// Contains methods detoured from <see cref="T:SCPE.Sharpen.MethodParam" />.
         /// </summary>
-        public static class MethodParam {
-            /// <summary>
-            /// This class is nested to mirror SCPE.Sharpen.MethodParam, so hooks on that nested
-            /// type are reached as Sharpen.MethodParam.ctor.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::SCPE.Sharpen.MethodParam self);
+        public static partial class MethodParam {
             /// <summary>
             /// Only the parameterless instance constructor of MethodParam is matched. The flags
             /// allow it to be non-public.
@@ -256,12 +176,6 @@ namespace On.SCPE {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MethodParam.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SCPE.Sharpen.MethodParam).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MethodParam.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SCPE.Sharpen.MethodParam).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
-            /// <summary>
-            /// The handler receives the MethodParam under construction as self. Field values set by
-            /// the original constructor exist only after orig returns.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::SCPE.Sharpen.MethodParam self);
         }
     }
 }

@@ -59,7 +59,7 @@ namespace On.SCPE {
     /// inside this namespace LightStreaks.hook_* means these delegates. That is why the real effect
     /// type is always written with global::.
     /// </summary>
-    public static class LightStreaks {
+    public static partial class LightStreaks {
         /// <summary>
         /// Adding a handler wraps IsEnabledAndSupported. The handler receives orig, the instance
         /// and the context, and its bool result replaces the method's return value.
@@ -121,7 +121,7 @@ namespace On.SCPE {
         /// Mirrors the nested SCPE.LightStreaks.BlurMethodParameter type, so its constructor hook
         /// sits under the same path.
         /// </summary>
-        public static class BlurMethodParameter {
+        public static partial class BlurMethodParameter {
             public static event LightStreaks.BlurMethodParameter.hook_ctor ctor {
                 add {
                     HookEndpointManager.Add<LightStreaks.BlurMethodParameter.hook_ctor>((MethodBase)typeof(global::SCPE.LightStreaks.BlurMethodParameter).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
@@ -130,44 +130,7 @@ namespace On.SCPE {
                     HookEndpointManager.Remove<LightStreaks.BlurMethodParameter.hook_ctor>((MethodBase)typeof(global::SCPE.LightStreaks.BlurMethodParameter).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
             }
-            /// <summary>
-            /// Hidden from editor completion only. It stays public because the event above is
-            /// declared with this type.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(LightStreaks.BlurMethodParameter.orig_ctor orig, global::SCPE.LightStreaks.BlurMethodParameter self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::SCPE.LightStreaks.BlurMethodParameter self);
         }
-
-        /// <summary>
-        /// Every hook_* delegate takes orig first, then self, then the original parameters in
-        /// order. The matching orig_* delegate has the same list minus orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsEnabledAndSupported(LightStreaks.orig_IsEnabledAndSupported orig, global::SCPE.LightStreaks self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Reset(LightStreaks.orig_Reset orig, global::SCPE.LightStreaks self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SerializeShader(LightStreaks.orig_SerializeShader orig, global::SCPE.LightStreaks self);
-        /// <summary>
-        /// A constructor hook that never calls orig leaves the constructor body unrun on the new
-        /// instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(LightStreaks.orig_ctor orig, global::SCPE.LightStreaks self);
-        /// <summary>
-        /// Calling orig runs the next hook in the chain or, at the end, the original body. Its
-        /// return value is what the hook may pass on or replace.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsEnabledAndSupported(global::SCPE.LightStreaks self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::SCPE.LightStreaks self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SerializeShader(global::SCPE.LightStreaks self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.LightStreaks self);
     }
 }
 namespace IL.SCPE {
@@ -234,7 +197,7 @@ namespace On.SCPE {
     /// On-level hooks for SCPE.LightStreaksRenderer, with the same orig-first delegate shape as
     /// LightStreaks.
     /// </summary>
-    public static class LightStreaksRenderer {
+    public static partial class LightStreaksRenderer {
         public static event LightStreaksRenderer.hook_Init Init {
             add {
                 HookEndpointManager.Add<LightStreaksRenderer.hook_Init>((MethodBase)typeof(global::SCPE.LightStreaksRenderer).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
@@ -274,27 +237,6 @@ namespace On.SCPE {
                 HookEndpointManager.Remove<LightStreaksRenderer.hook_ctor>((MethodBase)typeof(global::SCPE.LightStreaksRenderer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
-
-        /// <summary>
-        /// Init and Release hooks return nothing, so a handler can only add work around orig or
-        /// omit it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Init(LightStreaksRenderer.orig_Init orig, global::SCPE.LightStreaksRenderer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Release(LightStreaksRenderer.orig_Release orig, global::SCPE.LightStreaksRenderer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Render(LightStreaksRenderer.orig_Render orig, global::SCPE.LightStreaksRenderer self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(LightStreaksRenderer.orig_ctor orig, global::SCPE.LightStreaksRenderer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Init(global::SCPE.LightStreaksRenderer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Release(global::SCPE.LightStreaksRenderer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Render(global::SCPE.LightStreaksRenderer self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.LightStreaksRenderer self);
     }
 }
 namespace IL.SCPE {

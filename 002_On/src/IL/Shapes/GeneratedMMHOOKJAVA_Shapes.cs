@@ -69,51 +69,7 @@ namespace On.Shapes {
     /// as ValueType and by value.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.1.0")]
-    public static class RenderState {
-        /// <summary>Orig delegate type for Shapes.RenderState.CreateMaterial().</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.1.0")]
-        public delegate global::UnityEngine.Material orig_CreateMaterial(ref global::System.ValueType self);
-        /// <summary>Hook delegate type for Shapes.RenderState.CreateMaterial().</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.1.0")]
-        public delegate global::UnityEngine.Material hook_CreateMaterial(orig_CreateMaterial orig, ref global::System.ValueType self);
-
-        /// <summary>Orig delegate type for Shapes.RenderState.StrArrEquals(System.String[],System.String[]).</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.1.0")]
-        public delegate bool orig_StrArrEquals(string[] a, string[] b);
-        /// <summary>Hook delegate type for Shapes.RenderState.StrArrEquals(System.String[],System.String[]).</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.1.0")]
-        public delegate bool hook_StrArrEquals(orig_StrArrEquals orig, string[] a, string[] b);
-
-        /// <summary>Orig delegate type for Shapes.RenderState.Equals(Shapes.RenderState).</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.1.0")]
-        public delegate bool orig_Equals_RenderState(ref global::System.ValueType self, global::System.ValueType other);
-        /// <summary>Hook delegate type for Shapes.RenderState.Equals(Shapes.RenderState).</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.1.0")]
-        public delegate bool hook_Equals_RenderState(orig_Equals_RenderState orig, ref global::System.ValueType self, global::System.ValueType other);
-
-        /// <summary>Orig delegate type for Shapes.RenderState.Equals(System.Object).</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.1.0")]
-        public delegate bool orig_Equals_object(ref global::System.ValueType self, object obj);
-        /// <summary>Hook delegate type for Shapes.RenderState.Equals(System.Object).</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.1.0")]
-        public delegate bool hook_Equals_object(orig_Equals_object orig, ref global::System.ValueType self, object obj);
-
-        /// <summary>Orig delegate type for Shapes.RenderState.GetHashCode().</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.1.0")]
-        public delegate int orig_GetHashCode(ref global::System.ValueType self);
-        /// <summary>Hook delegate type for Shapes.RenderState.GetHashCode().</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.1.0")]
-        public delegate int hook_GetHashCode(orig_GetHashCode orig, ref global::System.ValueType self);
+    public static partial class RenderState {
 
         /// <summary>Add, modify, or remove a delegate from <see cref="M:Shapes.RenderState.CreateMaterial()" />.</summary>
         public static event RenderState.hook_CreateMaterial CreateMaterial {
@@ -358,15 +314,7 @@ namespace On.Shapes {
     /// Hook points for the parameterless ShapesAssets constructor.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.1.0")]
-    public static class ShapesAssets {
-        /// <summary>Orig delegate type for ctor.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.1.0")]
-        public delegate void orig_ctor(global::Shapes.ShapesAssets self);
-        /// <summary>Hook delegate type for ctor.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.1.0")]
-        public delegate void hook_ctor(orig_ctor orig, global::Shapes.ShapesAssets self);
+    public static partial class ShapesAssets {
 
         /// <summary>Add, modify, or remove a delegate from ctor.</summary>
         public static event ShapesAssets.hook_ctor ctor {
@@ -414,15 +362,7 @@ namespace On.Shapes {
     /// Hook points for the ShapesColorFieldAttribute constructor that takes showAlpha.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.1.0")]
-    public static class ShapesColorFieldAttribute {
-        /// <summary>Orig delegate type for ctor.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.1.0")]
-        public delegate void orig_ctor(global::Shapes.ShapesColorFieldAttribute self, bool showAlpha);
-        /// <summary>Hook delegate type for ctor.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.1.0")]
-        public delegate void hook_ctor(orig_ctor orig, global::Shapes.ShapesColorFieldAttribute self, bool showAlpha);
+    public static partial class ShapesColorFieldAttribute {
 
         /// <summary>Add, modify, or remove a delegate from ctor.</summary>
         public static event ShapesColorFieldAttribute.hook_ctor ctor {
@@ -472,15 +412,7 @@ namespace On.Shapes {
     /// Hook points for the parameterless ShapesConfig constructor.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.1.0")]
-    public static class ShapesConfig {
-        /// <summary>Orig delegate type for ctor.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.1.0")]
-        public delegate void orig_ctor(global::Shapes.ShapesConfig self);
-        /// <summary>Hook delegate type for ctor.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.1.0")]
-        public delegate void hook_ctor(orig_ctor orig, global::Shapes.ShapesConfig self);
+    public static partial class ShapesConfig {
 
         /// <summary>Add, modify, or remove a delegate from ctor.</summary>
         public static event ShapesConfig.hook_ctor ctor {

@@ -58,7 +58,7 @@ namespace On.Shapes
     /// Wrapper hooks for MpbText. These events are static, so a handler affects every instance
     /// until it is removed with the same delegate.
     /// </summary>
-    public static class MpbText
+    public static partial class MpbText
     {
         public static event hook_TransferShapeProperties TransferShapeProperties
         {
@@ -84,24 +84,5 @@ namespace On.Shapes
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Shapes.MpbText).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
-        /// <summary>
-        /// The handler gets orig first. Calling it runs the original; not calling it replaces the
-        /// original entirely.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_TransferShapeProperties(orig_TransferShapeProperties orig, object self);
-        /// <summary>
-        /// The instance is typed as object here, so a handler must cast it to reach its members.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_TransferShapeProperties(object self);
-        /// <summary>
-        /// A ctor handler that never calls orig leaves the constructor body unrun for that
-        /// instance.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, object self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(object self);
     }
 }

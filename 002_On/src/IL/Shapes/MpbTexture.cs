@@ -57,7 +57,7 @@ namespace On.Shapes
     /// Wrapper hooks for MpbTexture. Handlers stay attached across all instances until removed with
     /// the delegate that was added.
     /// </summary>
-    public static class MpbTexture
+    public static partial class MpbTexture
     {
         public static event hook_TransferShapeProperties TransferShapeProperties
         {
@@ -83,23 +83,5 @@ namespace On.Shapes
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Shapes.MpbTexture).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
-        /// <summary>
-        /// Code placed before or after the orig call runs around the original. Omitting the call
-        /// skips the original completely.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_TransferShapeProperties(orig_TransferShapeProperties orig, object self);
-        /// <summary>
-        /// self arrives as object, so reaching the instance's members needs a cast.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_TransferShapeProperties(object self);
-        /// <summary>
-        /// Skipping orig here means the constructor body never runs for that instance.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, object self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(object self);
     }
 }

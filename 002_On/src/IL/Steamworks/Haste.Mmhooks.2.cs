@@ -8,7 +8,7 @@ namespace IL.Steamworks
     /// target. Every reference to the target therefore goes through global::, because inside
     /// namespace IL.Steamworks an unqualified Steamworks.NativeMethods binds to this class instead.
     /// </summary>
-    public static class NativeMethods
+    public static partial class NativeMethods
     {
         /// <summary>
         /// Subscribing passes the caller's IL manipulator to HookEndpointManager.Modify for the

@@ -15,7 +15,7 @@ namespace IL.Steamworks
     /// through Unmodify. The class holds no state of its own, so every manipulator added stays
     /// attached until it is removed through the same event.
     /// </summary>
-    public static class NativeMethods
+    public static partial class NativeMethods
     {
         /// <summary>
         /// The two by-ref entries sit on either side of the int. Only MakeByRefType lets them match

@@ -12,7 +12,7 @@ namespace IL.Steamworks
     /// same delegate hands it to Unmodify. Nothing is stored in this class, so the record of which
     /// manipulators are active lives entirely in HookEndpointManager.
     /// </summary>
-    public static class NativeMethods
+    public static partial class NativeMethods
     {
         public static event ILContext.Manipulator ISteamNetworkingUtils_GetPOPList
         {

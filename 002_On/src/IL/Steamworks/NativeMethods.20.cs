@@ -17,7 +17,7 @@ namespace IL.Steamworks
     /// of an event must always resolve the same MethodInfo, so any edit to one lookup has to be
     /// copied to the other.
     /// </summary>
-    public static class NativeMethods
+    public static partial class NativeMethods
     {
         /// <summary>
         /// Subscribe with an ILContext.Manipulator, and unsubscribe with the same delegate instance

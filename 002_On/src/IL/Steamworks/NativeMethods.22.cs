@@ -12,7 +12,7 @@ namespace IL.Steamworks {
     /// namespace IL.Steamworks a bare Steamworks would resolve to this namespace, not the
     /// Steamworks.NET one.
     /// </summary>
-    public static class NativeMethods {
+    public static partial class NativeMethods {
         /// <summary>
         /// Handlers can be added and removed while the game runs. As with any event, removal
         /// matches the delegate passed, so unsubscribe with the same instance that was added.

@@ -13,7 +13,7 @@ namespace IL.Steamworks
     /// and removing it takes that manipulator off again. The events keep no state of their own, so
     /// HookEndpointManager is the only record of what is attached.
     /// </summary>
-    public static class NativeMethods
+    public static partial class NativeMethods
     {
         /// <summary>
         /// The type argument names the On hook delegate for this same native method. Keep it and

@@ -125,7 +125,7 @@ namespace On.Steamworks
     /// IL side so both can be used on the same member.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static class SteamItemDef_t
+    public static partial class SteamItemDef_t
     {
         /// <summary>
         /// Called when an instance of the type <see cref="T:Steamworks.SteamItemDef_t"/> is being constructed and passed through a method.<br/>
@@ -188,42 +188,6 @@ namespace On.Steamworks
             // Same lookup as add; removal needs the same delegate instance.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Steamworks.SteamItemDef_t.hook_CompareTo>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamItemDef_t).GetMethod("CompareTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.SteamItemDef_t) }, null), value);
         }
-        /// <summary>Called when the method <see cref="M:Steamworks.SteamItemDef_t.CompareTo(Steamworks.SteamItemDef_t)"/> would be invoked.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_CompareTo(On.Steamworks.SteamItemDef_t.orig_CompareTo orig, ref global::Steamworks.SteamItemDef_t self, global::Steamworks.SteamItemDef_t other);
-        /// <summary>Called when the method <see cref="M:Steamworks.SteamItemDef_t.Equals(Steamworks.SteamItemDef_t)"/> would be invoked.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_SteamItemDef_t(On.Steamworks.SteamItemDef_t.orig_Equals_SteamItemDef_t orig, ref global::Steamworks.SteamItemDef_t self, global::Steamworks.SteamItemDef_t other);
-        /// <summary>Called when the method <see cref="M:Steamworks.SteamItemDef_t.Equals(System.Object)"/> would be invoked.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_object(On.Steamworks.SteamItemDef_t.orig_Equals_object orig, ref global::Steamworks.SteamItemDef_t self, object other);
-        /// <summary>Called when the method <see cref="M:Steamworks.SteamItemDef_t.GetHashCode"/> would be invoked.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetHashCode(On.Steamworks.SteamItemDef_t.orig_GetHashCode orig, ref global::Steamworks.SteamItemDef_t self);
-        /// <summary>Called when the method <see cref="M:Steamworks.SteamItemDef_t.ToString"/> would be invoked.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ToString(On.Steamworks.SteamItemDef_t.orig_ToString orig, ref global::Steamworks.SteamItemDef_t self);
-        /// <summary>Called when an instance of the type <see cref="T:Steamworks.SteamItemDef_t"/> is being constructed.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.Steamworks.SteamItemDef_t.orig_ctor orig, ref global::Steamworks.SteamItemDef_t self, int value);
-        /// <summary>The type of the delegate to invoke to call the original (unhooked) method <see cref="M:Steamworks.SteamItemDef_t.CompareTo(Steamworks.SteamItemDef_t)"/>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_CompareTo(ref global::Steamworks.SteamItemDef_t self, global::Steamworks.SteamItemDef_t other);
-        /// <summary>The type of the delegate to invoke to call the original (unhooked) method <see cref="M:Steamworks.SteamItemDef_t.Equals(Steamworks.SteamItemDef_t)"/>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_SteamItemDef_t(ref global::Steamworks.SteamItemDef_t self, global::Steamworks.SteamItemDef_t other);
-        /// <summary>The type of the delegate to invoke to call the original (unhooked) method <see cref="M:Steamworks.SteamItemDef_t.Equals(System.Object)"/>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_object(ref global::Steamworks.SteamItemDef_t self, object other);
-        /// <summary>The type of the delegate to invoke to call the original (unhooked) method <see cref="M:Steamworks.SteamItemDef_t.GetHashCode"/>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_GetHashCode(ref global::Steamworks.SteamItemDef_t self);
-        /// <summary>The type of the delegate to invoke to call the original (unhooked) method <see cref="M:Steamworks.SteamItemDef_t.ToString"/>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ToString(ref global::Steamworks.SteamItemDef_t self);
-        /// <summary>The type of the delegate to invoke to call the original (unhooked) method <see cref="M:Steamworks.SteamItemDef_t.#ctor(System.Int32)"/>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::Steamworks.SteamItemDef_t self, int value);
     }
 }
 namespace IL.Steamworks

@@ -15,7 +15,7 @@ namespace IL.UnityEngine
     /// global::UnityEngine.AndroidJNI because inside namespace IL.UnityEngine a plain
     /// UnityEngine.AndroidJNI would resolve to this class itself, and every lookup would then miss.
     /// </summary>
-    public static class AndroidJNI
+    public static partial class AndroidJNI
     {
         /// <summary>
         /// Every accessor looks the method up again through reflection and stores nothing. The add

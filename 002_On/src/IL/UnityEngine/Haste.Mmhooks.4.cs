@@ -383,21 +383,8 @@ namespace On.UnityEngine
     /// On-side hooks replace a call. Each hook_ delegate receives the orig_ delegate first,
     /// followed by the target's own parameters, and the hook decides whether and when to call orig.
     /// </summary>
-    public static class HashUtilities
+    public static partial class HashUtilities
     {
-        /// <summary>
-        /// The orig_ delegate mirrors the target's signature exactly, including ref on both
-        /// parameters. It is hidden from editor completion because mods only receive it, never
-        /// build it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AppendHash(ref global::UnityEngine.Hash128 inHash, ref global::UnityEngine.Hash128 outHash);
-        /// <summary>
-        /// Both Hash128 parameters are ref, so a hook that assigns to either one changes the
-        /// caller's variables even if it never calls orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AppendHash(global::On.UnityEngine.HashUtilities.orig_AppendHash orig, ref global::UnityEngine.Hash128 inHash, ref global::UnityEngine.Hash128 outHash);
         public static event global::On.UnityEngine.HashUtilities.hook_AppendHash AppendHash
         {
             add
@@ -421,14 +408,6 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
-        /// <summary>
-        /// QuantisedMatrixHash takes the matrix by ref. A hook that writes to value alters the
-        /// caller's matrix, not a copy.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_QuantisedMatrixHash(ref global::UnityEngine.Matrix4x4 value, ref global::UnityEngine.Hash128 hash);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_QuantisedMatrixHash(global::On.UnityEngine.HashUtilities.orig_QuantisedMatrixHash orig, ref global::UnityEngine.Matrix4x4 value, ref global::UnityEngine.Hash128 hash);
         public static event global::On.UnityEngine.HashUtilities.hook_QuantisedMatrixHash QuantisedMatrixHash
         {
             add
@@ -448,14 +427,6 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
-        /// <summary>
-        /// Like the matrix form, this takes the Vector3 by ref, so writes from a hook reach the
-        /// caller's vector.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_QuantisedVectorHash(ref global::UnityEngine.Vector3 value, ref global::UnityEngine.Hash128 hash);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_QuantisedVectorHash(global::On.UnityEngine.HashUtilities.orig_QuantisedVectorHash orig, ref global::UnityEngine.Vector3 value, ref global::UnityEngine.Hash128 hash);
         public static event global::On.UnityEngine.HashUtilities.hook_QuantisedVectorHash QuantisedVectorHash
         {
             add
@@ -475,19 +446,6 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
-        /// <summary>
-        /// The byte[] parameter is already a reference type and is matched without MakeByRefType.
-        /// Only the Hash128 output is by ref. A hook receives the caller's array as passed,
-        /// including null.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ComputeHash128(byte[] value, ref global::UnityEngine.Hash128 hash);
-        /// <summary>
-        /// The hook gets the same array instance as the caller, so changing its contents before
-        /// calling orig changes both what is hashed and the caller's data.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ComputeHash128(global::On.UnityEngine.HashUtilities.orig_ComputeHash128 orig, byte[] value, ref global::UnityEngine.Hash128 hash);
         public static event global::On.UnityEngine.HashUtilities.hook_ComputeHash128 ComputeHash128
         {
             add

@@ -10,7 +10,7 @@ namespace IL.UnityEngine {
     /// overload's parameter types. Subscriptions belong to the whole process, not to an instance. A
     /// mod that adds a manipulator should remove the same delegate when it unloads.
     /// </summary>
-    public static class Physics2D {
+    public static partial class Physics2D {
         /// <summary>
         /// The type argument names the On hook delegate for this exact overload. Add and remove
         /// must use the same one, so copy both together when adding an event for another overload.

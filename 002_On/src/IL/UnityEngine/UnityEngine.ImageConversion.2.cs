@@ -7,7 +7,7 @@ namespace IL.UnityEngine;
 /// they can't be raised from here and keep no list of their own. The class is static and only
 /// forwards to MonoMod.
 /// </summary>
-public static class Physics2D {
+public static partial class Physics2D {
     /// <summary>
     /// The event name lists the parameter types of the targeted overload, in order. Type.GetMethod
     /// returns null when no static CircleCast has exactly this parameter list. The type array is

@@ -234,7 +234,7 @@ namespace On.UnityWebSocketSharp
     /// These detour events register On hooks on MessageEventArgs. Each add call registers the given
     /// delegate against the member found by its exact signature.
     /// </summary>
-    public static class MessageEventArgs
+    public static partial class MessageEventArgs
     {
         /// <summary>
         /// The hook receives self as EventArgs and the frame as object, so a handler must cast them
@@ -302,36 +302,6 @@ namespace On.UnityWebSocketSharp
                         new Type[] {}, null), value);
             }
         }
-        
-        // --- on vanilla '.ctor' : Delegate for hook 'hook_ctor_WebSocketFrame' 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_WebSocketFrame(orig_ctor_WebSocketFrame orig, global::System.EventArgs self, object frame);
-        /// <summary>
-        /// A hook gets this orig delegate as its first argument and must invoke it for the original
-        /// constructor body to run. If the hook returns without calling it, the instance's own
-        /// fields are left unset by that constructor.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_WebSocketFrame(global::System.EventArgs self, object frame);
-
-        // --- on vanilla '.ctor' : Delegate for hook 'hook_ctor_Opcode_ByteArray' 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Opcode_ByteArray(orig_ctor_Opcode_ByteArray orig, global::System.EventArgs self, byte opcode, byte[] rawData);
-        /// <summary>
-        /// Calling orig with a different rawData array passes that array to the original
-        /// constructor in place of the one the caller supplied.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Opcode_ByteArray(global::System.EventArgs self, byte opcode, byte[] rawData);
-
-        // --- on vanilla 'setData' : Delegate for hook 'hook_setData' 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_setData(orig_setData orig, global::System.EventArgs self);
-        /// <summary>
-        /// The orig for setData takes only self, because the wrapped method has no parameters.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_setData(global::System.EventArgs self);
 
     }
 }

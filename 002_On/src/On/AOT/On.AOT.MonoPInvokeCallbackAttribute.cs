@@ -7,13 +7,7 @@ using MonoMod.RuntimeDetour;
 namespace On.AOT {
   /// <summary>Patch class for manipulating <see cref="global::AOT.MonoPInvokeCallbackAttribute"/>.</summary>
   /// <remarks>Derives from <see cref="System.Object"/>. Contains detour handlers that users can subscribe to.</remarks>
-  public static class MonoPInvokeCallbackAttribute {
-    ///<summary>Detour delegate type for <see cref="global::AOT.MonoPInvokeCallbackAttribute.MonoPInvokeCallbackAttribute(global::System.Type)"/>.</summary>
-    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::AOT.MonoPInvokeCallbackAttribute self, global::System.Type type);
-    ///<summary>Detour delegate type for <see cref="global::AOT.MonoPInvokeCallbackAttribute.MonoPInvokeCallbackAttribute(global::System.Type)"/>.</summary>
-    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::AOT.MonoPInvokeCallbackAttribute self, global::System.Type type);
+  public static partial class MonoPInvokeCallbackAttribute {
     ///<summary>Detour event for <see cref="global::AOT.MonoPInvokeCallbackAttribute.MonoPInvokeCallbackAttribute(System.Type)"/>.</summary>
     public static event hook_ctor ctor {
       add {

@@ -17,7 +17,7 @@ namespace On.BurstLibNoise {
     /// the method itself. Not calling it replaces the method outright, so the hook must then supply
     /// the return value and any side effects itself.
     /// </summary>
-    public static class BurstModuleManager {
+    public static partial class BurstModuleManager {
         /// <summary>
         /// The hook may rewrite the modules array before handing it to orig. Whatever it returns is
         /// what the caller gets in place of the original result.
@@ -124,7 +124,7 @@ namespace On.BurstLibNoise {
     /// The job struct arrives as ref ValueType. Casting self unboxes a copy, so a change reaches
     /// the job only when the modified copy is assigned back to self.
     /// </summary>
-    public static class GenerateLibNoiseJob {
+    public static partial class GenerateLibNoiseJob {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float hook_Calculate(orig_Calculate orig, ref ValueType self, int x, int y, int z);
 
@@ -180,7 +180,7 @@ namespace On.BurstLibNoise {
         public delegate double orig_GenerateSpherical(ref ValueType self, double lat, double lon);
     }
 
-    public static class LibNoiseJob {
+    public static partial class LibNoiseJob {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float hook_Calculate(orig_Calculate orig, ref ValueType self, int x, int y, int z);
 
@@ -198,7 +198,7 @@ namespace On.BurstLibNoise {
     /// ModuleData is a struct passed by ref. A ctor hook therefore fills the caller's own value
     /// rather than a copy.
     /// </summary>
-    public static class ModuleData {
+    public static partial class ModuleData {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int hook_Source(orig_Source orig, ref global::BurstLibNoise.ModuleData self, int index);
 
@@ -221,7 +221,7 @@ namespace On.BurstLibNoise {
     /// <summary>
     /// Noise2D is a class, so self is an object reference and needs no ref.
     /// </summary>
-    public static class Noise2D {
+    public static partial class Noise2D {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Clear(orig_Clear orig, global::BurstLibNoise.Noise2D self, float value);
 
@@ -310,7 +310,7 @@ namespace On.BurstLibNoise {
     /// type is passed explicitly alongside data and dataIndex. A hook that returns without calling
     /// orig answers for every type value passed in, not just one.
     /// </summary>
-    public static class StaticMapper {
+    public static partial class StaticMapper {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float hook_GetBurstValue(orig_GetBurstValue orig, ModuleType type, float x, float y,
             float z, NativeArray<global::BurstLibNoise.ModuleData> data,
@@ -325,7 +325,7 @@ namespace On.BurstLibNoise {
     /// <summary>
     /// Every method here is static, so none of these hooks receives self.
     /// </summary>
-    public static class Utils {
+    public static partial class Utils {
         /// <summary>
         /// The seed is a long here and in GradientNoise3D, but an int in ValueNoise3D and
         /// ValueNoise3DInt. A hook must keep each declared type exactly.
@@ -418,7 +418,7 @@ namespace On.BurstLibNoise.Generator {
     /// and dataIndex, GetData building a ModuleData from an int array of sources, Source by index
     /// i, and its constructors.
     /// </summary>
-    public static class Billow {
+    public static partial class Billow {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float hook_GetBurstValue(orig_GetBurstValue orig, float x, float y, float z,
             NativeArray<global::BurstLibNoise.ModuleData> data,
@@ -471,7 +471,7 @@ namespace On.BurstLibNoise.Generator {
     /// Checker has only a parameterless constructor to hook, unlike Const and Cylinders, which also
     /// take a double.
     /// </summary>
-    public static class Checker {
+    public static partial class Checker {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float hook_GetBurstValue(orig_GetBurstValue orig, float x, float y, float z,
             NativeArray<global::BurstLibNoise.ModuleData> data,
@@ -504,7 +504,7 @@ namespace On.BurstLibNoise.Generator {
         public delegate void orig_ctor(global::BurstLibNoise.Generator.Checker self);
     }
 
-    public static class Const {
+    public static partial class Const {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float hook_GetBurstValue(orig_GetBurstValue orig, float x, float y, float z,
             NativeArray<global::BurstLibNoise.ModuleData> data,
@@ -547,7 +547,7 @@ namespace On.BurstLibNoise.Generator {
         public delegate void orig_ctor_double(global::BurstLibNoise.Generator.Const self, double value);
     }
 
-    public static class Cylinders {
+    public static partial class Cylinders {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float hook_GetBurstValue(orig_GetBurstValue orig, float x, float y, float z,
             NativeArray<global::BurstLibNoise.ModuleData> data,

@@ -10,7 +10,7 @@ namespace On.FidelityFX
     /// Detour events for Fsr3UpscalerShaders. Each handler gets the original method as a delegate
     /// and decides whether and when to call it.
     /// </summary>
-    public static class Fsr3UpscalerShaders
+    public static partial class Fsr3UpscalerShaders
     {
         public static event hook_Clone Clone
         {
@@ -68,53 +68,13 @@ namespace On.FidelityFX
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::FidelityFX.Fsr3UpscalerShaders).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
         }
-
-        /// <summary>
-        /// The hook must return an instance. Returning orig(self) keeps the original result, and
-        /// returning another object replaces it for the caller.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::FidelityFX.Fsr3UpscalerShaders hook_Clone(orig_Clone orig, global::FidelityFX.Fsr3UpscalerShaders self);
-
-        /// <summary>
-        /// Same contract as hook_Clone: the returned object is what the caller of DeepCopy
-        /// receives.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::FidelityFX.Fsr3UpscalerShaders hook_DeepCopy(orig_DeepCopy orig, global::FidelityFX.Fsr3UpscalerShaders self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, global::FidelityFX.Fsr3UpscalerShaders self);
-
-        /// <summary>
-        /// Constructor hooks receive the instance being constructed. Calling orig runs the original
-        /// constructor body on it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::FidelityFX.Fsr3UpscalerShaders self);
-
-        /// <summary>
-        /// The orig_ delegates take self explicitly as their first argument because they stand for
-        /// instance members.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::FidelityFX.Fsr3UpscalerShaders orig_Clone(global::FidelityFX.Fsr3UpscalerShaders self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::FidelityFX.Fsr3UpscalerShaders orig_DeepCopy(global::FidelityFX.Fsr3UpscalerShaders self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::FidelityFX.Fsr3UpscalerShaders self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::FidelityFX.Fsr3UpscalerShaders self);
     }
 
     /// <summary>
     /// Detour events for the mipmap bias callbacks and the constructor of
     /// Fsr3UpscalerCallbacksBase.
     /// </summary>
-    public static class Fsr3UpscalerCallbacksBase
+    public static partial class Fsr3UpscalerCallbacksBase
     {
         public static event hook_ApplyMipmapBias ApplyMipmapBias
         {
@@ -155,32 +115,6 @@ namespace On.FidelityFX
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::FidelityFX.Fsr3UpscalerCallbacksBase).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
         }
-
-        /// <summary>
-        /// A hook can pass a different biasOffset to orig, and the original then works with that
-        /// value instead.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ApplyMipmapBias(orig_ApplyMipmapBias orig, global::FidelityFX.Fsr3UpscalerCallbacksBase self, float biasOffset);
-
-        /// <summary>
-        /// Apply and Undo are detoured separately. Changing the bias in one hook does not adjust
-        /// the other.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UndoMipmapBias(orig_UndoMipmapBias orig, global::FidelityFX.Fsr3UpscalerCallbacksBase self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::FidelityFX.Fsr3UpscalerCallbacksBase self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ApplyMipmapBias(global::FidelityFX.Fsr3UpscalerCallbacksBase self, float biasOffset);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UndoMipmapBias(global::FidelityFX.Fsr3UpscalerCallbacksBase self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::FidelityFX.Fsr3UpscalerCallbacksBase self);
     }
 }
 

@@ -3,20 +3,7 @@ namespace On.FidelityFX {
     /// <summary>
     /// MonoModHook
     /// </summary>
-    public static class Fsr3UpscalerContext {
-        /// <summary>
-        /// The orig_ delegate mirrors the target's own signature, with the instance passed
-        /// explicitly as self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Create(global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.ContextDescription contextDescription);
-        /// <summary>
-        /// A hook receives orig first, followed by the original arguments. Calling orig runs the
-        /// wrapped Create. Not calling it means the context is never created by the game's own code
-        /// for that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Create(orig_Create orig, global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.ContextDescription contextDescription);
+    public static partial class Fsr3UpscalerContext {
         /// <summary>
         /// MonoModHook
         /// </summary>
@@ -31,18 +18,6 @@ namespace On.FidelityFX {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Create>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.ContextDescription), }, null), value);
         }
         /// <summary>
-        /// These delegate types stay public because subscribers must name them, even though editors
-        /// hide them from completion lists.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CreatePasses(global::FidelityFX.Fsr3UpscalerContext self);
-        /// <summary>
-        /// CreatePasses takes no arguments beyond the instance. Skipping orig leaves the passes
-        /// unbuilt for that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CreatePasses(orig_CreatePasses orig, global::FidelityFX.Fsr3UpscalerContext self);
-        /// <summary>
         /// MonoModHook
         /// </summary>
         public static event hook_CreatePasses CreatePasses {
@@ -50,13 +25,6 @@ namespace On.FidelityFX {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreatePasses>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("CreatePasses", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreatePasses>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("CreatePasses", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Destroy(global::FidelityFX.Fsr3UpscalerContext self);
-        /// <summary>
-        /// Not calling orig skips the game's own teardown for that context.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Destroy(orig_Destroy orig, global::FidelityFX.Fsr3UpscalerContext self);
         /// <summary>
         /// MonoModHook
         /// </summary>
@@ -65,14 +33,6 @@ namespace On.FidelityFX {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Destroy>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Destroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Destroy>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Destroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispatch_DispatchDescription(global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.DispatchDescription dispatchParams);
-        /// <summary>
-        /// EditorBrowsableAttribute and EditorBrowsable name the same attribute. Both forms hide
-        /// the delegate type from editor completion without affecting compilation.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispatch_DispatchDescription(orig_Dispatch_DispatchDescription orig, global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.DispatchDescription dispatchParams);
         /// <summary>
         /// MonoModHook
         /// </summary>
@@ -84,14 +44,6 @@ namespace On.FidelityFX {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Dispatch_DispatchDescription>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Dispatch", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.DispatchDescription), }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispatch_DispatchDescription>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Dispatch", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.DispatchDescription), }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispatch_DispatchDescription_CommandBuffer(global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.DispatchDescription dispatchParams, global::UnityEngine.Rendering.CommandBuffer commandBuffer);
-        /// <summary>
-        /// The CommandBuffer is handed to orig as given. A hook may substitute another buffer
-        /// before forwarding.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispatch_DispatchDescription_CommandBuffer(orig_Dispatch_DispatchDescription_CommandBuffer orig, global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.DispatchDescription dispatchParams, global::UnityEngine.Rendering.CommandBuffer commandBuffer);
         /// <summary>
         /// MonoModHook
         /// </summary>
@@ -101,10 +53,6 @@ namespace On.FidelityFX {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Dispatch_DispatchDescription_CommandBuffer>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Dispatch", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(global::UnityEngine.Rendering.CommandBuffer), }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispatch_DispatchDescription_CommandBuffer>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("Dispatch", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(global::UnityEngine.Rendering.CommandBuffer), }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GenerateReactiveMask_GenerateReactiveDescription(global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.GenerateReactiveDescription dispatchParams);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GenerateReactiveMask_GenerateReactiveDescription(orig_GenerateReactiveMask_GenerateReactiveDescription orig, global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.GenerateReactiveDescription dispatchParams);
         /// <summary>
         /// MonoModHook
         /// </summary>
@@ -114,10 +62,6 @@ namespace On.FidelityFX {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GenerateReactiveMask_GenerateReactiveDescription>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("GenerateReactiveMask", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.GenerateReactiveDescription), }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GenerateReactiveMask_GenerateReactiveDescription>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("GenerateReactiveMask", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.GenerateReactiveDescription), }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GenerateReactiveMask_GenerateReactiveDescription_CommandBuffer(global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.GenerateReactiveDescription dispatchParams, global::UnityEngine.Rendering.CommandBuffer commandBuffer);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GenerateReactiveMask_GenerateReactiveDescription_CommandBuffer(orig_GenerateReactiveMask_GenerateReactiveDescription_CommandBuffer orig, global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.GenerateReactiveDescription dispatchParams, global::UnityEngine.Rendering.CommandBuffer commandBuffer);
         /// <summary>
         /// MonoModHook
         /// </summary>
@@ -127,14 +71,6 @@ namespace On.FidelityFX {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GenerateReactiveMask_GenerateReactiveDescription_CommandBuffer>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("GenerateReactiveMask", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.GenerateReactiveDescription), typeof(global::UnityEngine.Rendering.CommandBuffer), }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GenerateReactiveMask_GenerateReactiveDescription_CommandBuffer>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("GenerateReactiveMask", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.GenerateReactiveDescription), typeof(global::UnityEngine.Rendering.CommandBuffer), }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GenerateTransparencyCompositionReactive(global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.DispatchDescription dispatchParams, global::UnityEngine.Rendering.CommandBuffer commandBuffer, int frameIndex);
-        /// <summary>
-        /// frameIndex is a plain int passed by value. Changing it before calling orig affects only
-        /// that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GenerateTransparencyCompositionReactive(orig_GenerateTransparencyCompositionReactive orig, global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.DispatchDescription dispatchParams, global::UnityEngine.Rendering.CommandBuffer commandBuffer, int frameIndex);
         /// <summary>
         /// MonoModHook
         /// </summary>
@@ -144,14 +80,6 @@ namespace On.FidelityFX {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GenerateTransparencyCompositionReactive>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("GenerateTransparencyCompositionReactive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(global::UnityEngine.Rendering.CommandBuffer), typeof(int), }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GenerateTransparencyCompositionReactive>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("GenerateTransparencyCompositionReactive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(global::UnityEngine.Rendering.CommandBuffer), typeof(int), }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetupConstants(global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.DispatchDescription dispatchParams, bool resetAccumulation);
-        /// <summary>
-        /// resetAccumulation is forwarded unchanged unless the hook passes a different value to
-        /// orig. Altering it changes what SetupConstants receives for that frame.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetupConstants(orig_SetupConstants orig, global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.DispatchDescription dispatchParams, bool resetAccumulation);
         /// <summary>
         /// MonoModHook
         /// </summary>
@@ -161,14 +89,6 @@ namespace On.FidelityFX {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetupConstants>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupConstants", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(bool), }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetupConstants>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupConstants", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(bool), }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector4 orig_SetupDeviceDepthToViewSpaceDepthParams(global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.DispatchDescription dispatchParams);
-        /// <summary>
-        /// The value this hook returns is what the game receives as the depth conversion
-        /// parameters. A hook that skips orig must produce a complete Vector4 itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector4 hook_SetupDeviceDepthToViewSpaceDepthParams(orig_SetupDeviceDepthToViewSpaceDepthParams orig, global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.DispatchDescription dispatchParams);
         /// <summary>
         /// MonoModHook
         /// </summary>
@@ -178,10 +98,6 @@ namespace On.FidelityFX {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetupDeviceDepthToViewSpaceDepthParams>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupDeviceDepthToViewSpaceDepthParams", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.DispatchDescription), }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetupDeviceDepthToViewSpaceDepthParams>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupDeviceDepthToViewSpaceDepthParams", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.DispatchDescription), }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetupRcasConstants(global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.DispatchDescription dispatchParams);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetupRcasConstants(orig_SetupRcasConstants orig, global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.DispatchDescription dispatchParams);
         /// <summary>
         /// MonoModHook
         /// </summary>
@@ -190,14 +106,6 @@ namespace On.FidelityFX {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetupRcasConstants>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupRcasConstants", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.DispatchDescription), }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetupRcasConstants>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupRcasConstants", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.DispatchDescription), }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetupSpdConstants(global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.DispatchDescription dispatchParams, out global::UnityEngine.Vector2Int dispatchThreadGroupCount);
-        /// <summary>
-        /// The out dispatchThreadGroupCount has the same rule: a hook that skips orig must assign
-        /// it before returning.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetupSpdConstants(orig_SetupSpdConstants orig, global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.DispatchDescription dispatchParams, out global::UnityEngine.Vector2Int dispatchThreadGroupCount);
         /// <summary>
         /// MonoModHook
         /// </summary>
@@ -208,16 +116,6 @@ namespace On.FidelityFX {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetupSpdConstants>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupSpdConstants", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(global::UnityEngine.Vector2Int).MakeByRefType(), }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetupSpdConstants>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SetupSpdConstants", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.DispatchDescription), typeof(global::UnityEngine.Vector2Int).MakeByRefType(), }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SpdSetup(global::UnityEngine.RectInt rectInfo, out global::UnityEngine.Vector2Int dispatchThreadGroupCount, out global::UnityEngine.Vector2Int workGroupOffset, out global::UnityEngine.Vector2Int numWorkGroupsAndMips, int mips);
-        /// <summary>
-        /// All three out parameters must be definitely assigned before the hook returns. That
-        /// happens either by passing them straight through to orig or by writing them in the hook.
-        /// A hook that skips orig has to supply dispatchThreadGroupCount, workGroupOffset and
-        /// numWorkGroupsAndMips itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SpdSetup(orig_SpdSetup orig, global::UnityEngine.RectInt rectInfo, out global::UnityEngine.Vector2Int dispatchThreadGroupCount, out global::UnityEngine.Vector2Int workGroupOffset, out global::UnityEngine.Vector2Int numWorkGroupsAndMips, int mips);
         /// <summary>
         /// MonoModHook
         /// </summary>
@@ -228,10 +126,6 @@ namespace On.FidelityFX {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SpdSetup>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SpdSetup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::UnityEngine.RectInt), typeof(global::UnityEngine.Vector2Int).MakeByRefType(), typeof(global::UnityEngine.Vector2Int).MakeByRefType(), typeof(global::UnityEngine.Vector2Int).MakeByRefType(), typeof(int), }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SpdSetup>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("SpdSetup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::UnityEngine.RectInt), typeof(global::UnityEngine.Vector2Int).MakeByRefType(), typeof(global::UnityEngine.Vector2Int).MakeByRefType(), typeof(global::UnityEngine.Vector2Int).MakeByRefType(), typeof(int), }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DebugCheckDispatch(global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.DispatchDescription dispatchParams);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DebugCheckDispatch(orig_DebugCheckDispatch orig, global::FidelityFX.Fsr3UpscalerContext self, global::FidelityFX.Fsr3.DispatchDescription dispatchParams);
         /// <summary>
         /// MonoModHook
         /// </summary>
@@ -241,15 +135,6 @@ namespace On.FidelityFX {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DebugCheckDispatch>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("DebugCheckDispatch", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.DispatchDescription), }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DebugCheckDispatch>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("DebugCheckDispatch", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3.DispatchDescription), }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DestroyConstantBuffer(ref global::UnityEngine.ComputeBuffer bufferRef);
-        /// <summary>
-        /// bufferRef is passed by ref, so whatever the hook or orig leaves in it is what the
-        /// caller's field holds afterwards. Reassigning it in the hook changes the caller's
-        /// reference too.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DestroyConstantBuffer(orig_DestroyConstantBuffer orig, ref global::UnityEngine.ComputeBuffer bufferRef);
         /// <summary>
         /// MonoModHook
         /// </summary>
@@ -259,10 +144,6 @@ namespace On.FidelityFX {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DestroyConstantBuffer>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("DestroyConstantBuffer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::UnityEngine.ComputeBuffer).MakeByRefType(), }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DestroyConstantBuffer>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("DestroyConstantBuffer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::UnityEngine.ComputeBuffer).MakeByRefType(), }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DestroyPass(object pass);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DestroyPass(orig_DestroyPass orig, object pass);
         /// <summary>
         /// MonoModHook
         /// </summary>
@@ -270,18 +151,6 @@ namespace On.FidelityFX {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DestroyPass>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("DestroyPass", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3UpscalerPass).MakeByRefType(), }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DestroyPass>(typeof(global::FidelityFX.Fsr3UpscalerContext).GetMethod("DestroyPass", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::FidelityFX.Fsr3UpscalerPass).MakeByRefType(), }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::FidelityFX.Fsr3UpscalerContext self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        /// <summary>
-        /// self is the object under construction. Members assigned by the constructor are only set
-        /// after orig returns.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::FidelityFX.Fsr3UpscalerContext self);
         /// <summary>
         /// MonoModHook
         /// </summary>

@@ -5,7 +5,7 @@ namespace On.FidelityFX {
     /// exact parameter types. A handler receives an orig delegate: calling it runs the original
     /// method (or the next attached handler), and not calling it replaces the original entirely.
     /// </summary>
-    public static class Fsr3UpscalerResources {
+    public static partial class Fsr3UpscalerResources {
         /// <summary>
         /// The target is an instance method, so the hook delegate takes the instance as object self
         /// ahead of the real parameters.
@@ -218,103 +218,5 @@ namespace On.FidelityFX {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.FidelityFX.Fsr3UpscalerResources.hook_ctor>(typeof(global::FidelityFX.Fsr3UpscalerResources).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// EditorBrowsable(Never) only hides these delegate types from editor completion and has no
-        /// effect at run time. The hook delegates follow the target's parameter list, with orig
-        /// first and self second for instance methods.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Create(global::On.FidelityFX.Fsr3UpscalerResources.orig_Create orig, object self, global::FidelityFX.Fsr3.ContextDescription contextDescription);
-
-        /// <summary>
-        /// Parameter order must match orig_CreateAliasableResources so a handler can pass its
-        /// arguments straight through to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CreateAliasableResources(global::On.FidelityFX.Fsr3UpscalerResources.orig_CreateAliasableResources orig, global::UnityEngine.Rendering.CommandBuffer commandBuffer, global::FidelityFX.Fsr3.ContextDescription contextDescription, global::FidelityFX.Fsr3.DispatchDescription dispatchParams);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CreateDoubleBufferedResource(global::On.FidelityFX.Fsr3UpscalerResources.orig_CreateDoubleBufferedResource orig, global::UnityEngine.RenderTexture[] resource, string name, global::UnityEngine.Vector2Int size, global::UnityEngine.Experimental.Rendering.GraphicsFormat format);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CreateTcrAutogenResources(global::On.FidelityFX.Fsr3UpscalerResources.orig_CreateTcrAutogenResources orig, object self, global::FidelityFX.Fsr3.ContextDescription contextDescription);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Destroy(global::On.FidelityFX.Fsr3UpscalerResources.orig_Destroy orig, object self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DestroyAliasableResources(global::On.FidelityFX.Fsr3UpscalerResources.orig_DestroyAliasableResources orig, global::UnityEngine.Rendering.CommandBuffer commandBuffer);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DestroyResource_RenderTextureArray(global::On.FidelityFX.Fsr3UpscalerResources.orig_DestroyResource_RenderTextureArray orig, global::UnityEngine.RenderTexture[] resource);
-
-        /// <summary>
-        /// resource is ref, so a handler can assign the caller's variable, for example set it to
-        /// null, whether or not it calls orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DestroyResource_refRenderTexture(global::On.FidelityFX.Fsr3UpscalerResources.orig_DestroyResource_refRenderTexture orig, ref global::UnityEngine.RenderTexture resource);
-
-        /// <summary>
-        /// Same ref rule as the RenderTexture overload: assignments to resource reach the caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DestroyResource_refTexture2D(global::On.FidelityFX.Fsr3UpscalerResources.orig_DestroyResource_refTexture2D orig, ref global::UnityEngine.Texture2D resource);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DestroyTcrAutogenResources(global::On.FidelityFX.Fsr3UpscalerResources.orig_DestroyTcrAutogenResources orig, object self);
-
-        /// <summary>
-        /// self is typed object rather than the concrete class, so a handler must cast it to use
-        /// its members.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.FidelityFX.Fsr3UpscalerResources.orig_ctor orig, object self);
-
-        /// <summary>
-        /// The orig delegates mirror the target signatures exactly. Calling one with self continues
-        /// the chain for that instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Create(object self, global::FidelityFX.Fsr3.ContextDescription contextDescription);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CreateAliasableResources(global::UnityEngine.Rendering.CommandBuffer commandBuffer, global::FidelityFX.Fsr3.ContextDescription contextDescription, global::FidelityFX.Fsr3.DispatchDescription dispatchParams);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CreateDoubleBufferedResource(global::UnityEngine.RenderTexture[] resource, string name, global::UnityEngine.Vector2Int size, global::UnityEngine.Experimental.Rendering.GraphicsFormat format);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CreateTcrAutogenResources(object self, global::FidelityFX.Fsr3.ContextDescription contextDescription);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Destroy(object self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DestroyAliasableResources(global::UnityEngine.Rendering.CommandBuffer commandBuffer);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DestroyResource_RenderTextureArray(global::UnityEngine.RenderTexture[] resource);
-
-        /// <summary>
-        /// Passing resource by ref to orig lets the original method's own assignment to it reach
-        /// back through the handler to the caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DestroyResource_refRenderTexture(ref global::UnityEngine.RenderTexture resource);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DestroyResource_refTexture2D(ref global::UnityEngine.Texture2D resource);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DestroyTcrAutogenResources(object self);
-
-        /// <summary>
-        /// Calling orig_ctor runs the constructor body on self. A handler that never calls it
-        /// leaves the object's fields as the constructor body would not have set them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(object self);
     }
 }

@@ -12,7 +12,7 @@ namespace On.FidelityFX
     /// self is passed by ref because ResourceView is a value type. A hook that assigns to self
     /// changes the struct being constructed.
     /// </summary>
-    public static class ResourceView
+    public static partial class ResourceView
     {
         public static event hook_ctor ctor
         {
@@ -27,25 +27,6 @@ namespace On.FidelityFX
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::FidelityFX.ResourceView).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RenderTargetIdentifier).MakeByRefType(), typeof(RenderTextureSubElement), typeof(int) }, null), value);
             }
         }
-
-        /// <summary>
-        /// A static constructor has no instance, so this shape takes only the original.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-
-        /// <summary>
-        /// [In] ref mirrors the target's read-only by-reference parameter, so renderTarget is
-        /// passed through to orig without a copy.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::FidelityFX.ResourceView self, [In] ref RenderTargetIdentifier renderTarget, RenderTextureSubElement subElement, int mipLevel);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::FidelityFX.ResourceView self, [In] ref RenderTargetIdentifier renderTarget, RenderTextureSubElement subElement, int mipLevel);
     }
 }
 

@@ -10,17 +10,8 @@ namespace On.PropTransitionJobs;
 /// Detour events for ApplyPropTransitionJob.Execute(int). A handler replaces the call and decides
 /// whether orig runs at all.
 /// </summary>
-public static class ApplyPropTransitionJob
+public static partial class ApplyPropTransitionJob
 {
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_Execute(ref global::PropTransitionJobs.ApplyPropTransitionJob self, int index);
-
-	/// <summary>
-	/// self is passed by ref, so field changes the hook makes before calling orig are seen by orig
-	/// and kept afterwards.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_Execute(orig_Execute orig, ref global::PropTransitionJobs.ApplyPropTransitionJob self, int index);
 
 	public static event hook_Execute Execute
 	{

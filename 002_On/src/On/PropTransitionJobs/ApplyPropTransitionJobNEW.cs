@@ -7,7 +7,7 @@ using Zorro.Core;
 
 namespace On.PropTransitionJobs;
 
-public static class ApplyPropTransitionJobNEW
+public static partial class ApplyPropTransitionJobNEW
 {
 	/// <summary>
 	/// The last two parameters are typed ValueType, so any struct passed there arrives boxed.
@@ -20,16 +20,6 @@ public static class ApplyPropTransitionJobNEW
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate float hook_float_float_float_float(orig_float_float_float_float orig, float cutoffHeight, float extraHeight, NativeAnimationCurve rimCurve, ValueType p4, ValueType p5);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_Execute(ref global::PropTransitionJobs.ApplyPropTransitionJobNEW self, int index);
-
-	/// <summary>
-	/// Because self is by ref, the hook can adjust the job struct before orig runs, and after it
-	/// returns, without working on a copy.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_Execute(orig_Execute orig, ref global::PropTransitionJobs.ApplyPropTransitionJobNEW self, int index);
 
 	public static event hook_Execute Execute
 	{

@@ -10,17 +10,8 @@ namespace On.PropTransitionJobs;
 /// Detour events for GetRaycastDataPropTransitionJob.Execute(int), the instance overload that takes
 /// one int.
 /// </summary>
-public static class GetRaycastDataPropTransitionJob
+public static partial class GetRaycastDataPropTransitionJob
 {
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_Execute(ref global::PropTransitionJobs.GetRaycastDataPropTransitionJob self, int index);
-
-	/// <summary>
-	/// A hook that never calls orig skips the job's own Execute for that index entirely. Since self
-	/// is by ref, its edits persist.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_Execute(orig_Execute orig, ref global::PropTransitionJobs.GetRaycastDataPropTransitionJob self, int index);
 
 	public static event hook_Execute Execute
 	{

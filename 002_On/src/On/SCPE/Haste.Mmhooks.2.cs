@@ -4,19 +4,8 @@ namespace On.SCPE
     /// On hooks for SCPE.SharpenRenderer: each event wraps one method, and its handler receives the
     /// original as a delegate together with the instance.
     /// </summary>
-    public static class SharpenRenderer
+    public static partial class SharpenRenderer
     {
-        /// <summary>
-        /// Hidden from editor completion. This is the original Init as given to a handler, and
-        /// invoking it continues to the next hook or the real method.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Init(global::SCPE.SharpenRenderer self);
-        /// <summary>
-        /// Handler shape: the original first, then the same instance that Init was called on.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Init(global::On.SCPE.SharpenRenderer.orig_Init orig, global::SCPE.SharpenRenderer self);
         /// <summary>
         /// Each add looks the target up by reflection with Public, NonPublic and Instance flags and
         /// an empty parameter list. Only the parameterless instance Init matches, so a static Init
@@ -25,49 +14,17 @@ namespace On.SCPE
         /// </summary>
         public static event global::On.SCPE.SharpenRenderer.hook_Init Init { add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SCPE.SharpenRenderer.hook_Init>(typeof(global::SCPE.SharpenRenderer).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); } remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SCPE.SharpenRenderer.hook_Init>(typeof(global::SCPE.SharpenRenderer).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); } }
         /// <summary>
-        /// The original Release as given to a handler. Release is not run unless the handler calls
-        /// this.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Release(global::SCPE.SharpenRenderer self);
-        /// <summary>
-        /// Handler shape for Release: the original, then the instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Release(global::On.SCPE.SharpenRenderer.orig_Release orig, global::SCPE.SharpenRenderer self);
-        /// <summary>
         /// Remove repeats the add lookup and passes the handler along by value. Pass the same
         /// delegate instance that was added, since a newly built delegate does not detach the
         /// earlier hook.
         /// </summary>
         public static event global::On.SCPE.SharpenRenderer.hook_Release Release { add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SCPE.SharpenRenderer.hook_Release>(typeof(global::SCPE.SharpenRenderer).GetMethod("Release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); } remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SCPE.SharpenRenderer.hook_Release>(typeof(global::SCPE.SharpenRenderer).GetMethod("Release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); } }
         /// <summary>
-        /// The original Render, with the render context as its only argument besides the instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Render(global::SCPE.SharpenRenderer self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        /// <summary>
-        /// Handler shape for Render: the original, the instance, then the context that reached
-        /// Render.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Render(global::On.SCPE.SharpenRenderer.orig_Render orig, global::SCPE.SharpenRenderer self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        /// <summary>
         /// The lookup asks for exactly one PostProcessRenderContext parameter. If Render's
         /// parameter list changes, this lookup stops matching it. A handler may hand orig the
         /// context it received or another one.
         /// </summary>
         public static event global::On.SCPE.SharpenRenderer.hook_Render Render { add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SCPE.SharpenRenderer.hook_Render>(typeof(global::SCPE.SharpenRenderer).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext) }, null), value); } remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SCPE.SharpenRenderer.hook_Render>(typeof(global::SCPE.SharpenRenderer).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext) }, null), value); } }
-        /// <summary>
-        /// The original parameterless constructor body, run against an already allocated instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.SharpenRenderer self);
-        /// <summary>
-        /// Handler shape for the constructor: the original, then the instance under construction.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.SCPE.SharpenRenderer.orig_ctor orig, global::SCPE.SharpenRenderer self);
         /// <summary>
         /// GetConstructor with an empty type list targets only the parameterless instance
         /// constructor. The object already exists when the handler runs. Field initializers live
@@ -114,58 +71,21 @@ namespace On.SCPE
     /// On hooks for SCPE.Sketch, including its nested parameter types, whose constructors are
     /// exposed as nested classes.
     /// </summary>
-    public static class Sketch
+    public static partial class Sketch
     {
-        /// <summary>
-        /// A handler's bool return replaces the method's result. Returning without calling orig
-        /// decides enablement and support with no original check at all.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsEnabledAndSupported(global::SCPE.Sketch self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        /// <summary>
-        /// Handler shape: the original, the instance, and the context to check against.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsEnabledAndSupported(global::On.SCPE.Sketch.orig_IsEnabledAndSupported orig, global::SCPE.Sketch self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
         /// <summary>
         /// Only the overload taking exactly one PostProcessRenderContext is found. Remove must get
         /// the same delegate instance that add received.
         /// </summary>
         public static event global::On.SCPE.Sketch.hook_IsEnabledAndSupported IsEnabledAndSupported { add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SCPE.Sketch.hook_IsEnabledAndSupported>(typeof(global::SCPE.Sketch).GetMethod("IsEnabledAndSupported", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext) }, null), value); } remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SCPE.Sketch.hook_IsEnabledAndSupported>(typeof(global::SCPE.Sketch).GetMethod("IsEnabledAndSupported", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext) }, null), value); } }
         /// <summary>
-        /// The original Reset as given to a handler. It does not run unless the handler calls it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::SCPE.Sketch self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Reset(global::On.SCPE.Sketch.orig_Reset orig, global::SCPE.Sketch self);
-        /// <summary>
         /// Only a parameterless instance Reset matches this lookup.
         /// </summary>
         public static event global::On.SCPE.Sketch.hook_Reset Reset { add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SCPE.Sketch.hook_Reset>(typeof(global::SCPE.Sketch).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); } remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SCPE.Sketch.hook_Reset>(typeof(global::SCPE.Sketch).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); } }
         /// <summary>
-        /// As with IsEnabledAndSupported, the bool a handler returns becomes the result callers
-        /// see, whether or not orig ran.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_SerializeShader(global::SCPE.Sketch self);
-        /// <summary>
-        /// Handler shape: the original, then the instance. The return value stands as the method's
-        /// result.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_SerializeShader(global::On.SCPE.Sketch.orig_SerializeShader orig, global::SCPE.Sketch self);
-        /// <summary>
         /// Only a parameterless instance SerializeShader matches this lookup.
         /// </summary>
         public static event global::On.SCPE.Sketch.hook_SerializeShader SerializeShader { add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SCPE.Sketch.hook_SerializeShader>(typeof(global::SCPE.Sketch).GetMethod("SerializeShader", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); } remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SCPE.Sketch.hook_SerializeShader>(typeof(global::SCPE.Sketch).GetMethod("SerializeShader", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); } }
-        /// <summary>
-        /// The original parameterless constructor of SCPE.Sketch as given to a handler.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.Sketch self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.SCPE.Sketch.orig_ctor orig, global::SCPE.Sketch self);
         /// <summary>
         /// Only the parameterless instance constructor of SCPE.Sketch is targeted. Skipping orig
         /// leaves field initializers unrun.
@@ -175,12 +95,8 @@ namespace On.SCPE
         /// Mirrors the nesting of SCPE.Sketch.SketchProjectioParameter. Only its parameterless
         /// constructor is exposed.
         /// </summary>
-        public static class SketchProjectioParameter
+        public static partial class SketchProjectioParameter
         {
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::SCPE.Sketch.SketchProjectioParameter self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.SCPE.Sketch.SketchProjectioParameter.orig_ctor orig, global::SCPE.Sketch.SketchProjectioParameter self);
             /// <summary>
             /// Targets only the parameterless instance constructor of the nested type. A handler
             /// that skips orig leaves its initializer-set fields at defaults.
@@ -191,12 +107,8 @@ namespace On.SCPE
         /// Mirrors the nesting of SCPE.Sketch.SketchModeParameter. Only its parameterless
         /// constructor is exposed.
         /// </summary>
-        public static class SketchModeParameter
+        public static partial class SketchModeParameter
         {
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::SCPE.Sketch.SketchModeParameter self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.SCPE.Sketch.SketchModeParameter.orig_ctor orig, global::SCPE.Sketch.SketchModeParameter self);
             /// <summary>
             /// Targets only the parameterless instance constructor of the nested type. Remove needs
             /// the same delegate instance that was added.
@@ -258,39 +170,23 @@ namespace On.SCPE
     /// On hooks for SCPE.SketchRenderer. They are built like the SharpenRenderer ones but aim at a
     /// different type, so a handler added here never runs for SharpenRenderer.
     /// </summary>
-    public static class SketchRenderer
+    public static partial class SketchRenderer
     {
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Init(global::SCPE.SketchRenderer self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Init(global::On.SCPE.SketchRenderer.orig_Init orig, global::SCPE.SketchRenderer self);
         /// <summary>
         /// Only the parameterless instance Init matches. The handler must call orig(self) for
         /// Init's body to run.
         /// </summary>
         public static event global::On.SCPE.SketchRenderer.hook_Init Init { add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SCPE.SketchRenderer.hook_Init>(typeof(global::SCPE.SketchRenderer).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); } remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SCPE.SketchRenderer.hook_Init>(typeof(global::SCPE.SketchRenderer).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); } }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Release(global::SCPE.SketchRenderer self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Release(global::On.SCPE.SketchRenderer.orig_Release orig, global::SCPE.SketchRenderer self);
         /// <summary>
         /// Remove repeats the lookup. Pass the delegate instance that was added, or the hook stays
         /// attached.
         /// </summary>
         public static event global::On.SCPE.SketchRenderer.hook_Release Release { add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SCPE.SketchRenderer.hook_Release>(typeof(global::SCPE.SketchRenderer).GetMethod("Release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); } remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SCPE.SketchRenderer.hook_Release>(typeof(global::SCPE.SketchRenderer).GetMethod("Release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); } }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Render(global::SCPE.SketchRenderer self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Render(global::On.SCPE.SketchRenderer.orig_Render orig, global::SCPE.SketchRenderer self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
         /// <summary>
         /// Lookup requires exactly one PostProcessRenderContext parameter. A changed Render
         /// signature stops it matching.
         /// </summary>
         public static event global::On.SCPE.SketchRenderer.hook_Render Render { add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SCPE.SketchRenderer.hook_Render>(typeof(global::SCPE.SketchRenderer).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext) }, null), value); } remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SCPE.SketchRenderer.hook_Render>(typeof(global::SCPE.SketchRenderer).GetMethod("Render", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext) }, null), value); } }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.SketchRenderer self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.SCPE.SketchRenderer.orig_ctor orig, global::SCPE.SketchRenderer self);
         /// <summary>
         /// Targets the parameterless instance constructor. Skipping orig leaves field initializers
         /// unrun on an already allocated object.

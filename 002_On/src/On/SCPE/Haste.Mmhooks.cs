@@ -5,22 +5,8 @@ namespace On.SCPE
     /// reference is written with global::. Inside namespace On.SCPE, a bare SCPE.RadialBlurRenderer
     /// would find this hook class before the game's class.
     /// </summary>
-    public static class RadialBlurRenderer
+    public static partial class RadialBlurRenderer
     {
-        /// <summary>
-        /// Hidden from code completion but still public, because a handler needs this signature to
-        /// call through to the original Init.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Init(global::SCPE.RadialBlurRenderer self);
-
-        /// <summary>
-        /// A handler gets the original as orig plus the instance. If it returns without calling
-        /// orig(self), the original Init and any hooks registered before this one do not run for
-        /// that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Init(global::On.SCPE.RadialBlurRenderer.orig_Init orig, global::SCPE.RadialBlurRenderer self);
         /// <summary>
         /// Attaching a handler detours SCPE.RadialBlurRenderer.Init for every instance, not just
         /// one object.
@@ -43,21 +29,6 @@ namespace On.SCPE
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SCPE.RadialBlurRenderer.hook_Init>((typeof(global::SCPE.RadialBlurRenderer)).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// Same shape as the hook's parameters minus orig. Calling it runs Render with whatever
-        /// context the handler passes, so a handler can substitute the context before the original
-        /// sees it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Render(global::SCPE.RadialBlurRenderer self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        /// <summary>
-        /// The void return means a handler cannot report anything back to the caller. Skipping orig
-        /// leaves the frame with no radial blur drawn by this renderer.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Render(global::On.SCPE.RadialBlurRenderer.orig_Render orig, global::SCPE.RadialBlurRenderer self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
         public static event global::On.SCPE.RadialBlurRenderer.hook_Render Render
         {
             add
@@ -77,20 +48,6 @@ typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
 }, null), value);
             }
         }
-
-        /// <summary>
-        /// orig_ctor runs the constructor body on an object that already exists. In C#, field
-        /// initializers are part of that body.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.RadialBlurRenderer self);
-
-        /// <summary>
-        /// A handler that never calls orig leaves field initializers and constructor logic unrun,
-        /// so the instance keeps default field values.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.SCPE.RadialBlurRenderer.orig_ctor orig, global::SCPE.RadialBlurRenderer self);
         /// <summary>
         /// The event is named ctor because a constructor has no ordinary method name to reuse.
         /// </summary>
@@ -183,22 +140,8 @@ namespace On.SCPE
     /// Hooks for SCPE.Refraction. Unlike the renderer classes, two of its targets return bool, so
     /// handlers must produce a value.
     /// </summary>
-    public static class Refraction
+    public static partial class Refraction
     {
-        /// <summary>
-        /// Returns the bool computed by the original method and any inner hooks for the given
-        /// context.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsEnabledAndSupported(global::SCPE.Refraction self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        /// <summary>
-        /// The handler's return value replaces the original result. The Post Processing Stack reads
-        /// IsEnabledAndSupported to decide whether to process the effect, so returning false skips
-        /// it even when the original would have allowed it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsEnabledAndSupported(global::On.SCPE.Refraction.orig_IsEnabledAndSupported orig, global::SCPE.Refraction self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
         /// <summary>
         /// Fires once per call on every Refraction instance. Code in the handler runs each time the
         /// stack queries the effect.
@@ -219,16 +162,6 @@ typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
 }, null), value);
             }
         }
-
-        /// <summary>
-        /// Reset takes no arguments. A hook can run code before or after orig(self), or suppress
-        /// the original entirely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::SCPE.Refraction self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Reset(global::On.SCPE.Refraction.orig_Reset orig, global::SCPE.Refraction self);
         public static event global::On.SCPE.Refraction.hook_Reset Reset
         {
             add
@@ -241,16 +174,6 @@ typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SCPE.Refraction.hook_Reset>((typeof(global::SCPE.Refraction)).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// SerializeShader returns bool. A handler that skips orig must still return a value, and
-        /// that value is what the caller receives.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_SerializeShader(global::SCPE.Refraction self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_SerializeShader(global::On.SCPE.Refraction.orig_SerializeShader orig, global::SCPE.Refraction self);
         /// <summary>
         /// The Type[0] lookup binds only the parameterless SerializeShader overload.
         /// </summary>
@@ -266,16 +189,6 @@ typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SCPE.Refraction.hook_SerializeShader>((typeof(global::SCPE.Refraction)).GetMethod("SerializeShader", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// Constructor hook for Refraction. Field initializers run only inside orig, so read fields
-        /// after calling it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.Refraction self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.SCPE.Refraction.orig_ctor orig, global::SCPE.Refraction self);
         /// <summary>
         /// Registered through the same endpoint manager as the method hooks, so the add and remove
         /// pairing rules are the same.
@@ -370,13 +283,8 @@ namespace On.SCPE
     /// Hooks for SCPE.RefractionRenderer, with the same Init, Render and constructor targets as
     /// RadialBlurRenderer.
     /// </summary>
-    public static class RefractionRenderer
+    public static partial class RefractionRenderer
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Init(global::SCPE.RefractionRenderer self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Init(global::On.SCPE.RefractionRenderer.orig_Init orig, global::SCPE.RefractionRenderer self);
         /// <summary>
         /// Applies to every RefractionRenderer. A handler that needs one object must check self
         /// itself.
@@ -393,12 +301,6 @@ namespace On.SCPE
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SCPE.RefractionRenderer.hook_Init>((typeof(global::SCPE.RefractionRenderer)).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Render(global::SCPE.RefractionRenderer self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Render(global::On.SCPE.RefractionRenderer.orig_Render orig, global::SCPE.RefractionRenderer self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
         /// <summary>
         /// The overload is selected by a single PostProcessRenderContext parameter. Skipping orig
         /// leaves the frame with no refraction drawn by this renderer.
@@ -419,12 +321,6 @@ typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
 }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.RefractionRenderer self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.SCPE.RefractionRenderer.orig_ctor orig, global::SCPE.RefractionRenderer self);
         /// <summary>
         /// Only the parameterless constructor is matched. Skipping orig leaves the instance with
         /// default field values.

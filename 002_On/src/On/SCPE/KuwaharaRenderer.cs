@@ -15,7 +15,7 @@ namespace On.SCPE
     /// On hooks for the Kuwahara renderer. A handler receives orig and self. The original body runs
     /// only if the handler calls orig, so a handler that skips it replaces the method outright.
     /// </summary>
-    public static class KuwaharaRenderer
+    public static partial class KuwaharaRenderer
     {
         /// <summary>
         /// The binding flags include NonPublic, so private or protected instance methods are found.
@@ -102,46 +102,5 @@ namespace On.SCPE
                 HookEndpointManager.Remove<KuwaharaRenderer.hook_ctor>(typeof(global::SCPE.KuwaharaRenderer).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// Hidden from editor completion but still public, because handlers must name these
-        /// delegate types.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DepthTextureMode orig_GetCameraFlags(global::SCPE.KuwaharaRenderer self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Init(global::SCPE.KuwaharaRenderer self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Release(global::SCPE.KuwaharaRenderer self);
-
-        /// <summary>
-        /// orig takes self explicitly. Call it as orig(self, context), possibly with another
-        /// context.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Render(global::SCPE.KuwaharaRenderer self, PostProcessRenderContext context);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.KuwaharaRenderer self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Init(orig_Init orig, global::SCPE.KuwaharaRenderer self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Release(orig_Release orig, global::SCPE.KuwaharaRenderer self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Render(orig_Render orig, global::SCPE.KuwaharaRenderer self, PostProcessRenderContext context);
-
-        /// <summary>
-        /// Must return a DepthTextureMode on every path, including when orig is skipped.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DepthTextureMode hook_GetCameraFlags(orig_GetCameraFlags orig, global::SCPE.KuwaharaRenderer self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::SCPE.KuwaharaRenderer self);
     }
 }

@@ -13,7 +13,7 @@ namespace On.SCPE
     /// On hooks for the lens flare settings. As with the other hooks, the original method runs only
     /// if the handler calls orig.
     /// </summary>
-    public static class LensFlares
+    public static partial class LensFlares
     {
         public static event LensFlares.hook_Reset Reset
         {
@@ -58,29 +58,5 @@ namespace On.SCPE
                 HookEndpointManager.Remove<LensFlares.hook_ctor>(typeof(global::SCPE.LensFlares).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// Hidden from editor completion but public, so handlers can name them.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::SCPE.LensFlares self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SerializeShader(global::SCPE.LensFlares self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.LensFlares self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Reset(LensFlares.orig_Reset orig, global::SCPE.LensFlares self);
-
-        /// <summary>
-        /// Must return a bool on every path.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SerializeShader(LensFlares.orig_SerializeShader orig, global::SCPE.LensFlares self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(LensFlares.orig_ctor orig, global::SCPE.LensFlares self);
     }
 }

@@ -15,7 +15,7 @@ namespace On.SCPE
     /// On hooks for the lens flare renderer, covering setup, release, drawing and construction.
     /// Unlike the Kuwahara renderer, no camera flags hook is offered here.
     /// </summary>
-    public static class LensFlaresRenderer
+    public static partial class LensFlaresRenderer
     {
         public static event LensFlaresRenderer.hook_Init Init
         {
@@ -77,39 +77,5 @@ namespace On.SCPE
                 HookEndpointManager.Remove<LensFlaresRenderer.hook_ctor>(typeof(global::SCPE.LensFlaresRenderer).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// Hidden from editor completion but still public, because handlers must name these
-        /// delegate types.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Init(global::SCPE.LensFlaresRenderer self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Release(global::SCPE.LensFlaresRenderer self);
-
-        /// <summary>
-        /// self is passed explicitly. Call orig(self, context) to run the original drawing.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Render(global::SCPE.LensFlaresRenderer self, PostProcessRenderContext context);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.LensFlaresRenderer self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Init(orig_Init orig, global::SCPE.LensFlaresRenderer self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Release(orig_Release orig, global::SCPE.LensFlaresRenderer self);
-
-        /// <summary>
-        /// A handler's signature must match this delegate exactly to subscribe to Render.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Render(orig_Render orig, global::SCPE.LensFlaresRenderer self, PostProcessRenderContext context);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::SCPE.LensFlaresRenderer self);
     }
 }

@@ -7,31 +7,19 @@ namespace On.SCPE;
 /// Detours on SCPE.AmbientOcclusion2D. Lookups span public and non-public instance members, and
 /// each is tied to an exact parameter list.
 /// </summary>
-public static class AmbientOcclusion2D {
+public static partial class AmbientOcclusion2D {
     public static event hook_IsEnabledAndSupported IsEnabledAndSupported {
         // The PostProcessRenderContext in the type array selects only the one-argument overload.
         // If the game's signature changes, the lookup no longer finds it.
         add => HookEndpointManager.Add<hook_IsEnabledAndSupported>(typeof(global::SCPE.AmbientOcclusion2D).GetMethod("IsEnabledAndSupported", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext) }, null), value);
         remove => HookEndpointManager.Remove<hook_IsEnabledAndSupported>(typeof(global::SCPE.AmbientOcclusion2D).GetMethod("IsEnabledAndSupported", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext) }, null), value);
     }
-    /// <summary>
-    /// The hook's bool is what the caller receives. Returning a value without calling orig
-    /// overrides the original check entirely.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_IsEnabledAndSupported(global::SCPE.AmbientOcclusion2D self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_IsEnabledAndSupported(orig_IsEnabledAndSupported orig, global::SCPE.AmbientOcclusion2D self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
 
     public static event hook_Reset Reset {
         // Reset is matched only as a parameterless instance method.
         add => HookEndpointManager.Add<hook_Reset>(typeof(global::SCPE.AmbientOcclusion2D).GetMethod("Reset", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
         remove => HookEndpointManager.Remove<hook_Reset>(typeof(global::SCPE.AmbientOcclusion2D).GetMethod("Reset", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Reset(global::SCPE.AmbientOcclusion2D self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Reset(orig_Reset orig, global::SCPE.AmbientOcclusion2D self);
 
     /// <summary>
     /// SerializeShader also returns bool. The same rule applies: the hook's return value replaces
@@ -41,10 +29,6 @@ public static class AmbientOcclusion2D {
         add => HookEndpointManager.Add<hook_SerializeShader>(typeof(global::SCPE.AmbientOcclusion2D).GetMethod("SerializeShader", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
         remove => HookEndpointManager.Remove<hook_SerializeShader>(typeof(global::SCPE.AmbientOcclusion2D).GetMethod("SerializeShader", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_SerializeShader(global::SCPE.AmbientOcclusion2D self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_SerializeShader(orig_SerializeShader orig, global::SCPE.AmbientOcclusion2D self);
 
     public static event hook_ctor ctor {
         // This targets only the parameterless instance constructor. Code in a hook placed before
@@ -52,8 +36,4 @@ public static class AmbientOcclusion2D {
         add => HookEndpointManager.Add<hook_ctor>(typeof(global::SCPE.AmbientOcclusion2D).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
         remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::SCPE.AmbientOcclusion2D).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::SCPE.AmbientOcclusion2D self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::SCPE.AmbientOcclusion2D self);
 }

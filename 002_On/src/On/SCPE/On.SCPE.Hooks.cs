@@ -16,7 +16,7 @@ namespace On.SCPE
     /// parameter. A hook_X delegate takes that orig_X first, then the same parameters. A hook
     /// replaces the method's body, so the original logic runs only if the hook invokes orig.
     /// </summary>
-    public static class PosterizeRenderer {
+    public static partial class PosterizeRenderer {
         /// <summary>
         /// The EditorBrowsable(Never) attribute only hides these delegates from IntelliSense
         /// listings. They stay public and callable, so changing it alters no runtime behaviour.
@@ -39,7 +39,7 @@ namespace On.SCPE
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.SCPE.PosterizeRenderer.orig_ctor orig, global::SCPE.PosterizeRenderer self);
     }
-    public static class RadialBlur {
+    public static partial class RadialBlur {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_IsEnabledAndSupported(global::SCPE.RadialBlur self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
 
@@ -64,7 +64,7 @@ namespace On.SCPE
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.SCPE.RadialBlur.orig_ctor orig, global::SCPE.RadialBlur self);
     }
-    public static class RadialBlurRenderer {
+    public static partial class RadialBlurRenderer {
         /// <summary>
         /// RadialBlurRenderer mirrors the shape of PosterizeRenderer: Init, Render, then ctor. It
         /// has no Release pair.
@@ -87,7 +87,7 @@ namespace On.SCPE
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.SCPE.RadialBlurRenderer.orig_ctor orig, global::SCPE.RadialBlurRenderer self);
     }
-    public static class Refraction {
+    public static partial class Refraction {
         /// <summary>
         /// Refraction follows the same four-method layout as RadialBlur: IsEnabledAndSupported,
         /// Reset, SerializeShader and ctor.
@@ -116,7 +116,7 @@ namespace On.SCPE
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.SCPE.Refraction.orig_ctor orig, global::SCPE.Refraction self);
     }
-    public static class RefractionRenderer {
+    public static partial class RefractionRenderer {
         /// <summary>
         /// RefractionRenderer's surface matches RadialBlurRenderer's, with Init, Render and ctor
         /// only, and no Release pair.
@@ -139,7 +139,7 @@ namespace On.SCPE
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.SCPE.RefractionRenderer.orig_ctor orig, global::SCPE.RefractionRenderer self);
     }
-    public static class RenderScreenSpaceSkybox {
+    public static partial class RenderScreenSpaceSkybox {
         /// <summary>
         /// This effect exposes only a constructor pair here. No Render or Init signatures are
         /// declared for RenderScreenSpaceSkybox.
@@ -150,12 +150,12 @@ namespace On.SCPE
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.SCPE.RenderScreenSpaceSkybox.orig_ctor orig, global::SCPE.RenderScreenSpaceSkybox self);
     }
-    public static class Ripples {
+    public static partial class Ripples {
         /// <summary>
         /// This nested class corresponds to the nested SCPE type Ripples.RipplesModeParam. Its
         /// delegates are addressed through the nested path, not through Ripples itself.
         /// </summary>
-        public static class RipplesModeParam {
+        public static partial class RipplesModeParam {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::SCPE.Ripples.RipplesModeParam self);
 
@@ -187,7 +187,7 @@ namespace On.SCPE
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.SCPE.Ripples.orig_ctor orig, global::SCPE.Ripples self);
     }
-    public static class RipplesRenderer {
+    public static partial class RipplesRenderer {
         /// <summary>
         /// RipplesRenderer adds a Release pair alongside Init, Render and ctor.
         /// </summary>
@@ -215,7 +215,7 @@ namespace On.SCPE
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.SCPE.RipplesRenderer.orig_ctor orig, global::SCPE.RipplesRenderer self);
     }
-    public static class Scanlines {
+    public static partial class Scanlines {
         /// <summary>
         /// Scanlines uses the same settings-side shape as Ripples, but without a nested parameter
         /// type.
@@ -244,7 +244,7 @@ namespace On.SCPE
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.SCPE.Scanlines.orig_ctor orig, global::SCPE.Scanlines self);
     }
-    public static class ScanlinesRenderer {
+    public static partial class ScanlinesRenderer {
         /// <summary>
         /// ScanlinesRenderer declares Init, Release, Render and ctor, the same set as
         /// RipplesRenderer.
@@ -284,12 +284,12 @@ namespace On.SCPE
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_cctor(global::On.SCPE.ShaderParameters.orig_cctor orig);
     }
-    public static class Sharpen {
+    public static partial class Sharpen {
         /// <summary>
         /// MethodParam is nested under Sharpen. Hooks on it go through On.SCPE.Sharpen.MethodParam,
         /// mirroring the nesting of the target type.
         /// </summary>
-        public static class MethodParam {
+        public static partial class MethodParam {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::SCPE.Sharpen.MethodParam self);
 
@@ -321,7 +321,7 @@ namespace On.SCPE
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.SCPE.Sharpen.orig_ctor orig, global::SCPE.Sharpen self);
     }
-    public static class SharpenRenderer {
+    public static partial class SharpenRenderer {
         /// <summary>
         /// SharpenRenderer has the full renderer set: Init, Release, Render and ctor.
         /// </summary>
@@ -349,11 +349,11 @@ namespace On.SCPE
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.SCPE.SharpenRenderer.orig_ctor orig, global::SCPE.SharpenRenderer self);
     }
-    public static class Sketch {
+    public static partial class Sketch {
         /// <summary>
         /// Sketch has two nested parameter types, each of which exposes only a constructor pair.
         /// </summary>
-        public static class SketchModeParameter {
+        public static partial class SketchModeParameter {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::SCPE.Sketch.SketchModeParameter self);
 
@@ -365,7 +365,7 @@ namespace On.SCPE
         /// The name SketchProjectioParameter is kept exactly as it is, because it must match the
         /// name of the target nested type for the hook to bind.
         /// </summary>
-        public static class SketchProjectioParameter {
+        public static partial class SketchProjectioParameter {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::SCPE.Sketch.SketchProjectioParameter self);
 
@@ -397,7 +397,7 @@ namespace On.SCPE
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.SCPE.Sketch.orig_ctor orig, global::SCPE.Sketch self);
     }
-    public static class SketchRenderer {
+    public static partial class SketchRenderer {
         /// <summary>
         /// SketchRenderer declares the full set, including Release.
         /// </summary>
@@ -425,7 +425,7 @@ namespace On.SCPE
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.SCPE.SketchRenderer.orig_ctor orig, global::SCPE.SketchRenderer self);
     }
-    public static class SpeedLines {
+    public static partial class SpeedLines {
         /// <summary>
         /// SpeedLines repeats the settings-side pattern of IsEnabledAndSupported, Reset,
         /// SerializeShader and ctor.
@@ -454,7 +454,7 @@ namespace On.SCPE
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.SCPE.SpeedLines.orig_ctor orig, global::SCPE.SpeedLines self);
     }
-    public static class SpeedLinesRenderer {
+    public static partial class SpeedLinesRenderer {
         /// <summary>
         /// SpeedLinesRenderer declares the full renderer set, including Release.
         /// </summary>

@@ -30,15 +30,7 @@ namespace On.SCPE {
     /// throughout: inside On.SCPE the bare name OverlayRenderer means this class, and SCPE resolves
     /// to On.SCPE.
     /// </summary>
-    public static class OverlayRenderer {
-        /// <summary>
-        /// This is the signature of the original constructor as a hook receives it. The
-        /// already-allocated instance arrives as self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.OverlayRenderer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(OverlayRenderer.orig_ctor orig, global::SCPE.OverlayRenderer self);
+    public static partial class OverlayRenderer {
         /// <summary>
         /// Subscribing detours the parameterless instance constructor. A hook runs in place of the
         /// constructor body, and that body only runs if the hook invokes orig.
@@ -56,10 +48,6 @@ namespace On.SCPE {
                 HookEndpointManager.Remove<OverlayRenderer.hook_ctor>(typeof(global::SCPE.OverlayRenderer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Init(global::SCPE.OverlayRenderer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Init(OverlayRenderer.orig_Init orig, global::SCPE.OverlayRenderer self);
         public static event OverlayRenderer.hook_Init Init {
             add {
                 HookEndpointManager.Add<OverlayRenderer.hook_Init>(typeof(global::SCPE.OverlayRenderer).GetMethod("Init", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
@@ -68,10 +56,6 @@ namespace On.SCPE {
                 HookEndpointManager.Remove<OverlayRenderer.hook_Init>(typeof(global::SCPE.OverlayRenderer).GetMethod("Init", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Release(global::SCPE.OverlayRenderer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Release(OverlayRenderer.orig_Release orig, global::SCPE.OverlayRenderer self);
         public static event OverlayRenderer.hook_Release Release {
             add {
                 HookEndpointManager.Add<OverlayRenderer.hook_Release>(typeof(global::SCPE.OverlayRenderer).GetMethod("Release", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
@@ -80,10 +64,6 @@ namespace On.SCPE {
                 HookEndpointManager.Remove<OverlayRenderer.hook_Release>(typeof(global::SCPE.OverlayRenderer).GetMethod("Release", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Render(global::SCPE.OverlayRenderer self, PostProcessRenderContext context);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Render(OverlayRenderer.orig_Render orig, global::SCPE.OverlayRenderer self, PostProcessRenderContext context);
         /// <summary>
         /// Only the Render overload taking exactly one PostProcessRenderContext is bound. The
         /// context reaches orig unchanged unless the hook passes a different one.

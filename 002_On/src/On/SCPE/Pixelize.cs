@@ -28,15 +28,7 @@ namespace On.SCPE {
     /// <summary>
     /// Hook events for global::SCPE.Pixelize and its nested ResolutionPreset type.
     /// </summary>
-    public static class Pixelize {
-        /// <summary>
-        /// The delegate types are hidden from editor completion. A hook meets orig_ctor only as the
-        /// first parameter of hook_ctor.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.Pixelize self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Pixelize.orig_ctor orig, global::SCPE.Pixelize self);
+    public static partial class Pixelize {
         public static event Pixelize.hook_ctor ctor {
             add {
                 HookEndpointManager.Add<Pixelize.hook_ctor>(typeof(global::SCPE.Pixelize).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
@@ -45,14 +37,6 @@ namespace On.SCPE {
                 HookEndpointManager.Remove<Pixelize.hook_ctor>(typeof(global::SCPE.Pixelize).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
         }
-        /// <summary>
-        /// The bool returned by the outermost hook becomes the result callers see. A hook that
-        /// skips orig has to choose that value itself.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsEnabledAndSupported(global::SCPE.Pixelize self, PostProcessRenderContext context);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsEnabledAndSupported(Pixelize.orig_IsEnabledAndSupported orig, global::SCPE.Pixelize self, PostProcessRenderContext context);
         /// <summary>
         /// This is bound to IsEnabledAndSupported(PostProcessRenderContext). The type array must
         /// list the parameter types exactly and in order.
@@ -71,10 +55,6 @@ namespace On.SCPE {
 				}, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::SCPE.Pixelize self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Reset(Pixelize.orig_Reset orig, global::SCPE.Pixelize self);
         /// <summary>
         /// Reset is looked up by name with no parameters, so an overload taking arguments is never
         /// the one hooked.
@@ -87,14 +67,6 @@ namespace On.SCPE {
                 HookEndpointManager.Remove<Pixelize.hook_Reset>(typeof(global::SCPE.Pixelize).GetMethod("Reset", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
         }
-        /// <summary>
-        /// As with IsEnabledAndSupported, the hook's return value replaces the method's result. A
-        /// hook that wants the original outcome must return what orig returns.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SerializeShader(global::SCPE.Pixelize self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SerializeShader(Pixelize.orig_SerializeShader orig, global::SCPE.Pixelize self);
         public static event Pixelize.hook_SerializeShader SerializeShader {
             add {
                 HookEndpointManager.Add<Pixelize.hook_SerializeShader>(typeof(global::SCPE.Pixelize).GetMethod("SerializeShader", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
@@ -107,11 +79,7 @@ namespace On.SCPE {
         /// This mirrors the nesting of global::SCPE.Pixelize.ResolutionPreset, so its hooks are
         /// reached as Pixelize.ResolutionPreset.ctor.
         /// </summary>
-        public static class ResolutionPreset {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::SCPE.Pixelize.ResolutionPreset self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Pixelize.ResolutionPreset.orig_ctor orig, global::SCPE.Pixelize.ResolutionPreset self);
+        public static partial class ResolutionPreset {
             /// <summary>
             /// This targets the parameterless instance constructor of the nested type. Constructors
             /// with parameters on it are not covered.

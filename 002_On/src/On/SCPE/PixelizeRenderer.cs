@@ -29,7 +29,7 @@ namespace On.SCPE {
     /// Hook events for global::SCPE.PixelizeRenderer. The events appear before the delegate types
     /// they use; declaration order inside a class has no effect in C#.
     /// </summary>
-    public static class PixelizeRenderer {
+    public static partial class PixelizeRenderer {
         public static event PixelizeRenderer.hook_ctor ctor {
             add {
                 // Each add and remove repeats the reflection lookup of the parameterless instance
@@ -71,25 +71,5 @@ namespace On.SCPE {
 				}, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.PixelizeRenderer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(PixelizeRenderer.orig_ctor orig, global::SCPE.PixelizeRenderer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Init(global::SCPE.PixelizeRenderer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Init(PixelizeRenderer.orig_Init orig, global::SCPE.PixelizeRenderer self);
-        /// <summary>
-        /// This is the original Render with the instance first. Invoking it from a hook runs the
-        /// next hook in the chain or, at the end of the chain, the original drawing step.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Render(global::SCPE.PixelizeRenderer self, PostProcessRenderContext context);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Render(PixelizeRenderer.orig_Render orig, global::SCPE.PixelizeRenderer self, PostProcessRenderContext context);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(PixelizeRenderer.orig_cctor orig);
     }
 }

@@ -9,68 +9,7 @@ namespace On.SCPE {
     /// adds that orig_ in front. A handler that never invokes orig replaces the target body
     /// entirely.
     /// </summary>
-    public static class Posterize {
-        /// <summary>
-        /// No documentation For SCPE.Posterize.IsEnabledAndSupported(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
-        /// </summary>
-        /// <param name="self">The object that the target function is being called on</param>
-        /// <param name="context">Argument for context</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsEnabledAndSupported(global::SCPE.Posterize self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        /// <summary>
-        /// No documentation For SCPE.Posterize.IsEnabledAndSupported(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
-        /// </summary>
-        /// <param name="orig">A delegate which can be used to call the original target function</param>
-        /// <param name="self">The object that the target function is being called on</param>
-        /// <param name="context">Argument for context</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsEnabledAndSupported(orig_IsEnabledAndSupported orig, global::SCPE.Posterize self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        /// <summary>
-        /// No documentation For SCPE.Posterize.Reset()
-        /// </summary>
-        /// <param name="self">The object that the target function is being called on</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::SCPE.Posterize self);
-
-        /// <summary>
-        /// No documentation For SCPE.Posterize.Reset()
-        /// </summary>
-        /// <param name="orig">A delegate which can be used to call the original target function</param>
-        /// <param name="self">The object that the target function is being called on</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Reset(orig_Reset orig, global::SCPE.Posterize self);
-
-        /// <summary>
-        /// No documentation For SCPE.Posterize.SerializeShader()
-        /// </summary>
-        /// <param name="self">The object that the target function is being called on</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_SerializeShader(global::SCPE.Posterize self);
-
-        /// <summary>
-        /// No documentation For SCPE.Posterize.SerializeShader()
-        /// </summary>
-        /// <param name="orig">A delegate which can be used to call the original target function</param>
-        /// <param name="self">The object that the target function is being called on</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_SerializeShader(orig_SerializeShader orig, global::SCPE.Posterize self);
-
-        /// <summary>
-        /// No documentation For SCPE.Posterize.ctor()
-        /// </summary>
-        /// <param name="self">The object that the target function is being called on</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.Posterize self);
-
-        /// <summary>
-        /// No documentation For SCPE.Posterize.ctor()
-        /// </summary>
-        /// <param name="orig">A delegate which can be used to call the original target function</param>
-        /// <param name="self">The object that the target function is being called on</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::SCPE.Posterize self);
+    public static partial class Posterize {
 
         /// <summary>
         /// No documentation For SCPE.Posterize.IsEnabledAndSupported(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)

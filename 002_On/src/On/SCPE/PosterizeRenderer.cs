@@ -9,53 +9,7 @@ namespace On.SCPE {
     /// Every delegate takes the renderer instance first, and its signature must match the target
     /// exactly.
     /// </summary>
-    public static class PosterizeRenderer {
-        /// <summary>
-        /// No documentation For SCPE.PosterizeRenderer.Init()
-        /// </summary>
-        /// <param name="self">The object that the target function is being called on</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Init(global::SCPE.PosterizeRenderer self);
-
-        /// <summary>
-        /// No documentation For SCPE.PosterizeRenderer.Init()
-        /// </summary>
-        /// <param name="orig">A delegate which can be used to call the original target function</param>
-        /// <param name="self">The object that the target function is being called on</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Init(orig_Init orig, global::SCPE.PosterizeRenderer self);
-
-        /// <summary>
-        /// No documentation For SCPE.PosterizeRenderer.Render(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
-        /// </summary>
-        /// <param name="self">The object that the target function is being called on</param>
-        /// <param name="context">Argument for context</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Render(global::SCPE.PosterizeRenderer self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        /// <summary>
-        /// No documentation For SCPE.PosterizeRenderer.Render(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
-        /// </summary>
-        /// <param name="orig">A delegate which can be used to call the original target function</param>
-        /// <param name="self">The object that the target function is being called on</param>
-        /// <param name="context">Argument for context</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Render(orig_Render orig, global::SCPE.PosterizeRenderer self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        /// <summary>
-        /// No documentation For SCPE.PosterizeRenderer.ctor()
-        /// </summary>
-        /// <param name="self">The object that the target function is being called on</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.PosterizeRenderer self);
-
-        /// <summary>
-        /// No documentation For SCPE.PosterizeRenderer.ctor()
-        /// </summary>
-        /// <param name="orig">A delegate which can be used to call the original target function</param>
-        /// <param name="self">The object that the target function is being called on</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::SCPE.PosterizeRenderer self);
+    public static partial class PosterizeRenderer {
 
         /// <summary>
         /// No documentation For SCPE.PosterizeRenderer.Init()

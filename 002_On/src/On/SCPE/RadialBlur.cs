@@ -9,68 +9,7 @@ namespace On.SCPE {
     /// hook_ delegate puts that orig_ in front, and a handler that never invokes it replaces the
     /// target body.
     /// </summary>
-    public static class RadialBlur {
-        /// <summary>
-        /// No documentation For SCPE.RadialBlur.IsEnabledAndSupported(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
-        /// </summary>
-        /// <param name="self">The object that the target function is being called on</param>
-        /// <param name="context">Argument for context</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsEnabledAndSupported(global::SCPE.RadialBlur self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        /// <summary>
-        /// No documentation For SCPE.RadialBlur.IsEnabledAndSupported(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
-        /// </summary>
-        /// <param name="orig">A delegate which can be used to call the original target function</param>
-        /// <param name="self">The object that the target function is being called on</param>
-        /// <param name="context">Argument for context</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsEnabledAndSupported(orig_IsEnabledAndSupported orig, global::SCPE.RadialBlur self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        /// <summary>
-        /// No documentation For SCPE.RadialBlur.Reset()
-        /// </summary>
-        /// <param name="self">The object that the target function is being called on</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::SCPE.RadialBlur self);
-
-        /// <summary>
-        /// No documentation For SCPE.RadialBlur.Reset()
-        /// </summary>
-        /// <param name="orig">A delegate which can be used to call the original target function</param>
-        /// <param name="self">The object that the target function is being called on</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Reset(orig_Reset orig, global::SCPE.RadialBlur self);
-
-        /// <summary>
-        /// No documentation For SCPE.RadialBlur.SerializeShader()
-        /// </summary>
-        /// <param name="self">The object that the target function is being called on</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_SerializeShader(global::SCPE.RadialBlur self);
-
-        /// <summary>
-        /// No documentation For SCPE.RadialBlur.SerializeShader()
-        /// </summary>
-        /// <param name="orig">A delegate which can be used to call the original target function</param>
-        /// <param name="self">The object that the target function is being called on</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_SerializeShader(orig_SerializeShader orig, global::SCPE.RadialBlur self);
-
-        /// <summary>
-        /// No documentation For SCPE.RadialBlur.ctor()
-        /// </summary>
-        /// <param name="self">The object that the target function is being called on</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.RadialBlur self);
-
-        /// <summary>
-        /// No documentation For SCPE.RadialBlur.ctor()
-        /// </summary>
-        /// <param name="orig">A delegate which can be used to call the original target function</param>
-        /// <param name="self">The object that the target function is being called on</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::SCPE.RadialBlur self);
+    public static partial class RadialBlur {
 
         /// <summary>
         /// No documentation For SCPE.RadialBlur.IsEnabledAndSupported(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)

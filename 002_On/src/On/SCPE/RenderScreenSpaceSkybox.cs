@@ -11,13 +11,7 @@ namespace On.SCPE {
     /// Only the parameterless instance constructor can be hooked here. If a handler never calls
     /// orig, that constructor body does not run.
     /// </summary>
-    public static class RenderScreenSpaceSkybox {
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.RenderScreenSpaceSkybox self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::SCPE.RenderScreenSpaceSkybox self);
+    public static partial class RenderScreenSpaceSkybox {
 
         public static event hook_ctor ctor {
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::SCPE.RenderScreenSpaceSkybox).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);

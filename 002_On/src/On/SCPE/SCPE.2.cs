@@ -10,7 +10,7 @@ namespace On.SCPE
     /// Detour events for SCPE.Ripples. Each event stands for one target method: adding a handler
     /// wraps that method at runtime, and removing the same delegate instance unwraps it.
     /// </summary>
-    public static class Ripples
+    public static partial class Ripples
     {
         /// <summary>
         /// The target is the instance IsEnabledAndSupported overload that takes exactly one
@@ -87,7 +87,7 @@ namespace On.SCPE
         /// The nested parameter type has its own constructor hook, separate from the one on Ripples
         /// itself.
         /// </summary>
-        public static class RipplesModeParam
+        public static partial class RipplesModeParam
         {
             public static event On.SCPE.Ripples.RipplesModeParam.hook_ctor ctor
             {
@@ -100,54 +100,7 @@ namespace On.SCPE
                     HookEndpointManager.Remove<On.SCPE.Ripples.RipplesModeParam.hook_ctor>(typeof(global::SCPE.Ripples.RipplesModeParam).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
                 }
             }
-
-            /// <summary>
-            /// Hidden from IntelliSense by EditorBrowsable(Never). It is still public and can be
-            /// named directly.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.SCPE.Ripples.RipplesModeParam.orig_ctor orig, global::SCPE.Ripples.RipplesModeParam self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::SCPE.Ripples.RipplesModeParam self);
         }
-
-        /// <summary>
-        /// The hook receives orig and the instance, and its return value replaces the method's
-        /// result. Returning without calling orig skips the original, and so do the hooks chained
-        /// inside it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsEnabledAndSupported(On.SCPE.Ripples.orig_IsEnabledAndSupported orig, global::SCPE.Ripples self, UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Reset(On.SCPE.Ripples.orig_Reset orig, global::SCPE.Ripples self);
-
-        /// <summary>
-        /// The bool returned here is what callers of SerializeShader see, whether or not orig ran.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SerializeShader(On.SCPE.Ripples.orig_SerializeShader orig, global::SCPE.Ripples self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.SCPE.Ripples.orig_ctor orig, global::SCPE.Ripples self);
-
-        /// <summary>
-        /// orig delegates take the instance as an explicit first parameter, followed by the
-        /// method's own arguments in order. The shape must stay exactly in step with the target
-        /// method and its hook_ delegate.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsEnabledAndSupported(global::SCPE.Ripples self, UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::SCPE.Ripples self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SerializeShader(global::SCPE.Ripples self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.Ripples self);
     }
 }
 
@@ -251,7 +204,7 @@ namespace On.SCPE
     /// Detour events for SCPE.RipplesRenderer. They cover its Init, Release, Render and
     /// parameterless constructor.
     /// </summary>
-    public static class RipplesRenderer
+    public static partial class RipplesRenderer
     {
         public static event On.SCPE.RipplesRenderer.hook_Init Init
         {
@@ -311,38 +264,6 @@ namespace On.SCPE
                 HookEndpointManager.Remove<On.SCPE.RipplesRenderer.hook_ctor>(typeof(global::SCPE.RipplesRenderer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// Init and Release hooks both receive orig. Skipping orig in one while still calling it in
-        /// the other leaves setup and teardown out of step for that instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Init(On.SCPE.RipplesRenderer.orig_Init orig, global::SCPE.RipplesRenderer self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Release(On.SCPE.RipplesRenderer.orig_Release orig, global::SCPE.RipplesRenderer self);
-
-        /// <summary>
-        /// The context argument passed to orig is the one the original Render receives. A hook may
-        /// forward a different context.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Render(On.SCPE.RipplesRenderer.orig_Render orig, global::SCPE.RipplesRenderer self, UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.SCPE.RipplesRenderer.orig_ctor orig, global::SCPE.RipplesRenderer self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Init(global::SCPE.RipplesRenderer self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Release(global::SCPE.RipplesRenderer self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Render(global::SCPE.RipplesRenderer self, UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.RipplesRenderer self);
     }
 }
 
@@ -420,7 +341,7 @@ namespace On.SCPE
     /// Detour events for SCPE.Scanlines. They mirror the Ripples set: IsEnabledAndSupported, Reset,
     /// SerializeShader and the parameterless constructor.
     /// </summary>
-    public static class Scanlines
+    public static partial class Scanlines
     {
         /// <summary>
         /// Matches only the instance overload taking one PostProcessRenderContext, looked up afresh
@@ -479,40 +400,5 @@ namespace On.SCPE
                 HookEndpointManager.Remove<On.SCPE.Scanlines.hook_ctor>(typeof(global::SCPE.Scanlines).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// Returning a value without calling orig decides IsEnabledAndSupported for Scanlines on
-        /// its own.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsEnabledAndSupported(On.SCPE.Scanlines.orig_IsEnabledAndSupported orig, global::SCPE.Scanlines self, UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Reset(On.SCPE.Scanlines.orig_Reset orig, global::SCPE.Scanlines self);
-
-        /// <summary>
-        /// As with Ripples, this bool becomes the result of SerializeShader for every caller.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SerializeShader(On.SCPE.Scanlines.orig_SerializeShader orig, global::SCPE.Scanlines self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.SCPE.Scanlines.orig_ctor orig, global::SCPE.Scanlines self);
-
-        /// <summary>
-        /// The instance comes first, then the context. The order must match
-        /// hook_IsEnabledAndSupported, which forwards both to orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsEnabledAndSupported(global::SCPE.Scanlines self, UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::SCPE.Scanlines self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SerializeShader(global::SCPE.Scanlines self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.Scanlines self);
     }
 }

@@ -4,7 +4,7 @@ namespace On.SCPE {
     /// delegate receives the matching orig_ delegate first, then the instance, then the original
     /// parameters. The hook decides whether, when and with which arguments the original runs.
     /// </summary>
-    public static class KuwaharaRenderer {
+    public static partial class KuwaharaRenderer {
         /// <summary>
         /// Returning a DepthTextureMode other than what orig yields changes which camera depth
         /// textures are requested for this effect. A hook that leaves out flags orig would set can
@@ -147,7 +147,7 @@ namespace On.SCPE {
     /// LensFlares exposes Reset, SerializeShader and its constructor. It has no
     /// IsEnabledAndSupported hook, so its enabled check cannot be wrapped through this class.
     /// </summary>
-    public static class LensFlares {
+    public static partial class LensFlares {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Reset(global::On.SCPE.LensFlares.orig_Reset orig, global::SCPE.LensFlares self);
 
@@ -167,7 +167,7 @@ namespace On.SCPE {
         public delegate void orig_ctor(global::SCPE.LensFlares self);
     }
 
-    public static class LensFlaresRenderer {
+    public static partial class LensFlaresRenderer {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Init(global::On.SCPE.LensFlaresRenderer.orig_Init orig, global::SCPE.LensFlaresRenderer self);
 
@@ -193,12 +193,12 @@ namespace On.SCPE {
         public delegate void orig_ctor(global::SCPE.LensFlaresRenderer self);
     }
 
-    public static class LightStreaks {
+    public static partial class LightStreaks {
         /// <summary>
         /// BlurMethodParameter is nested in SCPE.LightStreaks. Hooking its constructor affects
         /// every instance of that parameter type, wherever it is created.
         /// </summary>
-        public static class BlurMethodParameter {
+        public static partial class BlurMethodParameter {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.SCPE.LightStreaks.BlurMethodParameter.orig_ctor orig, global::SCPE.LightStreaks.BlurMethodParameter self);
 
@@ -231,7 +231,7 @@ namespace On.SCPE {
         public delegate void orig_ctor(global::SCPE.LightStreaks self);
     }
 
-    public static class LightStreaksRenderer {
+    public static partial class LightStreaksRenderer {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Init(global::On.SCPE.LightStreaksRenderer.orig_Init orig, global::SCPE.LightStreaksRenderer self);
 
@@ -359,7 +359,7 @@ namespace On.SCPE {
         public delegate void orig_ctor(global::SCPE.Overlay self);
     }
 
-    public static class OverlayRenderer {
+    public static partial class OverlayRenderer {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Init(global::On.SCPE.OverlayRenderer.orig_Init orig, global::SCPE.OverlayRenderer self);
 
@@ -385,11 +385,11 @@ namespace On.SCPE {
         public delegate void orig_ctor(global::SCPE.OverlayRenderer self);
     }
 
-    public static class Pixelize {
+    public static partial class Pixelize {
         /// <summary>
         /// ResolutionPreset is nested in SCPE.Pixelize. Only its constructor is hookable here.
         /// </summary>
-        public static class ResolutionPreset {
+        public static partial class ResolutionPreset {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.SCPE.Pixelize.ResolutionPreset.orig_ctor orig, global::SCPE.Pixelize.ResolutionPreset self);
 
@@ -426,7 +426,7 @@ namespace On.SCPE {
     /// PixelizeRenderer exposes Init, Render and both constructors for hooking. It has no Release
     /// pair, unlike the other renderer classes here.
     /// </summary>
-    public static class PixelizeRenderer {
+    public static partial class PixelizeRenderer {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Init(global::On.SCPE.PixelizeRenderer.orig_Init orig, global::SCPE.PixelizeRenderer self);
 
@@ -517,7 +517,7 @@ namespace On.SCPE {
     /// Posterize has no nested parameter types. It exposes the same four settings hooks as the
     /// other effect classes.
     /// </summary>
-    public static class Posterize {
+    public static partial class Posterize {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_IsEnabledAndSupported(global::On.SCPE.Posterize.orig_IsEnabledAndSupported orig, global::SCPE.Posterize self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
 

@@ -11,7 +11,7 @@ namespace On.SCPE
     /// On-level hooks for SpeedLines. A subscriber wraps the whole method and receives the original
     /// as a delegate, unlike the IL events, which rewrite the body.
     /// </summary>
-    public static class SpeedLines
+    public static partial class SpeedLines
     {
         
         public static event SpeedLines.hook_IsEnabledAndSupported IsEnabledAndSupported
@@ -79,48 +79,5 @@ namespace On.SCPE
                                 | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null), value);
             }
         }
-        
-        /// <summary>
-        /// EditorBrowsable Never hides these delegate types from code completion. They stay public
-        /// and can still be named directly.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsEnabledAndSupported(global::SCPE.SpeedLines self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        
-        /// <summary>
-        /// The bool returned by the hook becomes the result of IsEnabledAndSupported. A hook that
-        /// never calls orig skips the original check entirely.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsEnabledAndSupported(SpeedLines.orig_IsEnabledAndSupported orig, global::SCPE.SpeedLines self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::SCPE.SpeedLines self);
-        
-        /// <summary>
-        /// For void hooks the original Reset body runs only if the hook invokes orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Reset(SpeedLines.orig_Reset orig, global::SCPE.SpeedLines self);
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_SerializeShader(global::SCPE.SpeedLines self);
-        
-        /// <summary>
-        /// As with IsEnabledAndSupported, the hook's return value replaces the result of the
-        /// original SerializeShader.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_SerializeShader(SpeedLines.orig_SerializeShader orig, global::SCPE.SpeedLines self);
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SCPE.SpeedLines self);
-        
-        /// <summary>
-        /// orig_ctor takes only self, so the object already exists when the hook runs. The
-        /// constructor body executes only if orig is called.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(SpeedLines.orig_ctor orig, global::SCPE.SpeedLines self);
     }
 }

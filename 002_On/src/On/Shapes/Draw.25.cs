@@ -9,7 +9,7 @@ namespace On.Shapes {
     /// method name apart; renaming a delegate or reordering its parameters breaks every hook bound
     /// to that exact signature.
     /// </summary>
-    public static class Draw {
+    public static partial class Draw {
         /// <summary>
         /// The radial overloads take an explicit origin, radius and two end colours in place of a
         /// prepared GradientFill object. Handlers that pass them on must keep the start colour

@@ -12,7 +12,7 @@ namespace On.Shapes
     /// reference to the real renderer type is therefore written with global:: so it cannot resolve
     /// back to this static class.
     /// </summary>
-    public static class DrawCommand
+    public static partial class DrawCommand
     {
         
         /// <summary>
@@ -36,21 +36,6 @@ namespace On.Shapes
                 HookEndpointManager.Remove(typeof(global::Shapes.DrawCommand).GetMethod("ClearAllCommands", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
-
-        /// <summary>
-        /// Hidden from editor completion so that mod code subscribes through the events rather than
-        /// naming the delegate types directly.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ClearAllCommands();
-
-        /// <summary>
-        /// A hook receives orig and decides when to call it. Calling it first, calling it last, or
-        /// never calling it gives a before, after or replace hook. Arguments passed to orig are
-        /// what the original routine sees.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClearAllCommands(orig_ClearAllCommands orig);
         
         public static event hook_FlushNullCameras? FlushNullCameras
         {
@@ -63,12 +48,6 @@ namespace On.Shapes
                 HookEndpointManager.Remove(typeof(global::Shapes.DrawCommand).GetMethod("FlushNullCameras", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FlushNullCameras();
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FlushNullCameras(orig_FlushNullCameras orig);
         
         public static event hook_RegisterCommand? RegisterCommand
         {
@@ -89,12 +68,6 @@ namespace On.Shapes
                 }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RegisterCommand(global::Shapes.DrawCommand cmd);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RegisterCommand(orig_RegisterCommand orig, global::Shapes.DrawCommand cmd);
         
         public static event hook_OnPostRenderBuiltInRP? OnPostRenderBuiltInRP
         {
@@ -115,12 +88,6 @@ namespace On.Shapes
                 }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnPostRenderBuiltInRP(global::UnityEngine.Camera cam);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnPostRenderBuiltInRP(orig_OnPostRenderBuiltInRP orig, global::UnityEngine.Camera cam);
         
         /// <summary>
         /// Only the parameterless instance constructor is targeted. A constructor with parameters
@@ -137,22 +104,6 @@ namespace On.Shapes
                 HookEndpointManager.Remove(typeof(global::Shapes.DrawCommand).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
-
-        /// <summary>
-        /// self is the object under construction. A hook that never calls orig leaves the original
-        /// constructor body unrun for that instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Shapes.DrawCommand self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Shapes.DrawCommand self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
         
         /// <summary>
         /// Static routines above are looked up with BindingFlags.Static; from here on the targets
@@ -179,20 +130,6 @@ namespace On.Shapes
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// For instance methods the orig delegate takes the target object as its first parameter,
-        /// ahead of the routine's own arguments.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Shapes.DrawCommand orig_Initialize(global::Shapes.DrawCommand self, global::UnityEngine.Camera cam, global::UnityEngine.Rendering.CameraEvent cameraEvent);
-
-        /// <summary>
-        /// The hook must return a DrawCommand, and that value becomes the result of Initialize.
-        /// Returning orig's result keeps the original behaviour.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Shapes.DrawCommand hook_Initialize(orig_Initialize orig, global::Shapes.DrawCommand self, global::UnityEngine.Camera cam, global::UnityEngine.Rendering.CameraEvent cameraEvent);
         
         public static event hook_AppendToBuffer? AppendToBuffer
         {
@@ -213,12 +150,6 @@ namespace On.Shapes
                 }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AppendToBuffer(global::Shapes.DrawCommand self, global::UnityEngine.Rendering.CommandBuffer cmd);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AppendToBuffer(orig_AppendToBuffer orig, global::Shapes.DrawCommand self, global::UnityEngine.Rendering.CommandBuffer cmd);
         
         public static event hook_Clear? Clear
         {
@@ -231,12 +162,6 @@ namespace On.Shapes
                 HookEndpointManager.Remove(typeof(global::Shapes.DrawCommand).GetMethod("Clear", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Clear(global::Shapes.DrawCommand self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Clear(orig_Clear orig, global::Shapes.DrawCommand self);
         
         public static event hook_CleanupCachedAssetsAndMeshes? CleanupCachedAssetsAndMeshes
         {
@@ -249,12 +174,6 @@ namespace On.Shapes
                 HookEndpointManager.Remove(typeof(global::Shapes.DrawCommand).GetMethod("CleanupCachedAssetsAndMeshes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CleanupCachedAssetsAndMeshes(global::Shapes.DrawCommand self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CleanupCachedAssetsAndMeshes(orig_CleanupCachedAssetsAndMeshes orig, global::Shapes.DrawCommand self);
         
         /// <summary>
         /// Hooks here run on every Dispose call on a DrawCommand. Skipping orig leaves the
@@ -271,12 +190,6 @@ namespace On.Shapes
                 HookEndpointManager.Remove(typeof(global::Shapes.DrawCommand).GetMethod("Dispose", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::Shapes.DrawCommand self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, global::Shapes.DrawCommand self);
         
         public static event hook_CheckIfRenderIsDone? CheckIfRenderIsDone
         {
@@ -289,16 +202,6 @@ namespace On.Shapes
                 HookEndpointManager.Remove(typeof(global::Shapes.DrawCommand).GetMethod("CheckIfRenderIsDone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CheckIfRenderIsDone(global::Shapes.DrawCommand self);
-
-        /// <summary>
-        /// The returned bool replaces the original answer for every caller, so a hook that skips
-        /// orig fully decides whether the render counts as done.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CheckIfRenderIsDone(orig_CheckIfRenderIsDone orig, global::Shapes.DrawCommand self);
         
         public static event hook_AddToCamera? AddToCamera
         {
@@ -311,12 +214,6 @@ namespace On.Shapes
                 HookEndpointManager.Remove(typeof(global::Shapes.DrawCommand).GetMethod("AddToCamera", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AddToCamera(global::Shapes.DrawCommand self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AddToCamera(orig_AddToCamera orig, global::Shapes.DrawCommand self);
         
         public static event hook_RemoveFromCamera? RemoveFromCamera
         {
@@ -329,12 +226,6 @@ namespace On.Shapes
                 HookEndpointManager.Remove(typeof(global::Shapes.DrawCommand).GetMethod("RemoveFromCamera", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RemoveFromCamera(global::Shapes.DrawCommand self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RemoveFromCamera(orig_RemoveFromCamera orig, global::Shapes.DrawCommand self);
 
     }
 }

@@ -10,7 +10,7 @@ namespace On.Shapes
     /// and detach go through HookEndpointManager, and detaching needs the same delegate instance
     /// that was attached.
     /// </summary>
-    public static class GradientFillStack
+    public static partial class GradientFillStack
     {
         public static event hook_Push Push
         {
@@ -48,41 +48,5 @@ namespace On.Shapes
             remove => HookEndpointManager.Remove(typeof(global::Shapes.GradientFillStack).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
                 }, null), value);
         }
-        /// <summary>
-        /// EditorBrowsable Never keeps these delegate types out of code completion. A
-        /// static-constructor hook takes no arguments, so it gets only orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        /// <summary>
-        /// The names and order here mirror Push(bool, GradientFill) as looked up in the Push event.
-        /// Change the delegate pair and that lookup together.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Push(bool prevOn, global::Shapes.GradientFill prevState);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Push(orig_Push orig, bool prevOn, global::Shapes.GradientFill prevState);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Pop();
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Pop(orig_Pop orig);
-        /// <summary>
-        /// self is passed by ref, so a hook's assignments to it reach the caller's instance rather
-        /// than a copy.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::Shapes.GradientFillStack self, bool on, global::Shapes.GradientFill gradient);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::Shapes.GradientFillStack self, bool on, global::Shapes.GradientFill gradient);
-        /// <summary>
-        /// Dispose also takes self by ref, so changes a hook makes before or after orig act on the
-        /// disposed instance itself.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(ref global::Shapes.GradientFillStack self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, ref global::Shapes.GradientFillStack self);
     }
 }

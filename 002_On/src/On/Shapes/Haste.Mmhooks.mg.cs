@@ -8,17 +8,7 @@ namespace On.Shapes {
     /// runs the real body with the instance passed first as self, and a hook_ delegate that
     /// receives that orig as its first argument.
     /// </summary>
-    public static class Quad {
-        ///<summary>Represents the method which allows modification of the method body <c>Shapes.Quad.GetQuadVertex</c> at runtime.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_GetQuadVertex(global::Shapes.Quad self, int index);
-        /// <summary>
-        /// A hook receives orig, then the same arguments as the target. Calling orig runs the real
-        /// body, or the next hook in the chain. Not calling it skips the body entirely. Whatever
-        /// the hook returns is what callers of GetQuadVertex receive.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_GetQuadVertex(orig_GetQuadVertex orig, global::Shapes.Quad self, int index);
+    public static partial class Quad {
 
         ///<summary>Triggers when the method <c>Shapes.Quad.GetQuadVertex</c> is called.</summary>
         public static event hook_GetQuadVertex GetQuadVertex {
@@ -46,16 +36,6 @@ namespace On.Shapes {
             }
         }
 
-        ///<summary>Represents the method which allows modification of the method body <c>Shapes.Quad.SetQuadVertex</c> at runtime.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_SetQuadVertex(global::Shapes.Quad self, int index, global::UnityEngine.Vector3 value);
-        /// <summary>
-        /// SetQuadVertex returns a Vector3, so every hook must produce one. Returning orig's result
-        /// passes on whatever the real body reports.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_SetQuadVertex(orig_SetQuadVertex orig, global::Shapes.Quad self, int index, global::UnityEngine.Vector3 value);
-
         ///<summary>Triggers when the method <c>Shapes.Quad.SetQuadVertex</c> is called.</summary>
         public static event hook_SetQuadVertex SetQuadVertex {
             add {
@@ -75,16 +55,6 @@ namespace On.Shapes {
             }
         }
 
-        ///<summary>Represents the method which allows modification of the method body <c>Shapes.Quad.GetQuadColor</c> at runtime.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color orig_GetQuadColor(global::Shapes.Quad self, int index);
-        /// <summary>
-        /// A hook may change index before handing it to orig. The real body then sees only the
-        /// index the hook passes on.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color hook_GetQuadColor(orig_GetQuadColor orig, global::Shapes.Quad self, int index);
-
         ///<summary>Triggers when the method <c>Shapes.Quad.GetQuadColor</c> is called.</summary>
         public static event hook_GetQuadColor GetQuadColor {
             add {
@@ -103,16 +73,6 @@ namespace On.Shapes {
             }
         }
 
-        ///<summary>Represents the method which allows modification of the method body <c>Shapes.Quad.SetQuadColor</c> at runtime.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetQuadColor(global::Shapes.Quad self, int index, global::UnityEngine.Color color);
-        /// <summary>
-        /// SetQuadColor returns nothing. A hook that skips orig means none of the real body's
-        /// effects take place.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetQuadColor(orig_SetQuadColor orig, global::Shapes.Quad self, int index, global::UnityEngine.Color color);
-
         ///<summary>Triggers when the method <c>Shapes.Quad.SetQuadColor</c> is called.</summary>
         public static event hook_SetQuadColor SetQuadColor {
             add {
@@ -129,15 +89,6 @@ namespace On.Shapes {
                 );
             }
         }
-
-        ///<summary>Represents the method which allows modification of the method body <c>Shapes.Quad.AutoSetD</c> at runtime.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AutoSetD(global::Shapes.Quad self);
-        /// <summary>
-        /// AutoSetD takes nothing beyond self, so a hook sees only the instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AutoSetD(orig_AutoSetD orig, global::Shapes.Quad self);
 
         ///<summary>Triggers when the method <c>Shapes.Quad.AutoSetD</c> is called.</summary>
         public static event hook_AutoSetD AutoSetD {
@@ -157,16 +108,6 @@ namespace On.Shapes {
             }
         }
 
-        ///<summary>Represents the method which allows modification of the method body <c>Shapes.Quad.CheckAutoSetD</c> at runtime.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CheckAutoSetD(global::Shapes.Quad self);
-        /// <summary>
-        /// CheckAutoSetD also takes only self. A hook on it is separate from one on AutoSetD, even
-        /// though the names overlap.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CheckAutoSetD(orig_CheckAutoSetD orig, global::Shapes.Quad self);
-
         ///<summary>Triggers when the method <c>Shapes.Quad.CheckAutoSetD</c> is called.</summary>
         public static event hook_CheckAutoSetD CheckAutoSetD {
             add {
@@ -183,16 +124,6 @@ namespace On.Shapes {
                 );
             }
         }
-
-        ///<summary>Represents the method which allows modification of the method body <c>Shapes.Quad.SetAllMaterialProperties</c> at runtime.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetAllMaterialProperties(global::Shapes.Quad self);
-        /// <summary>
-        /// A void method with only self. Skipping orig means the real body's property writes do not
-        /// happen.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetAllMaterialProperties(orig_SetAllMaterialProperties orig, global::Shapes.Quad self);
 
         ///<summary>Triggers when the method <c>Shapes.Quad.SetAllMaterialProperties</c> is called.</summary>
         public static event hook_SetAllMaterialProperties SetAllMaterialProperties {
@@ -211,16 +142,6 @@ namespace On.Shapes {
             }
         }
 
-        ///<summary>Represents the method which allows modification of the method body <c>Shapes.Quad.GetInitialMeshAsset</c> at runtime.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Mesh orig_GetInitialMeshAsset(global::Shapes.Quad self);
-        /// <summary>
-        /// A hook may return a different Mesh in place of orig's result. Callers then receive that
-        /// Mesh.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Mesh hook_GetInitialMeshAsset(orig_GetInitialMeshAsset orig, global::Shapes.Quad self);
-
         ///<summary>Triggers when the method <c>Shapes.Quad.GetInitialMeshAsset</c> is called.</summary>
         public static event hook_GetInitialMeshAsset GetInitialMeshAsset {
             add {
@@ -237,16 +158,6 @@ namespace On.Shapes {
                 );
             }
         }
-
-        ///<summary>Represents the method which allows modification of the method body <c>Shapes.Quad.GetMaterials</c> at runtime.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Material[] orig_GetMaterials(global::Shapes.Quad self);
-        /// <summary>
-        /// The hook's return value is the array callers receive. A hook that returns its own array
-        /// replaces orig's result for every caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Material[] hook_GetMaterials(orig_GetMaterials orig, global::Shapes.Quad self);
 
         ///<summary>Triggers when the method <c>Shapes.Quad.GetMaterials</c> is called.</summary>
         public static event hook_GetMaterials GetMaterials {
@@ -265,16 +176,6 @@ namespace On.Shapes {
             }
         }
 
-        ///<summary>Represents the method which allows modification of the method body <c>Shapes.Quad.GetBounds_Internal</c> at runtime.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Bounds orig_GetBounds_Internal(global::Shapes.Quad self);
-        /// <summary>
-        /// Bounds is a struct, so the hook hands callers a value. Changing a local copy after
-        /// returning it has no effect on them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Bounds hook_GetBounds_Internal(orig_GetBounds_Internal orig, global::Shapes.Quad self);
-
         ///<summary>Triggers when the method <c>Shapes.Quad.GetBounds_Internal</c> is called.</summary>
         public static event hook_GetBounds_Internal GetBounds_Internal {
             add {
@@ -292,17 +193,6 @@ namespace On.Shapes {
                 );
             }
         }
-
-        ///<summary>Represents the method which allows modification of the method body <c>Shapes.Quad..ctor</c> at runtime.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Shapes.Quad self);
-        /// <summary>
-        /// orig_ctor returns void and takes only self. The object already exists when the hook
-        /// runs, and calling orig runs the parameterless constructor body on it. Code placed before
-        /// orig sees fields not yet set by that body.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Shapes.Quad self);
 
         ///<summary>Triggers when the method <c>Shapes.Quad..ctor</c> is called.</summary>
         public static event hook_ctor ctor {

@@ -10,7 +10,7 @@ namespace On.Shapes {
     /// the instance passed first as self. The matching hook_ delegate takes that orig as its first
     /// argument.
     /// </summary>
-    public static class Quad {
+    public static partial class Quad {
         /// <summary>
         /// EditorBrowsableState.Never keeps these delegates out of IDE completion lists. It does
         /// not change how they compile or can be called.
@@ -98,7 +98,7 @@ namespace On.Shapes {
     /// <summary>
     /// Signature pairs for hooking Shapes.RegularPolygon, in the same orig/hook shape as Quad.
     /// </summary>
-    public static class RegularPolygon {
+    public static partial class RegularPolygon {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Shapes.RegularPolygon self);
 
@@ -151,7 +151,7 @@ namespace On.Shapes {
     /// Signature pairs for hooking Shapes.Rectangle. It has the same dash and fill members as
     /// RegularPolygon plus its own positioning members.
     /// </summary>
-    public static class Rectangle {
+    public static partial class Rectangle {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Shapes.Rectangle self);
 
@@ -226,7 +226,7 @@ namespace On.Shapes {
     /// Signature pairs for RenderState. Here self is typed as ValueType, not as the struct itself,
     /// so a handler must cast it to read fields.
     /// </summary>
-    public static class RenderState {
+    public static partial class RenderState {
         /// <summary>
         /// Because self is passed by ref, assigning a new boxed value to it inside a handler
         /// replaces what the caller holds.
@@ -278,7 +278,7 @@ namespace On.Shapes {
     /// Signature pairs for the PolylinePoint struct. The constructors take self by ref because they
     /// fill that struct in place.
     /// </summary>
-    public static class PolylinePoint {
+    public static partial class PolylinePoint {
         /// <summary>
         /// Each constructor overload has its own pair, named after its parameter types. Hooking the
         /// Vector2 form does not intercept the Vector3 forms.
@@ -335,7 +335,7 @@ namespace On.Shapes {
     /// Signature pairs for the RectPivot extension methods. Being static, they receive the pivot as
     /// an ordinary first argument.
     /// </summary>
-    public static class RectPivotExtensions {
+    public static partial class RectPivotExtensions {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Rect orig_GetRect_RectPivot_Vector2(global::Shapes.RectPivot pivot, Vector2 size);
 
@@ -358,7 +358,7 @@ namespace On.Shapes {
     /// Signature pairs for ShapeDrawCall. Both self and the draw state are typed as ValueType, so
     /// handlers cast them to the real structs.
     /// </summary>
-    public static class ShapeDrawCall {
+    public static partial class ShapeDrawCall {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor_ShapeDrawState_Matrix4x4(ref ValueType self, ValueType drawState, Matrix4x4 matrix);
 
@@ -399,7 +399,7 @@ namespace On.Shapes {
     /// <summary>
     /// A single pair for ShapeDrawState.CompatibleWith, with both states typed as ValueType.
     /// </summary>
-    public static class ShapeDrawState {
+    public static partial class ShapeDrawState {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_CompatibleWith(ref ValueType self, ValueType other);
 
@@ -412,7 +412,7 @@ namespace On.Shapes {
     /// Signature pairs for the ShapeGroup component's constructor, lifecycle callbacks and child
     /// update.
     /// </summary>
-    public static class ShapeGroup {
+    public static partial class ShapeGroup {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Shapes.ShapeGroup self);
 

@@ -3,7 +3,7 @@ namespace On.Shapes {
     /// self is typed as object. A hook that skips orig in TransferShapeProperties keeps the disc's
     /// properties from being transferred.
     /// </summary>
-    public static class MpbDisc {
+    public static partial class MpbDisc {
         [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
         public delegate void orig_ctor(
             object self

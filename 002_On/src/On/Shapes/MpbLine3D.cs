@@ -5,14 +5,6 @@ using Shapes;
 using MonoMod.RuntimeDetour.HookGen;
 namespace On.Shapes;
 public static partial class MpbLine3D {
-	/// <summary>
-	/// The handler receives orig and the instance as object and replaces the method, so the
-	/// original transfer runs only if orig is called.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_TransferShapeProperties(orig_TransferShapeProperties orig, object self);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_TransferShapeProperties(object self);
 	public static event hook_TransferShapeProperties TransferShapeProperties {
 		// The empty type array limits the match to the parameterless overload.
 		add => HookEndpointManager.Add<hook_TransferShapeProperties>(typeof(global::Shapes.MpbLine3D).GetMethod(nameof(global::Shapes.MpbLine3D.TransferShapeProperties), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);

@@ -3,7 +3,7 @@ namespace On.Shapes {
     /// self is typed as object. A hook that skips orig in TransferShapeProperties keeps the 3D
     /// line's properties from being transferred.
     /// </summary>
-    public static class MpbLine3D {
+    public static partial class MpbLine3D {
         [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
         public delegate void orig_ctor(
             object self

@@ -12,7 +12,7 @@ namespace On.Shapes {
     /// is written with global::. Inside namespace On.Shapes, a bare Shapes.Polygon would resolve to
     /// On.Shapes.Polygon, meaning this class, and not to the game type.
     /// </summary>
-    public static class Polygon {
+    public static partial class Polygon {
         /// <summary>Add a manual hook to Shapes.Polygon::SetPointPosition(System.Int32,UnityEngine.Vector2)</summary>
         public static event hook_SetPointPosition SetPointPosition {
             // The lookup includes NonPublic so private members can be hooked, and Instance so
@@ -89,112 +89,6 @@ namespace On.Shapes {
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::Shapes.Polygon).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Shapes.Polygon).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
-
-        /// <summary>Represents method 'Shapes.Polygon.AddPoint'.</summary>
-        /// <param name="self">Represents parameter 'this' of the original method.</param>
-        /// <param name="point">Represents the method parameter.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AddPoint(global::Shapes.Polygon self, global::UnityEngine.Vector2 point);
-        /// <summary>Represents method 'Shapes.Polygon.AddPoints'.</summary>
-        /// <param name="self">Represents parameter 'this' of the original method.</param>
-        /// <param name="points">Represents the method parameter.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AddPoints(global::Shapes.Polygon self, global::System.Collections.Generic.IEnumerable<global::UnityEngine.Vector2> points);
-        /// <summary>Represents method 'Shapes.Polygon.CamOnPreCull'.</summary>
-        /// <param name="self">Represents parameter 'this' of the original method.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CamOnPreCull(global::Shapes.Polygon self);
-        /// <summary>Represents method 'Shapes.Polygon.GenerateMesh'.</summary>
-        /// <param name="self">Represents parameter 'this' of the original method.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GenerateMesh(global::Shapes.Polygon self);
-        /// <summary>Represents method 'Shapes.Polygon.GetBounds_Internal'.</summary>
-        /// <param name="self">Represents parameter 'this' of the original method.</param>
-        /// <returns>Represents the return type of the original method.</returns>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Bounds orig_GetBounds_Internal(global::Shapes.Polygon self);
-        /// <summary>Represents method 'Shapes.Polygon.GetMaterials'.</summary>
-        /// <param name="self">Represents parameter 'this' of the original method.</param>
-        /// <returns>Represents the return type of the original method.</returns>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Material[] orig_GetMaterials(global::Shapes.Polygon self);
-        /// <summary>Represents method 'Shapes.Polygon.SetAllMaterialProperties'.</summary>
-        /// <param name="self">Represents parameter 'this' of the original method.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetAllMaterialProperties(global::Shapes.Polygon self);
-        /// <summary>Represents method 'Shapes.Polygon.SetFillProperties'.</summary>
-        /// <param name="self">Represents parameter 'this' of the original method.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetFillProperties(global::Shapes.Polygon self);
-        /// <summary>Represents method 'Shapes.Polygon.SetPointPosition'.</summary>
-        /// <param name="self">Represents parameter 'this' of the original method.</param>
-        /// <param name="index">Represents the method parameter.</param>
-        /// <param name="position">Represents the method parameter.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetPointPosition(global::Shapes.Polygon self, int index, global::UnityEngine.Vector2 position);
-        /// <summary>Represents method 'Shapes.Polygon.SetPoints'.</summary>
-        /// <param name="self">Represents parameter 'this' of the original method.</param>
-        /// <param name="points">Represents the method parameter.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetPoints(global::Shapes.Polygon self, global::System.Collections.Generic.IEnumerable<global::UnityEngine.Vector2> points);
-        /// <summary>Represents method 'Shapes.Polygon..ctor'.</summary>
-        /// <param name="self">Represents parameter 'this' of the original method.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Shapes.Polygon self);
-
-        /// <summary>
-        /// Each hook delegate takes the orig delegate first, then self, then the original
-        /// parameters in their original order. A hook that never calls orig stops the original body
-        /// from running for that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AddPoint(orig_AddPoint orig, global::Shapes.Polygon self, global::UnityEngine.Vector2 point);
-        /// <summary>
-        /// Like SetPoints, the points argument is an IEnumerable&lt;Vector2&gt;. If a hook
-        /// enumerates it before calling orig, the sequence is walked a second time inside the
-        /// original.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AddPoints(orig_AddPoints orig, global::Shapes.Polygon self, global::System.Collections.Generic.IEnumerable<global::UnityEngine.Vector2> points);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CamOnPreCull(orig_CamOnPreCull orig, global::Shapes.Polygon self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GenerateMesh(orig_GenerateMesh orig, global::Shapes.Polygon self);
-        /// <summary>
-        /// Whatever this hook returns is the Bounds the caller receives. A hook that only observes
-        /// the value should return the result of orig(self) unchanged.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Bounds hook_GetBounds_Internal(orig_GetBounds_Internal orig, global::Shapes.Polygon self);
-        /// <summary>
-        /// The returned array is what the caller sees as the materials. Returning the array from
-        /// orig(self) keeps the original result, and anything else replaces it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Material[] hook_GetMaterials(orig_GetMaterials orig, global::Shapes.Polygon self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetAllMaterialProperties(orig_SetAllMaterialProperties orig, global::Shapes.Polygon self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetFillProperties(orig_SetFillProperties orig, global::Shapes.Polygon self);
-        /// <summary>
-        /// index and position are passed to the hook before the original runs. A hook may change
-        /// them before calling orig, and the original only ever sees the values the hook forwards.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetPointPosition(orig_SetPointPosition orig, global::Shapes.Polygon self, int index, global::UnityEngine.Vector2 position);
-        /// <summary>
-        /// The points sequence is handed to the hook as the same reference the caller passed.
-        /// Enumerating it in the hook and again inside orig walks it twice, which matters for
-        /// sequences that can only be read once.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetPoints(orig_SetPoints orig, global::Shapes.Polygon self, global::System.Collections.Generic.IEnumerable<global::UnityEngine.Vector2> points);
-        /// <summary>
-        /// The constructor hook receives self after the object has been allocated. Fields set by
-        /// the constructor body are only in place once orig(self) has returned.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Shapes.Polygon self);
     }
 }
 

@@ -15,7 +15,7 @@ namespace On.Shapes
     /// parameter types, and each lookup pins an exact type array, so every event binds to a single
     /// overload.
     /// </summary>
-    public static class PolygonPath
+    public static partial class PolygonPath
     {
         /// <summary>
         /// Matches only the parameterless instance constructor.
@@ -191,74 +191,5 @@ namespace On.Shapes
                 HookEndpointManager.Remove<hook_TryUpdateMesh>(typeof(global::Shapes.PolygonPath).GetMethod("TryUpdateMesh", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Shapes.PolygonTriangulation) }, null), value);
             }
         }
-        /// <summary>
-        /// Each hook_ delegate takes orig first, then self, then the original arguments in the same
-        /// order as the lookup's type array. The matching orig_ delegate is the same list without
-        /// orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Shapes.PolygonPath self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Shapes.PolygonPath self);
-        /// <summary>
-        /// A handler may pass changed x and y to orig. Whatever it passes is what the original
-        /// receives.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AddPoint(orig_AddPoint orig, global::Shapes.PolygonPath self, float x, float y);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AddPoint(global::Shapes.PolygonPath self, float x, float y);
-        /// <summary>
-        /// pointCount is an int here. The float overload's handler gets pointsPerTurn in that
-        /// position instead.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_BezierTo_Vector2_Vector2_Vector2_int(orig_BezierTo_Vector2_Vector2_Vector2_int orig, global::Shapes.PolygonPath self, global::UnityEngine.Vector2 startTangent, global::UnityEngine.Vector2 endTangent, global::UnityEngine.Vector2 end, int pointCount);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_BezierTo_Vector2_Vector2_Vector2_int(global::Shapes.PolygonPath self, global::UnityEngine.Vector2 startTangent, global::UnityEngine.Vector2 endTangent, global::UnityEngine.Vector2 end, int pointCount);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_BezierTo_Vector2_Vector2_Vector2_float(orig_BezierTo_Vector2_Vector2_Vector2_float orig, global::Shapes.PolygonPath self, global::UnityEngine.Vector2 startTangent, global::UnityEngine.Vector2 endTangent, global::UnityEngine.Vector2 end, float pointsPerTurn);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_BezierTo_Vector2_Vector2_Vector2_float(global::Shapes.PolygonPath self, global::UnityEngine.Vector2 startTangent, global::UnityEngine.Vector2 endTangent, global::UnityEngine.Vector2 end, float pointsPerTurn);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ArcTo_Vector2_Vector2_float_float(orig_ArcTo_Vector2_Vector2_float_float orig, global::Shapes.PolygonPath self, global::UnityEngine.Vector2 corner, global::UnityEngine.Vector2 next, float radius, float pointsPerTurn);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ArcTo_Vector2_Vector2_float_float(global::Shapes.PolygonPath self, global::UnityEngine.Vector2 corner, global::UnityEngine.Vector2 next, float radius, float pointsPerTurn);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ArcTo_Vector2_Vector2_float_int(orig_ArcTo_Vector2_Vector2_float_int orig, global::Shapes.PolygonPath self, global::UnityEngine.Vector2 corner, global::UnityEngine.Vector2 next, float radius, int pointCount);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ArcTo_Vector2_Vector2_float_int(global::Shapes.PolygonPath self, global::UnityEngine.Vector2 corner, global::UnityEngine.Vector2 next, float radius, int pointCount);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ArcTo_Vector2_Vector2_float(orig_ArcTo_Vector2_Vector2_float orig, global::Shapes.PolygonPath self, global::UnityEngine.Vector2 corner, global::UnityEngine.Vector2 next, float radius);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ArcTo_Vector2_Vector2_float(global::Shapes.PolygonPath self, global::UnityEngine.Vector2 corner, global::UnityEngine.Vector2 next, float radius);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ArcTo_Vector2_Vector2_float_float_Color(orig_ArcTo_Vector2_Vector2_float_float_Color orig, global::Shapes.PolygonPath self, global::UnityEngine.Vector2 corner, global::UnityEngine.Vector2 next, float radius, float pointsPerTurn, global::UnityEngine.Color color);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ArcTo_Vector2_Vector2_float_float_Color(global::Shapes.PolygonPath self, global::UnityEngine.Vector2 corner, global::UnityEngine.Vector2 next, float radius, float pointsPerTurn, global::UnityEngine.Color color);
-        /// <summary>
-        /// All six original arguments are forwarded. A handler that calls orig must pass them in
-        /// this order.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AddArcPoints(orig_AddArcPoints orig, global::Shapes.PolygonPath self, global::UnityEngine.Vector2 corner, global::UnityEngine.Vector2 next, float radius, bool useDensity, int targetPointCount, float pointsPerTurn);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AddArcPoints(global::Shapes.PolygonPath self, global::UnityEngine.Vector2 corner, global::UnityEngine.Vector2 next, float radius, bool useDensity, int targetPointCount, float pointsPerTurn);
-        /// <summary>
-        /// outMesh is an out parameter, so a handler that skips orig must still assign it before
-        /// returning. The returned bool reaches the caller in place of the original result.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_EnsureMeshIsReadyToRender(orig_EnsureMeshIsReadyToRender orig, global::Shapes.PolygonPath self, global::Shapes.PolygonTriangulation triangulation, out global::UnityEngine.Mesh outMesh);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_EnsureMeshIsReadyToRender(global::Shapes.PolygonPath self, global::Shapes.PolygonTriangulation triangulation, out global::UnityEngine.Mesh outMesh);
-        /// <summary>
-        /// No return value, so a handler that skips orig simply suppresses whatever the original
-        /// would have done.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_TryUpdateMesh(orig_TryUpdateMesh orig, global::Shapes.PolygonPath self, global::Shapes.PolygonTriangulation triangulation);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_TryUpdateMesh(global::Shapes.PolygonPath self, global::Shapes.PolygonTriangulation triangulation);
     }
 }

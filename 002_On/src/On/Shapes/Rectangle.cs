@@ -8,16 +8,8 @@ namespace On.Shapes
     /// Rectangle means this class. Every reference to the shape is therefore written as
     /// global::Shapes.Rectangle.
     /// </summary>
-    public static class Rectangle
+    public static partial class Rectangle
     {
-        /// <summary>
-        /// The delegate types are hidden from editor completion but must stay public, because the
-        /// public event signatures below use them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Bounds orig_GetBounds_Internal(global::Shapes.Rectangle self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Bounds hook_GetBounds_Internal(orig_GetBounds_Internal orig, global::Shapes.Rectangle self);
         /// <summary>
         /// Add and remove each look the method up again by name. A rename of the target method
         /// makes GetMethod return null instead of finding it.
@@ -33,37 +25,21 @@ namespace On.Shapes
             // was added.
             remove => HookEndpointManager.Remove<hook_GetBounds_Internal>(typeof(global::Shapes.Rectangle).GetMethod("GetBounds_Internal", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Material[] orig_GetMaterials(global::Shapes.Rectangle self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Material[] hook_GetMaterials(orig_GetMaterials orig, global::Shapes.Rectangle self);
         public static event hook_GetMaterials GetMaterials
         {
             add => HookEndpointManager.Add<hook_GetMaterials>(typeof(global::Shapes.Rectangle).GetMethod("GetMaterials", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
             remove => HookEndpointManager.Remove<hook_GetMaterials>(typeof(global::Shapes.Rectangle).GetMethod("GetMaterials", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_GetNetDashSpacing(global::Shapes.Rectangle self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_GetNetDashSpacing(orig_GetNetDashSpacing orig, global::Shapes.Rectangle self);
         public static event hook_GetNetDashSpacing GetNetDashSpacing
         {
             add => HookEndpointManager.Add<hook_GetNetDashSpacing>(typeof(global::Shapes.Rectangle).GetMethod("GetNetDashSpacing", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
             remove => HookEndpointManager.Remove<hook_GetNetDashSpacing>(typeof(global::Shapes.Rectangle).GetMethod("GetNetDashSpacing", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector4 orig_GetPositioningRect(global::Shapes.Rectangle self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector4 hook_GetPositioningRect(orig_GetPositioningRect orig, global::Shapes.Rectangle self);
         public static event hook_GetPositioningRect GetPositioningRect
         {
             add => HookEndpointManager.Add<hook_GetPositioningRect>(typeof(global::Shapes.Rectangle).GetMethod("GetPositioningRect", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
             remove => HookEndpointManager.Remove<hook_GetPositioningRect>(typeof(global::Shapes.Rectangle).GetMethod("GetPositioningRect", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetAllDashValues(global::Shapes.Rectangle self, bool now);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetAllDashValues(orig_SetAllDashValues orig, global::Shapes.Rectangle self, bool now);
         public static event hook_SetAllDashValues SetAllDashValues
         {
             // The single typeof(bool) entry selects only the overload that takes exactly one bool
@@ -71,46 +47,26 @@ namespace On.Shapes
             add => HookEndpointManager.Add<hook_SetAllDashValues>(typeof(global::Shapes.Rectangle).GetMethod("SetAllDashValues", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{typeof(bool)}, null), value);
             remove => HookEndpointManager.Remove<hook_SetAllDashValues>(typeof(global::Shapes.Rectangle).GetMethod("SetAllDashValues", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{typeof(bool)}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetAllMaterialProperties(global::Shapes.Rectangle self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetAllMaterialProperties(orig_SetAllMaterialProperties orig, global::Shapes.Rectangle self);
         public static event hook_SetAllMaterialProperties SetAllMaterialProperties
         {
             add => HookEndpointManager.Add<hook_SetAllMaterialProperties>(typeof(global::Shapes.Rectangle).GetMethod("SetAllMaterialProperties", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
             remove => HookEndpointManager.Remove<hook_SetAllMaterialProperties>(typeof(global::Shapes.Rectangle).GetMethod("SetAllMaterialProperties", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetFillProperties(global::Shapes.Rectangle self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetFillProperties(orig_SetFillProperties orig, global::Shapes.Rectangle self);
         public static event hook_SetFillProperties SetFillProperties
         {
             add => HookEndpointManager.Add<hook_SetFillProperties>(typeof(global::Shapes.Rectangle).GetMethod("SetFillProperties", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
             remove => HookEndpointManager.Remove<hook_SetFillProperties>(typeof(global::Shapes.Rectangle).GetMethod("SetFillProperties", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateRectPositioning(global::Shapes.Rectangle self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateRectPositioning(orig_UpdateRectPositioning orig, global::Shapes.Rectangle self);
         public static event hook_UpdateRectPositioning UpdateRectPositioning
         {
             add => HookEndpointManager.Add<hook_UpdateRectPositioning>(typeof(global::Shapes.Rectangle).GetMethod("UpdateRectPositioning", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
             remove => HookEndpointManager.Remove<hook_UpdateRectPositioning>(typeof(global::Shapes.Rectangle).GetMethod("UpdateRectPositioning", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateRectPositioningNow(global::Shapes.Rectangle self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateRectPositioningNow(orig_UpdateRectPositioningNow orig, global::Shapes.Rectangle self);
         public static event hook_UpdateRectPositioningNow UpdateRectPositioningNow
         {
             add => HookEndpointManager.Add<hook_UpdateRectPositioningNow>(typeof(global::Shapes.Rectangle).GetMethod("UpdateRectPositioningNow", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
             remove => HookEndpointManager.Remove<hook_UpdateRectPositioningNow>(typeof(global::Shapes.Rectangle).GetMethod("UpdateRectPositioningNow", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Shapes.Rectangle self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Shapes.Rectangle self);
         public static event hook_ctor ctor
         {
             // GetConstructor with an empty type array matches only the parameterless instance

@@ -5,21 +5,8 @@ namespace On.Shapes;
 /// that matches its signature with the instance first, a hook_ delegate that also receives orig,
 /// and an event whose add and remove register the handler with HookEndpointManager.
 /// </summary>
-public static class RegularPolygon
+public static partial class RegularPolygon
 {
-    /// <summary>
-    /// This type is hidden from editor completion but stays public so handlers can name it. Its
-    /// parameters must match the target method with self prepended, or the hook cannot bind.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Material[] orig_GetMaterials(global::Shapes.RegularPolygon self);
-
-    /// <summary>
-    /// A handler that calls orig runs the original method. A handler that never calls it replaces
-    /// the method, and whatever it returns is what callers of GetMaterials receive.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Material[] hook_GetMaterials(orig_GetMaterials orig, global::Shapes.RegularPolygon self);
 
     /// <summary>
     /// Subscribe with += and unsubscribe with -= using the same handler instance.
@@ -41,12 +28,6 @@ public static class RegularPolygon
         }
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_SetAllMaterialProperties(global::Shapes.RegularPolygon self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_SetAllMaterialProperties(orig_SetAllMaterialProperties orig, global::Shapes.RegularPolygon self);
-
     public static event hook_SetAllMaterialProperties SetAllMaterialProperties
     {
         add
@@ -59,12 +40,6 @@ public static class RegularPolygon
         }
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_SetFillProperties(global::Shapes.RegularPolygon self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_SetFillProperties(orig_SetFillProperties orig, global::Shapes.RegularPolygon self);
-
     public static event hook_SetFillProperties SetFillProperties
     {
         add
@@ -76,16 +51,6 @@ public static class RegularPolygon
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::Shapes.RegularPolygon).GetMethod("SetFillProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_SetAllDashValues(global::Shapes.RegularPolygon self, bool now);
-
-    /// <summary>
-    /// now is passed through as given. A handler that changes it before calling orig changes what
-    /// the original sees.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_SetAllDashValues(orig_SetAllDashValues orig, global::Shapes.RegularPolygon self, bool now);
 
     public static event hook_SetAllDashValues SetAllDashValues
     {
@@ -101,12 +66,6 @@ public static class RegularPolygon
         }
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate float orig_GetNetDashSpacing(global::Shapes.RegularPolygon self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate float hook_GetNetDashSpacing(orig_GetNetDashSpacing orig, global::Shapes.RegularPolygon self);
-
     public static event hook_GetNetDashSpacing GetNetDashSpacing
     {
         add
@@ -119,16 +78,6 @@ public static class RegularPolygon
         }
     }
 
-    /// <summary>
-    /// Bounds is a struct, so the handler returns a value. Changing the copy obtained from orig
-    /// before returning it changes what callers get.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Bounds orig_GetBounds_Internal(global::Shapes.RegularPolygon self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Bounds hook_GetBounds_Internal(orig_GetBounds_Internal orig, global::Shapes.RegularPolygon self);
-
     public static event hook_GetBounds_Internal GetBounds_Internal
     {
         add
@@ -140,12 +89,6 @@ public static class RegularPolygon
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::Shapes.RegularPolygon).GetMethod("GetBounds_Internal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Shapes.RegularPolygon self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Shapes.RegularPolygon self);
 
     /// <summary>
     /// This hooks the parameterless instance constructor. self is already allocated when the

@@ -3,15 +3,7 @@ namespace On.Shapes{
 	/// Hook points for ShapeDrawCall's two constructors, AddToCommandBuffer and Cleanup. The
 	/// overload suffixes name the parameter types, so each overload gets its own event.
 	/// </summary>
-	public static class ShapeDrawCall{
-		/// <summary>
-		/// EditorBrowsable Never hides these delegate types from editor completion. Mods meet them
-		/// only as hook and orig signatures.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor_ShapeDrawState_Matrix4x4(ref global::System.ValueType self, global::System.ValueType drawState, global::UnityEngine.Matrix4x4 matrix);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor_ShapeDrawState_Matrix4x4(orig_ctor_ShapeDrawState_Matrix4x4 orig, ref global::System.ValueType self, global::System.ValueType drawState, global::UnityEngine.Matrix4x4 matrix);
+	public static partial class ShapeDrawCall{
 		/// <summary>
 		/// Runs in place of the constructor taking one matrix. If the hook never calls orig, the
 		/// fields that constructor would set stay unset.
@@ -29,10 +21,6 @@ namespace On.Shapes{
 					typeof(global::Shapes.ShapeDrawCall).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Shapes.ShapeDrawState), typeof(global::UnityEngine.Matrix4x4)}, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor_ShapeDrawState_int_Matrix4x4Array(ref global::System.ValueType self, global::System.ValueType drawState, int count, global::UnityEngine.Matrix4x4[] matrices);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor_ShapeDrawState_int_Matrix4x4Array(orig_ctor_ShapeDrawState_int_Matrix4x4Array orig, ref global::System.ValueType self, global::System.ValueType drawState, int count, global::UnityEngine.Matrix4x4[] matrices);
 		/// <summary>
 		/// This is a separate event from the single-matrix constructor because its Type array lists
 		/// int and Matrix4x4[]. A hook may change count or matrices before passing them to orig.
@@ -48,10 +36,6 @@ namespace On.Shapes{
 					typeof(global::Shapes.ShapeDrawCall).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Shapes.ShapeDrawState), typeof(int), typeof(global::UnityEngine.Matrix4x4[])}, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_AddToCommandBuffer(ref global::System.ValueType self, global::UnityEngine.Rendering.CommandBuffer cmd);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_AddToCommandBuffer(orig_AddToCommandBuffer orig, ref global::System.ValueType self, global::UnityEngine.Rendering.CommandBuffer cmd);
 		/// <summary>
 		/// cmd is handed straight to the original method. A hook can issue its own work on cmd
 		/// before or after calling orig.
@@ -67,10 +51,6 @@ namespace On.Shapes{
 					typeof(global::Shapes.ShapeDrawCall).GetMethod("AddToCommandBuffer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Rendering.CommandBuffer)}, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Cleanup(ref global::System.ValueType self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Cleanup(orig_Cleanup orig, ref global::System.ValueType self);
 		/// <summary>
 		/// Cleanup takes no parameters, so the empty Type array selects the parameterless overload.
 		/// </summary>

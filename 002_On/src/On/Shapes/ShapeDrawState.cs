@@ -3,11 +3,7 @@ namespace On.Shapes{
 	/// Hook points for ShapeDrawState.CompatibleWith. Parameters typed as ValueType must be cast to
 	/// the Shapes type before their fields can be read.
 	/// </summary>
-	public static class ShapeDrawState{
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_CompatibleWith(ref global::System.ValueType self, global::System.ValueType other);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_CompatibleWith(orig_CompatibleWith orig, ref global::System.ValueType self, global::System.ValueType other);
+	public static partial class ShapeDrawState{
 		/// <summary>
 		/// The hook's return value becomes the method's result. If the hook never calls orig, the
 		/// original comparison never runs.

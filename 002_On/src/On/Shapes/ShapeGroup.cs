@@ -4,17 +4,8 @@ namespace On.Shapes;
 /// Hook events for Shapes.ShapeGroup, built the same way as for RegularPolygon: an orig_ and hook_
 /// delegate pair plus an event for each method.
 /// </summary>
-public static class ShapeGroup
+public static partial class ShapeGroup
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnEnable(global::Shapes.ShapeGroup self);
-
-    /// <summary>
-    /// Calling orig runs the original OnEnable. If the handler skips it, that body never runs for
-    /// this instance.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnEnable(orig_OnEnable orig, global::Shapes.ShapeGroup self);
 
     public static event hook_OnEnable OnEnable
     {
@@ -37,12 +28,6 @@ public static class ShapeGroup
         }
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnDisable(global::Shapes.ShapeGroup self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnDisable(orig_OnDisable orig, global::Shapes.ShapeGroup self);
-
     public static event hook_OnDisable OnDisable
     {
         add
@@ -58,15 +43,6 @@ public static class ShapeGroup
             }, null), value);
         }
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnValidate(global::Shapes.ShapeGroup self);
-
-    /// <summary>
-    /// A handler that does not call orig stops the original OnValidate body from running.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnValidate(orig_OnValidate orig, global::Shapes.ShapeGroup self);
 
     public static event hook_OnValidate OnValidate
     {
@@ -84,16 +60,6 @@ public static class ShapeGroup
         }
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_UpdateChildShapes(global::Shapes.ShapeGroup self);
-
-    /// <summary>
-    /// UpdateChildShapes takes no arguments besides self, so the handler can only act through the
-    /// instance.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_UpdateChildShapes(orig_UpdateChildShapes orig, global::Shapes.ShapeGroup self);
-
     public static event hook_UpdateChildShapes UpdateChildShapes
     {
         add
@@ -109,12 +75,6 @@ public static class ShapeGroup
             }, null), value);
         }
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Shapes.ShapeGroup self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Shapes.ShapeGroup self);
 
     /// <summary>
     /// This wraps the parameterless instance constructor. The object's own field initializers have

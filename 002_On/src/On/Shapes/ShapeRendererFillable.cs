@@ -4,17 +4,8 @@ namespace On.Shapes
     /// Hook events for ShapeRendererFillable. Each event pairs an orig delegate, which is the call
     /// a hook forwards to, with a hook delegate that wraps that call.
     /// </summary>
-    public static class ShapeRendererFillable
+    public static partial class ShapeRendererFillable
     {
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetFillProperties(global::Shapes.ShapeRendererFillable self);
-
-        /// <summary>
-        /// A hook receives orig and self. Calling orig(self) runs the wrapped body. Not calling it
-        /// skips that body entirely for that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetFillProperties(global::On.Shapes.ShapeRendererFillable.orig_SetFillProperties orig, global::Shapes.ShapeRendererFillable self);
 
         public static event global::On.Shapes.ShapeRendererFillable.hook_SetFillProperties SetFillProperties
         {
@@ -46,16 +37,6 @@ namespace On.Shapes
                 }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Shapes.ShapeRendererFillable self);
-
-        /// <summary>
-        /// Skipping orig here also skips the field initializers, because C# runs them inside the
-        /// constructor body.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Shapes.ShapeRendererFillable.orig_ctor orig, global::Shapes.ShapeRendererFillable self);
 
         public static event global::On.Shapes.ShapeRendererFillable.hook_ctor ctor
         {

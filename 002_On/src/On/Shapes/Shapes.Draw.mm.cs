@@ -4,7 +4,7 @@ namespace On.Shapes {
     /// On.Shapes.Draw plus a suffix. It holds only delegate types. Each one gives a hook a typed
     /// way to call through to the drawing it wraps, so nothing here is ever instantiated.
     /// </summary>
-    public static class Draw {
+    public static partial class Draw {
         /// <summary>
         /// EditorBrowsable(Never) hides these types from code completion, but they stay public and
         /// callable. Each delegate's parameters must match its target overload in type and order,

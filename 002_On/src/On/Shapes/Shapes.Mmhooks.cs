@@ -156,13 +156,13 @@ namespace On.Shapes {
 	/// cover SetFillProperties, and hooking this does not cover those. Each must be attached on its
 	/// own.
 	/// </summary>
-	public static class ShapeRendererFillable {
+	public static partial class ShapeRendererFillable {
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_SetFillProperties(orig_SetFillProperties orig, global::Shapes.ShapeRendererFillable self);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Shapes.ShapeRendererFillable self);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_SetFillProperties(global::Shapes.ShapeRendererFillable self);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::Shapes.ShapeRendererFillable self);
 	}
-	public static class ShapesAssets {
+	public static partial class ShapesAssets {
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Shapes.ShapesAssets self);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::Shapes.ShapesAssets self);
 	}
@@ -170,11 +170,11 @@ namespace On.Shapes {
 	/// showAlpha is the constructor's only argument. Altering it before calling orig changes what
 	/// the constructed attribute records.
 	/// </summary>
-	public static class ShapesColorFieldAttribute {
+	public static partial class ShapesColorFieldAttribute {
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Shapes.ShapesColorFieldAttribute self, bool showAlpha);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::Shapes.ShapesColorFieldAttribute self, bool showAlpha);
 	}
-	public static class ShapesConfig {
+	public static partial class ShapesConfig {
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Shapes.ShapesConfig self);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::Shapes.ShapesConfig self);
 	}
@@ -182,7 +182,7 @@ namespace On.Shapes {
 	/// These targets are static, so neither the hook_ nor the orig_ delegates have a self
 	/// parameter; the first argument after orig is the method's own first parameter.
 	/// </summary>
-	public static class ShapesExtensions {
+	public static partial class ShapesExtensions {
 		/// <summary>
 		/// A replacement should keep the int result consistent with the bool input, because callers
 		/// use it as a numeric value.

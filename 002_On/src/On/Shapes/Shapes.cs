@@ -184,7 +184,7 @@ namespace On.Shapes
     /// DrawCommand as self, while static methods such as ClearAllCommands, FlushNullCameras,
     /// RegisterCommand and OnPostRenderBuiltInRP take no self.
     /// </summary>
-    public static class DrawCommand
+    public static partial class DrawCommand
     {
         /// <summary>
         /// Every hook_ delegate takes the matching orig_ delegate as its first parameter. Calling
@@ -307,7 +307,7 @@ namespace On.Shapes
     /// DrawStyle has only its static initializer to wrap here. Its hook runs once, at first use of
     /// the type.
     /// </summary>
-    public static class DrawStyle
+    public static partial class DrawStyle
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(DrawStyle.orig_cctor orig);
@@ -323,7 +323,7 @@ namespace On.Shapes
     /// Linear and Radial share their parameter lists with CreateLinear and CreateRadial. Each is
     /// still a separate routine with its own hook, so hooking one does not intercept the other.
     /// </summary>
-    public static class GradientFill
+    public static partial class GradientFill
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Shapes.GradientFill hook_CreateLinear(GradientFill.orig_CreateLinear orig, Vector3 start, Vector3 end, Color colorStart, Color colorEnd, global::Shapes.FillSpace space);
@@ -385,7 +385,7 @@ namespace On.Shapes
         public delegate void orig_cctor();
     }
 
-    public static class GradientFillStack
+    public static partial class GradientFillStack
     {
         /// <summary>
         /// GradientFillStack is also taken by ref. A hook that skips orig here leaves the stack

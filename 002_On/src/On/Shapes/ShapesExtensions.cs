@@ -10,7 +10,7 @@ namespace On.Shapes
     /// Subscribing attaches a detour to that method, and unsubscribing detaches it. The events are
     /// static, so a subscription stays in place for the whole process until it is removed.
     /// </summary>
-    public static class ShapesExtensions
+    public static partial class ShapesExtensions
     {
         /// <summary>
         /// Handlers receive the original routine as orig. Calling orig runs the original, or the
@@ -276,98 +276,5 @@ namespace On.Shapes
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// Hook delegates take the orig delegate first, followed by the target's parameters in the
-        /// same order, and return the target's return type. EditorBrowsable(Never) only hides these
-        /// types from code completion; they remain public and usable.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_Rot90CCW(ShapesExtensions.orig_Rot90CCW orig, global::UnityEngine.Vector3 v);
-
-        /// <summary>
-        /// Orig delegates mirror the target signature exactly, without the leading orig parameter.
-        /// This is the callable shape handed to each handler for continuing the chain.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_Rot90CCW(global::UnityEngine.Vector3 v);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_AsInt(ShapesExtensions.orig_AsInt orig, bool b);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_AsInt(bool b);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector4 hook_ToVector4(ShapesExtensions.orig_ToVector4 orig, global::UnityEngine.Rect r);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector4 orig_ToVector4(global::UnityEngine.Rect r);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_TaxicabMagnitude(ShapesExtensions.orig_TaxicabMagnitude orig, global::UnityEngine.Vector3 v);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_TaxicabMagnitude(global::UnityEngine.Vector3 v);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_AvgComponentMagnitude(ShapesExtensions.orig_AvgComponentMagnitude orig, global::UnityEngine.Vector3 v);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_AvgComponentMagnitude(global::UnityEngine.Vector3 v);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color hook_ColorSpaceAdjusted(ShapesExtensions.orig_ColorSpaceAdjusted orig, global::UnityEngine.Color c);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color orig_ColorSpaceAdjusted(global::UnityEngine.Color c);
-
-        /// <summary>
-        /// The void return means a handler cannot alter the result. It can only change m, id or
-        /// value before passing them to orig, or skip orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetInt_Shapes_Material_int_int(ShapesExtensions.orig_SetInt_Shapes_Material_int_int orig, global::UnityEngine.Material m, int id, int value);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetInt_Shapes_Material_int_int(global::UnityEngine.Material m, int id, int value);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetInt_Shapes_MaterialPropertyBlock_int_int(ShapesExtensions.orig_SetInt_Shapes_MaterialPropertyBlock_int_int orig, global::UnityEngine.MaterialPropertyBlock mpb, int id, int value);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetInt_Shapes_MaterialPropertyBlock_int_int(global::UnityEngine.MaterialPropertyBlock mpb, int id, int value);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DestroyBranched(ShapesExtensions.orig_DestroyBranched orig, global::UnityEngine.Object obj);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DestroyBranched(global::UnityEngine.Object obj);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DestroyEndOfFrameEmulated(ShapesExtensions.orig_DestroyEndOfFrameEmulated orig, global::UnityEngine.Object obj);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DestroyEndOfFrameEmulated(global::UnityEngine.Object obj);
-
-        /// <summary>
-        /// The parameter order here is orig, caller, obj. Keep it matching
-        /// orig_TryDestroyInOnDestroy below and the reflected parameter list.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TryDestroyInOnDestroy(ShapesExtensions.orig_TryDestroyInOnDestroy orig, global::UnityEngine.Object caller, global::UnityEngine.Object obj);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_TryDestroyInOnDestroy(global::UnityEngine.Object caller, global::UnityEngine.Object obj);
-
-        /// <summary>
-        /// The handler receives the uint argument unchanged and must return an int. A value
-        /// returned without calling orig replaces the original result for every caller.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_PopCount(ShapesExtensions.orig_PopCount orig, uint i);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_PopCount(uint i);
     }
 }

@@ -12,7 +12,7 @@ namespace On.Shapes{
 	/// wraps the whole call, and the matching IL event rewrites its body. Handlers stay attached
 	/// until they are removed.
 	/// </summary>
-	public static class ShapesMaterialUtils{
+	public static partial class ShapesMaterialUtils{
 		/// <summary>
 		/// Hidden from editor completion, but still public so hook authors can name the delegate
 		/// types in their own signatures.

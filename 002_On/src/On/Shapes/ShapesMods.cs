@@ -83,16 +83,8 @@ public static class DiscTypeExtensions
         }
     }
 }
-public static class GradientFill
+public static partial class GradientFill
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_cctor();
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_cctor(orig_cctor orig);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Shapes.GradientFill orig_Linear(Vector3 start, Vector3 end, Color colorStart, Color colorEnd, global::Shapes.FillSpace space);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Shapes.GradientFill hook_Linear(orig_Linear orig, Vector3 start, Vector3 end, Color colorStart, Color colorEnd, global::Shapes.FillSpace space);
     public static event hook_Linear Linear
     {
         add {
@@ -119,10 +111,6 @@ public static class GradientFill
             }, null), value);
         }
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Shapes.GradientFill orig_Radial(Vector3 origin, float radius, Color colorInner, Color colorOuter, global::Shapes.FillSpace space);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Shapes.GradientFill hook_Radial(orig_Radial orig, Vector3 origin, float radius, Color colorInner, Color colorOuter, global::Shapes.FillSpace space);
     public static event hook_Radial Radial
     {
         add {
@@ -148,14 +136,6 @@ public static class GradientFill
             }, null), value);
         }
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate Vector4 orig_GetShaderStartVector(ref global::Shapes.GradientFill self);
-    /// <summary>
-    /// self is passed by ref, the way an instance method of a value type receives this. A hook that
-    /// writes to self changes the caller's value, not a copy.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate Vector4 hook_GetShaderStartVector(orig_GetShaderStartVector orig, ref global::Shapes.GradientFill self);
     public static event hook_GetShaderStartVector GetShaderStartVector
     {
         add {
@@ -167,14 +147,6 @@ public static class GradientFill
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetShaderStartVector>(typeof(global::Shapes.GradientFill).GetMethod("GetShaderStartVector", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate int orig_GetShaderFillTypeInt(ref global::Shapes.GradientFill self, bool use);
-    /// <summary>
-    /// The same by-ref rule applies as for GetShaderStartVector. use reaches the original unchanged
-    /// unless the hook passes a different value to orig.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate int hook_GetShaderFillTypeInt(orig_GetShaderFillTypeInt orig, ref global::Shapes.GradientFill self, bool use);
     public static event hook_GetShaderFillTypeInt GetShaderFillTypeInt
     {
         add {
@@ -185,10 +157,6 @@ public static class GradientFill
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetShaderFillTypeInt>(typeof(global::Shapes.GradientFill).GetMethod("GetShaderFillTypeInt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(bool) }, null), value);
         }
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Shapes.GradientFill orig_CreateLinear(Vector3 start, Vector3 end, Color colorStart, Color colorEnd, global::Shapes.FillSpace space);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Shapes.GradientFill hook_CreateLinear(orig_CreateLinear orig, Vector3 start, Vector3 end, Color colorStart, Color colorEnd, global::Shapes.FillSpace space);
     public static event hook_CreateLinear CreateLinear
     {
         add {
@@ -214,10 +182,6 @@ public static class GradientFill
             }, null), value);
         }
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Shapes.GradientFill orig_CreateRadial(Vector3 origin, float radius, Color colorInner, Color colorOuter, global::Shapes.FillSpace space);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Shapes.GradientFill hook_CreateRadial(orig_CreateRadial orig, Vector3 origin, float radius, Color colorInner, Color colorOuter, global::Shapes.FillSpace space);
     public static event hook_CreateRadial CreateRadial
     {
         add {

@@ -4,12 +4,8 @@ namespace On.Shapes
     /// These cctor hooks take no self and no arguments. They must be in place before DrawStyle or
     /// TextStyle is first touched, because a static constructor never reruns.
     /// </summary>
-    public static class DrawStyle
+    public static partial class DrawStyle
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
     }
 }
 namespace On.Shapes

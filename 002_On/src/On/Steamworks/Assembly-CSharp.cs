@@ -4,7 +4,7 @@ namespace On.Steamworks {
     /// reflection on every add and remove, so the matching Remove finds the same method that Add
     /// hooked.
     /// </summary>
-    public static class InputAnalogActionHandle_t {
+    public static partial class InputAnalogActionHandle_t {
         /// <summary>
         /// Inside this class the name ToString refers to this static event, not to the inherited
         /// object.ToString. The same holds for GetHashCode.
@@ -64,69 +64,6 @@ namespace On.Steamworks {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Steamworks.InputAnalogActionHandle_t).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(ulong)} , null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Steamworks.InputAnalogActionHandle_t).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(ulong)} , null), value);
         }
-        
-        /// <summary>
-        /// The orig delegates mirror the instance method with its receiver made explicit. It
-        /// becomes the first parameter, passed by ref because the handle is a value type. A
-        /// by-value copy would let the hook see only a copy, and changes to self would be lost.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_ToString(ref global::Steamworks.InputAnalogActionHandle_t self);
-        
-        /// <summary>
-        /// A hook receives orig, which runs the original method or the next hook in the chain.
-        /// Skipping the call replaces the original result entirely. Calling it more than once runs
-        /// the original more than once.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_ToString(orig_ToString orig, ref global::Steamworks.InputAnalogActionHandle_t self);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_object(ref global::Steamworks.InputAnalogActionHandle_t self, object other);
-        
-        /// <summary>
-        /// other arrives exactly as the caller passed it, so it may be null or a boxed value of an
-        /// unrelated type. The hook has to handle both before casting.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_object(orig_Equals_object orig, ref global::Steamworks.InputAnalogActionHandle_t self, object other);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetHashCode(ref global::Steamworks.InputAnalogActionHandle_t self);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetHashCode(orig_GetHashCode orig, ref global::Steamworks.InputAnalogActionHandle_t self);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_InputAnalogActionHandle_t(ref global::Steamworks.InputAnalogActionHandle_t self, global::Steamworks.InputAnalogActionHandle_t other);
-        
-        /// <summary>
-        /// Here other is passed by value, not by ref. Only self can be changed in place by the
-        /// hook.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_InputAnalogActionHandle_t(orig_Equals_InputAnalogActionHandle_t orig, ref global::Steamworks.InputAnalogActionHandle_t self, global::Steamworks.InputAnalogActionHandle_t other);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_CompareTo(ref global::Steamworks.InputAnalogActionHandle_t self, global::Steamworks.InputAnalogActionHandle_t other);
-        
-        /// <summary>
-        /// The ordering hook sees the same two handles as the original. self is by ref and other is
-        /// by value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_CompareTo(orig_CompareTo orig, ref global::Steamworks.InputAnalogActionHandle_t self, global::Steamworks.InputAnalogActionHandle_t other);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::Steamworks.InputAnalogActionHandle_t self, ulong value);
-        
-        /// <summary>
-        /// The hook runs in place of the constructor. self is the struct being built. If orig is
-        /// not called, the constructor's own assignment from value never happens and self keeps
-        /// whatever it held before.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::Steamworks.InputAnalogActionHandle_t self, ulong value);
     }
 }
 

@@ -4,7 +4,7 @@ namespace On.Steamworks {
     /// struct passed by ref as self, and each hook_X takes that orig first so a hook can call
     /// through to the original or skip it.
     /// </summary>
-    public static class SteamItemDef_t {
+    public static partial class SteamItemDef_t {
         /// <summary>
         /// EditorBrowsable Never hides these delegates from IntelliSense; they stay public because
         /// hook code must name them.
@@ -60,7 +60,7 @@ namespace On.Steamworks {
     /// <summary>
     /// Hook delegates for SteamItemInstanceID_t, laid out the same way as SteamItemDef_t's.
     /// </summary>
-    public static class SteamItemInstanceID_t {
+    public static partial class SteamItemInstanceID_t {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_CompareTo(ref global::Steamworks.SteamItemInstanceID_t self, global::Steamworks.SteamItemInstanceID_t other);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

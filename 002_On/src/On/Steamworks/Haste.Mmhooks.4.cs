@@ -15,28 +15,6 @@ namespace On.Steamworks
 {
     public static partial class NativeMethods
     {
-        /// <summary>
-        /// Every hook here has the same shape. The first parameter is the original call, and the
-        /// value the hook returns is what the game receives. Calling orig with the same arguments
-        /// keeps the normal behaviour. Not calling it means the Steam client never sees the call.
-        /// EditorBrowsable Never only hides these types from IntelliSense; they stay public and
-        /// usable.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamMusicRemote_QueueWillChange(orig_ISteamMusicRemote_QueueWillChange orig, nint instancePtr);
-
-        /// <summary>
-        /// pchName arrives as a UTF8StringHandle, already prepared for the native call, not as a
-        /// managed string.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamMusicRemote_RegisterSteamMusicRemote(orig_ISteamMusicRemote_RegisterSteamMusicRemote orig, nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchName);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamMusicRemote_ResetPlaylistEntries(orig_ISteamMusicRemote_ResetPlaylistEntries orig, nint instancePtr);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamMusicRemote_ResetQueueEntries(orig_ISteamMusicRemote_ResetQueueEntries orig, nint instancePtr);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_ISteamMusicRemote_SetCurrentPlaylistEntry(orig_ISteamMusicRemote_SetCurrentPlaylistEntry orig, nint instancePtr, int nID);

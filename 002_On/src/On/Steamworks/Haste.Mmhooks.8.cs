@@ -395,21 +395,5 @@ namespace On.Steamworks
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamInventory_LoadItemDefinitions(orig_ISteamInventory_LoadItemDefinitions orig, IntPtr instancePtr);
-
-		/// <summary>
-		/// handle and nItemID select what is changed. The property name arrives as a
-		/// UTF8StringHandle.
-		/// </summary>
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamInventory_RemoveProperty(orig_ISteamInventory_RemoveProperty orig, IntPtr instancePtr, global::Steamworks.SteamInventoryUpdateHandle_t handle, global::Steamworks.SteamItemInstanceID_t nItemID, global::Steamworks.InteropHelp.UTF8StringHandle pchPropertyName);
-
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamInventory_RequestEligiblePromoItemDefinitionsIDs(orig_ISteamInventory_RequestEligiblePromoItemDefinitionsIDs orig, IntPtr instancePtr, global::Steamworks.CSteamID steamID);
-
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamInventory_RequestPrices(orig_ISteamInventory_RequestPrices orig, IntPtr instancePtr);
-
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void hook_ISteamInventory_SendItemDropHeartbeat(orig_ISteamInventory_SendItemDropHeartbeat orig, IntPtr instancePtr);
 	}
 }

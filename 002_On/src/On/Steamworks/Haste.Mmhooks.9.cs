@@ -8,7 +8,7 @@ namespace On.Steamworks
     /// A hook that never invokes orig skips the game's call completely, and whatever the hook
     /// returns is what the caller receives.
     /// </summary>
-    public static class SteamMusicRemote
+    public static partial class SteamMusicRemote
     {
         /// <summary>
         /// EditorBrowsable(Never) only hides these types from editor completion lists. They can
@@ -184,7 +184,7 @@ namespace On.Steamworks
     /// replaces a request call without invoking orig decides which handle flows into those later
     /// calls.
     /// </summary>
-    public static class SteamMatchmakingServers
+    public static partial class SteamMatchmakingServers
     {
         /// <summary>
         /// The filter array and nFilters are passed separately, and nothing in the signature makes
@@ -298,7 +298,7 @@ namespace On.Steamworks
     /// Holds signature pairs for the music playback calls. The getters let a hook replace the
     /// reported state, and the void calls can be suppressed entirely by not invoking orig.
     /// </summary>
-    public static class SteamMusic
+    public static partial class SteamMusic
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_BIsEnabled();

@@ -1,6 +1,6 @@
 namespace On.Steamworks {
-    public static class ISteamMatchmakingServerListResponse {
-        public static class InternalRefreshComplete {
+    public static partial class ISteamMatchmakingServerListResponse {
+        public static partial class InternalRefreshComplete {
             /// <summary>
             /// The nested classes below hook the members of delegate types: the constructor,
             /// Invoke, and the asynchronous BeginInvoke/EndInvoke pair. Every hookable member has a
@@ -30,7 +30,7 @@ namespace On.Steamworks {
         /// Same member set as InternalRefreshComplete. The only difference is that an int iServer
         /// replaces the response argument.
         /// </summary>
-        public static class InternalServerFailedToRespond {
+        public static partial class InternalServerFailedToRespond {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::System.MulticastDelegate self, nint thisptr, global::Steamworks.HServerListRequest hRequest, int iServer, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -52,7 +52,7 @@ namespace On.Steamworks {
         /// Same signature set as InternalServerFailedToRespond, so a single hook method body can be
         /// shared by both if it is given the matching delegate type.
         /// </summary>
-        public static class InternalServerResponded {
+        public static partial class InternalServerResponded {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::System.MulticastDelegate self, nint thisptr, global::Steamworks.HServerListRequest hRequest, int iServer, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -74,7 +74,7 @@ namespace On.Steamworks {
         /// Here self is the concrete public delegate type, unlike the Internal* classes, so a hook
         /// can read the delegate's own members directly.
         /// </summary>
-        public static class RefreshComplete {
+        public static partial class RefreshComplete {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Steamworks.ISteamMatchmakingServerListResponse.RefreshComplete self, global::Steamworks.HServerListRequest hRequest, global::Steamworks.EMatchMakingServerResponse response, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -96,7 +96,7 @@ namespace On.Steamworks {
         /// Hooks for the public ServerFailedToRespond delegate. iServer is passed through as a
         /// plain int and is not range-checked by these types.
         /// </summary>
-        public static class ServerFailedToRespond {
+        public static partial class ServerFailedToRespond {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Steamworks.ISteamMatchmakingServerListResponse.ServerFailedToRespond self, global::Steamworks.HServerListRequest hRequest, int iServer, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -118,7 +118,7 @@ namespace On.Steamworks {
         /// Hooks for the public ServerResponded delegate. These have the same parameter list as
         /// ServerFailedToRespond.
         /// </summary>
-        public static class ServerResponded {
+        public static partial class ServerResponded {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Steamworks.ISteamMatchmakingServerListResponse.ServerResponded self, global::Steamworks.HServerListRequest hRequest, int iServer, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -140,7 +140,7 @@ namespace On.Steamworks {
         /// self is typed as object here, so a hook gets no compile-time access to the instance
         /// being constructed.
         /// </summary>
-        public static class VTable {
+        public static partial class VTable {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, object self);
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -187,7 +187,7 @@ namespace On.Steamworks {
     /// because a struct's instance method receives its receiver by reference. A hook that assigns
     /// to self changes the caller's value, not a copy.
     /// </summary>
-    public static class ISteamNetworkingConnectionSignaling {
+    public static partial class ISteamNetworkingConnectionSignaling {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Release(orig_Release orig, ref global::Steamworks.ISteamNetworkingConnectionSignaling self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -203,7 +203,7 @@ namespace On.Steamworks {
     /// Hook types for the signaling receive-context struct. self is by ref for the same reason as
     /// the connection-signaling struct.
     /// </summary>
-    public static class ISteamNetworkingSignalingRecvContext {
+    public static partial class ISteamNetworkingSignalingRecvContext {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate nint hook_OnConnectRequest(orig_OnConnectRequest orig, ref global::Steamworks.ISteamNetworkingSignalingRecvContext self, global::Steamworks.HSteamNetConnection hConn, ref global::Steamworks.SteamNetworkingIdentity identityPeer, int nLocalVirtualPort);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -219,7 +219,7 @@ namespace On.Steamworks {
     /// Hook types for a struct handle built from a ulong. self is by ref, so a ctor hook that skips
     /// orig must itself write the value into self, or the handle keeps its default value.
     /// </summary>
-    public static class InputActionSetHandle_t {
+    public static partial class InputActionSetHandle_t {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_CompareTo(orig_CompareTo orig, ref global::Steamworks.InputActionSetHandle_t self, global::Steamworks.InputActionSetHandle_t other);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -251,7 +251,7 @@ namespace On.Steamworks {
     /// Same member set and rules as the action-set handle: self is by ref, Equals overloads use
     /// suffixed names, and any change to Equals must be mirrored in GetHashCode.
     /// </summary>
-    public static class InputAnalogActionHandle_t {
+    public static partial class InputAnalogActionHandle_t {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_CompareTo(orig_CompareTo orig, ref global::Steamworks.InputAnalogActionHandle_t self, global::Steamworks.InputAnalogActionHandle_t other);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

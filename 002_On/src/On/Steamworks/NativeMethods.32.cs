@@ -9,33 +9,6 @@ namespace On.Steamworks;
 
 public static partial class NativeMethods
 {
-	/// <summary>
-	/// Each orig_ delegate has the exact managed signature of one native interface call, with the
-	/// native interface pointer first. A hook receives it to call through to the original, so
-	/// changing any parameter type, modifier or order stops it matching the call it stands for.
-	/// EditorBrowsable Never keeps these delegates out of code completion while leaving them public
-	/// for hooks. Here the user agent arrives as a UTF8StringHandle, not a managed string.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamHTTP_SetHTTPRequestUserAgentInfo(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.InteropHelp.UTF8StringHandle pchUserAgentInfo);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ISteamInput_ActivateActionSet(IntPtr instancePtr, global::Steamworks.InputHandle_t inputHandle, global::Steamworks.InputActionSetHandle_t actionSetHandle);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ISteamInput_ActivateActionSetLayer(IntPtr instancePtr, global::Steamworks.InputHandle_t inputHandle, global::Steamworks.InputActionSetHandle_t actionSetLayerHandle);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamInput_BNewDataAvailable(IntPtr instancePtr);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamInput_BWaitForData(IntPtr instancePtr, bool bWaitForever, uint unTimeout);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ISteamInput_DeactivateActionSetLayer(IntPtr instancePtr, global::Steamworks.InputHandle_t inputHandle, global::Steamworks.InputActionSetHandle_t actionSetLayerHandle);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ISteamInput_DeactivateAllActionSetLayers(IntPtr instancePtr, global::Steamworks.InputHandle_t inputHandle);
 
 	/// <summary>
 	/// The callback arrives as a native callback pointer type, and a hook passes it on without

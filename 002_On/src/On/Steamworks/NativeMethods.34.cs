@@ -6,30 +6,6 @@ namespace On.Steamworks
 {
 	public static partial class NativeMethods
 	{
-		/// <summary>
-		/// Each orig_ delegate here is the shape of a native call as a hook receives it. Invoking
-		/// it runs the original call, and not invoking it skips that call entirely.
-		/// EditorBrowsable(Never) only hides the type from editor completion and leaves it fully
-		/// usable. The instancePtr argument is first in every signature and has to be passed on
-		/// unchanged when forwarding.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate uint orig_ISteamRemotePlay_GetSessionCount(IntPtr instancePtr);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate uint orig_ISteamRemotePlay_GetSessionID(IntPtr instancePtr, int iSessionIndex);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ulong orig_ISteamRemotePlay_GetSessionSteamID(IntPtr instancePtr, RemotePlaySessionID_t unSessionID);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ISteamRemotePlay_SetMouseCursor(IntPtr instancePtr, RemotePlaySessionID_t unSessionID, RemotePlayCursorID_t unCursorID);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ISteamRemotePlay_SetMousePosition(IntPtr instancePtr, RemotePlaySessionID_t unSessionID, float flNormalizedX, float flNormalizedY);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ISteamRemotePlay_SetMouseVisibility(IntPtr instancePtr, RemotePlaySessionID_t unSessionID, bool bVisible);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool orig_ISteamRemotePlay_ShowRemotePlayTogetherUI(IntPtr instancePtr);

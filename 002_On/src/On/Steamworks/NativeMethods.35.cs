@@ -63,21 +63,6 @@ namespace On.Steamworks
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate int orig_ISteamUserStats_GetAchievementIcon(nint instancePtr, InteropHelp.UTF8StringHandle pchName);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_ISteamUGC_AddRequiredTag(nint instancePtr, UGCQueryHandle_t handle, InteropHelp.UTF8StringHandle pTagName);
-		/// <summary>
-		/// pTagGroups is the address of a native string-array block built by the caller, not a
-		/// managed array. A hook sees only the pointer and must pass it on unchanged unless it
-		/// builds an equally laid-out block that lives through the call.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_ISteamUGC_AddRequiredTagGroup(nint instancePtr, UGCQueryHandle_t handle, nint pTagGroups);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_ISteamUGC_BInitWorkshopForGameServer(nint instancePtr, DepotId_t unWorkshopDepotID, InteropHelp.UTF8StringHandle pszFolder);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ulong orig_ISteamUGC_CreateItem(nint instancePtr, AppId_t nConsumerAppId, EWorkshopFileType eFileType);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ulong orig_ISteamUGC_CreateQueryAllUGCRequestCursor(nint instancePtr, EUGCQuery eQueryType, EUGCMatchingUGCType eMatchingeMatchingUGCTypeFileType, AppId_t nCreatorAppID, AppId_t nConsumerAppID, InteropHelp.UTF8StringHandle pchCursor);
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate ulong orig_ISteamUGC_CreateQueryAllUGCRequestPage(nint instancePtr, EUGCQuery eQueryType, EUGCMatchingUGCType eMatchingeMatchingUGCTypeFileType, AppId_t nCreatorAppID, AppId_t nConsumerAppID, uint unPage);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate ulong orig_ISteamUGC_CreateQueryUGCDetailsRequest(nint instancePtr, [In, Out] PublishedFileId_t[] pvecPublishedFileID, uint unNumPublishedFileIDs);

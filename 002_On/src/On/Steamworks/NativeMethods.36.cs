@@ -9,38 +9,7 @@ namespace On.Steamworks {
     /// call's name. A hook declared with one of these only binds if the delegate matches the hooked
     /// method exactly: parameter types, ref and out modifiers, order and return type.
     /// </summary>
-    public static class NativeMethods {
-
-        /// <summary>
-        /// EditorBrowsableState.Never only hides these from editor completion lists; they stay
-        /// public and usable. Inside namespace On.Steamworks, a name written as Steamworks.X is
-        /// looked up here first, which is why qualified names start with global::. Unqualified
-        /// names resolve through the using directive only while this namespace declares no type of
-        /// the same name.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SteamAPI_ManualDispatch_RunFrame(global::Steamworks.HSteamPipe hSteamPipe);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SteamAPI_RegisterCallResult(System.IntPtr pCallback, ulong hAPICall);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SteamAPI_RegisterCallback(System.IntPtr pCallback, int iCallback);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SteamAPI_ReleaseCurrentThreadMemory();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SteamAPI_RestartAppIfNecessary(global::Steamworks.AppId_t unOwnAppID);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SteamAPI_RunCallbacks();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SteamAPI_SetBreakpadAppID(uint unAppID);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SteamAPI_SetMiniDumpComment(InteropHelp.UTF8StringHandle pchMsg);
+    public static partial class NativeMethods {
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_SteamAPI_SetTryCatchCallbacks(bool bTryCatchCallbacks);

@@ -679,56 +679,5 @@ namespace On.Steamworks
       nint instancePtr,
       global::Steamworks.UGCQueryHandle_t handle,
       bool bReturnOnlyIDs);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_ISteamUGC_SetReturnPlaytimeStats(
-      NativeMethods.orig_ISteamUGC_SetReturnPlaytimeStats orig,
-      nint instancePtr,
-      global::Steamworks.UGCQueryHandle_t handle,
-      uint unDays);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_ISteamUGC_SetReturnTotalOnly(
-      NativeMethods.orig_ISteamUGC_SetReturnTotalOnly orig,
-      nint instancePtr,
-      global::Steamworks.UGCQueryHandle_t handle,
-      bool bReturnTotalOnly);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_ISteamUGC_SetSearchText(
-      NativeMethods.orig_ISteamUGC_SetSearchText orig,
-      nint instancePtr,
-      global::Steamworks.UGCQueryHandle_t handle,
-      global::Steamworks.InteropHelp.UTF8StringHandle pSearchText);
-
-    /// <summary>
-    /// The order of the entries in the array is the load order being set. The count must not exceed
-    /// the array length.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_ISteamUGC_SetSubscriptionsLoadOrder(
-      NativeMethods.orig_ISteamUGC_SetSubscriptionsLoadOrder orig,
-      nint instancePtr,
-      [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.Out] global::Steamworks.PublishedFileId_t[] pvecPublishedFileIDs,
-      uint unNumPublishedFileIDs);
-
-    /// <summary>
-    /// rtStart and rtEnd are both uint values giving the start and end of the time range.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_ISteamUGC_SetTimeCreatedDateRange(
-      NativeMethods.orig_ISteamUGC_SetTimeCreatedDateRange orig,
-      nint instancePtr,
-      global::Steamworks.UGCQueryHandle_t handle,
-      uint rtStart,
-      uint rtEnd);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_ISteamUGC_SetTimeUpdatedDateRange(
-      NativeMethods.orig_ISteamUGC_SetTimeUpdatedDateRange orig,
-      nint instancePtr,
-      global::Steamworks.UGCQueryHandle_t handle,
-      uint rtStart,
-      uint rtEnd);
   }
 }

@@ -9,7 +9,7 @@ namespace On.Steamworks {
     /// Steamworks or CSteamAPIContext here would resolve to this namespace or this class, not the
     /// game's wrapper. Keep the prefix when adding members.
     /// </summary>
-    public static class CSteamAPIContext {
+    public static partial class CSteamAPIContext {
         /// <summary>
         /// orig_Clear must keep matching the real method's signature: no parameters, no return
         /// value. It has no instance argument because the target is static. If the wrapper's

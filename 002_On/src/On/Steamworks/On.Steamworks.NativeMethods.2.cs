@@ -3,32 +3,6 @@ using Steamworks;
 
 namespace On.Steamworks {
     public static partial class NativeMethods {
-        /// <summary>
-        /// Every hook_ delegate takes orig first, then the native interface pointer, then the
-        /// call's own arguments. Calling orig with instancePtr and the arguments runs the
-        /// underlying call. Not calling it replaces the call entirely, and for non-void hooks the
-        /// hook's return value is what the caller gets. EditorBrowsable(Never) only hides these
-        /// types from editor completion lists; it has no effect on compiling or using them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ISteamGameServer_CancelAuthTicket(orig_ISteamGameServer_CancelAuthTicket orig, IntPtr instancePtr, HAuthTicket hAuthTicket);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ISteamGameServer_ClearAllKeyValues(orig_ISteamGameServer_ClearAllKeyValues orig, IntPtr instancePtr);
-
-        /// <summary>
-        /// The result is a raw ulong rather than a CSteamID, so a hook that supplies its own value
-        /// must return the raw 64-bit form.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamGameServer_ComputeNewPlayerCompatibility(orig_ISteamGameServer_ComputeNewPlayerCompatibility orig, IntPtr instancePtr, CSteamID steamIDNewPlayer);
-
-        /// <summary>
-        /// Returns a raw ulong instead of a CSteamID; a hook that skips orig must produce the raw
-        /// 64-bit form itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamGameServer_CreateUnauthenticatedUserConnection(orig_ISteamGameServer_CreateUnauthenticatedUserConnection orig, IntPtr instancePtr);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ISteamGameServer_EndAuthSession(orig_ISteamGameServer_EndAuthSession orig, IntPtr instancePtr, CSteamID steamID);

@@ -5,7 +5,7 @@ namespace On.Steamworks;
 /// three members: an orig_ delegate, a hook_ delegate and an event. Subscribing to the event
 /// attaches a hook, and unsubscribing detaches it.
 /// </summary>
-public static class SteamGameServerNetworking {
+public static partial class SteamGameServerNetworking {
     /// <summary>
     /// EditorBrowsable(Never) only hides the delegate from IntelliSense listings. It stays public,
     /// because hook code must name it to receive and call the original.

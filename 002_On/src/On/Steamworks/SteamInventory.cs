@@ -12,7 +12,7 @@ namespace On.Steamworks {
     /// removing the handler takes that detour off again. The target method is looked up by
     /// reflection afresh on every add and every remove.
     /// </summary>
-    public static class SteamInventory {
+    public static partial class SteamInventory {
         public static event hook_GetResultStatus GetResultStatus {
             add {
                 // The Type array picks one exact overload. GetMethod compares parameter types

@@ -291,20 +291,6 @@ namespace On.Steamworks {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int hook_ISteamFriends_GetClanChatMessage(orig_ISteamFriends_GetClanChatMessage orig, nint instancePtr, global::Steamworks.CSteamID steamIDClanChat, int iMessage, nint prgchText, int cchTextMax, out global::Steamworks.EChatEntryType peChatEntryType, out global::Steamworks.CSteamID psteamidChatter);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_ISteamFriends_GetClanCount(orig_ISteamFriends_GetClanCount orig, nint instancePtr);
-        /// <summary>
-        /// The clan name comes back as a native string pointer, not a managed string.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_ISteamFriends_GetClanName(orig_ISteamFriends_GetClanName orig, nint instancePtr, global::Steamworks.CSteamID steamIDClan);
-        /// <summary>
-        /// As with the other index lookups, the CSteamID is returned as a raw ulong.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamFriends_GetClanOfficerByIndex(orig_ISteamFriends_GetClanOfficerByIndex orig, nint instancePtr, global::Steamworks.CSteamID steamIDClan, int iOfficer);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_ISteamFriends_GetClanOfficerCount(orig_ISteamFriends_GetClanOfficerCount orig, nint instancePtr, global::Steamworks.CSteamID steamIDClan);
     }
 }
 #pragma warning restore CS1591

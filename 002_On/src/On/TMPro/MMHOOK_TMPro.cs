@@ -13,7 +13,7 @@ namespace On.TMPro
     /// with the engine type, so inside this namespace an unqualified TMP_TextInfo resolves here.
     /// Every engine type of that name is therefore written with a global:: prefix.
     /// </summary>
-    public static class TMP_TextInfo
+    public static partial class TMP_TextInfo
     {
         /// <summary>
         /// The attribute only hides these delegates from editor completion. It has no effect on
@@ -101,7 +101,7 @@ namespace On.TMPro
     /// TMP_TextElement and TMP_TextElement_Legacy are separate classes with their own constructor
     /// delegates, so hooking one constructor leaves the other untouched.
     /// </summary>
-    public static class TMP_TextElement
+    public static partial class TMP_TextElement
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::TMPro.TMP_TextElement self);
@@ -109,7 +109,7 @@ namespace On.TMPro
         public delegate void hook_ctor(orig_ctor orig, global::TMPro.TMP_TextElement self);
     }
 
-    public static class TMP_TextElement_Legacy
+    public static partial class TMP_TextElement_Legacy
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::TMPro.TMP_TextElement_Legacy self);
@@ -121,7 +121,7 @@ namespace On.TMPro
     /// These routines take no self parameter, so they are static. Only the constructor delegate
     /// receives an instance.
     /// </summary>
-    public static class TMP_TextParsingUtilities
+    public static partial class TMP_TextParsingUtilities
     {
         /// <summary>
         /// A hook that changes a classification result changes how every character passed through
@@ -230,7 +230,7 @@ namespace On.TMPro
     /// a Camera along with the position, so a replacement gets the same inputs the engine routine
     /// does.
     /// </summary>
-    public static class TMP_TextUtilities
+    public static partial class TMP_TextUtilities
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate uint orig_GetSimpleHashCodeLowercase(string s);
@@ -286,7 +286,7 @@ namespace On.TMPro
         /// Each nested type gets its own nested class, so its delegates do not clash with the outer
         /// class's ctor names.
         /// </summary>
-        public static class LineSegment
+        public static partial class LineSegment
         {
             /// <summary>
             /// Self is typed as System.ValueType and passed by ref. A hook must cast it to reach
@@ -397,7 +397,7 @@ namespace On.TMPro
     /// Registration and unregistration are hooked one by one. A hook that suppresses a register
     /// call should treat the matching unregister call the same way, so the two stay consistent.
     /// </summary>
-    public static class TMP_UpdateManager
+    public static partial class TMP_UpdateManager
     {
         /// <summary>
         /// These take no self parameter, so the update manager is reached only through these static

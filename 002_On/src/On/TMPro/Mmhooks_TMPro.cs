@@ -4,7 +4,7 @@ namespace On.TMPro {
     /// parameters. hook_X takes that orig_X first, then the same parameters, so a replacement can
     /// run code before or after the original, or skip it, simply by calling or not calling orig.
     /// </summary>
-    public static class TMP_UpdateRegistry {
+    public static partial class TMP_UpdateRegistry {
         /// <summary>
         /// Every delegate carries EditorBrowsable(Never), which keeps it out of IDE completion
         /// lists. It can still be named and used in code.
@@ -56,7 +56,7 @@ namespace On.TMPro {
     /// They follow the target's parameters exactly: for example, the colour-gradient, text-changed,
     /// resources-loaded and settings-changed signatures have no isChanged flag.
     /// </summary>
-    public static class TMPro_EventManager {
+    public static partial class TMPro_EventManager {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ON_SPRITE_ASSET_PROPERTY_CHANGED(bool isChanged, global::UnityEngine.Object obj);
 

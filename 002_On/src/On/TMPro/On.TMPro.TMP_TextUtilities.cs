@@ -8,7 +8,7 @@ namespace On.TMPro {
     /// with += attaches a hook at runtime and -= detaches it. Each accessor repeats its reflection
     /// lookup on every call, so nothing is cached between add and remove.
     /// </summary>
-    public static class TMP_TextUtilities {
+    public static partial class TMP_TextUtilities {
 
         #region Linefeed, Word and Character Finding Functions
         /// <summary>
@@ -183,7 +183,7 @@ namespace On.TMPro {
         /// This nested static class mirrors the nested LineSegment type. Its hooks are therefore
         /// reached as TMP_TextUtilities.LineSegment.ctor.
         /// </summary>
-        public static class LineSegment {
+        public static partial class LineSegment {
             /// <summary>
             /// Subscribing with += attaches the hook to the LineSegment constructor, and -=
             /// detaches it. Every construction of the struct passes through the attached hooks.
@@ -194,154 +194,7 @@ namespace On.TMPro {
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::TMPro.TMP_TextUtilities.LineSegment).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.Vector3),typeof(global::UnityEngine.Vector3)}, null), value);
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::TMPro.TMP_TextUtilities.LineSegment).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.Vector3),typeof(global::UnityEngine.Vector3)}, null), value);
             }
-            /// <summary>
-            /// The struct being built arrives as a boxed System.ValueType passed by reference. A
-            /// hook that wants to read or set its fields must cast self to the LineSegment struct
-            /// type. Changes only reach the constructed value if they are made through this ref.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ref global::System.ValueType self, global::UnityEngine.Vector3 p1, global::UnityEngine.Vector3 p2);
-            /// <summary>
-            /// If orig is never called, the original constructor body does not run. In that case
-            /// self keeps only what the hook writes into it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, ref global::System.ValueType self, global::UnityEngine.Vector3 p1, global::UnityEngine.Vector3 p2);
         }
-        /// <summary>
-        /// Each routine has an orig delegate, which is the signature of the original method, and a
-        /// hook delegate, which is that signature with orig prepended. Both are public because
-        /// callers must name them, but EditorBrowsable Never keeps them out of code completion.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsIntersectingRectTransform(global::UnityEngine.RectTransform rectTransform, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera);
-        /// <summary>
-        /// A hook always receives orig first. Calling orig runs the original routine, or the next
-        /// hook in the chain if several are attached. Skipping it replaces the routine entirely,
-        /// and whatever the hook returns is what callers of the library get.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsIntersectingRectTransform(orig_IsIntersectingRectTransform orig, global::UnityEngine.RectTransform rectTransform, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_FindIntersectingCharacter(global::TMPro.TMP_Text text, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera, bool visibleOnly);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_FindIntersectingCharacter(orig_FindIntersectingCharacter orig, global::TMPro.TMP_Text text, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera, bool visibleOnly);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_FindNearestCharacter(global::TMPro.TMP_Text text, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera, bool visibleOnly);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_FindNearestCharacter(orig_FindNearestCharacter orig, global::TMPro.TMP_Text text, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera, bool visibleOnly);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_FindIntersectingWord(global::TMPro.TMP_Text text, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_FindIntersectingWord(orig_FindIntersectingWord orig, global::TMPro.TMP_Text text, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_FindNearestWord(global::TMPro.TMP_Text text, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_FindNearestWord(orig_FindNearestWord orig, global::TMPro.TMP_Text text, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_FindIntersectingLine(global::TMPro.TMP_Text text, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_FindIntersectingLine(orig_FindIntersectingLine orig, global::TMPro.TMP_Text text, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_FindIntersectingLink(global::TMPro.TMP_Text text, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_FindIntersectingLink(orig_FindIntersectingLink orig, global::TMPro.TMP_Text text, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_FindNearestLink(global::TMPro.TMP_Text text, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_FindNearestLink(orig_FindNearestLink orig, global::TMPro.TMP_Text text, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ScreenPointToWorldPointInRectangle(global::UnityEngine.Transform transform, global::UnityEngine.Vector2 screenPoint, global::UnityEngine.Camera cam, out global::UnityEngine.Vector3 worldPoint);
-        /// <summary>
-        /// Because worldPoint is out, C# requires a hook to assign it on every return path. Passing
-        /// it straight through to orig satisfies this.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ScreenPointToWorldPointInRectangle(orig_ScreenPointToWorldPointInRectangle orig, global::UnityEngine.Transform transform, global::UnityEngine.Vector2 screenPoint, global::UnityEngine.Camera cam, out global::UnityEngine.Vector3 worldPoint);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetCursorIndexFromPosition_TMP_Text_Vector3_Camera(global::TMPro.TMP_Text textComponent, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetCursorIndexFromPosition_TMP_Text_Vector3_Camera(orig_GetCursorIndexFromPosition_TMP_Text_Vector3_Camera orig, global::TMPro.TMP_Text textComponent, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera);
-        /// <summary>
-        /// The cursor out parameter is the by-reference type that the matching event resolves with
-        /// MakeByRefType.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetCursorIndexFromPosition_TMP_Text_Vector3_Camera_refCaretPosition(global::TMPro.TMP_Text textComponent, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera, out global::TMPro.CaretPosition cursor);
-        /// <summary>
-        /// The same out rule applies to cursor: every return path of a hook must assign it, either
-        /// directly or by passing it through to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetCursorIndexFromPosition_TMP_Text_Vector3_Camera_refCaretPosition(orig_GetCursorIndexFromPosition_TMP_Text_Vector3_Camera_refCaretPosition orig, global::TMPro.TMP_Text textComponent, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera, out global::TMPro.CaretPosition cursor);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_FindNearestLine(global::TMPro.TMP_Text text, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_FindNearestLine(orig_FindNearestLine orig, global::TMPro.TMP_Text text, global::UnityEngine.Vector3 position, global::UnityEngine.Camera camera);
-        /// <summary>
-        /// Parameter order here must stay position, line, camera, visibleOnly, the same order as
-        /// the type array in the event.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_FindNearestCharacterOnLine(global::TMPro.TMP_Text text, global::UnityEngine.Vector3 position, int line, global::UnityEngine.Camera camera, bool visibleOnly);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_FindNearestCharacterOnLine(orig_FindNearestCharacterOnLine orig, global::TMPro.TMP_Text text, global::UnityEngine.Vector3 position, int line, global::UnityEngine.Camera camera, bool visibleOnly);
-        /// <summary>
-        /// The float return is the value a hook hands back in place of the original's result.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_DistanceToLine(global::UnityEngine.Vector3 a, global::UnityEngine.Vector3 b, global::UnityEngine.Vector3 point);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_DistanceToLine(orig_DistanceToLine orig, global::UnityEngine.Vector3 a, global::UnityEngine.Vector3 b, global::UnityEngine.Vector3 point);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetHashCode(string s);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetHashCode(orig_GetHashCode orig, string s);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetSimpleHashCode(string s);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetSimpleHashCode(orig_GetSimpleHashCode orig, string s);
-        /// <summary>
-        /// The uint return here must match the original routine exactly. Returning int from a hook
-        /// would not fit this delegate.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate uint orig_GetSimpleHashCodeLowercase(string s);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate uint hook_GetSimpleHashCodeLowercase(orig_GetSimpleHashCodeLowercase orig, string s);
-        /// <summary>
-        /// The uint return is fixed by the original signature. GetHashCodeCaseInSensitive and
-        /// GetSimpleHashCodeLowercase share this signature shape but have separate delegate types,
-        /// so a hook written for one cannot be attached to the other's event.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate uint orig_GetHashCodeCaseInSensitive(string s);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate uint hook_GetHashCodeCaseInSensitive(orig_GetHashCodeCaseInSensitive orig, string s);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_HexToInt(char hex);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_HexToInt(orig_HexToInt orig, char hex);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_StringHexToInt(string s);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_StringHexToInt(orig_StringHexToInt orig, string s);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate char orig_ToLowerFast(char c);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate char hook_ToLowerFast(orig_ToLowerFast orig, char c);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate char orig_ToUpperFast(char c);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate char hook_ToUpperFast(orig_ToUpperFast orig, char c);
-        /// <summary>
-        /// The parameter is uint rather than char, matching the uint type used in the
-        /// ToUpperASCIIFast lookup above.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate uint orig_ToUpperASCIIFast(uint c);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate uint hook_ToUpperASCIIFast(orig_ToUpperASCIIFast orig, uint c);
     }
 }
 #pragma warning restore CS0108

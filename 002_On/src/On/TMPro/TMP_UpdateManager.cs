@@ -14,7 +14,7 @@ namespace On.TMPro
 	/// Each event attaches a detour to the static TMP_UpdateManager method of the same name. The
 	/// handler runs in place of that method and gets the original as its orig argument.
 	/// </summary>
-	public static class TMP_UpdateManager
+	public static partial class TMP_UpdateManager
 	{
 		/// <summary>
 		/// The target is found by exact name plus one TMP_Text parameter. NonPublic is in the flags
@@ -99,50 +99,5 @@ namespace On.TMPro
 				HookEndpointManager.Remove<TMP_UpdateManager.hook_UnRegisterTextElementForRebuild>(typeof(global::TMPro.TMP_UpdateManager).GetMethod("UnRegisterTextElementForRebuild", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::TMPro.TMP_Text) }, null), value);
 			}
 		}
-
-		/// <summary>
-		/// Each orig delegate copies the target's signature: void with one TMP_Text. Invoking it
-		/// runs the original routine, or the next hook in the chain if several are attached.
-		/// EditorBrowsable only hides these types from IntelliSense; they can still be used.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_RegisterTextObjectForUpdate(global::TMPro.TMP_Text textObject);
-
-		/// <summary>
-		/// A hook that returns without calling orig means the original routine never runs for that
-		/// call. A hook can also pass a different TMP_Text on to orig.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_RegisterTextObjectForUpdate(TMP_UpdateManager.orig_RegisterTextObjectForUpdate orig, global::TMPro.TMP_Text textObject);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_RegisterTextElementForLayoutRebuild(global::TMPro.TMP_Text element);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_RegisterTextElementForLayoutRebuild(TMP_UpdateManager.orig_RegisterTextElementForLayoutRebuild orig, global::TMPro.TMP_Text element);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_RegisterTextElementForGraphicRebuild(global::TMPro.TMP_Text element);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_RegisterTextElementForGraphicRebuild(TMP_UpdateManager.orig_RegisterTextElementForGraphicRebuild orig, global::TMPro.TMP_Text element);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_RegisterTextElementForCullingUpdate(global::TMPro.TMP_Text element);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_RegisterTextElementForCullingUpdate(TMP_UpdateManager.orig_RegisterTextElementForCullingUpdate orig, global::TMPro.TMP_Text element);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_UnRegisterTextObjectForUpdate(global::TMPro.TMP_Text textObject);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_UnRegisterTextObjectForUpdate(TMP_UpdateManager.orig_UnRegisterTextObjectForUpdate orig, global::TMPro.TMP_Text textObject);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_UnRegisterTextElementForRebuild(global::TMPro.TMP_Text element);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_UnRegisterTextElementForRebuild(TMP_UpdateManager.orig_UnRegisterTextElementForRebuild orig, global::TMPro.TMP_Text element);
 	}
 }

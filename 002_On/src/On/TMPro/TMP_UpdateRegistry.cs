@@ -13,7 +13,7 @@ namespace On.TMPro
 	/// ICanvasElement, not TMP_Text, so the parameter arrays here differ from those in
 	/// TMP_UpdateManager. A mismatched array does not resolve the method.
 	/// </summary>
-	public static class TMP_UpdateRegistry
+	public static partial class TMP_UpdateRegistry
 	{
 		/// <summary>
 		/// Instance flags with an empty Type array bind only the parameterless constructor.
@@ -69,36 +69,5 @@ namespace On.TMPro
 				HookEndpointManager.Remove<TMP_UpdateRegistry.hook_UnRegisterCanvasElementForRebuild>(typeof(global::TMPro.TMP_UpdateRegistry).GetMethod("UnRegisterCanvasElementForRebuild", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(ICanvasElement) }, null), value);
 			}
 		}
-
-		/// <summary>
-		/// orig_ctor takes the object under construction as self. A hook that skips orig leaves
-		/// whatever the constructor body would have set at default values.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::TMPro.TMP_UpdateRegistry self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(TMP_UpdateRegistry.orig_ctor orig, global::TMPro.TMP_UpdateRegistry self);
-
-		/// <summary>
-		/// orig takes the element only, since the target is static and has no instance.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_RegisterCanvasElementForLayoutRebuild(ICanvasElement element);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_RegisterCanvasElementForLayoutRebuild(TMP_UpdateRegistry.orig_RegisterCanvasElementForLayoutRebuild orig, ICanvasElement element);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_RegisterCanvasElementForGraphicRebuild(ICanvasElement element);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_RegisterCanvasElementForGraphicRebuild(TMP_UpdateRegistry.orig_RegisterCanvasElementForGraphicRebuild orig, ICanvasElement element);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_UnRegisterCanvasElementForRebuild(ICanvasElement element);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_UnRegisterCanvasElementForRebuild(TMP_UpdateRegistry.orig_UnRegisterCanvasElementForRebuild orig, ICanvasElement element);
 	}
 }

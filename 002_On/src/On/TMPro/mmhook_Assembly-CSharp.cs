@@ -9,7 +9,7 @@ namespace On.TMPro
     /// This class mirrors TMPro.TMP_TextElement so mods can subscribe to its members by name. It
     /// holds only events and delegate types and keeps no state of its own.
     /// </summary>
-    public static class TMP_TextElement
+    public static partial class TMP_TextElement
     {
         /// <summary>
         /// Adding a handler detours the parameterless instance constructor. The constructor is
@@ -31,27 +31,13 @@ namespace On.TMPro
                 HookEndpointManager.Remove<On.TMPro.TMP_TextElement.hook_ctor>(typeof(global::TMPro.TMP_TextElement).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// A handler receives orig and self. Calling orig(self) runs the original constructor body,
-        /// and not calling it skips that body entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.TMPro.TMP_TextElement.orig_ctor orig, global::TMPro.TMP_TextElement self);
-
-        /// <summary>
-        /// self comes first and is the object being constructed, the same value the hook receives
-        /// as its second argument.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::TMPro.TMP_TextElement self);
     }
 
     /// <summary>
     /// This has the same shape as TMP_TextElement but targets TMP_TextElement_Legacy. The two
     /// hook_ctor delegates are distinct types and cannot be used in place of each other.
     /// </summary>
-    public static class TMP_TextElement_Legacy
+    public static partial class TMP_TextElement_Legacy
     {
         public static event On.TMPro.TMP_TextElement_Legacy.hook_ctor ctor
         {
@@ -64,19 +50,13 @@ namespace On.TMPro
                 HookEndpointManager.Remove<On.TMPro.TMP_TextElement_Legacy.hook_ctor>(typeof(global::TMPro.TMP_TextElement_Legacy).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.TMPro.TMP_TextElement_Legacy.orig_ctor orig, global::TMPro.TMP_TextElement_Legacy self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::TMPro.TMP_TextElement_Legacy self);
     }
 
     /// <summary>
     /// TMP_TextInfo has three constructors, so each one gets its own event. The event name's suffix
     /// gives the parameter type of that overload.
     /// </summary>
-    public static class TMP_TextInfo
+    public static partial class TMP_TextInfo
     {
         public static event On.TMPro.TMP_TextInfo.hook_ctor ctor
         {
@@ -275,93 +255,5 @@ namespace On.TMPro
                 HookEndpointManager.Remove<On.TMPro.TMP_TextInfo.hook_CopyMeshInfoVertexData>(typeof(global::TMPro.TMP_TextInfo).GetMethod("CopyMeshInfoVertexData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// The delegates are listed in alphabetical order, hook_ before orig_, and the order
-        /// carries no meaning.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Clear(On.TMPro.TMP_TextInfo.orig_Clear orig, global::TMPro.TMP_TextInfo self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ClearAllData(On.TMPro.TMP_TextInfo.orig_ClearAllData orig, global::TMPro.TMP_TextInfo self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ClearAllMeshInfo(On.TMPro.TMP_TextInfo.orig_ClearAllMeshInfo orig, global::TMPro.TMP_TextInfo self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ClearLineInfo(On.TMPro.TMP_TextInfo.orig_ClearLineInfo orig, global::TMPro.TMP_TextInfo self);
-
-        /// <summary>
-        /// updateMesh is passed by position. A hook that calls orig decides which value the
-        /// original method sees.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ClearMeshInfo(On.TMPro.TMP_TextInfo.orig_ClearMeshInfo orig, global::TMPro.TMP_TextInfo self, bool updateMesh);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ClearPageInfo(On.TMPro.TMP_TextInfo.orig_ClearPageInfo orig, global::TMPro.TMP_TextInfo self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ClearUnusedVertices(On.TMPro.TMP_TextInfo.orig_ClearUnusedVertices orig, global::TMPro.TMP_TextInfo self, global::TMPro.MaterialReference[] materials);
-
-        /// <summary>
-        /// The hook must return an array, either orig's result or a replacement. Whichever it
-        /// returns is what the caller receives.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::TMPro.TMP_MeshInfo[] hook_CopyMeshInfoVertexData(On.TMPro.TMP_TextInfo.orig_CopyMeshInfoVertexData orig, global::TMPro.TMP_TextInfo self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ResetVertexLayout(On.TMPro.TMP_TextInfo.orig_ResetVertexLayout orig, global::TMPro.TMP_TextInfo self, bool isVolumetric);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.TMPro.TMP_TextInfo.orig_ctor orig, global::TMPro.TMP_TextInfo self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_TMP_Text(On.TMPro.TMP_TextInfo.orig_ctor_TMP_Text orig, global::TMPro.TMP_TextInfo self, global::TMPro.TMP_Text textComponent);
-
-        /// <summary>
-        /// A hook can change characterCount before calling orig, and the original constructor then
-        /// receives the changed value.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_int(On.TMPro.TMP_TextInfo.orig_ctor_int orig, global::TMPro.TMP_TextInfo self, int characterCount);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Clear(global::TMPro.TMP_TextInfo self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ClearAllData(global::TMPro.TMP_TextInfo self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ClearAllMeshInfo(global::TMPro.TMP_TextInfo self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ClearLineInfo(global::TMPro.TMP_TextInfo self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ClearMeshInfo(global::TMPro.TMP_TextInfo self, bool updateMesh);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ClearPageInfo(global::TMPro.TMP_TextInfo self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ClearUnusedVertices(global::TMPro.TMP_TextInfo self, global::TMPro.MaterialReference[] materials);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::TMPro.TMP_MeshInfo[] orig_CopyMeshInfoVertexData(global::TMPro.TMP_TextInfo self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ResetVertexLayout(global::TMPro.TMP_TextInfo self, bool isVolumetric);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::TMPro.TMP_TextInfo self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_TMP_Text(global::TMPro.TMP_TextInfo self, global::TMPro.TMP_Text textComponent);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_int(global::TMPro.TMP_TextInfo self, int characterCount);
     }
 }

@@ -10,7 +10,7 @@ namespace On.UnityEngine
     /// by reflection and registers the handler with HookEndpointManager. Each remove repeats the
     /// same lookup to unregister it.
     /// </summary>
-    public static class Collision
+    public static partial class Collision
     {
         public static event Collision.hook_ctor ctor
         {
@@ -166,76 +166,6 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
-
-	    /// <summary>
-	    /// EditorBrowsable Never only hides these delegates from code completion. They stay public
-	    /// because handlers must name them in their own signatures.
-	    /// </summary>
-	    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Collision self);
-
-	    /// <summary>
-	    /// The original constructor body runs only if the hook calls orig. A hook that skips orig
-	    /// leaves the Collision without whatever the original sets up.
-	    /// </summary>
-	    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Collision.orig_ctor orig, global::UnityEngine.Collision self);
-
-	    /// <summary>
-	    /// The [In] ref parameters mirror the target's read-only by-reference parameters. The
-	    /// delegate must line up with the target's parameters one for one, including by-ref-ness,
-	    /// or the hook cannot be bound to it.
-	    /// </summary>
-	    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_refContactPairHeader_refContactPair_bool(global::UnityEngine.Collision self, [In] ref global::UnityEngine.ContactPairHeader header, [In] ref global::UnityEngine.ContactPair pair, bool flipped);
-
-	    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_refContactPairHeader_refContactPair_bool(Collision.orig_ctor_refContactPairHeader_refContactPair_bool orig, global::UnityEngine.Collision self, [In] ref global::UnityEngine.ContactPairHeader header, [In] ref global::UnityEngine.ContactPair pair, bool flipped);
-
-	    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Reuse(global::UnityEngine.Collision self, [In] ref global::UnityEngine.ContactPairHeader header, [In] ref global::UnityEngine.ContactPair pair);
-
-	    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Reuse(Collision.orig_Reuse orig, global::UnityEngine.Collision self, [In] ref global::UnityEngine.ContactPairHeader header, [In] ref global::UnityEngine.ContactPair pair);
-
-	    /// <summary>
-	    /// index reaches the hook unchanged, and nothing checks its range before the hook runs. A
-	    /// hook that reads contacts by index without calling orig must bound it itself.
-	    /// </summary>
-	    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ContactPoint orig_GetContact(global::UnityEngine.Collision self, int index);
-
-	    /// <summary>
-	    /// The hook's return value is what the caller receives, whether or not orig was called.
-	    /// </summary>
-	    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ContactPoint hook_GetContact(Collision.orig_GetContact orig, global::UnityEngine.Collision self, int index);
-
-	    /// <summary>
-	    /// The caller gets whatever count the hook returns. That count is not checked against the
-	    /// length of contacts.
-	    /// </summary>
-	    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetContacts_ContactPointArray(global::UnityEngine.Collision self, global::UnityEngine.ContactPoint[] contacts);
-
-	    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetContacts_ContactPointArray(Collision.orig_GetContacts_ContactPointArray orig, global::UnityEngine.Collision self, global::UnityEngine.ContactPoint[] contacts);
-
-	    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetContacts_List1(global::UnityEngine.Collision self, global::System.Collections.Generic.List<global::UnityEngine.ContactPoint> contacts);
-
-	    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetContacts_List1(Collision.orig_GetContacts_List1 orig, global::UnityEngine.Collision self, global::System.Collections.Generic.List<global::UnityEngine.ContactPoint> contacts);
-
-	    /// <summary>
-	    /// The return type is the non-generic IEnumerator, so the delegate signature must keep it
-	    /// that way to match the target.
-	    /// </summary>
-	    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.IEnumerator orig_GetEnumerator(global::UnityEngine.Collision self);
-
-	    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.IEnumerator hook_GetEnumerator(Collision.orig_GetEnumerator orig, global::UnityEngine.Collision self);
     }
 }
 

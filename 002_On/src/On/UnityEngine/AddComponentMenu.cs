@@ -24,7 +24,7 @@ namespace On.UnityEngine {
     /// <summary>
     /// Constructor hook pair for AnchoredJoint2D. Only the parameterless constructor is covered.
     /// </summary>
-    public static class AnchoredJoint2D {
+    public static partial class AnchoredJoint2D {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.AnchoredJoint2D self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

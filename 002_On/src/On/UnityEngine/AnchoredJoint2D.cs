@@ -9,12 +9,8 @@ namespace On.UnityEngine
     /// Only the parameterless constructor of AnchoredJoint2D is hooked here. That constructor is a
     /// separate member from Joint2D's, so a hook on either one does not attach to the other.
     /// </summary>
-    public static class AnchoredJoint2D
+    public static partial class AnchoredJoint2D
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.AnchoredJoint2D self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.AnchoredJoint2D self);
 
         public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.AnchoredJoint2D).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.AnchoredJoint2D).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value); } }
     }

@@ -202,190 +202,12 @@ namespace On.UnityEngine
 				value
 			);
 		}
-
-		/// <summary>
-		/// Every hook delegate takes the original call as its first parameter, followed by the
-		/// engine method's own parameters. A handler runs the engine code by invoking orig, and it
-		/// can change the arguments first or the return value after. If it never invokes orig, the
-		/// engine method does not run for that call. The EditorBrowsable attribute hides these
-		/// delegate types from completion lists in editors that honor it; it has no effect at run
-		/// time.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.IntPtr hook_AllocObject(orig_AllocObject orig, global::System.IntPtr clazz);
-
-		/// <summary>
-		/// The only parameter is orig. The int returned by the handler is what the caller receives,
-		/// whether or not orig was invoked.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate int hook_AttachCurrentThread(orig_AttachCurrentThread orig);
-
-		/// <summary>
-		/// The Unsafe variants take a raw jvalue* pointer, so the delegate must be declared unsafe,
-		/// and handlers need an unsafe context to read or forward args.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate bool hook_CallBooleanMethodUnsafe(orig_CallBooleanMethodUnsafe orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::UnityEngine.jvalue* args);
-
-		/// <summary>
-		/// Span&lt;jvalue&gt; is a ref struct. The language forbids capturing it in a lambda or
-		/// storing it in a field, so a handler has to use args, or pass them to orig, within the
-		/// call.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_CallBooleanMethod_IntPtr_IntPtr_Span1(orig_CallBooleanMethod_IntPtr_IntPtr_Span1 orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::System.Span<global::UnityEngine.jvalue> args);
-
-		/// <summary>
-		/// The jvalue[] variant passes an array reference. Elements changed before the same array
-		/// is handed to orig are the values orig sees.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_CallBooleanMethod_IntPtr_IntPtr_jvalueArray(orig_CallBooleanMethod_IntPtr_IntPtr_jvalueArray orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::UnityEngine.jvalue[] args);
-
-		/// <summary>
-		/// The return type of each hook delegate must match the hooked method's return type. Here
-		/// that is byte, which is unsigned, while the SByte variants below return sbyte.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate byte hook_CallByteMethod(orig_CallByteMethod orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::UnityEngine.jvalue[] args);
-
-		/// <summary>
-		/// The Java char maps to C# char, a 16-bit UTF-16 unit, so handlers return char, not byte
-		/// or int.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate char hook_CallCharMethodUnsafe(orig_CallCharMethodUnsafe orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::UnityEngine.jvalue* args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate char hook_CallCharMethod_IntPtr_IntPtr_Span1(orig_CallCharMethod_IntPtr_IntPtr_Span1 orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::System.Span<global::UnityEngine.jvalue> args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate char hook_CallCharMethod_IntPtr_IntPtr_jvalueArray(orig_CallCharMethod_IntPtr_IntPtr_jvalueArray orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::UnityEngine.jvalue[] args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate double hook_CallDoubleMethodUnsafe(orig_CallDoubleMethodUnsafe orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::UnityEngine.jvalue* args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate double hook_CallDoubleMethod_IntPtr_IntPtr_Span1(orig_CallDoubleMethod_IntPtr_IntPtr_Span1 orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::System.Span<global::UnityEngine.jvalue> args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate double hook_CallDoubleMethod_IntPtr_IntPtr_jvalueArray(orig_CallDoubleMethod_IntPtr_IntPtr_jvalueArray orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::UnityEngine.jvalue[] args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate float hook_CallFloatMethodUnsafe(orig_CallFloatMethodUnsafe orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::UnityEngine.jvalue* args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate float hook_CallFloatMethod_IntPtr_IntPtr_Span1(orig_CallFloatMethod_IntPtr_IntPtr_Span1 orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::System.Span<global::UnityEngine.jvalue> args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate float hook_CallFloatMethod_IntPtr_IntPtr_jvalueArray(orig_CallFloatMethod_IntPtr_IntPtr_jvalueArray orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::UnityEngine.jvalue[] args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate int hook_CallIntMethodUnsafe(orig_CallIntMethodUnsafe orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::UnityEngine.jvalue* args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate int hook_CallIntMethod_IntPtr_IntPtr_Span1(orig_CallIntMethod_IntPtr_IntPtr_Span1 orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::System.Span<global::UnityEngine.jvalue> args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate int hook_CallIntMethod_IntPtr_IntPtr_jvalueArray(orig_CallIntMethod_IntPtr_IntPtr_jvalueArray orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::UnityEngine.jvalue[] args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate long hook_CallLongMethodUnsafe(orig_CallLongMethodUnsafe orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::UnityEngine.jvalue* args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate long hook_CallLongMethod_IntPtr_IntPtr_Span1(orig_CallLongMethod_IntPtr_IntPtr_Span1 orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::System.Span<global::UnityEngine.jvalue> args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate long hook_CallLongMethod_IntPtr_IntPtr_jvalueArray(orig_CallLongMethod_IntPtr_IntPtr_jvalueArray orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::UnityEngine.jvalue[] args);
-
-		/// <summary>
-		/// Object-returning calls hand back an IntPtr reference. Substituting a different pointer
-		/// changes what the caller later dereferences.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate global::System.IntPtr hook_CallObjectMethodUnsafe(orig_CallObjectMethodUnsafe orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::UnityEngine.jvalue* args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.IntPtr hook_CallObjectMethod_IntPtr_IntPtr_Span1(orig_CallObjectMethod_IntPtr_IntPtr_Span1 orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::System.Span<global::UnityEngine.jvalue> args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.IntPtr hook_CallObjectMethod_IntPtr_IntPtr_jvalueArray(orig_CallObjectMethod_IntPtr_IntPtr_jvalueArray orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::UnityEngine.jvalue[] args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate sbyte hook_CallSByteMethodUnsafe(orig_CallSByteMethodUnsafe orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::UnityEngine.jvalue* args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate sbyte hook_CallSByteMethod_IntPtr_IntPtr_Span1(orig_CallSByteMethod_IntPtr_IntPtr_Span1 orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::System.Span<global::UnityEngine.jvalue> args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate sbyte hook_CallSByteMethod_IntPtr_IntPtr_jvalueArray(orig_CallSByteMethod_IntPtr_IntPtr_jvalueArray orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::UnityEngine.jvalue[] args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate short hook_CallShortMethodUnsafe(orig_CallShortMethodUnsafe orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::UnityEngine.jvalue* args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate short hook_CallShortMethod_IntPtr_IntPtr_Span1(orig_CallShortMethod_IntPtr_IntPtr_Span1 orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::System.Span<global::UnityEngine.jvalue> args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate short hook_CallShortMethod_IntPtr_IntPtr_jvalueArray(orig_CallShortMethod_IntPtr_IntPtr_jvalueArray orig, global::System.IntPtr obj, global::System.IntPtr methodID, global::UnityEngine.jvalue[] args);
-
-		/// <summary>
-		/// The static variants take a class handle, clazz, where the instance variants take an
-		/// object handle, obj. Otherwise their shape matches the instance variants.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate bool hook_CallStaticBooleanMethodUnsafe(orig_CallStaticBooleanMethodUnsafe orig, global::System.IntPtr clazz, global::System.IntPtr methodID, global::UnityEngine.jvalue* args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_CallStaticBooleanMethod_IntPtr_IntPtr_Span1(orig_CallStaticBooleanMethod_IntPtr_IntPtr_Span1 orig, global::System.IntPtr clazz, global::System.IntPtr methodID, global::System.Span<global::UnityEngine.jvalue> args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_CallStaticBooleanMethod_IntPtr_IntPtr_jvalueArray(orig_CallStaticBooleanMethod_IntPtr_IntPtr_jvalueArray orig, global::System.IntPtr clazz, global::System.IntPtr methodID, global::UnityEngine.jvalue[] args);
-
-		/// <summary>
-		/// As with the instance byte call, only the jvalue[] overload of the static byte call has a
-		/// hook delegate here.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate byte hook_CallStaticByteMethod(orig_CallStaticByteMethod orig, global::System.IntPtr clazz, global::System.IntPtr methodID, global::UnityEngine.jvalue[] args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate char hook_CallStaticCharMethodUnsafe(orig_CallStaticCharMethodUnsafe orig, global::System.IntPtr clazz, global::System.IntPtr methodID, global::UnityEngine.jvalue* args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate char hook_CallStaticCharMethod_IntPtr_IntPtr_Span1(orig_CallStaticCharMethod_IntPtr_IntPtr_Span1 orig, global::System.IntPtr clazz, global::System.IntPtr methodID, global::System.Span<global::UnityEngine.jvalue> args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate char hook_CallStaticCharMethod_IntPtr_IntPtr_jvalueArray(orig_CallStaticCharMethod_IntPtr_IntPtr_jvalueArray orig, global::System.IntPtr clazz, global::System.IntPtr methodID, global::UnityEngine.jvalue[] args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate double hook_CallStaticDoubleMethodUnsafe(orig_CallStaticDoubleMethodUnsafe orig, global::System.IntPtr clazz, global::System.IntPtr methodID, global::UnityEngine.jvalue* args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate double hook_CallStaticDoubleMethod_IntPtr_IntPtr_Span1(orig_CallStaticDoubleMethod_IntPtr_IntPtr_Span1 orig, global::System.IntPtr clazz, global::System.IntPtr methodID, global::System.Span<global::UnityEngine.jvalue> args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate double hook_CallStaticDoubleMethod_IntPtr_IntPtr_jvalueArray(orig_CallStaticDoubleMethod_IntPtr_IntPtr_jvalueArray orig, global::System.IntPtr clazz, global::System.IntPtr methodID, global::UnityEngine.jvalue[] args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate float hook_CallStaticFloatMethodUnsafe(orig_CallStaticFloatMethodUnsafe orig, global::System.IntPtr clazz, global::System.IntPtr methodID, global::UnityEngine.jvalue* args);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate float hook_CallStaticFloatMethod_IntPtr_IntPtr_Span1(orig_CallStaticFloatMethod_IntPtr_IntPtr_Span1 orig, global::System.IntPtr clazz, global::System.IntPtr methodID, global::System.Span<global::UnityEngine.jvalue> args);
 		/// <summary>
 		/// This nested class holds hooks for instance methods of the engine's nested JStringBinding
 		/// type, not for static AndroidJNI methods.
 		/// </summary>
-		public static class JStringBinding
+		public static partial class JStringBinding
 		{
-			/// <summary>
-			/// The receiver arrives as ref ValueType, not as the declaring type, so a handler must
-			/// cast self to reach its members. Because it is passed by ref, assignments to self are
-			/// seen by the caller.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_Dispose(orig_Dispose orig, ref global::System.ValueType self);
 			/// <summary>
 			/// Unlike the events above, this one targets an instance method. The detour applies to
 			/// every JStringBinding value, and the handler tells values apart through self.
@@ -405,9 +227,6 @@ namespace On.UnityEngine
 					value
 				);
 			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate string hook_ToString(orig_ToString orig, ref global::System.ValueType self);
 			/// <summary>
 			/// This static event is named after the instance method it hooks. Subscribers reach it
 			/// as JStringBinding.ToString, with a hook_ToString handler.
@@ -424,20 +243,6 @@ namespace On.UnityEngine
 					value
 				);
 			}
-
-			/// <summary>
-			/// orig_Dispose takes the same ref self the handler received. Passing that ref on keeps
-			/// any change made to self visible to the engine method.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_Dispose(ref global::System.ValueType self);
-
-			/// <summary>
-			/// orig_ToString returns the engine's string. A handler may return that string, a
-			/// modified one, or its own without calling orig.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate string orig_ToString(ref global::System.ValueType self);
 		}
 	}
 }

@@ -22,7 +22,7 @@ namespace On.UnityEngine {
     /// overload and Play_string takes one string. IsPlaying, hooked in one form only, keeps its
     /// bare name even though it takes a string.
     /// </summary>
-    public static class Animation {
+    public static partial class Animation {
         /// <summary>
         /// The empty type list selects Stop() and never Stop(string), which has its own event
         /// below. Both are looked up under the same method name, so the type list is the only thing
@@ -896,7 +896,7 @@ namespace On.UnityEngine {
         /// Hooks for the nested Animation.Enumerator type. Its events sit in their own nested class
         /// so names like ctor and hook_ctor stay apart from the outer Animation events.
         /// </summary>
-        public static class Enumerator {
+        public static partial class Enumerator {
             public static event hook_ctor ctor {
                 add {
                     // Selects the constructor that takes the outer Animation. A parameterless

@@ -14,7 +14,7 @@ namespace On.UnityEngine {
     /// global:: prefix. Each hook gets an orig delegate with the target's own parameters, plus self
     /// for instance members, and can call it, change its arguments or skip it.
     /// </summary>
-    public static class AnimationCurve {
+    public static partial class AnimationCurve {
         /// <summary>
         /// Delegate type that calls the original AnimationCurve.Finalize.
         /// </summary>
@@ -524,7 +524,7 @@ namespace On.UnityEngine {
         /// reads the same as the member it targets. Both members here are static, so their lookups
         /// use BindingFlags.Static and their delegates take no self.
         /// </summary>
-        public static class BindingsMarshaller {
+        public static partial class BindingsMarshaller {
             /// <summary>
             /// Delegate type that calls the original AnimationCurve.BindingsMarshaller.ConvertToManaged.
             /// </summary>

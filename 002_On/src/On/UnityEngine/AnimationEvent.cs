@@ -9,7 +9,7 @@ namespace On.UnityEngine {
     /// 
     /// You can specify a function to call when the event is played together with it's associated data.
     /// </summary>
-    public static class AnimationEvent {
+    public static partial class AnimationEvent {
         /// <summary>
         ///           <para>Constructor for animation events.</para>
         ///         </summary>
@@ -23,15 +23,6 @@ namespace On.UnityEngine {
             }
         }
 
-        /// <summary>
-        /// self is the event being constructed. If the handler skips orig, the constructor body
-        /// does not run.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.AnimationEvent self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.AnimationEvent self);
-
         public static event hook_GetHash GetHash {
             add {
                 // NonPublic in the flags lets the lookup also match a non-public GetHash.
@@ -41,13 +32,5 @@ namespace On.UnityEngine {
                 HookEndpointManager.Remove<hook_GetHash>(typeof(global::UnityEngine.AnimationEvent).GetMethod("GetHash", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
         }
-
-        /// <summary>
-        /// The int the handler returns replaces the hash callers see; return orig(self) to keep it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetHash(orig_GetHash orig, global::UnityEngine.AnimationEvent self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetHash(global::UnityEngine.AnimationEvent self);
     }
 }

@@ -23,7 +23,7 @@ namespace On.UnityEngine {
     /// type list in the name suffix, such as _int_float_int. Keep that suffix in step with the
     /// actual parameters.
     /// </summary>
-    public static class Animator {
+    public static partial class Animator {
         /// <summary>
         /// Marked EditorBrowsableState.Never, as every delegate here is. IDE completion hides these
         /// types, but code that names them still compiles. The attribute has no effect at run time.

@@ -6,7 +6,7 @@ namespace On.UnityEngine
     /// the kind the original body expects. Every hook receives `orig` first. Leaving `orig`
     /// uncalled skips the original constructor body entirely.
     /// </summary>
-    public static class GUILayoutOption
+    public static partial class GUILayoutOption
     {
         /// <summary>On-detour for .ctor. Includes the original method as first argument.</summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -359,7 +359,7 @@ namespace On.UnityEngine
     /// is the instance under construction. If a hook does not call `orig`, that instance is left
     /// without its constructor's initialisation.
     /// </summary>
-    public static class GUISettings
+    public static partial class GUISettings
     {
         /// <summary>On-detour for .ctor. Includes the original method as first argument.</summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -378,7 +378,7 @@ namespace On.UnityEngine
     /// hook. A hook on `GetEnumerator` that returns a different enumerator changes what every
     /// caller iterating the skin sees.
     /// </summary>
-    public static class GUISkin
+    public static partial class GUISkin
     {
         /// <summary>
         /// Hook pairs for the members of a nested delegate type: its constructor, `Invoke`,
@@ -389,7 +389,7 @@ namespace On.UnityEngine
         /// invokes. The `IAsyncResult` from `BeginInvoke` is the same value `EndInvoke` later
         /// receives. A hook that replaces it must keep the two calls matched.
         /// </summary>
-        public static class SkinChangedDelegate
+        public static partial class SkinChangedDelegate
         {
             /// <summary>On-detour for .ctor. Includes the original method as first argument.</summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

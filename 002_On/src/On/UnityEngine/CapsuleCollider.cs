@@ -3,14 +3,7 @@ namespace On.UnityEngine {
     /// Call-replacing hooks for CapsuleCollider's parameterless constructor. The original body runs
     /// only if a handler invokes orig with self.
     /// </summary>
-    public static class CapsuleCollider {
-        /// <summary>
-        /// Kept public for the event signature but hidden from editor completion.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.CapsuleCollider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.CapsuleCollider self);
+    public static partial class CapsuleCollider {
         public static event hook_ctor ctor {
             // The empty Type array matches the instance constructor with no parameters only.
             // Public and non-public constructors are both searched.

@@ -3,7 +3,7 @@ namespace On.UnityEngine {
     /// On-level hooks for CapsuleCollider2D. A handler wraps the call and decides whether and when
     /// the original runs.
     /// </summary>
-    public static class CapsuleCollider2D {
+    public static partial class CapsuleCollider2D {
 
         /// <summary>
         /// Applies to every CapsuleCollider2D. If the handler never calls orig, the constructor
@@ -13,13 +13,5 @@ namespace On.UnityEngine {
             add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.CapsuleCollider2D).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
             remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.CapsuleCollider2D).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.CapsuleCollider2D self);
-        /// <summary>
-        /// The hook receives orig and self. Hidden from editor completion, but still public.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.CapsuleCollider2D self);
     }
 }

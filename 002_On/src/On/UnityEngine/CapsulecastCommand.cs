@@ -17,24 +17,7 @@ namespace On.UnityEngine {
     /// accessors resolve the member again by reflection on every call. The delegate types are
     /// hidden from the editor's completion lists but stay public, so mod code can still name them.
     /// </summary>
-    public static class CapsulecastCommand {
-        /// <summary>
-        /// The orig delegate takes self by ref because the command is a struct and the constructor
-        /// writes its fields through that reference. A handler that never calls orig leaves self
-        /// exactly as it was passed in.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Vector3_Vector3_float_Vector3_QueryParameters_float(ref global::UnityEngine.CapsulecastCommand self, global::UnityEngine.Vector3 p1, global::UnityEngine.Vector3 p2, float radius, global::UnityEngine.Vector3 direction, global::UnityEngine.QueryParameters queryParameters, float distance);
-
-        /// <summary>
-        /// Handler signature: orig comes first and runs the original constructor, or the next
-        /// handler in the chain. A handler may change any argument before passing it on, or skip
-        /// orig to replace construction entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Vector3_Vector3_float_Vector3_QueryParameters_float(
-            orig_ctor_Vector3_Vector3_float_Vector3_QueryParameters_float orig, ref global::UnityEngine.CapsulecastCommand self, global::UnityEngine.Vector3 p1, global::UnityEngine.Vector3 p2, float radius, global::UnityEngine.Vector3 direction, global::UnityEngine.QueryParameters queryParameters, float distance
-        );
+    public static partial class CapsulecastCommand {
 
         /// <summary>
         /// The lookup uses Instance together with Public and NonPublic, so it finds the constructor
@@ -71,17 +54,6 @@ namespace On.UnityEngine {
                 );
             }
         }
-        /// <summary>
-        /// Variant that takes a PhysicsScene first. The hook sees the scene argument, so a handler
-        /// can aim the cast at another scene by passing a different value to orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_PhysicsScene_Vector3_Vector3_float_Vector3_QueryParameters_float(ref global::UnityEngine.CapsulecastCommand self, global::UnityEngine.PhysicsScene physicsScene, global::UnityEngine.Vector3 p1, global::UnityEngine.Vector3 p2, float radius, global::UnityEngine.Vector3 direction, global::UnityEngine.QueryParameters queryParameters, float distance);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_PhysicsScene_Vector3_Vector3_float_Vector3_QueryParameters_float(
-            orig_ctor_PhysicsScene_Vector3_Vector3_float_Vector3_QueryParameters_float orig, ref global::UnityEngine.CapsulecastCommand self, global::UnityEngine.PhysicsScene physicsScene, global::UnityEngine.Vector3 p1, global::UnityEngine.Vector3 p2, float radius, global::UnityEngine.Vector3 direction, global::UnityEngine.QueryParameters queryParameters, float distance
-        );
 
         /// <summary>
         /// The PhysicsScene type leads this Type array because it is the constructor's first
@@ -112,18 +84,6 @@ namespace On.UnityEngine {
                 );
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle orig_ScheduleBatch_NativeArray1_NativeArray1_int_JobHandle(global::Unity.Collections.NativeArray<global::UnityEngine.CapsulecastCommand> commands, global::Unity.Collections.NativeArray<global::UnityEngine.RaycastHit> results, int minCommandsPerJob, global::Unity.Jobs.JobHandle dependsOn);
-
-        /// <summary>
-        /// A handler must return a JobHandle. Callers complete or chain on that handle before
-        /// reading results, so a handler that replaces orig should return a handle whose completion
-        /// covers its own writes to results.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle hook_ScheduleBatch_NativeArray1_NativeArray1_int_JobHandle(
-            orig_ScheduleBatch_NativeArray1_NativeArray1_int_JobHandle orig, global::Unity.Collections.NativeArray<global::UnityEngine.CapsulecastCommand> commands, global::Unity.Collections.NativeArray<global::UnityEngine.RaycastHit> results, int minCommandsPerJob, global::Unity.Jobs.JobHandle dependsOn
-        );
 
         public static event hook_ScheduleBatch_NativeArray1_NativeArray1_int_JobHandle ScheduleBatch_NativeArray1_NativeArray1_int_JobHandle {
             add {
@@ -153,18 +113,6 @@ namespace On.UnityEngine {
                 );
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle orig_ScheduleBatch_NativeArray1_NativeArray1_int_int_JobHandle(global::Unity.Collections.NativeArray<global::UnityEngine.CapsulecastCommand> commands, global::Unity.Collections.NativeArray<global::UnityEngine.RaycastHit> results, int minCommandsPerJob, int maxHits, global::Unity.Jobs.JobHandle dependsOn);
-
-        /// <summary>
-        /// Same return rule as the four-argument overload applies. maxHits reaches orig only as the
-        /// handler passes it, so changing it changes how many hits the original call is asked to
-        /// write per command.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle hook_ScheduleBatch_NativeArray1_NativeArray1_int_int_JobHandle(
-            orig_ScheduleBatch_NativeArray1_NativeArray1_int_int_JobHandle orig, global::Unity.Collections.NativeArray<global::UnityEngine.CapsulecastCommand> commands, global::Unity.Collections.NativeArray<global::UnityEngine.RaycastHit> results, int minCommandsPerJob, int maxHits, global::Unity.Jobs.JobHandle dependsOn
-        );
 
         public static event hook_ScheduleBatch_NativeArray1_NativeArray1_int_int_JobHandle ScheduleBatch_NativeArray1_NativeArray1_int_int_JobHandle {
             add {
@@ -194,17 +142,6 @@ namespace On.UnityEngine {
                 );
             }
         }
-        /// <summary>
-        /// Variant that takes a layer mask instead of QueryParameters. Here distance comes before
-        /// layerMask, and the Type array follows that order.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Vector3_Vector3_float_Vector3_float_int(ref global::UnityEngine.CapsulecastCommand self, global::UnityEngine.Vector3 p1, global::UnityEngine.Vector3 p2, float radius, global::UnityEngine.Vector3 direction, float distance, int layerMask);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Vector3_Vector3_float_Vector3_float_int(
-            orig_ctor_Vector3_Vector3_float_Vector3_float_int orig, ref global::UnityEngine.CapsulecastCommand self, global::UnityEngine.Vector3 p1, global::UnityEngine.Vector3 p2, float radius, global::UnityEngine.Vector3 direction, float distance, int layerMask
-        );
 
         /// <summary>
         /// Both this Type array and the QueryParameters one end in two parameters, float then int
@@ -235,17 +172,6 @@ namespace On.UnityEngine {
                 );
             }
         }
-        /// <summary>
-        /// Layer-mask variant with a leading PhysicsScene. It combines the scene argument with the
-        /// distance-then-layerMask order.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_PhysicsScene_Vector3_Vector3_float_Vector3_float_int(ref global::UnityEngine.CapsulecastCommand self, global::UnityEngine.PhysicsScene physicsScene, global::UnityEngine.Vector3 p1, global::UnityEngine.Vector3 p2, float radius, global::UnityEngine.Vector3 direction, float distance, int layerMask);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_PhysicsScene_Vector3_Vector3_float_Vector3_float_int(
-            orig_ctor_PhysicsScene_Vector3_Vector3_float_Vector3_float_int orig, ref global::UnityEngine.CapsulecastCommand self, global::UnityEngine.PhysicsScene physicsScene, global::UnityEngine.Vector3 p1, global::UnityEngine.Vector3 p2, float radius, global::UnityEngine.Vector3 direction, float distance, int layerMask
-        );
 
         public static event hook_ctor_PhysicsScene_Vector3_Vector3_float_Vector3_float_int ctor_PhysicsScene_Vector3_Vector3_float_Vector3_float_int {
             add {

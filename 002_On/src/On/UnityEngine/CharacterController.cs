@@ -3,15 +3,7 @@ namespace On.UnityEngine {
     /// Hooks for SimpleMove, Move and the parameterless constructor. Each event targets exactly one
     /// routine, so a handler on Move does not see SimpleMove calls.
     /// </summary>
-    public static class CharacterController {
-        /// <summary>
-        /// Mirrors the instance method with self made explicit as the first parameter, which lets a
-        /// handler pass a different controller on to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_SimpleMove(global::UnityEngine.CharacterController self, global::UnityEngine.Vector3 speed);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_SimpleMove(orig_SimpleMove orig, global::UnityEngine.CharacterController self, global::UnityEngine.Vector3 speed);
+    public static partial class CharacterController {
         /// <summary>
         /// The handler's return value becomes SimpleMove's result. A handler that skips orig must
         /// still return a bool of its own.
@@ -23,13 +15,6 @@ namespace On.UnityEngine {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SimpleMove>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.CharacterController).GetMethod("SimpleMove", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector3) }, null), value);
         }
         /// <summary>
-        /// Same explicit-self shape as orig_SimpleMove, but it returns CollisionFlags.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.CollisionFlags orig_Move(global::UnityEngine.CharacterController self, global::UnityEngine.Vector3 motion);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.CollisionFlags hook_Move(orig_Move orig, global::UnityEngine.CharacterController self, global::UnityEngine.Vector3 motion);
-        /// <summary>
         /// The caller sees whatever CollisionFlags the handler returns. If a handler alters motion
         /// before calling orig, the returned flags come from the altered move.
         /// </summary>
@@ -39,10 +24,6 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Move>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.CharacterController).GetMethod("Move", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector3) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Move>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.CharacterController).GetMethod("Move", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector3) }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.CharacterController self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.CharacterController self);
         /// <summary>
         /// Hooks the parameterless constructor only. Public and non-public constructors are both
         /// searched, and static ones are excluded.

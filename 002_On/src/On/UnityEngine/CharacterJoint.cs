@@ -3,15 +3,7 @@ namespace On.UnityEngine {
     /// Call-replacing hooks for CharacterJoint's parameterless constructor. The original body runs
     /// only when a handler calls orig.
     /// </summary>
-    public static class CharacterJoint {
-        /// <summary>
-        /// Hidden from editor completion, yet public because the ctor event's handler type depends
-        /// on it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.CharacterJoint self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.CharacterJoint self);
+    public static partial class CharacterJoint {
         public static event hook_ctor ctor {
             // Add and remove repeat the same lookup. Removal only succeeds when given the very
             // delegate instance that was added.

@@ -4,20 +4,7 @@ namespace On.UnityEngine {
     /// Subscribing installs the detour and unsubscribing removes it. Event names carry the
     /// parameter types so that each overloaded constructor gets its own event.
     /// </summary>
-    public static class ClosestPointCommand {
-        /// <summary>
-        /// Hidden from editor completion, since mods meet this type only as the first argument
-        /// handed to their hook. self is passed by ref because the command is a struct, so fields
-        /// written through it reach the caller's value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Vector3_int_Vector3_Quaternion_Vector3(ref global::UnityEngine.ClosestPointCommand self, global::UnityEngine.Vector3 point, int colliderInstanceID, global::UnityEngine.Vector3 position, global::UnityEngine.Quaternion rotation, global::UnityEngine.Vector3 scale);
-        /// <summary>
-        /// A hook receives orig first and decides whether to call it. If it never does, the engine
-        /// constructor does not run and self holds only what the hook writes.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Vector3_int_Vector3_Quaternion_Vector3(orig_ctor_Vector3_int_Vector3_Quaternion_Vector3 orig, ref global::UnityEngine.ClosestPointCommand self, global::UnityEngine.Vector3 point, int colliderInstanceID, global::UnityEngine.Vector3 position, global::UnityEngine.Quaternion rotation, global::UnityEngine.Vector3 scale);
+    public static partial class ClosestPointCommand {
         public static event hook_ctor_Vector3_int_Vector3_Quaternion_Vector3 ctor_Vector3_int_Vector3_Quaternion_Vector3 {
             // The constructor is looked up by its exact parameter types, across Public and
             // NonPublic alike, so this hook binds only to the overload taking an int collider ID.
@@ -27,11 +14,6 @@ namespace On.UnityEngine {
             // hooked.
             remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Vector3_int_Vector3_Quaternion_Vector3>(typeof(global::UnityEngine.ClosestPointCommand).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3), typeof(int), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Vector3) }, null), value); }
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Vector3_Collider_Vector3_Quaternion_Vector3(ref global::UnityEngine.ClosestPointCommand self, global::UnityEngine.Vector3 point, global::UnityEngine.Collider collider, global::UnityEngine.Vector3 position, global::UnityEngine.Quaternion rotation, global::UnityEngine.Vector3 scale);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Vector3_Collider_Vector3_Quaternion_Vector3(orig_ctor_Vector3_Collider_Vector3_Quaternion_Vector3 orig, ref global::UnityEngine.ClosestPointCommand self, global::UnityEngine.Vector3 point, global::UnityEngine.Collider collider, global::UnityEngine.Vector3 position, global::UnityEngine.Quaternion rotation, global::UnityEngine.Vector3 scale);
         /// <summary>
         /// This has the same shape as the int overload except that the second parameter is a
         /// Collider. A hook on one overload does not see calls to the other.
@@ -40,18 +22,6 @@ namespace On.UnityEngine {
             add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Vector3_Collider_Vector3_Quaternion_Vector3>(typeof(global::UnityEngine.ClosestPointCommand).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Collider), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Vector3) }, null), value); }
             remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Vector3_Collider_Vector3_Quaternion_Vector3>(typeof(global::UnityEngine.ClosestPointCommand).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Collider), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Vector3) }, null), value); }
         }
-
-        /// <summary>
-        /// ScheduleBatch is static, so neither delegate for it has a self parameter.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle orig_ScheduleBatch(global::Unity.Collections.NativeArray<global::UnityEngine.ClosestPointCommand> commands, global::Unity.Collections.NativeArray<global::UnityEngine.Vector3> results, int minCommandsPerJob, global::Unity.Jobs.JobHandle dependsOn);
-        /// <summary>
-        /// The returned JobHandle goes back to the original caller. A hook that skips orig still
-        /// has to return a handle that caller can depend on or complete.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle hook_ScheduleBatch(orig_ScheduleBatch orig, global::Unity.Collections.NativeArray<global::UnityEngine.ClosestPointCommand> commands, global::Unity.Collections.NativeArray<global::UnityEngine.Vector3> results, int minCommandsPerJob, global::Unity.Jobs.JobHandle dependsOn);
         public static event hook_ScheduleBatch ScheduleBatch {
             // The lookup uses Static rather than Instance binding flags, because with Instance
             // this method would not be found.

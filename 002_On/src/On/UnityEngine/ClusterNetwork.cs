@@ -10,7 +10,7 @@ using MonoMod;
 using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.UnityEngine {
-    public static class ClusterNetwork {
+    public static partial class ClusterNetwork {
 
         /// <summary>
         /// Adding a handler detours the parameterless ClusterNetwork constructor. Both accessors
@@ -37,17 +37,5 @@ namespace On.UnityEngine {
                 value
             );
         }
-
-        /// <summary>
-        /// Hidden from code completion but public, because the hook signature below takes it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.ClusterNetwork self);
-        /// <summary>
-        /// self already exists when the handler runs. If the handler does not call orig, the engine
-        /// constructor body never runs for that instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.ClusterNetwork self);
     }
 }

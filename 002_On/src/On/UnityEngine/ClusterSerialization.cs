@@ -15,7 +15,7 @@ namespace On.UnityEngine {
     /// Detour hooks for the same six static methods. A handler wraps the call and decides whether,
     /// when and with which buffer orig runs.
     /// </summary>
-    public static class ClusterSerialization {
+    public static partial class ClusterSerialization {
 
         /// <summary>
         /// These are static methods, so none of the delegates below carry a self parameter.
@@ -42,19 +42,6 @@ namespace On.UnityEngine {
                 value
             );
         }
-
-        /// <summary>
-        /// Calling orig runs the next handler in the chain or the engine method, passing it the
-        /// buffer.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_SaveTimeManagerState(NativeArray<System.Byte> buffer);
-        /// <summary>
-        /// The int the handler returns is what the engine's caller receives. If the handler returns
-        /// without calling orig, the original method never sees the buffer.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_SaveTimeManagerState(orig_SaveTimeManagerState orig, NativeArray<System.Byte> buffer);
 
         /// <summary>
         /// Both accessors resolve the method by name and by one NativeArray&lt;byte&gt; parameter.
@@ -84,18 +71,6 @@ namespace On.UnityEngine {
         }
 
         /// <summary>
-        /// Restore methods return bool rather than the int returned by the save methods.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_RestoreTimeManagerState(NativeArray<System.Byte> buffer);
-        /// <summary>
-        /// The handler's bool replaces the original result. It can pass a different buffer to orig
-        /// or skip orig altogether.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_RestoreTimeManagerState(orig_RestoreTimeManagerState orig, NativeArray<System.Byte> buffer);
-
-        /// <summary>
         /// This uses the same lookup rules as the other save methods: Static binding and exactly
         /// one NativeArray&lt;byte&gt; parameter.
         /// </summary>
@@ -121,14 +96,6 @@ namespace On.UnityEngine {
                 value
             );
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_SaveInputManagerState(NativeArray<System.Byte> buffer);
-        /// <summary>
-        /// The returned int reaches the engine's caller unchanged unless the handler alters it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_SaveInputManagerState(orig_SaveInputManagerState orig, NativeArray<System.Byte> buffer);
 
         /// <summary>
         /// Remove must repeat this exact lookup, or the handler is not detached.
@@ -156,14 +123,6 @@ namespace On.UnityEngine {
             );
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_RestoreInputManagerState(NativeArray<System.Byte> buffer);
-        /// <summary>
-        /// The bool returned here is the caller's result, whether or not orig was called.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_RestoreInputManagerState(orig_RestoreInputManagerState orig, NativeArray<System.Byte> buffer);
-
         /// <summary>
         /// The name string and the generic hook type must both refer to SaveClusterInputState.
         /// </summary>
@@ -189,15 +148,6 @@ namespace On.UnityEngine {
                 value
             );
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_SaveClusterInputState(NativeArray<System.Byte> buffer);
-        /// <summary>
-        /// Skipping orig means the engine never fills the buffer, and only the handler's int is
-        /// returned.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_SaveClusterInputState(orig_SaveClusterInputState orig, NativeArray<System.Byte> buffer);
 
         /// <summary>
         /// The lookup is keyed on the name and the single-buffer signature. Any signature change on
@@ -225,13 +175,5 @@ namespace On.UnityEngine {
                 value
             );
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_RestoreClusterInputState(NativeArray<System.Byte> buffer);
-        /// <summary>
-        /// The handler chooses the bool result and whether orig sees the buffer at all.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_RestoreClusterInputState(orig_RestoreClusterInputState orig, NativeArray<System.Byte> buffer);
     }
 }

@@ -3,15 +3,7 @@ namespace On.UnityEngine {
     /// Hooks for ClosestPoint, one Raycast overload, ClosestPointOnBounds and the parameterless
     /// constructor, all instance members declared on Collider.
     /// </summary>
-    public static class Collider {
-        /// <summary>
-        /// Explicit-self form of ClosestPoint. A handler can call orig with a different position or
-        /// collider than it was given.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_ClosestPoint(global::UnityEngine.Collider self, global::UnityEngine.Vector3 position);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_ClosestPoint(orig_ClosestPoint orig, global::UnityEngine.Collider self, global::UnityEngine.Vector3 position);
+    public static partial class Collider {
         /// <summary>
         /// The handler's return value replaces the point the caller receives. For example, a
         /// handler returning position unchanged makes every query report its own input point.
@@ -21,14 +13,6 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClosestPoint>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Collider).GetMethod("ClosestPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector3) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClosestPoint>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Collider).GetMethod("ClosestPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector3) }, null), value);
         }
-        /// <summary>
-        /// hitInfo is an out parameter, so a handler must assign it on every path. It can do this
-        /// by passing it to orig or by writing it directly before returning.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Raycast_Ray_refRaycastHit_float(global::UnityEngine.Collider self, global::UnityEngine.Ray ray, out global::UnityEngine.RaycastHit hitInfo, float maxDistance);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Raycast_Ray_refRaycastHit_float(orig_Raycast_Ray_refRaycastHit_float orig, global::UnityEngine.Collider self, global::UnityEngine.Ray ray, out global::UnityEngine.RaycastHit hitInfo, float maxDistance);
         /// <summary>
         /// The suffix spells the parameter list (Ray, RaycastHit by reference, float) to single out
         /// this one Raycast overload by name.
@@ -40,13 +24,6 @@ namespace On.UnityEngine {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Raycast_Ray_refRaycastHit_float>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Collider).GetMethod("Raycast", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] { typeof(global::UnityEngine.Ray), typeof(global::UnityEngine.RaycastHit).MakeByRefType(), typeof(float) }, null), value);
         }
         /// <summary>
-        /// Same Vector3-to-Vector3 shape as orig_ClosestPoint. Only the target method differs.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_ClosestPointOnBounds(global::UnityEngine.Collider self, global::UnityEngine.Vector3 position);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_ClosestPointOnBounds(orig_ClosestPointOnBounds orig, global::UnityEngine.Collider self, global::UnityEngine.Vector3 position);
-        /// <summary>
         /// The handler's return value replaces the bounds point the caller receives. Skipping orig
         /// means the original calculation never runs.
         /// </summary>
@@ -56,10 +33,6 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClosestPointOnBounds>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Collider).GetMethod("ClosestPointOnBounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector3) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClosestPointOnBounds>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Collider).GetMethod("ClosestPointOnBounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.Vector3) }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Collider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Collider self);
         /// <summary>
         /// Hooks Collider's own parameterless constructor. Public and non-public constructors are
         /// both searched.

@@ -12,7 +12,7 @@ namespace On.UnityEngine {
     /// original arguments, and the original body runs only if the hook calls orig. Callers get
     /// whatever the hook returns.
     /// </summary>
-    public static class Collision2D {
+    public static partial class Collision2D {
         public static event hook_GetContact GetContact
         {
             add => HookEndpointManager.Add<hook_GetContact>(typeof(global::UnityEngine.Collision2D).GetMethod("GetContact", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Int32)}, null), value);
@@ -44,31 +44,6 @@ namespace On.UnityEngine {
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.Collision2D).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Collision2D).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
-
-        /// <summary>
-        /// These delegates are hidden from editor completion but stay public, because subscribers
-        /// must see the event types. Each orig_ signature must match the hooked method, with the
-        /// instance prepended as self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ContactPoint2D orig_GetContact(global::UnityEngine.Collision2D self, Int32 index);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ContactPoint2D hook_GetContact(orig_GetContact orig, global::UnityEngine.Collision2D self, Int32 index);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Int32 orig_GetContacts_ContactPoint2DArray(global::UnityEngine.Collision2D self, global::UnityEngine.ContactPoint2D[] contacts);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Int32 hook_GetContacts_ContactPoint2DArray(orig_GetContacts_ContactPoint2DArray orig, global::UnityEngine.Collision2D self, global::UnityEngine.ContactPoint2D[] contacts);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Int32 orig_GetContacts_List1(global::UnityEngine.Collision2D self, List<global::UnityEngine.ContactPoint2D> contacts);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Int32 hook_GetContacts_List1(orig_GetContacts_List1 orig, global::UnityEngine.Collision2D self, List<global::UnityEngine.ContactPoint2D> contacts);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Collision2D self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Collision2D self);
     }
 
 }

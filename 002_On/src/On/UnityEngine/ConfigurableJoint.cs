@@ -3,15 +3,7 @@ namespace On.UnityEngine {
     /// Call-replacing hooks for ConfigurableJoint's parameterless constructor. A handler that never
     /// invokes orig leaves the original body unrun.
     /// </summary>
-    public static class ConfigurableJoint {
-        /// <summary>
-        /// Public because the ctor event's handler type refers to it, but hidden from editor
-        /// completion.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.ConfigurableJoint self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.ConfigurableJoint self);
+    public static partial class ConfigurableJoint {
         public static event hook_ctor ctor {
             // The empty Type array matches only the instance constructor without parameters. Add
             // and remove each repeat this lookup.

@@ -7,7 +7,7 @@ namespace On.UnityEngine {
     /// <summary>
     /// Wrapping hooks for the ConstantForce2D constructor taking no arguments.
     /// </summary>
-    public static class ConstantForce2D {
+    public static partial class ConstantForce2D {
         /// <summary>
         /// Reflection runs on every add and remove. The two lookups must stay in step so a handler
         /// is removed from the member it was added to.
@@ -16,10 +16,6 @@ namespace On.UnityEngine {
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.ConstantForce2D).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.ConstantForce2D).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.ConstantForce2D self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.ConstantForce2D self);
     }
 }
 namespace IL.UnityEngine {

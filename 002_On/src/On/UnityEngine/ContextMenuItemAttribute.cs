@@ -9,25 +9,7 @@ namespace On.UnityEngine {
     /// <summary>
     /// Hooks the two-string ContextMenuItemAttribute(name, function) constructor.
     /// </summary>
-    public static class ContextMenuItemAttribute {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(
-            global::UnityEngine.ContextMenuItemAttribute self, 
-            string name, 
-            string function
-        );
-
-        /// <summary>
-        /// Both arguments are strings, so a hook that swaps name and function still compiles but
-        /// hands them to orig reversed.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(
-            orig_ctor orig,
-            global::UnityEngine.ContextMenuItemAttribute self, 
-            string name, 
-            string function
-        );
+    public static partial class ContextMenuItemAttribute {
 
         /// <summary>
         /// The Type array lists two strings to match the two-argument constructor. A different

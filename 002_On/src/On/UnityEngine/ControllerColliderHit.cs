@@ -3,14 +3,7 @@ namespace On.UnityEngine {
     /// Call-replacing hooks for ControllerColliderHit's parameterless constructor. A handler that
     /// never calls orig leaves the original constructor body unrun.
     /// </summary>
-    public static class ControllerColliderHit {
-        /// <summary>
-        /// Public so the ctor event can use it, but hidden from editor completion.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.ControllerColliderHit self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.ControllerColliderHit self);
+    public static partial class ControllerColliderHit {
         public static event hook_ctor ctor {
             // Add and remove repeat the same lookup, so both find the same constructor. Only the
             // delegate instance that was added can be removed.

@@ -7,7 +7,7 @@ namespace On.UnityEngine {
     /// Replace-style hooks on the engine's Coroutine. Each handler receives the original as orig,
     /// and the original runs only if the handler calls it.
     /// </summary>
-    public static class Coroutine {
+    public static partial class Coroutine {
         public static event hook_Finalize Finalize {
             add {
                 // NonPublic is needed because Finalize is protected. The empty type array selects
@@ -22,7 +22,7 @@ namespace On.UnityEngine {
                 }, null), value);
             }
         }
-        public static class BindingsMarshaller {
+        public static partial class BindingsMarshaller {
             public static event hook_ConvertToNative ConvertToNative {
                 add {
                     // The Static flag is needed because ConvertToNative is static. The single
@@ -37,18 +37,6 @@ namespace On.UnityEngine {
                     }, null), value);
                 }
             }
-            /// <summary>
-            /// With a static target there is no self, and the IntPtr a handler returns replaces the
-            /// original result.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IntPtr hook_ConvertToNative(orig_ConvertToNative orig, global::UnityEngine.Coroutine coroutine);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IntPtr orig_ConvertToNative(global::UnityEngine.Coroutine coroutine);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Finalize(orig_Finalize orig, global::UnityEngine.Coroutine self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Finalize(global::UnityEngine.Coroutine self);
     }
 }

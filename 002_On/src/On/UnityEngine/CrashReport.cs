@@ -9,7 +9,7 @@ namespace On.UnityEngine
 	/// RemoveAll is static and Remove is per instance, so their lookups use different binding
 	/// flags. Swapping them makes GetMethod return null.
 	/// </summary>
-	public static class CrashReport
+	public static partial class CrashReport
 	{
 		public static event CrashReport.hook_RemoveAll RemoveAll
 		{
@@ -34,22 +34,6 @@ namespace On.UnityEngine
 				HookEndpointManager.Remove<CrashReport.hook_Remove>(typeof(global::UnityEngine.CrashReport).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_RemoveAll();
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Remove(global::UnityEngine.CrashReport self);
-
-		/// <summary>
-		/// A RemoveAll handler receives only orig, because the target is static. If the handler
-		/// does not call orig, the engine's RemoveAll does not run.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_RemoveAll(CrashReport.orig_RemoveAll orig);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Remove(CrashReport.orig_Remove orig, global::UnityEngine.CrashReport self);
 	}
 }
 namespace IL.UnityEngine

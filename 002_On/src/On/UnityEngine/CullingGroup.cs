@@ -9,7 +9,7 @@ namespace On.UnityEngine {
     /// reference to the engine type is spelled with global::, since an unqualified CullingGroup
     /// here would mean this class.
     /// </summary>
-    public static class CullingGroup {
+    public static partial class CullingGroup {
         /// <summary>
         /// Each accessor resolves its target by reflection every time it runs; nothing is cached.
         /// Unsubscribing requires passing the same delegate instance that was subscribed.
@@ -320,117 +320,10 @@ namespace On.UnityEngine {
                value);
         }
         /// <summary>
-        /// EditorBrowsable(Never) only hides these delegate types from code completion. It changes
-        /// nothing at run time, and handlers still have to match these signatures exactly.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.CullingGroup self);
-        
-        /// <summary>
-        /// The orig delegate a hook receives runs whatever comes next, ending in the original body.
-        /// A hook that never calls it skips the original constructor body.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.CullingGroup self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Finalize(orig_Finalize orig, global::UnityEngine.CullingGroup self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Finalize(global::UnityEngine.CullingGroup self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, global::UnityEngine.CullingGroup self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::UnityEngine.CullingGroup self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetBoundingSpheres(orig_SetBoundingSpheres orig, global::UnityEngine.CullingGroup self, global::UnityEngine.BoundingSphere[] array);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetBoundingSpheres(global::UnityEngine.CullingGroup self, global::UnityEngine.BoundingSphere[] array);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetBoundingSphereCount(orig_SetBoundingSphereCount orig, global::UnityEngine.CullingGroup self, int count);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetBoundingSphereCount(global::UnityEngine.CullingGroup self, int count);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EraseSwapBack(orig_EraseSwapBack orig, global::UnityEngine.CullingGroup self, int index);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EraseSwapBack(global::UnityEngine.CullingGroup self, int index);
-
-        /// <summary>
-        /// Whatever the hook returns is what the caller gets back. A hook for this int-returning
-        /// member must either produce a count itself or call orig and pass its result on.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_QueryIndices_bool_Int32Array_int(orig_QueryIndices_bool_Int32Array_int orig, global::UnityEngine.CullingGroup self, bool visible, int[] result, int firstIndex);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_QueryIndices_bool_Int32Array_int(global::UnityEngine.CullingGroup self, bool visible, int[] result, int firstIndex);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_QueryIndices_int_Int32Array_int(orig_QueryIndices_int_Int32Array_int orig, global::UnityEngine.CullingGroup self, int distanceIndex, int[] result, int firstIndex);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_QueryIndices_int_Int32Array_int(global::UnityEngine.CullingGroup self, int distanceIndex, int[] result, int firstIndex);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_QueryIndices_bool_int_Int32Array_int(orig_QueryIndices_bool_int_Int32Array_int orig, global::UnityEngine.CullingGroup self, bool visible, int distanceIndex, int[] result, int firstIndex);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_QueryIndices_bool_int_Int32Array_int(global::UnityEngine.CullingGroup self, bool visible, int distanceIndex, int[] result, int firstIndex);
-        
-        /// <summary>
-        /// The bool returned here replaces the engine's answer for that index, so a hook that does
-        /// not call orig decides visibility on its own.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsVisible(orig_IsVisible orig, global::UnityEngine.CullingGroup self, int index);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsVisible(global::UnityEngine.CullingGroup self, int index);
-        
-        /// <summary>
-        /// GetDistance returns an int, not a float. The hook's return type must match the target
-        /// exactly for the detour to bind.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetDistance(orig_GetDistance orig, global::UnityEngine.CullingGroup self, int index);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetDistance(global::UnityEngine.CullingGroup self, int index);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetBoundingDistances(orig_SetBoundingDistances orig, global::UnityEngine.CullingGroup self, float[] distances);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetBoundingDistances(global::UnityEngine.CullingGroup self, float[] distances);
-        
-        /// <summary>
-        /// Vector3 and Transform are written unqualified; they resolve through the
-        /// global::UnityEngine using, since this class declares nothing with those names.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetDistanceReferencePoint_Vector3(orig_SetDistanceReferencePoint_Vector3 orig, global::UnityEngine.CullingGroup self, Vector3 point);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetDistanceReferencePoint_Vector3(global::UnityEngine.CullingGroup self, Vector3 point);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetDistanceReferencePoint_Transform(orig_SetDistanceReferencePoint_Transform orig, global::UnityEngine.CullingGroup self, Transform transform);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetDistanceReferencePoint_Transform(global::UnityEngine.CullingGroup self, Transform transform);
-        /// <summary>
         /// StateChanged is a delegate type nested in the engine class. The hooks in this class
         /// target that delegate's own members rather than CullingGroup's methods.
         /// </summary>
-        public static class StateChanged
+        public static partial class StateChanged
         {
             /// <summary>
             /// Inside StateChanged, the names hook_ctor and orig_ctor bind to the nested delegates
@@ -529,39 +422,12 @@ namespace On.UnityEngine {
                        null, new Type[] { typeof(IAsyncResult) }, null), 
                    value); 
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.CullingGroup.StateChanged self, object @object, IntPtr method);
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.CullingGroup.StateChanged self, object @object, IntPtr method);
-            
-            /// <summary>
-            /// The parameter named sphere carries a CullingGroupEvent, the same type listed in the
-            /// Invoke lookup above.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::UnityEngine.CullingGroup.StateChanged self, global::UnityEngine.CullingGroupEvent sphere);
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::UnityEngine.CullingGroup.StateChanged self, global::UnityEngine.CullingGroupEvent sphere);
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::UnityEngine.CullingGroup.StateChanged self, global::UnityEngine.CullingGroupEvent sphere, AsyncCallback callback, object @object);
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::UnityEngine.CullingGroup.StateChanged self, global::UnityEngine.CullingGroupEvent sphere, AsyncCallback callback, object @object);
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::UnityEngine.CullingGroup.StateChanged self, IAsyncResult result);
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::UnityEngine.CullingGroup.StateChanged self, IAsyncResult result);
         }
         /// <summary>
         /// BindingsMarshaller is reached through the engine type by name, so this class mirrors it
         /// to keep hook paths parallel to the engine's own nesting.
         /// </summary>
-        public static class BindingsMarshaller
+        public static partial class BindingsMarshaller
         {
             public static event hook_ConvertToNative ConvertToNative 
             { 
@@ -584,15 +450,6 @@ namespace On.UnityEngine {
                        null, new Type[] { typeof(global::UnityEngine.CullingGroup) }, null), 
                    value); 
             }
-            /// <summary>
-            /// Because the target is static, no self parameter follows orig. The CullingGroup being
-            /// converted is the only argument, and the IntPtr returned is what the caller receives.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IntPtr hook_ConvertToNative(orig_ConvertToNative orig, global::UnityEngine.CullingGroup cullingGroup);
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IntPtr orig_ConvertToNative(global::UnityEngine.CullingGroup cullingGroup);
         }
     }
 }

@@ -4,24 +4,7 @@ namespace On.UnityEngine {
     /// Hooks for SetCursor and for the parameterless constructor. The event name carries Texture2D,
     /// Vector2 and CursorMode to match the exact signature looked up below.
     /// </summary>
-    public static class Cursor {
-        /// <summary>
-        /// Delegate of On.UnityEngine.Cursor.SetCursor_Texture2D_Vector2_CursorMode.
-        /// </summary>
-        /// <param name="orig">The original method that was called.</param>
-        /// <param name="texture">The texture.</param>
-        /// <param name="hotspot">The hotspot.</param>
-        /// <param name="cursorMode">The cursor mode.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetCursor_Texture2D_Vector2_CursorMode(orig_SetCursor_Texture2D_Vector2_CursorMode orig, global::UnityEngine.Texture2D texture, global::UnityEngine.Vector2 hotspot, global::UnityEngine.CursorMode cursorMode);
-        /// <summary>
-        /// Delegate of UnityEngine.Cursor.SetCursor_Texture2D_Vector2_CursorMode.
-        /// </summary>
-        /// <param name="texture">The texture.</param>
-        /// <param name="hotspot">The hotspot.</param>
-        /// <param name="cursorMode">The cursor mode.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetCursor_Texture2D_Vector2_CursorMode(global::UnityEngine.Texture2D texture, global::UnityEngine.Vector2 hotspot, global::UnityEngine.CursorMode cursorMode);
+    public static partial class Cursor {
         /// <summary>
         /// Called when UnityEngine.Cursor.SetCursor_Texture2D_Vector2_CursorMode is called.
         /// Add or remove hooks with += -=.
@@ -41,17 +24,6 @@ namespace On.UnityEngine {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetCursor_Texture2D_Vector2_CursorMode>(typeof(global::UnityEngine.Cursor).GetMethod("SetCursor", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::UnityEngine.Texture2D), typeof(global::UnityEngine.Vector2), typeof(global::UnityEngine.CursorMode) }, null), value);
             }
         }
-        /// <summary>
-        /// Delegate of On.UnityEngine.Cursor.ctor.
-        /// </summary>
-        /// <param name="orig">The original method that was called.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Cursor self);
-        /// <summary>
-        /// Delegate of UnityEngine.Cursor.ctor.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Cursor self);
         /// <summary>
         /// Called when UnityEngine.Cursor..ctor is called.
         /// Add or remove hooks with += -=.

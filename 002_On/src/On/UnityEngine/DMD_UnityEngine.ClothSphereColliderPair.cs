@@ -12,14 +12,7 @@ using System.ComponentModel;
 
 namespace On.UnityEngine {
     /// <summary>Provides high-level On hooks for <see cref="global::UnityEngine.ClothSphereColliderPair"/>.</summary>
-    public static class ClothSphereColliderPair {
-        /// <summary>Orig delegate type for the <see cref="global::UnityEngine.ClothSphereColliderPair"/> constructor taking one <see cref="global::UnityEngine.SphereCollider"/>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_SphereCollider(ref global::UnityEngine.ClothSphereColliderPair self, global::UnityEngine.SphereCollider a);
-
-        /// <summary>Hooking delegate type for the <see cref="global::UnityEngine.ClothSphereColliderPair"/> constructor taking one <see cref="global::UnityEngine.SphereCollider"/>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_SphereCollider(orig_ctor_SphereCollider orig, ref global::UnityEngine.ClothSphereColliderPair self, global::UnityEngine.SphereCollider a);
+    public static partial class ClothSphereColliderPair {
 
         /// <summary>Add an On-style hook for the <see cref="global::UnityEngine.ClothSphereColliderPair"/> constructor taking one <see cref="global::UnityEngine.SphereCollider"/>.</summary>
         public static event hook_ctor_SphereCollider ctor_SphereCollider {
@@ -36,14 +29,6 @@ namespace On.UnityEngine {
                 HookEndpointManager.Remove<hook_ctor_SphereCollider>(typeof(global::UnityEngine.ClothSphereColliderPair).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.SphereCollider) }, null), value);
             }
         }
-
-        /// <summary>Orig delegate type for the <see cref="global::UnityEngine.ClothSphereColliderPair"/> constructor taking two <see cref="global::UnityEngine.SphereCollider"/> values.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_SphereCollider_SphereCollider(ref global::UnityEngine.ClothSphereColliderPair self, global::UnityEngine.SphereCollider a, global::UnityEngine.SphereCollider b);
-
-        /// <summary>Hooking delegate type for the <see cref="global::UnityEngine.ClothSphereColliderPair"/> constructor taking two <see cref="global::UnityEngine.SphereCollider"/> values.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_SphereCollider_SphereCollider(orig_ctor_SphereCollider_SphereCollider orig, ref global::UnityEngine.ClothSphereColliderPair self, global::UnityEngine.SphereCollider a, global::UnityEngine.SphereCollider b);
 
         /// <summary>Add an On-style hook for the <see cref="global::UnityEngine.ClothSphereColliderPair"/> constructor taking two <see cref="global::UnityEngine.SphereCollider"/> values.</summary>
         public static event hook_ctor_SphereCollider_SphereCollider ctor_SphereCollider_SphereCollider {

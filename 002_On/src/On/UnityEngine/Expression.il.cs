@@ -6,7 +6,7 @@ namespace On.UnityEngine
         /// Hook points on the engine's nested Expression class: its string constructor and its
         /// Equals, GetHashCode and ToString overrides.
         /// </summary>
-        public static class Expression
+        public static partial class Expression
         {
             /// <summary>
             /// Instance binding means only instance constructors are matched. The single string
@@ -73,46 +73,6 @@ namespace On.UnityEngine
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.ExpressionEvaluator.Expression.hook_ToString>((global::System.Reflection.MethodBase) typeof(global::UnityEngine.ExpressionEvaluator.Expression).GetMethod("ToString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
                 }
             }
-
-            /// <summary>
-            /// self is typed object, not the engine type, so a hook reaches the instance only
-            /// through object members or reflection.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(object self, string expression);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, object self, string expression);
-
-            /// <summary>
-            /// The returned bool is the final result seen by the caller, whether or not orig was
-            /// called.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Equals(object self, object obj);
-            /// <summary>
-            /// Equals and GetHashCode hooks must agree. Objects that compare equal have to return
-            /// equal hashes, or dictionaries and sets keyed by Expression lose entries.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Equals(orig_Equals orig, object self, object obj);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_GetHashCode(object self);
-            /// <summary>
-            /// A hook that changes the hash of a live instance breaks any hashed collection already
-            /// holding it.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_GetHashCode(orig_GetHashCode orig, object self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string orig_ToString(object self);
-            /// <summary>
-            /// Whatever string the hook returns replaces the original text, including when orig is
-            /// skipped.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string hook_ToString(orig_ToString orig, object self);
         }
     }
 }

@@ -32,29 +32,6 @@ namespace On.UnityEngine
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.ExpressionEvaluator.hook_ctor>((global::System.Reflection.MethodBase) typeof(global::UnityEngine.ExpressionEvaluator).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
         }
-
-        /// <summary>
-        /// A static method, so the delegates have no self parameter, only the state.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetRandomState(uint state);
-        /// <summary>
-        /// A hook that returns without calling orig means this call does not touch the random state
-        /// at all. A hook may also pass a different state to orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetRandomState(orig_SetRandomState orig, uint state);
-
-        /// <summary>
-        /// Unlike the nested types, self here is typed as the engine class itself.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.ExpressionEvaluator self);
-        /// <summary>
-        /// Skipping orig skips the constructor body for that instance.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.ExpressionEvaluator self);
     }
 }
 namespace IL.UnityEngine

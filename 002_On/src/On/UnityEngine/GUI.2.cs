@@ -10,15 +10,6 @@ namespace On.UnityEngine {
     /// UnityEngine.GUI On hooks.
     /// </summary>
     public static partial class GUI {
-        // DrawTexture
-        public delegate void orig_DrawTexture_Rect_Texture_ScaleMode_bool_float_Color_Vector4_Vector4(global::UnityEngine.Rect position, global::UnityEngine.Texture image, ScaleMode scaleMode, bool alphaBlend, float imageAspect, global::UnityEngine.Color color, global::UnityEngine.Vector4 borderWidths, global::UnityEngine.Vector4 borderRadiuses);
-
-        /// <summary>
-        /// After orig, the delegate parameters must line up with the engine method in order and
-        /// type. borderWidths and borderRadiuses are both Vector4, so swapping them would still
-        /// pass the lookup but hand each value over under the other's name.
-        /// </summary>
-        public delegate void hook_DrawTexture_Rect_Texture_ScaleMode_bool_float_Color_Vector4_Vector4(orig_DrawTexture_Rect_Texture_ScaleMode_bool_float_Color_Vector4_Vector4 orig, global::UnityEngine.Rect position, global::UnityEngine.Texture image, ScaleMode scaleMode, bool alphaBlend, float imageAspect, global::UnityEngine.Color color, global::UnityEngine.Vector4 borderWidths, global::UnityEngine.Vector4 borderRadiuses);
 
         /// <summary>
         /// Each event ties one engine overload to one detour: adding a handler attaches it, and
@@ -60,19 +51,6 @@ namespace On.UnityEngine {
             }
         }
 
-        /// <summary>
-        /// Calling orig runs the rest of the hook chain down to the engine method, with whatever
-        /// arguments the handler passes. These need not be the ones it received.
-        /// </summary>
-        public delegate void orig_DrawTexture_Rect_Texture_ScaleMode_bool_float_Color_Vector4_Vector4_bool(global::UnityEngine.Rect position, global::UnityEngine.Texture image, ScaleMode scaleMode, bool alphaBlend, float imageAspect, global::UnityEngine.Color color, global::UnityEngine.Vector4 borderWidths, global::UnityEngine.Vector4 borderRadiuses, bool drawUTest);
-
-        /// <summary>
-        /// This overload differs from the one above only by the trailing bool. The lookup below
-        /// needs that extra typeof(bool) to pick it; without it, the eight-parameter overload would
-        /// be hooked instead.
-        /// </summary>
-        public delegate void hook_DrawTexture_Rect_Texture_ScaleMode_bool_float_Color_Vector4_Vector4_bool(orig_DrawTexture_Rect_Texture_ScaleMode_bool_float_Color_Vector4_Vector4_bool orig, global::UnityEngine.Rect position, global::UnityEngine.Texture image, ScaleMode scaleMode, bool alphaBlend, float imageAspect, global::UnityEngine.Color color, global::UnityEngine.Vector4 borderWidths, global::UnityEngine.Vector4 borderRadiuses, bool drawUTest);
-
         public static event hook_DrawTexture_Rect_Texture_ScaleMode_bool_float_Color_Vector4_Vector4_bool DrawTexture_Rect_Texture_ScaleMode_bool_float_Color_Vector4_Vector4_bool {
             add {
                 // The trailing typeof(bool) is what keeps this lookup from resolving to the
@@ -105,19 +83,6 @@ namespace On.UnityEngine {
                     }, null), value);
             }
         }
-
-        /// <summary>
-        /// orig for the four-colour overload. Skipping it leaves that draw call undone for this
-        /// invocation.
-        /// </summary>
-        public delegate void orig_DrawTexture_Rect_Texture_ScaleMode_bool_float_Color_Color_Color_Color_Vector4_Vector4(global::UnityEngine.Rect position, global::UnityEngine.Texture image, ScaleMode scaleMode, bool alphaBlend, float imageAspect, global::UnityEngine.Color color0, global::UnityEngine.Color color1, global::UnityEngine.Color color2, global::UnityEngine.Color color3, global::UnityEngine.Vector4 borderWidths, global::UnityEngine.Vector4 borderRadiuses);
-
-        /// <summary>
-        /// Four separate Color values come before the two Vector4 values here. The lookup below
-        /// lists four typeof(Color) entries in the same place, so changing their count or position
-        /// changes which overload, if any, is matched.
-        /// </summary>
-        public delegate void hook_DrawTexture_Rect_Texture_ScaleMode_bool_float_Color_Color_Color_Color_Vector4_Vector4(orig_DrawTexture_Rect_Texture_ScaleMode_bool_float_Color_Color_Color_Color_Vector4_Vector4 orig, global::UnityEngine.Rect position, global::UnityEngine.Texture image, ScaleMode scaleMode, bool alphaBlend, float imageAspect, global::UnityEngine.Color color0, global::UnityEngine.Color color1, global::UnityEngine.Color color2, global::UnityEngine.Color color3, global::UnityEngine.Vector4 borderWidths, global::UnityEngine.Vector4 borderRadiuses);
 
         public static event hook_DrawTexture_Rect_Texture_ScaleMode_bool_float_Color_Color_Color_Color_Vector4_Vector4 DrawTexture_Rect_Texture_ScaleMode_bool_float_Color_Color_Color_Color_Vector4_Vector4 {
             add {
@@ -156,14 +121,6 @@ namespace On.UnityEngine {
             }
         }
 
-        public delegate void orig_DrawTexture_Rect_Texture_ScaleMode_bool_float_Color_Color_Color_Color_Vector4_Vector4_bool(global::UnityEngine.Rect position, global::UnityEngine.Texture image, ScaleMode scaleMode, bool alphaBlend, float imageAspect, global::UnityEngine.Color color0, global::UnityEngine.Color color1, global::UnityEngine.Color color2, global::UnityEngine.Color color3, global::UnityEngine.Vector4 borderWidths, global::UnityEngine.Vector4 borderRadiuses, bool drawUTest);
-
-        /// <summary>
-        /// This matches the four-colour overload above plus the trailing bool. Keep both accessor
-        /// lists in step with the delegate's twelve parameters.
-        /// </summary>
-        public delegate void hook_DrawTexture_Rect_Texture_ScaleMode_bool_float_Color_Color_Color_Color_Vector4_Vector4_bool(orig_DrawTexture_Rect_Texture_ScaleMode_bool_float_Color_Color_Color_Color_Vector4_Vector4_bool orig, global::UnityEngine.Rect position, global::UnityEngine.Texture image, ScaleMode scaleMode, bool alphaBlend, float imageAspect, global::UnityEngine.Color color0, global::UnityEngine.Color color1, global::UnityEngine.Color color2, global::UnityEngine.Color color3, global::UnityEngine.Vector4 borderWidths, global::UnityEngine.Vector4 borderRadiuses, bool drawUTest);
-
         public static event hook_DrawTexture_Rect_Texture_ScaleMode_bool_float_Color_Color_Color_Color_Vector4_Vector4_bool DrawTexture_Rect_Texture_ScaleMode_bool_float_Color_Color_Color_Color_Vector4_Vector4_bool {
             add {
                 HookEndpointManager.Add<hook_DrawTexture_Rect_Texture_ScaleMode_bool_float_Color_Color_Color_Color_Vector4_Vector4_bool>(typeof(global::UnityEngine.GUI).GetMethod("DrawTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
@@ -201,15 +158,6 @@ namespace On.UnityEngine {
             }
         }
 
-        public delegate void orig_CalculateScaledTextureRects(global::UnityEngine.Rect position, ScaleMode scaleMode, float imageAspect, ref global::UnityEngine.Rect outScreenRect, ref global::UnityEngine.Rect outSourceRect);
-
-        /// <summary>
-        /// The handler gets outScreenRect and outSourceRect by ref. It can let orig fill them and
-        /// then adjust them, or set them itself without calling orig. Whatever they hold when the
-        /// handler returns is what the caller of the engine method sees.
-        /// </summary>
-        public delegate void hook_CalculateScaledTextureRects(orig_CalculateScaledTextureRects orig, global::UnityEngine.Rect position, ScaleMode scaleMode, float imageAspect, ref global::UnityEngine.Rect outScreenRect, ref global::UnityEngine.Rect outSourceRect);
-
         /// <summary>
         /// CalculateScaledTextureRects is hooked on its own, separate from the DrawTexture events.
         /// It is looked up by name with the same binding flags, so a non-public method of that name
@@ -242,14 +190,6 @@ namespace On.UnityEngine {
             }
         }
 
-        public delegate void orig_DrawTextureWithTexCoords_Rect_Texture_Rect(global::UnityEngine.Rect position, global::UnityEngine.Texture image, global::UnityEngine.Rect texCoords);
-
-        /// <summary>
-        /// texCoords reaches the engine only through orig. A handler that passes a different Rect
-        /// changes which part of the image is drawn, without the caller seeing the change.
-        /// </summary>
-        public delegate void hook_DrawTextureWithTexCoords_Rect_Texture_Rect(orig_DrawTextureWithTexCoords_Rect_Texture_Rect orig, global::UnityEngine.Rect position, global::UnityEngine.Texture image, global::UnityEngine.Rect texCoords);
-
         public static event hook_DrawTextureWithTexCoords_Rect_Texture_Rect DrawTextureWithTexCoords_Rect_Texture_Rect {
             add {
                 HookEndpointManager.Add<hook_DrawTextureWithTexCoords_Rect_Texture_Rect>(typeof(global::UnityEngine.GUI).GetMethod("DrawTextureWithTexCoords", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
@@ -266,14 +206,6 @@ namespace On.UnityEngine {
                     }, null), value);
             }
         }
-
-        public delegate void orig_DrawTextureWithTexCoords_Rect_Texture_Rect_bool(global::UnityEngine.Rect position, global::UnityEngine.Texture image, global::UnityEngine.Rect texCoords, bool alphaBlend);
-
-        /// <summary>
-        /// This differs from the three-parameter overload only by alphaBlend. The trailing
-        /// typeof(bool) in the lookup is what separates the two.
-        /// </summary>
-        public delegate void hook_DrawTextureWithTexCoords_Rect_Texture_Rect_bool(orig_DrawTextureWithTexCoords_Rect_Texture_Rect_bool orig, global::UnityEngine.Rect position, global::UnityEngine.Texture image, global::UnityEngine.Rect texCoords, bool alphaBlend);
 
         public static event hook_DrawTextureWithTexCoords_Rect_Texture_Rect_bool DrawTextureWithTexCoords_Rect_Texture_Rect_bool {
             add {
@@ -296,14 +228,6 @@ namespace On.UnityEngine {
                     }, null), value);
             }
         }
-
-        public delegate void orig_Box_Rect_string(global::UnityEngine.Rect position, string text);
-
-        /// <summary>
-        /// Box returns nothing, so a handler that does not call orig simply suppresses the box for
-        /// that call.
-        /// </summary>
-        public delegate void hook_Box_Rect_string(orig_Box_Rect_string orig, global::UnityEngine.Rect position, string text);
 
         /// <summary>
         /// Box overloads differ only by parameter types. String, Texture and GUIContent each need
@@ -335,10 +259,6 @@ namespace On.UnityEngine {
             }
         }
 
-        public delegate void orig_Box_Rect_Texture(global::UnityEngine.Rect position, global::UnityEngine.Texture image);
-
-        public delegate void hook_Box_Rect_Texture(orig_Box_Rect_Texture orig, global::UnityEngine.Rect position, global::UnityEngine.Texture image);
-
         public static event hook_Box_Rect_Texture Box_Rect_Texture {
             add {
                 HookEndpointManager.Add<hook_Box_Rect_Texture>(typeof(global::UnityEngine.GUI).GetMethod("Box", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
@@ -354,10 +274,6 @@ namespace On.UnityEngine {
             }
         }
 
-        public delegate void orig_Box_Rect_GUIContent(global::UnityEngine.Rect position, global::UnityEngine.GUIContent content);
-
-        public delegate void hook_Box_Rect_GUIContent(orig_Box_Rect_GUIContent orig, global::UnityEngine.Rect position, global::UnityEngine.GUIContent content);
-
         public static event hook_Box_Rect_GUIContent Box_Rect_GUIContent {
             add {
                 HookEndpointManager.Add<hook_Box_Rect_GUIContent>(typeof(global::UnityEngine.GUI).GetMethod("Box", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
@@ -372,14 +288,6 @@ namespace On.UnityEngine {
                     }, null), value);
             }
         }
-
-        public delegate void orig_Box_Rect_string_GUIStyle(global::UnityEngine.Rect position, string text, global::UnityEngine.GUIStyle style);
-
-        /// <summary>
-        /// The style argument reaches the engine only if the handler passes it to orig. Passing a
-        /// different style changes how the box is drawn, without touching the caller.
-        /// </summary>
-        public delegate void hook_Box_Rect_string_GUIStyle(orig_Box_Rect_string_GUIStyle orig, global::UnityEngine.Rect position, string text, global::UnityEngine.GUIStyle style);
 
         public static event hook_Box_Rect_string_GUIStyle Box_Rect_string_GUIStyle {
             add {
@@ -400,10 +308,6 @@ namespace On.UnityEngine {
             }
         }
 
-        public delegate void orig_Box_Rect_Texture_GUIStyle(global::UnityEngine.Rect position, global::UnityEngine.Texture image, global::UnityEngine.GUIStyle style);
-
-        public delegate void hook_Box_Rect_Texture_GUIStyle(orig_Box_Rect_Texture_GUIStyle orig, global::UnityEngine.Rect position, global::UnityEngine.Texture image, global::UnityEngine.GUIStyle style);
-
         public static event hook_Box_Rect_Texture_GUIStyle Box_Rect_Texture_GUIStyle {
             add {
                 HookEndpointManager.Add<hook_Box_Rect_Texture_GUIStyle>(typeof(global::UnityEngine.GUI).GetMethod("Box", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
@@ -421,14 +325,6 @@ namespace On.UnityEngine {
             }
         }
 
-        public delegate void orig_Box_Rect_GUIContent_GUIStyle(global::UnityEngine.Rect position, global::UnityEngine.GUIContent content, global::UnityEngine.GUIStyle style);
-
-        /// <summary>
-        /// The GUIContent and GUIStyle are reference objects shared with the caller, so a handler
-        /// that changes them in place also affects the caller's later use of them.
-        /// </summary>
-        public delegate void hook_Box_Rect_GUIContent_GUIStyle(orig_Box_Rect_GUIContent_GUIStyle orig, global::UnityEngine.Rect position, global::UnityEngine.GUIContent content, global::UnityEngine.GUIStyle style);
-
         public static event hook_Box_Rect_GUIContent_GUIStyle Box_Rect_GUIContent_GUIStyle {
             add {
                 HookEndpointManager.Add<hook_Box_Rect_GUIContent_GUIStyle>(typeof(global::UnityEngine.GUI).GetMethod("Box", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
@@ -445,18 +341,6 @@ namespace On.UnityEngine {
                     }, null), value);
             }
         }
-
-        // Button
-
-        public delegate bool orig_Button_Rect_string(global::UnityEngine.Rect position, string text);
-
-        /// <summary>
-        /// Button returns bool, and the handler's return value is what the caller receives as the
-        /// click result. A handler that wraps orig must return orig's value for clicks to keep
-        /// reaching the caller. One that returns without calling orig decides the result on its
-        /// own.
-        /// </summary>
-        public delegate bool hook_Button_Rect_string(orig_Button_Rect_string orig, global::UnityEngine.Rect position, string text);
 
         /// <summary>
         /// Each Button overload is a separate engine method. Hooking this one does not intercept
@@ -477,14 +361,6 @@ namespace On.UnityEngine {
             }
         }
 
-        public delegate bool orig_Button_Rect_Texture(global::UnityEngine.Rect position, global::UnityEngine.Texture image);
-
-        /// <summary>
-        /// Same rule as the string overload: the bool the handler returns replaces the engine's
-        /// click result.
-        /// </summary>
-        public delegate bool hook_Button_Rect_Texture(orig_Button_Rect_Texture orig, global::UnityEngine.Rect position, global::UnityEngine.Texture image);
-
         public static event hook_Button_Rect_Texture Button_Rect_Texture {
             add {
                 HookEndpointManager.Add<hook_Button_Rect_Texture>(typeof(global::UnityEngine.GUI).GetMethod("Button", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
@@ -500,10 +376,6 @@ namespace On.UnityEngine {
             }
         }
 
-        public delegate bool orig_Button_Rect_GUIContent(global::UnityEngine.Rect position, global::UnityEngine.GUIContent content);
-
-        public delegate bool hook_Button_Rect_GUIContent(orig_Button_Rect_GUIContent orig, global::UnityEngine.Rect position, global::UnityEngine.GUIContent content);
-
         public static event hook_Button_Rect_GUIContent Button_Rect_GUIContent {
             add {
                 HookEndpointManager.Add<hook_Button_Rect_GUIContent>(typeof(global::UnityEngine.GUI).GetMethod("Button", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
@@ -518,10 +390,6 @@ namespace On.UnityEngine {
                     }, null), value);
             }
         }
-
-        public delegate bool orig_Button_Rect_string_GUIStyle(global::UnityEngine.Rect position, string text, global::UnityEngine.GUIStyle style);
-
-        public delegate bool hook_Button_Rect_string_GUIStyle(orig_Button_Rect_string_GUIStyle orig, global::UnityEngine.Rect position, string text, global::UnityEngine.GUIStyle style);
 
         /// <summary>
         /// Adds the GUIStyle as a third parameter. The lookup list below has to keep string second
@@ -544,10 +412,6 @@ namespace On.UnityEngine {
             }
         }
 
-        public delegate bool orig_Button_Rect_Texture_GUIStyle(global::UnityEngine.Rect position, global::UnityEngine.Texture image, global::UnityEngine.GUIStyle style);
-
-        public delegate bool hook_Button_Rect_Texture_GUIStyle(orig_Button_Rect_Texture_GUIStyle orig, global::UnityEngine.Rect position, global::UnityEngine.Texture image, global::UnityEngine.GUIStyle style);
-
         public static event hook_Button_Rect_Texture_GUIStyle Button_Rect_Texture_GUIStyle {
             add {
                 HookEndpointManager.Add<hook_Button_Rect_Texture_GUIStyle>(typeof(global::UnityEngine.GUI).GetMethod("Button", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
@@ -565,14 +429,6 @@ namespace On.UnityEngine {
             }
         }
 
-        public delegate bool orig_Button_Rect_GUIContent_GUIStyle(global::UnityEngine.Rect position, global::UnityEngine.GUIContent content, global::UnityEngine.GUIStyle style);
-
-        /// <summary>
-        /// A handler that calls orig with a different style changes the look of the button but not
-        /// the click result, which still comes from orig.
-        /// </summary>
-        public delegate bool hook_Button_Rect_GUIContent_GUIStyle(orig_Button_Rect_GUIContent_GUIStyle orig, global::UnityEngine.Rect position, global::UnityEngine.GUIContent content, global::UnityEngine.GUIStyle style);
-
         public static event hook_Button_Rect_GUIContent_GUIStyle Button_Rect_GUIContent_GUIStyle {
             add {
                 HookEndpointManager.Add<hook_Button_Rect_GUIContent_GUIStyle>(typeof(global::UnityEngine.GUI).GetMethod("Button", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
@@ -589,15 +445,6 @@ namespace On.UnityEngine {
                     }, null), value);
             }
         }
-
-        public delegate bool orig_Button_Rect_int_GUIContent_GUIStyle(global::UnityEngine.Rect position, int id, global::UnityEngine.GUIContent content, global::UnityEngine.GUIStyle style);
-
-        /// <summary>
-        /// Unlike the other Button hooks, this one carries an int id between position and content.
-        /// The lookup lists typeof(int) in the same place, and moving it elsewhere stops matching
-        /// this overload.
-        /// </summary>
-        public delegate bool hook_Button_Rect_int_GUIContent_GUIStyle(orig_Button_Rect_int_GUIContent_GUIStyle orig, global::UnityEngine.Rect position, int id, global::UnityEngine.GUIContent content, global::UnityEngine.GUIStyle style);
 
         public static event hook_Button_Rect_int_GUIContent_GUIStyle Button_Rect_int_GUIContent_GUIStyle {
             add {
@@ -622,15 +469,6 @@ namespace On.UnityEngine {
             }
         }
 
-        public delegate bool orig_RepeatButton_Rect_string(global::UnityEngine.Rect position, string text);
-
-        /// <summary>
-        /// RepeatButton hooks have the same shape as the Button hooks above. The handler's bool
-        /// return is what the caller receives, so one that skips orig decides the result on its
-        /// own.
-        /// </summary>
-        public delegate bool hook_RepeatButton_Rect_string(orig_RepeatButton_Rect_string orig, global::UnityEngine.Rect position, string text);
-
         /// <summary>
         /// Hooking RepeatButton is separate from hooking Button. A handler on one does not see
         /// calls made to the other.
@@ -650,10 +488,6 @@ namespace On.UnityEngine {
             }
         }
 
-        public delegate bool orig_RepeatButton_Rect_Texture(global::UnityEngine.Rect position, global::UnityEngine.Texture image);
-
-        public delegate bool hook_RepeatButton_Rect_Texture(orig_RepeatButton_Rect_Texture orig, global::UnityEngine.Rect position, global::UnityEngine.Texture image);
-
         public static event hook_RepeatButton_Rect_Texture RepeatButton_Rect_Texture {
             add {
                 // Two entries, Rect and Texture. Keep them identical to the remove list below so
@@ -670,10 +504,6 @@ namespace On.UnityEngine {
                     }, null), value);
             }
         }
-
-        public delegate bool orig_RepeatButton_Rect_GUIContent(global::UnityEngine.Rect position, global::UnityEngine.GUIContent content);
-
-        public delegate bool hook_RepeatButton_Rect_GUIContent(orig_RepeatButton_Rect_GUIContent orig, global::UnityEngine.Rect position, global::UnityEngine.GUIContent content);
 
         public static event hook_RepeatButton_Rect_GUIContent RepeatButton_Rect_GUIContent {
             add {

@@ -17,7 +17,7 @@ using MD = global::MonoMod.Cil;
 /// EditorBrowsable Never only hides these types from editor completion and has no effect at run
 /// time.
 /// </summary>
-public static class GUI {
+public static partial class GUI {
     /// <summary>
     /// Calls with a parameterless orig_ and a matching hook_ follow one rule. A wrapper that never
     /// invokes orig skips the original call entirely, and a wrapper that invokes it twice runs it
@@ -36,7 +36,7 @@ public static class GUI {
     /// the caller sees that new value after orig returns. The value must be unboxed to the concrete
     /// scope type before its fields can be read.
     /// </summary>
-    public static class BackgroundColorScope {
+    public static partial class BackgroundColorScope {
         /// <summary>
         /// A Dispose hook that skips orig leaves in place whatever state this scope would have
         /// restored on disposal.
@@ -66,7 +66,7 @@ public static class GUI {
     /// In this class self is passed by reference value, not by ref. Unlike the colour scopes, a
     /// hook cannot swap the instance the caller holds.
     /// </summary>
-    public static class ClipScope {
+    public static partial class ClipScope {
         /// <summary>
         /// The CloseScope wrapper decides whether the clip opened by the matching constructor is
         /// closed. Skipping orig here while the constructor's orig ran leaves that clip open.
@@ -204,7 +204,7 @@ public static class GUI {
     /// Same layout and ref-self rule as BackgroundColorScope. The two classes are separate hook
     /// targets, and hooking one does not affect the other.
     /// </summary>
-    public static class ColorScope {
+    public static partial class ColorScope {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Dispose(ref global::System.ValueType self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -394,7 +394,7 @@ public static class GUI {
     /// self is a reference value here, as in ClipScope. Every constructor overload has its own
     /// pair, and CloseScope is hooked separately from all of them.
     /// </summary>
-    public static class GroupScope {
+    public static partial class GroupScope {
         /// <summary>
         /// Skipping orig in CloseScope leaves open the group that the matching constructor's orig
         /// began.
@@ -517,7 +517,7 @@ public static class GUI {
     /// Each ScrollViewScope constructor overload mirrors one BeginScrollView overload and has its
     /// own hook pair. CloseScope is hooked separately.
     /// </summary>
-    public static class ScrollViewScope {
+    public static partial class ScrollViewScope {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CloseScope(global::UnityEngine.GUI.ScrollViewScope self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

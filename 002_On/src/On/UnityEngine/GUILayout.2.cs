@@ -22,20 +22,7 @@ namespace On.UnityEngine {
         /// Hooks for the layouted window type. Its instances reach handlers as object, so a handler
         /// that needs the window's members must cast or use reflection.
         /// </summary>
-        public static class LayoutedWindow {
-            /// <summary>
-            /// Hidden from editor completion so that subscribers see the events rather than these
-            /// delegate types. The types stay public because handler signatures need them.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_DoWindow(object self, int windowID);
-            /// <summary>
-            /// Calling orig runs the original method, or the next handler in the chain. Not calling
-            /// it skips the original body entirely. Passing a different windowID to orig changes
-            /// which window the original sees.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_DoWindow(orig_DoWindow orig, object self, int windowID);
+        public static partial class LayoutedWindow {
             /// <summary>
             /// The string "DoWindow" is resolved only at runtime. A mismatch with the target's name
             /// is not caught by the compiler and makes GetMethod return null.
@@ -53,18 +40,6 @@ typeof(int)}, null), value);
 typeof(int)}, null), value);
                 }
             }
-            /// <summary>
-            /// Parameter order in orig_ctor mirrors the type array in the lookup below: function,
-            /// rect, content, options, style. Reordering either side breaks the match.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(object self, global::UnityEngine.GUI.WindowFunction f, global::UnityEngine.Rect screenRect, global::UnityEngine.GUIContent content, global::UnityEngine.GUILayoutOption[] options, global::UnityEngine.GUIStyle style);
-            /// <summary>
-            /// A constructor hook that returns without calling orig never runs the original
-            /// constructor body, so the instance keeps default field values.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, object self, global::UnityEngine.GUI.WindowFunction f, global::UnityEngine.Rect screenRect, global::UnityEngine.GUIContent content, global::UnityEngine.GUILayoutOption[] options, global::UnityEngine.GUIStyle style);
             public static event hook_ctor ctor {
                 // Each subscription repeats this reflection lookup. It runs once per add, not on
                 // each window construction.
@@ -94,16 +69,7 @@ typeof(global::UnityEngine.GUIStyle)}, null), value);
         /// Hooks for each HorizontalScope constructor overload and for CloseScope. Event names
         /// carry the parameter types so that overloads sharing a name stay distinct.
         /// </summary>
-        public static class HorizontalScope {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor_GUILayoutOptionArray(global::UnityEngine.GUILayout.HorizontalScope self, global::UnityEngine.GUILayoutOption[] options);
-            /// <summary>
-            /// If callers use params syntax with no options, the array arrives empty. If a caller
-            /// passes null explicitly, it arrives as null. Handlers that read options should expect
-            /// both.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor_GUILayoutOptionArray(orig_ctor_GUILayoutOptionArray orig, global::UnityEngine.GUILayout.HorizontalScope self, global::UnityEngine.GUILayoutOption[] options);
+        public static partial class HorizontalScope {
             public static event hook_ctor_GUILayoutOptionArray ctor_GUILayoutOptionArray {
                 add {
                     // With a one-element type array, only the overload whose sole parameter is the
@@ -116,10 +82,6 @@ typeof(global::UnityEngine.GUIStyle)}, null), value);
 }, null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor_GUIStyle_GUILayoutOptionArray(global::UnityEngine.GUILayout.HorizontalScope self, global::UnityEngine.GUIStyle style, global::UnityEngine.GUILayoutOption[] options);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor_GUIStyle_GUILayoutOptionArray(orig_ctor_GUIStyle_GUILayoutOptionArray orig, global::UnityEngine.GUILayout.HorizontalScope self, global::UnityEngine.GUIStyle style, global::UnityEngine.GUILayoutOption[] options);
             /// <summary>
             /// Style comes before options in both the delegate and the lookup. The suffix of the
             /// event name records that order.
@@ -136,10 +98,6 @@ typeof(global::UnityEngine.GUIStyle),
 typeof(global::UnityEngine.GUILayoutOption[])}, null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor_string_GUIStyle_GUILayoutOptionArray(global::UnityEngine.GUILayout.HorizontalScope self, string text, global::UnityEngine.GUIStyle style, global::UnityEngine.GUILayoutOption[] options);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor_string_GUIStyle_GUILayoutOptionArray(orig_ctor_string_GUIStyle_GUILayoutOptionArray orig, global::UnityEngine.GUILayout.HorizontalScope self, string text, global::UnityEngine.GUIStyle style, global::UnityEngine.GUILayoutOption[] options);
             /// <summary>
             /// Text, style, options: three parameters in this order. They match the string overload
             /// and none of the Texture or GUIContent ones.
@@ -158,10 +116,6 @@ typeof(global::UnityEngine.GUIStyle),
 typeof(global::UnityEngine.GUILayoutOption[])}, null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor_Texture_GUIStyle_GUILayoutOptionArray(global::UnityEngine.GUILayout.HorizontalScope self, global::UnityEngine.Texture image, global::UnityEngine.GUIStyle style, global::UnityEngine.GUILayoutOption[] options);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor_Texture_GUIStyle_GUILayoutOptionArray(orig_ctor_Texture_GUIStyle_GUILayoutOptionArray orig, global::UnityEngine.GUILayout.HorizontalScope self, global::UnityEngine.Texture image, global::UnityEngine.GUIStyle style, global::UnityEngine.GUILayoutOption[] options);
             /// <summary>
             /// This overload differs from the string and GUIContent ones only in its first
             /// parameter type, so that entry alone picks it.
@@ -180,10 +134,6 @@ typeof(global::UnityEngine.GUIStyle),
 typeof(global::UnityEngine.GUILayoutOption[])}, null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor_GUIContent_GUIStyle_GUILayoutOptionArray(global::UnityEngine.GUILayout.HorizontalScope self, global::UnityEngine.GUIContent content, global::UnityEngine.GUIStyle style, global::UnityEngine.GUILayoutOption[] options);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor_GUIContent_GUIStyle_GUILayoutOptionArray(orig_ctor_GUIContent_GUIStyle_GUILayoutOptionArray orig, global::UnityEngine.GUILayout.HorizontalScope self, global::UnityEngine.GUIContent content, global::UnityEngine.GUIStyle style, global::UnityEngine.GUILayoutOption[] options);
             public static event hook_ctor_GUIContent_GUIStyle_GUILayoutOptionArray ctor_GUIContent_GUIStyle_GUILayoutOptionArray {
                 add {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_GUIContent_GUIStyle_GUILayoutOptionArray>(typeof(global::UnityEngine.GUILayout.HorizontalScope).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
@@ -198,15 +148,6 @@ typeof(global::UnityEngine.GUIStyle),
 typeof(global::UnityEngine.GUILayoutOption[])}, null), value);
                 }
             }
-            /// <summary>
-            /// CloseScope ends the group that the constructor began. A handler that skips orig
-            /// leaves the horizontal group open, so later layout calls nest inside it and begin and
-            /// end calls no longer pair up.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_CloseScope(global::UnityEngine.GUILayout.HorizontalScope self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_CloseScope(orig_CloseScope orig, global::UnityEngine.GUILayout.HorizontalScope self);
             public static event hook_CloseScope CloseScope {
                 add {
                     // The empty type array picks only the CloseScope that takes no arguments.
@@ -223,11 +164,7 @@ typeof(global::UnityEngine.GUILayoutOption[])}, null), value);
         /// Mirrors HorizontalScope with the same overload set, resolved against VerticalScope. A
         /// handler added to one never fires for the other.
         /// </summary>
-        public static class VerticalScope {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor_GUILayoutOptionArray(global::UnityEngine.GUILayout.VerticalScope self, global::UnityEngine.GUILayoutOption[] options);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor_GUILayoutOptionArray(orig_ctor_GUILayoutOptionArray orig, global::UnityEngine.GUILayout.VerticalScope self, global::UnityEngine.GUILayoutOption[] options);
+        public static partial class VerticalScope {
             public static event hook_ctor_GUILayoutOptionArray ctor_GUILayoutOptionArray {
                 add {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_GUILayoutOptionArray>(typeof(global::UnityEngine.GUILayout.VerticalScope).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1]{typeof(global::UnityEngine.GUILayoutOption[])
@@ -238,10 +175,6 @@ typeof(global::UnityEngine.GUILayoutOption[])}, null), value);
 }, null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor_GUIStyle_GUILayoutOptionArray(global::UnityEngine.GUILayout.VerticalScope self, global::UnityEngine.GUIStyle style, global::UnityEngine.GUILayoutOption[] options);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor_GUIStyle_GUILayoutOptionArray(orig_ctor_GUIStyle_GUILayoutOptionArray orig, global::UnityEngine.GUILayout.VerticalScope self, global::UnityEngine.GUIStyle style, global::UnityEngine.GUILayoutOption[] options);
             public static event hook_ctor_GUIStyle_GUILayoutOptionArray ctor_GUIStyle_GUILayoutOptionArray {
                 add {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_GUIStyle_GUILayoutOptionArray>(typeof(global::UnityEngine.GUILayout.VerticalScope).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
@@ -254,10 +187,6 @@ typeof(global::UnityEngine.GUIStyle),
 typeof(global::UnityEngine.GUILayoutOption[])}, null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor_string_GUIStyle_GUILayoutOptionArray(global::UnityEngine.GUILayout.VerticalScope self, string text, global::UnityEngine.GUIStyle style, global::UnityEngine.GUILayoutOption[] options);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor_string_GUIStyle_GUILayoutOptionArray(orig_ctor_string_GUIStyle_GUILayoutOptionArray orig, global::UnityEngine.GUILayout.VerticalScope self, string text, global::UnityEngine.GUIStyle style, global::UnityEngine.GUILayoutOption[] options);
             public static event hook_ctor_string_GUIStyle_GUILayoutOptionArray ctor_string_GUIStyle_GUILayoutOptionArray {
                 add {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_string_GUIStyle_GUILayoutOptionArray>(typeof(global::UnityEngine.GUILayout.VerticalScope).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
@@ -272,10 +201,6 @@ typeof(global::UnityEngine.GUIStyle),
 typeof(global::UnityEngine.GUILayoutOption[])}, null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor_Texture_GUIStyle_GUILayoutOptionArray(global::UnityEngine.GUILayout.VerticalScope self, global::UnityEngine.Texture image, global::UnityEngine.GUIStyle style, global::UnityEngine.GUILayoutOption[] options);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor_Texture_GUIStyle_GUILayoutOptionArray(orig_ctor_Texture_GUIStyle_GUILayoutOptionArray orig, global::UnityEngine.GUILayout.VerticalScope self, global::UnityEngine.Texture image, global::UnityEngine.GUIStyle style, global::UnityEngine.GUILayoutOption[] options);
             public static event hook_ctor_Texture_GUIStyle_GUILayoutOptionArray ctor_Texture_GUIStyle_GUILayoutOptionArray {
                 add {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Texture_GUIStyle_GUILayoutOptionArray>(typeof(global::UnityEngine.GUILayout.VerticalScope).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
@@ -290,10 +215,6 @@ typeof(global::UnityEngine.GUIStyle),
 typeof(global::UnityEngine.GUILayoutOption[])}, null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor_GUIContent_GUIStyle_GUILayoutOptionArray(global::UnityEngine.GUILayout.VerticalScope self, global::UnityEngine.GUIContent content, global::UnityEngine.GUIStyle style, global::UnityEngine.GUILayoutOption[] options);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor_GUIContent_GUIStyle_GUILayoutOptionArray(orig_ctor_GUIContent_GUIStyle_GUILayoutOptionArray orig, global::UnityEngine.GUILayout.VerticalScope self, global::UnityEngine.GUIContent content, global::UnityEngine.GUIStyle style, global::UnityEngine.GUILayoutOption[] options);
             public static event hook_ctor_GUIContent_GUIStyle_GUILayoutOptionArray ctor_GUIContent_GUIStyle_GUILayoutOptionArray {
                 add {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_GUIContent_GUIStyle_GUILayoutOptionArray>(typeof(global::UnityEngine.GUILayout.VerticalScope).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
@@ -308,14 +229,6 @@ typeof(global::UnityEngine.GUIStyle),
 typeof(global::UnityEngine.GUILayoutOption[])}, null), value);
                 }
             }
-            /// <summary>
-            /// As with the horizontal scope, a handler that skips orig here leaves the vertical
-            /// group open.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_CloseScope(global::UnityEngine.GUILayout.VerticalScope self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_CloseScope(orig_CloseScope orig, global::UnityEngine.GUILayout.VerticalScope self);
             public static event hook_CloseScope CloseScope {
                 add {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CloseScope>(typeof(global::UnityEngine.GUILayout.VerticalScope).GetMethod("CloseScope", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {

@@ -8,7 +8,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 
 namespace On.UnityEngine {
-    public static class GUISettings {
+    public static partial class GUISettings {
         /// <summary>
         /// Subscribing detours the parameterless constructor of UnityEngine.GUISettings. The empty
         /// Type array selects the zero-argument overload, and NonPublic lets the lookup match even
@@ -26,15 +26,5 @@ namespace On.UnityEngine {
                     }, null), value);
             }
         }
-
-        /// <summary>
-        /// A handler has to call orig with self to run the engine's constructor body. Returning
-        /// without calling it skips that body for every new instance while the hook is attached.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.UnityEngine.GUISettings.orig_ctor orig, global::UnityEngine.GUISettings self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.GUISettings self);
     }
 }

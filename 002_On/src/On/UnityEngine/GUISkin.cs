@@ -13,7 +13,7 @@ namespace On.UnityEngine {
     /// repeat the same name, binding flags and parameter types, or the removal looks up a different
     /// method than the one hooked.
     /// </summary>
-    public static class GUISkin {
+    public static partial class GUISkin {
         public static event global::On.UnityEngine.GUISkin.hook_ctor ctor {
             add {
                 HookEndpointManager.Add<global::On.UnityEngine.GUISkin.hook_ctor>(typeof(global::UnityEngine.GUISkin).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
@@ -147,7 +147,7 @@ namespace On.UnityEngine {
         /// are the runtime-provided delegate members. That is why these handlers receive a
         /// MulticastDelegate as self rather than a GUISkin.
         /// </summary>
-        public static class SkinChangedDelegate {
+        public static partial class SkinChangedDelegate {
             public static event global::On.UnityEngine.GUISkin.SkinChangedDelegate.hook_ctor ctor {
                 // A delegate constructor takes the target object and then a native method pointer,
                 // hence object and IntPtr in that order.
@@ -216,98 +216,6 @@ namespace On.UnityEngine {
                         }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(global::On.UnityEngine.GUISkin.SkinChangedDelegate.orig_BeginInvoke orig, MulticastDelegate self, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(global::On.UnityEngine.GUISkin.SkinChangedDelegate.orig_EndInvoke orig, MulticastDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(global::On.UnityEngine.GUISkin.SkinChangedDelegate.orig_Invoke orig, MulticastDelegate self);
-
-            /// <summary>
-            /// A handler should pass object and method on to orig, otherwise the delegate is not
-            /// bound to its target.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.UnityEngine.GUISkin.SkinChangedDelegate.orig_ctor orig, MulticastDelegate self, object @object, IntPtr method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(MulticastDelegate self, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(MulticastDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(MulticastDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(MulticastDelegate self, object @object, IntPtr method);
         }
-
-        /// <summary>
-        /// Every hook_ delegate takes its orig_ counterpart first, then self for instance methods,
-        /// then the original parameters. A handler that never calls orig replaces the engine method
-        /// outright.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Apply(orig_Apply orig, global::UnityEngine.GUISkin self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CleanupRoots(orig_CleanupRoots orig);
-
-        /// <summary>
-        /// Whatever the handler returns is what the caller of FindStyle receives. Returning null or
-        /// another GUIStyle overrides the lookup for every caller while attached.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.GUIStyle hook_FindStyle(orig_FindStyle orig, global::UnityEngine.GUISkin self, string styleName);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::System.Collections.IEnumerator hook_GetEnumerator(orig_GetEnumerator orig, global::UnityEngine.GUISkin self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.GUIStyle hook_GetStyle(orig_GetStyle orig, global::UnityEngine.GUISkin self, string styleName);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_MakeCurrent(orig_MakeCurrent orig, global::UnityEngine.GUISkin self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnable(orig_OnEnable orig, global::UnityEngine.GUISkin self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.GUISkin self);
-
-        /// <summary>
-        /// The orig_ delegates mirror the original signature with self prepended. Calling one
-        /// continues into the next hook or the engine method.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Apply(global::UnityEngine.GUISkin self);
-
-        /// <summary>
-        /// No self parameter, because CleanupRoots is static.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CleanupRoots();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.GUIStyle orig_FindStyle(global::UnityEngine.GUISkin self, string styleName);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::System.Collections.IEnumerator orig_GetEnumerator(global::UnityEngine.GUISkin self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.GUIStyle orig_GetStyle(global::UnityEngine.GUISkin self, string styleName);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_MakeCurrent(global::UnityEngine.GUISkin self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnable(global::UnityEngine.GUISkin self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.GUISkin self);
     }
 }

@@ -5,7 +5,7 @@ namespace On.UnityEngine {
     /// replacement can call through to the engine code or skip it. Both signatures must match the
     /// target exactly, parameter for parameter, or the detour cannot be bound.
     /// </summary>
-    public static class GridLayout {
+    public static partial class GridLayout {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::UnityEngine.Vector3 orig_CellToLocal(global::UnityEngine.GridLayout self, global::UnityEngine.Vector3Int cellPosition);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -74,7 +74,7 @@ namespace On.UnityEngine {
     /// Only the constructor can be hooked here. The index argument is passed on to orig unchanged
     /// unless the hook replaces it.
     /// </summary>
-    public static class Gyroscope {
+    public static partial class Gyroscope {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.Gyroscope self, int index);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -86,7 +86,7 @@ namespace On.UnityEngine {
     /// Instances are built through two constructor overloads, ctor and ctor_int, and each has its
     /// own delegate pair. Hooking one does not cover construction through the other.
     /// </summary>
-    public static class HDROutputSettings {
+    public static partial class HDROutputSettings {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_RequestHDRModeChange(global::UnityEngine.HDROutputSettings self, bool enabled);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -116,7 +116,7 @@ namespace On.UnityEngine {
     /// self through that ref changes the caller's value, and the Append methods depend on this
     /// because they update the hash in place.
     /// </summary>
-    public static class Hash128 {
+    public static partial class Hash128 {
         /// <summary>
         /// Append_float and Append_int are overloads of one method, so the parameter type is added
         /// to the name to keep the delegate names apart.
@@ -219,7 +219,7 @@ namespace On.UnityEngine {
     /// Both overloads write their result through pointer outputs rather than returning it, so a
     /// hook that skips orig has to fill those outputs itself.
     /// </summary>
-    public static class HashUnsafeUtilities {
+    public static partial class HashUnsafeUtilities {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe delegate void orig_ComputeHash128_ptrVoid_ulong_ptrHash128(void* data, ulong dataSize, global::UnityEngine.Hash128* hash);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -239,7 +239,7 @@ namespace On.UnityEngine {
     /// Every method in this class is static and passes its hash by ref, so a hook sees and can
     /// replace the hash value the caller will end up with.
     /// </summary>
-    public static class HashUtilities {
+    public static partial class HashUtilities {
         /// <summary>
         /// Both parameters are passed by ref. The hook gets the caller's own inHash and outHash,
         /// not copies of them.
@@ -282,7 +282,7 @@ namespace On.UnityEngine {
     /// There are two constructor overloads, so the string argument types are added to the names to
     /// tell the one-string form from the two-string form.
     /// </summary>
-    public static class HelpURLAttribute {
+    public static partial class HelpURLAttribute {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor_string(global::UnityEngine.HelpURLAttribute self, string url);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -292,19 +292,19 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor_string_string(orig_ctor_string_string orig, global::UnityEngine.HelpURLAttribute self, string defaultURL, string dispatchingFieldName);
     }
-    public static class HideInCallstackAttribute {
+    public static partial class HideInCallstackAttribute {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.HideInCallstackAttribute self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.HideInCallstackAttribute self);
     }
-    public static class HideInInspector {
+    public static partial class HideInInspector {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.HideInInspector self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.HideInInspector self);
     }
-    public static class HingeJoint {
+    public static partial class HingeJoint {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.HingeJoint self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -330,7 +330,7 @@ namespace On.UnityEngine {
     /// LogStartupTiming is static and only receives a tag string, so its delegates carry no
     /// instance.
     /// </summary>
-    public static class HmiPlatform {
+    public static partial class HmiPlatform {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_LogStartupTiming(string tag);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -344,7 +344,7 @@ namespace On.UnityEngine {
     /// HumanPose is a struct, so Init takes self by ref, and whatever the hook does to it is what
     /// the caller ends up with.
     /// </summary>
-    public static class HumanPose {
+    public static partial class HumanPose {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Init(ref global::UnityEngine.HumanPose self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -225,13 +225,13 @@ namespace On.UnityEngine {
     /// Classes with a single constructor also get no suffix beyond ctor, since there is no overload
     /// to tell apart.
     /// </summary>
-    public static class WaitForEndOfFrame {
+    public static partial class WaitForEndOfFrame {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::UnityEngine.WaitForEndOfFrame self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.WaitForEndOfFrame self);
 
     }
 
-    public static class WaitForFixedUpdate {
+    public static partial class WaitForFixedUpdate {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::UnityEngine.WaitForFixedUpdate self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.WaitForFixedUpdate self);
 
@@ -241,13 +241,13 @@ namespace On.UnityEngine {
     /// The seconds argument reaches the replacement before orig runs, so a hook can pass a
     /// different value to orig than the caller gave.
     /// </summary>
-    public static class WaitForSeconds {
+    public static partial class WaitForSeconds {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::UnityEngine.WaitForSeconds self, float seconds);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.WaitForSeconds self, float seconds);
 
     }
 
-    public static class WaitForSecondsRealtime {
+    public static partial class WaitForSecondsRealtime {
         /// <summary>
         /// Reset is an instance method, so its pair takes self as well; it is hooked separately
         /// from the constructor.
@@ -267,7 +267,7 @@ namespace On.UnityEngine {
     /// <summary>
     /// Func1 in the suffix stands for Func&lt;bool&gt;, the predicate the wait checks.
     /// </summary>
-    public static class WaitUntil {
+    public static partial class WaitUntil {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor_Func1(global::UnityEngine.WaitUntil self, global::System.Func<bool> predicate);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor_Func1(orig_ctor_Func1 orig, global::UnityEngine.WaitUntil self, global::System.Func<bool> predicate);
 
@@ -284,7 +284,7 @@ namespace On.UnityEngine {
     /// WaitWhile mirrors WaitUntil with the same pair of constructor overloads, each hooked
     /// separately.
     /// </summary>
-    public static class WaitWhile {
+    public static partial class WaitWhile {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor_Func1(global::UnityEngine.WaitWhile self, global::System.Func<bool> predicate);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor_Func1(orig_ctor_Func1 orig, global::UnityEngine.WaitWhile self, global::System.Func<bool> predicate);
 

@@ -7,24 +7,7 @@ namespace On.UnityEngine {
     /// A handler gets orig first. Calling orig runs the next hook or the engine method. Skipping it
     /// means neither runs for this call.
     /// </summary>
-    public static unsafe class HashUnsafeUtilities {
-        /// <summary>
-        /// Delegate of On.UnityEngine.HashUnsafeUtilities.ComputeHash128_ptrVoid_ulong_ptrHash128.
-        /// </summary>
-        /// <param name="orig">The original method that was called.</param>
-        /// <param name="data">The data.</param>
-        /// <param name="dataSize">The data size.</param>
-        /// <param name="hash">The hash.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void hook_ComputeHash128_ptrVoid_ulong_ptrHash128(orig_ComputeHash128_ptrVoid_ulong_ptrHash128 orig, void* data, ulong dataSize, global::UnityEngine.Hash128* hash);
-        /// <summary>
-        /// Delegate of UnityEngine.HashUnsafeUtilities.ComputeHash128_ptrVoid_ulong_ptrHash128.
-        /// </summary>
-        /// <param name="data">The data.</param>
-        /// <param name="dataSize">The data size.</param>
-        /// <param name="hash">The hash.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void orig_ComputeHash128_ptrVoid_ulong_ptrHash128(void* data, ulong dataSize, global::UnityEngine.Hash128* hash);
+    public static unsafe partial class HashUnsafeUtilities {
         /// <summary>
         /// Called when UnityEngine.HashUnsafeUtilities.ComputeHash128_ptrVoid_ulong_ptrHash128 is called.
         /// Add or remove hooks with += -=.
@@ -45,25 +28,6 @@ namespace On.UnityEngine {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ComputeHash128_ptrVoid_ulong_ptrHash128>(typeof(global::UnityEngine.HashUnsafeUtilities).GetMethod("ComputeHash128", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(void*), typeof(ulong), typeof(global::UnityEngine.Hash128*) }, null), value);
             }
         }
-        /// <summary>
-        /// Delegate of On.UnityEngine.HashUnsafeUtilities.ComputeHash128_ptrVoid_ulong_ptrUInt64_ptrUInt64.
-        /// </summary>
-        /// <param name="orig">The original method that was called.</param>
-        /// <param name="data">The data.</param>
-        /// <param name="dataSize">The data size.</param>
-        /// <param name="hash1">The hash1.</param>
-        /// <param name="hash2">The hash2.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void hook_ComputeHash128_ptrVoid_ulong_ptrUInt64_ptrUInt64(orig_ComputeHash128_ptrVoid_ulong_ptrUInt64_ptrUInt64 orig, void* data, ulong dataSize, ulong* hash1, ulong* hash2);
-        /// <summary>
-        /// Delegate of UnityEngine.HashUnsafeUtilities.ComputeHash128_ptrVoid_ulong_ptrUInt64_ptrUInt64.
-        /// </summary>
-        /// <param name="data">The data.</param>
-        /// <param name="dataSize">The data size.</param>
-        /// <param name="hash1">The hash1.</param>
-        /// <param name="hash2">The hash2.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void orig_ComputeHash128_ptrVoid_ulong_ptrUInt64_ptrUInt64(void* data, ulong dataSize, ulong* hash1, ulong* hash2);
         /// <summary>
         /// Called when UnityEngine.HashUnsafeUtilities.ComputeHash128_ptrVoid_ulong_ptrUInt64_ptrUInt64 is called.
         /// Add or remove hooks with += -=.

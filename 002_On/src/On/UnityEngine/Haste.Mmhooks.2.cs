@@ -7,7 +7,7 @@ namespace On.UnityEngine
     /// its return value is what the caller sees. Delegate names must stay in step with the hooked
     /// signatures, because a hook_X is paired with its orig_X by name.
     /// </summary>
-    public static class LineRenderer
+    public static partial class LineRenderer
     {
         /// <summary>
         /// EditorBrowsableState.Never hides these delegates from IDE completion lists. It does not
@@ -111,7 +111,7 @@ namespace On.UnityEngine
     /// Hook delegates for LineUtility. None of the orig delegates except orig_ctor take a self
     /// parameter, so they stand for static methods.
     /// </summary>
-    public static class LineUtility
+    public static partial class LineUtility
     {
         /// <summary>
         /// The list parameters are declared as object, so a handler sees them only as object.
@@ -174,7 +174,7 @@ namespace On.UnityEngine
     /// the caller receives, so returning something other than orig's result replaces the lookup for
     /// every caller while the hook is installed.
     /// </summary>
-    public static class LocalizationAsset
+    public static partial class LocalizationAsset
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string orig_GetLocalizedString(global::UnityEngine.LocalizationAsset self, string original);
@@ -204,7 +204,7 @@ namespace On.UnityEngine
     /// they stand for static methods. Their hooks receive only orig and the value arguments, and a
     /// handler cannot tell which LocationService instance, if any, is involved.
     /// </summary>
-    public static class LocationService
+    public static partial class LocationService
     {
         /// <summary>
         /// GetLastHeading is typed as System.ValueType, so the struct comes back boxed. A
@@ -291,7 +291,7 @@ namespace On.UnityEngine
 
 namespace On.UnityEngine
 {
-    public static class Logger
+    public static partial class Logger
     {
         /// <summary>
         /// Hook delegates for Logger. Each Log, LogWarning, LogError, LogException and LogFormat

@@ -6,7 +6,7 @@ namespace On.UnityEngine {
   /// replaces the engine call outright, while a hook that calls it wraps the call. Renaming or
   /// reordering a parameter here breaks every mod compiled against these signatures.
   /// </summary>
-  public static class AndroidJavaObject {
+  public static partial class AndroidJavaObject {
     /// <summary>
     /// EditorBrowsable Never hides these types from IntelliSense only. They stay public and
     /// callable, because mods have to name them to attach hooks.
@@ -240,7 +240,7 @@ namespace On.UnityEngine {
   /// Hook signatures for UnityEngine.AndroidJavaProxy. They follow the same orig_X and hook_X
   /// pairing as the AndroidJavaObject set.
   /// </summary>
-  public static class AndroidJavaProxy {
+  public static partial class AndroidJavaProxy {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_Finalize(global::UnityEngine.AndroidJavaProxy self);
     
@@ -324,7 +324,7 @@ namespace On.UnityEngine {
   /// Hook signatures for the UnityEngine.AndroidJavaRunnable delegate type. The members hooked are
   /// the delegate's own constructor, Invoke, BeginInvoke and EndInvoke.
   /// </summary>
-  public static class AndroidJavaRunnable {
+  public static partial class AndroidJavaRunnable {
     /// <summary>
     /// BeginInvoke and EndInvoke are paired. The IAsyncResult returned here is what EndInvoke
     /// receives, so a hook that replaces one of them has to keep that pairing intact.

@@ -1,6 +1,6 @@
 namespace On.UnityEngine {
     ///<summary>A set of operations on a 3D vector with integer components.</summary>
-    public static class Vector3Int {
+    public static partial class Vector3Int {
         ///<summary>Returns an integer Vector3 from <c>v</c> by rounding up each component to the next integer.</summary>
         [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
         public delegate global::UnityEngine.Vector3Int hook_CeilToInt(Vector3Int.orig_CeilToInt orig, global::UnityEngine.Vector3 v);
@@ -171,7 +171,7 @@ namespace On.UnityEngine {
 }
 namespace On.UnityEngine {
     ///<summary>Representation of 4D vectors and points.</summary>
-    public static class Vector4 {
+    public static partial class Vector4 {
         ///<summary>Returns the distance between a and b.</summary>
         [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
         public delegate float hook_Distance(Vector4.orig_Distance orig, global::UnityEngine.Vector4 a, global::UnityEngine.Vector4 b);

@@ -4,13 +4,8 @@ using System.Reflection;
 using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.UnityEngine {
-    public static class HingeJoint
+    public static partial class HingeJoint
     {
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.HingeJoint self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.HingeJoint self);
         public static event hook_ctor ctor
         {
             // Add places a detour around the parameterless constructor. The IL events instead

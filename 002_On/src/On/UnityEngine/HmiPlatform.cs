@@ -6,20 +6,7 @@ namespace On.UnityEngine {
     /// LogStartupTiming handler may pass a different tag to orig, and the engine method sees only
     /// what orig receives, null included.
     /// </summary>
-    public static class HmiPlatform {
-        /// <summary>
-        /// Delegate of On.UnityEngine.HmiPlatform.LogStartupTiming.
-        /// </summary>
-        /// <param name="orig">The original method that was called.</param>
-        /// <param name="tag">The tag.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LogStartupTiming(orig_LogStartupTiming orig, string tag);
-        /// <summary>
-        /// Delegate of UnityEngine.HmiPlatform.LogStartupTiming.
-        /// </summary>
-        /// <param name="tag">The tag.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LogStartupTiming(string tag);
+    public static partial class HmiPlatform {
         /// <summary>
         /// Called when UnityEngine.HmiPlatform.LogStartupTiming is called.
         /// Add or remove hooks with += -=.
@@ -35,17 +22,6 @@ namespace On.UnityEngine {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogStartupTiming>(typeof(global::UnityEngine.HmiPlatform).GetMethod("LogStartupTiming", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string) }, null), value);
             }
         }
-        /// <summary>
-        /// Delegate of On.UnityEngine.HmiPlatform.ctor.
-        /// </summary>
-        /// <param name="orig">The original method that was called.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.HmiPlatform self);
-        /// <summary>
-        /// Delegate of UnityEngine.HmiPlatform.ctor.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.HmiPlatform self);
         /// <summary>
         /// Called when UnityEngine.HmiPlatform..ctor is called.
         /// Add or remove hooks with += -=.

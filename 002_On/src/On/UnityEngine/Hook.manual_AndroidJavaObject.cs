@@ -10,104 +10,7 @@ namespace On.UnityEngine {
     /// namespace On.UnityEngine, a bare UnityEngine.AndroidJavaObject would bind to this static
     /// class instead.
     /// </summary>
-    public static class AndroidJavaObject {
-        /// <summary>
-        /// Names encode the target's parameter types after the member name. For example,
-        /// ctor_string_StringArray is the constructor taking (string, string[]), and
-        /// Call_IntPtr_ObjectArray is Call taking (nint, object[]). Overloads that share a name are
-        /// told apart only by this suffix.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_StringArray(global::UnityEngine.AndroidJavaObject self, string className, string[] args);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_AndroidJavaObjectArray(global::UnityEngine.AndroidJavaObject self, string className, global::UnityEngine.AndroidJavaObject[] args);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_AndroidJavaClassArray(global::UnityEngine.AndroidJavaObject self, string className, global::UnityEngine.AndroidJavaClass[] args);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_AndroidJavaProxyArray(global::UnityEngine.AndroidJavaObject self, string className, global::UnityEngine.AndroidJavaProxy[] args);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_AndroidJavaRunnableArray(global::UnityEngine.AndroidJavaObject self, string className, global::UnityEngine.AndroidJavaRunnable[] args);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_ObjectArray(global::UnityEngine.AndroidJavaObject self, string className, object[] args);
-        /// <summary>
-        /// nint and IntPtr are the same type. Names keep IntPtr as the type's name while signatures
-        /// use nint.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_IntPtr(global::UnityEngine.AndroidJavaObject self, nint jobject);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_IntPtr_IntPtr_ObjectArray(global::UnityEngine.AndroidJavaObject self, nint clazz, nint constructorID, object[] args);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::UnityEngine.AndroidJavaObject self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Call_string_ObjectArray(global::UnityEngine.AndroidJavaObject self, string methodName, object[] args);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Call_IntPtr_ObjectArray(global::UnityEngine.AndroidJavaObject self, nint methodID, object[] args);
-        /// <summary>
-        /// CallStatic here is resolved as an instance member, so the instance is passed first like
-        /// the other instance targets.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CallStatic_string_ObjectArray(global::UnityEngine.AndroidJavaObject self, string methodName, object[] args);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CallStatic_IntPtr_ObjectArray(global::UnityEngine.AndroidJavaObject self, nint methodID, object[] args);
-        /// <summary>
-        /// Returns a raw handle as nint. Any replacement supplied by a hook is returned to the
-        /// caller unchanged.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate nint orig_GetRawObject(global::UnityEngine.AndroidJavaObject self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate nint orig_GetRawClass(global::UnityEngine.AndroidJavaObject self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AndroidJavaObject orig_CloneReference(global::UnityEngine.AndroidJavaObject self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DebugPrint_string(global::UnityEngine.AndroidJavaObject self, string msg);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DebugPrint_string_string_string_ObjectArray(global::UnityEngine.AndroidJavaObject self, string call, string methodName, string signature, object[] args);
-        /// <summary>
-        /// Parameterless constructor: self is the only argument.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.AndroidJavaObject self);
-        /// <summary>
-        /// Finalizer signature: instance only, no arguments, no result.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Finalize(global::UnityEngine.AndroidJavaObject self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispose_bool(global::UnityEngine.AndroidJavaObject self, bool disposing);
-        /// <summary>
-        /// The leading underscore belongs to the target member's name. It is kept as is, which is
-        /// why the hook and event names have a double underscore.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig__Call_string_ObjectArray(global::UnityEngine.AndroidJavaObject self, string methodName, object[] args);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig__Call_IntPtr_ObjectArray(global::UnityEngine.AndroidJavaObject self, nint methodID, object[] args);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig__CallStatic_string_ObjectArray(global::UnityEngine.AndroidJavaObject self, string methodName, object[] args);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig__CallStatic_IntPtr_ObjectArray(global::UnityEngine.AndroidJavaObject self, nint methodID, object[] args);
-        /// <summary>
-        /// Static target: the delegate takes only the raw handle and returns the wrapper built from
-        /// it, with no instance parameter.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AndroidJavaObject orig_AndroidJavaObjectDeleteLocalRef(nint jobject);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AndroidJavaClass orig_AndroidJavaClassDeleteLocalRef(nint jclass);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate nint orig__GetRawObject(global::UnityEngine.AndroidJavaObject self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate nint orig__GetRawClass(global::UnityEngine.AndroidJavaObject self);
-        /// <summary>
-        /// A hook receives orig followed by the target's arguments. Invoking orig runs the original
-        /// member, or the next hook attached to it, with whatever arguments the hook passes. If the
-        /// hook does not invoke orig, the original body is skipped for that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_StringArray(global::On.UnityEngine.AndroidJavaObject.orig_ctor_string_StringArray orig, global::UnityEngine.AndroidJavaObject self, string className, string[] args);
+    public static partial class AndroidJavaObject {
         /// <summary>
         /// Attach with += and detach with -=. Each add and remove call goes to HookEndpointManager
         /// keyed by the resolved constructor and the delegate.
@@ -126,16 +29,12 @@ namespace On.UnityEngine {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_string_StringArray>(typeof(global::UnityEngine.AndroidJavaObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string[]) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_AndroidJavaObjectArray(global::On.UnityEngine.AndroidJavaObject.orig_ctor_string_AndroidJavaObjectArray orig, global::UnityEngine.AndroidJavaObject self, string className, global::UnityEngine.AndroidJavaObject[] args);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_ctor_string_AndroidJavaObjectArray ctor_string_AndroidJavaObjectArray {
             // Exact type array (string, AndroidJavaObject[]). It does not match the object[]
             // overload.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_string_AndroidJavaObjectArray>(typeof(global::UnityEngine.AndroidJavaObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(global::UnityEngine.AndroidJavaObject[]) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_string_AndroidJavaObjectArray>(typeof(global::UnityEngine.AndroidJavaObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(global::UnityEngine.AndroidJavaObject[]) }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_AndroidJavaClassArray(global::On.UnityEngine.AndroidJavaObject.orig_ctor_string_AndroidJavaClassArray orig, global::UnityEngine.AndroidJavaObject self, string className, global::UnityEngine.AndroidJavaClass[] args);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_ctor_string_AndroidJavaClassArray ctor_string_AndroidJavaClassArray {
             // Exact type array (string, AndroidJavaClass[]). It does not match the object[] or
@@ -144,8 +43,6 @@ namespace On.UnityEngine {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_string_AndroidJavaClassArray>(typeof(global::UnityEngine.AndroidJavaObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(global::UnityEngine.AndroidJavaClass[]) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_AndroidJavaProxyArray(global::On.UnityEngine.AndroidJavaObject.orig_ctor_string_AndroidJavaProxyArray orig, global::UnityEngine.AndroidJavaObject self, string className, global::UnityEngine.AndroidJavaProxy[] args);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_ctor_string_AndroidJavaProxyArray ctor_string_AndroidJavaProxyArray {
             // Exact type array (string, AndroidJavaProxy[]). It is a separate constructor hook
             // from the other array overloads.
@@ -153,16 +50,12 @@ namespace On.UnityEngine {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_string_AndroidJavaProxyArray>(typeof(global::UnityEngine.AndroidJavaObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(global::UnityEngine.AndroidJavaProxy[]) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_AndroidJavaRunnableArray(global::On.UnityEngine.AndroidJavaObject.orig_ctor_string_AndroidJavaRunnableArray orig, global::UnityEngine.AndroidJavaObject self, string className, global::UnityEngine.AndroidJavaRunnable[] args);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_ctor_string_AndroidJavaRunnableArray ctor_string_AndroidJavaRunnableArray {
             // Exact type array (string, AndroidJavaRunnable[]). It is a separate constructor hook
             // from the other array overloads.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_string_AndroidJavaRunnableArray>(typeof(global::UnityEngine.AndroidJavaObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(global::UnityEngine.AndroidJavaRunnable[]) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_string_AndroidJavaRunnableArray>(typeof(global::UnityEngine.AndroidJavaObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(global::UnityEngine.AndroidJavaRunnable[]) }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_ObjectArray(global::On.UnityEngine.AndroidJavaObject.orig_ctor_string_ObjectArray orig, global::UnityEngine.AndroidJavaObject self, string className, object[] args);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_ctor_string_ObjectArray ctor_string_ObjectArray {
             // Only the overload declared with object[] is matched. The overloads taking typed
@@ -172,16 +65,12 @@ namespace On.UnityEngine {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_string_ObjectArray>(typeof(global::UnityEngine.AndroidJavaObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(object[]) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_IntPtr(global::On.UnityEngine.AndroidJavaObject.orig_ctor_IntPtr orig, global::UnityEngine.AndroidJavaObject self, nint jobject);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_ctor_IntPtr ctor_IntPtr {
             // typeof(nint) is the same type as IntPtr, so this matches a constructor declared with
             // one IntPtr parameter. The IntPtr in the generated name refers to that parameter.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_IntPtr>(typeof(global::UnityEngine.AndroidJavaObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_IntPtr>(typeof(global::UnityEngine.AndroidJavaObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint) }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_IntPtr_IntPtr_ObjectArray(global::On.UnityEngine.AndroidJavaObject.orig_ctor_IntPtr_IntPtr_ObjectArray orig, global::UnityEngine.AndroidJavaObject self, nint clazz, nint constructorID, object[] args);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_ctor_IntPtr_IntPtr_ObjectArray ctor_IntPtr_IntPtr_ObjectArray {
             // The order of the types matters. (nint, nint, object[]) matches a constructor with
@@ -190,8 +79,6 @@ namespace On.UnityEngine {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_IntPtr_IntPtr_ObjectArray>(typeof(global::UnityEngine.AndroidJavaObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(nint), typeof(object[]) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(global::On.UnityEngine.AndroidJavaObject.orig_Dispose orig, global::UnityEngine.AndroidJavaObject self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_Dispose Dispose {
             // An empty type array selects the parameterless Dispose only. Dispose(bool) has the
             // same name and is hooked through Dispose_bool.
@@ -199,15 +86,11 @@ namespace On.UnityEngine {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Call_string_ObjectArray(global::On.UnityEngine.AndroidJavaObject.orig_Call_string_ObjectArray orig, global::UnityEngine.AndroidJavaObject self, string methodName, object[] args);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_Call_string_ObjectArray Call_string_ObjectArray {
             // The type array (string, object[]) picks the Call overload that takes a method name.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Call_string_ObjectArray>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("Call", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(object[]) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Call_string_ObjectArray>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("Call", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(object[]) }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Call_IntPtr_ObjectArray(global::On.UnityEngine.AndroidJavaObject.orig_Call_IntPtr_ObjectArray orig, global::UnityEngine.AndroidJavaObject self, nint methodID, object[] args);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_Call_IntPtr_ObjectArray Call_IntPtr_ObjectArray {
             // The nint first parameter selects the Call overload that takes a method ID rather
@@ -216,8 +99,6 @@ namespace On.UnityEngine {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Call_IntPtr_ObjectArray>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("Call", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(object[]) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CallStatic_string_ObjectArray(global::On.UnityEngine.AndroidJavaObject.orig_CallStatic_string_ObjectArray orig, global::UnityEngine.AndroidJavaObject self, string methodName, object[] args);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_CallStatic_string_ObjectArray CallStatic_string_ObjectArray {
             // The lookup uses Instance, which matches the orig_ delegate carrying self. Only an
             // instance method named CallStatic with exactly (string, object[]) is matched.
@@ -225,50 +106,29 @@ namespace On.UnityEngine {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CallStatic_string_ObjectArray>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("CallStatic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(object[]) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CallStatic_IntPtr_ObjectArray(global::On.UnityEngine.AndroidJavaObject.orig_CallStatic_IntPtr_ObjectArray orig, global::UnityEngine.AndroidJavaObject self, nint methodID, object[] args);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_CallStatic_IntPtr_ObjectArray CallStatic_IntPtr_ObjectArray {
             // Same Instance lookup as the string overload. The nint type selects the overload that
             // takes a method ID, so the two CallStatic overloads are separate hook points.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CallStatic_IntPtr_ObjectArray>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("CallStatic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(object[]) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CallStatic_IntPtr_ObjectArray>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("CallStatic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(object[]) }, null), value);
         }
-        /// <summary>
-        /// The hook must return an nint. Returning the value from orig keeps the original handle;
-        /// returning anything else replaces the handle that the caller receives.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate nint hook_GetRawObject(global::On.UnityEngine.AndroidJavaObject.orig_GetRawObject orig, global::UnityEngine.AndroidJavaObject self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_GetRawObject GetRawObject {
             // An empty type array selects the parameterless GetRawObject.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetRawObject>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("GetRawObject", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetRawObject>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("GetRawObject", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        /// <summary>
-        /// Like GetRawObject, the hook supplies the returned nint, usually from orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate nint hook_GetRawClass(global::On.UnityEngine.AndroidJavaObject.orig_GetRawClass orig, global::UnityEngine.AndroidJavaObject self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_GetRawClass GetRawClass {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetRawClass>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("GetRawClass", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetRawClass>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("GetRawClass", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        /// <summary>
-        /// The hook supplies the returned wrapper. Returning orig's result keeps the original
-        /// behaviour.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AndroidJavaObject hook_CloneReference(global::On.UnityEngine.AndroidJavaObject.orig_CloneReference orig, global::UnityEngine.AndroidJavaObject self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_CloneReference CloneReference {
             // An empty type array selects the parameterless CloneReference.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CloneReference>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("CloneReference", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CloneReference>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("CloneReference", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DebugPrint_string(global::On.UnityEngine.AndroidJavaObject.orig_DebugPrint_string orig, global::UnityEngine.AndroidJavaObject self, string msg);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_DebugPrint_string DebugPrint_string {
             // The type array (string) picks the one-argument DebugPrint, not the four-argument
@@ -277,8 +137,6 @@ namespace On.UnityEngine {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DebugPrint_string>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("DebugPrint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DebugPrint_string_string_string_ObjectArray(global::On.UnityEngine.AndroidJavaObject.orig_DebugPrint_string_string_string_ObjectArray orig, global::UnityEngine.AndroidJavaObject self, string call, string methodName, string signature, object[] args);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_DebugPrint_string_string_string_ObjectArray DebugPrint_string_string_string_ObjectArray {
             // The four types must appear in declaration order, (string, string, string, object[]),
             // to resolve this DebugPrint overload.
@@ -286,16 +144,12 @@ namespace On.UnityEngine {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DebugPrint_string_string_string_ObjectArray>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("DebugPrint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string), typeof(string), typeof(object[]) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.UnityEngine.AndroidJavaObject.orig_ctor orig, global::UnityEngine.AndroidJavaObject self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_ctor ctor {
             // An empty type array selects the parameterless constructor. It is a separate hook
             // point from every constructor that takes arguments.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.AndroidJavaObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.AndroidJavaObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Finalize(global::On.UnityEngine.AndroidJavaObject.orig_Finalize orig, global::UnityEngine.AndroidJavaObject self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_Finalize Finalize {
             // NonPublic is needed because a finalizer is declared protected. Hooks on it run
@@ -305,8 +159,6 @@ namespace On.UnityEngine {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Finalize>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("Finalize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose_bool(global::On.UnityEngine.AndroidJavaObject.orig_Dispose_bool orig, global::UnityEngine.AndroidJavaObject self, bool disposing);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_Dispose_bool Dispose_bool {
             // The single bool in the type array is what separates this target from the
             // parameterless Dispose with the same name. A hook here does not see calls that only
@@ -314,8 +166,6 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Dispose_bool>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose_bool>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook__Call_string_ObjectArray(global::On.UnityEngine.AndroidJavaObject.orig__Call_string_ObjectArray orig, global::UnityEngine.AndroidJavaObject self, string methodName, object[] args);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook__Call_string_ObjectArray _Call_string_ObjectArray {
             // _Call is a member separate from Call. A hook attached through
@@ -323,8 +173,6 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__Call_string_ObjectArray>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("_Call", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(object[]) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__Call_string_ObjectArray>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("_Call", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(object[]) }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook__Call_IntPtr_ObjectArray(global::On.UnityEngine.AndroidJavaObject.orig__Call_IntPtr_ObjectArray orig, global::UnityEngine.AndroidJavaObject self, nint methodID, object[] args);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook__Call_IntPtr_ObjectArray _Call_IntPtr_ObjectArray {
             // The nint overload of _Call is matched by its exact (nint, object[]) type array,
@@ -332,8 +180,6 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__Call_IntPtr_ObjectArray>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("_Call", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(object[]) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__Call_IntPtr_ObjectArray>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("_Call", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(object[]) }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook__CallStatic_string_ObjectArray(global::On.UnityEngine.AndroidJavaObject.orig__CallStatic_string_ObjectArray orig, global::UnityEngine.AndroidJavaObject self, string methodName, object[] args);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook__CallStatic_string_ObjectArray _CallStatic_string_ObjectArray {
             // _CallStatic is resolved with Instance, like CallStatic, and is a separate target
@@ -341,19 +187,11 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__CallStatic_string_ObjectArray>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("_CallStatic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(object[]) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__CallStatic_string_ObjectArray>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("_CallStatic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(object[]) }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook__CallStatic_IntPtr_ObjectArray(global::On.UnityEngine.AndroidJavaObject.orig__CallStatic_IntPtr_ObjectArray orig, global::UnityEngine.AndroidJavaObject self, nint methodID, object[] args);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook__CallStatic_IntPtr_ObjectArray _CallStatic_IntPtr_ObjectArray {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__CallStatic_IntPtr_ObjectArray>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("_CallStatic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(object[]) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__CallStatic_IntPtr_ObjectArray>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("_CallStatic", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(nint), typeof(object[]) }, null), value);
         }
-        /// <summary>
-        /// The target is static, so this hook and its orig_ delegate have no self parameter. The
-        /// nint argument is the first and only parameter.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AndroidJavaObject hook_AndroidJavaObjectDeleteLocalRef(global::On.UnityEngine.AndroidJavaObject.orig_AndroidJavaObjectDeleteLocalRef orig, nint jobject);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_AndroidJavaObjectDeleteLocalRef AndroidJavaObjectDeleteLocalRef {
             // Static is used here instead of Instance. A lookup with Instance would not find a
@@ -361,8 +199,6 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AndroidJavaObjectDeleteLocalRef>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("AndroidJavaObjectDeleteLocalRef", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AndroidJavaObjectDeleteLocalRef>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("AndroidJavaObjectDeleteLocalRef", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint) }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AndroidJavaClass hook_AndroidJavaClassDeleteLocalRef(global::On.UnityEngine.AndroidJavaObject.orig_AndroidJavaClassDeleteLocalRef orig, nint jclass);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook_AndroidJavaClassDeleteLocalRef AndroidJavaClassDeleteLocalRef {
             // Static lookup, as for AndroidJavaObjectDeleteLocalRef. The hook returns an
@@ -370,8 +206,6 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AndroidJavaClassDeleteLocalRef>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("AndroidJavaClassDeleteLocalRef", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AndroidJavaClassDeleteLocalRef>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("AndroidJavaClassDeleteLocalRef", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint) }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate nint hook__GetRawObject(global::On.UnityEngine.AndroidJavaObject.orig__GetRawObject orig, global::UnityEngine.AndroidJavaObject self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook__GetRawObject _GetRawObject {
             // _GetRawObject is resolved by its own name with an empty type array. It is hooked
@@ -379,8 +213,6 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook__GetRawObject>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("_GetRawObject", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook__GetRawObject>(typeof(global::UnityEngine.AndroidJavaObject).GetMethod("_GetRawObject", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate nint hook__GetRawClass(global::On.UnityEngine.AndroidJavaObject.orig__GetRawClass orig, global::UnityEngine.AndroidJavaObject self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static event global::On.UnityEngine.AndroidJavaObject.hook__GetRawClass _GetRawClass {
             // _GetRawClass is a separate target from GetRawClass and needs its own hook.

@@ -2,18 +2,6 @@ namespace On.UnityEngine
 {
     public static partial class WaitForEndOfFrame
     {
-        /// <summary>
-        /// The hook receives orig first, then the instance under construction. If the hook never
-        /// calls orig, the original constructor body never runs for that object.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.WaitForEndOfFrame self);
-        /// <summary>
-        /// Calling this runs the original constructor, or the next hook in the chain if several are
-        /// subscribed.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.WaitForEndOfFrame self);
     }
     public static partial class WaitForEndOfFrame
     {
@@ -44,14 +32,6 @@ namespace On.UnityEngine
 {
     public static partial class WaitForFixedUpdate
     {
-        /// <summary>
-        /// As with the other constructor hooks, leaving out the call to orig skips the original
-        /// constructor body for this instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.WaitForFixedUpdate self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.WaitForFixedUpdate self);
     }
     public static partial class WaitForFixedUpdate
     {
@@ -77,15 +57,6 @@ namespace On.UnityEngine
 {
     public static partial class WaitForSeconds
     {
-        /// <summary>
-        /// A hook sees seconds before the original constructor does, so it can rewrite the value.
-        /// For example, calling orig(self, seconds * 2) turns a 0.5 second wait into a 1 second
-        /// wait.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.WaitForSeconds self, float seconds);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.WaitForSeconds self, float seconds);
     }
     public static partial class WaitForSeconds
     {
@@ -111,22 +82,6 @@ namespace On.UnityEngine
 {
     public static partial class WaitForSecondsRealtime
     {
-        /// <summary>
-        /// This hook runs around each call to Reset on an instance. If it does not call orig, the
-        /// original Reset body is skipped for that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Reset(orig_Reset orig, global::UnityEngine.WaitForSecondsRealtime self);
-        /// <summary>
-        /// time reaches the hook before the original constructor sees it. Passing a different value
-        /// to orig changes the wait's length for this instance only.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.WaitForSecondsRealtime self, float time);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::UnityEngine.WaitForSecondsRealtime self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.WaitForSecondsRealtime self, float time);
     }
     public static partial class WaitForSecondsRealtime
     {
@@ -159,22 +114,6 @@ namespace On.UnityEngine
 {
     public static partial class WaitUntil
     {
-        /// <summary>
-        /// The hook gets the predicate, timeout, callback and mode before the original constructor
-        /// does. Any of them can be replaced, but all four must be passed on to orig in this order.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Func1_TimeSpan_Action_WaitTimeoutMode(orig_ctor_Func1_TimeSpan_Action_WaitTimeoutMode orig, global::UnityEngine.WaitUntil self, global::System.Func<bool> predicate, global::System.TimeSpan timeout, global::System.Action onTimeout, global::UnityEngine.WaitTimeoutMode timeoutMode);
-        /// <summary>
-        /// Only the predicate reaches this overload. A hook that needs a timeout must subscribe to
-        /// the timeout overload instead.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Func1(orig_ctor_Func1 orig, global::UnityEngine.WaitUntil self, global::System.Func<bool> predicate);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Func1_TimeSpan_Action_WaitTimeoutMode(global::UnityEngine.WaitUntil self, global::System.Func<bool> predicate, global::System.TimeSpan timeout, global::System.Action onTimeout, global::UnityEngine.WaitTimeoutMode timeoutMode);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Func1(global::UnityEngine.WaitUntil self, global::System.Func<bool> predicate);
     }
     public static partial class WaitUntil
     {
@@ -199,18 +138,6 @@ namespace On.UnityEngine
 {
     public static partial class WaitWhile
     {
-        /// <summary>
-        /// All four arguments must be passed on to orig in this order. A hook can swap the
-        /// predicate or stretch the timeout before the original constructor stores them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Func1_TimeSpan_Action_WaitTimeoutMode(orig_ctor_Func1_TimeSpan_Action_WaitTimeoutMode orig, global::UnityEngine.WaitWhile self, global::System.Func<bool> predicate, global::System.TimeSpan timeout, global::System.Action onTimeout, global::UnityEngine.WaitTimeoutMode timeoutMode);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Func1(orig_ctor_Func1 orig, global::UnityEngine.WaitWhile self, global::System.Func<bool> predicate);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Func1_TimeSpan_Action_WaitTimeoutMode(global::UnityEngine.WaitWhile self, global::System.Func<bool> predicate, global::System.TimeSpan timeout, global::System.Action onTimeout, global::UnityEngine.WaitTimeoutMode timeoutMode);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Func1(global::UnityEngine.WaitWhile self, global::System.Func<bool> predicate);
     }
     public static partial class WaitWhile
     {

@@ -7,7 +7,7 @@ namespace On.UnityEngine {
 	/// name lists parameter types in order, which is how overloads are told apart. The parameter
 	/// order must stay the same as the engine method's, or the hook and the method will not match.
 	/// </summary>
-	public static class CubemapArray {
+	public static partial class CubemapArray {
 		/// <summary>
 		/// Every delegate here is hidden from IntelliSense. Code that names it directly still
 		/// compiles, so changing a name or signature can still break callers.
@@ -154,13 +154,13 @@ namespace On.UnityEngine {
 	/// follow how the engine nests its types, so a pair is found through the same path as the type
 	/// it wraps.
 	/// </summary>
-	public static class CullingGroup {
+	public static partial class CullingGroup {
 		/// <summary>
 		/// StateChanged is a delegate type, so these wrap its compiler-made members. The ctor takes
 		/// the target object and the method pointer as a native int. BeginInvoke and EndInvoke are
 		/// paired, and EndInvoke gets the IAsyncResult that BeginInvoke returned.
 		/// </summary>
-		public static class StateChanged {
+		public static partial class StateChanged {
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::UnityEngine.CullingGroup.StateChanged self, object @object, nint method);
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -187,7 +187,7 @@ namespace On.UnityEngine {
 		/// returns goes to native code as the handle, so any other value has to point at an object
 		/// of the same kind.
 		/// </summary>
-		public static class BindingsMarshaller {
+		public static partial class BindingsMarshaller {
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate nint orig_ConvertToNative(global::UnityEngine.CullingGroup cullingGroup);
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -286,7 +286,7 @@ namespace On.UnityEngine {
 	/// SetCursor is static, so its delegates have no self parameter. The Cursor ctor pair still
 	/// takes self.
 	/// </summary>
-	public static class Cursor {
+	public static partial class Cursor {
 		/// <summary>
 		/// hotspot is the point in the texture that counts as the click position. A hook can change
 		/// the texture, the hotspot or the mode before passing them to orig.

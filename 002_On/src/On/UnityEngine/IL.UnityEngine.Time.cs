@@ -9,15 +9,7 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.UnityEngine {
-    public static class Time {
-        /// <summary>
-        /// Signature of the original constructor; a hook calls it to run the engine's code, or
-        /// leaves the call out to replace it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Time self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Time self);
+    public static partial class Time {
         /// <summary>
         /// An empty Type[] picks the parameterless instance constructor, public or not. Remove
         /// repeats the same lookup so it reaches the constructor that add hooked.

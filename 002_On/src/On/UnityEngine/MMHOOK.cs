@@ -13,20 +13,7 @@ using MonoMod.Utils;
 
 namespace On.UnityEngine {
     // UnityEngine.ColorGamutUtility
-    public static class ColorGamutUtility {
-        /// <summary>
-        /// Delegate type for the On.UnityEngine.ColorGamutUtility.GetColorPrimaries hook.
-        /// </summary>
-        /// <param name="orig">The original method that got hooked. Call orig(gamut) to call the original method.</param>
-        /// <param name="gamut">Original method argument 'gamut'.</param>
-        [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ColorPrimaries hook_GetColorPrimaries(orig_GetColorPrimaries orig, global::UnityEngine.ColorGamut gamut);
-        /// <summary>
-        /// The orig signature matches the hooked method exactly. A hook that never calls orig
-        /// replaces the original body for that call, and its return value becomes the result.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ColorPrimaries orig_GetColorPrimaries(global::UnityEngine.ColorGamut gamut);
+    public static partial class ColorGamutUtility {
         /// <summary>
         /// Add a hook to the method UnityEngine.ColorGamutUtility.GetColorPrimaries.
         /// </summary>
@@ -46,19 +33,6 @@ namespace On.UnityEngine {
             }
         }
         /// <summary>
-        /// Delegate type for the On.UnityEngine.ColorGamutUtility.GetWhitePoint hook.
-        /// </summary>
-        /// <param name="orig">The original method that got hooked. Call orig(gamut) to call the original method.</param>
-        /// <param name="gamut">Original method argument 'gamut'.</param>
-        [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.WhitePoint hook_GetWhitePoint(orig_GetWhitePoint orig, global::UnityEngine.ColorGamut gamut);
-        /// <summary>
-        /// As with GetColorPrimaries, calling orig(gamut) runs the original lookup, and skipping it
-        /// makes the hook's value the result.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.WhitePoint orig_GetWhitePoint(global::UnityEngine.ColorGamut gamut);
-        /// <summary>
         /// Add a hook to the method UnityEngine.ColorGamutUtility.GetWhitePoint.
         /// </summary>
         /// <param name="hook">Delegate to the new method code that will be executed.</param>
@@ -76,19 +50,6 @@ namespace On.UnityEngine {
             }
         }
         /// <summary>
-        /// Delegate type for the On.UnityEngine.ColorGamutUtility.GetTransferFunction hook.
-        /// </summary>
-        /// <param name="orig">The original method that got hooked. Call orig(gamut) to call the original method.</param>
-        /// <param name="gamut">Original method argument 'gamut'.</param>
-        [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.TransferFunction hook_GetTransferFunction(orig_GetTransferFunction orig, global::UnityEngine.ColorGamut gamut);
-        /// <summary>
-        /// The hook receives the caller's gamut and may hand orig a different value to change which
-        /// transfer function is computed.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.TransferFunction orig_GetTransferFunction(global::UnityEngine.ColorGamut gamut);
-        /// <summary>
         /// Add a hook to the method UnityEngine.ColorGamutUtility.GetTransferFunction.
         /// </summary>
         /// <param name="hook">Delegate to the new method code that will be executed.</param>
@@ -102,18 +63,6 @@ namespace On.UnityEngine {
                 HookEndpointManager.Remove<hook_GetTransferFunction>(typeof(global::UnityEngine.ColorGamutUtility).GetMethod("GetTransferFunction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::UnityEngine.ColorGamut)}, null), value);
             }
         }
-        /// <summary>
-        /// Delegate type for the On.UnityEngine.ColorGamutUtility..ctor hook.
-        /// </summary>
-        /// <param name="orig">The original method that got hooked. Call orig(self) to call the original method.</param>
-        /// <param name="self">Self</param>
-        [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.ColorGamutUtility self);
-        /// <summary>
-        /// Unlike the other hooks, self is the instance under construction, and it returns nothing.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.ColorGamutUtility self);
         /// <summary>
         /// Add a hook to the constructor UnityEngine.ColorGamutUtility.ctor.
         /// </summary>

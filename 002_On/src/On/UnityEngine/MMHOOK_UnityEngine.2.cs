@@ -5,81 +5,17 @@ namespace On.UnityEngine {
     /// orig_ delegate as its first parameter, followed by the original parameters in the same order
     /// and with the same types.
     /// </summary>
-    public static class Canvas {
+    public static partial class Canvas {
         /// <summary>
         /// Nested class named after the nested delegate type, so its hook names stay apart from
         /// those of Canvas itself.
         /// </summary>
-        public static class WillRenderCanvases {
-            /// <summary>
-            /// EditorBrowsable Never hides these types from code completion while leaving them
-            /// usable by name.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::UnityEngine.Canvas.WillRenderCanvases self, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::UnityEngine.Canvas.WillRenderCanvases self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::UnityEngine.Canvas.WillRenderCanvases self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.Canvas.WillRenderCanvases self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::UnityEngine.Canvas.WillRenderCanvases self, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::UnityEngine.Canvas.WillRenderCanvases self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::UnityEngine.Canvas.WillRenderCanvases self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Canvas.WillRenderCanvases self, object @object, nint method);
+        public static partial class WillRenderCanvases {
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ForceUpdateCanvases();
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Material orig_GetDefaultCanvasMaterial();
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Material orig_GetDefaultCanvasTextMaterial();
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Material orig_GetETC1SupportedCanvasMaterial();
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetExternalCanvasEnabled(bool enabled);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateCanvasRectTransform(global::UnityEngine.Canvas self, bool alignWithCamera);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Canvas self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ForceUpdateCanvases(orig_ForceUpdateCanvases orig);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Material hook_GetDefaultCanvasMaterial(orig_GetDefaultCanvasMaterial orig);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Material hook_GetDefaultCanvasTextMaterial(orig_GetDefaultCanvasTextMaterial orig);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Material hook_GetETC1SupportedCanvasMaterial(orig_GetETC1SupportedCanvasMaterial orig);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetExternalCanvasEnabled(orig_SetExternalCanvasEnabled orig, bool enabled);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateCanvasRectTransform(orig_UpdateCanvasRectTransform orig, global::UnityEngine.Canvas self, bool alignWithCamera);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Canvas self);
     }
 }
 namespace On.UnityEngine {
-    public static class CanvasGroup {
-        /// <summary>
-        /// Each hook_ delegate mirrors its orig_ delegate with orig prepended. Any edit to an orig
-        /// signature must be made to its hook twin as well.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsRaycastLocationValid(global::UnityEngine.CanvasGroup self, global::UnityEngine.Vector2 sp, global::UnityEngine.Camera eventCamera);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.CanvasGroup self);
-        /// <summary>
-        /// The bool returned decides the raycast result seen by the caller. Returning without
-        /// calling orig overrides the original test completely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsRaycastLocationValid(orig_IsRaycastLocationValid orig, global::UnityEngine.CanvasGroup self, global::UnityEngine.Vector2 sp, global::UnityEngine.Camera eventCamera);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.CanvasGroup self);
+    public static partial class CanvasGroup {
     }
 }
 namespace On.UnityEngine {
@@ -244,7 +180,7 @@ namespace On.UnityEngine {
     /// <summary>
     /// Only the constructor is covered for this type, as one orig and hook pair.
     /// </summary>
-    public static class CapsuleCollider {
+    public static partial class CapsuleCollider {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.CapsuleCollider self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -256,7 +192,7 @@ namespace On.UnityEngine {
     /// Kept separate from CapsuleCollider because the 2D type is a distinct class. Its hook will
     /// not fire for the 3D collider.
     /// </summary>
-    public static class CapsuleCollider2D {
+    public static partial class CapsuleCollider2D {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.CapsuleCollider2D self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

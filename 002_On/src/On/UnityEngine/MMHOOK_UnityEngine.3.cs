@@ -8,7 +8,7 @@ namespace On.UnityEngine {
     /// method; not calling it skips that method entirely. The orig parameters match the hook's own
     /// parameters minus orig itself.
     /// </summary>
-    public static class ConfigurableJoint {
+    public static partial class ConfigurableJoint {
         /// <summary>
         /// The EditorBrowsable Never attribute hides these delegate types from IDE completion
         /// lists. It does not stop code from using them, which still compiles and works.
@@ -28,7 +28,7 @@ namespace On.UnityEngine {
         public delegate void orig_ctor(global::UnityEngine.ConstantForce self);
     }
 
-    public static class ConstantForce2D {
+    public static partial class ConstantForce2D {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.ConstantForce2D self);
 
@@ -36,7 +36,7 @@ namespace On.UnityEngine {
         public delegate void orig_ctor(global::UnityEngine.ConstantForce2D self);
     }
 
-    public static class ContactFilter2D {
+    public static partial class ContactFilter2D {
         /// <summary>
         /// ContactFilter2D is a struct, so self comes by ref. Changes the hook or orig make to self
         /// land in the caller's own filter value, not in a copy. Every instance hook in this class
@@ -214,7 +214,7 @@ namespace On.UnityEngine {
         public unsafe delegate global::UnityEngine.ContactPair* orig_GetContactPair_Internal(ref global::UnityEngine.ContactPairHeader self, int index);
     }
 
-    public static class ContactPoint {
+    public static partial class ContactPoint {
         /// <summary>
         /// Hooking a struct constructor passes self by ref. The fields orig assigns are the ones
         /// the caller ends up with. If the hook skips calling orig, the caller keeps whatever self
@@ -232,7 +232,7 @@ namespace On.UnityEngine {
     /// overloads can be hooked separately. A hook on one overload has no effect on calls to the
     /// other two.
     /// </summary>
-    public static class ContextMenu {
+    public static partial class ContextMenu {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor_string(orig_ctor_string orig, global::UnityEngine.ContextMenu self, string itemName);
 
@@ -256,7 +256,7 @@ namespace On.UnityEngine {
     /// The two string parameters are passed to orig in this order: name first, then function. Keep
     /// that order when forwarding them.
     /// </summary>
-    public static class ContextMenuItemAttribute {
+    public static partial class ContextMenuItemAttribute {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.ContextMenuItemAttribute self, string name, string function);
 
@@ -264,7 +264,7 @@ namespace On.UnityEngine {
         public delegate void orig_ctor(global::UnityEngine.ContextMenuItemAttribute self, string name, string function);
     }
 
-    public static class ControllerColliderHit {
+    public static partial class ControllerColliderHit {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.ControllerColliderHit self);
 
@@ -272,12 +272,12 @@ namespace On.UnityEngine {
         public delegate void orig_ctor(global::UnityEngine.ControllerColliderHit self);
     }
 
-    public static class Coroutine {
+    public static partial class Coroutine {
         /// <summary>
         /// The nested static class mirrors the nesting of the hooked type, so the hook's path
         /// matches the target's path under UnityEngine.Coroutine.
         /// </summary>
-        public static class BindingsMarshaller {
+        public static partial class BindingsMarshaller {
             /// <summary>
             /// The nint return is pointer-sized, so it is 8 bytes in a 64-bit process and 4 bytes
             /// in a 32-bit one. Whatever the hook returns is what the native side receives for this
@@ -301,7 +301,7 @@ namespace On.UnityEngine {
         public delegate void orig_Finalize(global::UnityEngine.Coroutine self);
     }
 
-    public static class CrashReport {
+    public static partial class CrashReport {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Remove(orig_Remove orig, global::UnityEngine.CrashReport self);
 
@@ -323,7 +323,7 @@ namespace On.UnityEngine {
     /// This is a parameterless constructor hook. Skipping orig leaves the attribute's fields
     /// without the values the original constructor would set.
     /// </summary>
-    public static class CreateAssetMenuAttribute {
+    public static partial class CreateAssetMenuAttribute {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.CreateAssetMenuAttribute self);
 

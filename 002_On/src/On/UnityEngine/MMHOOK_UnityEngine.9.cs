@@ -12,7 +12,7 @@ namespace On.UnityEngine
     /// runtime detour, and unsubscribing removes it. The type is named after the class it hooks, so
     /// engine references are written with global:: to avoid resolving to this class.
     /// </summary>
-    public static class Social
+    public static partial class Social
     {
         /// <summary>
         /// Static, Public and NonPublic are all searched, so the lookup still resolves if the
@@ -226,84 +226,6 @@ namespace On.UnityEngine
                 HookEndpointManager.Remove<Social.hook_ShowLeaderboardUI>(typeof(global::UnityEngine.Social).GetMethod("ShowLeaderboardUI", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// The orig delegates mirror the engine methods' parameters and return types, and hooks
-        /// invoke them to continue the call. They are hidden from editor completion only; this has
-        /// no effect at runtime.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_LoadUsers(string[] userIDs, Action<IUserProfile[]> callback);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ReportProgress(string achievementID, double progress, Action<bool> callback);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_LoadAchievementDescriptions(Action<IAchievementDescription[]> callback);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_LoadAchievements(Action<IAchievement[]> callback);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ReportScore(long score, string board, Action<bool> callback);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_LoadScores(string leaderboardID, Action<IScore[]> callback);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ILeaderboard orig_CreateLeaderboard();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAchievement orig_CreateAchievement();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ShowAchievementsUI();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ShowLeaderboardUI();
-
-        /// <summary>
-        /// A hook receives orig first, then the original arguments. Calling orig continues to the
-        /// next hook or the engine's own code. Skipping it means the engine never receives the
-        /// callback, so the hook alone decides whether and with what array the callback runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_LoadUsers(global::On.UnityEngine.Social.orig_LoadUsers orig, string[] userIDs, Action<IUserProfile[]> callback);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ReportProgress(global::On.UnityEngine.Social.orig_ReportProgress orig, string achievementID, double progress, Action<bool> callback);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_LoadAchievementDescriptions(global::On.UnityEngine.Social.orig_LoadAchievementDescriptions orig, Action<IAchievementDescription[]> callback);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_LoadAchievements(global::On.UnityEngine.Social.orig_LoadAchievements orig, Action<IAchievement[]> callback);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ReportScore(global::On.UnityEngine.Social.orig_ReportScore orig, long score, string board, Action<bool> callback);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_LoadScores(global::On.UnityEngine.Social.orig_LoadScores orig, string leaderboardID, Action<IScore[]> callback);
-
-        /// <summary>
-        /// The hook's return value replaces what the caller gets. A hook that skips orig must
-        /// create and return its own leaderboard object.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ILeaderboard hook_CreateLeaderboard(global::On.UnityEngine.Social.orig_CreateLeaderboard orig);
-
-        /// <summary>
-        /// The hook's return value replaces what the caller gets. A hook that skips orig must
-        /// create and return its own achievement object.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAchievement hook_CreateAchievement(global::On.UnityEngine.Social.orig_CreateAchievement orig);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ShowAchievementsUI(global::On.UnityEngine.Social.orig_ShowAchievementsUI orig);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ShowLeaderboardUI(global::On.UnityEngine.Social.orig_ShowLeaderboardUI orig);
     }
 }
 

@@ -19,16 +19,7 @@ namespace On.UnityEngine {
     /// Each event adds or removes a detour on the matching member of UnityEngine.Hash128. A handler
     /// receives orig as its first argument and may call it, wrap it or replace it.
     /// </summary>
-    public static unsafe class Hash128 {
-        /// <summary>
-        /// Hash128 is a value type, so every instance delegate takes self by ref. A hook that calls
-        /// orig with that same ref changes the caller's struct; calling orig on a local copy leaves
-        /// the caller's value unchanged.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_uint_uint_uint_uint(ref global::UnityEngine.Hash128 self, uint u32_0, uint u32_1, uint u32_2, uint u32_3);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_uint_uint_uint_uint(orig_ctor_uint_uint_uint_uint orig, ref global::UnityEngine.Hash128 self, uint u32_0, uint u32_1, uint u32_2, uint u32_3);
+    public static unsafe partial class Hash128 {
         /// <summary>
         /// The constructor is hooked like an instance method that fills self in place. If the hook
         /// never invokes orig, self keeps only what the hook itself writes. Four uint parts give 4
@@ -42,11 +33,6 @@ namespace On.UnityEngine {
             // add; an equivalent new lambda will not match it.
             remove => HookEndpointManager.Remove<hook_ctor_uint_uint_uint_uint>(typeof(global::UnityEngine.Hash128).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(uint), typeof(uint), typeof(uint), typeof(uint)}, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_ulong_ulong(ref global::UnityEngine.Hash128 self, ulong u64_0, ulong u64_1);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_ulong_ulong(orig_ctor_ulong_ulong orig, ref global::UnityEngine.Hash128 self, ulong u64_0, ulong u64_1);
         /// <summary>
         /// Two ulong parts give 2 × 64 = 128 bits, the same width as the four-uint constructor.
         /// Hooking one constructor does not intercept the other.
@@ -55,11 +41,6 @@ namespace On.UnityEngine {
             add => HookEndpointManager.Add<hook_ctor_ulong_ulong>(typeof(global::UnityEngine.Hash128).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(ulong), typeof(ulong)}, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_ulong_ulong>(typeof(global::UnityEngine.Hash128).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(ulong), typeof(ulong)}, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_CompareTo_Hash128(ref global::UnityEngine.Hash128 self, global::UnityEngine.Hash128 rhs);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_CompareTo_Hash128(orig_CompareTo_Hash128 orig, ref global::UnityEngine.Hash128 self, global::UnityEngine.Hash128 rhs);
         /// <summary>
         /// A replacement comparison has to stay consistent: x before y means y after x, and equal
         /// values compare as 0. Sorting and ordered collections rely on this.
@@ -68,11 +49,6 @@ namespace On.UnityEngine {
             add => HookEndpointManager.Add<hook_CompareTo_Hash128>(typeof(global::UnityEngine.Hash128).GetMethod("CompareTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.Hash128)}, null), value);
             remove => HookEndpointManager.Remove<hook_CompareTo_Hash128>(typeof(global::UnityEngine.Hash128).GetMethod("CompareTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.Hash128)}, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ToString(ref global::UnityEngine.Hash128 self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ToString(orig_ToString orig, ref global::UnityEngine.Hash128 self);
         /// <summary>
         /// The event carries the hooked method's name, so subscribers write Hash128.ToString +=
         /// handler. The empty Type array picks the parameterless overload.
@@ -81,11 +57,6 @@ namespace On.UnityEngine {
             add => HookEndpointManager.Add<hook_ToString>(typeof(global::UnityEngine.Hash128).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             remove => HookEndpointManager.Remove<hook_ToString>(typeof(global::UnityEngine.Hash128).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Hash128 orig_Parse(string hashString);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Hash128 hook_Parse(orig_Parse orig, string hashString);
         /// <summary>
         /// Parse is static, so BindingFlags.Static is used and there is no self. The hook decides
         /// the returned value and may skip orig entirely.
@@ -94,20 +65,10 @@ namespace On.UnityEngine {
             add => HookEndpointManager.Add<hook_Parse>(typeof(global::UnityEngine.Hash128).GetMethod("Parse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(string)}, null), value);
             remove => HookEndpointManager.Remove<hook_Parse>(typeof(global::UnityEngine.Hash128).GetMethod("Parse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(string)}, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Hash128 orig_Compute_string(string data);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Hash128 hook_Compute_string(orig_Compute_string orig, string data);
         public static event hook_Compute_string Compute_string {
             add => HookEndpointManager.Add<hook_Compute_string>(typeof(global::UnityEngine.Hash128).GetMethod("Compute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(string)}, null), value);
             remove => HookEndpointManager.Remove<hook_Compute_string>(typeof(global::UnityEngine.Hash128).GetMethod("Compute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(string)}, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Hash128 orig_Compute_int(int val);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Hash128 hook_Compute_int(orig_Compute_int orig, int val);
         /// <summary>
         /// typeof(int) picks this overload apart from the float one. The two are hooked
         /// independently.
@@ -116,11 +77,6 @@ namespace On.UnityEngine {
             add => HookEndpointManager.Add<hook_Compute_int>(typeof(global::UnityEngine.Hash128).GetMethod("Compute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(int)}, null), value);
             remove => HookEndpointManager.Remove<hook_Compute_int>(typeof(global::UnityEngine.Hash128).GetMethod("Compute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(int)}, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Hash128 orig_Compute_float(float val);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Hash128 hook_Compute_float(orig_Compute_float orig, float val);
         /// <summary>
         /// typeof(float) selects this overload. Hooking Compute_int leaves it untouched.
         /// </summary>
@@ -128,11 +84,6 @@ namespace On.UnityEngine {
             add => HookEndpointManager.Add<hook_Compute_float>(typeof(global::UnityEngine.Hash128).GetMethod("Compute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(float)}, null), value);
             remove => HookEndpointManager.Remove<hook_Compute_float>(typeof(global::UnityEngine.Hash128).GetMethod("Compute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(float)}, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate global::UnityEngine.Hash128 orig_Compute_ptrVoid_ulong(void* data, ulong size);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate global::UnityEngine.Hash128 hook_Compute_ptrVoid_ulong(orig_Compute_ptrVoid_ulong orig, void* data, ulong size);
         /// <summary>
         /// The hook gets the raw pointer and byte count unchanged. data must stay readable for size
         /// bytes until orig returns. For example, 16 bytes means 16 readable bytes starting at
@@ -142,11 +93,6 @@ namespace On.UnityEngine {
             add => HookEndpointManager.Add<hook_Compute_ptrVoid_ulong>(typeof(global::UnityEngine.Hash128).GetMethod("Compute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(void*), typeof(ulong)}, null), value);
             remove => HookEndpointManager.Remove<hook_Compute_ptrVoid_ulong>(typeof(global::UnityEngine.Hash128).GetMethod("Compute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(void*), typeof(ulong)}, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Append_string(ref global::UnityEngine.Hash128 self, string data);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Append_string(orig_Append_string orig, ref global::UnityEngine.Hash128 self, string data);
         /// <summary>
         /// Append changes self through the ref parameter. A handler that wants the appended state
         /// kept must pass its self ref on to orig, not a copy.
@@ -155,29 +101,14 @@ namespace On.UnityEngine {
             add => HookEndpointManager.Add<hook_Append_string>(typeof(global::UnityEngine.Hash128).GetMethod("Append", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string)}, null), value);
             remove => HookEndpointManager.Remove<hook_Append_string>(typeof(global::UnityEngine.Hash128).GetMethod("Append", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string)}, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Append_int(ref global::UnityEngine.Hash128 self, int val);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Append_int(orig_Append_int orig, ref global::UnityEngine.Hash128 self, int val);
         public static event hook_Append_int Append_int {
             add => HookEndpointManager.Add<hook_Append_int>(typeof(global::UnityEngine.Hash128).GetMethod("Append", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int)}, null), value);
             remove => HookEndpointManager.Remove<hook_Append_int>(typeof(global::UnityEngine.Hash128).GetMethod("Append", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int)}, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Append_float(ref global::UnityEngine.Hash128 self, float val);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Append_float(orig_Append_float orig, ref global::UnityEngine.Hash128 self, float val);
         public static event hook_Append_float Append_float {
             add => HookEndpointManager.Add<hook_Append_float>(typeof(global::UnityEngine.Hash128).GetMethod("Append", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(float)}, null), value);
             remove => HookEndpointManager.Remove<hook_Append_float>(typeof(global::UnityEngine.Hash128).GetMethod("Append", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(float)}, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate void orig_Append_ptrVoid_ulong(ref global::UnityEngine.Hash128 self, void* data, ulong size);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate void hook_Append_ptrVoid_ulong(orig_Append_ptrVoid_ulong orig, ref global::UnityEngine.Hash128 self, void* data, ulong size);
         /// <summary>
         /// The same pointer rule applies here: data must stay readable for size bytes while orig
         /// runs, and the result lands in self through the ref.
@@ -186,11 +117,6 @@ namespace On.UnityEngine {
             add => HookEndpointManager.Add<hook_Append_ptrVoid_ulong>(typeof(global::UnityEngine.Hash128).GetMethod("Append", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(void*), typeof(ulong)}, null), value);
             remove => HookEndpointManager.Remove<hook_Append_ptrVoid_ulong>(typeof(global::UnityEngine.Hash128).GetMethod("Append", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(void*), typeof(ulong)}, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_object(ref global::UnityEngine.Hash128 self, object obj);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_object(orig_Equals_object orig, ref global::UnityEngine.Hash128 self, object obj);
         /// <summary>
         /// Equals(object) and Equals(Hash128) are separate overloads with separate events. Hooking
         /// one does not intercept calls that bind to the other.
@@ -199,20 +125,10 @@ namespace On.UnityEngine {
             add => HookEndpointManager.Add<hook_Equals_object>(typeof(global::UnityEngine.Hash128).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(object)}, null), value);
             remove => HookEndpointManager.Remove<hook_Equals_object>(typeof(global::UnityEngine.Hash128).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(object)}, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_Hash128(ref global::UnityEngine.Hash128 self, global::UnityEngine.Hash128 obj);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_Hash128(orig_Equals_Hash128 orig, ref global::UnityEngine.Hash128 self, global::UnityEngine.Hash128 obj);
         public static event hook_Equals_Hash128 Equals_Hash128 {
             add => HookEndpointManager.Add<hook_Equals_Hash128>(typeof(global::UnityEngine.Hash128).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.Hash128)}, null), value);
             remove => HookEndpointManager.Remove<hook_Equals_Hash128>(typeof(global::UnityEngine.Hash128).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.Hash128)}, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_GetHashCode(ref global::UnityEngine.Hash128 self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetHashCode(orig_GetHashCode orig, ref global::UnityEngine.Hash128 self);
         /// <summary>
         /// A handler that changes the result must keep the usual rule: two values that the Equals
         /// hooks report as equal must return the same hash code. Otherwise hash-based collections
@@ -222,11 +138,6 @@ namespace On.UnityEngine {
             add => HookEndpointManager.Add<hook_GetHashCode>(typeof(global::UnityEngine.Hash128).GetMethod("GetHashCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             remove => HookEndpointManager.Remove<hook_GetHashCode>(typeof(global::UnityEngine.Hash128).GetMethod("GetHashCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_CompareTo_object(ref global::UnityEngine.Hash128 self, object obj);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_CompareTo_object(orig_CompareTo_object orig, ref global::UnityEngine.Hash128 self, object obj);
         /// <summary>
         /// This hooks only the object overload. Calls that bind to CompareTo(Hash128) go through
         /// CompareTo_Hash128 instead.

@@ -19,7 +19,7 @@ namespace On.UnityEngine
     /// the parameter types, with List1 marking the one-argument generic List, so both overloads can
     /// have their own hook type.
     /// </summary>
-    public static class Collision
+    public static partial class Collision
     {
         /// <summary>Delegate type for the original method UnityEngine.Collision.GetContact.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)] // Hides delegates from IntelliSense in VS.
@@ -91,7 +91,7 @@ namespace On.UnityEngine
     /// rewrites index before calling orig inherits whatever that method does with an out-of-range
     /// value.
     /// </summary>
-    public static class Collision2D
+    public static partial class Collision2D
     {
         /// <summary>Delegate type for the original method UnityEngine.Collision2D.GetContact.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)] // Hides delegates from IntelliSense in VS.
@@ -130,7 +130,7 @@ namespace On.UnityEngine
 
 namespace On.UnityEngine
 {
-    public static class Color
+    public static partial class Color
     {
         /// <summary>Delegate type for the original method UnityEngine.Color.AlphaMultiplied.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)] // Hides delegates from IntelliSense in VS.
@@ -274,7 +274,7 @@ namespace On.UnityEngine
     /// Equals overloads are split into Color32 and object variants. A hook on one does not cover
     /// calls that reach the other.
     /// </summary>
-    public static class Color32
+    public static partial class Color32
     {
         /// <summary>Delegate type for the original method UnityEngine.Color32.Equals.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)] // Hides delegates from IntelliSense in VS.
@@ -360,7 +360,7 @@ namespace On.UnityEngine
     /// must return a value of that method's own return type, not one borrowed from a sibling. The
     /// constructor hook takes self by plain reference because the type is a class.
     /// </summary>
-    public static class ColorGamutUtility
+    public static partial class ColorGamutUtility
     {
         /// <summary>Delegate type for the original method UnityEngine.ColorGamutUtility.GetColorPrimaries.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)] // Hides delegates from IntelliSense in VS.
@@ -445,7 +445,7 @@ namespace On.UnityEngine
     /// ToHtmlStringRGB and ToHtmlStringRGBA share the same signature, so only where a hook is
     /// attached decides which one it intercepts.
     /// </summary>
-    public static class ColorUtility
+    public static partial class ColorUtility
     {
         /// <summary>Delegate type for the original method UnityEngine.ColorUtility.DoTryParseHtmlColor.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)] // Hides delegates from IntelliSense in VS.
@@ -497,7 +497,7 @@ namespace On.UnityEngine
     /// here. As in the other classes, the hook receives orig first and then self, and it must call
     /// orig for the engine's constructor body to run.
     /// </summary>
-    public static class Compass
+    public static partial class Compass
     {
         /// <summary>Delegate type for the original method UnityEngine.Compass..ctor.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)] // Hides delegates from IntelliSense in VS.

@@ -6,7 +6,7 @@ using System.Reflection;
 
 namespace On.UnityEngine
 {
-    public static class MatchTargetWeightMask
+    public static partial class MatchTargetWeightMask
     {
         /// <summary>
         /// Wraps the (Vector3, float) constructor. The handler replaces the call, so the
@@ -18,10 +18,5 @@ namespace On.UnityEngine
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.MatchTargetWeightMask).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(System.Single) }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.MatchTargetWeightMask).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(System.Single) }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::UnityEngine.MatchTargetWeightMask self, global::UnityEngine.Vector3 positionXYZWeight, System.Single rotationWeight);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::UnityEngine.MatchTargetWeightMask self, global::UnityEngine.Vector3 positionXYZWeight, System.Single rotationWeight);
     }
 }

@@ -14,7 +14,7 @@ namespace On.UnityEngine
     /// global:: prefix on any signature added or edited here. The class holds only nested delegate
     /// types, an orig_ and a hook_ for each engine member.
     /// </summary>
-    public static class Material
+    public static partial class Material
     {
         /// <summary>
         /// An orig_ delegate mirrors one engine member, with the instance passed explicitly as

@@ -9,7 +9,7 @@ namespace On.UnityEngine;
 /// Name suffixes encode parameter types, for example _int_Color or _string_Color, so that overloads
 /// get distinct delegate names. Renaming a suffix breaks every mod that refers to it.
 /// </summary>
-public static class MaterialPropertyBlock
+public static partial class MaterialPropertyBlock
 {
     public static class BindingsMarshaller
     {

@@ -19,35 +19,12 @@ namespace On.UnityEngine {
             // will not match, so keep a reference to any handler that is to be removed later.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_GetUVChannel>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("GetUVChannel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(int) }, null), value);
         }
-        /// <summary>
-        /// orig runs whatever the detour displaced: the engine routine, or the next attached
-        /// handler when several are attached. It has no self parameter because the target is
-        /// static.
-        /// </summary>
-        public delegate int orig_GetUVChannel(int index);
-        /// <summary>
-        /// A handler receives orig first and the engine's arguments after it. What it returns is
-        /// what the engine caller sees, and if it never invokes orig, the engine routine does not
-        /// run for that call. It may pass a different index to orig than the one it received.
-        /// </summary>
-        public delegate int hook_GetUVChannel(orig_GetUVChannel orig, int index);
 
         // System.Int32 UnityEngine.Mesh::DefaultDimensionForChannel(UnityEngine.Rendering.VertexAttribute)
         public static event Mesh.hook_DefaultDimensionForChannel DefaultDimensionForChannel {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_DefaultDimensionForChannel>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("DefaultDimensionForChannel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(global::UnityEngine.Rendering.VertexAttribute) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_DefaultDimensionForChannel>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("DefaultDimensionForChannel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(global::UnityEngine.Rendering.VertexAttribute) }, null), value);
         }
-        /// <summary>
-        /// Engine types carry the global:: prefix because, inside namespace On.UnityEngine, the
-        /// name UnityEngine resolves to On.UnityEngine first and Mesh resolves to this class.
-        /// Without the prefix these signatures would point at the wrong types or fail to compile.
-        /// </summary>
-        public delegate int orig_DefaultDimensionForChannel(global::UnityEngine.Rendering.VertexAttribute channel);
-        /// <summary>
-        /// The int returned here replaces the engine's own result for the caller. A handler that
-        /// only observes should return orig(channel) unchanged.
-        /// </summary>
-        public delegate int hook_DefaultDimensionForChannel(orig_DefaultDimensionForChannel orig, global::UnityEngine.Rendering.VertexAttribute channel);
 
         // System.Void UnityEngine.Mesh::GetVertices(System.Collections.Generic.List`1<UnityEngine.Vector3>)
         public static event Mesh.hook_GetVertices GetVertices {
@@ -57,17 +34,6 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_GetVertices>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("GetVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector3>) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_GetVertices>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("GetVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector3>) }, null), value);
         }
-        /// <summary>
-        /// For instance targets self comes first in orig and should be the mesh the call was made
-        /// on. Passing a different mesh makes the engine routine act on that mesh instead.
-        /// </summary>
-        public delegate void orig_GetVertices(global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector3> vertices);
-        /// <summary>
-        /// The list comes from the caller and is filled by orig. Reading or editing the returned
-        /// vertices is meaningful only after orig returns; before that, the list holds whatever the
-        /// caller put in it.
-        /// </summary>
-        public delegate void hook_GetVertices(orig_GetVertices orig, global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector3> vertices);
 
         // System.Void UnityEngine.Mesh::SetVertices(System.Collections.Generic.List`1<UnityEngine.Vector3>)
         public static event Mesh.hook_SetVertices_List1 SetVertices_List1 {
@@ -77,12 +43,6 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_SetVertices_List1>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector3>) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_SetVertices_List1>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector3>) }, null), value);
         }
-        public delegate void orig_SetVertices_List1(global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector3> vertices);
-        /// <summary>
-        /// The list is the caller's own object, so replacing elements in it before invoking orig
-        /// also changes the caller's list, not just what orig receives.
-        /// </summary>
-        public delegate void hook_SetVertices_List1(orig_SetVertices_List1 orig, global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector3> vertices);
 
         // System.Void UnityEngine.Mesh::SetVertices(System.Collections.Generic.List`1<UnityEngine.Vector3>,System.Int32,System.Int32)
         public static event Mesh.hook_SetVertices_List1_int_int SetVertices_List1_int_int {
@@ -92,8 +52,6 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_SetVertices_List1_int_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector3>), typeof(int), typeof(int) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_SetVertices_List1_int_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector3>), typeof(int), typeof(int) }, null), value);
         }
-        public delegate void orig_SetVertices_List1_int_int(global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector3> vertices, int start, int length);
-        public delegate void hook_SetVertices_List1_int_int(orig_SetVertices_List1_int_int orig, global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector3> vertices, int start, int length);
 
         // System.Void UnityEngine.Mesh::SetVertices(System.Collections.Generic.List`1<UnityEngine.Vector3>,System.Int32,System.Int32,UnityEngine.Rendering.MeshUpdateFlags)
         public static event Mesh.hook_SetVertices_List1_int_int_MeshUpdateFlags SetVertices_List1_int_int_MeshUpdateFlags {
@@ -104,8 +62,6 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_SetVertices_List1_int_int_MeshUpdateFlags>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector3>), typeof(int), typeof(int), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_SetVertices_List1_int_int_MeshUpdateFlags>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector3>), typeof(int), typeof(int), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
         }
-        public delegate void orig_SetVertices_List1_int_int_MeshUpdateFlags(global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector3> vertices, int start, int length, global::UnityEngine.Rendering.MeshUpdateFlags flags);
-        public delegate void hook_SetVertices_List1_int_int_MeshUpdateFlags(orig_SetVertices_List1_int_int_MeshUpdateFlags orig, global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector3> vertices, int start, int length, global::UnityEngine.Rendering.MeshUpdateFlags flags);
 
         // System.Void UnityEngine.Mesh::SetVertices(UnityEngine.Vector3[])
         public static event Mesh.hook_SetVertices_Vector3Array SetVertices_Vector3Array {
@@ -115,8 +71,6 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_SetVertices_Vector3Array>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Vector3[]) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_SetVertices_Vector3Array>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Vector3[]) }, null), value);
         }
-        public delegate void orig_SetVertices_Vector3Array(global::UnityEngine.Mesh self, global::UnityEngine.Vector3[] vertices);
-        public delegate void hook_SetVertices_Vector3Array(orig_SetVertices_Vector3Array orig, global::UnityEngine.Mesh self, global::UnityEngine.Vector3[] vertices);
 
         // System.Void UnityEngine.Mesh::SetVertices(UnityEngine.Vector3[],System.Int32,System.Int32)
         public static event Mesh.hook_SetVertices_Vector3Array_int_int SetVertices_Vector3Array_int_int {
@@ -125,8 +79,6 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_SetVertices_Vector3Array_int_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Vector3[]), typeof(int), typeof(int) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_SetVertices_Vector3Array_int_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Vector3[]), typeof(int), typeof(int) }, null), value);
         }
-        public delegate void orig_SetVertices_Vector3Array_int_int(global::UnityEngine.Mesh self, global::UnityEngine.Vector3[] vertices, int start, int length);
-        public delegate void hook_SetVertices_Vector3Array_int_int(orig_SetVertices_Vector3Array_int_int orig, global::UnityEngine.Mesh self, global::UnityEngine.Vector3[] vertices, int start, int length);
 
         // System.Void UnityEngine.Mesh::SetVertices(UnityEngine.Vector3[],System.Int32,System.Int32,UnityEngine.Rendering.MeshUpdateFlags)
         public static event Mesh.hook_SetVertices_Vector3Array_int_int_MeshUpdateFlags SetVertices_Vector3Array_int_int_MeshUpdateFlags {
@@ -135,8 +87,6 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_SetVertices_Vector3Array_int_int_MeshUpdateFlags>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Vector3[]), typeof(int), typeof(int), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_SetVertices_Vector3Array_int_int_MeshUpdateFlags>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetVertices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Vector3[]), typeof(int), typeof(int), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
         }
-        public delegate void orig_SetVertices_Vector3Array_int_int_MeshUpdateFlags(global::UnityEngine.Mesh self, global::UnityEngine.Vector3[] vertices, int start, int length, global::UnityEngine.Rendering.MeshUpdateFlags flags);
-        public delegate void hook_SetVertices_Vector3Array_int_int_MeshUpdateFlags(orig_SetVertices_Vector3Array_int_int_MeshUpdateFlags orig, global::UnityEngine.Mesh self, global::UnityEngine.Vector3[] vertices, int start, int length, global::UnityEngine.Rendering.MeshUpdateFlags flags);
 
         // System.Void UnityEngine.Mesh::GetNormals(System.Collections.Generic.List`1<UnityEngine.Vector3>)
         public static event Mesh.hook_GetNormals GetNormals {
@@ -146,60 +96,42 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_GetNormals>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("GetNormals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector3>) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_GetNormals>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("GetNormals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector3>) }, null), value);
         }
-        public delegate void orig_GetNormals(global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector3> normals);
-        /// <summary>
-        /// As with GetVertices, orig fills the normals list, so inspecting or rewriting the normals
-        /// is meaningful only after orig returns.
-        /// </summary>
-        public delegate void hook_GetNormals(orig_GetNormals orig, global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector3> normals);
 
         // System.Void UnityEngine.Mesh::SetNormals(System.Collections.Generic.List`1<UnityEngine.Vector3>)
         public static event Mesh.hook_SetNormals_List1 SetNormals_List1 {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_SetNormals_List1>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetNormals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector3>) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_SetNormals_List1>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetNormals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector3>) }, null), value);
         }
-        public delegate void orig_SetNormals_List1(global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector3> normals);
-        public delegate void hook_SetNormals_List1(orig_SetNormals_List1 orig, global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector3> normals);
 
         // System.Void UnityEngine.Mesh::SetNormals(System.Collections.Generic.List`1<UnityEngine.Vector3>,System.Int32,System.Int32)
         public static event Mesh.hook_SetNormals_List1_int_int SetNormals_List1_int_int {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_SetNormals_List1_int_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetNormals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector3>), typeof(int), typeof(int) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_SetNormals_List1_int_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetNormals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector3>), typeof(int), typeof(int) }, null), value);
         }
-        public delegate void orig_SetNormals_List1_int_int(global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector3> normals, int start, int length);
-        public delegate void hook_SetNormals_List1_int_int(orig_SetNormals_List1_int_int orig, global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector3> normals, int start, int length);
 
         // System.Void UnityEngine.Mesh::SetNormals(System.Collections.Generic.List`1<UnityEngine.Vector3>,System.Int32,System.Int32,UnityEngine.Rendering.MeshUpdateFlags)
         public static event Mesh.hook_SetNormals_List1_int_int_MeshUpdateFlags SetNormals_List1_int_int_MeshUpdateFlags {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_SetNormals_List1_int_int_MeshUpdateFlags>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetNormals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector3>), typeof(int), typeof(int), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_SetNormals_List1_int_int_MeshUpdateFlags>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetNormals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector3>), typeof(int), typeof(int), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
         }
-        public delegate void orig_SetNormals_List1_int_int_MeshUpdateFlags(global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector3> normals, int start, int length, global::UnityEngine.Rendering.MeshUpdateFlags flags);
-        public delegate void hook_SetNormals_List1_int_int_MeshUpdateFlags(orig_SetNormals_List1_int_int_MeshUpdateFlags orig, global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector3> normals, int start, int length, global::UnityEngine.Rendering.MeshUpdateFlags flags);
 
         // System.Void UnityEngine.Mesh::SetNormals(UnityEngine.Vector3[])
         public static event Mesh.hook_SetNormals_Vector3Array SetNormals_Vector3Array {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_SetNormals_Vector3Array>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetNormals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Vector3[]) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_SetNormals_Vector3Array>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetNormals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Vector3[]) }, null), value);
         }
-        public delegate void orig_SetNormals_Vector3Array(global::UnityEngine.Mesh self, global::UnityEngine.Vector3[] normals);
-        public delegate void hook_SetNormals_Vector3Array(orig_SetNormals_Vector3Array orig, global::UnityEngine.Mesh self, global::UnityEngine.Vector3[] normals);
 
         // System.Void UnityEngine.Mesh::SetNormals(UnityEngine.Vector3[],System.Int32,System.Int32)
         public static event Mesh.hook_SetNormals_Vector3Array_int_int SetNormals_Vector3Array_int_int {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_SetNormals_Vector3Array_int_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetNormals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Vector3[]), typeof(int), typeof(int) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_SetNormals_Vector3Array_int_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetNormals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Vector3[]), typeof(int), typeof(int) }, null), value);
         }
-        public delegate void orig_SetNormals_Vector3Array_int_int(global::UnityEngine.Mesh self, global::UnityEngine.Vector3[] normals, int start, int length);
-        public delegate void hook_SetNormals_Vector3Array_int_int(orig_SetNormals_Vector3Array_int_int orig, global::UnityEngine.Mesh self, global::UnityEngine.Vector3[] normals, int start, int length);
 
         // System.Void UnityEngine.Mesh::SetNormals(UnityEngine.Vector3[],System.Int32,System.Int32,UnityEngine.Rendering.MeshUpdateFlags)
         public static event Mesh.hook_SetNormals_Vector3Array_int_int_MeshUpdateFlags SetNormals_Vector3Array_int_int_MeshUpdateFlags {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_SetNormals_Vector3Array_int_int_MeshUpdateFlags>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetNormals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Vector3[]), typeof(int), typeof(int), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_SetNormals_Vector3Array_int_int_MeshUpdateFlags>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetNormals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Vector3[]), typeof(int), typeof(int), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
         }
-        public delegate void orig_SetNormals_Vector3Array_int_int_MeshUpdateFlags(global::UnityEngine.Mesh self, global::UnityEngine.Vector3[] normals, int start, int length, global::UnityEngine.Rendering.MeshUpdateFlags flags);
-        public delegate void hook_SetNormals_Vector3Array_int_int_MeshUpdateFlags(orig_SetNormals_Vector3Array_int_int_MeshUpdateFlags orig, global::UnityEngine.Mesh self, global::UnityEngine.Vector3[] normals, int start, int length, global::UnityEngine.Rendering.MeshUpdateFlags flags);
 
         // System.Void UnityEngine.Mesh::GetTangents(System.Collections.Generic.List`1<UnityEngine.Vector4>)
         public static event Mesh.hook_GetTangents GetTangents {
@@ -209,64 +141,42 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_GetTangents>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("GetTangents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector4>) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_GetTangents>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("GetTangents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector4>) }, null), value);
         }
-        /// <summary>
-        /// A handler that rewrites tangents after orig must set all four components, since w
-        /// travels together with x, y and z in each element.
-        /// </summary>
-        public delegate void orig_GetTangents(global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector4> tangents);
-        public delegate void hook_GetTangents(orig_GetTangents orig, global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector4> tangents);
 
         // System.Void UnityEngine.Mesh::SetTangents(System.Collections.Generic.List`1<UnityEngine.Vector4>)
         public static event Mesh.hook_SetTangents_List1 SetTangents_List1 {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_SetTangents_List1>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetTangents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector4>) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_SetTangents_List1>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetTangents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector4>) }, null), value);
         }
-        public delegate void orig_SetTangents_List1(global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector4> tangents);
-        public delegate void hook_SetTangents_List1(orig_SetTangents_List1 orig, global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector4> tangents);
 
         // System.Void UnityEngine.Mesh::SetTangents(System.Collections.Generic.List`1<UnityEngine.Vector4>,System.Int32,System.Int32)
         public static event Mesh.hook_SetTangents_List1_int_int SetTangents_List1_int_int {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_SetTangents_List1_int_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetTangents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector4>), typeof(int), typeof(int) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_SetTangents_List1_int_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetTangents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector4>), typeof(int), typeof(int) }, null), value);
         }
-        public delegate void orig_SetTangents_List1_int_int(global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector4> tangents, int start, int length);
-        public delegate void hook_SetTangents_List1_int_int(orig_SetTangents_List1_int_int orig, global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector4> tangents, int start, int length);
 
         // System.Void UnityEngine.Mesh::SetTangents(System.Collections.Generic.List`1<UnityEngine.Vector4>,System.Int32,System.Int32,UnityEngine.Rendering.MeshUpdateFlags)
         public static event Mesh.hook_SetTangents_List1_int_int_MeshUpdateFlags SetTangents_List1_int_int_MeshUpdateFlags {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_SetTangents_List1_int_int_MeshUpdateFlags>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetTangents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector4>), typeof(int), typeof(int), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_SetTangents_List1_int_int_MeshUpdateFlags>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetTangents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Vector4>), typeof(int), typeof(int), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
         }
-        public delegate void orig_SetTangents_List1_int_int_MeshUpdateFlags(global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector4> tangents, int start, int length, global::UnityEngine.Rendering.MeshUpdateFlags flags);
-        public delegate void hook_SetTangents_List1_int_int_MeshUpdateFlags(orig_SetTangents_List1_int_int_MeshUpdateFlags orig, global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Vector4> tangents, int start, int length, global::UnityEngine.Rendering.MeshUpdateFlags flags);
 
         // System.Void UnityEngine.Mesh::SetTangents(UnityEngine.Vector4[])
         public static event Mesh.hook_SetTangents_Vector4Array SetTangents_Vector4Array {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_SetTangents_Vector4Array>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetTangents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Vector4[]) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_SetTangents_Vector4Array>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetTangents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Vector4[]) }, null), value);
         }
-        /// <summary>
-        /// Array overloads receive the caller's array itself, so writing into it before calling
-        /// orig also changes the caller's data.
-        /// </summary>
-        public delegate void orig_SetTangents_Vector4Array(global::UnityEngine.Mesh self, global::UnityEngine.Vector4[] tangents);
-        public delegate void hook_SetTangents_Vector4Array(orig_SetTangents_Vector4Array orig, global::UnityEngine.Mesh self, global::UnityEngine.Vector4[] tangents);
 
         // System.Void UnityEngine.Mesh::SetTangents(UnityEngine.Vector4[],System.Int32,System.Int32)
         public static event Mesh.hook_SetTangents_Vector4Array_int_int SetTangents_Vector4Array_int_int {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_SetTangents_Vector4Array_int_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetTangents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Vector4[]), typeof(int), typeof(int) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_SetTangents_Vector4Array_int_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetTangents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Vector4[]), typeof(int), typeof(int) }, null), value);
         }
-        public delegate void orig_SetTangents_Vector4Array_int_int(global::UnityEngine.Mesh self, global::UnityEngine.Vector4[] tangents, int start, int length);
-        public delegate void hook_SetTangents_Vector4Array_int_int(orig_SetTangents_Vector4Array_int_int orig, global::UnityEngine.Mesh self, global::UnityEngine.Vector4[] tangents, int start, int length);
 
         // System.Void UnityEngine.Mesh::SetTangents(UnityEngine.Vector4[],System.Int32,System.Int32,UnityEngine.Rendering.MeshUpdateFlags)
         public static event Mesh.hook_SetTangents_Vector4Array_int_int_MeshUpdateFlags SetTangents_Vector4Array_int_int_MeshUpdateFlags {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_SetTangents_Vector4Array_int_int_MeshUpdateFlags>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetTangents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Vector4[]), typeof(int), typeof(int), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_SetTangents_Vector4Array_int_int_MeshUpdateFlags>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetTangents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Vector4[]), typeof(int), typeof(int), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
         }
-        public delegate void orig_SetTangents_Vector4Array_int_int_MeshUpdateFlags(global::UnityEngine.Mesh self, global::UnityEngine.Vector4[] tangents, int start, int length, global::UnityEngine.Rendering.MeshUpdateFlags flags);
-        public delegate void hook_SetTangents_Vector4Array_int_int_MeshUpdateFlags(orig_SetTangents_Vector4Array_int_int_MeshUpdateFlags orig, global::UnityEngine.Mesh self, global::UnityEngine.Vector4[] tangents, int start, int length, global::UnityEngine.Rendering.MeshUpdateFlags flags);
 
         // System.Void UnityEngine.Mesh::GetColors(System.Collections.Generic.List`1<UnityEngine.Color>)
         public static event Mesh.hook_GetColors_List1 GetColors_List1 {
@@ -275,8 +185,6 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_GetColors_List1>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("GetColors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Color>) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_GetColors_List1>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("GetColors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Color>) }, null), value);
         }
-        public delegate void orig_GetColors_List1(global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Color> colors);
-        public delegate void hook_GetColors_List1(orig_GetColors_List1 orig, global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Color> colors);
 
         // System.Void UnityEngine.Mesh::SetColors(System.Collections.Generic.List`1<UnityEngine.Color>)
         public static event Mesh.hook_SetColors_List1 SetColors_List1 {
@@ -285,8 +193,6 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_SetColors_List1>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetColors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Color>) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_SetColors_List1>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetColors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Color>) }, null), value);
         }
-        public delegate void orig_SetColors_List1(global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Color> colors);
-        public delegate void hook_SetColors_List1(orig_SetColors_List1 orig, global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Color> colors);
 
         // System.Void UnityEngine.Mesh::SetColors(System.Collections.Generic.List`1<UnityEngine.Color>,System.Int32,System.Int32)
         public static event Mesh.hook_SetColors_List1_int_int SetColors_List1_int_int {
@@ -295,12 +201,6 @@ namespace On.UnityEngine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Mesh.hook_SetColors_List1_int_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetColors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Color>), typeof(int), typeof(int) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Mesh.hook_SetColors_List1_int_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Mesh).GetMethod("SetColors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(List<global::UnityEngine.Color>), typeof(int), typeof(int) }, null), value);
         }
-        public delegate void orig_SetColors_List1_int_int(global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Color> colors, int start, int length);
-        /// <summary>
-        /// The handler decides whether and when orig runs, and may pass orig a narrower slice than
-        /// the caller asked for, as long as the slice stays inside colors.
-        /// </summary>
-        public delegate void hook_SetColors_List1_int_int(orig_SetColors_List1_int_int orig, global::UnityEngine.Mesh self, global::System.Collections.Generic.List<global::UnityEngine.Color> colors, int start, int length);
     }
 }
 #pragma warning restore CS0108 // hides inherited member

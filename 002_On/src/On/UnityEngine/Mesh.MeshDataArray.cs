@@ -17,12 +17,6 @@ namespace On.UnityEngine
 			}
 
 			/// <summary>
-			/// When orig is not called, the engine's Dispose body never runs for this self.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_Dispose(orig_Dispose orig, ref global::UnityEngine.Mesh.MeshDataArray self);
-
-			/// <summary>
 			/// Applying and disposing happen in a single engine call, so a hook that skips orig
 			/// skips both steps.
 			/// </summary>
@@ -31,12 +25,6 @@ namespace On.UnityEngine
 				add => HookEndpointManager.Add<hook_ApplyToMeshAndDispose>(typeof(global::UnityEngine.Mesh.MeshDataArray).GetMethod("ApplyToMeshAndDispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
 				remove => HookEndpointManager.Remove<hook_ApplyToMeshAndDispose>(typeof(global::UnityEngine.Mesh.MeshDataArray).GetMethod("ApplyToMeshAndDispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
 			}
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ApplyToMeshAndDispose(orig_ApplyToMeshAndDispose orig, ref global::UnityEngine.Mesh.MeshDataArray self, global::UnityEngine.Mesh mesh, global::UnityEngine.Rendering.MeshUpdateFlags flags);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ApplyToMeshAndDispose(ref global::UnityEngine.Mesh.MeshDataArray self, global::UnityEngine.Mesh mesh, global::UnityEngine.Rendering.MeshUpdateFlags flags);
 
 			/// <summary>
 			/// This overload is matched on Mesh[] rather than Mesh, so the single-mesh hook above
@@ -48,9 +36,6 @@ namespace On.UnityEngine
 				remove => HookEndpointManager.Remove<hook_ApplyToMeshesAndDispose>(typeof(global::UnityEngine.Mesh.MeshDataArray).GetMethod("ApplyToMeshesAndDispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::UnityEngine.Mesh[]), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
 			}
 
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ApplyToMeshesAndDispose(orig_ApplyToMeshesAndDispose orig, ref global::UnityEngine.Mesh.MeshDataArray self, global::UnityEngine.Mesh[] meshes, global::UnityEngine.Rendering.MeshUpdateFlags flags);
-
 			/// <summary>
 			/// Constructors are found with GetConstructor instead of GetMethod, but the same flags
 			/// and exact parameter list apply.
@@ -61,21 +46,11 @@ namespace On.UnityEngine
 				remove => HookEndpointManager.Remove<hook_ctor_MeshArray_int_bool_bool>(typeof(global::UnityEngine.Mesh.MeshDataArray).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::UnityEngine.Mesh[]), typeof(int), typeof(bool), typeof(bool) }, null), value);
 			}
 
-			/// <summary>
-			/// For a struct constructor, self is by ref and is the value being built; calling orig
-			/// is what initialises it.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor_MeshArray_int_bool_bool(orig_ctor_MeshArray_int_bool_bool orig, ref global::UnityEngine.Mesh.MeshDataArray self, global::UnityEngine.Mesh[] meshes, int meshesCount, bool checkReadWrite, bool createAsCopy);
-
 			public static event hook_ctor_Mesh_bool_bool ctor_Mesh_bool_bool
 			{
 				add => HookEndpointManager.Add<hook_ctor_Mesh_bool_bool>(typeof(global::UnityEngine.Mesh.MeshDataArray).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::UnityEngine.Mesh), typeof(bool), typeof(bool) }, null), value);
 				remove => HookEndpointManager.Remove<hook_ctor_Mesh_bool_bool>(typeof(global::UnityEngine.Mesh.MeshDataArray).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::UnityEngine.Mesh), typeof(bool), typeof(bool) }, null), value);
 			}
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor_Mesh_bool_bool(orig_ctor_Mesh_bool_bool orig, ref global::UnityEngine.Mesh.MeshDataArray self, global::UnityEngine.Mesh mesh, bool checkReadWrite, bool createAsCopy);
 
 			/// <summary>
 			/// Only the int overload is matched here. meshesCount reaches orig unchanged unless the
@@ -86,9 +61,6 @@ namespace On.UnityEngine
 				add => HookEndpointManager.Add<hook_ctor_int>(typeof(global::UnityEngine.Mesh.MeshDataArray).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
 				remove => HookEndpointManager.Remove<hook_ctor_int>(typeof(global::UnityEngine.Mesh.MeshDataArray).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
 			}
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor_int(orig_ctor_int orig, ref global::UnityEngine.Mesh.MeshDataArray self, int meshesCount);
 		}
 	}
 }

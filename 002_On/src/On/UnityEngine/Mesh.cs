@@ -10,7 +10,7 @@ namespace On.UnityEngine
     /// outright. The signatures must stay identical to the engine methods, or detour binding fails
     /// when the hook is registered.
     /// </summary>
-    public static class Mesh
+    public static partial class Mesh
     {
         /// <summary>
         /// Members here target the MeshData struct rather than the Mesh class. Every self is
@@ -18,7 +18,7 @@ namespace On.UnityEngine
         /// struct, not a copy. Forward the same ref to orig, or the engine reads a different value
         /// than the caller holds.
         /// </summary>
-        public static class MeshData
+        public static partial class MeshData
         {
 
             /// <summary>
@@ -174,7 +174,7 @@ namespace On.UnityEngine
         /// ApplyTo...AndDispose members change its state through that ref. A hook that hands orig a
         /// copy would leave the caller's instance undisposed.
         /// </summary>
-        public static class MeshDataArray
+        public static partial class MeshDataArray
         {
 
             /// <summary>

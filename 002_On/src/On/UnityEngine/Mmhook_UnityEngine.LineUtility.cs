@@ -15,7 +15,7 @@ namespace On.UnityEngine {
     /// the member and receives an orig delegate. Calling orig runs the engine code, or the next
     /// hook in line. Not calling it suppresses that code for that call.
     /// </summary>
-    public static class LineUtility {
+    public static partial class LineUtility {
         /// <summary>
         /// Hooks the Simplify overload that takes List&lt;Vector3&gt; points and fills a
         /// List&lt;int&gt;. The suffixes _1 to _3 only tell apart overloads that share the name and
@@ -241,75 +241,5 @@ namespace On.UnityEngine {
                 HookEndpointManager.Remove<LineUtility.hook_ctor>(typeof(global::UnityEngine.LineUtility).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// Each orig delegate mirrors the hooked member's parameters one for one. Arguments changed
-        /// before calling orig are what the engine code sees. EditorBrowsable Never keeps these
-        /// generated delegates out of code completion.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Simplify_List1_float_List1(List<Vector3> points, float tolerance, List<int> pointsToKeep);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Simplify_List1_float_List1_1(List<Vector3> points, float tolerance, List<Vector3> simplifiedPoints);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Simplify_List1_float_List1_2(List<Vector2> points, float tolerance, List<int> pointsToKeep);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Simplify_List1_float_List1_3(List<Vector2> points, float tolerance, List<Vector2> simplifiedPoints);
-
-        /// <summary>
-        /// The helper's arguments stay object-typed in the delegate. A handler forwarding to orig
-        /// must pass objects of the runtime types the engine method expects.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GeneratePointsToKeep3D(object pointsList, float tolerance, object pointsToKeepList);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GeneratePointsToKeep2D(object pointsList, float tolerance, object pointsToKeepList);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GenerateSimplifiedPoints3D(object pointsList, float tolerance, object simplifiedPoints);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GenerateSimplifiedPoints2D(object pointsList, float tolerance, object simplifiedPoints);
-
-        /// <summary>
-        /// The instance comes first as self because the hooked member is an instance constructor.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.LineUtility self);
-
-        /// <summary>
-        /// Each hook delegate is its orig signature with orig prepended. Everything returns void,
-        /// so a handler can only hand back results through the output list it was given.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Simplify_List1_float_List1(LineUtility.orig_Simplify_List1_float_List1 orig, List<Vector3> points, float tolerance, List<int> pointsToKeep);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Simplify_List1_float_List1_1(LineUtility.orig_Simplify_List1_float_List1_1 orig, List<Vector3> points, float tolerance, List<Vector3> simplifiedPoints);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Simplify_List1_float_List1_2(LineUtility.orig_Simplify_List1_float_List1_2 orig, List<Vector2> points, float tolerance, List<int> pointsToKeep);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Simplify_List1_float_List1_3(LineUtility.orig_Simplify_List1_float_List1_3 orig, List<Vector2> points, float tolerance, List<Vector2> simplifiedPoints);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GeneratePointsToKeep3D(LineUtility.orig_GeneratePointsToKeep3D orig, object pointsList, float tolerance, object pointsToKeepList);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GeneratePointsToKeep2D(LineUtility.orig_GeneratePointsToKeep2D orig, object pointsList, float tolerance, object pointsToKeepList);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GenerateSimplifiedPoints3D(LineUtility.orig_GenerateSimplifiedPoints3D orig, object pointsList, float tolerance, object simplifiedPoints);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GenerateSimplifiedPoints2D(LineUtility.orig_GenerateSimplifiedPoints2D orig, object pointsList, float tolerance, object simplifiedPoints);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(LineUtility.orig_ctor orig, global::UnityEngine.LineUtility self);
     }
 }

@@ -9,7 +9,7 @@ using System.Runtime.CompilerServices;
 /// <summary>
 /// MonoMod hooks for type GUILayout.
 /// </summary>
-public static class GUILayout {
+public static partial class GUILayout {
     #region BeginArea
 
     /// <summary>
@@ -1398,7 +1398,7 @@ public static class GUILayout {
     /// class: each parameter type is named in order, and GUILayoutOptionArray stands for the
     /// trailing options array. CloseScope is also an instance method and receives only self.
     /// </summary>
-    public static class HorizontalScope {
+    public static partial class HorizontalScope {
         #region (internal) .ctor
 
         /// <summary>
@@ -1479,7 +1479,7 @@ public static class GUILayout {
     /// concrete scope. As with every ctor delegate here, skipping orig leaves the engine
     /// constructor body unrun. CloseScope receives only self and has no other arguments to rewrite.
     /// </summary>
-    public static class VerticalScope {
+    public static partial class VerticalScope {
         #region (internal) .ctor
 
         /// <summary>
@@ -1561,7 +1561,7 @@ public static class GUILayout {
     /// Vector2_bool_bool_GUIStyle_GUIStyle_GUIStyle takes the position, then the two always-show
     /// flags, then the horizontal, vertical and background styles.
     /// </summary>
-    public static class ScrollViewScope {
+    public static partial class ScrollViewScope {
         #region (internal) .ctor
 
         /// <summary>
@@ -1652,7 +1652,7 @@ public static class GUILayout {
     /// unlike the other scopes, they take no GUILayoutOption array. A Rect comes first in every
     /// overload.
     /// </summary>
-    public static class AreaScope {
+    public static partial class AreaScope {
         #region (internal) .ctor
 
         /// <summary>
@@ -1757,7 +1757,7 @@ public static class GUILayout {
     /// Arguments forwarded between the two must be reordered. DoWindow receives the window id as an
     /// int alongside self.
     /// </summary>
-    public static class LayoutedWindow {
+    public static partial class LayoutedWindow {
         #region ctor
 
         /// <summary>

@@ -5,23 +5,8 @@ namespace On.UnityEngine
     /// events are static, a handler applies to every Logger instance, not one, and stays in force
     /// until it is removed.
     /// </summary>
-    public static class Logger
+    public static partial class Logger
     {
-        /// <summary>
-        /// The orig delegates copy the target member's parameters with the instance prepended as
-        /// self. Invoking orig runs the original member, or the next attached handler when several
-        /// are chained.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_ILogHandler(global::UnityEngine.Logger self, global::UnityEngine.ILogHandler logHandler);
-
-        /// <summary>
-        /// A handler receives orig first. If it never invokes orig, the constructor body does not
-        /// run for that instance, and the Logger is left without whatever state that body would
-        /// have set up.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_ILogHandler(Logger.orig_ctor_ILogHandler orig, global::UnityEngine.Logger self, global::UnityEngine.ILogHandler logHandler);
 
         public static event Logger.hook_ctor_ILogHandler ctor_ILogHandler
         {
@@ -50,22 +35,6 @@ namespace On.UnityEngine
             }
         }
 
-        /// <summary>
-        /// EditorBrowsable(Never) only hides these delegate types from code completion. They stay
-        /// public and usable, which handlers need in order to declare matching lambdas and call
-        /// orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsLogTypeAllowed(global::UnityEngine.Logger self, global::UnityEngine.LogType logType);
-
-        /// <summary>
-        /// The handler's return value becomes the result the caller sees, so a handler can allow or
-        /// block a log type without calling orig. Returning orig(self, logType) keeps the engine's
-        /// decision.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsLogTypeAllowed(Logger.orig_IsLogTypeAllowed orig, global::UnityEngine.Logger self, global::UnityEngine.LogType logType);
-
         public static event Logger.hook_IsLogTypeAllowed IsLogTypeAllowed
         {
             add
@@ -85,16 +54,6 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Log_LogType_object(global::UnityEngine.Logger self, global::UnityEngine.LogType logType, object message);
-
-        /// <summary>
-        /// A handler may rewrite logType or message before passing them to orig, or drop the
-        /// message entirely by not calling orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Log_LogType_object(Logger.orig_Log_LogType_object orig, global::UnityEngine.Logger self, global::UnityEngine.LogType logType, object message);
 
         public static event Logger.hook_Log_LogType_object Log_LogType_object
         {
@@ -119,16 +78,6 @@ namespace On.UnityEngine
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Log_LogType_object_UnityEngineObject(global::UnityEngine.Logger self, global::UnityEngine.LogType logType, object message, global::UnityEngine.Object context);
-
-        /// <summary>
-        /// In this overload, context comes last and is a UnityEngine.Object, not System.Object. The
-        /// typeof list below has to keep that distinction, or it selects another overload or none.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Log_LogType_object_UnityEngineObject(Logger.orig_Log_LogType_object_UnityEngineObject orig, global::UnityEngine.Logger self, global::UnityEngine.LogType logType, object message, global::UnityEngine.Object context);
-
         public static event Logger.hook_Log_LogType_object_UnityEngineObject Log_LogType_object_UnityEngineObject
         {
             add
@@ -151,16 +100,6 @@ namespace On.UnityEngine
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Log_LogType_string_object(global::UnityEngine.Logger self, global::UnityEngine.LogType logType, string tag, object message);
-
-        /// <summary>
-        /// In this overload tag is the second parameter and message the third. Swapping string and
-        /// object in the Type array would not match it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Log_LogType_string_object(Logger.orig_Log_LogType_string_object orig, global::UnityEngine.Logger self, global::UnityEngine.LogType logType, string tag, object message);
-
         public static event Logger.hook_Log_LogType_string_object Log_LogType_string_object
         {
             add
@@ -182,16 +121,6 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Log_LogType_string_object_Object(global::UnityEngine.Logger self, global::UnityEngine.LogType logType, string tag, object message, global::UnityEngine.Object context);
-
-        /// <summary>
-        /// Both the _Object and _UnityEngineObject suffixes in these names stand for
-        /// UnityEngine.Object.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Log_LogType_string_object_Object(Logger.orig_Log_LogType_string_object_Object orig, global::UnityEngine.Logger self, global::UnityEngine.LogType logType, string tag, object message, global::UnityEngine.Object context);
 
         public static event Logger.hook_Log_LogType_string_object_Object Log_LogType_string_object_Object
         {
@@ -217,12 +146,6 @@ namespace On.UnityEngine
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Log_object(global::UnityEngine.Logger self, object message);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Log_object(Logger.orig_Log_object orig, global::UnityEngine.Logger self, object message);
-
         /// <summary>
         /// This event covers only the one-argument Log(object) overload. The level and tag are not
         /// parameters here, so a handler cannot read them from its arguments.
@@ -244,12 +167,6 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Log_string_object(global::UnityEngine.Logger self, string tag, object message);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Log_string_object(Logger.orig_Log_string_object orig, global::UnityEngine.Logger self, string tag, object message);
 
         /// <summary>
         /// This is the tag-first overload without a LogType. Log_LogType_string_object is the one
@@ -275,12 +192,6 @@ namespace On.UnityEngine
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Log_string_object_UnityEngineObject(global::UnityEngine.Logger self, string tag, object message, global::UnityEngine.Object context);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Log_string_object_UnityEngineObject(Logger.orig_Log_string_object_UnityEngineObject orig, global::UnityEngine.Logger self, string tag, object message, global::UnityEngine.Object context);
-
         public static event Logger.hook_Log_string_object_UnityEngineObject Log_string_object_UnityEngineObject
         {
             add
@@ -302,12 +213,6 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LogWarning_string_object(global::UnityEngine.Logger self, string tag, object message);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LogWarning_string_object(Logger.orig_LogWarning_string_object orig, global::UnityEngine.Logger self, string tag, object message);
 
         /// <summary>
         /// LogWarning is hooked here only in its tagged forms, (string, object) and (string,
@@ -334,12 +239,6 @@ namespace On.UnityEngine
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LogWarning_string_object_Object(global::UnityEngine.Logger self, string tag, object message, global::UnityEngine.Object context);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LogWarning_string_object_Object(Logger.orig_LogWarning_string_object_Object orig, global::UnityEngine.Logger self, string tag, object message, global::UnityEngine.Object context);
-
         public static event Logger.hook_LogWarning_string_object_Object LogWarning_string_object_Object
         {
             add
@@ -362,16 +261,6 @@ namespace On.UnityEngine
             }
         }
 
-        /// <summary>
-        /// LogError handlers receive the same tag and message pair as warning handlers. Only the
-        /// event they are attached to tells them the level.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LogError_string_object(global::UnityEngine.Logger self, string tag, object message);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LogError_string_object(Logger.orig_LogError_string_object orig, global::UnityEngine.Logger self, string tag, object message);
-
         public static event Logger.hook_LogError_string_object LogError_string_object
         {
             add
@@ -391,12 +280,6 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LogError_string_object_Object(global::UnityEngine.Logger self, string tag, object message, global::UnityEngine.Object context);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LogError_string_object_Object(Logger.orig_LogError_string_object_Object orig, global::UnityEngine.Logger self, string tag, object message, global::UnityEngine.Object context);
 
         public static event Logger.hook_LogError_string_object_Object LogError_string_object_Object
         {
@@ -420,16 +303,6 @@ namespace On.UnityEngine
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LogException_Exception(global::UnityEngine.Logger self, global::System.Exception exception);
-
-        /// <summary>
-        /// exception arrives as System.Exception. A handler that skips orig stops this Logger from
-        /// writing it, but does not rethrow it or handle it in any other way.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LogException_Exception(Logger.orig_LogException_Exception orig, global::UnityEngine.Logger self, global::System.Exception exception);
-
         public static event Logger.hook_LogException_Exception LogException_Exception
         {
             add
@@ -447,16 +320,6 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// This hooks a separate method from LogException_Exception. Attaching to one does not
-        /// intercept calls made directly to the other.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LogException_Exception_Object(global::UnityEngine.Logger self, global::System.Exception exception, global::UnityEngine.Object context);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LogException_Exception_Object(Logger.orig_LogException_Exception_Object orig, global::UnityEngine.Logger self, global::System.Exception exception, global::UnityEngine.Object context);
 
         public static event Logger.hook_LogException_Exception_Object LogException_Exception_Object
         {
@@ -477,16 +340,6 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// format and args reach the handler before any formatting, so a handler can inspect or
-        /// replace either one before calling orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LogFormat_LogType_string_ObjectArray(global::UnityEngine.Logger self, global::UnityEngine.LogType logType, string format, object[] args);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LogFormat_LogType_string_ObjectArray(Logger.orig_LogFormat_LogType_string_ObjectArray orig, global::UnityEngine.Logger self, global::UnityEngine.LogType logType, string format, object[] args);
 
         public static event Logger.hook_LogFormat_LogType_string_ObjectArray LogFormat_LogType_string_ObjectArray
         {
@@ -511,17 +364,6 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LogFormat_LogType_Object_string_ObjectArray(global::UnityEngine.Logger self, global::UnityEngine.LogType logType, global::UnityEngine.Object context, string format, object[] args);
-
-        /// <summary>
-        /// In this overload context sits second, before format, unlike the Log, LogWarning and
-        /// LogError overloads where it comes last. The delegate and the Type array below follow
-        /// that order, and reordering either one breaks the match.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LogFormat_LogType_Object_string_ObjectArray(Logger.orig_LogFormat_LogType_Object_string_ObjectArray orig, global::UnityEngine.Logger self, global::UnityEngine.LogType logType, global::UnityEngine.Object context, string format, object[] args);
 
         public static event Logger.hook_LogFormat_LogType_Object_string_ObjectArray LogFormat_LogType_Object_string_ObjectArray
         {

@@ -12,14 +12,14 @@ namespace On.UnityEngine
     /// must stay in step: if one side of a pair changes shape and the other doesn't, the hook can
     /// no longer be bound to the method it is meant to wrap.
     /// </summary>
-    public static class AndroidJNI
+    public static partial class AndroidJNI
     {
         /// <summary>
         /// Hook shapes for the engine's nested JStringBinding type. Members of that type are
         /// reached through a by-reference self parameter, because it is declared here as ValueType
         /// rather than as the concrete struct.
         /// </summary>
-        public static class JStringBinding
+        public static partial class JStringBinding
         {
             /// <summary>
             /// The EditorBrowsable Never attribute on every delegate only hides these types from

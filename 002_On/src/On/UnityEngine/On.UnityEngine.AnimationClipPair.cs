@@ -4,7 +4,7 @@ namespace On.UnityEngine {
     /// exposed here. The handler replaces the constructor body, which still runs only if the
     /// handler calls orig with the same self.
     /// </summary>
-    public static class AnimationClipPair {
+    public static partial class AnimationClipPair {
         public static event global::On.UnityEngine.AnimationClipPair.hook_ctor ctor {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.AnimationClipPair.hook_ctor>(typeof(global::UnityEngine.AnimationClipPair).GetConstructor( global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
@@ -13,10 +13,6 @@ namespace On.UnityEngine {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.AnimationClipPair.hook_ctor>(typeof(global::UnityEngine.AnimationClipPair).GetConstructor( global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.AnimationClipPair self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.AnimationClipPair self);
     }
 }
 namespace IL.UnityEngine {

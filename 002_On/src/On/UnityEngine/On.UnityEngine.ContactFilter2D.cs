@@ -4,7 +4,7 @@ namespace On.UnityEngine {
     /// Subscribing with += attaches a hook through MonoMod's HookEndpointManager, and -= detaches
     /// it. Every add and remove repeats the reflection lookup rather than caching the MethodInfo.
     /// </summary>
-    public static class ContactFilter2D {
+    public static partial class ContactFilter2D {
         public static event global::On.UnityEngine.ContactFilter2D.hook_NoFilter NoFilter {
             add {
                 // The Type array must match the target's declared parameters exactly. An empty
@@ -168,127 +168,5 @@ namespace On.UnityEngine {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.ContactFilter2D.hook_CreateLegacyFilter>(typeof(global::UnityEngine.ContactFilter2D).GetMethod("CreateLegacyFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(float), typeof(float) }, null), value);
             }
         }
-
-        /// <summary>
-        /// EditorBrowsable Never hides these delegate types from code completion. They stay public
-        /// because the public events are declared with them, and subscribers need them to write
-        /// hook signatures.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ContactFilter2D orig_NoFilter(ref global::UnityEngine.ContactFilter2D self);
-
-        /// <summary>
-        /// A hook decides whether the original runs. Calling orig runs it, or the next hook
-        /// attached to the same method. Not calling orig replaces it. The value the hook returns is
-        /// what the caller receives.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ContactFilter2D hook_NoFilter(orig_NoFilter orig, ref global::UnityEngine.ContactFilter2D self);
-
-        /// <summary>
-        /// Clear methods return void, so a hook affects the filter only through the ref self it
-        /// receives or passes on to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ClearLayerMask(ref global::UnityEngine.ContactFilter2D self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClearLayerMask(orig_ClearLayerMask orig, ref global::UnityEngine.ContactFilter2D self);
-
-        /// <summary>
-        /// The target is a struct, so self is passed by ref. A hook that calls orig must forward
-        /// that same ref. If it copies self into a local and passes the local instead, the Set or
-        /// Clear writes into the copy and the caller's filter keeps its old values.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetLayerMask(ref global::UnityEngine.ContactFilter2D self, global::UnityEngine.LayerMask layerMask);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetLayerMask(orig_SetLayerMask orig, ref global::UnityEngine.ContactFilter2D self, global::UnityEngine.LayerMask layerMask);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ClearDepth(ref global::UnityEngine.ContactFilter2D self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClearDepth(orig_ClearDepth orig, ref global::UnityEngine.ContactFilter2D self);
-
-        /// <summary>
-        /// This delegate's parameter order matches the Type array in the SetDepth lookup. Both must
-        /// change together if either does.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetDepth(ref global::UnityEngine.ContactFilter2D self, float minDepth, float maxDepth);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetDepth(orig_SetDepth orig, ref global::UnityEngine.ContactFilter2D self, float minDepth, float maxDepth);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ClearNormalAngle(ref global::UnityEngine.ContactFilter2D self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClearNormalAngle(orig_ClearNormalAngle orig, ref global::UnityEngine.ContactFilter2D self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetNormalAngle(ref global::UnityEngine.ContactFilter2D self, float minNormalAngle, float maxNormalAngle);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetNormalAngle(orig_SetNormalAngle orig, ref global::UnityEngine.ContactFilter2D self, float minNormalAngle, float maxNormalAngle);
-
-        /// <summary>
-        /// The check delegates return bool. A hook that returns without calling orig decides the
-        /// result for every caller for as long as it stays attached.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsFilteringTrigger(ref global::UnityEngine.ContactFilter2D self, global::UnityEngine.Collider2D collider);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsFilteringTrigger(orig_IsFilteringTrigger orig, ref global::UnityEngine.ContactFilter2D self, global::UnityEngine.Collider2D collider);
-
-        /// <summary>
-        /// The layer-mask and depth checks share the same shape: ref self plus a GameObject,
-        /// returning bool. Each is still a separate method with its own event and delegate pair.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsFilteringLayerMask(ref global::UnityEngine.ContactFilter2D self, global::UnityEngine.GameObject obj);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsFilteringLayerMask(orig_IsFilteringLayerMask orig, ref global::UnityEngine.ContactFilter2D self, global::UnityEngine.GameObject obj);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsFilteringDepth(ref global::UnityEngine.ContactFilter2D self, global::UnityEngine.GameObject obj);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsFilteringDepth(orig_IsFilteringDepth orig, ref global::UnityEngine.ContactFilter2D self, global::UnityEngine.GameObject obj);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsFilteringNormalAngle_Vector2(ref global::UnityEngine.ContactFilter2D self, global::UnityEngine.Vector2 normal);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsFilteringNormalAngle_Vector2(orig_IsFilteringNormalAngle_Vector2 orig, ref global::UnityEngine.ContactFilter2D self, global::UnityEngine.Vector2 normal);
-
-        /// <summary>
-        /// The float overload's delegate receives the angle directly rather than a normal vector.
-        /// It can only be hooked through IsFilteringNormalAngle_float, never through the Vector2
-        /// event.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsFilteringNormalAngle_float(ref global::UnityEngine.ContactFilter2D self, float angle);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsFilteringNormalAngle_float(orig_IsFilteringNormalAngle_float orig, ref global::UnityEngine.ContactFilter2D self, float angle);
-
-        /// <summary>
-        /// The target is static, so unlike the instance delegates there is no ref self. The
-        /// parameters are exactly the int and two floats the lookup names, in the same order.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ContactFilter2D orig_CreateLegacyFilter(int layerMask, float minDepth, float maxDepth);
-
-        /// <summary>
-        /// A hook here can change layerMask, minDepth or maxDepth before passing them to orig, or
-        /// build and return its own filter without calling orig at all.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ContactFilter2D hook_CreateLegacyFilter(orig_CreateLegacyFilter orig, int layerMask, float minDepth, float maxDepth);
     }
 }

@@ -6,25 +6,13 @@ namespace On.UnityEngine {
     /// Wrapping hooks for the three ContextMenu constructors. Each event is bound to one overload
     /// by its exact parameter types, so a hook on one overload never runs for calls to another.
     /// </summary>
-    public static class ContextMenu {
+    public static partial class ContextMenu {
         public static event hook_ctor_string ctor_string {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_string>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.ContextMenu).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             // Removal resolves the constructor the same way add does. Keep the delegate that was
             // added and pass that instance here.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_string>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.ContextMenu).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
-        /// <summary>
-        /// Parameters mirror the constructor: the instance first, then the arguments in their
-        /// declared order. The delegate must keep that order to match.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(global::UnityEngine.ContextMenu self, string itemName);
-        /// <summary>
-        /// orig comes first. A hook may call it with different argument values, or skip calling it
-        /// and leave the original constructor body unrun.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(orig_ctor_string orig, global::UnityEngine.ContextMenu self, string itemName);
 
         public static event hook_ctor_string_bool ctor_string_bool {
             // This lookup is (string, bool). Reordering the Type array would look for a different
@@ -32,13 +20,6 @@ namespace On.UnityEngine {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_string_bool>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.ContextMenu).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_string_bool>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.ContextMenu).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
         }
-        /// <summary>
-        /// isValidateFunction follows itemName, matching the constructor's order.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_bool(global::UnityEngine.ContextMenu self, string itemName, bool isValidateFunction);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_bool(orig_ctor_string_bool orig, global::UnityEngine.ContextMenu self, string itemName, bool isValidateFunction);
 
         public static event hook_ctor_string_bool_int ctor_string_bool_int {
             // The three-argument overload is (string, bool, int). The Type array here, the one in
@@ -46,13 +27,5 @@ namespace On.UnityEngine {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_string_bool_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.ContextMenu).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_string_bool_int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.ContextMenu).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool), typeof(int) }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_bool_int(global::UnityEngine.ContextMenu self, string itemName, bool isValidateFunction, int priority);
-        /// <summary>
-        /// The hook receives every argument, so it can forward any of them to orig unchanged or
-        /// altered.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_bool_int(orig_ctor_string_bool_int orig, global::UnityEngine.ContextMenu self, string itemName, bool isValidateFunction, int priority);
     }
 }

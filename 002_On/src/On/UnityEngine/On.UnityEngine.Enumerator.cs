@@ -9,7 +9,7 @@ namespace On.UnityEngine {
         /// NonPublic, so if that type were public or renamed it would return null, and the chained
         /// GetConstructor or GetMethod call would throw NullReferenceException.
         /// </summary>
-        public static class Enumerator {
+        public static partial class Enumerator {
             public static event hook_ctor ctor {
                 add {
                     // Matches the one constructor that takes the owning Transform, passed to the
@@ -42,23 +42,6 @@ namespace On.UnityEngine {
                     HookEndpointManager.Remove<hook_Reset>(typeof(global::UnityEngine.Transform).GetNestedType("Enumerator", global::System.Reflection.BindingFlags.NonPublic).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), value);
                 }
             }
-
-            /// <summary>
-            /// self is typed object because the nested type is reached only through reflection and
-            /// cannot be named in these signatures.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_MoveNext(orig_MoveNext orig, object self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Reset(orig_Reset orig, object self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, object self, global::UnityEngine.Transform outer);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_MoveNext(object self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Reset(object self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(object self, global::UnityEngine.Transform outer);
         }
     }
 }

@@ -6,17 +6,13 @@ namespace On.UnityEngine {
     /// Wrapping hooks for the two HelpURLAttribute constructors: one taking url, one taking
     /// defaultURL and dispatchingFieldName. Each event attaches to its own overload only.
     /// </summary>
-    public static class HelpURLAttribute {
+    public static partial class HelpURLAttribute {
         public static event hook_ctor_string ctor_string {
             // The (string) lookup matches only the single-argument constructor. The two-string
             // overload is not affected by this hook.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_string>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.HelpURLAttribute).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_string>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.HelpURLAttribute).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(global::UnityEngine.HelpURLAttribute self, string url);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(orig_ctor_string orig, global::UnityEngine.HelpURLAttribute self, string url);
 
         public static event hook_ctor_string_string ctor_string_string {
             // Both parameters are string, so the Type array is (string, string). The arguments are
@@ -24,9 +20,5 @@ namespace On.UnityEngine {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_string_string>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.HelpURLAttribute).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_string_string>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.HelpURLAttribute).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_string(global::UnityEngine.HelpURLAttribute self, string defaultURL, string dispatchingFieldName);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_string(orig_ctor_string_string orig, global::UnityEngine.HelpURLAttribute self, string defaultURL, string dispatchingFieldName);
     }
 }

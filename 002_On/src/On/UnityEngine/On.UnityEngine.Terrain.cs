@@ -17,16 +17,8 @@ namespace On.UnityEngine
     /// routines the target object comes first as self. Static routines have no self. A handler that
     /// never invokes orig replaces the built-in behaviour for that call.
     /// </summary>
-    public static class Terrain
+    public static partial class Terrain
     {
-        /// <summary>
-        /// Hidden from code completion but still public, because the hook_ delegate and the event
-        /// signature both refer to it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_GetKeepUnusedCameraRenderingResources(global::UnityEngine.Terrain self, int cameraInstanceID);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_GetKeepUnusedCameraRenderingResources(orig_GetKeepUnusedCameraRenderingResources orig, global::UnityEngine.Terrain self, int cameraInstanceID);
 
         /// <summary>
         /// The event has no backing delegate field. add and remove forward straight to
@@ -57,15 +49,6 @@ namespace On.UnityEngine
             }
         }
 
-        /// <summary>
-        /// Two parameters, int then bool. The lookup matches on that order, so the delegate must
-        /// keep cameraInstanceID before keepUnused.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetKeepUnusedCameraRenderingResources(global::UnityEngine.Terrain self, int cameraInstanceID, bool keepUnused);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetKeepUnusedCameraRenderingResources(orig_SetKeepUnusedCameraRenderingResources orig, global::UnityEngine.Terrain self, int cameraInstanceID, bool keepUnused);
-
         public static event hook_SetKeepUnusedCameraRenderingResources SetKeepUnusedCameraRenderingResources
         {
             add
@@ -85,11 +68,6 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GetClosestReflectionProbes(global::UnityEngine.Terrain self, List<global::UnityEngine.Rendering.ReflectionProbeBlendInfo> result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GetClosestReflectionProbes(orig_GetClosestReflectionProbes orig, global::UnityEngine.Terrain self, List<global::UnityEngine.Rendering.ReflectionProbeBlendInfo> result);
 
         /// <summary>
         /// result is the caller's own list, passed by reference. After orig fills it, a handler can
@@ -113,11 +91,6 @@ namespace On.UnityEngine
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_SampleHeight(global::UnityEngine.Terrain self, Vector3 worldPosition);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_SampleHeight(orig_SampleHeight orig, global::UnityEngine.Terrain self, Vector3 worldPosition);
-
         /// <summary>
         /// Whatever the handler returns is the height the caller receives. It can alter orig's
         /// result or return a value without calling orig at all.
@@ -140,11 +113,6 @@ namespace On.UnityEngine
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AddTreeInstance(global::UnityEngine.Terrain self, TreeInstance instance);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddTreeInstance(orig_AddTreeInstance orig, global::UnityEngine.Terrain self, TreeInstance instance);
-
         /// <summary>
         /// The handler can pass a different or edited TreeInstance to orig, or skip orig so that no
         /// tree is added.
@@ -166,11 +134,6 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetNeighbors(global::UnityEngine.Terrain self, global::UnityEngine.Terrain left, global::UnityEngine.Terrain top, global::UnityEngine.Terrain right, global::UnityEngine.Terrain bottom);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetNeighbors(orig_SetNeighbors orig, global::UnityEngine.Terrain self, global::UnityEngine.Terrain left, global::UnityEngine.Terrain top, global::UnityEngine.Terrain right, global::UnityEngine.Terrain bottom);
 
         /// <summary>
         /// All four neighbour parameters share the type Terrain, so the reflection lookup cannot
@@ -202,11 +165,6 @@ namespace On.UnityEngine
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector3 orig_GetPosition(global::UnityEngine.Terrain self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector3 hook_GetPosition(orig_GetPosition orig, global::UnityEngine.Terrain self);
-
         /// <summary>
         /// An empty Type[] selects only the parameterless overload, not any overload named
         /// GetPosition.
@@ -227,15 +185,6 @@ namespace On.UnityEngine
             }
         }
 
-        /// <summary>
-        /// Parameterless instance routine. The hook can run work before or after orig, or in place
-        /// of it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Flush(global::UnityEngine.Terrain self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Flush(orig_Flush orig, global::UnityEngine.Terrain self);
-
         public static event hook_Flush Flush
         {
             add
@@ -251,11 +200,6 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RemoveTrees(global::UnityEngine.Terrain self, Vector2 position, float radius, int prototypeIndex);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RemoveTrees(orig_RemoveTrees orig, global::UnityEngine.Terrain self, Vector2 position, float radius, int prototypeIndex);
 
         /// <summary>
         /// Parameter types are matched positionally, so Vector2, float, int must stay in this order
@@ -283,15 +227,6 @@ namespace On.UnityEngine
             }
         }
 
-        /// <summary>
-        /// properties is the caller's block, passed to orig as given. A handler can edit it before
-        /// forwarding.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetSplatMaterialPropertyBlock(global::UnityEngine.Terrain self, MaterialPropertyBlock properties);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetSplatMaterialPropertyBlock(orig_SetSplatMaterialPropertyBlock orig, global::UnityEngine.Terrain self, MaterialPropertyBlock properties);
-
         public static event hook_SetSplatMaterialPropertyBlock SetSplatMaterialPropertyBlock
         {
             add
@@ -309,11 +244,6 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GetSplatMaterialPropertyBlock(global::UnityEngine.Terrain self, MaterialPropertyBlock dest);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GetSplatMaterialPropertyBlock(orig_GetSplatMaterialPropertyBlock orig, global::UnityEngine.Terrain self, MaterialPropertyBlock dest);
 
         /// <summary>
         /// dest is supplied by the caller and filled in place, so a handler can adjust its contents
@@ -337,11 +267,6 @@ namespace On.UnityEngine
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetConnectivityDirty();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetConnectivityDirty(orig_SetConnectivityDirty orig);
-
         /// <summary>
         /// This is a static routine, so both the lookup and the delegates differ from the instance
         /// events. The lookup uses BindingFlags.Static, and orig and hook carry no self argument.
@@ -362,11 +287,6 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GetActiveTerrains(List<global::UnityEngine.Terrain> terrainList);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GetActiveTerrains(orig_GetActiveTerrains orig, List<global::UnityEngine.Terrain> terrainList);
 
         /// <summary>
         /// Static routine: terrainList is the caller's list and is filled in place. A handler can
@@ -390,11 +310,6 @@ namespace On.UnityEngine
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate GameObject orig_CreateTerrainGameObject(TerrainData assignTerrain);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate GameObject hook_CreateTerrainGameObject(orig_CreateTerrainGameObject orig, TerrainData assignTerrain);
-
         /// <summary>
         /// Static factory. The GameObject returned by the handler is the one the caller gets,
         /// whether or not orig was called.
@@ -417,11 +332,6 @@ namespace On.UnityEngine
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ApplyDelayedHeightmapModification(global::UnityEngine.Terrain self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ApplyDelayedHeightmapModification(orig_ApplyDelayedHeightmapModification orig, global::UnityEngine.Terrain self);
-
         /// <summary>
         /// Parameterless instance routine. Skipping orig skips the built-in step entirely for that
         /// terrain.
@@ -441,11 +351,6 @@ namespace On.UnityEngine
                 }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Terrain self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Terrain self);
 
         /// <summary>
         /// Hooks the parameterless instance constructor rather than a named method, so

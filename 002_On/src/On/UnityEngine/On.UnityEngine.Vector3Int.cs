@@ -25,29 +25,10 @@ namespace On.UnityEngine
     /// without it the name would point back at this class. Event names carry parameter-type
     /// suffixes because events cannot be overloaded the way the hooked methods are.
     /// </summary>
-    public static class Vector3Int
+    public static partial class Vector3Int
     {
+
         #region Hooks
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.ctor_int_int"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.ctor_int_int"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_int_int(ref global::UnityEngine.Vector3Int self, int x, int y);
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.ctor_int_int"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.ctor_int_int"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_int_int(orig_ctor_int_int orig, ref global::UnityEngine.Vector3Int self, int x, int y);
 
         /// <summary>Event for the <see cref="UnityEngine.Vector3Int.ctor_int_int"/> hook.</summary>
         public static event hook_ctor_int_int ctor_int_int
@@ -74,26 +55,6 @@ namespace On.UnityEngine
             ), value);
         }
 
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.ctor_int_int_int"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.ctor_int_int_int"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_int_int_int(ref global::UnityEngine.Vector3Int self, int x, int y, int z);
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.ctor_int_int_int"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.ctor_int_int_int"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_int_int_int(orig_ctor_int_int_int orig, ref global::UnityEngine.Vector3Int self, int x, int y, int z);
-
         /// <summary>Event for the <see cref="UnityEngine.Vector3Int.ctor_int_int_int"/> hook.</summary>
         public static event hook_ctor_int_int_int ctor_int_int_int
         {
@@ -115,26 +76,6 @@ namespace On.UnityEngine
                 null
             ), value);
         }
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.Set"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.Set"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Set(ref global::UnityEngine.Vector3Int self, int x, int y, int z);
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.Set"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.Set"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Set(orig_Set orig, ref global::UnityEngine.Vector3Int self, int x, int y, int z);
 
         /// <summary>Event for the <see cref="UnityEngine.Vector3Int.Set"/> hook.</summary>
         public static event hook_Set Set
@@ -160,24 +101,6 @@ namespace On.UnityEngine
             ), value);
         }
 
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.Distance"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.Distance"/>, without calling any code added by other mods
-        /// </param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_Distance(global::UnityEngine.Vector3Int a, global::UnityEngine.Vector3Int b);
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.Distance"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.Distance"/>, without calling any code added by other mods
-        /// </param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_Distance(orig_Distance orig, global::UnityEngine.Vector3Int a, global::UnityEngine.Vector3Int b);
-
         /// <summary>Event for the <see cref="UnityEngine.Vector3Int.Distance"/> hook.</summary>
         public static event hook_Distance Distance
         {
@@ -201,24 +124,6 @@ namespace On.UnityEngine
             ), value);
         }
 
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.Min"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.Min"/>, without calling any code added by other mods
-        /// </param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3Int orig_Min(global::UnityEngine.Vector3Int lhs, global::UnityEngine.Vector3Int rhs);
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.Min"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.Min"/>, without calling any code added by other mods
-        /// </param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3Int hook_Min(orig_Min orig, global::UnityEngine.Vector3Int lhs, global::UnityEngine.Vector3Int rhs);
-
         /// <summary>Event for the <see cref="UnityEngine.Vector3Int.Min"/> hook.</summary>
         public static event hook_Min Min
         {
@@ -240,24 +145,6 @@ namespace On.UnityEngine
                 null
             ), value);
         }
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.Max"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.Max"/>, without calling any code added by other mods
-        /// </param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3Int orig_Max(global::UnityEngine.Vector3Int lhs, global::UnityEngine.Vector3Int rhs);
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.Max"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.Max"/>, without calling any code added by other mods
-        /// </param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3Int hook_Max(orig_Max orig, global::UnityEngine.Vector3Int lhs, global::UnityEngine.Vector3Int rhs);
 
         /// <summary>Event for the <see cref="UnityEngine.Vector3Int.Max"/> hook.</summary>
         public static event hook_Max Max
@@ -281,24 +168,6 @@ namespace On.UnityEngine
                 null
             ), value);
         }
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.Scale_Vector3Int_Vector3Int"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.Scale_Vector3Int_Vector3Int"/>, without calling any code added by other mods
-        /// </param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3Int orig_Scale_Vector3Int_Vector3Int(global::UnityEngine.Vector3Int a, global::UnityEngine.Vector3Int b);
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.Scale_Vector3Int_Vector3Int"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.Scale_Vector3Int_Vector3Int"/>, without calling any code added by other mods
-        /// </param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3Int hook_Scale_Vector3Int_Vector3Int(orig_Scale_Vector3Int_Vector3Int orig, global::UnityEngine.Vector3Int a, global::UnityEngine.Vector3Int b);
 
         /// <summary>Event for the <see cref="UnityEngine.Vector3Int.Scale_Vector3Int_Vector3Int"/> hook.</summary>
         public static event hook_Scale_Vector3Int_Vector3Int Scale_Vector3Int_Vector3Int
@@ -325,26 +194,6 @@ namespace On.UnityEngine
             ), value);
         }
 
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.Scale_Vector3Int"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.Scale_Vector3Int"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Scale_Vector3Int(ref global::UnityEngine.Vector3Int self, global::UnityEngine.Vector3Int scale);
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.Scale_Vector3Int"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.Scale_Vector3Int"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Scale_Vector3Int(orig_Scale_Vector3Int orig, ref global::UnityEngine.Vector3Int self, global::UnityEngine.Vector3Int scale);
-
         /// <summary>Event for the <see cref="UnityEngine.Vector3Int.Scale_Vector3Int"/> hook.</summary>
         public static event hook_Scale_Vector3Int Scale_Vector3Int
         {
@@ -369,26 +218,6 @@ namespace On.UnityEngine
             ), value);
         }
 
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.Clamp"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.Clamp"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Clamp(ref global::UnityEngine.Vector3Int self, global::UnityEngine.Vector3Int min, global::UnityEngine.Vector3Int max);
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.Clamp"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.Clamp"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Clamp(orig_Clamp orig, ref global::UnityEngine.Vector3Int self, global::UnityEngine.Vector3Int min, global::UnityEngine.Vector3Int max);
-
         /// <summary>Event for the <see cref="UnityEngine.Vector3Int.Clamp"/> hook.</summary>
         public static event hook_Clamp Clamp
         {
@@ -411,24 +240,6 @@ namespace On.UnityEngine
                 null
             ), value);
         }
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.FloorToInt"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.FloorToInt"/>, without calling any code added by other mods
-        /// </param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3Int orig_FloorToInt(global::UnityEngine.Vector3 v);
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.FloorToInt"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.FloorToInt"/>, without calling any code added by other mods
-        /// </param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3Int hook_FloorToInt(orig_FloorToInt orig, global::UnityEngine.Vector3 v);
 
         /// <summary>Event for the <see cref="UnityEngine.Vector3Int.FloorToInt"/> hook.</summary>
         public static event hook_FloorToInt FloorToInt
@@ -453,24 +264,6 @@ namespace On.UnityEngine
             ), value);
         }
 
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.CeilToInt"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.CeilToInt"/>, without calling any code added by other mods
-        /// </param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3Int orig_CeilToInt(global::UnityEngine.Vector3 v);
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.CeilToInt"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.CeilToInt"/>, without calling any code added by other mods
-        /// </param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3Int hook_CeilToInt(orig_CeilToInt orig, global::UnityEngine.Vector3 v);
-
         /// <summary>Event for the <see cref="UnityEngine.Vector3Int.CeilToInt"/> hook.</summary>
         public static event hook_CeilToInt CeilToInt
         {
@@ -493,24 +286,6 @@ namespace On.UnityEngine
             ), value);
         }
 
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.RoundToInt"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.RoundToInt"/>, without calling any code added by other mods
-        /// </param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3Int orig_RoundToInt(global::UnityEngine.Vector3 v);
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.RoundToInt"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.RoundToInt"/>, without calling any code added by other mods
-        /// </param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3Int hook_RoundToInt(orig_RoundToInt orig, global::UnityEngine.Vector3 v);
-
         /// <summary>Event for the <see cref="UnityEngine.Vector3Int.RoundToInt"/> hook.</summary>
         public static event hook_RoundToInt RoundToInt
         {
@@ -532,26 +307,6 @@ namespace On.UnityEngine
                 null
             ), value);
         }
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.Equals_object"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.Equals_object"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_object(ref global::UnityEngine.Vector3Int self, object other);
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.Equals_object"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.Equals_object"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_object(orig_Equals_object orig, ref global::UnityEngine.Vector3Int self, object other);
 
         /// <summary>Event for the <see cref="UnityEngine.Vector3Int.Equals_object"/> hook.</summary>
         public static event hook_Equals_object Equals_object
@@ -578,26 +333,6 @@ namespace On.UnityEngine
             ), value);
         }
 
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.Equals_Vector3Int"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.Equals_Vector3Int"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_Vector3Int(ref global::UnityEngine.Vector3Int self, global::UnityEngine.Vector3Int other);
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.Equals_Vector3Int"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.Equals_Vector3Int"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_Vector3Int(orig_Equals_Vector3Int orig, ref global::UnityEngine.Vector3Int self, global::UnityEngine.Vector3Int other);
-
         /// <summary>Event for the <see cref="UnityEngine.Vector3Int.Equals_Vector3Int"/> hook.</summary>
         public static event hook_Equals_Vector3Int Equals_Vector3Int
         {
@@ -622,26 +357,6 @@ namespace On.UnityEngine
             ), value);
         }
 
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.GetHashCode"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.GetHashCode"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_GetHashCode(ref global::UnityEngine.Vector3Int self);
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.GetHashCode"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.GetHashCode"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetHashCode(orig_GetHashCode orig, ref global::UnityEngine.Vector3Int self);
-
         /// <summary>Event for the <see cref="UnityEngine.Vector3Int.GetHashCode"/> hook.</summary>
         public static event hook_GetHashCode GetHashCode
         {
@@ -664,26 +379,6 @@ namespace On.UnityEngine
                 null
             ), value);
         }
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.ToString"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.ToString"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ToString(ref global::UnityEngine.Vector3Int self);
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.ToString"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.ToString"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ToString(orig_ToString orig, ref global::UnityEngine.Vector3Int self);
 
         /// <summary>Event for the <see cref="UnityEngine.Vector3Int.ToString"/> hook.</summary>
         public static event hook_ToString ToString
@@ -711,26 +406,6 @@ namespace On.UnityEngine
             ), value);
         }
 
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.ToString_string"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.ToString_string"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ToString_string(ref global::UnityEngine.Vector3Int self, string format);
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.ToString_string"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.ToString_string"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ToString_string(orig_ToString_string orig, ref global::UnityEngine.Vector3Int self, string format);
-
         /// <summary>Event for the <see cref="UnityEngine.Vector3Int.ToString_string"/> hook.</summary>
         public static event hook_ToString_string ToString_string
         {
@@ -752,26 +427,6 @@ namespace On.UnityEngine
                 null
             ), value);
         }
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.ToString_string_IFormatProvider"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.ToString_string_IFormatProvider"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ToString_string_IFormatProvider(ref global::UnityEngine.Vector3Int self, string format, global::System.IFormatProvider formatProvider);
-
-        /// <summary>
-        /// Delegate type for the <see cref="UnityEngine.Vector3Int.ToString_string_IFormatProvider"/> hook.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate which calls the original, unhooked <see cref="UnityEngine.Vector3Int.ToString_string_IFormatProvider"/>, without calling any code added by other mods
-        /// </param>
-        /// <param name="self">The "this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ToString_string_IFormatProvider(orig_ToString_string_IFormatProvider orig, ref global::UnityEngine.Vector3Int self, string format, global::System.IFormatProvider formatProvider);
 
         /// <summary>Event for the <see cref="UnityEngine.Vector3Int.ToString_string_IFormatProvider"/> hook.</summary>
         public static event hook_ToString_string_IFormatProvider ToString_string_IFormatProvider

@@ -5,7 +5,7 @@ namespace On.UnityEngine
         /// <summary>
         /// Hook point for the constructor of the engine's nested Operator type.
         /// </summary>
-        public static class Operator
+        public static partial class Operator
         {
             public static event global::On.UnityEngine.ExpressionEvaluator.Operator.hook_ctor ctor
             {
@@ -21,15 +21,6 @@ namespace On.UnityEngine
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.ExpressionEvaluator.Operator.hook_ctor>((global::System.Reflection.MethodBase) typeof(global::UnityEngine.ExpressionEvaluator.Operator).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.ExpressionEvaluator.Op), typeof(int), typeof(int), typeof(global::UnityEngine.ExpressionEvaluator.Associativity)}, null), value);
                 }
             }
-
-            /// <summary>
-            /// The delegates carry op and associativity as int. Hooks therefore see and pass raw
-            /// numeric values, and comparisons must be made against those numbers.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(object self, int op, int precedence, int inputs, int associativity);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, object self, int op, int precedence, int inputs, int associativity);
         }
     }
 }

@@ -12,14 +12,14 @@ namespace On.UnityEngine {
     /// by a suffix built from their parameter types, which keeps every delegate name unique within
     /// this class. Renaming a suffix breaks every mod that refers to the old name.
     /// </summary>
-    public static class Physics {
+    public static partial class Physics {
 
         /// <summary>
         /// This mirrors the nested delegate type UnityEngine.Physics.ContactEventDelegate. Because
         /// the target is itself a delegate type, its hookable members are the runtime-supplied
         /// constructor, Invoke, BeginInvoke and EndInvoke rather than ordinary methods.
         /// </summary>
-        public static class ContactEventDelegate {
+        public static partial class ContactEventDelegate {
 
             /// <summary>
             /// Every delegate here is hidden from editor completion lists by

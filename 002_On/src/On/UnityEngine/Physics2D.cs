@@ -6,7 +6,7 @@ namespace On.UnityEngine {
     /// parameter types, so overloads get distinct names. Changing a parameter list here without
     /// matching the engine signature would stop the hook from binding to that method.
     /// </summary>
-    public static class Physics2D {
+    public static partial class Physics2D {
         /// <summary>
         /// Every delegate is hidden from editor completion by this attribute. It affects only
         /// tooling, not runtime behaviour.

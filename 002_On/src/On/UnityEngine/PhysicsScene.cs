@@ -12,7 +12,7 @@ namespace On.UnityEngine {
     /// overload through the handler. Detaching restores the previous behaviour. Nothing is cached:
     /// every add and remove repeats the reflection lookup.
     /// </summary>
-    public static class PhysicsScene {
+    public static partial class PhysicsScene {
 
         /// <summary>
         /// EditorBrowsable(Never) hides these delegate types from code completion. They stay public

@@ -12,7 +12,7 @@ namespace On.UnityEngine
     /// detours that method through it, and removing the handler undoes the detour. The target is
     /// resolved by reflection again on every add and remove.
     /// </summary>
-    public static class PhysicsShapeGroup2D
+    public static partial class PhysicsShapeGroup2D
     {
         /// <summary>
         /// Only the (int, int) constructor is hooked. Any other constructor of the type runs
@@ -438,7 +438,7 @@ namespace On.UnityEngine
         /// The events for the nested GroupState type live in a nested class, so their names mirror
         /// the engine's nesting.
         /// </summary>
-        public static class GroupState
+        public static partial class GroupState
         {
             public static event PhysicsShapeGroup2D.GroupState.hook_ClearGeometry ClearGeometry
             {

@@ -9,37 +9,7 @@ namespace On.UnityEngine {
         /// the members every delegate type carries: the constructor, Invoke, BeginInvoke and
         /// EndInvoke.
         /// </summary>
-        public static class ReapplyDrivenProperties {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.RectTransform.ReapplyDrivenProperties self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.RectTransform.ReapplyDrivenProperties self, object @object, nint method);
-            
-            /// <summary>
-            /// Invoke takes the delegate's own parameter, with the delegate instance as self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::UnityEngine.RectTransform.ReapplyDrivenProperties self, global::UnityEngine.RectTransform driven);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::UnityEngine.RectTransform.ReapplyDrivenProperties self, global::UnityEngine.RectTransform driven);
-            
-            /// <summary>
-            /// BeginInvoke adds the AsyncCallback and a state object after the delegate's own
-            /// parameter. orig must be given all three, and its IAsyncResult is what EndInvoke
-            /// later receives.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::UnityEngine.RectTransform.ReapplyDrivenProperties self, global::UnityEngine.RectTransform driven, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::UnityEngine.RectTransform.ReapplyDrivenProperties self, global::UnityEngine.RectTransform driven, global::System.AsyncCallback callback, object @object);
-            
-            /// <summary>
-            /// EndInvoke takes only the IAsyncResult produced by BeginInvoke.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::UnityEngine.RectTransform.ReapplyDrivenProperties self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::UnityEngine.RectTransform.ReapplyDrivenProperties self, global::System.IAsyncResult result);
+        public static partial class ReapplyDrivenProperties {
             
             public static event hook_ctor ctor {
                 add {

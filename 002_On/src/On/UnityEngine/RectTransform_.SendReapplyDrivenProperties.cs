@@ -4,14 +4,6 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.UnityEngine {
     public static partial class RectTransform {
-        /// <summary>
-        /// The target is static, so the rect transform arrives as an ordinary argument named driven
-        /// rather than as self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SendReapplyDrivenProperties(global::UnityEngine.RectTransform driven);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SendReapplyDrivenProperties(orig_SendReapplyDrivenProperties orig, global::UnityEngine.RectTransform driven);
 
         public static event hook_SendReapplyDrivenProperties SendReapplyDrivenProperties {
             add {

@@ -4,14 +4,6 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.UnityEngine {
     public static partial class RectTransform {
-        /// <summary>
-        /// Arguments arrive in target order: edge, inset, size. A hook may pass altered values on
-        /// to orig to change the resulting layout.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetInsetAndSizeFromParentEdge(global::UnityEngine.RectTransform self, global::UnityEngine.RectTransform.Edge edge, float inset, float size);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetInsetAndSizeFromParentEdge(orig_SetInsetAndSizeFromParentEdge orig, global::UnityEngine.RectTransform self, global::UnityEngine.RectTransform.Edge edge, float inset, float size);
 
         public static event hook_SetInsetAndSizeFromParentEdge SetInsetAndSizeFromParentEdge {
             add {

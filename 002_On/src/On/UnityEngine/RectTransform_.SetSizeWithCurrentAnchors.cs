@@ -4,14 +4,6 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.UnityEngine {
     public static partial class RectTransform {
-        /// <summary>
-        /// axis selects which dimension size applies to. A hook can rewrite either value before
-        /// handing it to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetSizeWithCurrentAnchors(global::UnityEngine.RectTransform self, global::UnityEngine.RectTransform.Axis axis, float size);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetSizeWithCurrentAnchors(orig_SetSizeWithCurrentAnchors orig, global::UnityEngine.RectTransform self, global::UnityEngine.RectTransform.Axis axis, float size);
 
         public static event hook_SetSizeWithCurrentAnchors SetSizeWithCurrentAnchors {
             add {

@@ -7,20 +7,7 @@ namespace On.UnityEngine {
     /// Hooks for instance methods and the parameterless constructor of the engine's
     /// SkinnedMeshRenderer.
     /// </summary>
-    public static class SkinnedMeshRenderer {
-
-        /// <summary>
-        /// Orig delegates take the renderer as an explicit first parameter, self. The reflection
-        /// type arrays leave it out because it is the implicit instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_GetBlendShapeWeight(global::UnityEngine.SkinnedMeshRenderer self, int index);
-        /// <summary>
-        /// A handler may read or change index before calling orig, or return a weight without
-        /// calling it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_GetBlendShapeWeight(orig_GetBlendShapeWeight orig, global::UnityEngine.SkinnedMeshRenderer self, int index);
+    public static partial class SkinnedMeshRenderer {
         public static event hook_GetBlendShapeWeight GetBlendShapeWeight {
             // This is an instance lookup. The type array holds only int because self is not a
             // declared parameter.
@@ -40,11 +27,6 @@ namespace On.UnityEngine {
                 null
             ), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetBlendShapeWeight(global::UnityEngine.SkinnedMeshRenderer self, int index, float value);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetBlendShapeWeight(orig_SetBlendShapeWeight orig, global::UnityEngine.SkinnedMeshRenderer self, int index, float value);
         /// <summary>
         /// Hooking the setter does not hook the getter; each needs its own handler.
         /// </summary>
@@ -68,15 +50,6 @@ namespace On.UnityEngine {
                 null
             ), value);
         }
-
-        /// <summary>
-        /// The _Mesh suffix separates this BakeMesh overload from the one that also takes a bool.
-        /// Both look up the name "BakeMesh".
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_BakeMesh_Mesh(global::UnityEngine.SkinnedMeshRenderer self, global::UnityEngine.Mesh mesh);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_BakeMesh_Mesh(orig_BakeMesh_Mesh orig, global::UnityEngine.SkinnedMeshRenderer self, global::UnityEngine.Mesh mesh);
         public static event hook_BakeMesh_Mesh BakeMesh_Mesh {
             // Only the type array picks the overload here, so it must stay exactly Mesh.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BakeMesh_Mesh>(
@@ -94,11 +67,6 @@ namespace On.UnityEngine {
                 null
             ), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_BakeMesh_Mesh_bool(global::UnityEngine.SkinnedMeshRenderer self, global::UnityEngine.Mesh mesh, bool useScale);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_BakeMesh_Mesh_bool(orig_BakeMesh_Mesh_bool orig, global::UnityEngine.SkinnedMeshRenderer self, global::UnityEngine.Mesh mesh, bool useScale);
         /// <summary>
         /// This is separate from BakeMesh_Mesh. Each event detours its own overload, and hooking
         /// one does not hook the other.
@@ -122,11 +90,6 @@ namespace On.UnityEngine {
                 null
             ), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.GraphicsBuffer orig_GetVertexBuffer(global::UnityEngine.SkinnedMeshRenderer self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.GraphicsBuffer hook_GetVertexBuffer(orig_GetVertexBuffer orig, global::UnityEngine.SkinnedMeshRenderer self);
         public static event hook_GetVertexBuffer GetVertexBuffer {
             // With an empty type array, only the parameterless GetVertexBuffer matches.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetVertexBuffer>(
@@ -142,11 +105,6 @@ namespace On.UnityEngine {
                 null
             ), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.GraphicsBuffer orig_GetPreviousVertexBuffer(global::UnityEngine.SkinnedMeshRenderer self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.GraphicsBuffer hook_GetPreviousVertexBuffer(orig_GetPreviousVertexBuffer orig, global::UnityEngine.SkinnedMeshRenderer self);
         /// <summary>
         /// This is hooked independently of GetVertexBuffer; a handler on one is not attached to the
         /// other.
@@ -165,19 +123,6 @@ namespace On.UnityEngine {
                 null
             ), value);
         }
-
-        /// <summary>
-        /// orig_ctor runs the original constructor body on self, which is already allocated when
-        /// the hook is called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.SkinnedMeshRenderer self);
-        /// <summary>
-        /// Code placed before the orig call runs ahead of the constructor body. Code after it sees
-        /// the constructed object.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.SkinnedMeshRenderer self);
         public static event hook_ctor ctor {
             // GetConstructor with an empty array selects only the parameterless constructor. The
             // event is named ctor because constructors have no name to look up.

@@ -14,29 +14,12 @@ namespace On.UnityEngine {
     /// the engine member it names, and the nested classes do the same for the two callback delegate
     /// types.
     /// </summary>
-    public static class SortingLayer {
+    public static partial class SortingLayer {
         /// <summary>
         /// Hooks on the LayerCallback delegate type as a whole, so a handler sees the construction
         /// and invocation of every such callback, not just one instance.
         /// </summary>
-        public static class LayerCallback {
-            /// <summary>
-            /// Each hook_ delegate takes the orig_ delegate first, then the target's own arguments.
-            /// Calling orig runs the original member, or the next hook in the chain; not calling it
-            /// replaces the original entirely.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.SortingLayer.LayerCallback self, object @object, System.IntPtr method);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::UnityEngine.SortingLayer.LayerCallback self, global::UnityEngine.SortingLayer layer);
-            /// <summary>
-            /// The hook must return an IAsyncResult, usually the one from orig, because EndInvoke
-            /// is later called with that result.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::UnityEngine.SortingLayer.LayerCallback self, global::UnityEngine.SortingLayer layer, AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::UnityEngine.SortingLayer.LayerCallback self, IAsyncResult result);
+        public static partial class LayerCallback {
             /// <summary>
             /// Delegate types expose a constructor taking an object target and an IntPtr method
             /// pointer; this Type[] selects exactly that overload.
@@ -65,34 +48,9 @@ namespace On.UnityEngine {
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::UnityEngine.SortingLayer.LayerCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(IAsyncResult)}, null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::UnityEngine.SortingLayer.LayerCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(IAsyncResult)}, null), value);
             }
-
-            /// <summary>
-            /// orig_ delegates mirror the target's signature with the receiving instance as the
-            /// first parameter, matching the self that the hook receives.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.SortingLayer.LayerCallback self, object @object, System.IntPtr method);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::UnityEngine.SortingLayer.LayerCallback self, global::UnityEngine.SortingLayer layer);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::UnityEngine.SortingLayer.LayerCallback self, global::UnityEngine.SortingLayer layer, AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::UnityEngine.SortingLayer.LayerCallback self, IAsyncResult result);
         }
 
-        public static class LayerChangedCallback {
-            /// <summary>
-            /// Here self is typed as System.MulticastDelegate rather than LayerChangedCallback, so
-            /// a handler must cast it before it can use anything specific to that type.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, System.MulticastDelegate self, object @object, System.IntPtr method);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, System.MulticastDelegate self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, System.MulticastDelegate self, AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, System.MulticastDelegate self, IAsyncResult result);
+        public static partial class LayerChangedCallback {
             public static event hook_ctor ctor {
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.SortingLayer.LayerChangedCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(object),typeof(IntPtr)}, null), value);
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.SortingLayer.LayerChangedCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(object),typeof(IntPtr)}, null), value);
@@ -116,31 +74,7 @@ namespace On.UnityEngine {
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::UnityEngine.SortingLayer.LayerChangedCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(IAsyncResult)}, null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::UnityEngine.SortingLayer.LayerChangedCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(IAsyncResult)}, null), value);
             }
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(System.MulticastDelegate self, object @object, System.IntPtr method);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(System.MulticastDelegate self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(System.MulticastDelegate self, AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(System.MulticastDelegate self, IAsyncResult result);
         }
-        // hook UnityEngine.SortingLayer::GetLayerValueFromID(System.Int32)
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetLayerValueFromID(orig_GetLayerValueFromID orig, int id);
-        // hook UnityEngine.SortingLayer::GetLayerValueFromName(System.String)
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetLayerValueFromName(orig_GetLayerValueFromName orig, string name);
-        // hook UnityEngine.SortingLayer::IDToName(System.Int32)
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_IDToName(orig_IDToName orig, int id);
-        // hook UnityEngine.SortingLayer::IsValid(System.Int32)
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsValid(orig_IsValid orig, int id);
-        // hook UnityEngine.SortingLayer::NameToID(System.String)
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_NameToID(orig_NameToID orig, string name);
         /// <summary>
         /// These targets are static, so the lookups use BindingFlags.Static and the hook delegates
         /// carry no self parameter.
@@ -175,20 +109,5 @@ namespace On.UnityEngine {
             add => HookEndpointManager.Add<hook_IsValid>(typeof(global::UnityEngine.SortingLayer).GetMethod("IsValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int)}, null), value);
             remove => HookEndpointManager.Remove<hook_IsValid>(typeof(global::UnityEngine.SortingLayer).GetMethod("IsValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int)}, null), value);
         }
-
-        /// <summary>
-        /// EditorBrowsable Never hides these delegate types from code completion. They remain
-        /// public and can still be used by name.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetLayerValueFromID(int id);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetLayerValueFromName(string name);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_IDToName(int id);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsValid(int id);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_NameToID(string name);
     }
 }

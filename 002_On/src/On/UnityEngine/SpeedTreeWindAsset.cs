@@ -3,17 +3,7 @@ namespace On.UnityEngine {
     /// <summary>
     /// Detour events for the constructor taking an int version and a wind config struct.
     /// </summary>
-    public static class SpeedTreeWindAsset {
-        /// <summary>
-        /// Delegate type for the ctor(int, global::UnityEngine.SpeedTreeWindConfig9) hook.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.SpeedTreeWindAsset self, int version, global::System.ValueType config);
-        /// <summary>
-        /// Delegate type for the original ctor(int, global::UnityEngine.SpeedTreeWindConfig9) method.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.SpeedTreeWindAsset self, int version, global::System.ValueType config);
+    public static partial class SpeedTreeWindAsset {
         /// <summary>
         /// Event that is raised when ctor(int, global::UnityEngine.SpeedTreeWindConfig9) is called.
         /// </summary>

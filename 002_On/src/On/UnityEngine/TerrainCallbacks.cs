@@ -10,21 +10,8 @@ namespace On.UnityEngine
 	/// of their callback delegate types. Each event's add installs a hook and its remove takes it
 	/// out.
 	/// </summary>
-	public static class TerrainCallbacks
+	public static partial class TerrainCallbacks
 	{
-		/// <summary>
-		/// A hook receives orig first, then the engine arguments in their original order. It runs
-		/// instead of the engine method, and the engine body executes only if the hook calls orig.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_InvokeHeightmapChangedCallback(orig_InvokeHeightmapChangedCallback orig, global::UnityEngine.TerrainData terrainData, global::UnityEngine.RectInt heightRegion, bool synched);
-
-		/// <summary>
-		/// Same shape as the heightmap hook, with textureName inserted after terrainData. The
-		/// argument order has to match the engine method exactly.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_InvokeTextureChangedCallback(orig_InvokeTextureChangedCallback orig, global::UnityEngine.TerrainData terrainData, string textureName, global::UnityEngine.RectInt texelRegion, bool synched);
 
 		/// <summary>
 		/// Subscribing installs the hook through HookEndpointManager. Unsubscribing hands the
@@ -81,56 +68,11 @@ namespace On.UnityEngine
 		}
 
 		/// <summary>
-		/// This is the engine signature without a leading orig. Calling it passes control to the
-		/// next hook in the chain, or to the engine body when no hook is left.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_InvokeHeightmapChangedCallback(global::UnityEngine.TerrainData terrainData, global::UnityEngine.RectInt heightRegion, bool synched);
-
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_InvokeTextureChangedCallback(global::UnityEngine.TerrainData terrainData, string textureName, global::UnityEngine.RectInt texelRegion, bool synched);
-
-		/// <summary>
 		/// The engine callback is itself a delegate type, so its hookable members are the standard
 		/// delegate ones: constructor, Invoke, BeginInvoke and EndInvoke.
 		/// </summary>
-		public static class HeightmapChangedCallback
+		public static partial class HeightmapChangedCallback
 		{
-			/// <summary>
-			/// Instance members take self ahead of their own parameters. The (object, IntPtr) pair
-			/// is the target and method pointer every delegate constructor takes.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::UnityEngine.TerrainCallbacks.HeightmapChangedCallback self, object @object, IntPtr method);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.TerrainCallbacks.HeightmapChangedCallback self, object @object, IntPtr method);
-
-			/// <summary>
-			/// Invoke carries a Terrain where the static notifier takes TerrainData. A hook here
-			/// runs on each call made through any delegate of this type.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::UnityEngine.TerrainCallbacks.HeightmapChangedCallback self, global::UnityEngine.Terrain terrain, global::UnityEngine.RectInt heightRegion, bool synched);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::UnityEngine.TerrainCallbacks.HeightmapChangedCallback self, global::UnityEngine.Terrain terrain, global::UnityEngine.RectInt heightRegion, bool synched);
-
-			/// <summary>
-			/// BeginInvoke appends the AsyncCallback and state object of the asynchronous delegate
-			/// pattern. It returns the IAsyncResult that is later passed to EndInvoke.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult orig_BeginInvoke(global::UnityEngine.TerrainCallbacks.HeightmapChangedCallback self, global::UnityEngine.Terrain terrain, global::UnityEngine.RectInt heightRegion, bool synched, global::System.AsyncCallback callback, object @object);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::UnityEngine.TerrainCallbacks.HeightmapChangedCallback self, global::UnityEngine.Terrain terrain, global::UnityEngine.RectInt heightRegion, bool synched, global::System.AsyncCallback callback, object @object);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::UnityEngine.TerrainCallbacks.HeightmapChangedCallback self, global::System.IAsyncResult result);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::UnityEngine.TerrainCallbacks.HeightmapChangedCallback self, global::System.IAsyncResult result);
 
 			/// <summary>
 			/// The lookup searches instance constructors for (object, IntPtr), the constructor
@@ -216,31 +158,8 @@ namespace On.UnityEngine
 		/// Mirrors HeightmapChangedCallback, except that Invoke and BeginInvoke take textureName
 		/// right after terrain.
 		/// </summary>
-		public static class TextureChangedCallback
+		public static partial class TextureChangedCallback
 		{
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::UnityEngine.TerrainCallbacks.TextureChangedCallback self, object @object, IntPtr method);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.TerrainCallbacks.TextureChangedCallback self, object @object, IntPtr method);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::UnityEngine.TerrainCallbacks.TextureChangedCallback self, global::UnityEngine.Terrain terrain, string textureName, global::UnityEngine.RectInt texelRegion, bool synched);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::UnityEngine.TerrainCallbacks.TextureChangedCallback self, global::UnityEngine.Terrain terrain, string textureName, global::UnityEngine.RectInt texelRegion, bool synched);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult orig_BeginInvoke(global::UnityEngine.TerrainCallbacks.TextureChangedCallback self, global::UnityEngine.Terrain terrain, string textureName, global::UnityEngine.RectInt texelRegion, bool synched, global::System.AsyncCallback callback, object @object);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::UnityEngine.TerrainCallbacks.TextureChangedCallback self, global::UnityEngine.Terrain terrain, string textureName, global::UnityEngine.RectInt texelRegion, bool synched, global::System.AsyncCallback callback, object @object);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::UnityEngine.TerrainCallbacks.TextureChangedCallback self, global::System.IAsyncResult result);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::UnityEngine.TerrainCallbacks.TextureChangedCallback self, global::System.IAsyncResult result);
 
 			public static event TerrainCallbacks.TextureChangedCallback.hook_ctor ctor {
 				add {

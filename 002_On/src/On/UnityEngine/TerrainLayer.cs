@@ -12,12 +12,7 @@ namespace On.UnityEngine {
     /// Hook points for the TerrainLayer constructor. The target is found through reflection each
     /// time a handler is attached or detached, so it is never bound at compile time.
     /// </summary>
-    public static class TerrainLayer {
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.TerrainLayer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.TerrainLayer self);
+    public static partial class TerrainLayer {
         public static event hook_ctor ctor {
             // An empty Type array selects the parameterless constructor. NonPublic lets the lookup
             // match it even when it is not public. Add and remove must build the same lookup, or a

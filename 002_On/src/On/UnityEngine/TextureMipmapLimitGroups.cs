@@ -7,16 +7,7 @@ namespace On.UnityEngine {
     /// Hooks for static methods of the engine class of the same name. Each event finds its target
     /// method by reflection every time a handler is added or removed.
     /// </summary>
-    public static class TextureMipmapLimitGroups {
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string[] orig_GetGroups();
-        /// <summary>
-        /// A handler gets the original as its first argument. It may call it, change its result, or
-        /// skip it and return its own array.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string[] hook_GetGroups(orig_GetGroups orig);
+    public static partial class TextureMipmapLimitGroups {
         public static event hook_GetGroups GetGroups {
             // This is a static lookup with an empty type array, so only a parameterless GetGroups
             // matches.
@@ -35,11 +26,6 @@ namespace On.UnityEngine {
                 null
             ), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_HasGroup(string groupName);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_HasGroup(orig_HasGroup orig, string groupName);
         /// <summary>
         /// The type array holds only string and must match the parameters of orig_HasGroup exactly,
         /// or a different overload or none is found.

@@ -9,23 +9,7 @@ namespace On.UnityEngine {
     /// <summary>
     /// Hooks the TooltipAttribute(string tooltip) constructor.
     /// </summary>
-    public static class TooltipAttribute {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(
-            global::UnityEngine.TooltipAttribute self, 
-            string tooltip
-        );
-
-        /// <summary>
-        /// A hook receives orig and the tooltip string. Calling orig with another string changes
-        /// what the constructor is given, and not calling it skips the body.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(
-            orig_ctor orig,
-            global::UnityEngine.TooltipAttribute self, 
-            string tooltip
-        );
+    public static partial class TooltipAttribute {
 
         /// <summary>
         /// Resolves the constructor taking one string, on both attach and detach.

@@ -9,13 +9,13 @@ namespace On.UnityEngine;
 /// delegate that takes that orig_ first, and an event whose add and remove register or detach the
 /// handler.
 /// </summary>
-public static class TouchScreenKeyboard
+public static partial class TouchScreenKeyboard
 {
     /// <summary>
     /// Nested to mirror UnityEngine.TouchScreenKeyboard.Android. Its orig_ctor and hook_ctor differ
     /// from the outer class's delegates of the same names only by this nesting.
     /// </summary>
-    public static class Android
+    public static partial class Android
     {
         /// <summary>
         /// EditorBrowsable Never hides these delegate types from code completion. They stay public
@@ -58,7 +58,7 @@ public static class TouchScreenKeyboard
     /// Nested to mirror UnityEngine.TouchScreenKeyboard.BindingsMarshaller, so the typeof in the
     /// accessors resolves to that nested type, not to the outer class.
     /// </summary>
-    public static class BindingsMarshaller
+    public static partial class BindingsMarshaller
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IntPtr orig_ConvertToNative(global::UnityEngine.TouchScreenKeyboard touchScreenKeyboard);

@@ -83,7 +83,7 @@ namespace On.UnityEngine
     /// A constructor hook with only self lets code run before or after the engine constructor,
     /// depending on where orig is called.
     /// </summary>
-    public static class SharedBetweenAnimatorsAttribute
+    public static partial class SharedBetweenAnimatorsAttribute
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.SharedBetweenAnimatorsAttribute self);
@@ -91,7 +91,7 @@ namespace On.UnityEngine
         public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.SharedBetweenAnimatorsAttribute self);
     }
         
-    public static class SkinnedMeshRenderer
+    public static partial class SkinnedMeshRenderer
     {
         /// <summary>
         /// The two BakeMesh overloads get separate delegate pairs, told apart by the suffixes _Mesh
@@ -147,7 +147,7 @@ namespace On.UnityEngine
     /// The self parameter is the instance being constructed. Any member access before orig is
     /// called sees it still unconstructed.
     /// </summary>
-    public static class Skybox 
+    public static partial class Skybox 
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.Skybox self);
@@ -220,7 +220,7 @@ namespace On.UnityEngine
     /// Social members are static, so none of these delegates take a self parameter. The hooks for
     /// parameterless methods receive only orig.
     /// </summary>
-    public static class Social 
+    public static partial class Social 
     {
         /// <summary>
         /// A hook that skips orig must still return an IAchievement for the caller.
@@ -289,13 +289,13 @@ namespace On.UnityEngine
     /// SortingLayer lookups are static and keyed by Int32 id or by String name. The hooks sit
     /// between callers and the engine's mapping in both directions.
     /// </summary>
-    public static class SortingLayer 
+    public static partial class SortingLayer 
     {
         /// <summary>
         /// LayerCallback is a delegate type, so the hooks here cover its compiler-provided members:
         /// Invoke, BeginInvoke, EndInvoke and the constructor.
         /// </summary>
-        public static class LayerCallback 
+        public static partial class LayerCallback 
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate System.IAsyncResult orig_BeginInvoke(
@@ -342,7 +342,7 @@ namespace On.UnityEngine
         /// named Unity type. A hook here can only treat the target as a general delegate, and any
         /// cast to a narrower type is the hook's own responsibility.
         /// </summary>
-        public static class LayerChangedCallback 
+        public static partial class LayerChangedCallback 
         {
             /// <summary>
             /// BeginInvoke on this delegate takes only an AsyncCallback and a state object, with no
@@ -444,7 +444,7 @@ namespace On.UnityEngine
     /// tileX, tileY and miplevel are plain Int32 values. Tile bounds are checked inside the engine
     /// call, not in the delegate.
     /// </summary>
-    public static class SparseTexture 
+    public static partial class SparseTexture 
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UnloadTile(global::UnityEngine.SparseTexture self, System.Int32 tileX, System.Int32 tileY, System.Int32 miplevel);
@@ -510,7 +510,7 @@ namespace On.UnityEngine
     /// version and config are forwarded together. A hook should keep them consistent with each
     /// other when changing either one.
     /// </summary>
-    public static class SpeedTreeWindAsset 
+    public static partial class SpeedTreeWindAsset 
     {
         /// <summary>
         /// The config parameter is typed System.ValueType, so any struct reaches the hook boxed. A

@@ -15,7 +15,7 @@ namespace On.UnityEngine {
     /// global::UnityEngine.Color because inside namespace On.UnityEngine a bare UnityEngine or
     /// Color would resolve to this namespace and this class.
     /// </summary>
-    public static class Color {
+    public static partial class Color {
         public static event hook_ctor_float_float_float_float ctor_float_float_float_float {
                                 add {
                     // The target is resolved by reflection on every add and remove. The Type[]
@@ -180,106 +180,6 @@ namespace On.UnityEngine {
                     HookEndpointManager.Remove<hook_HSVToRGB_float_float_float_bool>(typeof(global::UnityEngine.Color).GetMethod("HSVToRGB", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
                 }
                             }
-
-        /// <summary>
-        /// EditorBrowsable(Never) hides these delegate types from IntelliSense. They stay public so
-        /// handlers can name them in their signatures.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_float_float_float_float(ref global::UnityEngine.Color self, float r, float g, float b, float a);
-        /// <summary>
-        /// The handler receives orig as its first argument. Calling orig runs the next handler or
-        /// the original body, and self is by ref because the constructor writes into that struct. A
-        /// handler that never calls orig leaves the constructor's own assignments undone.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_float_float_float_float(orig_ctor_float_float_float_float orig, ref global::UnityEngine.Color self, float r, float g, float b, float a);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_float_float_float(ref global::UnityEngine.Color self, float r, float g, float b);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_float_float_float(orig_ctor_float_float_float orig, ref global::UnityEngine.Color self, float r, float g, float b);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ToString(ref global::UnityEngine.Color self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ToString(orig_ToString orig, ref global::UnityEngine.Color self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ToString_string(ref global::UnityEngine.Color self, string format);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ToString_string(orig_ToString_string orig, ref global::UnityEngine.Color self, string format);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ToString_string_IFormatProvider(ref global::UnityEngine.Color self, string format, IFormatProvider formatProvider);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ToString_string_IFormatProvider(orig_ToString_string_IFormatProvider orig, ref global::UnityEngine.Color self, string format, IFormatProvider formatProvider);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_GetHashCode(ref global::UnityEngine.Color self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetHashCode(orig_GetHashCode orig, ref global::UnityEngine.Color self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_object(ref global::UnityEngine.Color self, object other);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_object(orig_Equals_object orig, ref global::UnityEngine.Color self, object other);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_Color(ref global::UnityEngine.Color self, global::UnityEngine.Color other);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_Color(orig_Equals_Color orig, ref global::UnityEngine.Color self, global::UnityEngine.Color other);
-
-        /// <summary>
-        /// Static-target delegates take the arguments exactly as the original does. A handler may
-        /// alter a, b or t before passing them on to orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color orig_Lerp(global::UnityEngine.Color a, global::UnityEngine.Color b, float t);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color hook_Lerp(orig_Lerp orig, global::UnityEngine.Color a, global::UnityEngine.Color b, float t);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color orig_LerpUnclamped(global::UnityEngine.Color a, global::UnityEngine.Color b, float t);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color hook_LerpUnclamped(orig_LerpUnclamped orig, global::UnityEngine.Color a, global::UnityEngine.Color b, float t);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color orig_RGBMultiplied_float(ref global::UnityEngine.Color self, float multiplier);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color hook_RGBMultiplied_float(orig_RGBMultiplied_float orig, ref global::UnityEngine.Color self, float multiplier);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color orig_AlphaMultiplied(ref global::UnityEngine.Color self, float multiplier);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color hook_AlphaMultiplied(orig_AlphaMultiplied orig, ref global::UnityEngine.Color self, float multiplier);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color orig_RGBMultiplied_Color(ref global::UnityEngine.Color self, global::UnityEngine.Color multiplier);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color hook_RGBMultiplied_Color(orig_RGBMultiplied_Color orig, ref global::UnityEngine.Color self, global::UnityEngine.Color multiplier);
-
-        /// <summary>
-        /// Same signature as RGBToHSV itself, so orig can be called with out arguments directly.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RGBToHSV(global::UnityEngine.Color rgbColor, out float H, out float S, out float V);
-        /// <summary>
-        /// A handler must assign H, S and V before returning, either by calling orig or by writing
-        /// them itself, since C# requires every out parameter to be set.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RGBToHSV(orig_RGBToHSV orig, global::UnityEngine.Color rgbColor, out float H, out float S, out float V);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color orig_HSVToRGB_float_float_float(float H, float S, float V);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color hook_HSVToRGB_float_float_float(orig_HSVToRGB_float_float_float orig, float H, float S, float V);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color orig_HSVToRGB_float_float_float_bool(float H, float S, float V, bool hdr);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color hook_HSVToRGB_float_float_float_bool(orig_HSVToRGB_float_float_float_bool orig, float H, float S, float V, bool hdr);
 
     }
 }

@@ -11,13 +11,13 @@ namespace On.UnityEngine {
     /// Each hookable method has an orig_ delegate matching the engine method and a hook_ delegate
     /// that takes that orig first, so a hook can call through, replace or skip the engine call.
     /// </summary>
-    public static class ExpressionEvaluator {
+    public static partial class ExpressionEvaluator {
 
         /// <summary>
         /// Expression is typed as object in these signatures, so a hook gets self untyped and must
         /// cast it to reach its members.
         /// </summary>
-        public static class Expression {
+        public static partial class Expression {
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate bool orig_Equals(object self,object obj);
 
@@ -57,7 +57,7 @@ namespace On.UnityEngine {
         /// Operator fields arrive as plain ints, so a hook sees op, precedence, inputs and
         /// associativity as numbers, not as their enum types.
         /// </summary>
-        public static class Operator {
+        public static partial class Operator {
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void orig_ctor(object self,int op,int precedence,int inputs,int associativity);
 
@@ -71,7 +71,7 @@ namespace On.UnityEngine {
         /// PcgRandom is a struct reached through ref ValueType, so writes to self inside a hook
         /// reach the caller's instance instead of a copy.
         /// </summary>
-        public static class PcgRandom {
+        public static partial class PcgRandom {
             /// <summary>
             /// Calling orig advances the generator state held in self, so a hook that calls it
             /// twice consumes two values.

@@ -5,23 +5,7 @@ namespace On.UnityEngine {
     /// detaching passes the same pair back. Event names follow the engine member names, with
     /// parameter-type suffixes where the engine has overloads.
     /// </summary>
-    public static class GridLayout {
-        /// <summary>
-        /// The orig delegates take the GridLayout instance as an explicit first parameter because
-        /// the hooked members are instance members. EditorBrowsable(Never) only hides these types
-        /// from editor completion and has no effect at run time.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_CellToLocal(global::UnityEngine.GridLayout self, global::UnityEngine.Vector3Int cellPosition);
-        /// <summary>
-        /// A handler receives orig first, then the same instance and arguments as the engine
-        /// method, and its return value becomes the method's result. Calling orig(self,
-        /// cellPosition) keeps the engine behaviour, and not calling it replaces that behaviour
-        /// entirely. With several handlers attached, orig may lead to another handler rather than
-        /// straight to the engine method.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_CellToLocal(orig_CellToLocal orig, global::UnityEngine.GridLayout self, global::UnityEngine.Vector3Int cellPosition);
+    public static partial class GridLayout {
         /// <summary>
         /// Subscribing with += and unsubscribing with -= each run a fresh reflection lookup. The
         /// event has no backing field of its own, and HookEndpointManager holds the attached
@@ -43,10 +27,6 @@ namespace On.UnityEngine {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CellToLocal>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.GridLayout).GetMethod("CellToLocal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3Int) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_CellToLocalInterpolated(global::UnityEngine.GridLayout self, global::UnityEngine.Vector3 cellPosition);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_CellToLocalInterpolated(orig_CellToLocalInterpolated orig, global::UnityEngine.GridLayout self, global::UnityEngine.Vector3 cellPosition);
         /// <summary>
         /// This member takes a Vector3 cell position rather than a Vector3Int. The Type[] below
         /// must list Vector3 to reach this method instead of CellToLocal.
@@ -59,10 +39,6 @@ namespace On.UnityEngine {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CellToLocalInterpolated>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.GridLayout).GetMethod("CellToLocalInterpolated", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_CellToWorld(global::UnityEngine.GridLayout self, global::UnityEngine.Vector3Int cellPosition);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_CellToWorld(orig_CellToWorld orig, global::UnityEngine.GridLayout self, global::UnityEngine.Vector3Int cellPosition);
         public static event hook_CellToWorld CellToWorld {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CellToWorld>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.GridLayout).GetMethod("CellToWorld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3Int) }, null), value);
@@ -71,10 +47,6 @@ namespace On.UnityEngine {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CellToWorld>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.GridLayout).GetMethod("CellToWorld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3Int) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Bounds orig_GetBoundsLocal_Vector3Int(global::UnityEngine.GridLayout self, global::UnityEngine.Vector3Int cellPosition);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Bounds hook_GetBoundsLocal_Vector3Int(orig_GetBoundsLocal_Vector3Int orig, global::UnityEngine.GridLayout self, global::UnityEngine.Vector3Int cellPosition);
         /// <summary>
         /// GetBoundsLocal has two overloads, and each is hooked separately. The suffix names the
         /// parameter types so both events can live in one class. A handler on this event sees only
@@ -88,10 +60,6 @@ namespace On.UnityEngine {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetBoundsLocal_Vector3Int>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.GridLayout).GetMethod("GetBoundsLocal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3Int) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Bounds orig_GetBoundsLocal_Vector3_Vector3(global::UnityEngine.GridLayout self, global::UnityEngine.Vector3 origin, global::UnityEngine.Vector3 size);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Bounds hook_GetBoundsLocal_Vector3_Vector3(orig_GetBoundsLocal_Vector3_Vector3 orig, global::UnityEngine.GridLayout self, global::UnityEngine.Vector3 origin, global::UnityEngine.Vector3 size);
         public static event hook_GetBoundsLocal_Vector3_Vector3 GetBoundsLocal_Vector3_Vector3 {
             add {
                 // Both Vector3 entries are needed. The array must match the overload's full
@@ -102,10 +70,6 @@ namespace On.UnityEngine {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetBoundsLocal_Vector3_Vector3>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.GridLayout).GetMethod("GetBoundsLocal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_GetLayoutCellCenter(global::UnityEngine.GridLayout self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_GetLayoutCellCenter(orig_GetLayoutCellCenter orig, global::UnityEngine.GridLayout self);
         public static event hook_GetLayoutCellCenter GetLayoutCellCenter {
             add {
                 // An empty Type[] selects only the parameterless overload. It is not a wildcard
@@ -116,10 +80,6 @@ namespace On.UnityEngine {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetLayoutCellCenter>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.GridLayout).GetMethod("GetLayoutCellCenter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3Int orig_LocalToCell(global::UnityEngine.GridLayout self, global::UnityEngine.Vector3 localPosition);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3Int hook_LocalToCell(orig_LocalToCell orig, global::UnityEngine.GridLayout self, global::UnityEngine.Vector3 localPosition);
         public static event hook_LocalToCell LocalToCell {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LocalToCell>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.GridLayout).GetMethod("LocalToCell", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
@@ -128,10 +88,6 @@ namespace On.UnityEngine {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LocalToCell>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.GridLayout).GetMethod("LocalToCell", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_LocalToCellInterpolated(global::UnityEngine.GridLayout self, global::UnityEngine.Vector3 localPosition);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_LocalToCellInterpolated(orig_LocalToCellInterpolated orig, global::UnityEngine.GridLayout self, global::UnityEngine.Vector3 localPosition);
         /// <summary>
         /// Unlike LocalToCell, this member returns Vector3, so a handler may return non-integer
         /// cell coordinates. Replacing one of the pair leaves the other unchanged.
@@ -144,10 +100,6 @@ namespace On.UnityEngine {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LocalToCellInterpolated>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.GridLayout).GetMethod("LocalToCellInterpolated", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_LocalToWorld(global::UnityEngine.GridLayout self, global::UnityEngine.Vector3 localPosition);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_LocalToWorld(orig_LocalToWorld orig, global::UnityEngine.GridLayout self, global::UnityEngine.Vector3 localPosition);
         public static event hook_LocalToWorld LocalToWorld {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LocalToWorld>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.GridLayout).GetMethod("LocalToWorld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
@@ -156,10 +108,6 @@ namespace On.UnityEngine {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LocalToWorld>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.GridLayout).GetMethod("LocalToWorld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3Int orig_WorldToCell(global::UnityEngine.GridLayout self, global::UnityEngine.Vector3 worldPosition);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3Int hook_WorldToCell(orig_WorldToCell orig, global::UnityEngine.GridLayout self, global::UnityEngine.Vector3 worldPosition);
         /// <summary>
         /// Hooking WorldToCell attaches nothing to LocalToCell or WorldToLocal. Each conversion
         /// needs its own handler.
@@ -172,10 +120,6 @@ namespace On.UnityEngine {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WorldToCell>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.GridLayout).GetMethod("WorldToCell", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_WorldToLocal(global::UnityEngine.GridLayout self, global::UnityEngine.Vector3 worldPosition);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_WorldToLocal(orig_WorldToLocal orig, global::UnityEngine.GridLayout self, global::UnityEngine.Vector3 worldPosition);
         public static event hook_WorldToLocal WorldToLocal {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WorldToLocal>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.GridLayout).GetMethod("WorldToLocal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
@@ -184,10 +128,6 @@ namespace On.UnityEngine {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WorldToLocal>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.GridLayout).GetMethod("WorldToLocal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.GridLayout self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.GridLayout self);
         /// <summary>
         /// The event is named ctor because a constructor has no member name of its own to reuse.
         /// </summary>

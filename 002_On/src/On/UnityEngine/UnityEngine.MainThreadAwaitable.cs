@@ -20,7 +20,7 @@ namespace On.UnityEngine
     /// delegate receives self by ref. Pass that same ref on to orig so the original runs on the
     /// instance the hook saw, including any changes the hook made to it.
     /// </summary>
-    public static class MainThreadAwaitable
+    public static partial class MainThreadAwaitable
     {
         public static event hook_ctor ctor
         {

@@ -8,7 +8,7 @@ namespace On.UnityEngine;
 /// instance passed first as self. Each hook_ delegate also receives that orig, and the engine
 /// method runs only if the hook calls it.
 /// </summary>
-public static class TextAsset
+public static partial class TextAsset
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate string orig_ToString(global::UnityEngine.TextAsset self);

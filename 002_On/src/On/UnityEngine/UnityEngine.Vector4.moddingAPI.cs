@@ -8,16 +8,8 @@ namespace On.UnityEngine
 /// global::UnityEngine.Vector4. Each event below targets exactly one method or constructor, found
 /// by reflection on the real struct.
 /// </summary>
-public static class Vector4
+public static partial class Vector4
 {
-/// <summary>
-/// EditorBrowsable(Never) only hides the delegate types from editor completion. They stay public,
-/// and subscribers still need them to name orig and to write handlers.
-/// </summary>
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void orig_ctor_float_float_float_float(ref global::UnityEngine.Vector4 self, float x, float y, float z, float w);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void hook_ctor_float_float_float_float(orig_ctor_float_float_float_float orig, ref global::UnityEngine.Vector4 self, float x, float y, float z, float w);
 /// <summary>
 /// Events cannot be overloaded, so the event name carries the parameter types. Each constructor
 /// overload gets its own distinctly named event.
@@ -38,10 +30,6 @@ public static event hook_ctor_float_float_float_float ctor_float_float_float_flo
 		HookEndpointManager.Remove<hook_ctor_float_float_float_float>(typeof(global::UnityEngine.Vector4).GetConstructor([typeof(float), typeof(float), typeof(float), typeof(float)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void orig_ctor_float_float_float(ref global::UnityEngine.Vector4 self, float x, float y, float z);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void hook_ctor_float_float_float(orig_ctor_float_float_float orig, ref global::UnityEngine.Vector4 self, float x, float y, float z);
 public static event hook_ctor_float_float_float ctor_float_float_float
 {
 	add
@@ -53,10 +41,6 @@ public static event hook_ctor_float_float_float ctor_float_float_float
 		HookEndpointManager.Remove<hook_ctor_float_float_float>(typeof(global::UnityEngine.Vector4).GetConstructor([typeof(float), typeof(float), typeof(float)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void orig_ctor_float_float(ref global::UnityEngine.Vector4 self, float x, float y);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void hook_ctor_float_float(orig_ctor_float_float orig, ref global::UnityEngine.Vector4 self, float x, float y);
 public static event hook_ctor_float_float ctor_float_float
 {
 	add
@@ -68,10 +52,6 @@ public static event hook_ctor_float_float ctor_float_float
 		HookEndpointManager.Remove<hook_ctor_float_float>(typeof(global::UnityEngine.Vector4).GetConstructor([typeof(float), typeof(float)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void orig_Set(ref global::UnityEngine.Vector4 self, float newX, float newY, float newZ, float newW);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void hook_Set(orig_Set orig, ref global::UnityEngine.Vector4 self, float newX, float newY, float newZ, float newW);
 public static event hook_Set Set
 {
 	add
@@ -85,10 +65,6 @@ public static event hook_Set Set
 		HookEndpointManager.Remove<hook_Set>(typeof(global::UnityEngine.Vector4).GetMethod("Set", [typeof(float), typeof(float), typeof(float), typeof(float)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate global::UnityEngine.Vector4 orig_Lerp(global::UnityEngine.Vector4 a, global::UnityEngine.Vector4 b, float t);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate global::UnityEngine.Vector4 hook_Lerp(orig_Lerp orig, global::UnityEngine.Vector4 a, global::UnityEngine.Vector4 b, float t);
 public static event hook_Lerp Lerp
 {
 	add
@@ -100,10 +76,6 @@ public static event hook_Lerp Lerp
 		HookEndpointManager.Remove<hook_Lerp>(typeof(global::UnityEngine.Vector4).GetMethod("Lerp", [typeof(global::UnityEngine.Vector4), typeof(global::UnityEngine.Vector4), typeof(float)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate global::UnityEngine.Vector4 orig_LerpUnclamped(global::UnityEngine.Vector4 a, global::UnityEngine.Vector4 b, float t);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate global::UnityEngine.Vector4 hook_LerpUnclamped(orig_LerpUnclamped orig, global::UnityEngine.Vector4 a, global::UnityEngine.Vector4 b, float t);
 public static event hook_LerpUnclamped LerpUnclamped
 {
 	add
@@ -117,10 +89,6 @@ public static event hook_LerpUnclamped LerpUnclamped
 		HookEndpointManager.Remove<hook_LerpUnclamped>(typeof(global::UnityEngine.Vector4).GetMethod("LerpUnclamped", [typeof(global::UnityEngine.Vector4), typeof(global::UnityEngine.Vector4), typeof(float)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate global::UnityEngine.Vector4 orig_MoveTowards(global::UnityEngine.Vector4 current, global::UnityEngine.Vector4 target, float maxDistanceDelta);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate global::UnityEngine.Vector4 hook_MoveTowards(orig_MoveTowards orig, global::UnityEngine.Vector4 current, global::UnityEngine.Vector4 target, float maxDistanceDelta);
 public static event hook_MoveTowards MoveTowards
 {
 	add
@@ -132,10 +100,6 @@ public static event hook_MoveTowards MoveTowards
 		HookEndpointManager.Remove<hook_MoveTowards>(typeof(global::UnityEngine.Vector4).GetMethod("MoveTowards", [typeof(global::UnityEngine.Vector4), typeof(global::UnityEngine.Vector4), typeof(float)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void orig_Scale_Vector4(ref global::UnityEngine.Vector4 self, global::UnityEngine.Vector4 scale);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void hook_Scale_Vector4(orig_Scale_Vector4 orig, ref global::UnityEngine.Vector4 self, global::UnityEngine.Vector4 scale);
 public static event hook_Scale_Vector4 Scale_Vector4
 {
 	add
@@ -149,10 +113,6 @@ public static event hook_Scale_Vector4 Scale_Vector4
 		HookEndpointManager.Remove<hook_Scale_Vector4>(typeof(global::UnityEngine.Vector4).GetMethod("Scale", [typeof(global::UnityEngine.Vector4)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate global::UnityEngine.Vector4 orig_Scale_Vector4_Vector4(global::UnityEngine.Vector4 a, global::UnityEngine.Vector4 b);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate global::UnityEngine.Vector4 hook_Scale_Vector4_Vector4(orig_Scale_Vector4_Vector4 orig, global::UnityEngine.Vector4 a, global::UnityEngine.Vector4 b);
 public static event hook_Scale_Vector4_Vector4 Scale_Vector4_Vector4
 {
 	add
@@ -166,10 +126,6 @@ public static event hook_Scale_Vector4_Vector4 Scale_Vector4_Vector4
 		HookEndpointManager.Remove<hook_Scale_Vector4_Vector4>(typeof(global::UnityEngine.Vector4).GetMethod("Scale", [typeof(global::UnityEngine.Vector4), typeof(global::UnityEngine.Vector4)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate int orig_GetHashCode(ref global::UnityEngine.Vector4 self);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate int hook_GetHashCode(orig_GetHashCode orig, ref global::UnityEngine.Vector4 self);
 public static event hook_GetHashCode GetHashCode
 {
 	add
@@ -186,10 +142,6 @@ public static event hook_GetHashCode GetHashCode
 		HookEndpointManager.Remove<hook_GetHashCode>(typeof(global::UnityEngine.Vector4).GetMethod("GetHashCode"), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate bool orig_Equals_object(ref global::UnityEngine.Vector4 self, object other);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate bool hook_Equals_object(orig_Equals_object orig, ref global::UnityEngine.Vector4 self, object other);
 public static event hook_Equals_object Equals_object
 {
 	add
@@ -204,10 +156,6 @@ public static event hook_Equals_object Equals_object
 		HookEndpointManager.Remove<hook_Equals_object>(typeof(global::UnityEngine.Vector4).GetMethod("Equals", [typeof(object)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate bool orig_Equals_Vector4(ref global::UnityEngine.Vector4 self, global::UnityEngine.Vector4 other);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate bool hook_Equals_Vector4(orig_Equals_Vector4 orig, ref global::UnityEngine.Vector4 self, global::UnityEngine.Vector4 other);
 public static event hook_Equals_Vector4 Equals_Vector4
 {
 	add
@@ -221,10 +169,6 @@ public static event hook_Equals_Vector4 Equals_Vector4
 		HookEndpointManager.Remove<hook_Equals_Vector4>(typeof(global::UnityEngine.Vector4).GetMethod("Equals", [typeof(global::UnityEngine.Vector4)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void orig_Normalize(ref global::UnityEngine.Vector4 self);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void hook_Normalize(orig_Normalize orig, ref global::UnityEngine.Vector4 self);
 public static event hook_Normalize Normalize
 {
 	add
@@ -239,10 +183,6 @@ public static event hook_Normalize Normalize
 		HookEndpointManager.Remove<hook_Normalize>(typeof(global::UnityEngine.Vector4).GetMethod("Normalize", []), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate global::UnityEngine.Vector4 orig_Normalize_Vector4(global::UnityEngine.Vector4 a);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate global::UnityEngine.Vector4 hook_Normalize_Vector4(orig_Normalize_Vector4 orig, global::UnityEngine.Vector4 a);
 public static event hook_Normalize_Vector4 Normalize_Vector4
 {
 	add
@@ -254,10 +194,6 @@ public static event hook_Normalize_Vector4 Normalize_Vector4
 		HookEndpointManager.Remove<hook_Normalize_Vector4>(typeof(global::UnityEngine.Vector4).GetMethod("Normalize", [typeof(global::UnityEngine.Vector4)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate float orig_Dot(global::UnityEngine.Vector4 a, global::UnityEngine.Vector4 b);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate float hook_Dot(orig_Dot orig, global::UnityEngine.Vector4 a, global::UnityEngine.Vector4 b);
 public static event hook_Dot Dot
 {
 	add
@@ -269,10 +205,6 @@ public static event hook_Dot Dot
 		HookEndpointManager.Remove<hook_Dot>(typeof(global::UnityEngine.Vector4).GetMethod("Dot", [typeof(global::UnityEngine.Vector4), typeof(global::UnityEngine.Vector4)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate global::UnityEngine.Vector4 orig_Project(global::UnityEngine.Vector4 a, global::UnityEngine.Vector4 b);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate global::UnityEngine.Vector4 hook_Project(orig_Project orig, global::UnityEngine.Vector4 a, global::UnityEngine.Vector4 b);
 public static event hook_Project Project
 {
 	add
@@ -284,10 +216,6 @@ public static event hook_Project Project
 		HookEndpointManager.Remove<hook_Project>(typeof(global::UnityEngine.Vector4).GetMethod("Project", [typeof(global::UnityEngine.Vector4), typeof(global::UnityEngine.Vector4)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate float orig_Distance(global::UnityEngine.Vector4 a, global::UnityEngine.Vector4 b);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate float hook_Distance(orig_Distance orig, global::UnityEngine.Vector4 a, global::UnityEngine.Vector4 b);
 public static event hook_Distance Distance
 {
 	add
@@ -299,10 +227,6 @@ public static event hook_Distance Distance
 		HookEndpointManager.Remove<hook_Distance>(typeof(global::UnityEngine.Vector4).GetMethod("Distance", [typeof(global::UnityEngine.Vector4), typeof(global::UnityEngine.Vector4)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate float orig_Magnitude(global::UnityEngine.Vector4 a);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate float hook_Magnitude(orig_Magnitude orig, global::UnityEngine.Vector4 a);
 public static event hook_Magnitude Magnitude
 {
 	add
@@ -316,10 +240,6 @@ public static event hook_Magnitude Magnitude
 		HookEndpointManager.Remove<hook_Magnitude>(typeof(global::UnityEngine.Vector4).GetMethod("Magnitude", [typeof(global::UnityEngine.Vector4)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate global::UnityEngine.Vector4 orig_Min(global::UnityEngine.Vector4 lhs, global::UnityEngine.Vector4 rhs);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate global::UnityEngine.Vector4 hook_Min(orig_Min orig, global::UnityEngine.Vector4 lhs, global::UnityEngine.Vector4 rhs);
 public static event hook_Min Min
 {
 	add
@@ -331,10 +251,6 @@ public static event hook_Min Min
 		HookEndpointManager.Remove<hook_Min>(typeof(global::UnityEngine.Vector4).GetMethod("Min", [typeof(global::UnityEngine.Vector4), typeof(global::UnityEngine.Vector4)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate global::UnityEngine.Vector4 orig_Max(global::UnityEngine.Vector4 lhs, global::UnityEngine.Vector4 rhs);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate global::UnityEngine.Vector4 hook_Max(orig_Max orig, global::UnityEngine.Vector4 lhs, global::UnityEngine.Vector4 rhs);
 public static event hook_Max Max
 {
 	add
@@ -346,10 +262,6 @@ public static event hook_Max Max
 		HookEndpointManager.Remove<hook_Max>(typeof(global::UnityEngine.Vector4).GetMethod("Max", [typeof(global::UnityEngine.Vector4), typeof(global::UnityEngine.Vector4)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate string orig_ToString(ref global::UnityEngine.Vector4 self);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate string hook_ToString(orig_ToString orig, ref global::UnityEngine.Vector4 self);
 public static event hook_ToString ToString
 {
 	add
@@ -364,10 +276,6 @@ public static event hook_ToString ToString
 		HookEndpointManager.Remove<hook_ToString>(typeof(global::UnityEngine.Vector4).GetMethod("ToString", []), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate string orig_ToString_string(ref global::UnityEngine.Vector4 self, string format);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate string hook_ToString_string(orig_ToString_string orig, ref global::UnityEngine.Vector4 self, string format);
 public static event hook_ToString_string ToString_string
 {
 	add
@@ -381,10 +289,6 @@ public static event hook_ToString_string ToString_string
 		HookEndpointManager.Remove<hook_ToString_string>(typeof(global::UnityEngine.Vector4).GetMethod("ToString", [typeof(string)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate string orig_ToString_string_IFormatProvider(ref global::UnityEngine.Vector4 self, string format, global::System.IFormatProvider formatProvider);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate string hook_ToString_string_IFormatProvider(orig_ToString_string_IFormatProvider orig, ref global::UnityEngine.Vector4 self, string format, global::System.IFormatProvider formatProvider);
 public static event hook_ToString_string_IFormatProvider ToString_string_IFormatProvider
 {
 	add
@@ -398,10 +302,6 @@ public static event hook_ToString_string_IFormatProvider ToString_string_IFormat
 		HookEndpointManager.Remove<hook_ToString_string_IFormatProvider>(typeof(global::UnityEngine.Vector4).GetMethod("ToString", [typeof(string), typeof(global::System.IFormatProvider)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate float orig_SqrMagnitude_Vector4(global::UnityEngine.Vector4 a);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate float hook_SqrMagnitude_Vector4(orig_SqrMagnitude_Vector4 orig, global::UnityEngine.Vector4 a);
 public static event hook_SqrMagnitude_Vector4 SqrMagnitude_Vector4
 {
 	add
@@ -415,10 +315,6 @@ public static event hook_SqrMagnitude_Vector4 SqrMagnitude_Vector4
 		HookEndpointManager.Remove<hook_SqrMagnitude_Vector4>(typeof(global::UnityEngine.Vector4).GetMethod("SqrMagnitude", [typeof(global::UnityEngine.Vector4)]), value);
 	}
 }
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate float orig_SqrMagnitude(ref global::UnityEngine.Vector4 self);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate float hook_SqrMagnitude(orig_SqrMagnitude orig, ref global::UnityEngine.Vector4 self);
 public static event hook_SqrMagnitude SqrMagnitude
 {
 	add

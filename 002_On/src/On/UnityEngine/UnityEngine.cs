@@ -6,7 +6,7 @@ namespace On.UnityEngine {
   /// the result after it. Overloads are kept apart by a suffix listing their parameter types, and
   /// the number after NativeArray is the generic arity written out as part of the name.
   /// </summary>
-  public static class CapsulecastCommand {
+  public static partial class CapsulecastCommand {
     /// <summary>
     /// The two ScheduleBatch overloads differ only by maxHits. Hooking one does not intercept calls
     /// that go through the other.
@@ -47,7 +47,7 @@ namespace On.UnityEngine {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor_Vector3_Vector3_float_Vector3_float_int(ref global::UnityEngine.CapsulecastCommand self, global::UnityEngine.Vector3 p1, global::UnityEngine.Vector3 p2, float radius, global::UnityEngine.Vector3 direction, float distance, int layerMask);
   }
-  public static class CharacterController {
+  public static partial class CharacterController {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate global::UnityEngine.CollisionFlags hook_Move(orig_Move orig, global::UnityEngine.CharacterController self, global::UnityEngine.Vector3 motion);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -61,19 +61,19 @@ namespace On.UnityEngine {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::UnityEngine.CharacterController self);
   }
-  public static class CharacterJoint {
+  public static partial class CharacterJoint {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.CharacterJoint self);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::UnityEngine.CharacterJoint self);
   }
-  public static class CircleCollider2D {
+  public static partial class CircleCollider2D {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.CircleCollider2D self);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::UnityEngine.CircleCollider2D self);
   }
-  public static class ClosestPointCommand {
+  public static partial class ClosestPointCommand {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate global::Unity.Jobs.JobHandle hook_ScheduleBatch(orig_ScheduleBatch orig, global::Unity.Collections.NativeArray<global::UnityEngine.ClosestPointCommand> commands, global::Unity.Collections.NativeArray<global::UnityEngine.Vector3> results, int minCommandsPerJob, global::Unity.Jobs.JobHandle dependsOn);
     /// <summary>
@@ -91,7 +91,7 @@ namespace On.UnityEngine {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor_Vector3_int_Vector3_Quaternion_Vector3(ref global::UnityEngine.ClosestPointCommand self, global::UnityEngine.Vector3 point, int colliderInstanceID, global::UnityEngine.Vector3 position, global::UnityEngine.Quaternion rotation, global::UnityEngine.Vector3 scale);
   }
-  public static class Cloth {
+  public static partial class Cloth {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ClearTransformMotion(orig_ClearTransformMotion orig, global::UnityEngine.Cloth self);
     /// <summary>
@@ -151,7 +151,7 @@ namespace On.UnityEngine {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::UnityEngine.Cloth self);
   }
-  public static class ClothSphereColliderPair {
+  public static partial class ClothSphereColliderPair {
     /// <summary>
     /// ClothSphereColliderPair is a struct, so self is by ref. The one-collider and two-collider
     /// constructors are separate hooks, and a mod watching both must attach to each one.
@@ -165,7 +165,7 @@ namespace On.UnityEngine {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor_SphereCollider_SphereCollider(ref global::UnityEngine.ClothSphereColliderPair self, global::UnityEngine.SphereCollider a, global::UnityEngine.SphereCollider b);
   }
-  public static class ClusterInput {
+  public static partial class ClusterInput {
     /// <summary>
     /// AddInput and EditInput take the same parameters, so a hook for one will compile against the
     /// other's delegate shape only if the names match. Keep them apart by name.
@@ -219,13 +219,13 @@ namespace On.UnityEngine {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::UnityEngine.ClusterInput self);
   }
-  public static class ClusterNetwork {
+  public static partial class ClusterNetwork {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.ClusterNetwork self);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::UnityEngine.ClusterNetwork self);
   }
-  public static class ClusterSerialization {
+  public static partial class ClusterSerialization {
     /// <summary>
     /// Each call works on a NativeArray of bytes, which is a view over native memory and not a
     /// managed copy. Writes made by a hook land in the caller's buffer.
@@ -263,7 +263,7 @@ namespace On.UnityEngine {
   /// The EditorBrowsable Never attribute on every delegate here only keeps these types out of
   /// editor completion lists. It does not stop them from being called or from being used to hook.
   /// </summary>
-  public static class Collider {
+  public static partial class Collider {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate global::UnityEngine.Vector3 hook_ClosestPoint(orig_ClosestPoint orig, global::UnityEngine.Collider self, global::UnityEngine.Vector3 position);
     /// <summary>

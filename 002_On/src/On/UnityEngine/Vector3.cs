@@ -13,7 +13,7 @@ namespace On.UnityEngine {
     /// name, binding flags and parameter types in its lookup. Other overloads with the same name
     /// are left alone.
     /// </summary>
-    public static class Vector3 {
+    public static partial class Vector3 {
         /// <summary>
         /// Slerp and SlerpUnclamped are separate targets with identical parameter lists. Each one
         /// needs its own subscription.

@@ -14,15 +14,6 @@ namespace On.UnityEngine {
 			add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.Gyroscope).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null), value);
 			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Gyroscope).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null), value);
 		}
-
-		/// <summary>
-		/// A handler that never calls orig with self and index leaves the engine's constructor body
-		/// unrun.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Gyroscope self, System.Int32 index);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::UnityEngine.Gyroscope self, System.Int32 index);
 	}
 }
 

@@ -14,7 +14,7 @@ namespace On.UnityEngine {
 /// parameters. A hook that never calls orig replaces the routine completely, and any hooks
 /// registered earlier in the chain are skipped too.
 /// </summary>
-public static class SystemInfo {
+public static partial class SystemInfo {
 	/// <summary>
 	/// The hooks are hidden from editor completion only. They can still be used and bound by name.
 	/// </summary>
@@ -108,7 +108,7 @@ public static class TargetJoint2D {
 }
 
 namespace On.UnityEngine {
-public static class Terrain {
+public static partial class Terrain {
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_AddTreeInstance(global::UnityEngine.Terrain self, global::UnityEngine.TreeInstance instance);
 	[EditorBrowsable(EditorBrowsableState.Never)]
@@ -200,12 +200,12 @@ public static class Terrain {
 }
 
 namespace On.UnityEngine {
-public static class TerrainCallbacks {
+public static partial class TerrainCallbacks {
 	/// <summary>
 	/// Here the target members belong to a delegate type, so self is the callback delegate
 	/// instance. Hooking Invoke catches direct calls made through Invoke on this type.
 	/// </summary>
-	public static class HeightmapChangedCallback {
+	public static partial class HeightmapChangedCallback {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate IAsyncResult orig_BeginInvoke(global::UnityEngine.TerrainCallbacks.HeightmapChangedCallback self, global::UnityEngine.Terrain terrain, global::UnityEngine.RectInt heightRegion, bool synched, AsyncCallback callback, object @object);
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -231,7 +231,7 @@ public static class TerrainCallbacks {
 	/// This has the same shape as HeightmapChangedCallback, plus textureName. Its region is given
 	/// in texels rather than heights.
 	/// </summary>
-	public static class TextureChangedCallback {
+	public static partial class TextureChangedCallback {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate IAsyncResult orig_BeginInvoke(global::UnityEngine.TerrainCallbacks.TextureChangedCallback self, global::UnityEngine.Terrain terrain, string textureName, global::UnityEngine.RectInt texelRegion, bool synched, AsyncCallback callback, object @object);
 		[EditorBrowsable(EditorBrowsableState.Never)]

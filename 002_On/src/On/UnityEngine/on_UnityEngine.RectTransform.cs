@@ -11,7 +11,7 @@ namespace On.UnityEngine
 	/// <summary>
 	/// Hook delegates for RectTransform, the layout transform used by UI elements.
 	/// </summary>
-	public static class RectTransform
+	public static partial class RectTransform
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ForceUpdateRectTransforms(global::UnityEngine.RectTransform self);
@@ -69,7 +69,7 @@ namespace On.UnityEngine
 		/// Hooks on the ReapplyDrivenProperties delegate type itself, so they affect every
 		/// invocation of any delegate of that type, not one subscriber.
 		/// </summary>
-		public static class ReapplyDrivenProperties
+		public static partial class ReapplyDrivenProperties
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate IAsyncResult orig_BeginInvoke(global::UnityEngine.RectTransform.ReapplyDrivenProperties self, global::UnityEngine.RectTransform driven, AsyncCallback callback, object @object);

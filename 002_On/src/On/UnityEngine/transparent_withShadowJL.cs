@@ -8,7 +8,7 @@ namespace On.UnityEngine {
     /// Hooks for three PhysicsMaterial2D members: the parameterless constructor, the constructor
     /// taking a name string, and the static GetCombinedValues.
     /// </summary>
-    public static class PhysicsMaterial2D {
+    public static partial class PhysicsMaterial2D {
         /// <summary>
         /// new Type[0] picks only the parameterless overload. The string overload has its own
         /// event, so hooking one does not touch the other.
@@ -36,28 +36,6 @@ namespace On.UnityEngine {
             add => HookEndpointManager.Add<hook_GetCombinedValues>(typeof(global::UnityEngine.PhysicsMaterial2D).GetMethod("GetCombinedValues", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(System.Single), typeof(System.Single), typeof(global::UnityEngine.PhysicsMaterialCombine2D), typeof(global::UnityEngine.PhysicsMaterialCombine2D) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetCombinedValues>(typeof(global::UnityEngine.PhysicsMaterial2D).GetMethod("GetCombinedValues", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(System.Single), typeof(System.Single), typeof(global::UnityEngine.PhysicsMaterialCombine2D), typeof(global::UnityEngine.PhysicsMaterialCombine2D) }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.PhysicsMaterial2D self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(global::UnityEngine.PhysicsMaterial2D self, System.String name);
-        /// <summary>
-        /// There is no self parameter because the target is static. The returned float is what the
-        /// caller of GetCombinedValues receives.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Single orig_GetCombinedValues(System.Single valueA, System.Single valueB, global::UnityEngine.PhysicsMaterialCombine2D materialCombineA, global::UnityEngine.PhysicsMaterialCombine2D materialCombineB);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.PhysicsMaterial2D self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(orig_ctor_string orig, global::UnityEngine.PhysicsMaterial2D self, System.String name);
-        /// <summary>
-        /// A handler may return orig's result unchanged, alter it, or return its own value without
-        /// calling orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Single hook_GetCombinedValues(orig_GetCombinedValues orig, System.Single valueA, System.Single valueB, global::UnityEngine.PhysicsMaterialCombine2D materialCombineA, global::UnityEngine.PhysicsMaterialCombine2D materialCombineB);
     }
 }
 namespace IL.UnityEngine {

@@ -8,12 +8,8 @@ using global::System.ComponentModel;
 /// the constructor by PayloadData and bool. Reaching CloseEventArgs members through self requires a
 /// cast.
 /// </summary>
-public static class CloseEventArgs
+public static partial class CloseEventArgs
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::System.EventArgs self, object payloadData, bool clean);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::System.EventArgs self, object payloadData, bool clean);
 
     public static event hook_ctor ctor
     {

@@ -3,7 +3,7 @@ namespace On.UnityWebSocketSharp;
 using global::System;
 using global::System.ComponentModel;
 
-public static class ErrorEventArgs
+public static partial class ErrorEventArgs
 {
     /// <summary>
     /// The suffix names the overload. ctor_string targets the constructor taking only a message,

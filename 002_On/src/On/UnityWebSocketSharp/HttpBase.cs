@@ -10,16 +10,7 @@ namespace On.UnityWebSocketSharp {
     /// orig to run the game's code, change its arguments or result, or skip orig to replace the
     /// method.
     /// </summary>
-    public static class HttpBase {
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string[] orig_readMessageHeaderFrom(global::System.IO.Stream stream);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string[] hook_readMessageHeaderFrom(orig_readMessageHeaderFrom orig, global::System.IO.Stream stream);
+    public static partial class HttpBase {
         /// <summary>
         /// The lookup names the exact parameter types, so only the overload taking a single Stream
         /// matches. GetMethod returns null if the target's signature changes. Static must match the
@@ -31,10 +22,6 @@ namespace On.UnityWebSocketSharp {
             // it was attached to. When editing one, keep the two in step.
             remove => HookEndpointManager.Remove<hook_readMessageHeaderFrom>(typeof(global::UnityWebSocketSharp.HttpBase).GetMethod("readMessageHeaderFrom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {typeof(global::System.IO.Stream)}, null), value);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate byte[] orig_readMessageBodyFrom(global::System.IO.Stream stream, string length);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate byte[] hook_readMessageBodyFrom(orig_readMessageBodyFrom orig, global::System.IO.Stream stream, string length);
         /// <summary>
         /// The length argument arrives as a string and is passed through unchanged. Any conversion
         /// to a number is left to orig or to the hook.
@@ -43,39 +30,19 @@ namespace On.UnityWebSocketSharp {
             add => HookEndpointManager.Add<hook_readMessageBodyFrom>(typeof(global::UnityWebSocketSharp.HttpBase).GetMethod("readMessageBodyFrom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {typeof(global::System.IO.Stream), typeof(string)}, null), value);
             remove => HookEndpointManager.Remove<hook_readMessageBodyFrom>(typeof(global::UnityWebSocketSharp.HttpBase).GetMethod("readMessageBodyFrom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {typeof(global::System.IO.Stream), typeof(string)}, null), value);
         }
-        /// <summary>
-        /// Instance targets get the receiving object as self, typed object. A hook must cast it to
-        /// reach its members.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_getMessageBody(object self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_getMessageBody(orig_getMessageBody orig, object self);
         public static event hook_getMessageBody getMessageBody {
             // An empty type array matches only the parameterless overload.
             add => HookEndpointManager.Add<hook_getMessageBody>(typeof(global::UnityWebSocketSharp.HttpBase).GetMethod("getMessageBody", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {}, null), value);
             remove => HookEndpointManager.Remove<hook_getMessageBody>(typeof(global::UnityWebSocketSharp.HttpBase).GetMethod("getMessageBody", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {}, null), value);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_WriteTo(object self, global::System.IO.Stream stream);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_WriteTo(orig_WriteTo orig, object self, global::System.IO.Stream stream);
         public static event hook_WriteTo WriteTo {
             add => HookEndpointManager.Add<hook_WriteTo>(typeof(global::UnityWebSocketSharp.HttpBase).GetMethod("WriteTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {typeof(global::System.IO.Stream)}, null), value);
             remove => HookEndpointManager.Remove<hook_WriteTo>(typeof(global::UnityWebSocketSharp.HttpBase).GetMethod("WriteTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {typeof(global::System.IO.Stream)}, null), value);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate byte[] orig_ToByteArray(object self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate byte[] hook_ToByteArray(orig_ToByteArray orig, object self);
         public static event hook_ToByteArray ToByteArray {
             add => HookEndpointManager.Add<hook_ToByteArray>(typeof(global::UnityWebSocketSharp.HttpBase).GetMethod("ToByteArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {}, null), value);
             remove => HookEndpointManager.Remove<hook_ToByteArray>(typeof(global::UnityWebSocketSharp.HttpBase).GetMethod("ToByteArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {}, null), value);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ToString(object self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ToString(orig_ToString orig, object self);
         public static event hook_ToString ToString {
             // DeclaredOnly is not set, so GetMethod also considers an inherited ToString when the
             // type declares none.

@@ -9,12 +9,7 @@ namespace On.UnityWebSocketSharp {
     /// HttpBase. The events in IL.UnityWebSocketSharp.HttpRequest resolve each target with
     /// identical lookups.
     /// </summary>
-    public static class HttpRequest {
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object orig_ReadRequest(global::System.IO.Stream stream, int millisecondsTimeout);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object hook_ReadRequest(orig_ReadRequest orig, global::System.IO.Stream stream, int millisecondsTimeout);
+    public static partial class HttpRequest {
         /// <summary>
         /// This is a static target, so there is no self parameter. The stream and timeout are
         /// passed straight through, and the request comes back as object.
@@ -23,10 +18,6 @@ namespace On.UnityWebSocketSharp {
             add => HookEndpointManager.Add<hook_ReadRequest>(typeof(global::UnityWebSocketSharp.HttpRequest).GetMethod("ReadRequest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {typeof(global::System.IO.Stream), typeof(int)}, null), value);
             remove => HookEndpointManager.Remove<hook_ReadRequest>(typeof(global::UnityWebSocketSharp.HttpRequest).GetMethod("ReadRequest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {typeof(global::System.IO.Stream), typeof(int)}, null), value);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetCookies(object self, object cookies);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetCookies(orig_SetCookies orig, object self, object cookies);
         /// <summary>
         /// The lookup is keyed on CookieCollection while the delegates take object, so a hook casts
         /// cookies itself. The lookup must keep the target's real parameter type, or no method
@@ -36,10 +27,6 @@ namespace On.UnityWebSocketSharp {
             add => HookEndpointManager.Add<hook_SetCookies>(typeof(global::UnityWebSocketSharp.HttpRequest).GetMethod("SetCookies", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {typeof(global::UnityWebSocketSharp.Net.CookieCollection)}, null), value);
             remove => HookEndpointManager.Remove<hook_SetCookies>(typeof(global::UnityWebSocketSharp.HttpRequest).GetMethod("SetCookies", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {typeof(global::UnityWebSocketSharp.Net.CookieCollection)}, null), value);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object orig_Parse(string[] messageHeader);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object hook_Parse(orig_Parse orig, string[] messageHeader);
         /// <summary>
         /// Parse receives the header lines as one array. A hook that replaces orig must return the
         /// request object itself.
@@ -48,18 +35,10 @@ namespace On.UnityWebSocketSharp {
             add => HookEndpointManager.Add<hook_Parse>(typeof(global::UnityWebSocketSharp.HttpRequest).GetMethod("Parse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {typeof(string[])}, null), value);
             remove => HookEndpointManager.Remove<hook_Parse>(typeof(global::UnityWebSocketSharp.HttpRequest).GetMethod("Parse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {typeof(string[])}, null), value);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object orig_GetResponse(object self, global::System.IO.Stream stream, int millisecondsTimeout);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object hook_GetResponse(orig_GetResponse orig, object self, global::System.IO.Stream stream, int millisecondsTimeout);
         public static event hook_GetResponse GetResponse {
             add => HookEndpointManager.Add<hook_GetResponse>(typeof(global::UnityWebSocketSharp.HttpRequest).GetMethod("GetResponse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {typeof(global::System.IO.Stream), typeof(int)}, null), value);
             remove => HookEndpointManager.Remove<hook_GetResponse>(typeof(global::UnityWebSocketSharp.HttpRequest).GetMethod("GetResponse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {typeof(global::System.IO.Stream), typeof(int)}, null), value);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_string(object self, string method, string target);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_string(orig_ctor_string_string orig, object self, string method, string target);
         /// <summary>
         /// Hooks the two-string constructor. self is the instance under construction, and the
         /// original constructor body runs only if the hook calls orig.

@@ -9,7 +9,7 @@ namespace On.UnityWebSocketSharp{
     /// constructor or method by reflection and hands the delegate to HookEndpointManager. Nothing
     /// is cached, so every add or remove repeats the lookup.
     /// </summary>
-    public static class HttpResponse {
+    public static partial class HttpResponse {
 
         /// <summary>
         /// Add or remove a hook to be executed at various points in the target <see cref="global::UnityWebSocketSharp.HttpResponse.ctor_int(int)"/> method.
@@ -27,19 +27,6 @@ namespace On.UnityWebSocketSharp{
             // same body is a different instance.
             remove => HookEndpointManager.Remove<hook_ctor_int>(typeof(global::UnityWebSocketSharp.HttpResponse).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int)}, null), value);
         }
-        /// <summary>
-        /// Calling orig runs the original constructor body on self. Self is typed object, so a hook
-        /// must cast it to reach HttpResponse members.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_int(object self, int code);
-
-        /// <summary>
-        /// The hook replaces the constructor call, and orig runs only if the hook invokes it. If
-        /// orig is skipped, the fields that constructor sets stay at their defaults.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_int(orig_ctor_int orig, object self, int code);
 
         /// <summary>
         /// Add or remove a hook to be executed at various points in the target <see cref="global::UnityWebSocketSharp.HttpResponse.ctor_HttpStatusCode(global::UnityWebSocketSharp.Net.HttpStatusCode)"/> method.
@@ -54,15 +41,6 @@ namespace On.UnityWebSocketSharp{
             add => HookEndpointManager.Add<hook_ctor_HttpStatusCode>(typeof(global::UnityWebSocketSharp.HttpResponse).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::UnityWebSocketSharp.Net.HttpStatusCode)}, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_HttpStatusCode>(typeof(global::UnityWebSocketSharp.HttpResponse).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::UnityWebSocketSharp.Net.HttpStatusCode)}, null), value);
         }
-        /// <summary>
-        /// The code arrives as int even though the target parameter is HttpStatusCode. A hook
-        /// compares or passes it as a number and casts it to the enum where needed.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_HttpStatusCode(object self, int code);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_HttpStatusCode(orig_ctor_HttpStatusCode orig, object self, int code);
 
         /// <summary>
         /// Add or remove a hook to be executed at various points in the target <see cref="global::UnityWebSocketSharp.HttpResponse.ctor_int_string(int, string)"/> method.
@@ -76,11 +54,6 @@ namespace On.UnityWebSocketSharp{
             add => HookEndpointManager.Add<hook_ctor_int_string>(typeof(global::UnityWebSocketSharp.HttpResponse).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int), typeof(string)}, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_int_string>(typeof(global::UnityWebSocketSharp.HttpResponse).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int), typeof(string)}, null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_int_string(object self, int code, string reason);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_int_string(orig_ctor_int_string orig, object self, int code, string reason);
 
         /// <summary>
         /// Add or remove a hook to be executed at various points in the target <see cref="global::UnityWebSocketSharp.HttpResponse.ctor_HttpStatusCode_string(global::UnityWebSocketSharp.Net.HttpStatusCode, string)"/> method.
@@ -94,11 +67,6 @@ namespace On.UnityWebSocketSharp{
             add => HookEndpointManager.Add<hook_ctor_HttpStatusCode_string>(typeof(global::UnityWebSocketSharp.HttpResponse).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::UnityWebSocketSharp.Net.HttpStatusCode), typeof(string)}, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_HttpStatusCode_string>(typeof(global::UnityWebSocketSharp.HttpResponse).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::UnityWebSocketSharp.Net.HttpStatusCode), typeof(string)}, null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_HttpStatusCode_string(object self, int code, string reason);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_HttpStatusCode_string(orig_ctor_HttpStatusCode_string orig, object self, int code, string reason);
 
         /// <summary>
         /// Add or remove a hook to be executed at various points in the target <see cref="global::UnityWebSocketSharp.HttpResponse.CreateCloseResponse(global::UnityWebSocketSharp.Net.HttpStatusCode)"/> method.
@@ -112,15 +80,6 @@ namespace On.UnityWebSocketSharp{
             add => HookEndpointManager.Add<hook_CreateCloseResponse>(typeof(global::UnityWebSocketSharp.HttpResponse).GetMethod("CreateCloseResponse", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::UnityWebSocketSharp.Net.HttpStatusCode)}, null), value);
             remove => HookEndpointManager.Remove<hook_CreateCloseResponse>(typeof(global::UnityWebSocketSharp.HttpResponse).GetMethod("CreateCloseResponse", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::UnityWebSocketSharp.Net.HttpStatusCode)}, null), value);
         }
-        /// <summary>
-        /// Object stands for the HttpResponse the factory builds. Whatever the hook returns becomes
-        /// the result callers receive in place of orig's.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object orig_CreateCloseResponse(int code);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object hook_CreateCloseResponse(orig_CreateCloseResponse orig, int code);
 
         /// <summary>
         /// Add or remove a hook to be executed at various points in the target <see cref="global::UnityWebSocketSharp.HttpResponse.CreateUnauthorizedResponse(string)"/> method.
@@ -134,11 +93,6 @@ namespace On.UnityWebSocketSharp{
             add => HookEndpointManager.Add<hook_CreateUnauthorizedResponse>(typeof(global::UnityWebSocketSharp.HttpResponse).GetMethod("CreateUnauthorizedResponse", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(string)}, null), value);
             remove => HookEndpointManager.Remove<hook_CreateUnauthorizedResponse>(typeof(global::UnityWebSocketSharp.HttpResponse).GetMethod("CreateUnauthorizedResponse", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(string)}, null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object orig_CreateUnauthorizedResponse(string challenge);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object hook_CreateUnauthorizedResponse(orig_CreateUnauthorizedResponse orig, string challenge);
 
         /// <summary>
         /// Add or remove a hook to be executed at various points in the target <see cref="global::UnityWebSocketSharp.HttpResponse.CreateWebSocketHandshakeResponse()"/> method.
@@ -152,15 +106,6 @@ namespace On.UnityWebSocketSharp{
             add => HookEndpointManager.Add<hook_CreateWebSocketHandshakeResponse>(typeof(global::UnityWebSocketSharp.HttpResponse).GetMethod("CreateWebSocketHandshakeResponse", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {}, null), value);
             remove => HookEndpointManager.Remove<hook_CreateWebSocketHandshakeResponse>(typeof(global::UnityWebSocketSharp.HttpResponse).GetMethod("CreateWebSocketHandshakeResponse", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {}, null), value);
         }
-        /// <summary>
-        /// With no arguments, a hook can only call orig, change the object it returns, or return a
-        /// different one.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object orig_CreateWebSocketHandshakeResponse();
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object hook_CreateWebSocketHandshakeResponse(orig_CreateWebSocketHandshakeResponse orig);
 
         /// <summary>
         /// Add or remove a hook to be executed at various points in the target <see cref="global::UnityWebSocketSharp.HttpResponse.Parse(string[])"/> method.
@@ -174,11 +119,6 @@ namespace On.UnityWebSocketSharp{
             add => HookEndpointManager.Add<hook_Parse>(typeof(global::UnityWebSocketSharp.HttpResponse).GetMethod("Parse", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(string[])}, null), value);
             remove => HookEndpointManager.Remove<hook_Parse>(typeof(global::UnityWebSocketSharp.HttpResponse).GetMethod("Parse", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(string[])}, null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object orig_Parse(string[] messageHeader);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object hook_Parse(orig_Parse orig, string[] messageHeader);
 
         /// <summary>
         /// Add or remove a hook to be executed at various points in the target <see cref="global::UnityWebSocketSharp.HttpResponse.ReadResponse(global::System.IO.Stream, int)"/> method.
@@ -193,15 +133,6 @@ namespace On.UnityWebSocketSharp{
             add => HookEndpointManager.Add<hook_ReadResponse>(typeof(global::UnityWebSocketSharp.HttpResponse).GetMethod("ReadResponse", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::System.IO.Stream), typeof(int)}, null), value);
             remove => HookEndpointManager.Remove<hook_ReadResponse>(typeof(global::UnityWebSocketSharp.HttpResponse).GetMethod("ReadResponse", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::System.IO.Stream), typeof(int)}, null), value);
         }
-        /// <summary>
-        /// The stream is passed straight through. Whatever a hook reads from it before calling orig
-        /// is no longer available to the original method.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object orig_ReadResponse(global::System.IO.Stream stream, int millisecondsTimeout);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object hook_ReadResponse(orig_ReadResponse orig, global::System.IO.Stream stream, int millisecondsTimeout);
 
         /// <summary>
         /// Add or remove a hook to be executed at various points in the target <see cref="global::UnityWebSocketSharp.HttpResponse.SetCookies(global::UnityWebSocketSharp.Net.CookieCollection)"/> method.
@@ -215,15 +146,6 @@ namespace On.UnityWebSocketSharp{
             add => HookEndpointManager.Add<hook_SetCookies>(typeof(global::UnityWebSocketSharp.HttpResponse).GetMethod("SetCookies", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::UnityWebSocketSharp.Net.CookieCollection)}, null), value);
             remove => HookEndpointManager.Remove<hook_SetCookies>(typeof(global::UnityWebSocketSharp.HttpResponse).GetMethod("SetCookies", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::UnityWebSocketSharp.Net.CookieCollection)}, null), value);
         }
-        /// <summary>
-        /// The collection arrives typed as object, so a hook must cast it to CookieCollection to
-        /// read or change it before calling orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetCookies(object self, object cookies);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetCookies(orig_SetCookies orig, object self, object cookies);
 
     }
 }

@@ -8,7 +8,7 @@ namespace On.UnityWebSocketSharp{
     /// Hook points for the library's log entry type. The events cover entry construction and text
     /// formatting.
     /// </summary>
-    public static class LogData {
+    public static partial class LogData {
 
         /// <summary>
         /// Add or remove a hook to be executed at various points in the target <see cref="global::UnityWebSocketSharp.LogData.ctor(global::UnityWebSocketSharp.LogLevel, global::System.Diagnostics.StackFrame, string)"/> method.
@@ -22,15 +22,6 @@ namespace On.UnityWebSocketSharp{
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityWebSocketSharp.LogData).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::UnityWebSocketSharp.LogLevel), typeof(global::System.Diagnostics.StackFrame), typeof(string)}, null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityWebSocketSharp.LogData).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::UnityWebSocketSharp.LogLevel), typeof(global::System.Diagnostics.StackFrame), typeof(string)}, null), value);
         }
-        /// <summary>
-        /// Level arrives as int although the target takes LogLevel. Caller is the StackFrame
-        /// recorded for the entry, and a hook can replace it or the message before calling orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(object self, int level, global::System.Diagnostics.StackFrame caller, string message);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, object self, int level, global::System.Diagnostics.StackFrame caller, string message);
 
         /// <summary>
         /// Add or remove a hook to be executed at various points in the target <see cref="global::UnityWebSocketSharp.LogData.ToString()"/> method.
@@ -45,15 +36,6 @@ namespace On.UnityWebSocketSharp{
             add => HookEndpointManager.Add<hook_ToString>(typeof(global::UnityWebSocketSharp.LogData).GetMethod("ToString", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             remove => HookEndpointManager.Remove<hook_ToString>(typeof(global::UnityWebSocketSharp.LogData).GetMethod("ToString", System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
-        /// <summary>
-        /// The string a hook returns is the text callers receive for the entry. Returning orig's
-        /// result unchanged keeps the original formatting.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_ToString(object self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_ToString(orig_ToString orig, object self);
 
     }
 }

@@ -1,7 +1,7 @@
 namespace On.UnityWebSocketSharp {
 
 /// <summary>On-hooks for UnityWebSocketSharp.WebSocket.</summary>
-public static class WebSocket {
+public static partial class WebSocket {
     /// <summary>On-hook for WebSocket(HttpListenerWebSocketContext, string)</summary>
     public static event hook_ctor_HttpListenerWebSocketContext_string ctor_HttpListenerWebSocketContext_string {
         // GetConstructor with Instance and both visibility flags finds the

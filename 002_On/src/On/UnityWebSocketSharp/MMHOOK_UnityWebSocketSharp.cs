@@ -8,7 +8,7 @@ namespace On.UnityWebSocketSharp {
     /// self is typed as EventArgs rather than the declaring class, so a hook must cast it before
     /// touching that class's members. payloadData is typed object, so it also needs a cast.
     /// </summary>
-    public static class CloseEventArgs {
+    public static partial class CloseEventArgs {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(EventArgs self, object payloadData, bool clean);
 
@@ -19,16 +19,6 @@ namespace On.UnityWebSocketSharp {
     /// Both ErrorEventArgs constructors take the message first. The Exception overload has its own
     /// hook pair, and hooking only one leaves the other uncovered.
     /// </summary>
-    public static class ErrorEventArgs {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(EventArgs self, string message);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(orig_ctor_string orig, EventArgs self, string message);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_Exception(EventArgs self, string message, Exception exception);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_Exception(orig_ctor_string_Exception orig, EventArgs self, string message, Exception exception);
+    public static partial class ErrorEventArgs {
     }
 }

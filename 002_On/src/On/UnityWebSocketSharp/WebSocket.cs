@@ -10,7 +10,7 @@ namespace On.UnityWebSocketSharp
     /// delegate that takes orig first. A hook that never invokes orig replaces the method body
     /// entirely.
     /// </summary>
-    public static class HttpBase
+    public static partial class HttpBase
     {
         /// <summary>
         /// A cctor hook only takes effect if it is installed before the runtime runs the type
@@ -72,7 +72,7 @@ namespace On.UnityWebSocketSharp
     /// Overloaded constructors are told apart by the parameter types in their suffix, so each ctor_
     /// delegate must be attached to the overload with the matching signature.
     /// </summary>
-    public static class HttpRequest
+    public static partial class HttpRequest
     {
         /// <summary>
         /// Constructor hooks see the object before orig has run, so its fields are only initialized
@@ -112,7 +112,7 @@ namespace On.UnityWebSocketSharp
         public delegate void hook_SetCookies(orig_SetCookies orig, object self, object cookies);
     }
 
-    public static class HttpResponse
+    public static partial class HttpResponse
     {
         /// <summary>
         /// Enum parameters appear as int, so the HttpStatusCode overloads take the same argument
@@ -177,7 +177,7 @@ namespace On.UnityWebSocketSharp
         public delegate void hook_SetCookies(orig_SetCookies orig, object self, object cookies);
     }
 
-    public static class LogData
+    public static partial class LogData
     {
         /// <summary>
         /// level is the underlying int of the library's log-level enum, and caller is the stack
@@ -194,7 +194,7 @@ namespace On.UnityWebSocketSharp
         public delegate string hook_ToString(orig_ToString orig, object self);
     }
 
-    public static class Logger
+    public static partial class Logger
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(object self);
@@ -268,7 +268,7 @@ namespace On.UnityWebSocketSharp
         public delegate void hook_writeToFile(orig_writeToFile orig, string value, string path);
     }
 
-    public static class MessageEventArgs
+    public static partial class MessageEventArgs
     {
         /// <summary>
         /// Here self is typed as EventArgs instead of object, because the event-args class derives

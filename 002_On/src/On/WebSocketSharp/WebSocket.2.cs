@@ -8,7 +8,7 @@ namespace On.WebSocketSharp {
 	/// chain intact. Where names repeat, the suffix lists the parameter types so that each overload
 	/// gets its own pair.
 	/// </summary>
-	public static class WebSocket {
+	public static partial class WebSocket {
 
 		/// <summary>
 		/// EditorBrowsableState.Never only hides a type from IntelliSense listings. The delegate

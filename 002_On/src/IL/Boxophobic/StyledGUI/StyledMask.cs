@@ -56,17 +56,8 @@ namespace On.Boxophobic.StyledGUI
     /// Delegate shapes for the StyledMask constructors. A hook gets the original as its first
     /// argument, then the instance, then the constructor arguments in order.
     /// </summary>
-    public static class StyledMask
+    public static partial class StyledMask
     {
-        public delegate void hook_ctor_string_string_int_int(orig_ctor_string_string_int_int orig, global::Boxophobic.StyledGUI.StyledMask self, string Header, string Category, int CategoryIndex, int CategoryCount);
-
-        public delegate void hook_ctor_string_string_string_int_int(orig_ctor_string_string_string_int_int orig, global::Boxophobic.StyledGUI.StyledMask self, string Header, string Category, string HeaderPD, int CategoryIndex, int CategoryCount);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_string_int_int(global::Boxophobic.StyledGUI.StyledMask self, string Header, string Category, int CategoryIndex, int CategoryCount);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_string_string_int_int(global::Boxophobic.StyledGUI.StyledMask self, string Header, string Category, string HeaderPD, int CategoryIndex, int CategoryCount);
 
     }
 }

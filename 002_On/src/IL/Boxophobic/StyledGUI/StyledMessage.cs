@@ -54,7 +54,7 @@ namespace On.Boxophobic.StyledGUI
     /// Detour events for StyledMessage. The two overloads differ only in the trailing Top and Down
     /// floats, and the Type[] must include them to select the longer one.
     /// </summary>
-    public static class StyledMessage
+    public static partial class StyledMessage
     {
         public static event hook_ctor_string_string ctor_string_string
         {
@@ -83,22 +83,6 @@ namespace On.Boxophobic.StyledGUI
                 HookEndpointManager.Remove<hook_ctor_string_string_float_float>(typeof(global::Boxophobic.StyledGUI.StyledMessage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string), typeof(float), typeof(float) }, null), value);
             }
         }
-
-        /// <summary>
-        /// EditorBrowsable(Never) only hides the type from completion lists. It stays public and
-        /// usable.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_string(orig_ctor_string_string orig, global::Boxophobic.StyledGUI.StyledMessage self, string Type, string Message);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_string_float_float(orig_ctor_string_string_float_float orig, global::Boxophobic.StyledGUI.StyledMessage self, string Type, string Message, float Top, float Down);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_string(global::Boxophobic.StyledGUI.StyledMessage self, string Type, string Message);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_string_float_float(global::Boxophobic.StyledGUI.StyledMessage self, string Type, string Message, float Top, float Down);
 
     }
 }

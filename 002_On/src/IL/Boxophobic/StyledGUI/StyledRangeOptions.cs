@@ -37,7 +37,7 @@ namespace IL.Boxophobic.StyledGUI
 }
 namespace On.Boxophobic.StyledGUI
 {
-    public static class StyledRangeOptions
+    public static partial class StyledRangeOptions
     {
         public static event hook_ctor ctor
         {
@@ -50,16 +50,6 @@ namespace On.Boxophobic.StyledGUI
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Boxophobic.StyledGUI.StyledRangeOptions).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(float), typeof(float), typeof(string[]) }, null), value);
             }
         }
-
-        /// <summary>
-        /// A hook sees min and max before the original constructor does. Whatever it passes to orig
-        /// is what that constructor receives.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Boxophobic.StyledGUI.StyledRangeOptions self, string display, float min, float max, string[] options);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Boxophobic.StyledGUI.StyledRangeOptions self, string display, float min, float max, string[] options);
 
     }
 }

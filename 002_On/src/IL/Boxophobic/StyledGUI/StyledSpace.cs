@@ -37,7 +37,7 @@ namespace IL.Boxophobic.StyledGUI
 }
 namespace On.Boxophobic.StyledGUI
 {
-    public static class StyledSpace
+    public static partial class StyledSpace
     {
         public static event hook_ctor ctor
         {
@@ -52,16 +52,6 @@ namespace On.Boxophobic.StyledGUI
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Boxophobic.StyledGUI.StyledSpace).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
-
-        /// <summary>
-        /// To change the spacing, call orig with a different space value. Returning without calling
-        /// orig skips the original constructor body.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Boxophobic.StyledGUI.StyledSpace self, int space);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Boxophobic.StyledGUI.StyledSpace self, int space);
 
     }
 }

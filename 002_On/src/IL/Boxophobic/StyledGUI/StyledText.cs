@@ -66,7 +66,7 @@ namespace IL.Boxophobic.StyledGUI
 }
 namespace On.Boxophobic.StyledGUI
 {
-    public static class StyledText
+    public static partial class StyledText
     {
         /// <summary>
         /// Detour events for StyledText. Each event detours only the overload its Type[] selects.
@@ -108,32 +108,6 @@ namespace On.Boxophobic.StyledGUI
                 HookEndpointManager.Remove<hook_ctor_TextAnchor_float_float>(typeof(global::Boxophobic.StyledGUI.StyledText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(TextAnchor), typeof(float), typeof(float) }, null), value);
             }
         }
-
-        /// <summary>
-        /// In every hook, orig and self come first, and the remaining parameters follow the
-        /// constructor's order.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Boxophobic.StyledGUI.StyledText self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_TextAnchor(orig_ctor_TextAnchor orig, global::Boxophobic.StyledGUI.StyledText self, TextAnchor alignment);
-
-        /// <summary>
-        /// top and down arrive as the caller gave them. A hook can change them before passing them
-        /// on to orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_TextAnchor_float_float(orig_ctor_TextAnchor_float_float orig, global::Boxophobic.StyledGUI.StyledText self, TextAnchor alignment, float top, float down);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Boxophobic.StyledGUI.StyledText self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_TextAnchor(global::Boxophobic.StyledGUI.StyledText self, TextAnchor alignment);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_TextAnchor_float_float(global::Boxophobic.StyledGUI.StyledText self, TextAnchor alignment, float top, float down);
 
     }
 }

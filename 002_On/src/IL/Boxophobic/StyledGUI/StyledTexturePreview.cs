@@ -56,7 +56,7 @@ namespace On.Boxophobic.StyledGUI
     /// Detour events for StyledTexturePreview. A handler attached to ctor does not run for the
     /// string overload, and the reverse also holds.
     /// </summary>
-    public static class StyledTexturePreview
+    public static partial class StyledTexturePreview
     {
         public static event hook_ctor ctor
         {
@@ -81,22 +81,6 @@ namespace On.Boxophobic.StyledGUI
                 HookEndpointManager.Remove<hook_ctor_string>(typeof(global::Boxophobic.StyledGUI.StyledTexturePreview).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Boxophobic.StyledGUI.StyledTexturePreview self);
-
-        /// <summary>
-        /// A hook that does not call orig leaves the constructor body unrun, so any fields that
-        /// body sets keep their defaults.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(orig_ctor_string orig, global::Boxophobic.StyledGUI.StyledTexturePreview self, string displayName);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Boxophobic.StyledGUI.StyledTexturePreview self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(global::Boxophobic.StyledGUI.StyledTexturePreview self, string displayName);
 
     }
 }

@@ -36,7 +36,7 @@ namespace On.Boxophobic.Utils
     /// <summary>
     /// Detour event for SettingsData. The only constructor hooked is the parameterless one.
     /// </summary>
-    public static class SettingsData
+    public static partial class SettingsData
     {
         public static event hook_ctor ctor
         {
@@ -49,16 +49,6 @@ namespace On.Boxophobic.Utils
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Boxophobic.Utils.SettingsData).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
-
-        /// <summary>
-        /// The hook receives only orig and self. It must call orig(self) for the original
-        /// constructor body to run.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Boxophobic.Utils.SettingsData self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Boxophobic.Utils.SettingsData self);
 
     }
 }

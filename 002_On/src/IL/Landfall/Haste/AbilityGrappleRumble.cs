@@ -79,7 +79,7 @@ namespace On.Landfall.Haste
     /// On-side hooks. Each event wraps the game method with a delegate that receives the original
     /// as its first argument and decides whether and how to call it.
     /// </summary>
-    public static class AbilityGrappleRumble
+    public static partial class AbilityGrappleRumble
     {
         public static event hook_Rumble Rumble
         {
@@ -98,19 +98,6 @@ namespace On.Landfall.Haste
             }, null), value);
             }
         }
-        /// <summary>
-        /// Invoking this runs the next hook in the chain, or the game's own Rumble if there is
-        /// none.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate (float, float) orig_Rumble(global::Landfall.Haste.AbilityGrappleRumble self, float lowFreq, float highFreq);
-        /// <summary>
-        /// Whatever pair this returns is what callers receive. For example, (a, b) = orig(self,
-        /// lowFreq, highFreq); return (a * 0.5f, b * 0.5f) halves both values the game produced.
-        /// Returning without calling orig skips the game's logic entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate (float, float) hook_Rumble(orig_Rumble orig, global::Landfall.Haste.AbilityGrappleRumble self, float lowFreq, float highFreq);
 
         public static event hook_Priority Priority
         {
@@ -123,13 +110,6 @@ namespace On.Landfall.Haste
                 HookEndpointManager.Remove<hook_Priority>(typeof(global::Landfall.Haste.AbilityGrappleRumble).GetMethod("Priority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_Priority(global::Landfall.Haste.AbilityGrappleRumble self);
-        /// <summary>
-        /// The int this returns replaces the one the game's Priority would have given.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_Priority(orig_Priority orig, global::Landfall.Haste.AbilityGrappleRumble self);
 
         public static event hook_ctor ctor
         {
@@ -146,13 +126,5 @@ namespace On.Landfall.Haste
             }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Haste.AbilityGrappleRumble self, global::PlayerCharacter character);
-        /// <summary>
-        /// If the hook never calls orig, the game's constructor body does not run for this
-        /// instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.AbilityGrappleRumble self, global::PlayerCharacter character);
     }
 }

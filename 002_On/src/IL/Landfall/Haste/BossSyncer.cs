@@ -430,7 +430,7 @@ namespace IL.Landfall.Haste
     /// This IL-side class exposes only Awake and OnNetworkSpawn, while the On-side DesertBossSyncer
     /// class above wraps more methods. Body rewrites are therefore available for just these two.
     /// </summary>
-    public static class DesertBossSyncer
+    public static partial class DesertBossSyncer
     {
 
         public static event ILContext.Manipulator Awake

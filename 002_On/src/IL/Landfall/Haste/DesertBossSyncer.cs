@@ -8,25 +8,12 @@ namespace IL.Landfall.Haste {
     /// Landfall.Haste.DesertBossSyncer. The target is looked up by reflection on every add and
     /// remove, so a renamed or re-signatured target stops matching.
     /// </summary>
-    public static class DesertBossSyncer  {
+    public static partial class DesertBossSyncer  {
         /// <summary>
         /// NonPublic is needed because several targets are not public. Instance leaves static
         /// methods and the static constructor out of every lookup.
         /// </summary>
         private const global::System.Reflection.BindingFlags AllInstance = global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance;
-
-        public static event global::MonoMod.Cil.ILContext.Manipulator Awake {
-            // An empty Type array limits the lookup to the parameterless overload, so an overload
-            // that takes arguments is never picked.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Landfall.Haste.DesertBossSyncer.hook_Awake>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("Awake", AllInstance, null, new System.Type[] { }, null), value);
-            // Remove must resolve the same method and pass the same delegate instance as the
-            // matching add, or the earlier manipulator stays registered.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Landfall.Haste.DesertBossSyncer.hook_Awake>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("Awake", AllInstance, null, new System.Type[] { }, null), value);
-        }
-        public static event global::MonoMod.Cil.ILContext.Manipulator OnNetworkSpawn {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Landfall.Haste.DesertBossSyncer.hook_OnNetworkSpawn>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("OnNetworkSpawn", AllInstance, null, new System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Landfall.Haste.DesertBossSyncer.hook_OnNetworkSpawn>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("OnNetworkSpawn", AllInstance, null, new System.Type[] { }, null), value);
-        }
         public static event global::MonoMod.Cil.ILContext.Manipulator DoApply {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Landfall.Haste.DesertBossSyncer.hook_DoApply>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("DoApply", AllInstance, null, new System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Landfall.Haste.DesertBossSyncer.hook_DoApply>(typeof(global::Landfall.Haste.DesertBossSyncer).GetMethod("DoApply", AllInstance, null, new System.Type[] { }, null), value);

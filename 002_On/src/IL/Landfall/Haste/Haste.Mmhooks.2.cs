@@ -133,24 +133,12 @@ namespace On.Landfall.Haste {
     /// This class matches the game's RemotePlayerObjectSpawner only by name and holds only events.
     /// Each add installs a detour that applies to all instances until the matching remove runs.
     /// </summary>
-    public static class RemotePlayerObjectSpawner {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Start(global::Landfall.Haste.RemotePlayerObjectSpawner self);
-        /// <summary>
-        /// Every hook in this class receives orig first. Skipping the orig call replaces the game's
-        /// body instead of extending it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Start(orig_Start orig, global::Landfall.Haste.RemotePlayerObjectSpawner self);
+    public static partial class RemotePlayerObjectSpawner {
 
         public static event hook_Start Start {
             add => HookEndpointManager.Add<hook_Start>(typeof(global::Landfall.Haste.RemotePlayerObjectSpawner).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_Start>(typeof(global::Landfall.Haste.RemotePlayerObjectSpawner).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Activate(global::Landfall.Haste.RemotePlayerObjectSpawner self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Activate(orig_Activate orig, global::Landfall.Haste.RemotePlayerObjectSpawner self);
 
         /// <summary>
         /// Activate is resolved by name with no parameters. A parameterised overload added by the
@@ -160,46 +148,26 @@ namespace On.Landfall.Haste {
             add => HookEndpointManager.Add<hook_Activate>(typeof(global::Landfall.Haste.RemotePlayerObjectSpawner).GetMethod("Activate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_Activate>(typeof(global::Landfall.Haste.RemotePlayerObjectSpawner).GetMethod("Activate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Disable(global::Landfall.Haste.RemotePlayerObjectSpawner self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Disable(orig_Disable orig, global::Landfall.Haste.RemotePlayerObjectSpawner self);
 
         public static event hook_Disable Disable {
             add => HookEndpointManager.Add<hook_Disable>(typeof(global::Landfall.Haste.RemotePlayerObjectSpawner).GetMethod("Disable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_Disable>(typeof(global::Landfall.Haste.RemotePlayerObjectSpawner).GetMethod("Disable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetNextTargetTime(global::Landfall.Haste.RemotePlayerObjectSpawner self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetNextTargetTime(orig_SetNextTargetTime orig, global::Landfall.Haste.RemotePlayerObjectSpawner self);
 
         public static event hook_SetNextTargetTime SetNextTargetTime {
             add => HookEndpointManager.Add<hook_SetNextTargetTime>(typeof(global::Landfall.Haste.RemotePlayerObjectSpawner).GetMethod("SetNextTargetTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_SetNextTargetTime>(typeof(global::Landfall.Haste.RemotePlayerObjectSpawner).GetMethod("SetNextTargetTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::Landfall.Haste.RemotePlayerObjectSpawner self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::Landfall.Haste.RemotePlayerObjectSpawner self);
 
         public static event hook_Update Update {
             add => HookEndpointManager.Add<hook_Update>(typeof(global::Landfall.Haste.RemotePlayerObjectSpawner).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Landfall.Haste.RemotePlayerObjectSpawner).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDestroy(global::Landfall.Haste.RemotePlayerObjectSpawner self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::Landfall.Haste.RemotePlayerObjectSpawner self);
 
         public static event hook_OnDestroy OnDestroy {
             add => HookEndpointManager.Add<hook_OnDestroy>(typeof(global::Landfall.Haste.RemotePlayerObjectSpawner).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_OnDestroy>(typeof(global::Landfall.Haste.RemotePlayerObjectSpawner).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SpawnObject(global::Landfall.Haste.RemotePlayerObjectSpawner self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SpawnObject(orig_SpawnObject orig, global::Landfall.Haste.RemotePlayerObjectSpawner self);
 
         /// <summary>
         /// A handler that does not call orig suppresses SpawnObject for every spawner while
@@ -209,10 +177,6 @@ namespace On.Landfall.Haste {
             add => HookEndpointManager.Add<hook_SpawnObject>(typeof(global::Landfall.Haste.RemotePlayerObjectSpawner).GetMethod("SpawnObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_SpawnObject>(typeof(global::Landfall.Haste.RemotePlayerObjectSpawner).GetMethod("SpawnObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DestroyAllSpawnedObjects(global::Landfall.Haste.RemotePlayerObjectSpawner self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DestroyAllSpawnedObjects(orig_DestroyAllSpawnedObjects orig, global::Landfall.Haste.RemotePlayerObjectSpawner self);
 
         /// <summary>
         /// A hook here wraps DestroyAllSpawnedObjects. Whether the spawned objects are removed then
@@ -222,10 +186,6 @@ namespace On.Landfall.Haste {
             add => HookEndpointManager.Add<hook_DestroyAllSpawnedObjects>(typeof(global::Landfall.Haste.RemotePlayerObjectSpawner).GetMethod("DestroyAllSpawnedObjects", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_DestroyAllSpawnedObjects>(typeof(global::Landfall.Haste.RemotePlayerObjectSpawner).GetMethod("DestroyAllSpawnedObjects", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Haste.RemotePlayerObjectSpawner self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.RemotePlayerObjectSpawner self);
 
         public static event hook_ctor ctor {
             // The constructor hook wraps the parameterless instance constructor. The delegate

@@ -7,62 +7,8 @@ namespace IL.Landfall.Haste{
     /// The IL side of BlushTag: each event attaches or detaches an IL manipulator on one of the
     /// game's BlushTag members, chosen by name and exact parameter types.
     /// </summary>
-    public static class BlushTag
+    public static partial class BlushTag
     {
-        public static event global::MonoMod.Cil.ILContext.Manipulator Execute
-        {
-            add
-            {
-                // The IL event is keyed by the On delegate type hook_Execute, so this class
-                // compiles only while On.Landfall.Haste.BlushTag declares that delegate with a
-                // matching signature.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Landfall.Haste.BlushTag.hook_Execute>(typeof(global::Landfall.Haste.BlushTag).GetMethod("Execute", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Landfall.Haste.InteractionPlayer), typeof(global::Landfall.Haste.InteractionCharacter) }, null), value);
-            }
-
-            remove
-            {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Landfall.Haste.BlushTag.hook_Execute>(typeof(global::Landfall.Haste.BlushTag).GetMethod("Execute", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Landfall.Haste.InteractionPlayer), typeof(global::Landfall.Haste.InteractionCharacter) }, null), value);
-            }
-        }
-        public static event global::MonoMod.Cil.ILContext.Manipulator StartModifyText
-        {
-            add
-            {
-                // StartModifyText is matched with a single PrintableLine parameter; an overload
-                // with any other parameter list is ignored.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Landfall.Haste.BlushTag.hook_StartModifyText>(typeof(global::Landfall.Haste.BlushTag).GetMethod("StartModifyText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Landfall.Haste.PrintableLine) }, null), value);
-            }
-
-            remove
-            {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Landfall.Haste.BlushTag.hook_StartModifyText>(typeof(global::Landfall.Haste.BlushTag).GetMethod("StartModifyText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Landfall.Haste.PrintableLine) }, null), value);
-            }
-        }
-        public static event global::MonoMod.Cil.ILContext.Manipulator EndModifyText
-        {
-            add
-            {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Landfall.Haste.BlushTag.hook_EndModifyText>(typeof(global::Landfall.Haste.BlushTag).GetMethod("EndModifyText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Landfall.Haste.PrintableLine) }, null), value);
-            }
-
-            remove
-            {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Landfall.Haste.BlushTag.hook_EndModifyText>(typeof(global::Landfall.Haste.BlushTag).GetMethod("EndModifyText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Landfall.Haste.PrintableLine) }, null), value);
-            }
-        }
-        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
-        {
-            add
-            {
-                // An empty Type array means the parameterless constructor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Landfall.Haste.BlushTag.hook_ctor>(typeof(global::Landfall.Haste.BlushTag).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
-            }
-
-            remove
-            {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Landfall.Haste.BlushTag.hook_ctor>(typeof(global::Landfall.Haste.BlushTag).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
-            }
-        }
     }
 } namespace On.Landfall.Haste {
     /// <summary>

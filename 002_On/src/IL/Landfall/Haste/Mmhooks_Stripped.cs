@@ -218,7 +218,7 @@ namespace On.Landfall.Haste
     /// Runtime wrappers for MainMenuSettingsPage. The delegate signatures below must match the real
     /// methods' return types, or the hook cannot be applied.
     /// </summary>
-    public static class MainMenuSettingsPage
+    public static partial class MainMenuSettingsPage
     {
         private const BindingFlags AnyInstance = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 

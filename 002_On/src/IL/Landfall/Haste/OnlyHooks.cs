@@ -79,15 +79,7 @@ namespace On.Landfall.Haste {
     /// Each event wraps a MultiplayerOnlyObject member. A handler receives the original as orig and
     /// runs it only if it calls orig(self), so skipping that call skips the original body.
     /// </summary>
-    public static class MultiplayerOnlyObject {
-        /// <summary>
-        /// The delegate types are hidden from editor completion, but handlers still have to match
-        /// these signatures exactly.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Start(global::Landfall.Haste.MultiplayerOnlyObject self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Start(orig_Start orig, global::Landfall.Haste.MultiplayerOnlyObject self);
+    public static partial class MultiplayerOnlyObject {
         /// <summary>
         /// Start is looked up with Instance flags, unlike the static HasteTransitioner targets. A
         /// static Start would not be found.
@@ -96,10 +88,6 @@ namespace On.Landfall.Haste {
             add => HookEndpointManager.Add(typeof(global::Landfall.Haste.MultiplayerOnlyObject).GetMethod("Start", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove(typeof(global::Landfall.Haste.MultiplayerOnlyObject).GetMethod("Start", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Haste.MultiplayerOnlyObject self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.MultiplayerOnlyObject self);
         /// <summary>
         /// This targets only the parameterless constructor. Handlers run around construction, so
         /// self may not be fully initialised until orig has run.

@@ -306,7 +306,7 @@ namespace On.Landfall.Haste {
     /// the original as a delegate, rather than rewriting its IL. The events are static, so one hook
     /// applies to every instance.
     /// </summary>
-    public static class SkinUnlockedNotification {
+    public static partial class SkinUnlockedNotification {
         /// <summary>
         /// HookEndpointManager.Add attaches a hook_OpenNotification handler and Remove detaches it.
         /// Remove needs the same delegate instance that was added.
@@ -339,33 +339,6 @@ namespace On.Landfall.Haste {
                 value
             );
         }
-        /// <summary>
-        /// A handler receives the original method and the instance. The game's OpenNotification
-        /// body runs only if the handler calls orig(self); skipping the call suppresses it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OpenNotification(orig_OpenNotification orig, global::Landfall.Haste.SkinUnlockedNotification self
-        );
-
-        /// <summary>
-        /// The same rule applies to the constructor. If orig(self) is never called, the object's
-        /// own construction code does not run.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.SkinUnlockedNotification self
-        );
-
-        /// <summary>
-        /// The target is an instance method, so the original takes the instance as its single
-        /// argument. This signature must stay in step with the parameterless OpenNotification.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OpenNotification(global::Landfall.Haste.SkinUnlockedNotification self
-        );
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Haste.SkinUnlockedNotification self
-        );
 
     }
 }

@@ -33,7 +33,7 @@ namespace On.Newtonsoft.Json
     /// On-level hook for JsonIgnoreAttribute. A subscriber wraps the parameterless constructor and
     /// decides whether and when the original runs.
     /// </summary>
-    public static class JsonIgnoreAttribute
+    public static partial class JsonIgnoreAttribute
     {
         public static event hook_ctor ctor
         {
@@ -43,19 +43,6 @@ namespace On.Newtonsoft.Json
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::Newtonsoft.Json.JsonIgnoreAttribute).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Newtonsoft.Json.JsonIgnoreAttribute).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
-
-        /// <summary>
-        /// Hidden from IntelliSense, these delegates only give the hook its shape. Calling orig
-        /// runs the library constructor on self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.JsonIgnoreAttribute self);
-        /// <summary>
-        /// A hook that never calls orig skips the library constructor, so self keeps whatever state
-        /// it had before that constructor would have run.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.JsonIgnoreAttribute self);
     }
 }
 namespace IL.Newtonsoft.Json
@@ -78,18 +65,13 @@ namespace On.Newtonsoft.Json
     /// <summary>
     /// On-level hook for the parameterless JsonNameTable constructor.
     /// </summary>
-    public static class JsonNameTable
+    public static partial class JsonNameTable
     {
         public static event hook_ctor ctor
         {
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::Newtonsoft.Json.JsonNameTable).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Newtonsoft.Json.JsonNameTable).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.JsonNameTable self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.JsonNameTable self);
     }
 }
 namespace IL.Newtonsoft.Json
@@ -112,7 +94,7 @@ namespace On.Newtonsoft.Json
     /// On-level hooks for the three JsonObjectAttribute constructors. Each event pairs with its own
     /// orig and hook delegates below.
     /// </summary>
-    public static class JsonObjectAttribute
+    public static partial class JsonObjectAttribute
     {
         public static event hook_ctor ctor
         {
@@ -132,21 +114,6 @@ namespace On.Newtonsoft.Json
             add => HookEndpointManager.Add<hook_ctor_string>(typeof(global::Newtonsoft.Json.JsonObjectAttribute).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string) }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_string>(typeof(global::Newtonsoft.Json.JsonObjectAttribute).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string) }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.JsonObjectAttribute self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.JsonObjectAttribute self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_MemberSerialization(global::Newtonsoft.Json.JsonObjectAttribute self, global::Newtonsoft.Json.MemberSerialization memberSerialization);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_MemberSerialization(orig_ctor_MemberSerialization orig, global::Newtonsoft.Json.JsonObjectAttribute self, global::Newtonsoft.Json.MemberSerialization memberSerialization);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(global::Newtonsoft.Json.JsonObjectAttribute self, string id);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(orig_ctor_string orig, global::Newtonsoft.Json.JsonObjectAttribute self, string id);
     }
 }
 namespace IL.Newtonsoft.Json
@@ -182,7 +149,7 @@ namespace On.Newtonsoft.Json
     /// delegates also stand in ValueType, object and int for JsonPosition, its List and
     /// JsonContainerType, so a hook must cast or unbox these itself.
     /// </summary>
-    public static class JsonPosition
+    public static partial class JsonPosition
     {
         public static event hook_ctor ctor
         {
@@ -223,55 +190,5 @@ namespace On.Newtonsoft.Json
             add => HookEndpointManager.Add<hook_FormatMessage>(typeof(global::Newtonsoft.Json.JsonPosition).GetMethod("FormatMessage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Newtonsoft.Json.IJsonLineInfo), typeof(string), typeof(string) }, null), value);
             remove => HookEndpointManager.Remove<hook_FormatMessage>(typeof(global::Newtonsoft.Json.JsonPosition).GetMethod("FormatMessage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Newtonsoft.Json.IJsonLineInfo), typeof(string), typeof(string) }, null), value);
         }
-
-        /// <summary>
-        /// positions arrives as an object holding the List of JsonPosition. currentPosition is the
-        /// JsonPosition? boxed as ValueType, so it is null when that nullable has no value.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_BuildPath(object positions, ValueType currentPosition);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_BuildPath(orig_BuildPath orig, object positions, ValueType currentPosition);
-
-        /// <summary>
-        /// self is by ref because CalculateLength is an instance method on the struct, not a
-        /// reference type.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_CalculateLength(ref ValueType self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_CalculateLength(orig_CalculateLength orig, ref ValueType self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_FormatMessage(global::Newtonsoft.Json.IJsonLineInfo lineInfo, string path, string message);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_FormatMessage(orig_FormatMessage orig, global::Newtonsoft.Json.IJsonLineInfo lineInfo, string path, string message);
-
-        /// <summary>
-        /// type carries the JsonContainerType argument as an int.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref ValueType self, int type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref ValueType self, int type);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_TypeHasIndex(int type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_TypeHasIndex(orig_TypeHasIndex orig, int type);
-
-        /// <summary>
-        /// writer and buffer mirror the target's ref parameters. A hook passes them on to orig by
-        /// ref rather than as copies.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_WriteTo(ref ValueType self, global::System.Text.StringBuilder sb, ref StringWriter writer, ref char[] buffer);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_WriteTo(orig_WriteTo orig, ref ValueType self, global::System.Text.StringBuilder sb, ref StringWriter writer, ref char[] buffer);
     }
 }

@@ -12,7 +12,7 @@ namespace IL.Unity.Mathematics {
 	/// it. Every add and remove pair must resolve the same overload with the same hook delegate
 	/// type, or the remove will not find what the add registered.
 	/// </summary>
-	public static class math {
+	public static partial class math {
 		/// <summary>
 		/// The sixteen int entries are matched by both count and position. Adding or dropping one
 		/// resolves a different overload, or none at all.

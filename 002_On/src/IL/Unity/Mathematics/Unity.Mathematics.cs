@@ -7,7 +7,7 @@ namespace IL.Unity.Mathematics
     /// registrations. The class is named after the target class, so mod code reads as
     /// IL.Unity.Mathematics.math.Name += manipulator.
     /// </summary>
-    public static class math
+    public static partial class math
     {
         /// <summary>
         /// The overload is picked only by the exact parameter type array, in this order: two bool2

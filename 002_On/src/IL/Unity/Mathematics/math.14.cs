@@ -16,7 +16,7 @@ namespace IL.Unity.Mathematics
     /// overload of a method on that type, and the event name spells out the method name followed by
     /// its parameter types.
     /// </summary>
-    public static class math
+    public static partial class math
     {
         /// <summary>
         /// The type argument passed to Modify and Unmodify is the hook delegate paired with this

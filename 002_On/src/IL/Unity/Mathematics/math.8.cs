@@ -13,7 +13,7 @@ namespace IL.Unity.Mathematics {
     /// namespace IL.Unity.Mathematics the name Unity.Mathematics.math would resolve to this class
     /// itself, not to the library type.
     /// </summary>
-    public static class math {
+    public static partial class math {
         /// <summary>
         /// This is the only float4x2 entry in the class. Its parameter type is float4x2, not
         /// float4x3, even though it sits beside the 4x3 hooks.

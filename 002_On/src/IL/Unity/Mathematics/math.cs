@@ -12,7 +12,7 @@ namespace IL.Unity.Mathematics {
   /// target up again on every call, so the two type arrays in an event must stay identical or
   /// removal will target a different method than the one that was modified.
   /// </summary>
-  public static class math {
+  public static partial class math {
     /// <summary>
     /// The lookup uses name plus exact parameter types because AffineTransform has several
     /// overloads; GetMethod with only a name would throw an ambiguous-match exception here.

@@ -14,7 +14,7 @@ namespace IL.Unity.Mathematics
     /// Unsubscribing with the same delegate instance undoes that one rewrite, so callers must keep
     /// the delegate they added.
     /// </summary>
-    public static unsafe class math
+    public static unsafe partial class math
     {
         /// <summary>
         /// Targets the compress overload taking (float*, int, float4, bool4). The pointer parameter

@@ -279,7 +279,7 @@ namespace On.Unity.Netcode
     /// On namespace wraps a call, while the IL namespace further down rewrites the body. Both
     /// namespaces use the same class and event names.
     /// </summary>
-    public static class InvalidParentException
+    public static partial class InvalidParentException
     {
         /// <summary>
         /// orig_ctor stands for the original parameterless constructor. A hook receives it and

@@ -224,7 +224,7 @@ namespace On.Unity.Netcode {
   /// name means this hook class, and "Unity" alone would resolve to On.Unity, so the real attribute
   /// is always reached through global::.
   /// </summary>
-  public static class GenerateSerializationForGenericParameterAttribute {
+  public static partial class GenerateSerializationForGenericParameterAttribute {
     public static event GenerateSerializationForGenericParameterAttribute.hook_ctor ctor {
       add {
         // Add and Remove attach a hook that runs in place of the constructor. The IL namespace
@@ -266,7 +266,7 @@ namespace On.Unity.Netcode {
   /// Same pattern as the generic-parameter attribute, except the constructor is found by its single
   /// System.Type parameter.
   /// </summary>
-  public static class GenerateSerializationForTypeAttribute {
+  public static partial class GenerateSerializationForTypeAttribute {
     public static event GenerateSerializationForTypeAttribute.hook_ctor ctor {
       add {
         // As with the other On events, global:: is needed here so that the target is the Netcode

@@ -85,22 +85,8 @@ namespace On.Unity.XGamingRuntime
 	/// type, so every reference to the target is written as global::Unity.XGamingRuntime. A bare
 	/// name here would bind to this class.
 	/// </summary>
-	public static class XStoreCanAcquireLicenseResult
+	public static partial class XStoreCanAcquireLicenseResult
 	{
-		/// <summary>
-		/// Hidden from editor completion but kept public, because the events below expose it as a
-		/// parameter type. The interop argument arrives boxed as ValueType, even though the hooked
-		/// constructor takes the interop struct. Reading its fields needs a cast to that struct.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor_XStoreCanAcquireLicenseResult(global::Unity.XGamingRuntime.XStoreCanAcquireLicenseResult self, global::System.ValueType interop);
-
-		/// <summary>
-		/// Calling orig runs the original constructor and any hooks registered after this one. A
-		/// hook that never calls it leaves that constructor body unrun for the instance.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor_XStoreCanAcquireLicenseResult(global::On.Unity.XGamingRuntime.XStoreCanAcquireLicenseResult.orig_ctor_XStoreCanAcquireLicenseResult orig, global::Unity.XGamingRuntime.XStoreCanAcquireLicenseResult self, global::System.ValueType interop);
 
 		/// <summary>
 		/// Add installs a detour over the constructor that takes the interop struct. The flags
@@ -122,17 +108,6 @@ namespace On.Unity.XGamingRuntime
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Unity.XGamingRuntime.XStoreCanAcquireLicenseResult.hook_ctor_XStoreCanAcquireLicenseResult>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.XStoreCanAcquireLicenseResult).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.Interop.XStoreCanAcquireLicenseResult) }, null), (global::System.Delegate)(object)value);
 			}
 		}
-
-		/// <summary>
-		/// The parameterless constructor gets its own orig/hook pair. Hooks on it do not run when
-		/// the interop constructor is called, unless that constructor itself calls the
-		/// parameterless one.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Unity.XGamingRuntime.XStoreCanAcquireLicenseResult self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(global::On.Unity.XGamingRuntime.XStoreCanAcquireLicenseResult.orig_ctor orig, global::Unity.XGamingRuntime.XStoreCanAcquireLicenseResult self);
 
 		/// <summary>
 		/// An empty Type array selects the parameterless constructor. Both constructor events can
@@ -199,13 +174,8 @@ namespace On.Unity.XGamingRuntime
 	/// The On hooks for the store image type, built the same way as the license result hooks. This
 	/// includes the global prefix, which is needed because the class name matches the target.
 	/// </summary>
-	public static class XStoreImage
+	public static partial class XStoreImage
 	{
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor_XStoreImage(global::Unity.XGamingRuntime.XStoreImage self, global::System.ValueType interop);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor_XStoreImage(global::On.Unity.XGamingRuntime.XStoreImage.orig_ctor_XStoreImage orig, global::Unity.XGamingRuntime.XStoreImage self, global::System.ValueType interop);
 
 		/// <summary>
 		/// Detours the constructor that takes the interop image struct. The hook receives that
@@ -222,12 +192,6 @@ namespace On.Unity.XGamingRuntime
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Unity.XGamingRuntime.XStoreImage.hook_ctor_XStoreImage>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.XStoreImage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.Interop.XStoreImage) }, null), (global::System.Delegate)(object)value);
 			}
 		}
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Unity.XGamingRuntime.XStoreImage self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(global::On.Unity.XGamingRuntime.XStoreImage.orig_ctor orig, global::Unity.XGamingRuntime.XStoreImage self);
 
 		/// <summary>
 		/// Detours the parameterless image constructor, matched through an empty Type array.
@@ -285,13 +249,8 @@ namespace On.Unity.XGamingRuntime
 	/// The On hooks for the store price type. They hold the same two constructor pairs as the image
 	/// and license result hooks.
 	/// </summary>
-	public static class XStorePrice
+	public static partial class XStorePrice
 	{
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor_XStorePrice(global::Unity.XGamingRuntime.XStorePrice self, global::System.ValueType interop);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor_XStorePrice(global::On.Unity.XGamingRuntime.XStorePrice.orig_ctor_XStorePrice orig, global::Unity.XGamingRuntime.XStorePrice self, global::System.ValueType interop);
 
 		/// <summary>
 		/// Detours the price constructor that takes the interop price struct. If orig is skipped,
@@ -308,12 +267,6 @@ namespace On.Unity.XGamingRuntime
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Unity.XGamingRuntime.XStorePrice.hook_ctor_XStorePrice>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.XStorePrice).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.Interop.XStorePrice) }, null), (global::System.Delegate)(object)value);
 			}
 		}
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Unity.XGamingRuntime.XStorePrice self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(global::On.Unity.XGamingRuntime.XStorePrice.orig_ctor orig, global::Unity.XGamingRuntime.XStorePrice self);
 
 		/// <summary>
 		/// Detours the parameterless price constructor.
@@ -371,13 +324,8 @@ namespace On.Unity.XGamingRuntime
 	/// The On hooks for the store availability type, with the interop constructor and the
 	/// parameterless constructor hooked separately.
 	/// </summary>
-	public static class XStoreAvailability
+	public static partial class XStoreAvailability
 	{
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor_XStoreAvailability(global::Unity.XGamingRuntime.XStoreAvailability self, global::System.ValueType interop);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor_XStoreAvailability(global::On.Unity.XGamingRuntime.XStoreAvailability.orig_ctor_XStoreAvailability orig, global::Unity.XGamingRuntime.XStoreAvailability self, global::System.ValueType interop);
 
 		/// <summary>
 		/// Detours the availability constructor that takes the interop struct. The struct reaches
@@ -394,12 +342,6 @@ namespace On.Unity.XGamingRuntime
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Unity.XGamingRuntime.XStoreAvailability.hook_ctor_XStoreAvailability>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.XStoreAvailability).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.Interop.XStoreAvailability) }, null), (global::System.Delegate)(object)value);
 			}
 		}
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Unity.XGamingRuntime.XStoreAvailability self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(global::On.Unity.XGamingRuntime.XStoreAvailability.orig_ctor orig, global::Unity.XGamingRuntime.XStoreAvailability self);
 
 		/// <summary>
 		/// Detours the parameterless availability constructor.

@@ -10,7 +10,7 @@ namespace IL.Unity.XGamingRuntime {
     /// Each event here adds or removes an IL manipulator on one static method of the SDK class.
     /// Adding rewrites that method's body, and removing takes the same manipulator back off.
     /// </summary>
-    public static class SDK {
+    public static partial class SDK {
         /// <summary>
         /// The by-ref UInt64 stands for a ref or out parameter, which reflection only matches
         /// through MakeByRefType. A plain typeof(UInt64) would not match it.

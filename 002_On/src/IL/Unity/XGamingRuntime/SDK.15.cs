@@ -15,13 +15,13 @@ namespace IL.Unity.XGamingRuntime
 	/// applies a manipulator through HookEndpointManager.Modify and each remove takes it off with
 	/// Unmodify.
 	/// </summary>
-	public static class SDK
+	public static partial class SDK
 	{
 		/// <summary>
 		/// Covers the XBL multiplayer functions; every event repeats the same lookup in add and
 		/// remove, so a signature change must be made in both accessors.
 		/// </summary>
-		public static class XBL
+		public static partial class XBL
 		{
 			/// <summary>
 			/// Target takes the search handle and returns the closed flag through a by-ref bool.

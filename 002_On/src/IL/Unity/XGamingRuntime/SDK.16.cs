@@ -12,7 +12,7 @@ namespace IL.Unity.XGamingRuntime
     /// hooked type. Inside this namespace a bare "Unity" resolves to IL.Unity, so every reference
     /// to the real type is written with global:: in front.
     /// </summary>
-    public static class SDK
+    public static partial class SDK
     {
         /// <summary>
         /// Each event here pairs with the delegate type of the same name from
@@ -20,7 +20,7 @@ namespace IL.Unity.XGamingRuntime
         /// event or its target method without the matching delegate breaks the Modify and Unmodify
         /// calls.
         /// </summary>
-        public static class XBL
+        public static partial class XBL
         {
             /// <summary>
             /// Attaching a manipulator rewrites the IL of the target method. Detaching removes only

@@ -42,16 +42,8 @@ namespace On.Unity.XGamingRuntime
     /// Each event attaches code around one member, and the hook decides whether the original runs
     /// by calling orig.
     /// </summary>
-    public static class XblStringVerifyStringCompleted
+    public static partial class XblStringVerifyStringCompleted
     {
-        /// <summary>
-        /// Hidden from IntelliSense but still public, because the event types below and the hooks
-        /// mods write must name these delegates.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XblStringVerifyStringCompleted self, object @object, nint method);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XblStringVerifyStringCompleted self, object @object, nint method);
         public static event hook_ctor ctor
         {
             add
@@ -68,15 +60,6 @@ namespace On.Unity.XGamingRuntime
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.XGamingRuntime.XblStringVerifyStringCompleted).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::Unity.XGamingRuntime.XblStringVerifyStringCompleted self, int hresult, global::Unity.XGamingRuntime.XblVerifyStringResult result);
-        /// <summary>
-        /// A hook can read or replace hresult and result before calling orig; the original Invoke
-        /// sees only what the hook passes on. By HRESULT convention a negative hresult means
-        /// failure.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XblStringVerifyStringCompleted self, int hresult, global::Unity.XGamingRuntime.XblVerifyStringResult result);
         public static event hook_Invoke Invoke
         {
             add
@@ -91,14 +74,6 @@ namespace On.Unity.XGamingRuntime
                 HookEndpointManager.Remove<hook_Invoke>(typeof(global::Unity.XGamingRuntime.XblStringVerifyStringCompleted).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblVerifyStringResult) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblStringVerifyStringCompleted self, int hresult, global::Unity.XGamingRuntime.XblVerifyStringResult result, System.AsyncCallback callback, object @object);
-        /// <summary>
-        /// Only asynchronous invocations pass through this hook; plain calls go through Invoke and
-        /// are not seen here.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XblStringVerifyStringCompleted self, int hresult, global::Unity.XGamingRuntime.XblVerifyStringResult result, System.AsyncCallback callback, object @object);
         public static event hook_BeginInvoke BeginInvoke
         {
             add
@@ -112,14 +87,6 @@ namespace On.Unity.XGamingRuntime
                 HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XblStringVerifyStringCompleted).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblVerifyStringResult), typeof(System.AsyncCallback), typeof(object) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.XblStringVerifyStringCompleted self, System.IAsyncResult result);
-        /// <summary>
-        /// EndInvoke takes only the IAsyncResult returned by BeginInvoke and returns nothing, so a
-        /// hook can observe completion but has no result value to replace.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Unity.XGamingRuntime.XblStringVerifyStringCompleted self, System.IAsyncResult result);
         public static event hook_EndInvoke EndInvoke
         {
             add
@@ -213,12 +180,8 @@ namespace On.Unity.XGamingRuntime
     /// <summary>
     /// Hook events for the batch callback, which delivers one hresult with an array of results.
     /// </summary>
-    public static class XblStringVerifyStringsCompleted
+    public static partial class XblStringVerifyStringsCompleted
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XblStringVerifyStringsCompleted self, object @object, nint method);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XblStringVerifyStringsCompleted self, object @object, nint method);
         public static event hook_ctor ctor
         {
             add
@@ -230,14 +193,6 @@ namespace On.Unity.XGamingRuntime
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.XGamingRuntime.XblStringVerifyStringsCompleted).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
             }
         }
-        /// <summary>
-        /// Same shape as the single-string callback, but result is an array of
-        /// XblVerifyStringResult, one entry per verified string.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::Unity.XGamingRuntime.XblStringVerifyStringsCompleted self, int hresult, global::Unity.XGamingRuntime.XblVerifyStringResult[] result);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XblStringVerifyStringsCompleted self, int hresult, global::Unity.XGamingRuntime.XblVerifyStringResult[] result);
         public static event hook_Invoke Invoke
         {
             add
@@ -251,10 +206,6 @@ namespace On.Unity.XGamingRuntime
                 HookEndpointManager.Remove<hook_Invoke>(typeof(global::Unity.XGamingRuntime.XblStringVerifyStringsCompleted).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblVerifyStringResult[]) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblStringVerifyStringsCompleted self, int hresult, global::Unity.XGamingRuntime.XblVerifyStringResult[] result, System.AsyncCallback callback, object @object);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XblStringVerifyStringsCompleted self, int hresult, global::Unity.XGamingRuntime.XblVerifyStringResult[] result, System.AsyncCallback callback, object @object);
         public static event hook_BeginInvoke BeginInvoke
         {
             add
@@ -268,10 +219,6 @@ namespace On.Unity.XGamingRuntime
                 HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XblStringVerifyStringsCompleted).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblVerifyStringResult[]), typeof(System.AsyncCallback), typeof(object) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.XblStringVerifyStringsCompleted self, System.IAsyncResult result);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Unity.XGamingRuntime.XblStringVerifyStringsCompleted self, System.IAsyncResult result);
         public static event hook_EndInvoke EndInvoke
         {
             add

@@ -76,15 +76,7 @@ namespace On.Unity.XGamingRuntime {
 	/// <summary>
 	/// Detour class of <see cref="global::Unity.XGamingRuntime.XSystemHandleCallbackHandle"/>.
 	/// </summary>
-	public static class XSystemHandleCallbackHandle {
-		/// <summary>
-		/// Delegate type of the original <see cref="global::Unity.XGamingRuntime.XSystemHandleCallbackHandle.Dispose()"/>.
-		/// </summary>
-		/// <param name="self">
-		/// A reference to "this", since this method is an instance method.
-		/// </param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Dispose(global::Unity.XGamingRuntime.XSystemHandleCallbackHandle self);
+	public static partial class XSystemHandleCallbackHandle {
 		/// <summary>
 		/// Add a detour to be applied to <see cref="global::Unity.XGamingRuntime.XSystemHandleCallbackHandle.Dispose()"/>.
 		/// </summary>
@@ -117,27 +109,6 @@ namespace On.Unity.XGamingRuntime {
 			remove => HookEndpointManager.Remove(typeof(global::Unity.XGamingRuntime.XSystemHandleCallbackHandle).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 		/// <summary>
-		/// Delegate type for detouring <see cref="global::Unity.XGamingRuntime.XSystemHandleCallbackHandle.Dispose()"/>.
-		/// </summary>
-		/// <param name="orig">
-		/// The method to call instead.<br/>
-		/// The return value is ignored.
-		/// </param>
-		/// <param name="self">
-		/// A reference to "this", since this method is an instance method.
-		/// </param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Dispose(orig_Dispose orig, global::Unity.XGamingRuntime.XSystemHandleCallbackHandle self);
-
-		/// <summary>
-		/// Delegate type of the original <see cref="global::Unity.XGamingRuntime.XSystemHandleCallbackHandle.Unregister()"/>.
-		/// </summary>
-		/// <param name="self">
-		/// A reference to "this", since this method is an instance method.
-		/// </param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Unregister(global::Unity.XGamingRuntime.XSystemHandleCallbackHandle self);
-		/// <summary>
 		/// Add a detour to be applied to <see cref="global::Unity.XGamingRuntime.XSystemHandleCallbackHandle.Unregister()"/>.
 		/// </summary>
 		/// <param name="orig">
@@ -166,34 +137,6 @@ namespace On.Unity.XGamingRuntime {
 			// This mirrors the adder's lookup and must stay in step with it.
 			remove => HookEndpointManager.Remove(typeof(global::Unity.XGamingRuntime.XSystemHandleCallbackHandle).GetMethod("Unregister", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
-		/// <summary>
-		/// Delegate type for detouring <see cref="global::Unity.XGamingRuntime.XSystemHandleCallbackHandle.Unregister()"/>.
-		/// </summary>
-		/// <param name="orig">
-		/// The method to call instead.<br/>
-		/// The return value is ignored.
-		/// </param>
-		/// <param name="self">
-		/// A reference to "this", since this method is an instance method.
-		/// </param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Unregister(orig_Unregister orig, global::Unity.XGamingRuntime.XSystemHandleCallbackHandle self);
-
-		/// <summary>
-		/// Delegate type of the original <see cref="global::Unity.XGamingRuntime.XSystemHandleCallbackHandle.ctor(global::Unity.XGamingRuntime.Interop.XSystemHandleCallback, System.IntPtr)"/>.<br/>
-		/// "callback" and "context" can be modified as well.
-		/// </summary>
-		/// <param name="self">
-		/// A reference to "this", since this method is an instance method.
-		/// </param>
-		/// <param name="callback">
-		/// The parameter value which can be modified.
-		/// </param>
-		/// <param name="context">
-		/// The parameter value which can be modified.
-		/// </param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Unity.XGamingRuntime.XSystemHandleCallbackHandle self, global::System.MulticastDelegate callback, System.IntPtr context);
 		/// <summary>
 		/// Add a detour to be applied to <see cref="global::Unity.XGamingRuntime.XSystemHandleCallbackHandle.ctor(global::Unity.XGamingRuntime.Interop.XSystemHandleCallback, System.IntPtr)"/>.<br/>
 		/// "callback" and "context" can be modified as well.
@@ -234,25 +177,6 @@ namespace On.Unity.XGamingRuntime {
 			// Unity.XGamingRuntime type resolves a different constructor or none.
 			remove => HookEndpointManager.Remove(typeof(global::Unity.XGamingRuntime.XSystemHandleCallbackHandle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.XGamingRuntime.Interop.XSystemHandleCallback), typeof(System.IntPtr) }, null), value);
 		}
-		/// <summary>
-		/// Delegate type for detouring <see cref="global::Unity.XGamingRuntime.XSystemHandleCallbackHandle.ctor(global::Unity.XGamingRuntime.Interop.XSystemHandleCallback, System.IntPtr)"/>.<br/>
-		/// "callback" and "context" can be modified as well.
-		/// </summary>
-		/// <param name="orig">
-		/// The method to call instead.<br/>
-		/// The return value is ignored.
-		/// </param>
-		/// <param name="self">
-		/// A reference to "this", since this method is an instance method.
-		/// </param>
-		/// <param name="callback">
-		/// The parameter value which can be modified.
-		/// </param>
-		/// <param name="context">
-		/// The parameter value which can be modified.
-		/// </param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XSystemHandleCallbackHandle self, global::System.MulticastDelegate callback, System.IntPtr context);
 	}
 }
 

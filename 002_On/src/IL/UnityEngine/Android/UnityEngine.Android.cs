@@ -60,7 +60,7 @@ namespace IL.UnityEngine.Android {
   }
 }
 namespace On.UnityEngine.Android {
-  public static class PermissionCallbacks {
+  public static partial class PermissionCallbacks {
     /// <summary>
     /// A hook added here runs in place of the constructor body. That body runs only if the hook
     /// calls orig with self.
@@ -71,19 +71,6 @@ namespace On.UnityEngine.Android {
       add => HookEndpointManager.Add<global::On.UnityEngine.Android.PermissionCallbacks.hook_ctor>(typeof(global::UnityEngine.Android.PermissionCallbacks).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), value);
       remove => HookEndpointManager.Remove<global::On.UnityEngine.Android.PermissionCallbacks.hook_ctor>(typeof(global::UnityEngine.Android.PermissionCallbacks).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), value);
     }
-    
-    /// <summary>
-    /// Hidden from editor completion. Mods usually pass a lambda of this shape and seldom name the
-    /// delegate type.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Android.PermissionCallbacks self);
-    
-    /// <summary>
-    /// orig takes self first, so the hook must pass the instance it was given on to orig.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::UnityEngine.Android.PermissionCallbacks self);
 
     public static event global::On.UnityEngine.Android.PermissionCallbacks.hook_Invoke Invoke {
       // Invoke is looked up with Instance, not Static, so only an instance method with a (string,
@@ -91,16 +78,6 @@ namespace On.UnityEngine.Android {
       add => HookEndpointManager.Add<global::On.UnityEngine.Android.PermissionCallbacks.hook_Invoke>(typeof(global::UnityEngine.Android.PermissionCallbacks).GetMethod(@"Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.String), typeof(System.IntPtr)}, null), value);
       remove => HookEndpointManager.Remove<global::On.UnityEngine.Android.PermissionCallbacks.hook_Invoke>(typeof(global::UnityEngine.Android.PermissionCallbacks).GetMethod(@"Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.String), typeof(System.IntPtr)}, null), value);
     }
-    
-    /// <summary>
-    /// The IntPtr the hook returns is what the caller of Invoke receives. If the hook never calls
-    /// orig, the engine's own handling of methodName and javaArgs is skipped.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::System.IntPtr hook_Invoke(orig_Invoke orig, global::UnityEngine.Android.PermissionCallbacks self, global::System.String methodName, global::System.IntPtr javaArgs);
-    
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::System.IntPtr orig_Invoke(global::UnityEngine.Android.PermissionCallbacks self, global::System.String methodName, global::System.IntPtr javaArgs);
   }
 }
 namespace IL.UnityEngine.Android {
@@ -126,37 +103,17 @@ namespace IL.UnityEngine.Android {
   }
 }
 namespace On.UnityEngine.Android {
-  public static class Permission {
+  public static partial class Permission {
 
     public static event global::On.UnityEngine.Android.Permission.hook_ShouldShowRequestPermissionRationale ShouldShowRequestPermissionRationale {
       add => HookEndpointManager.Add<global::On.UnityEngine.Android.Permission.hook_ShouldShowRequestPermissionRationale>(typeof(global::UnityEngine.Android.Permission).GetMethod(@"ShouldShowRequestPermissionRationale", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[]{typeof(System.String)}, null), value);
       remove => HookEndpointManager.Remove<global::On.UnityEngine.Android.Permission.hook_ShouldShowRequestPermissionRationale>(typeof(global::UnityEngine.Android.Permission).GetMethod(@"ShouldShowRequestPermissionRationale", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[]{typeof(System.String)}, null), value);
     }
-    
-    /// <summary>
-    /// The bool the hook returns replaces the engine's answer for this permission string. Returning
-    /// orig(permission) keeps the engine's behaviour.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_ShouldShowRequestPermissionRationale(orig_ShouldShowRequestPermissionRationale orig, global::System.String permission);
-    
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ShouldShowRequestPermissionRationale(global::System.String permission);
 
     public static event global::On.UnityEngine.Android.Permission.hook_HasUserAuthorizedPermission HasUserAuthorizedPermission {
       add => HookEndpointManager.Add<global::On.UnityEngine.Android.Permission.hook_HasUserAuthorizedPermission>(typeof(global::UnityEngine.Android.Permission).GetMethod(@"HasUserAuthorizedPermission", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[]{typeof(System.String)}, null), value);
       remove => HookEndpointManager.Remove<global::On.UnityEngine.Android.Permission.hook_HasUserAuthorizedPermission>(typeof(global::UnityEngine.Android.Permission).GetMethod(@"HasUserAuthorizedPermission", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[]{typeof(System.String)}, null), value);
     }
-    
-    /// <summary>
-    /// Same rule as above: whatever bool the hook returns is the answer the caller of
-    /// HasUserAuthorizedPermission sees.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_HasUserAuthorizedPermission(orig_HasUserAuthorizedPermission orig, global::System.String permission);
-    
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_HasUserAuthorizedPermission(global::System.String permission);
 
     /// <summary>
     /// RequestUserPermission has two overloads, with and without PermissionCallbacks. The event
@@ -166,16 +123,6 @@ namespace On.UnityEngine.Android {
       add => HookEndpointManager.Add<global::On.UnityEngine.Android.Permission.hook_RequestUserPermission_string>(typeof(global::UnityEngine.Android.Permission).GetMethod(@"RequestUserPermission", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[]{typeof(System.String)}, null), value);
       remove => HookEndpointManager.Remove<global::On.UnityEngine.Android.Permission.hook_RequestUserPermission_string>(typeof(global::UnityEngine.Android.Permission).GetMethod(@"RequestUserPermission", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[]{typeof(System.String)}, null), value);
     }
-    
-    /// <summary>
-    /// The request reaches the engine only if the hook calls orig. A hook that returns early drops
-    /// it.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_RequestUserPermission_string(orig_RequestUserPermission_string orig, global::System.String permission);
-    
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_RequestUserPermission_string(global::System.String permission);
 
     /// <summary>
     /// typeof(string[]) and typeof(string) are distinct types, so this event targets only
@@ -185,16 +132,6 @@ namespace On.UnityEngine.Android {
       add => HookEndpointManager.Add<global::On.UnityEngine.Android.Permission.hook_RequestUserPermissions_StringArray>(typeof(global::UnityEngine.Android.Permission).GetMethod(@"RequestUserPermissions", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[]{typeof(System.String[])}, null), value);
       remove => HookEndpointManager.Remove<global::On.UnityEngine.Android.Permission.hook_RequestUserPermissions_StringArray>(typeof(global::UnityEngine.Android.Permission).GetMethod(@"RequestUserPermissions", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[]{typeof(System.String[])}, null), value);
     }
-    
-    /// <summary>
-    /// The hook receives the caller's array itself. Changes made to it before calling orig are seen
-    /// by orig.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_RequestUserPermissions_StringArray(orig_RequestUserPermissions_StringArray orig, global::System.String[] permissions);
-    
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_RequestUserPermissions_StringArray(global::System.String[] permissions);
 
     /// <summary>
     /// This overload adds a PermissionCallbacks argument. The lookup needs both types in this order
@@ -204,15 +141,6 @@ namespace On.UnityEngine.Android {
       add => HookEndpointManager.Add<global::On.UnityEngine.Android.Permission.hook_RequestUserPermission_string_PermissionCallbacks>(typeof(global::UnityEngine.Android.Permission).GetMethod(@"RequestUserPermission", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[]{typeof(System.String), typeof(global::UnityEngine.Android.PermissionCallbacks)}, null), value);
       remove => HookEndpointManager.Remove<global::On.UnityEngine.Android.Permission.hook_RequestUserPermission_string_PermissionCallbacks>(typeof(global::UnityEngine.Android.Permission).GetMethod(@"RequestUserPermission", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[]{typeof(System.String), typeof(global::UnityEngine.Android.PermissionCallbacks)}, null), value);
     }
-    
-    /// <summary>
-    /// The hook receives the callbacks object the caller passed and chooses what to hand to orig.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_RequestUserPermission_string_PermissionCallbacks(orig_RequestUserPermission_string_PermissionCallbacks orig, global::System.String permission, global::UnityEngine.Android.PermissionCallbacks callbacks);
-    
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_RequestUserPermission_string_PermissionCallbacks(global::System.String permission, global::UnityEngine.Android.PermissionCallbacks callbacks);
 
     /// <summary>
     /// This is the array form with callbacks. It is the fourth separate request target, and each
@@ -222,12 +150,6 @@ namespace On.UnityEngine.Android {
       add => HookEndpointManager.Add<global::On.UnityEngine.Android.Permission.hook_RequestUserPermissions_StringArray_PermissionCallbacks>(typeof(global::UnityEngine.Android.Permission).GetMethod(@"RequestUserPermissions", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[]{typeof(System.String[]), typeof(global::UnityEngine.Android.PermissionCallbacks)}, null), value);
       remove => HookEndpointManager.Remove<global::On.UnityEngine.Android.Permission.hook_RequestUserPermissions_StringArray_PermissionCallbacks>(typeof(global::UnityEngine.Android.Permission).GetMethod(@"RequestUserPermissions", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[]{typeof(System.String[]), typeof(global::UnityEngine.Android.PermissionCallbacks)}, null), value);
     }
-    
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_RequestUserPermissions_StringArray_PermissionCallbacks(orig_RequestUserPermissions_StringArray_PermissionCallbacks orig, global::System.String[] permissions, global::UnityEngine.Android.PermissionCallbacks callbacks);
-    
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_RequestUserPermissions_StringArray_PermissionCallbacks(global::System.String[] permissions, global::UnityEngine.Android.PermissionCallbacks callbacks);
   }
 }
 namespace IL.UnityEngine.Android {
@@ -281,7 +203,7 @@ namespace On.UnityEngine.Android {
   /// AndroidLocale has only a constructor hook here. Its parameters are both strings, so only their
   /// order tells them apart.
   /// </summary>
-  public static class AndroidLocale {
+  public static partial class AndroidLocale {
     /// <summary>
     /// Constructor hooks register against a ConstructorInfo found by parameter types, so no member
     /// name is given.
@@ -293,19 +215,6 @@ namespace On.UnityEngine.Android {
       add => HookEndpointManager.Add<global::On.UnityEngine.Android.AndroidLocale.hook_ctor>(typeof(global::UnityEngine.Android.AndroidLocale).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.String), typeof(System.String)}, null), value);
       remove => HookEndpointManager.Remove<global::On.UnityEngine.Android.AndroidLocale.hook_ctor>(typeof(global::UnityEngine.Android.AndroidLocale).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.String), typeof(System.String)}, null), value);
     }
-    
-    /// <summary>
-    /// _country comes before _language. A hook that forwards them to orig must keep that order.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Android.AndroidLocale self, global::System.String _country, global::System.String _language);
-    
-    /// <summary>
-    /// orig runs the constructor body on self with the two strings it is given, so a hook can
-    /// substitute either value.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::UnityEngine.Android.AndroidLocale self, global::System.String _country, global::System.String _language);
   }
 }
 namespace IL.UnityEngine.Android {

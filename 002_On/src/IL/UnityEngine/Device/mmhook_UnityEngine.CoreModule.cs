@@ -188,7 +188,7 @@ namespace On.UnityEngine
         /// spells the target as global::UnityEngine.Device.Screen. A bare Screen here would resolve
         /// to this class, and none of the target methods would be found.
         /// </summary>
-        public static class Screen {
+        public static partial class Screen {
             /// <summary>
             /// Screen has five SetResolution overloads. Each event name lists the parameter types
             /// so that every hook binds to exactly one of them.
@@ -228,14 +228,6 @@ namespace On.UnityEngine
             }
 
             /// <summary>
-            /// Hook delegates take the original as their first argument. The hook decides whether
-            /// to call orig and with which arguments. Returning without calling it means the engine
-            /// call never runs.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_SetResolution_int_int_FullScreenMode_RefreshRate(orig_SetResolution_int_int_FullScreenMode_RefreshRate orig, int width, int height, FullScreenMode fullscreenMode, RefreshRate preferredRefreshRate);
-
-            /// <summary>
             /// This differs from the event above only in its last parameter: int here, RefreshRate
             /// there. The Type[] is the only thing keeping the two hooks on separate methods.
             /// </summary>
@@ -267,9 +259,6 @@ namespace On.UnityEngine
                 }
             }
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_SetResolution_int_int_FullScreenMode_int(orig_SetResolution_int_int_FullScreenMode_int orig, int width, int height, FullScreenMode fullscreenMode, int preferredRefreshRate);
-
             /// <summary>
             /// This three-argument overload is a distinct method from the four-argument ones. A
             /// hook on it does not see calls that pass a refresh rate.
@@ -299,9 +288,6 @@ namespace On.UnityEngine
                              , value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_SetResolution_int_int_FullScreenMode(orig_SetResolution_int_int_FullScreenMode orig, int width, int height, FullScreenMode fullscreenMode);
 
             /// <summary>
             /// The bool overloads are separate methods from the FullScreenMode ones. Hooking one
@@ -335,9 +321,6 @@ namespace On.UnityEngine
                 }
             }
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_SetResolution_int_int_bool_int(orig_SetResolution_int_int_bool_int orig, int width, int height, bool fullscreen, int preferredRefreshRate);
-
             /// <summary>
             /// This overload takes a bool and no refresh rate. Its Type[] must stay at three
             /// entries, or the lookup lands on the four-argument overload or on nothing.
@@ -368,9 +351,6 @@ namespace On.UnityEngine
                 }
             }
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_SetResolution_int_int_bool(orig_SetResolution_int_int_bool orig, int width, int height, bool fullscreen);
-
             /// <summary>
             /// GetDisplayLayout receives a list owned by the caller. If a hook neither calls orig
             /// nor changes the list itself, the caller gets the list back exactly as it passed it.
@@ -396,13 +376,6 @@ namespace On.UnityEngine
                              , value);
                 }
             }
-
-            /// <summary>
-            /// The list is passed as an object reference. Changes a hook makes to its contents are
-            /// visible to the caller, whether or not orig runs.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_GetDisplayLayout(orig_GetDisplayLayout orig, List<DisplayInfo> displayLayout);
 
             public static event hook_MoveMainWindowTo MoveMainWindowTo
             {
@@ -432,15 +405,6 @@ namespace On.UnityEngine
             }
 
             /// <summary>
-            /// The [In] ref parameter mirrors the engine signature. A hook therefore gets the
-            /// caller's DisplayInfo by reference and can pass that same reference on to orig.
-            /// Whatever AsyncOperation the hook returns is what the caller of MoveMainWindowTo gets
-            /// back.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate AsyncOperation hook_MoveMainWindowTo(orig_MoveMainWindowTo orig, [In] ref DisplayInfo display, Vector2Int position);
-
-            /// <summary>
             /// The sample count reaches the engine only through orig. A hook can change it before
             /// forwarding, or drop the call by not invoking orig.
             /// </summary>
@@ -465,52 +429,6 @@ namespace On.UnityEngine
                              , value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_SetMSAASamples(orig_SetMSAASamples orig, int numSamples);
-
-            /// <summary>
-            /// Every orig delegate must match its engine method's parameter list exactly. The
-            /// matching hook delegate is the same list with orig in front, and a mismatch between
-            /// the two breaks the detour.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_GetDisplayLayout(List<DisplayInfo> displayLayout);
-
-            /// <summary>
-            /// Keep this parameter list identical to the engine method, including the [In] ref
-            /// modifier. The hook delegate for MoveMainWindowTo is this list with orig put in
-            /// front.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate AsyncOperation orig_MoveMainWindowTo([In] ref DisplayInfo display, Vector2Int position);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_SetMSAASamples(int numSamples);
-
-            /// <summary>
-            /// The orig delegates for the bool and FullScreenMode overloads differ only in the
-            /// third parameter's type. Both lists must keep that type in step with their event's
-            /// Type[].
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_SetResolution_int_int_FullScreenMode(int width, int height, FullScreenMode fullscreenMode);
-
-            /// <summary>
-            /// The RefreshRate variant and the int variant of the four-argument overload need their
-            /// own orig types, because one delegate cannot stand in for both parameter types.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_SetResolution_int_int_FullScreenMode_RefreshRate(int width, int height, FullScreenMode fullscreenMode, RefreshRate preferredRefreshRate);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_SetResolution_int_int_FullScreenMode_int(int width, int height, FullScreenMode fullscreenMode, int preferredRefreshRate);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_SetResolution_int_int_bool(int width, int height, bool fullscreen);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_SetResolution_int_int_bool_int(int width, int height, bool fullscreen, int preferredRefreshRate);
         }
     }
 }

@@ -182,7 +182,7 @@ namespace On.UnityEngine.Purchasing.Extension
     /// calls orig suppresses the original body. A handler that calls it with changed arguments runs
     /// the original on those instead.
     /// </summary>
-    public static class AbstractPurchasingModule
+    public static partial class AbstractPurchasingModule
     {
         /// <summary>
         /// Configure is looked up as an instance method taking one IPurchasingBinder. The handler
@@ -346,7 +346,7 @@ namespace On.UnityEngine.Purchasing.Extension
     /// <summary>
     /// Only the parameterless instance constructor of AbstractStore is exposed for detouring here.
     /// </summary>
-    public static class AbstractStore
+    public static partial class AbstractStore
     {
         public static event hook_ctor ctor
         {
@@ -397,7 +397,7 @@ namespace On.UnityEngine.Purchasing.Extension
     /// ProductDescription has three constructors. All share the constructor name, so each event is
     /// named by its full parameter list.
     /// </summary>
-    public static class ProductDescription
+    public static partial class ProductDescription
     {
         /// <summary>
         /// This matches (string, ProductMetadata, string, string). The Type array cannot tell

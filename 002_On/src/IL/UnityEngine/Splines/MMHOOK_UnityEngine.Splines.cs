@@ -40,7 +40,7 @@ namespace On.UnityEngine.Splines
     /// Each static class here mirrors the game type of the same name. The On namespace holds call
     /// hooks, and the IL namespace holds body rewrites of the same methods.
     /// </summary>
-    public static class SplineJobs
+    public static partial class SplineJobs
     {
         public static event hook_EvaluatePosition EvaluatePosition
         {
@@ -56,19 +56,6 @@ namespace On.UnityEngine.Splines
                 , value);
         }
 
-        /// <summary>
-        /// orig_ has the exact signature of the target method and is what a hook calls to continue
-        /// into the original code.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EvaluatePosition(global::UnityEngine.Splines.NativeSpline spline, global::Unity.Collections.NativeArray<global::Unity.Mathematics.float3> positions);
-        /// <summary>
-        /// Hidden from editor completion lists, but it must stay public because the public event is
-        /// typed with it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EvaluatePosition(orig_EvaluatePosition orig, global::UnityEngine.Splines.NativeSpline spline, global::Unity.Collections.NativeArray<global::Unity.Mathematics.float3> positions);
-
         public static event hook_EvaluatePositionTangentNormal EvaluatePositionTangentNormal
         {
             // The four parameter types must match the target's signature exactly and in order. Any
@@ -80,15 +67,6 @@ namespace On.UnityEngine.Splines
                 typeof(global::UnityEngine.Splines.SplineJobs).GetMethod("EvaluatePositionTangentNormal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Splines.NativeSpline), typeof(global::Unity.Collections.NativeArray<global::Unity.Mathematics.float3>), typeof(global::Unity.Collections.NativeArray<global::Unity.Mathematics.float3>), typeof(global::Unity.Collections.NativeArray<global::Unity.Mathematics.float3>) }, null)
                 , value);
         }
-
-        /// <summary>
-        /// NativeArray is a struct over native memory, so the arrays passed on to orig still refer
-        /// to the caller's buffers. Writes through any of them are seen by the caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EvaluatePositionTangentNormal(global::UnityEngine.Splines.NativeSpline spline, global::Unity.Collections.NativeArray<global::Unity.Mathematics.float3> positions, global::Unity.Collections.NativeArray<global::Unity.Mathematics.float3> tangents, global::Unity.Collections.NativeArray<global::Unity.Mathematics.float3> normals);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EvaluatePositionTangentNormal(orig_EvaluatePositionTangentNormal orig, global::UnityEngine.Splines.NativeSpline spline, global::Unity.Collections.NativeArray<global::Unity.Mathematics.float3> positions, global::Unity.Collections.NativeArray<global::Unity.Mathematics.float3> tangents, global::Unity.Collections.NativeArray<global::Unity.Mathematics.float3> normals);
     }
 }
 
@@ -135,7 +113,7 @@ namespace On.UnityEngine.Splines
     /// Every hooked member of SplineKnotIndex is an instance member, so Instance is in the flags
     /// here, while SplineJobs uses Static.
     /// </summary>
-    public static class SplineKnotIndex
+    public static partial class SplineKnotIndex
     {
         public static event hook_ctor ctor
         {
@@ -147,20 +125,6 @@ namespace On.UnityEngine.Splines
                 typeof(global::UnityEngine.Splines.SplineKnotIndex).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null)
                 , value);
         }
-
-        /// <summary>
-        /// The instance is passed by ref because SplineKnotIndex is a struct. Without ref, a hook's
-        /// writes to self would land on a copy and be lost. For the constructor, self is the value
-        /// being built, so a hook that skips orig must assign it itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::UnityEngine.Splines.SplineKnotIndex self, int spline, int knot);
-        /// <summary>
-        /// A hook receives orig first, then the same arguments as the target. Calling orig
-        /// continues to the next hook or the game's constructor, and not calling it skips both.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::UnityEngine.Splines.SplineKnotIndex self, int spline, int knot);
 
         public static event hook_Equals_SplineKnotIndex Equals_SplineKnotIndex
         {
@@ -174,15 +138,6 @@ namespace On.UnityEngine.Splines
                 , value);
         }
 
-        /// <summary>
-        /// self is by ref even though Equals has no need to change it, because hooks on instance
-        /// methods of a struct receive the receiver by ref.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_SplineKnotIndex(ref global::UnityEngine.Splines.SplineKnotIndex self, global::UnityEngine.Splines.SplineKnotIndex otherIndex);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_SplineKnotIndex(orig_Equals_SplineKnotIndex orig, ref global::UnityEngine.Splines.SplineKnotIndex self, global::UnityEngine.Splines.SplineKnotIndex otherIndex);
-
         public static event hook_Equals_object Equals_object
         {
             // This selects the Equals(object) overload. Hooking only one of the two Equals
@@ -195,11 +150,6 @@ namespace On.UnityEngine.Splines
                 , value);
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_object(ref global::UnityEngine.Splines.SplineKnotIndex self, object obj);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_object(orig_Equals_object orig, ref global::UnityEngine.Splines.SplineKnotIndex self, object obj);
-
         public static event hook_IsValid IsValid
         {
             // The empty Type[] matches only the parameterless overload of IsValid.
@@ -210,11 +160,6 @@ namespace On.UnityEngine.Splines
                 typeof(global::UnityEngine.Splines.SplineKnotIndex).GetMethod("IsValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null)
                 , value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsValid(ref global::UnityEngine.Splines.SplineKnotIndex self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsValid(orig_IsValid orig, ref global::UnityEngine.Splines.SplineKnotIndex self);
 
         /// <summary>
         /// Naming this event GetHashCode hides object.GetHashCode on this static class, and the
@@ -230,15 +175,6 @@ namespace On.UnityEngine.Splines
                 , value);
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetHashCode(ref global::UnityEngine.Splines.SplineKnotIndex self);
-        /// <summary>
-        /// A hook that replaces GetHashCode should stay consistent with the Equals hooks. Values
-        /// that compare equal there must hash the same, or hashed collections stop finding them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetHashCode(orig_GetHashCode orig, ref global::UnityEngine.Splines.SplineKnotIndex self);
-
         public static event hook_ToString ToString
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>(
@@ -248,14 +184,6 @@ namespace On.UnityEngine.Splines
                 typeof(global::UnityEngine.Splines.SplineKnotIndex).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null)
                 , value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_ToString(ref global::UnityEngine.Splines.SplineKnotIndex self);
-        /// <summary>
-        /// Returning from the hook without calling orig replaces the printed string entirely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_ToString(orig_ToString orig, ref global::UnityEngine.Splines.SplineKnotIndex self);
     }
 }
 namespace IL.UnityEngine.Splines

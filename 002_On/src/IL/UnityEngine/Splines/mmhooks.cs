@@ -95,21 +95,8 @@ namespace On.UnityEngine.Splines
     /// Wrap-style hooks for the SplinePath constructor. A hook receives orig and decides whether,
     /// when and with what arguments the real constructor runs.
     /// </summary>
-    public static class SplinePath
+    public static partial class SplinePath
     {
-        /// <summary>
-        /// Hidden from editor completion. Mod code normally names these delegates only through the
-        /// ctor event's handler signature.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Splines.SplinePath self, global::System.Collections.Generic.IEnumerable<global::UnityEngine.Splines.SplineSlice<global::UnityEngine.Splines.Spline>> slices);
-        /// <summary>
-        /// SplinePath is passed by value here, being a reference type, so the hook and orig work on
-        /// the same object. If the hook does not call orig, the constructor body never runs for
-        /// that instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(SplinePath.orig_ctor orig, global::UnityEngine.Splines.SplinePath self, global::System.Collections.Generic.IEnumerable<global::UnityEngine.Splines.SplineSlice<global::UnityEngine.Splines.Spline>> slices);
 
         /// <summary>
         /// The event is named ctor because constructors have no usable method name. Subscribing
@@ -178,44 +165,8 @@ namespace On.UnityEngine.Splines
     /// Wrap-style hooks for SplineRange members. SplineRange is a value type, so every instance
     /// delegate takes self by ref.
     /// </summary>
-    public static class SplineRange
+    public static partial class SplineRange
     {
-        /// <summary>
-        /// For a struct constructor, self is the storage being initialised. A hook that skips orig
-        /// leaves the fields as the hook itself sets them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_int_int(ref global::UnityEngine.Splines.SplineRange self, int start, int count);
-        /// <summary>
-        /// Because self is by ref, a hook can overwrite the range after orig returns, and the
-        /// caller sees the changed start and count.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_int_int(SplineRange.orig_ctor_int_int orig, ref global::UnityEngine.Splines.SplineRange self, int start, int count);
-        /// <summary>
-        /// Overload that also takes a SliceDirection. It is a separate endpoint from the two-int
-        /// constructor, so hooking one does not intercept calls made directly to the other.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_int_int_SliceDirection(ref global::UnityEngine.Splines.SplineRange self, int start, int count, global::UnityEngine.Splines.SliceDirection direction);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_int_int_SliceDirection(SplineRange.orig_ctor_int_int_SliceDirection orig, ref global::UnityEngine.Splines.SplineRange self, int start, int count, global::UnityEngine.Splines.SliceDirection direction);
-        /// <summary>
-        /// Returns the boxed IEnumerator&lt;int&gt; interface rather than the nested struct. A hook
-        /// may substitute any enumerator of ints.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.Generic.IEnumerator<int> orig_GetEnumerator(ref global::UnityEngine.Splines.SplineRange self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.Generic.IEnumerator<int> hook_GetEnumerator(SplineRange.orig_GetEnumerator orig, ref global::UnityEngine.Splines.SplineRange self);
-        /// <summary>
-        /// self is by ref even though ToString only reads. A hook can still change the caller's
-        /// range through it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_ToString(ref global::UnityEngine.Splines.SplineRange self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_ToString(SplineRange.orig_ToString orig, ref global::UnityEngine.Splines.SplineRange self);
 
         /// <summary>
         /// Two-int constructor hook. The parameter list in the lookup below must stay typeof(int),
@@ -304,40 +255,8 @@ namespace On.UnityEngine.Splines
         /// Hooks for the enumerator struct nested in SplineRange. A hook on MoveNext runs on every
         /// iteration of every foreach over any range, so keep hook bodies cheap.
         /// </summary>
-        public static class SplineRangeEnumerator
+        public static partial class SplineRangeEnumerator
         {
-            /// <summary>
-            /// The range argument is passed by value, so the enumerator gets its own copy. Changing
-            /// the range after construction does not affect an enumerator that already exists.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ref global::UnityEngine.Splines.SplineRange.SplineRangeEnumerator self, global::UnityEngine.Splines.SplineRange range);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.UnityEngine.Splines.SplineRange.SplineRangeEnumerator.orig_ctor orig, ref global::UnityEngine.Splines.SplineRange.SplineRangeEnumerator self, global::UnityEngine.Splines.SplineRange range);
-            /// <summary>
-            /// The returned bool ends iteration when false. A hook that always returns true without
-            /// calling orig makes a foreach loop never end.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_MoveNext(ref global::UnityEngine.Splines.SplineRange.SplineRangeEnumerator self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_MoveNext(global::On.UnityEngine.Splines.SplineRange.SplineRangeEnumerator.orig_MoveNext orig, ref global::UnityEngine.Splines.SplineRange.SplineRangeEnumerator self);
-            /// <summary>
-            /// Reset is reached only through a direct call or the IEnumerator interface. A foreach
-            /// loop does not call it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Reset(ref global::UnityEngine.Splines.SplineRange.SplineRangeEnumerator self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Reset(global::On.UnityEngine.Splines.SplineRange.SplineRangeEnumerator.orig_Reset orig, ref global::UnityEngine.Splines.SplineRange.SplineRangeEnumerator self);
-            /// <summary>
-            /// A foreach loop calls Dispose when it ends, including after an exception inside the
-            /// loop, so a hook here runs on every completed or abandoned iteration.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Dispose(ref global::UnityEngine.Splines.SplineRange.SplineRangeEnumerator self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Dispose(global::On.UnityEngine.Splines.SplineRange.SplineRangeEnumerator.orig_Dispose orig, ref global::UnityEngine.Splines.SplineRange.SplineRangeEnumerator self);
 
             /// <summary>
             /// The lookup targets the nested type SplineRange.SplineRangeEnumerator, not

@@ -141,7 +141,7 @@ namespace On.UnityEngine.Timeline
     /// Wraps ControlTrack's constructor. Inside this namespace the name UnityEngine resolves to
     /// On.UnityEngine, which is why real Timeline types are written with global::.
     /// </summary>
-    public static class ControlTrack
+    public static partial class ControlTrack
     {
         /// <summary>
         /// Resolved separately in each namespace. Both lookups have to resolve to the same
@@ -159,20 +159,6 @@ namespace On.UnityEngine.Timeline
             add => HookEndpointManager.Add<hook_ctor>(Constructor(), value);
             remove => HookEndpointManager.Remove<hook_ctor>(Constructor(), value);
         }
-
-        /// <summary>
-        /// Hidden from editor completion, but still public because mods declare handlers of this
-        /// type. The hook gets the original as orig plus the instance. If it never calls
-        /// orig(self), the original constructor body is skipped.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Timeline.ControlTrack self);
-
-        /// <summary>
-        /// Calling this runs the original constructor, including any hooks added before this one.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Timeline.ControlTrack self);
     }
 }
 
@@ -196,7 +182,7 @@ namespace On.UnityEngine.Timeline
     /// <summary>
     /// Wraps Marker.OnInitialize and the parameterless constructor.
     /// </summary>
-    public static class Marker
+    public static partial class Marker
     {
         private const BindingFlags InstanceFlags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
@@ -220,27 +206,6 @@ namespace On.UnityEngine.Timeline
             add => HookEndpointManager.Add<hook_ctor>(Constructor(), value);
             remove => HookEndpointManager.Remove<hook_ctor>(Constructor(), value);
         }
-
-        /// <summary>
-        /// The parameter order has to mirror the target: the instance comes first as self, then the
-        /// target's own arguments. aPent is passed through unchanged unless the hook replaces it
-        /// when calling orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnInitialize(orig_OnInitialize orig, global::UnityEngine.Timeline.Marker self, global::UnityEngine.Timeline.TrackAsset aPent);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Timeline.Marker self);
-
-        /// <summary>
-        /// The hook calls this to continue with the original OnInitialize. The arguments it passes
-        /// are the ones the original sees.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnInitialize(global::UnityEngine.Timeline.Marker self, global::UnityEngine.Timeline.TrackAsset aPent);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Timeline.Marker self);
     }
 }
 
@@ -280,7 +245,7 @@ namespace On.UnityEngine.Timeline
     /// MarkerTrack, SignalAsset and SignalEmitter expose only constructor hooks, each split into an
     /// On wrap and an IL rewrite.
     /// </summary>
-    public static class MarkerTrack
+    public static partial class MarkerTrack
     {
         private static MethodBase Constructor()
             => typeof(global::UnityEngine.Timeline.MarkerTrack).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null);
@@ -290,12 +255,6 @@ namespace On.UnityEngine.Timeline
             add => HookEndpointManager.Add<hook_ctor>(Constructor(), value);
             remove => HookEndpointManager.Remove<hook_ctor>(Constructor(), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Timeline.MarkerTrack self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Timeline.MarkerTrack self);
     }
 }
 
@@ -316,7 +275,7 @@ namespace IL.UnityEngine.Timeline
 
 namespace On.UnityEngine.Timeline
 {
-    public static class SignalAsset
+    public static partial class SignalAsset
     {
         private static MethodBase Constructor()
             => typeof(global::UnityEngine.Timeline.SignalAsset).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null);
@@ -326,12 +285,6 @@ namespace On.UnityEngine.Timeline
             add => HookEndpointManager.Add<hook_ctor>(Constructor(), value);
             remove => HookEndpointManager.Remove<hook_ctor>(Constructor(), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Timeline.SignalAsset self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Timeline.SignalAsset self);
     }
 }
 

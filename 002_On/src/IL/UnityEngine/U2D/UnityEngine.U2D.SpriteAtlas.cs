@@ -92,7 +92,7 @@ namespace On.UnityEngine.CrashReportHandler {
   /// Detour hooks for the static CrashReportHandler metadata methods. A hook replaces the call and
   /// receives orig to run the original.
   /// </summary>
-  public static class CrashReportHandler
+  public static partial class CrashReportHandler
   {
     /// <summary>
     /// Add and Remove attach a detour, unlike the IL events, which use Modify and Unmodify. Static
@@ -124,29 +124,6 @@ namespace On.UnityEngine.CrashReportHandler {
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CrashReportHandler.hook_SetUserMetadata>(typeof(global::UnityEngine.CrashReportHandler.CrashReportHandler).GetMethod("SetUserMetadata", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
       }
     }
-
-    /// <summary>
-    /// Whatever string the hook returns becomes the caller's result. To keep normal behaviour, call
-    /// orig(key) and return its value.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string hook_GetUserMetadata(CrashReportHandler.orig_GetUserMetadata orig, string key);
-
-    /// <summary>
-    /// Skipping orig means the key/value pair is never handed to the engine method.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_SetUserMetadata(CrashReportHandler.orig_SetUserMetadata orig, string key, string value);
-
-    /// <summary>
-    /// EditorBrowsable(Never) only hides these delegates from code completion. They stay public and
-    /// usable.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string orig_GetUserMetadata(string key);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_SetUserMetadata(string key, string value);
   }
 }
 namespace IL.UnityEngine.CrashReportHandler {

@@ -91,36 +91,7 @@ namespace On.UnityEngine.UIElements {
   /// Each nested static class mirrors a nested type of the field with the same name. That keeps
   /// hook paths in step with the type paths they patch.
   /// </summary>
-  public static class Vector3Field {
-    /// <summary>
-    /// Never hides these delegate types from editor completion. They stay public and can still be
-    /// named when writing a hook.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::UnityEngine.UIElements.Vector3Field self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor_string(global::UnityEngine.UIElements.Vector3Field self, string label);
-    /// <summary>
-    /// DescribeFields is declared here as returning System.ValueType, so the result passes through
-    /// as a boxed value. A hook should return what orig returns, or a boxed value of the same
-    /// struct type. Otherwise the caller that unboxes it fails.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.ValueType orig_DescribeFields(global::UnityEngine.UIElements.Vector3Field self);
-    /// <summary>
-    /// A hook that never calls orig skips the original constructor body entirely. Whatever that
-    /// body would have set on self keeps its default value.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector3Field self);
-    /// <summary>
-    /// The label argument can be changed before passing it to orig. The original constructor then
-    /// sees the new value.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor_string(orig_ctor_string orig, global::UnityEngine.UIElements.Vector3Field self, string label);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.ValueType hook_DescribeFields(orig_DescribeFields orig, global::UnityEngine.UIElements.Vector3Field self);
+  public static partial class Vector3Field {
     public static event hook_DescribeFields DescribeFields {
       // Add wraps DescribeFields so the hook runs in place of the original. Calling orig inside
       // the hook continues to the original body or to the next attached hook.
@@ -143,19 +114,7 @@ namespace On.UnityEngine.UIElements {
     /// orig_ delegate types describe the original call, and hook_ types add that orig as their
     /// first parameter.
     /// </summary>
-    public static class UxmlSerializedData {
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void orig_Register();
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate object orig_CreateInstance(global::UnityEngine.UIElements.Vector3Field.UxmlSerializedData self);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::UnityEngine.UIElements.Vector3Field.UxmlSerializedData self);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_Register(orig_Register orig);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate object hook_CreateInstance(orig_CreateInstance orig, global::UnityEngine.UIElements.Vector3Field.UxmlSerializedData self);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector3Field.UxmlSerializedData self);
+    public static partial class UxmlSerializedData {
       public static event hook_Register Register {
         // Static here must agree with the method being static. Searching with Instance instead
         // would find no Register method.
@@ -178,11 +137,7 @@ namespace On.UnityEngine.UIElements {
       }
       
     }
-    public static class UxmlFactory {
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::UnityEngine.UIElements.Vector3Field.UxmlFactory self);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector3Field.UxmlFactory self);
+    public static partial class UxmlFactory {
       /// <summary>
       /// The factory constructor takes no arguments, so the hook gets only orig and the factory
       /// being built.
@@ -196,19 +151,7 @@ namespace On.UnityEngine.UIElements {
     /// <summary>
     /// Init and ctor on the traits type each bind to one member found by exact signature.
     /// </summary>
-    public static class UxmlTraits {
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void orig_Init(global::UnityEngine.UIElements.Vector3Field.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::UnityEngine.UIElements.Vector3Field.UxmlTraits self);
-      /// <summary>
-      /// The hook receives ve, bag and cc before the original does. Altering them changes what orig
-      /// reads.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_Init(orig_Init orig, global::UnityEngine.UIElements.Vector3Field.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector3Field.UxmlTraits self);
+    public static partial class UxmlTraits {
       public static event hook_Init Init {
         // The three parameter types must match Init's signature exactly and in order, or GetMethod
         // finds nothing. These are VisualElement, IUxmlAttributes and CreationContext.

@@ -134,7 +134,7 @@ namespace On.renrovia.Scripts
     /// On hooks wrap whole method calls on renrovia.Scripts.PFlyCam. A hook receives the original as
     /// a delegate and decides whether and when to run it.
     /// </summary>
-    public static class PFlyCam
+    public static partial class PFlyCam
     {
         /// <summary>
         /// Start is an engine message found by name, so hooking it changes what the engine runs
@@ -181,36 +181,6 @@ System.Type.EmptyTypes,
 #nullable enable
 null), value);
         }
-
-        /// <summary>
-        /// EditorBrowsable Never hides these delegate types from code completion while leaving them
-        /// public. Hooks must still match them exactly.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Start(orig_Start orig, global::renrovia.Scripts.PFlyCam self);
-        /// <summary>
-        /// The same rule as for Start applies. If orig is never called, the original Update body
-        /// does not run on that frame.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::renrovia.Scripts.PFlyCam self);
-        /// <summary>
-        /// When a constructor hook runs, self already exists but its field initializers and
-        /// constructor body have not run until orig(self) is called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PFlyCam self);
-
-        /// <summary>
-        /// The orig delegates take only self, because every wrapped method here is parameterless
-        /// and returns void.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Start(global::renrovia.Scripts.PFlyCam self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::renrovia.Scripts.PFlyCam self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PFlyCam self);
     }
 }
 

@@ -102,7 +102,7 @@ namespace On.renrovia.Scripts {
   /// On hooks for renrovia.Scripts.PRaycastHit. Only the parameterless constructor is exposed, paired
   /// with the hook_ctor and orig_ctor delegates below.
   /// </summary>
-  public static class PRaycastHit {
+  public static partial class PRaycastHit {
     public static event global::On.renrovia.Scripts.PRaycastHit.hook_ctor ctor {
       add {
         // The global:: prefix is required. Inside namespace On.renrovia.Scripts, an unqualified
@@ -113,15 +113,6 @@ namespace On.renrovia.Scripts {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.renrovia.Scripts.PRaycastHit.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::renrovia.Scripts.PRaycastHit).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
       }
     }
-
-    /// <summary>
-    /// EditorBrowsable(Never) only hides the delegate from editor listings. It stays public and
-    /// remains the type a hook method must match.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(global::On.renrovia.Scripts.PRaycastHit.orig_ctor orig, global::renrovia.Scripts.PRaycastHit self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::renrovia.Scripts.PRaycastHit self);
   }
 }
 namespace IL.renrovia.Scripts {
@@ -147,7 +138,7 @@ namespace On.renrovia.Scripts {
   /// On hooks for renrovia.Scripts.PRayCollisionDMG. Each event adds a hook that runs in place of the
   /// method, receives orig and self, and decides whether and when the original runs.
   /// </summary>
-  public static class PRayCollisionDMG {
+  public static partial class PRayCollisionDMG {
     public static event global::On.renrovia.Scripts.PRayCollisionDMG.hook_Awake Awake {
       add {
         // Several hooks can be added to the same method. Each one's orig leads to the next hook
@@ -205,31 +196,6 @@ namespace On.renrovia.Scripts {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.renrovia.Scripts.PRayCollisionDMG.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::renrovia.Scripts.PRayCollisionDMG).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
       }
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Awake(global::On.renrovia.Scripts.PRayCollisionDMG.orig_Awake orig, global::renrovia.Scripts.PRayCollisionDMG self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_CheckCriterias(global::On.renrovia.Scripts.PRayCollisionDMG.orig_CheckCriterias orig, global::renrovia.Scripts.PRayCollisionDMG self, global::renrovia.Scripts.PRaycastHit other);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_DoDmg(global::On.renrovia.Scripts.PRayCollisionDMG.orig_DoDmg orig, global::renrovia.Scripts.PRayCollisionDMG self, global::renrovia.Scripts.PRaycastHit obj);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnDestroy(global::On.renrovia.Scripts.PRayCollisionDMG.orig_OnDestroy orig, global::renrovia.Scripts.PRayCollisionDMG self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnDisable(global::On.renrovia.Scripts.PRayCollisionDMG.orig_OnDisable orig, global::renrovia.Scripts.PRayCollisionDMG self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(global::On.renrovia.Scripts.PRayCollisionDMG.orig_ctor orig, global::renrovia.Scripts.PRayCollisionDMG self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Awake(global::renrovia.Scripts.PRayCollisionDMG self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_CheckCriterias(global::renrovia.Scripts.PRayCollisionDMG self, global::renrovia.Scripts.PRaycastHit other);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_DoDmg(global::renrovia.Scripts.PRayCollisionDMG self, global::renrovia.Scripts.PRaycastHit obj);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnDestroy(global::renrovia.Scripts.PRayCollisionDMG self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnDisable(global::renrovia.Scripts.PRayCollisionDMG self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::renrovia.Scripts.PRayCollisionDMG self);
   }
 }
 namespace IL.renrovia.Scripts {

@@ -43,7 +43,7 @@ namespace On.renrovia.Scripts {
   /// the original as a delegate. If the handler never calls orig, the method's own body does not
   /// run.
   /// </summary>
-  public static class PCanvasGroupAlphaAnim {
+  public static partial class PCanvasGroupAlphaAnim {
     /// <summary>
     /// The method is resolved again by reflection on every add and remove. Renaming Awake or giving
     /// it parameters makes the lookup miss on both paths alike.
@@ -53,38 +53,15 @@ namespace On.renrovia.Scripts {
       remove => HookEndpointManager.Remove<hook_Awake>((System.Reflection.MethodBase)typeof(global::renrovia.Scripts.PCanvasGroupAlphaAnim).GetMethod("Awake", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
     }
 
-    /// <summary>
-    /// EditorBrowsable Never only hides these delegate types from code completion. They can still
-    /// be named and used directly.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Awake(global::renrovia.Scripts.PCanvasGroupAlphaAnim self);
-    /// <summary>
-    /// orig comes first and self second; this order must match the handler signature the endpoint
-    /// expects. Calling orig(self) runs the next handler in the chain or the method itself.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PCanvasGroupAlphaAnim self);
-
     public static event hook_SetStartAlpha SetStartAlpha {
       add => HookEndpointManager.Add<hook_SetStartAlpha>((System.Reflection.MethodBase)typeof(global::renrovia.Scripts.PCanvasGroupAlphaAnim).GetMethod("SetStartAlpha", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
       remove => HookEndpointManager.Remove<hook_SetStartAlpha>((System.Reflection.MethodBase)typeof(global::renrovia.Scripts.PCanvasGroupAlphaAnim).GetMethod("SetStartAlpha", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_SetStartAlpha(global::renrovia.Scripts.PCanvasGroupAlphaAnim self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_SetStartAlpha(orig_SetStartAlpha orig, global::renrovia.Scripts.PCanvasGroupAlphaAnim self);
-
     public static event hook_Play Play {
       add => HookEndpointManager.Add<hook_Play>((System.Reflection.MethodBase)typeof(global::renrovia.Scripts.PCanvasGroupAlphaAnim).GetMethod("Play", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
       remove => HookEndpointManager.Remove<hook_Play>((System.Reflection.MethodBase)typeof(global::renrovia.Scripts.PCanvasGroupAlphaAnim).GetMethod("Play", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Play(global::renrovia.Scripts.PCanvasGroupAlphaAnim self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Play(orig_Play orig, global::renrovia.Scripts.PCanvasGroupAlphaAnim self);
 
     /// <summary>
     /// Hooking the constructor lets a handler act before or after field initialisers and the
@@ -94,15 +71,6 @@ namespace On.renrovia.Scripts {
       add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::renrovia.Scripts.PCanvasGroupAlphaAnim).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
       remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::renrovia.Scripts.PCanvasGroupAlphaAnim).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
     }
-
-    /// <summary>
-    /// Like the other orig delegates, orig_ctor takes only self. The lookup has no parameter types,
-    /// so this must stay in step with a parameterless constructor.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::renrovia.Scripts.PCanvasGroupAlphaAnim self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PCanvasGroupAlphaAnim self);
   }
 }
 namespace IL.renrovia.Scripts {
@@ -149,26 +117,16 @@ namespace On.renrovia.Scripts {
   /// Hooks for the map camera mover. Every lookup binds instance methods only, public or not, and
   /// matches on the exact parameter types listed in its Type array.
   /// </summary>
-  public static class PChartCameraMover {
+  public static partial class PChartCameraMover {
     public static event hook_Awake Awake {
       add => HookEndpointManager.Add<hook_Awake>((System.Reflection.MethodBase)typeof(global::renrovia.Scripts.PChartCameraMover).GetMethod("Awake", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
       remove => HookEndpointManager.Remove<hook_Awake>((System.Reflection.MethodBase)typeof(global::renrovia.Scripts.PChartCameraMover).GetMethod("Awake", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Awake(global::renrovia.Scripts.PChartCameraMover self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PChartCameraMover self);
-
     public static event hook_Start Start {
       add => HookEndpointManager.Add<hook_Start>((System.Reflection.MethodBase)typeof(global::renrovia.Scripts.PChartCameraMover).GetMethod("Start", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
       remove => HookEndpointManager.Remove<hook_Start>((System.Reflection.MethodBase)typeof(global::renrovia.Scripts.PChartCameraMover).GetMethod("Start", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Start(global::renrovia.Scripts.PChartCameraMover self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Start(orig_Start orig, global::renrovia.Scripts.PChartCameraMover self);
 
     /// <summary>
     /// GetMouseDrag is matched as parameterless. Its hook delegates return Vector2, so a handler
@@ -179,38 +137,15 @@ namespace On.renrovia.Scripts {
       remove => HookEndpointManager.Remove<hook_GetMouseDrag>((System.Reflection.MethodBase)typeof(global::renrovia.Scripts.PChartCameraMover).GetMethod("GetMouseDrag", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
     }
 
-    /// <summary>
-    /// The return type here has to stay Vector2 to match the method that is hooked. A handler that
-    /// wants to keep the stock result returns orig(self), possibly adjusted.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Vector2 orig_GetMouseDrag(global::renrovia.Scripts.PChartCameraMover self);
-    /// <summary>
-    /// Whatever the handler returns replaces the method's result for every caller that runs while
-    /// the hook is installed.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Vector2 hook_GetMouseDrag(orig_GetMouseDrag orig, global::renrovia.Scripts.PChartCameraMover self);
-
     public static event hook_Update Update {
       add => HookEndpointManager.Add<hook_Update>((System.Reflection.MethodBase)typeof(global::renrovia.Scripts.PChartCameraMover).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
       remove => HookEndpointManager.Remove<hook_Update>((System.Reflection.MethodBase)typeof(global::renrovia.Scripts.PChartCameraMover).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Update(global::renrovia.Scripts.PChartCameraMover self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Update(orig_Update orig, global::renrovia.Scripts.PChartCameraMover self);
-
     public static event hook_Align Align {
       add => HookEndpointManager.Add<hook_Align>((System.Reflection.MethodBase)typeof(global::renrovia.Scripts.PChartCameraMover).GetMethod("Align", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
       remove => HookEndpointManager.Remove<hook_Align>((System.Reflection.MethodBase)typeof(global::renrovia.Scripts.PChartCameraMover).GetMethod("Align", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Align(global::renrovia.Scripts.PChartCameraMover self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Align(orig_Align orig, global::renrovia.Scripts.PChartCameraMover self);
 
     /// <summary>
     /// Unlike the others, this lookup passes a single Vector2 parameter type. A GoTo overload with
@@ -222,26 +157,12 @@ namespace On.renrovia.Scripts {
     }
 
     /// <summary>
-    /// The positionxz argument is passed through unchanged unless the handler gives orig a
-    /// different value. That way a handler can redirect the move without skipping it.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_GoTo(global::renrovia.Scripts.PChartCameraMover self, global::UnityEngine.Vector2 positionxz);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_GoTo(orig_GoTo orig, global::renrovia.Scripts.PChartCameraMover self, global::UnityEngine.Vector2 positionxz);
-
-    /// <summary>
     /// Parameterless instance constructor only, as with the other classes.
     /// </summary>
     public static event hook_ctor ctor {
       add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::renrovia.Scripts.PChartCameraMover).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
       remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::renrovia.Scripts.PChartCameraMover).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::renrovia.Scripts.PChartCameraMover self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PChartCameraMover self);
 
     /// <summary>
     /// PhysStep is reached by a name string that includes the enclosing Update method and an index

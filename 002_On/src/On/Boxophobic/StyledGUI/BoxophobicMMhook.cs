@@ -5,7 +5,7 @@ namespace On.Boxophobic.StyledGUI
     /// parameter types in order; for example, ctor_string_float_float wraps the (string, float,
     /// float) constructor.
     /// </summary>
-    public static class StyledCategory
+    public static partial class StyledCategory
     {
         /// <summary>
         /// This event has custom add and remove accessors and no backing field. Subscriptions are
@@ -103,44 +103,6 @@ namespace On.Boxophobic.StyledGUI
 				}, null), value);
             }
         }
-
-        /// <summary>
-        /// The orig delegate takes the instance first, then the constructor's parameters in
-        /// declaration order. Its parameter list must stay in step with the hook delegate below and
-        /// with the Type array used in the lookup.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(global::Boxophobic.StyledGUI.StyledCategory self, string category);
-
-        /// <summary>
-        /// A hook receives orig first, then the instance and the constructor's arguments. If the
-        /// hook never calls orig(self, category), the original constructor body is skipped for that
-        /// instance. Changed arguments passed to orig are what the body sees.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(On.Boxophobic.StyledGUI.StyledCategory.orig_ctor_string orig, global::Boxophobic.StyledGUI.StyledCategory self, string category);
-
-        /// <summary>
-        /// EditorBrowsable(Never) only hides the delegate from IntelliSense. It does not change
-        /// accessibility or how the delegate binds at runtime.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_bool(global::Boxophobic.StyledGUI.StyledCategory self, string category, bool colapsable);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_bool(On.Boxophobic.StyledGUI.StyledCategory.orig_ctor_string_bool orig, global::Boxophobic.StyledGUI.StyledCategory self, string category, bool colapsable);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_float_float(global::Boxophobic.StyledGUI.StyledCategory self, string category, float top, float down);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_float_float(On.Boxophobic.StyledGUI.StyledCategory.orig_ctor_string_float_float orig, global::Boxophobic.StyledGUI.StyledCategory self, string category, float top, float down);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_int_int_bool(global::Boxophobic.StyledGUI.StyledCategory self, string category, int top, int down, bool colapsable);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_int_int_bool(On.Boxophobic.StyledGUI.StyledCategory.orig_ctor_string_int_int_bool orig, global::Boxophobic.StyledGUI.StyledCategory self, string category, int top, int down, bool colapsable);
     }
 }
 
@@ -245,7 +207,7 @@ namespace On.Boxophobic.StyledGUI
     /// The two overloads differ only by a leading display string. Array length, four against five,
     /// is what tells them apart in the lookups.
     /// </summary>
-    public static class StyledEnum
+    public static partial class StyledEnum
     {
         public static event StyledEnum.hook_ctor_string_string_int_int ctor_string_string_int_int
         {
@@ -298,25 +260,6 @@ namespace On.Boxophobic.StyledGUI
 				}, null), value);
             }
         }
-
-        /// <summary>
-        /// Arguments follow the constructor's order: file, options, top, down. A hook that mixes up
-        /// the two strings when calling orig passes them to the wrong parameters without any error.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_string_int_int(global::Boxophobic.StyledGUI.StyledEnum self, string file, string options, int top, int down);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_string_int_int(On.Boxophobic.StyledGUI.StyledEnum.orig_ctor_string_string_int_int orig, global::Boxophobic.StyledGUI.StyledEnum self, string file, string options, int top, int down);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_string_string_int_int(global::Boxophobic.StyledGUI.StyledEnum self, string display, string file, string options, int top, int down);
-
-        /// <summary>
-        /// Here display comes before file and options, matching the five-parameter constructor.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_string_string_int_int(On.Boxophobic.StyledGUI.StyledEnum.orig_ctor_string_string_string_int_int orig, global::Boxophobic.StyledGUI.StyledEnum self, string display, string file, string options, int top, int down);
     }
 }
 
@@ -386,7 +329,7 @@ namespace On.Boxophobic.StyledGUI
     /// StyledIndent has a single hooked overload, so the event is named plain ctor even though it
     /// takes an int.
     /// </summary>
-    public static class StyledIndent
+    public static partial class StyledIndent
     {
         public static event StyledIndent.hook_ctor ctor
         {
@@ -400,15 +343,6 @@ namespace On.Boxophobic.StyledGUI
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StyledIndent.hook_ctor>(typeof(global::Boxophobic.StyledGUI.StyledIndent).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Boxophobic.StyledGUI.StyledIndent self, int indent);
-
-        /// <summary>
-        /// The hook must pass indent on to orig for the original constructor body to receive it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.Boxophobic.StyledGUI.StyledIndent.orig_ctor orig, global::Boxophobic.StyledGUI.StyledIndent self, int indent);
     }
 }
 
@@ -435,7 +369,7 @@ namespace On.Boxophobic.StyledGUI
     /// <summary>
     /// Only the parameterless constructor is exposed for hooking here.
     /// </summary>
-    public static class StyledInteractive
+    public static partial class StyledInteractive
     {
         public static event StyledInteractive.hook_ctor ctor
         {
@@ -450,16 +384,6 @@ namespace On.Boxophobic.StyledGUI
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StyledInteractive.hook_ctor>(typeof(global::Boxophobic.StyledGUI.StyledInteractive).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Boxophobic.StyledGUI.StyledInteractive self);
-
-        /// <summary>
-        /// With no constructor arguments, a hook can only run code before or after orig(self), or
-        /// skip it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.Boxophobic.StyledGUI.StyledInteractive.orig_ctor orig, global::Boxophobic.StyledGUI.StyledInteractive self);
     }
 }
 
@@ -487,7 +411,7 @@ namespace On.Boxophobic.StyledGUI
     /// ctor targets the parameterless constructor and ctor_string the one taking a display string.
     /// Each needs its own delegate pair because the signatures differ.
     /// </summary>
-    public static class StyledLayers
+    public static partial class StyledLayers
     {
         public static event StyledLayers.hook_ctor ctor
         {
@@ -518,18 +442,6 @@ namespace On.Boxophobic.StyledGUI
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StyledLayers.hook_ctor_string>(typeof(global::Boxophobic.StyledGUI.StyledLayers).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Boxophobic.StyledGUI.StyledLayers self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.Boxophobic.StyledGUI.StyledLayers.orig_ctor orig, global::Boxophobic.StyledGUI.StyledLayers self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(global::Boxophobic.StyledGUI.StyledLayers self, string display);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(On.Boxophobic.StyledGUI.StyledLayers.orig_ctor_string orig, global::Boxophobic.StyledGUI.StyledLayers self, string display);
     }
 }
 
@@ -573,7 +485,7 @@ namespace On.Boxophobic.StyledGUI
     /// These have the same parameter shapes as StyledEnum but use separate delegate types. Because
     /// self is typed as StyledMask, a StyledEnum hook cannot be subscribed here.
     /// </summary>
-    public static class StyledMask
+    public static partial class StyledMask
     {
         public static event StyledMask.hook_ctor_string_string_int_int ctor_string_string_int_int
         {
@@ -626,21 +538,5 @@ namespace On.Boxophobic.StyledGUI
 				}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_string_int_int(global::Boxophobic.StyledGUI.StyledMask self, string file, string options, int top, int down);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_string_int_int(On.Boxophobic.StyledGUI.StyledMask.orig_ctor_string_string_int_int orig, global::Boxophobic.StyledGUI.StyledMask self, string file, string options, int top, int down);
-
-        /// <summary>
-        /// The parameter order here must match the five-element Type array used in the lookups
-        /// above.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_string_string_int_int(global::Boxophobic.StyledGUI.StyledMask self, string display, string file, string options, int top, int down);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_string_string_int_int(On.Boxophobic.StyledGUI.StyledMask.orig_ctor_string_string_string_int_int orig, global::Boxophobic.StyledGUI.StyledMask self, string display, string file, string options, int top, int down);
     }
 }

@@ -4,7 +4,7 @@ namespace On.Febucci.UI
 	/// Hooks for <see cref="T:Febucci.UI.TypewriterByCharacter" />.
 	/// Provides access to events that can be used to modify behavior before, instead of, or after original method.
 	/// </summary>
-	public static class TypewriterByCharacter
+	public static partial class TypewriterByCharacter
 	{
 		/// <summary>
 		/// Hidden from editor completion but still public. Hooks receive an instance of this type

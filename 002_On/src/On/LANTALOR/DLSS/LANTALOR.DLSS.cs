@@ -339,7 +339,7 @@ namespace On.LANTALOR.FSR {
     /// FSR3_BASE hooks follow the same pattern as the DLSS ones: each hook gets the original
     /// delegate first, then the instance and any arguments.
     /// </summary>
-    public static class FSR3_BASE {
+    public static partial class FSR3_BASE {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_DisableFSR(global::LANTALOR.FSR.FSR3_BASE self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -514,7 +514,7 @@ namespace On.LANTALOR.FSR {
     /// FSR3_BIRP has its own DisableFSR and InitializeFSR delegates, separate from the FSR3_BASE
     /// ones, because each delegate is tied to the exact method it wraps.
     /// </summary>
-    public static class FSR3_BIRP {
+    public static partial class FSR3_BIRP {
         /// <summary>
         /// The original returns an IEnumerator; a hook must return the enumerator from orig, or one
         /// of its own, so that whoever steps through it still gets a sequence.

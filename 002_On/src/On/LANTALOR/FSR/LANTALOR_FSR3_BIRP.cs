@@ -19,19 +19,8 @@ namespace On.LANTALOR.FSR
     /// because, inside this namespace, LANTALOR.FSR.FSR3_BIRP would resolve to this static class
     /// instead.
     /// </summary>
-    public static class FSR3_BIRP
+    public static partial class FSR3_BIRP
     {
-        // .ctor
-        //-> System.Void LANTALOR.FSR.FSR3_BIRP::.ctor()
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::LANTALOR.FSR.FSR3_BIRP self);
-
-        /// <summary>
-        /// A hook that never calls orig leaves the object without its constructor's work. That
-        /// includes C# field initializers, which run as part of the instance constructor.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::LANTALOR.FSR.FSR3_BIRP self);
 
         /// <summary>
         /// Each += resolves the target by reflection and registers the hook with
@@ -56,19 +45,6 @@ namespace On.LANTALOR.FSR
             }
         }
 
-        // InitializeFSR
-        //-> System.Void LANTALOR.FSR.FSR3_BIRP::InitializeFSR()
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_InitializeFSR(global::LANTALOR.FSR.FSR3_BIRP self);
-
-        /// <summary>
-        /// For parameterless void targets like this one, the hook receives only orig and the
-        /// instance. Calling orig(self) runs the game's method; not calling it skips that method
-        /// entirely for that call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_InitializeFSR(orig_InitializeFSR orig, global::LANTALOR.FSR.FSR3_BIRP self);
-
         public static event hook_InitializeFSR InitializeFSR
         {
             add
@@ -85,14 +61,6 @@ namespace On.LANTALOR.FSR
             }
         }
 
-        // SetupCommandBuffer
-        //-> System.Void LANTALOR.FSR.FSR3_BIRP::SetupCommandBuffer()
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetupCommandBuffer(global::LANTALOR.FSR.FSR3_BIRP self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetupCommandBuffer(orig_SetupCommandBuffer orig, global::LANTALOR.FSR.FSR3_BIRP self);
-
         public static event hook_SetupCommandBuffer SetupCommandBuffer
         {
             add
@@ -104,20 +72,6 @@ namespace On.LANTALOR.FSR
                 HookEndpointManager.Remove<hook_SetupCommandBuffer>(typeof(global::LANTALOR.FSR.FSR3_BIRP).GetMethod("SetupCommandBuffer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        // BuildCommandBuffer
-        //-> System.Collections.IEnumerator LANTALOR.FSR.FSR3_BIRP::BuildCommandBuffer()
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IEnumerator orig_BuildCommandBuffer(global::LANTALOR.FSR.FSR3_BIRP self);
-
-        /// <summary>
-        /// BuildCommandBuffer returns an IEnumerator, so this hook sees only the call that hands
-        /// the enumerator back. Any work done later, as the enumerator is advanced (for example by
-        /// a coroutine), runs after the hook has returned. To act on those steps, a hook has to
-        /// wrap or replace the returned IEnumerator rather than code around orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IEnumerator hook_BuildCommandBuffer(orig_BuildCommandBuffer orig, global::LANTALOR.FSR.FSR3_BIRP self);
 
         /// <summary>
         /// Whatever the hook returns is what the caller gets. Returning null without calling orig
@@ -135,18 +89,6 @@ namespace On.LANTALOR.FSR
             }
         }
 
-        // ClearCommandBufferCoroutine
-        //-> System.Void LANTALOR.FSR.FSR3_BIRP::ClearCommandBufferCoroutine()
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ClearCommandBufferCoroutine(global::LANTALOR.FSR.FSR3_BIRP self);
-
-        /// <summary>
-        /// This target returns void, so unlike BuildCommandBuffer its own body runs entirely within
-        /// the call that the hook wraps.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ClearCommandBufferCoroutine(orig_ClearCommandBufferCoroutine orig, global::LANTALOR.FSR.FSR3_BIRP self);
-
         public static event hook_ClearCommandBufferCoroutine ClearCommandBufferCoroutine
         {
             add
@@ -158,18 +100,6 @@ namespace On.LANTALOR.FSR
                 HookEndpointManager.Remove<hook_ClearCommandBufferCoroutine>(typeof(global::LANTALOR.FSR.FSR3_BIRP).GetMethod("ClearCommandBufferCoroutine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        // OnPreRenderCamera
-        //-> System.Void LANTALOR.FSR.FSR3_BIRP::OnPreRenderCamera(UnityEngine.Camera camera)
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnPreRenderCamera(global::LANTALOR.FSR.FSR3_BIRP self, Camera camera);
-
-        /// <summary>
-        /// The camera the hook receives is passed on only through orig. The hook may pass the same
-        /// camera or a different one, and whatever reaches orig is what the game's method sees.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnPreRenderCamera(orig_OnPreRenderCamera orig, global::LANTALOR.FSR.FSR3_BIRP self, Camera camera);
 
         public static event hook_OnPreRenderCamera OnPreRenderCamera
         {
@@ -186,14 +116,6 @@ namespace On.LANTALOR.FSR
             }
         }
 
-        // OnPostRenderCamera
-        //-> System.Void LANTALOR.FSR.FSR3_BIRP::OnPostRenderCamera(UnityEngine.Camera camera)
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnPostRenderCamera(global::LANTALOR.FSR.FSR3_BIRP self, Camera camera);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnPostRenderCamera(orig_OnPostRenderCamera orig, global::LANTALOR.FSR.FSR3_BIRP self, Camera camera);
-
         public static event hook_OnPostRenderCamera OnPostRenderCamera
         {
             add
@@ -208,14 +130,6 @@ namespace On.LANTALOR.FSR
             }
         }
 
-        // JitterTAA
-        //-> System.Void LANTALOR.FSR.FSR3_BIRP::JitterTAA()
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_JitterTAA(global::LANTALOR.FSR.FSR3_BIRP self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_JitterTAA(orig_JitterTAA orig, global::LANTALOR.FSR.FSR3_BIRP self);
-
         public static event hook_JitterTAA JitterTAA
         {
             add
@@ -227,14 +141,6 @@ namespace On.LANTALOR.FSR
                 HookEndpointManager.Remove<hook_JitterTAA>(typeof(global::LANTALOR.FSR.FSR3_BIRP).GetMethod("JitterTAA", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        // SetupFrameBuffers
-        //-> System.Void LANTALOR.FSR.FSR3_BIRP::SetupFrameBuffers()
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetupFrameBuffers(global::LANTALOR.FSR.FSR3_BIRP self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetupFrameBuffers(orig_SetupFrameBuffers orig, global::LANTALOR.FSR.FSR3_BIRP self);
 
         public static event hook_SetupFrameBuffers SetupFrameBuffers
         {
@@ -248,14 +154,6 @@ namespace On.LANTALOR.FSR
             }
         }
 
-        // SetupResolution
-        //-> System.Void LANTALOR.FSR.FSR3_BIRP::SetupResolution()
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetupResolution(global::LANTALOR.FSR.FSR3_BIRP self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetupResolution(orig_SetupResolution orig, global::LANTALOR.FSR.FSR3_BIRP self);
-
         public static event hook_SetupResolution SetupResolution
         {
             add
@@ -268,14 +166,6 @@ namespace On.LANTALOR.FSR
             }
         }
 
-        // UpdateDispatch
-        //-> System.Void LANTALOR.FSR.FSR3_BIRP::UpdateDispatch()
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateDispatch(global::LANTALOR.FSR.FSR3_BIRP self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateDispatch(orig_UpdateDispatch orig, global::LANTALOR.FSR.FSR3_BIRP self);
-
         public static event hook_UpdateDispatch UpdateDispatch
         {
             add
@@ -287,14 +177,6 @@ namespace On.LANTALOR.FSR
                 HookEndpointManager.Remove<hook_UpdateDispatch>(typeof(global::LANTALOR.FSR.FSR3_BIRP).GetMethod("UpdateDispatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        // DisableFSR
-        //-> System.Void LANTALOR.FSR.FSR3_BIRP::DisableFSR()
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DisableFSR(global::LANTALOR.FSR.FSR3_BIRP self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DisableFSR(orig_DisableFSR orig, global::LANTALOR.FSR.FSR3_BIRP self);
 
         public static event hook_DisableFSR DisableFSR
         {

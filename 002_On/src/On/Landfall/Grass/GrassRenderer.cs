@@ -9,53 +9,8 @@ namespace On.Landfall.Grass;
 /// delegate. The hook receives orig first, then the same arguments. Calling orig continues to the
 /// next hook and finally to the game method.
 /// </summary>
-public static class GrassRenderer
+public static partial class GrassRenderer
 {
-    /// <summary>
-    /// These delegates are hidden from editor completion, but they are still public. Mods reach
-    /// them as the parameter types of the events below.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Setup(global::Landfall.Grass.GrassRenderer self, ComputeShader computeShader, Shader renderShader, WorldDataConfig worldDataConfig, global::Landfall.Grass.GrassType grassType, Texture2D noiseTexture);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Setup(orig_Setup orig, global::Landfall.Grass.GrassRenderer self, ComputeShader computeShader, Shader renderShader, WorldDataConfig worldDataConfig, global::Landfall.Grass.GrassType grassType, Texture2D noiseTexture);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_SetRenderProperties(global::Landfall.Grass.GrassRenderer self, Material material);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_SetRenderProperties(orig_SetRenderProperties orig, global::Landfall.Grass.GrassRenderer self, Material material);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnDisable(global::Landfall.Grass.GrassRenderer self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnDisable(orig_OnDisable orig, global::Landfall.Grass.GrassRenderer self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_SetComputeBuffers(global::Landfall.Grass.GrassRenderer self, WorldGenerator wg);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_SetComputeBuffers(orig_SetComputeBuffers orig, global::Landfall.Grass.GrassRenderer self, WorldGenerator wg);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Render(global::Landfall.Grass.GrassRenderer self, Camera cam, float[] frustrumPlanes, WorldGenerator worldGenerator);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Render(orig_Render orig, global::Landfall.Grass.GrassRenderer self, Camera cam, float[] frustrumPlanes, WorldGenerator worldGenerator);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_cctor();
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_cctor(orig_cctor orig);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Landfall.Grass.GrassRenderer self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Landfall.Grass.GrassRenderer self);
 
     /// <summary>
     /// Adding a handler detours Setup. A handler that never calls orig stops later hooks and the

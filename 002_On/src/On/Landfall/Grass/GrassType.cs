@@ -7,13 +7,8 @@ namespace On.Landfall.Grass;
 /// This is a detour hook for the parameterless GrassType constructor. Before orig is called, the
 /// instance's fields hold default values.
 /// </summary>
-public static class GrassType
+public static partial class GrassType
 {
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::Landfall.Grass.GrassType self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::Landfall.Grass.GrassType self);
 
 	public static event hook_ctor ctor
 	{

@@ -4,17 +4,8 @@ using Unity.Mathematics;
 
 namespace On.Landfall.Grass;
 
-public static class MeshPoint
+public static partial class MeshPoint
 {
-    /// <summary>
-    /// self is passed by ref. Values a hook assigns, after orig or instead of it, land in the
-    /// caller's MeshPoint rather than in a copy.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(ref global::Landfall.Grass.MeshPoint self, float3 position, float3 normal);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, ref global::Landfall.Grass.MeshPoint self, float3 position, float3 normal);
 
     public static event hook_ctor ctor
     {

@@ -3,17 +3,8 @@ using System.ComponentModel;
 
 namespace On.Landfall.Grass;
 
-public static class RandomPointOnMeshJob
+public static partial class RandomPointOnMeshJob
 {
-    /// <summary>
-    /// The job arrives by ref, so field changes a hook makes reach the caller's job value rather
-    /// than a copy. index goes to orig unchanged unless the hook passes another value.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Execute(ref global::Landfall.Grass.RandomPointOnMeshJob self, int index);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Execute(orig_Execute orig, ref global::Landfall.Grass.RandomPointOnMeshJob self, int index);
 
     public static event hook_Execute Execute
     {

@@ -10,7 +10,7 @@ namespace On.Landfall.Grass;
 /// These helpers are looked up with BindingFlags.Static, which is why none of their delegates has a
 /// self parameter.
 /// </summary>
-public static class RandomPointsOnMesh
+public static partial class RandomPointsOnMesh
 {
     /// <summary>
     /// The lookup needs all six parameter types in this order: Mesh, Matrix4x4, float3, int,
@@ -39,24 +39,4 @@ public static class RandomPointsOnMesh
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetTriSizes>(typeof(global::Landfall.Grass.RandomPointsOnMesh).GetMethod("GetTriSizes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] {typeof(int[]), typeof(UnityEngine.Vector3[])}, null), (Delegate)value);
         }
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate NativeArray<global::Landfall.Grass.MeshPoint> orig_GetPointsOnMesh(Mesh mesh, Matrix4x4 localToWorldMatrix, float3 origin, int pointCount, Allocator allocator, uint seed);
-
-    /// <summary>
-    /// Only the NativeArray the hook returns reaches the caller. If a hook calls orig and returns a
-    /// different array, disposing the one from orig is up to the hook.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate NativeArray<global::Landfall.Grass.MeshPoint> hook_GetPointsOnMesh(orig_GetPointsOnMesh orig, Mesh mesh, Matrix4x4 localToWorldMatrix, float3 origin, int pointCount, Allocator allocator, uint seed);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate float[] orig_GetTriSizes(int[] tris, Vector3[] verts);
-
-    /// <summary>
-    /// tris and verts are the caller's arrays, not copies. Edits a hook makes before calling orig
-    /// are seen by orig and by the caller.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate float[] hook_GetTriSizes(orig_GetTriSizes orig, int[] tris, Vector3[] verts);
 }

@@ -11,7 +11,7 @@ namespace On.Landfall.Haste;
 /// original implementation, followed by the same arguments. A handler that never invokes orig skips
 /// the original body entirely.
 /// </summary>
-public static class ForestBossSyncer
+public static partial class ForestBossSyncer
 {
     public static event hook_Awake Awake
     {

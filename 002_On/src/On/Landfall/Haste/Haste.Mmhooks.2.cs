@@ -9,54 +9,13 @@ namespace On.Landfall.Haste {
     /// member's signature with the instance as first parameter, and hook_X takes an orig_X first so
     /// a replacement can call through to the real body or skip it.
     /// </summary>
-    public static class MainMenuSettingsPage {
-        /// <summary>
-        /// Hidden from IntelliSense so these delegate types do not clutter completion lists; they
-        /// stay public and usable.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate GameObject orig_GetFirstSelectedGameObject(global::Landfall.Haste.MainMenuSettingsPage self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate GameObject hook_GetFirstSelectedGameObject(MainMenuSettingsPage.orig_GetFirstSelectedGameObject orig, global::Landfall.Haste.MainMenuSettingsPage self);
-
-        /// <summary>
-        /// The return is a ValueTuple of page and transition, so a hook that changes where Back
-        /// leads must return both parts, not just the page.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ValueTuple<Zorro.UI.UIPage, Zorro.UI.PageTransistion> orig_GetParentPage(global::Landfall.Haste.MainMenuSettingsPage self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ValueTuple<Zorro.UI.UIPage, Zorro.UI.PageTransistion> hook_GetParentPage(MainMenuSettingsPage.orig_GetParentPage orig, global::Landfall.Haste.MainMenuSettingsPage self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnBackButtonClicked(global::Landfall.Haste.MainMenuSettingsPage self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnBackButtonClicked(MainMenuSettingsPage.orig_OnBackButtonClicked orig, global::Landfall.Haste.MainMenuSettingsPage self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Start(global::Landfall.Haste.MainMenuSettingsPage self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Start(MainMenuSettingsPage.orig_Start orig, global::Landfall.Haste.MainMenuSettingsPage self);
-
-        /// <summary>
-        /// The ctor pair wraps the instance constructor; the object already exists when the hook
-        /// runs, and skipping orig leaves its field initialisers unrun.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Haste.MainMenuSettingsPage self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(MainMenuSettingsPage.orig_ctor orig, global::Landfall.Haste.MainMenuSettingsPage self);
+    public static partial class MainMenuSettingsPage {
     }
     /// <summary>
     /// Start here is the Unity lifecycle callback, so a hook on it runs once per enabled instance,
     /// before its first frame update.
     /// </summary>
-    public static class MultiplayerOnlyObject {
+    public static partial class MultiplayerOnlyObject {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Start(global::Landfall.Haste.MultiplayerOnlyObject self);
 
@@ -73,7 +32,7 @@ namespace On.Landfall.Haste {
     /// Hooking this setting changes only what the shown methods report; the value type itself is
     /// the game's nested Setting type.
     /// </summary>
-    public static class MultiplayerSpawnBoostRingsSetting {
+    public static partial class MultiplayerSpawnBoostRingsSetting {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ApplyValue(global::Landfall.Haste.MultiplayerSpawnBoostRingsSetting self);
 

@@ -397,7 +397,7 @@ namespace IL.Landfall.Haste {
     /// <summary>
     /// IL counterpart for BlushTag, editing the same methods that the On events wrap.
     /// </summary>
-    public static class BlushTag {
+    public static partial class BlushTag {
         /// <summary>Allows manipulating the IL code of Execute.</summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Execute {
             add {

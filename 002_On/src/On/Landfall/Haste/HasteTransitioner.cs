@@ -8,7 +8,7 @@ namespace On.Landfall.Haste;
 /// These events detour static methods of the game's HasteTransitioner. Every lookup combines Static
 /// with Public and NonPublic, so private statics are reachable but instance methods never match.
 /// </summary>
-public static class HasteTransitioner
+public static partial class HasteTransitioner
 {
 	/// <summary>
 	/// Each orig_ delegate mirrors one target's signature. A hook runs the original only by

@@ -6,7 +6,7 @@ namespace On.Landfall.Haste
     /// parameters. The orig_ form is that original, so a hook that never calls orig skips the
     /// game's code.
     /// </summary>
-    public static class NotificationHandler
+    public static partial class NotificationHandler
     {
         /// <summary>
         /// Calling orig(self, fragmentModifier) runs the game's method. Code before the call runs
@@ -103,7 +103,7 @@ namespace On.Landfall.Haste
     /// OtherPlayerItemNotificationMessage and OtherPlayerNotificationMessage have their own
     /// OpenNotification pairs further down, so a hook on one does not stand in for the others.
     /// </summary>
-    public static class NotificationMessage
+    public static partial class NotificationMessage
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ClosePopUp(orig_ClosePopUp orig, global::Landfall.Haste.NotificationMessage self);
@@ -139,7 +139,7 @@ namespace On.Landfall.Haste
     /// <summary>
     /// Only SetBodyString and the constructor can be hooked for this message type.
     /// </summary>
-    public static class NotificationMessageGiveLifeGiven
+    public static partial class NotificationMessageGiveLifeGiven
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetBodyString(orig_SetBodyString orig, global::Landfall.Haste.NotificationMessageGiveLifeGiven self);
@@ -154,7 +154,7 @@ namespace On.Landfall.Haste
         public delegate void orig_ctor(global::Landfall.Haste.NotificationMessageGiveLifeGiven self);
     }
 
-    public static class NotificationMessageGiveLifeReceived
+    public static partial class NotificationMessageGiveLifeReceived
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetBodyString(orig_SetBodyString orig, global::Landfall.Haste.NotificationMessageGiveLifeReceived self);
@@ -174,7 +174,7 @@ namespace On.Landfall.Haste
     /// code. A hook on them runs every time the engine calls them, which for the update methods is
     /// once per frame or physics step.
     /// </summary>
-    public static class Nut
+    public static partial class Nut
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Awake(orig_Awake orig, global::Landfall.Haste.Nut self);
@@ -260,7 +260,7 @@ namespace On.Landfall.Haste
     /// <summary>
     /// hook_SetText forwards the giver flag unchanged unless the hook passes another value to orig.
     /// </summary>
-    public static class OtherPlayerItemNotificationMessage
+    public static partial class OtherPlayerItemNotificationMessage
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OpenNotification(orig_OpenNotification orig, global::Landfall.Haste.OtherPlayerItemNotificationMessage self);
@@ -291,7 +291,7 @@ namespace On.Landfall.Haste
         public delegate void orig_ctor(global::Landfall.Haste.OtherPlayerItemNotificationMessage self);
     }
 
-    public static class OtherPlayerNotificationMessage
+    public static partial class OtherPlayerNotificationMessage
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OpenNotification(orig_OpenNotification orig, global::Landfall.Haste.OtherPlayerNotificationMessage self);
@@ -310,7 +310,7 @@ namespace On.Landfall.Haste
     /// All three rumble methods take only self, so a hook can only let the rumble play or suppress
     /// it by not calling orig.
     /// </summary>
-    public static class PlayerAnimRumbleHelper
+    public static partial class PlayerAnimRumbleHelper
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_PlayBadRumble(orig_PlayBadRumble orig, global::Landfall.Haste.PlayerAnimRumbleHelper self);
@@ -342,7 +342,7 @@ namespace On.Landfall.Haste
     /// hook for it gets only the rect and the point. Adding a self parameter would stop the
     /// signature matching the target method.
     /// </summary>
-    public static class RemotePlayerHudMarkerManager
+    public static partial class RemotePlayerHudMarkerManager
     {
         /// <summary>
         /// Whatever Vector2 this hook returns replaces the game's result. Return orig(rect, value)
@@ -381,7 +381,7 @@ namespace On.Landfall.Haste
     /// Spawning and cleanup each have their own hook pair here. Skipping orig in
     /// DestroyAllSpawnedObjects or OnDestroy means the original cleanup never runs.
     /// </summary>
-    public static class RemotePlayerObjectSpawner
+    public static partial class RemotePlayerObjectSpawner
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Activate(orig_Activate orig, global::Landfall.Haste.RemotePlayerObjectSpawner self);
@@ -446,7 +446,7 @@ namespace On.Landfall.Haste
     /// BeginRescue, FinishRescue and Drop are separate methods. Hooking one does not intercept the
     /// others.
     /// </summary>
-    public static class Rescuable
+    public static partial class Rescuable
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Awake(orig_Awake orig, global::Landfall.Haste.Rescuable self);

@@ -13,7 +13,7 @@ namespace On.Landfall.Haste
 	/// delegate takes the matching orig_X as its first argument. The rest of its parameters match
 	/// orig_X, in the same order. A hook that never invokes orig skips the wrapped method entirely.
 	/// </summary>
-	public static class SkinSelectionUI
+	public static partial class SkinSelectionUI
 	{
 		/// <summary>
 		/// The hook here returns the enumerator that the caller receives. To wrap each step rather
@@ -181,7 +181,7 @@ namespace On.Landfall.Haste
 	/// This holder and the ones below it take self as the concrete Landfall.Haste type, so hooks
 	/// can use that type's members without a cast.
 	/// </summary>
-	public static class SkinUnlockedNotification
+	public static partial class SkinUnlockedNotification
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_OpenNotification(SkinUnlockedNotification.orig_OpenNotification orig, global::Landfall.Haste.SkinUnlockedNotification self);
@@ -195,7 +195,7 @@ namespace On.Landfall.Haste
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Landfall.Haste.SkinUnlockedNotification self);
 	}
-	public static class SliderGamepadSelectable
+	public static partial class SliderGamepadSelectable
 	{
 		/// <summary>
 		/// Whatever the hook returns replaces the result that orig would have given the caller.
@@ -238,7 +238,7 @@ namespace On.Landfall.Haste
 	/// The hooks here all return void with no arguments beyond self. To suppress an effect, a hook
 	/// must leave orig uncalled.
 	/// </summary>
-	public static class SlomoArms
+	public static partial class SlomoArms
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_HideArms(SlomoArms.orig_HideArms orig, global::Landfall.Haste.SlomoArms self);
@@ -268,7 +268,7 @@ namespace On.Landfall.Haste
 	/// This class's hooks wrap a networked type, so a hook's effect reaches only the instance on
 	/// the peer where that hook is installed.
 	/// </summary>
-	public static class SnakeBossSyncer
+	public static partial class SnakeBossSyncer
 	{
 		/// <summary>
 		/// previousValue and newValue arrive as a pair. A hook that swaps them, or passes them on

@@ -5,33 +5,8 @@ namespace On.Landfall.Haste
     /// affects every instance of it, not a single object. Each event looks its target up by name
     /// and exact parameter list on every add and remove.
     /// </summary>
-    public static class RemotePlayerHudMarkerManager
+    public static partial class RemotePlayerHudMarkerManager
     {
-        /// <summary>
-        /// Hook delegates take the original as their first argument. Calling orig runs the original
-        /// method; a handler that never calls it replaces the method outright.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 hook_Clamp(orig_Clamp orig, UnityEngine.Rect rect, UnityEngine.Vector2 value);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetPosition(orig_SetPosition orig, global::Landfall.Haste.RemotePlayerHudMarkerManager self, global::RemotePlayerHudMarker p, string username, global::Landfall.Haste.SkinManager.Skin headSkin, UnityEngine.Vector3 placement);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::Landfall.Haste.RemotePlayerHudMarkerManager self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.RemotePlayerHudMarkerManager self);
-        /// <summary>
-        /// The orig delegates mirror the target's own signature, with the instance moved to the
-        /// first argument for instance methods. They are hidden from the editor but stay public,
-        /// because hook handlers must name them.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 orig_Clamp(UnityEngine.Rect rect, UnityEngine.Vector2 value);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetPosition(global::Landfall.Haste.RemotePlayerHudMarkerManager self, global::RemotePlayerHudMarker p, string username, global::Landfall.Haste.SkinManager.Skin headSkin, UnityEngine.Vector3 placement);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::Landfall.Haste.RemotePlayerHudMarkerManager self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Haste.RemotePlayerHudMarkerManager self);
         /// <summary>
         /// Update is looked up with no parameters, so only the parameterless overload is hooked.
         /// </summary>
@@ -191,32 +166,8 @@ namespace On.Landfall.Haste
     /// Same pattern as above for the boss syncer. Every event resolves its target by name string
     /// and parameter list at the moment of subscribing.
     /// </summary>
-    public static class SnakeBossSyncer
+    public static partial class SnakeBossSyncer
     {
-        /// <summary>
-        /// Awake and the other handlers receive the instance as self. Because the event is static,
-        /// this is the only way to tell instances apart inside a handler.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::Landfall.Haste.SnakeBossSyncer self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DoApply(orig_DoApply orig, global::Landfall.Haste.SnakeBossSyncer self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnNetworkSpawn(orig_OnNetworkSpawn orig, global::Landfall.Haste.SnakeBossSyncer self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::Landfall.Haste.SnakeBossSyncer self);
-        /// <summary>
-        /// This hook must return a string. Returning without calling orig replaces the original's
-        /// result for every caller.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook___getTypeName(orig___getTypeName orig, global::Landfall.Haste.SnakeBossSyncer self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___initializeRpcs(orig___initializeRpcs orig, global::Landfall.Haste.SnakeBossSyncer self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___initializeVariables(orig___initializeVariables orig, global::Landfall.Haste.SnakeBossSyncer self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.SnakeBossSyncer self);
         /// <summary>
         /// The four OnNetworkSpawn_Lambda hooks take a previousValue and newValue pair. The types
         /// are int, Vector3, Vector3 and float, in the order of their numeric suffix.
@@ -245,22 +196,6 @@ namespace On.Landfall.Haste
         public delegate void orig_OnNetworkSpawn_Lambda2(global::Landfall.Haste.SnakeBossSyncer self, UnityEngine.Vector3 previousValue, UnityEngine.Vector3 newValue);
         [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnNetworkSpawn_Lambda3(global::Landfall.Haste.SnakeBossSyncer self, float previousValue, float newValue);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::Landfall.Haste.SnakeBossSyncer self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DoApply(global::Landfall.Haste.SnakeBossSyncer self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnNetworkSpawn(global::Landfall.Haste.SnakeBossSyncer self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::Landfall.Haste.SnakeBossSyncer self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig___getTypeName(global::Landfall.Haste.SnakeBossSyncer self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig___initializeRpcs(global::Landfall.Haste.SnakeBossSyncer self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig___initializeVariables(global::Landfall.Haste.SnakeBossSyncer self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Haste.SnakeBossSyncer self);
         /// <summary>
         /// Hooks the parameterless Awake only, looked up with instance flags.
         /// </summary>

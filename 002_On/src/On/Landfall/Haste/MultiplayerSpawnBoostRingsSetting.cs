@@ -10,7 +10,7 @@ namespace On.Landfall.Haste {
     /// raise the events. Subscribing installs a hook through HookEndpointManager, and unsubscribing
     /// removes it.
     /// </summary>
-    public static class MultiplayerSpawnBoostRingsSetting {
+    public static partial class MultiplayerSpawnBoostRingsSetting {
         public static event hook_ApplyValue ApplyValue {
             add {
                 // The lookup matches only an instance method with exactly this name and no
@@ -88,101 +88,5 @@ namespace On.Landfall.Haste {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Landfall.Haste.MultiplayerSpawnBoostRingsSetting).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
-
-        /// <summary>
-        /// The orig_ delegates have the signature of the hooked method with the instance passed
-        /// explicitly as self. EditorBrowsable Never only hides these types from editor completion.
-        /// They stay public, and handler signatures must match them.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ApplyValue(global::Landfall.Haste.MultiplayerSpawnBoostRingsSetting self);
-        /// <summary>
-        /// Delegate type for the <see cref="ApplyValue"/> hook.
-        /// </summary>
-        /// <param name="orig">The original method that can be called.</param>
-        /// <param name="self">The current object instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ApplyValue(orig_ApplyValue orig, global::Landfall.Haste.MultiplayerSpawnBoostRingsSetting self);
-
-        /// <summary>
-        /// A GetDefaultValue handler can return orig(self), changed or not, or return its own
-        /// Setting without calling orig. In the second case the original method body does not run.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Landfall.Haste.MultiplayerSpawnBoostRingsSetting.Setting orig_GetDefaultValue(global::Landfall.Haste.MultiplayerSpawnBoostRingsSetting self);
-
-        /// <summary>
-        /// Delegate type for the <see cref="GetDefaultValue"/> hook.
-        /// </summary>
-        /// <param name="orig">The original method that can be called.</param>
-        /// <param name="self">The current object instance.</param>
-        /// <returns>The return value of the method.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Landfall.Haste.MultiplayerSpawnBoostRingsSetting.Setting hook_GetDefaultValue(orig_GetDefaultValue orig, global::Landfall.Haste.MultiplayerSpawnBoostRingsSetting self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::Landfall.Haste.MultiplayerSpawnBoostRingsSetting self);
-
-        /// <summary>
-        /// Delegate type for the <see cref="GetDisplayName"/> hook.
-        /// </summary>
-        /// <param name="orig">The original method that can be called.</param>
-        /// <param name="self">The current object instance.</param>
-        /// <returns>The return value of the method.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.LocalizedString hook_GetDisplayName(orig_GetDisplayName orig, global::Landfall.Haste.MultiplayerSpawnBoostRingsSetting self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetCategory(global::Landfall.Haste.MultiplayerSpawnBoostRingsSetting self);
-
-        /// <summary>
-        /// Delegate type for the <see cref="GetCategory"/> hook.
-        /// </summary>
-        /// <param name="orig">The original method that can be called.</param>
-        /// <param name="self">The current object instance.</param>
-        /// <returns>The return value of the method.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetCategory(orig_GetCategory orig, global::Landfall.Haste.MultiplayerSpawnBoostRingsSetting self);
-
-        /// <summary>
-        /// Returning without calling orig replaces the original visibility decision outright.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CanShow(global::Landfall.Haste.MultiplayerSpawnBoostRingsSetting self);
-
-        /// <summary>
-        /// Delegate type for the <see cref="CanShow"/> hook.
-        /// </summary>
-        /// <param name="orig">The original method that can be called.</param>
-        /// <param name="self">The current object instance.</param>
-        /// <returns>The return value of the method.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanShow(orig_CanShow orig, global::Landfall.Haste.MultiplayerSpawnBoostRingsSetting self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::System.Collections.Generic.List<global::UnityEngine.Localization.LocalizedString> orig_GetLocalizedChoices(global::Landfall.Haste.MultiplayerSpawnBoostRingsSetting self);
-
-        /// <summary>
-        /// Delegate type for the <see cref="GetLocalizedChoices"/> hook.
-        /// </summary>
-        /// <param name="orig">The original method that can be called.</param>
-        /// <param name="self">The current object instance.</param>
-        /// <returns>The return value of the method.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::System.Collections.Generic.List<global::UnityEngine.Localization.LocalizedString> hook_GetLocalizedChoices(orig_GetLocalizedChoices orig, global::Landfall.Haste.MultiplayerSpawnBoostRingsSetting self);
-
-        /// <summary>
-        /// In a constructor hook, never calling orig means the constructor body does not run for
-        /// that instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Haste.MultiplayerSpawnBoostRingsSetting self);
-        /// <summary>
-        /// Delegate type for the <see cref="ctor"/> hook.
-        /// </summary>
-        /// <param name="orig">The original method that can be called.</param>
-        /// <param name="self">The current object instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.MultiplayerSpawnBoostRingsSetting self);
     }
 }

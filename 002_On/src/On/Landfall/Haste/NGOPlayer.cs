@@ -5,14 +5,14 @@ namespace On.Landfall.Haste{
     /// by reflection when it is subscribed or unsubscribed, and passes that member plus the handler
     /// to HookEndpointManager. Nothing is resolved when the class loads.
     /// </summary>
-    public static class NGOPlayer{
+    public static partial class NGOPlayer{
         /// <summary>
         /// These hooks target members of the nested delegate type
         /// Landfall.Haste.NGOPlayer.ModEchoAction, not NGOPlayer itself. The Invoke, BeginInvoke,
         /// EndInvoke and (object, nint) constructor shapes are those of a delegate type. Each event
         /// affects every ModEchoAction instance in the process.
         /// </summary>
-        public static class ModEchoAction{
+        public static partial class ModEchoAction{
             /// <summary>
             /// EditorBrowsableState.Advanced only hides the member from completion lists in editors
             /// that honour the attribute. It has no effect at run time, and the delegates must stay

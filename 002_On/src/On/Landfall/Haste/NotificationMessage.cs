@@ -13,7 +13,7 @@ namespace On.Landfall.Haste
     /// type, so every reference to the game class uses global:: to keep from binding back to this
     /// class.
     /// </summary>
-    public static class NotificationMessage
+    public static partial class NotificationMessage
     {
         /// <summary>
         /// Includes non-public members so private game methods can be hooked; static methods are
@@ -56,40 +56,6 @@ namespace On.Landfall.Haste
             add => HookEndpointManager.Add<hook_ctor>(Constructor(), value);
             remove => HookEndpointManager.Remove<hook_ctor>(Constructor(), value);
         }
-
-        /// <summary>
-        /// Hidden from editor completion lists but kept public so hooks can name the signature.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ClosePopUp(orig_ClosePopUp orig, global::Landfall.Haste.NotificationMessage self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OpenNotification(orig_OpenNotification orig, global::Landfall.Haste.NotificationMessage self);
-
-        /// <summary>
-        /// The hook returns the enumerator the caller receives, so it can wrap or replace the one
-        /// orig produces.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IEnumerator hook_WaitAndClose(orig_WaitAndClose orig, global::Landfall.Haste.NotificationMessage self, float duration);
-
-        /// <summary>
-        /// A hook that never calls orig stops the game's constructor body from running.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.NotificationMessage self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ClosePopUp(global::Landfall.Haste.NotificationMessage self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OpenNotification(global::Landfall.Haste.NotificationMessage self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IEnumerator orig_WaitAndClose(global::Landfall.Haste.NotificationMessage self, float duration);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Haste.NotificationMessage self);
     }
 }
 

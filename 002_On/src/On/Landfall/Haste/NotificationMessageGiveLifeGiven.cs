@@ -11,7 +11,7 @@ namespace On.Landfall.Haste
     /// Hook points for the game's NotificationMessageGiveLifeGiven. The global:: prefix keeps
     /// references on the game type rather than on this class of the same name.
     /// </summary>
-    public static class NotificationMessageGiveLifeGiven
+    public static partial class NotificationMessageGiveLifeGiven
     {
         private const BindingFlags AnyInstance = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
@@ -35,22 +35,6 @@ namespace On.Landfall.Haste
             add => HookEndpointManager.Add<hook_ctor>(Constructor(), value);
             remove => HookEndpointManager.Remove<hook_ctor>(Constructor(), value);
         }
-
-        /// <summary>
-        /// Calling orig runs the game's text building. A hook can act before or after it, or skip
-        /// it entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetBodyString(orig_SetBodyString orig, global::Landfall.Haste.NotificationMessageGiveLifeGiven self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.NotificationMessageGiveLifeGiven self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetBodyString(global::Landfall.Haste.NotificationMessageGiveLifeGiven self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Haste.NotificationMessageGiveLifeGiven self);
     }
 }
 

@@ -11,7 +11,7 @@ namespace On.Landfall.Haste
     /// Same layout as the life-given hooks, but for the received message. global:: keeps references
     /// off this class, which has the same name.
     /// </summary>
-    public static class NotificationMessageGiveLifeReceived
+    public static partial class NotificationMessageGiveLifeReceived
     {
         private const BindingFlags AnyInstance = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
@@ -36,22 +36,6 @@ namespace On.Landfall.Haste
             add => HookEndpointManager.Add<hook_ctor>(Constructor(), value);
             remove => HookEndpointManager.Remove<hook_ctor>(Constructor(), value);
         }
-
-        /// <summary>
-        /// orig runs the game's SetBodyString. A hook that never calls it takes over producing the
-        /// body text.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetBodyString(orig_SetBodyString orig, global::Landfall.Haste.NotificationMessageGiveLifeReceived self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.NotificationMessageGiveLifeReceived self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetBodyString(global::Landfall.Haste.NotificationMessageGiveLifeReceived self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Haste.NotificationMessageGiveLifeReceived self);
     }
 }
 

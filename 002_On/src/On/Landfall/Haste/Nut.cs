@@ -13,23 +13,12 @@ namespace On.Landfall.Haste {
   /// <summary>
   /// Contains On hooks.
   /// </summary>
-  public static class Nut {
+  public static partial class Nut {
     /// <summary>
     /// Resolved once per class. The global:: prefix is needed because inside namespace
     /// On.Landfall.Haste the name Landfall would resolve to On.Landfall.
     /// </summary>
     private static readonly System.Type t_This = typeof(global::Landfall.Haste.Nut);
-
-    /// <summary>
-    /// The orig delegate type for <see cref="Awake"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Awake(global::Landfall.Haste.Nut self);
-    /// <summary>
-    /// The hook delegate type for <see cref="Awake"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Awake(orig_Awake orig, global::Landfall.Haste.Nut self);
     /// <summary>
     /// On hook for Awake.
     /// </summary>
@@ -43,17 +32,6 @@ namespace On.Landfall.Haste {
       // instance that was added.
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>(t_This.GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
-
-    /// <summary>
-    /// The orig delegate type for <see cref="Start"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Start(global::Landfall.Haste.Nut self);
-    /// <summary>
-    /// The hook delegate type for <see cref="Start"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Start(orig_Start orig, global::Landfall.Haste.Nut self);
     /// <summary>
     /// On hook for Start.
     /// </summary>
@@ -61,17 +39,6 @@ namespace On.Landfall.Haste {
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start>(t_This.GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>(t_This.GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
-
-    /// <summary>
-    /// The orig delegate type for <see cref="FixedUpdate"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_FixedUpdate(global::Landfall.Haste.Nut self);
-    /// <summary>
-    /// The hook delegate type for <see cref="FixedUpdate"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::Landfall.Haste.Nut self);
     /// <summary>
     /// On hook for FixedUpdate.
     /// </summary>
@@ -81,17 +48,6 @@ namespace On.Landfall.Haste {
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FixedUpdate>(t_This.GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FixedUpdate>(t_This.GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
-
-    /// <summary>
-    /// The orig delegate type for <see cref="Update"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Update(global::Landfall.Haste.Nut self);
-    /// <summary>
-    /// The hook delegate type for <see cref="Update"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Update(orig_Update orig, global::Landfall.Haste.Nut self);
     /// <summary>
     /// On hook for Update.
     /// </summary>
@@ -99,17 +55,6 @@ namespace On.Landfall.Haste {
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(t_This.GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(t_This.GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
-
-    /// <summary>
-    /// The orig delegate type for <see cref="DelayDetectNutType"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate System.Collections.IEnumerator orig_DelayDetectNutType(global::Landfall.Haste.Nut self);
-    /// <summary>
-    /// The hook delegate type for <see cref="DelayDetectNutType"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate System.Collections.IEnumerator hook_DelayDetectNutType(orig_DelayDetectNutType orig, global::Landfall.Haste.Nut self);
     /// <summary>
     /// On hook for DelayDetectNutType.
     /// </summary>
@@ -121,17 +66,6 @@ namespace On.Landfall.Haste {
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DelayDetectNutType>(t_This.GetMethod("DelayDetectNutType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DelayDetectNutType>(t_This.GetMethod("DelayDetectNutType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
-
-    /// <summary>
-    /// The orig delegate type for <see cref="DetectNutTypeFromName"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_DetectNutTypeFromName(global::Landfall.Haste.Nut self);
-    /// <summary>
-    /// The hook delegate type for <see cref="DetectNutTypeFromName"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_DetectNutTypeFromName(orig_DetectNutTypeFromName orig, global::Landfall.Haste.Nut self);
     /// <summary>
     /// On hook for DetectNutTypeFromName.
     /// </summary>
@@ -139,17 +73,6 @@ namespace On.Landfall.Haste {
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DetectNutTypeFromName>(t_This.GetMethod("DetectNutTypeFromName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DetectNutTypeFromName>(t_This.GetMethod("DetectNutTypeFromName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
-
-    /// <summary>
-    /// The orig delegate type for <see cref="GetNutType"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate NutType orig_GetNutType(global::Landfall.Haste.Nut self);
-    /// <summary>
-    /// The hook delegate type for <see cref="GetNutType"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate NutType hook_GetNutType(orig_GetNutType orig, global::Landfall.Haste.Nut self);
     /// <summary>
     /// On hook for GetNutType.
     /// </summary>
@@ -159,17 +82,6 @@ namespace On.Landfall.Haste {
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetNutType>(t_This.GetMethod("GetNutType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetNutType>(t_This.GetMethod("GetNutType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
-
-    /// <summary>
-    /// The orig delegate type for <see cref="SetNutType"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_SetNutType(global::Landfall.Haste.Nut self, NutType newType);
-    /// <summary>
-    /// The hook delegate type for <see cref="SetNutType"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_SetNutType(orig_SetNutType orig, global::Landfall.Haste.Nut self, NutType newType);
     /// <summary>
     /// On hook for SetNutType.
     /// </summary>
@@ -179,17 +91,6 @@ namespace On.Landfall.Haste {
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetNutType>(t_This.GetMethod("SetNutType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NutType) }, null), value);
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetNutType>(t_This.GetMethod("SetNutType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NutType) }, null), value);
     }
-
-    /// <summary>
-    /// The orig delegate type for <see cref="OnCollisionEnter"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnCollisionEnter(global::Landfall.Haste.Nut self, UnityEngine.Collision collision);
-    /// <summary>
-    /// The hook delegate type for <see cref="OnCollisionEnter"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnCollisionEnter(orig_OnCollisionEnter orig, global::Landfall.Haste.Nut self, UnityEngine.Collision collision);
     /// <summary>
     /// On hook for OnCollisionEnter.
     /// </summary>
@@ -199,17 +100,6 @@ namespace On.Landfall.Haste {
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnCollisionEnter>(t_This.GetMethod("OnCollisionEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Collision) }, null), value);
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnCollisionEnter>(t_This.GetMethod("OnCollisionEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Collision) }, null), value);
     }
-
-    /// <summary>
-    /// The orig delegate type for <see cref="EatNut"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_EatNut(global::Landfall.Haste.Nut self, global::Landfall.Haste.WeeboBehaviour weeboh);
-    /// <summary>
-    /// The hook delegate type for <see cref="EatNut"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_EatNut(orig_EatNut orig, global::Landfall.Haste.Nut self, global::Landfall.Haste.WeeboBehaviour weeboh);
     /// <summary>
     /// On hook for EatNut.
     /// </summary>
@@ -218,17 +108,6 @@ namespace On.Landfall.Haste {
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EatNut>(t_This.GetMethod("EatNut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Landfall.Haste.WeeboBehaviour) }, null), value);
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EatNut>(t_This.GetMethod("EatNut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Landfall.Haste.WeeboBehaviour) }, null), value);
     }
-
-    /// <summary>
-    /// The orig delegate type for <see cref="ctor"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Landfall.Haste.Nut self);
-    /// <summary>
-    /// The hook delegate type for <see cref="ctor"/>.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.Nut self);
     /// <summary>
     /// On hook for ctor.
     /// </summary>

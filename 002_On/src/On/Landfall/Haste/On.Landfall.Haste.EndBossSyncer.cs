@@ -4,7 +4,7 @@ namespace On.Landfall.Haste {
     /// <summary>
     /// Detour hooks for Landfall.Haste.EndBossSyncer.
     /// </summary>
-    public static class EndBossSyncer {
+    public static partial class EndBossSyncer {
         /// <summary>
         /// Adds or removes a detour hook on the Landfall.Haste.EndBossSyncer.Awake method.
         /// </summary>
@@ -242,84 +242,10 @@ namespace On.Landfall.Haste {
         public delegate void ie(ic orig, global::Landfall.Haste.EndBossSyncer self, global::Unity.Netcode.NetworkListEvent<bool> p2);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool ib(ia orig, global::Landfall.Haste.EndBossSyncer self);
-        /// <summary>
-        /// Every hook delegate takes the matching orig delegate first, then the instance, then the
-        /// target's own parameters in the same order. The hook replaces the method: the original
-        /// body runs only if the hook calls orig, and runs again each time orig is called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::Landfall.Haste.EndBossSyncer self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DoApply(orig_DoApply orig, global::Landfall.Haste.EndBossSyncer self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnNetworkSpawn(orig_OnNetworkSpawn orig, global::Landfall.Haste.EndBossSyncer self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-
-        public delegate void hook_PerformHitRpc(orig_PerformHitRpc orig, global::Landfall.Haste.EndBossSyncer self, int index);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PerformHitToOthers(orig_PerformHitToOthers orig, global::Landfall.Haste.EndBossSyncer self, global::EndBossObjective endBossObjective);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::Landfall.Haste.EndBossSyncer self);
-        /// <summary>
-        /// The string this hook returns is what callers of __getTypeName receive, whether or not
-        /// orig was called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook___getTypeName(orig___getTypeName orig, global::Landfall.Haste.EndBossSyncer self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___initializeRpcs(orig___initializeRpcs orig, global::Landfall.Haste.EndBossSyncer self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___initializeVariables(orig___initializeVariables orig, global::Landfall.Haste.EndBossSyncer self);
-        /// <summary>
-        /// The handler is static, so this hook gets no self. The instance arrives as the target
-        /// parameter, typed only as NetworkBehaviour. Calling orig with the same target, reader and
-        /// rpcParams runs the handler as if no hook were present.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___rpc_handler_440745683(orig___rpc_handler_440745683 orig, global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.EndBossSyncer self);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void ic(global::Landfall.Haste.EndBossSyncer self, global::Unity.Netcode.NetworkListEvent<bool> p1);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool ia(global::Landfall.Haste.EndBossSyncer self);
-        /// <summary>
-        /// Each orig delegate has the hook's signature without the leading orig parameter. It must
-        /// keep matching the target method exactly, since it is how the original body is invoked
-        /// from inside a hook.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::Landfall.Haste.EndBossSyncer self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DoApply(global::Landfall.Haste.EndBossSyncer self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnNetworkSpawn(global::Landfall.Haste.EndBossSyncer self);
-        /// <summary>
-        /// A hook may pass orig an index different from the one it received; the original body then
-        /// uses the value passed to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PerformHitRpc(global::Landfall.Haste.EndBossSyncer self, int index);
-        /// <summary>
-        /// A hook may pass orig a different EndBossObjective than the one it received; the original
-        /// body then sees only the value passed to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PerformHitToOthers(global::Landfall.Haste.EndBossSyncer self, global::EndBossObjective endBossObjective);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::Landfall.Haste.EndBossSyncer self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig___getTypeName(global::Landfall.Haste.EndBossSyncer self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig___initializeRpcs(global::Landfall.Haste.EndBossSyncer self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig___initializeVariables(global::Landfall.Haste.EndBossSyncer self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig___rpc_handler_440745683(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams rpcParams);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Haste.EndBossSyncer self);
     }
 }

@@ -10,18 +10,9 @@ namespace On.Landfall.Haste {
     /// constructor. Subscribing a hook_ handler wraps the game method, and the handler decides
     /// whether and when to call orig.
     /// </summary>
-    public static class OtherPlayerNotificationMessage {
+    public static partial class OtherPlayerNotificationMessage {
+
         #region Hook delegate types
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OpenNotification(global::Landfall.Haste.OtherPlayerNotificationMessage self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OpenNotification(orig_OpenNotification orig, global::Landfall.Haste.OtherPlayerNotificationMessage self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Haste.OtherPlayerNotificationMessage self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.OtherPlayerNotificationMessage self);
 
         #endregion
 

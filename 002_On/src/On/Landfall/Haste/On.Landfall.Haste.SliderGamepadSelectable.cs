@@ -10,47 +10,8 @@ namespace On.Landfall.Haste;
 /// delegate receives the matching orig_ delegate and the instance. The original body runs only if
 /// the handler invokes orig.
 /// </summary>
-public static class SliderGamepadSelectable
+public static partial class SliderGamepadSelectable
 {
-	/// <summary>
-	/// Hidden from editor completion. These delegate types exist to give handlers their exact
-	/// signatures.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_Start(global::Landfall.Haste.SliderGamepadSelectable self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_Start(orig_Start orig, global::Landfall.Haste.SliderGamepadSelectable self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_IsInteractable(global::Landfall.Haste.SliderGamepadSelectable self);
-
-	/// <summary>
-	/// Whatever the handler returns becomes the result, so it may differ from what orig returned.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_IsInteractable(orig_IsInteractable orig, global::Landfall.Haste.SliderGamepadSelectable self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_OnMove(global::Landfall.Haste.SliderGamepadSelectable self, AxisEventData eventData);
-
-	/// <summary>
-	/// The handler can pass eventData to orig unchanged, modified or replaced.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_OnMove(orig_OnMove orig, global::Landfall.Haste.SliderGamepadSelectable self, AxisEventData eventData);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_Update(global::Landfall.Haste.SliderGamepadSelectable self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_Update(orig_Update orig, global::Landfall.Haste.SliderGamepadSelectable self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::Landfall.Haste.SliderGamepadSelectable self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.SliderGamepadSelectable self);
 
 	/// <summary>
 	/// Handlers added here wrap the method rather than rewrite its IL, unlike the events in the IL

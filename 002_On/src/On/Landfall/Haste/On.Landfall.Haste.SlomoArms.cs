@@ -11,18 +11,8 @@ namespace On.Landfall.Haste
     /// <summary>
     /// Patch class for <see cref="global::Landfall.Haste.SlomoArms"/>.
     /// </summary>
-    public static class SlomoArms
+    public static partial class SlomoArms
     {
-        /// <summary>
-        /// Add to or modify <see cref="global::Landfall.Haste.SlomoArms.ShowArms()"/>.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ShowArms(global::Landfall.Haste.SlomoArms self);
-        /// <summary>
-        /// Add to or modify <see cref="global::Landfall.Haste.SlomoArms.ShowArms()"/>.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ShowArms(orig_ShowArms orig, global::Landfall.Haste.SlomoArms self);
         /// <summary>
         /// Add to or modify <see cref="global::Landfall.Haste.SlomoArms.ShowArms()"/>.
         /// </summary>
@@ -40,17 +30,6 @@ namespace On.Landfall.Haste
                 HookEndpointManager.Remove(typeof(global::Landfall.Haste.SlomoArms).GetMethod("ShowArms", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        /// <summary>
-        /// Add to or modify <see cref="global::Landfall.Haste.SlomoArms.RunArms()"/>.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RunArms(global::Landfall.Haste.SlomoArms self);
-        /// <summary>
-        /// Add to or modify <see cref="global::Landfall.Haste.SlomoArms.RunArms()"/>.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RunArms(orig_RunArms orig, global::Landfall.Haste.SlomoArms self);
         /// <summary>
         /// Add to or modify <see cref="global::Landfall.Haste.SlomoArms.RunArms()"/>.
         /// </summary>
@@ -64,17 +43,6 @@ namespace On.Landfall.Haste
                 HookEndpointManager.Remove(typeof(global::Landfall.Haste.SlomoArms).GetMethod("RunArms", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        /// <summary>
-        /// Add to or modify <see cref="global::Landfall.Haste.SlomoArms.HideArms()"/>.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_HideArms(global::Landfall.Haste.SlomoArms self);
-        /// <summary>
-        /// Add to or modify <see cref="global::Landfall.Haste.SlomoArms.HideArms()"/>.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_HideArms(orig_HideArms orig, global::Landfall.Haste.SlomoArms self);
         /// <summary>
         /// Add to or modify <see cref="global::Landfall.Haste.SlomoArms.HideArms()"/>.
         /// </summary>
@@ -88,17 +56,6 @@ namespace On.Landfall.Haste
                 HookEndpointManager.Remove(typeof(global::Landfall.Haste.SlomoArms).GetMethod("HideArms", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        /// <summary>
-        /// Add to or modify <see cref="global::Landfall.Haste.SlomoArms.ctor()"/>.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Haste.SlomoArms self);
-        /// <summary>
-        /// Add to or modify <see cref="global::Landfall.Haste.SlomoArms.ctor()"/>.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.SlomoArms self);
         /// <summary>
         /// Add to or modify <see cref="global::Landfall.Haste.SlomoArms.ctor()"/>.
         /// </summary>

@@ -8,7 +8,7 @@ namespace On.Landfall.Haste
     /// <summary>
     /// Hook points for OtherPlayerItemNotificationMessage: opening, icon, text and construction.
     /// </summary>
-    public static class OtherPlayerItemNotificationMessage
+    public static partial class OtherPlayerItemNotificationMessage
     {
         private const BindingFlags AnyInstance = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
@@ -47,40 +47,5 @@ namespace On.Landfall.Haste
             add => HookEndpointManager.Add<hook_ctor>(Constructor(), value);
             remove => HookEndpointManager.Remove<hook_ctor>(Constructor(), value);
         }
-
-        /// <summary>
-        /// EditorBrowsable Never hides these delegate types from completion lists, though they stay
-        /// public for hook signatures.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OpenNotification(orig_OpenNotification orig, global::Landfall.Haste.OtherPlayerItemNotificationMessage self);
-
-        /// <summary>
-        /// A hook that does not call orig keeps the game's icon code from running.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetIcon(orig_SetIcon orig, global::Landfall.Haste.OtherPlayerItemNotificationMessage self);
-
-        /// <summary>
-        /// giver is passed through to orig. A hook can forward it unchanged or substitute another
-        /// value.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetText(orig_SetText orig, global::Landfall.Haste.OtherPlayerItemNotificationMessage self, bool giver);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.OtherPlayerItemNotificationMessage self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OpenNotification(global::Landfall.Haste.OtherPlayerItemNotificationMessage self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetIcon(global::Landfall.Haste.OtherPlayerItemNotificationMessage self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetText(global::Landfall.Haste.OtherPlayerItemNotificationMessage self, bool giver);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Haste.OtherPlayerItemNotificationMessage self);
     }
 }

@@ -14,7 +14,7 @@ namespace On.Landfall.Haste
     /// and for its constructor. The lookup runs on every add and remove and matches the name,
     /// instance binding and an empty parameter list.
     /// </summary>
-    public static class PlayerAnimRumbleHelper
+    public static partial class PlayerAnimRumbleHelper
     {
         public static event hook_PlayBadRumble PlayBadRumble
         {
@@ -74,36 +74,6 @@ namespace On.Landfall.Haste
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// These methods take no parameters and return void, so orig takes only self and the hook
-        /// adds orig in front.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PlayBadRumble(global::Landfall.Haste.PlayerAnimRumbleHelper self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PlayBadRumble(orig_PlayBadRumble orig, global::Landfall.Haste.PlayerAnimRumbleHelper self);
-
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PlayNormalRumble(global::Landfall.Haste.PlayerAnimRumbleHelper self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PlayNormalRumble(orig_PlayNormalRumble orig, global::Landfall.Haste.PlayerAnimRumbleHelper self);
-
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PlayGoodRumble(global::Landfall.Haste.PlayerAnimRumbleHelper self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PlayGoodRumble(orig_PlayGoodRumble orig, global::Landfall.Haste.PlayerAnimRumbleHelper self);
-
-        
-        /// <summary>
-        /// If a ctor hook skips orig, the constructor body never runs for that instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Haste.PlayerAnimRumbleHelper self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.PlayerAnimRumbleHelper self);
 
     }
 }

@@ -5,22 +5,8 @@ namespace On.Landfall.Haste
     /// that method, and unsubscribing removes it. The hook receives orig and decides whether the
     /// real method runs, and when.
     /// </summary>
-    public static class Rescuable
+    public static partial class Rescuable
     {
-        /// <summary>
-        /// State 1 is EditorBrowsableState.Never. It keeps the orig_ and hook_ delegate types out
-        /// of editor completion while they stay public for subscribers to use.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ctor(global::Landfall.Haste.Rescuable self);
-
-        /// <summary>
-        /// The hook receives orig first, then the same arguments as the target. Calling orig(self)
-        /// runs the constructor and any hooks added before this one. Leaving the call out skips
-        /// them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Haste.Rescuable self);
 
         public static event hook_ctor @ctor
         {
@@ -38,12 +24,6 @@ namespace On.Landfall.Haste
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.Rescuable).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), (global::System.Delegate)value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_Awake(global::Landfall.Haste.Rescuable self);
-
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_Awake(orig_Awake orig, global::Landfall.Haste.Rescuable self);
 
         /// <summary>
         /// Unity calls Awake by name, and the detour patches the method itself. The hook therefore
@@ -63,12 +43,6 @@ namespace On.Landfall.Haste
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_Start(global::Landfall.Haste.Rescuable self);
-
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_Start(orig_Start orig, global::Landfall.Haste.Rescuable self);
-
         /// <summary>
         /// Start follows the same rules as Awake. The name string and the empty parameter list must
         /// both still match the game's method.
@@ -84,12 +58,6 @@ namespace On.Landfall.Haste
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.Rescuable).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), (global::System.Delegate)value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_OnTriggerStay(global::Landfall.Haste.Rescuable self, global::UnityEngine.Collider other);
-
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_OnTriggerStay(orig_OnTriggerStay orig, global::Landfall.Haste.Rescuable self, global::UnityEngine.Collider other);
 
         /// <summary>
         /// Unity calls OnTriggerStay once per physics step for each collider that is still
@@ -109,12 +77,6 @@ namespace On.Landfall.Haste
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_FinishRescue(global::Landfall.Haste.Rescuable self);
-
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_FinishRescue(orig_FinishRescue orig, global::Landfall.Haste.Rescuable self);
-
         public static event hook_FinishRescue FinishRescue
         {
             add
@@ -126,12 +88,6 @@ namespace On.Landfall.Haste
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FinishRescue>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.Rescuable).GetMethod("FinishRescue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), (global::System.Delegate)value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_FixedUpdate(global::Landfall.Haste.Rescuable self);
-
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::Landfall.Haste.Rescuable self);
 
         /// <summary>
         /// FixedUpdate runs on every physics step for every active instance, so any cost added here
@@ -149,16 +105,6 @@ namespace On.Landfall.Haste
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_BeginRescue(global::Landfall.Haste.Rescuable self, global::PlayerCharacter player);
-
-        /// <summary>
-        /// The hook receives the PlayerCharacter that the original would get. It may pass a
-        /// different one to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_BeginRescue(orig_BeginRescue orig, global::Landfall.Haste.Rescuable self, global::PlayerCharacter player);
-
         public static event hook_BeginRescue BeginRescue
         {
             add
@@ -172,12 +118,6 @@ namespace On.Landfall.Haste
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginRescue>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.Rescuable).GetMethod("BeginRescue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::PlayerCharacter) }, null), (global::System.Delegate)value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_Drop(global::Landfall.Haste.Rescuable self);
-
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_Drop(orig_Drop orig, global::Landfall.Haste.Rescuable self);
 
         /// <summary>
         /// Not calling orig inside the hook skips the game's own Drop body and any hooks added

@@ -12,7 +12,7 @@ namespace On.Landfall.Haste {
     /// Hook points for ScreenShakeTag. There are no IL manipulator events here, so this tag can
     /// only be detoured, not edited in its intermediate code.
     /// </summary>
-    public static class ScreenShakeTag {
+    public static partial class ScreenShakeTag {
 
         private const BindingFlags AnyInstance = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
@@ -56,33 +56,5 @@ namespace On.Landfall.Haste {
             add { HookEndpointManager.Add<hook_ctor>(CtorMethod, value); }
             remove { HookEndpointManager.Remove<hook_ctor>(CtorMethod, value); }
         }
-
-        /// <summary>
-        /// The line passed here is the same one the tag works on. Skipping orig stops the tag's own
-        /// end-of-text change to it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EndModifyText(orig_EndModifyText orig, Target self, PrintableLine line);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Execute(orig_Execute orig, Target self, InteractionPlayer interaction, InteractionCharacter character);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_StartModifyText(orig_StartModifyText orig, Target self, PrintableLine line);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, Target self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EndModifyText(Target self, PrintableLine line);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Execute(Target self, InteractionPlayer interaction, InteractionCharacter character);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_StartModifyText(Target self, PrintableLine line);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(Target self);
     }
 }

@@ -12,7 +12,7 @@ namespace On.Landfall.Haste {
 	/// name, so inside this namespace "Landfall" would resolve to On.Landfall. That is why every
 	/// reference to the game's types starts with global::.
 	/// </summary>
-	public static class UITimeTrialView {
+	public static partial class UITimeTrialView {
 		/// <summary>
 		/// Each add and remove looks up the target method again by reflection instead of caching
 		/// it. The empty Type[] selects the parameterless overload only. If the game type no longer

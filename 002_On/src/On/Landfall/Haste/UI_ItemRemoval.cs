@@ -12,7 +12,7 @@ namespace On.Landfall.Haste {
     /// receives orig plus that method's arguments. Calling orig runs the original step or the next
     /// handler in the chain, and not calling it replaces the step entirely.
     /// </summary>
-    public static class UI_ItemRemoval {
+    public static partial class UI_ItemRemoval {
         /// <summary>
         /// These delegate types are hidden from editor completion only. Handlers still need
         /// orig_Awake to call through to the original.

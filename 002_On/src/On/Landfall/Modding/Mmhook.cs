@@ -8,7 +8,7 @@ namespace On.Landfall.Modding
     /// hook around that method and unsubscribing removes it. The hook receives the original as a
     /// delegate and decides whether and when to call it.
     /// </summary>
-    public static class ModManager
+    public static partial class ModManager
     {
         /// <summary>
         /// The type array must list the target's exact parameter types in order, including the
@@ -373,7 +373,7 @@ namespace On.Landfall.Modding
     /// These events hook ModlistItem: its constructor, Highlight, and the click and pointer enter
     /// and leave handlers.
     /// </summary>
-    public static class ModlistItem
+    public static partial class ModlistItem
     {
         /// <summary>
         /// This binds to the constructor taking a ModlistPanel and a UgcItem, in that order. The

@@ -8,15 +8,8 @@ namespace On.Landfall.Modding
     /// For the constructor hook, the panel and item arguments are the ones orig receives. A hook
     /// can pass different ones through to orig.
     /// </summary>
-    public static class ModlistItem
+    public static partial class ModlistItem
     {
-        /// <summary>
-        /// isHover is the only state passed in, so a hook sees just this flag and the item itself.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Highlight(global::Landfall.Modding.ModlistItem self, bool isHover);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Highlight(orig_Highlight orig, global::Landfall.Modding.ModlistItem self, bool isHover);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::Landfall.Modding.ModlistItem self, global::Landfall.Modding.ModlistPanel panel, global::Landfall.Modding.UgcItem item);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Landfall.Modding.ModlistItem self, global::Landfall.Modding.ModlistPanel panel, global::Landfall.Modding.UgcItem item);
         /// <summary>
         /// The Unity UI Toolkit event objects are passed to orig unchanged. A hook that skips orig
         /// also skips whatever the game's handler does with the event.

@@ -9,31 +9,8 @@ namespace On.Landfall.Modding
     /// The cctor pair covers the type's static initialiser, which takes no arguments. The ctor pair
     /// covers each new panel.
     /// </summary>
-    public static class ModlistPanel
+    public static partial class ModlistPanel
     {
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_cctor();
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_cctor(orig_cctor orig);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::Landfall.Modding.ModlistPanel self);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Landfall.Modding.ModlistPanel self);
-        /// <summary>
-        /// DoRefresh returns nothing, while Refresh returns an Awaitable that a hook has to hand
-        /// back to its caller.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_DoRefresh(global::Landfall.Modding.ModlistPanel self);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_DoRefresh(orig_DoRefresh orig, global::Landfall.Modding.ModlistPanel self);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_LoadPassComplete(global::Landfall.Modding.ModlistPanel self);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_LoadPassComplete(orig_LoadPassComplete orig, global::Landfall.Modding.ModlistPanel self);
-        /// <summary>
-        /// A hook that returns before orig's Awaitable completes changes when the caller resumes.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate Awaitable orig_Refresh(global::Landfall.Modding.ModlistPanel self);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate Awaitable hook_Refresh(orig_Refresh orig, global::Landfall.Modding.ModlistPanel self);
-        /// <summary>
-        /// pointerIsHovering travels along with the selected item, so a hook can tell a
-        /// hover-driven selection from any other.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Select(global::Landfall.Modding.ModlistPanel self, global::Landfall.Modding.ModlistItem selected, bool pointerIsHovering);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Select(orig_Select orig, global::Landfall.Modding.ModlistPanel self, global::Landfall.Modding.ModlistItem selected, bool pointerIsHovering);
         /// <summary>
         /// The attach and detach hooks take the Unity UI Toolkit panel events.
         /// </summary>

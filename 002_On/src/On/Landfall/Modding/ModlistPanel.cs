@@ -14,7 +14,7 @@ namespace On.Landfall.Modding;
 /// hook receives the original as its first argument. If the hook doesn't call it, the original body
 /// is skipped, and any argument the hook passes on replaces the caller's value.
 /// </summary>
-public static class ModlistPanel
+public static partial class ModlistPanel
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_cctor();

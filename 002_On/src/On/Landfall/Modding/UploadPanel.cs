@@ -16,7 +16,7 @@ namespace On.Landfall.Modding {
     ///     public UploadPanel();
     /// }
     /// </code>
-    public static class UploadPanel {
+    public static partial class UploadPanel {
         /// <summary>
         /// Targets the parameterless instance constructor, public or not. The Instance flag with an
         /// empty Type array leaves out the static constructor. The hook gets self already

@@ -12,7 +12,7 @@ namespace On.Newtonsoft.Json
     /// members. The matching hook_ delegate takes that orig as its first argument, and the original
     /// body runs only if the hook invokes it.
     /// </summary>
-    public static class JsonConverter
+    public static partial class JsonConverter
     {
         /// <summary>
         /// EditorBrowsable Never keeps these types out of IntelliSense lists. They can still be
@@ -28,7 +28,7 @@ namespace On.Newtonsoft.Json
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.JsonConverter self);
     }
-    public static class JsonConverterAttribute
+    public static partial class JsonConverterAttribute
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor_Type(global::Newtonsoft.Json.JsonConverterAttribute self, global::System.Type converterType);
@@ -45,7 +45,7 @@ namespace On.Newtonsoft.Json
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor_Type_ObjectArray(orig_ctor_Type_ObjectArray orig, global::Newtonsoft.Json.JsonConverterAttribute self, global::System.Type converterType, object[] converterParameters);
     }
-    public static class JsonConverterCollection
+    public static partial class JsonConverterCollection
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Newtonsoft.Json.JsonConverterCollection self);
@@ -53,7 +53,7 @@ namespace On.Newtonsoft.Json
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.JsonConverterCollection self);
     }
-    public static class JsonDictionaryAttribute
+    public static partial class JsonDictionaryAttribute
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor_string(global::Newtonsoft.Json.JsonDictionaryAttribute self, string id);
@@ -66,7 +66,7 @@ namespace On.Newtonsoft.Json
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.JsonDictionaryAttribute self);
     }
-    public static class JsonException
+    public static partial class JsonException
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Newtonsoft.Json.JsonException self);
@@ -102,7 +102,7 @@ namespace On.Newtonsoft.Json
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Newtonsoft.Json.JsonException hook_Create(orig_Create orig, global::Newtonsoft.Json.IJsonLineInfo lineInfo, string path, string message);
     }
-    public static class JsonExtensionDataAttribute
+    public static partial class JsonExtensionDataAttribute
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Newtonsoft.Json.JsonExtensionDataAttribute self);
@@ -110,7 +110,7 @@ namespace On.Newtonsoft.Json
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.JsonExtensionDataAttribute self);
     }
-    public static class JsonIgnoreAttribute
+    public static partial class JsonIgnoreAttribute
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Newtonsoft.Json.JsonIgnoreAttribute self);
@@ -118,7 +118,7 @@ namespace On.Newtonsoft.Json
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.JsonIgnoreAttribute self);
     }
-    public static class JsonNameTable
+    public static partial class JsonNameTable
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Newtonsoft.Json.JsonNameTable self);
@@ -126,7 +126,7 @@ namespace On.Newtonsoft.Json
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.JsonNameTable self);
     }
-    public static class JsonObjectAttribute
+    public static partial class JsonObjectAttribute
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Newtonsoft.Json.JsonObjectAttribute self);
@@ -144,7 +144,7 @@ namespace On.Newtonsoft.Json
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor_string(orig_ctor_string orig, global::Newtonsoft.Json.JsonObjectAttribute self, string id);
     }
-    public static class JsonPosition
+    public static partial class JsonPosition
     {
         /// <summary>
         /// This is the static constructor, so there is no self. It runs once for the type, and a
@@ -214,7 +214,7 @@ namespace On.Newtonsoft.Json
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, ref global::System.ValueType self, int type);
     }
-    public static class JsonPropertyAttribute
+    public static partial class JsonPropertyAttribute
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Newtonsoft.Json.JsonPropertyAttribute self);

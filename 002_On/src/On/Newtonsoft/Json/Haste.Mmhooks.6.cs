@@ -16,7 +16,7 @@ namespace On.Newtonsoft.Json {
     /// reference to the real writer and reader keeps the global:: prefix. Dropping it makes the
     /// parameters refer to a static class, which C# rejects as a parameter type.
     /// </summary>
-    public static class JsonWriter {
+    public static partial class JsonWriter {
         /// <summary>
         /// Every hook_X has the same parameters as its orig_X, with one extra orig_X in front.
         /// Every orig_X takes the hooked method's arguments in declaration order, and instance

@@ -6,7 +6,7 @@ namespace On.Newtonsoft.Json
     /// must stay parameter-for-parameter identical after the orig argument, or the hook cannot
     /// forward its arguments.
     /// </summary>
-    public static class JsonWriterException
+    public static partial class JsonWriterException
     {
         /// <summary>
         /// The return value of this hook is the exception the library gets back. If a replacement
@@ -79,7 +79,7 @@ namespace On.Newtonsoft.Json.Bson
 }
 namespace On.Newtonsoft.Json.Bson
 {
-    public static class BsonBinary
+    public static partial class BsonBinary
     {
         /// <summary>
         /// The value and binaryType arguments are passed on to orig as they are. A hook that alters
@@ -91,7 +91,7 @@ namespace On.Newtonsoft.Json.Bson
 }
 namespace On.Newtonsoft.Json.Bson
 {
-    public static class BsonBinaryWriter
+    public static partial class BsonBinaryWriter
     {
         /// <summary>
         /// The returned int is used as a size. A replacement that disagrees with the bytes the
@@ -193,7 +193,7 @@ namespace On.Newtonsoft.Json.Bson
 }
 namespace On.Newtonsoft.Json.Bson
 {
-    public static class BsonObjectId
+    public static partial class BsonObjectId
     {
         /// <summary>
         /// Unlike most types in this namespace, self is typed as the library's own BsonObjectId, so
@@ -205,7 +205,7 @@ namespace On.Newtonsoft.Json.Bson
 }
 namespace On.Newtonsoft.Json.Bson
 {
-    public static class BsonProperty
+    public static partial class BsonProperty
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(BsonProperty.orig_ctor orig, object self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(object self);
@@ -213,13 +213,13 @@ namespace On.Newtonsoft.Json.Bson
 }
 namespace On.Newtonsoft.Json.Bson
 {
-    public static class BsonReader
+    public static partial class BsonReader
     {
         /// <summary>
         /// Nested context types get their own nested class of delegates, mirroring where the type
         /// sits inside BsonReader.
         /// </summary>
-        public static class ContainerContext
+        public static partial class ContainerContext
         {
             /// <summary>
             /// type is a signed byte. Values passed on must fit the sbyte range.
@@ -337,7 +337,7 @@ namespace On.Newtonsoft.Json.Bson
 }
 namespace On.Newtonsoft.Json.Bson
 {
-    public static class BsonRegex
+    public static partial class BsonRegex
     {
         /// <summary>
         /// pattern and options are separate strings and are forwarded to orig unchanged unless the
@@ -349,7 +349,7 @@ namespace On.Newtonsoft.Json.Bson
 }
 namespace On.Newtonsoft.Json.Bson
 {
-    public static class BsonString
+    public static partial class BsonString
     {
         /// <summary>
         /// value is typed as object, and includeLength is forwarded to orig as the hook receives

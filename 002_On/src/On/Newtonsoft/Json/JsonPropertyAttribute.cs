@@ -8,21 +8,8 @@ namespace On.Newtonsoft.Json
     /// <summary>
     /// Provides access to the class's constructors.
     /// </summary>
-    public static class JsonPropertyAttribute
+    public static partial class JsonPropertyAttribute
     {
-        /// <summary>
-        /// Represents a hook used with <see cref="ctor"/>.
-        /// </summary>
-        /// <param name="self">The instance being constructed.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.JsonPropertyAttribute self);
-        /// <summary>
-        /// Represents a hook used with <see cref="ctor"/>.
-        /// </summary>
-        /// <param name="orig">A delegate which points to the original constructor.</param>
-        /// <param name="self">The instance being constructed.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.JsonPropertyAttribute self);
 
         /// <summary>
         /// Allows you to add or remove hooks to modify or extend <see cref="global::Newtonsoft.Json.JsonPropertyAttribute.global::Newtonsoft.Json.JsonPropertyAttribute()"/>.
@@ -37,21 +24,6 @@ namespace On.Newtonsoft.Json
             // instance that was added.
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Newtonsoft.Json.JsonPropertyAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        /// <summary>
-        /// Represents a hook used with <see cref="ctor_string"/>.
-        /// </summary>
-        /// <param name="self">The instance being constructed.</param>
-        /// <param name="propertyName">The name of the property.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(global::Newtonsoft.Json.JsonPropertyAttribute self, string propertyName);
-        /// <summary>
-        /// Represents a hook used with <see cref="ctor_string"/>.
-        /// </summary>
-        /// <param name="orig">A delegate which points to the original constructor.</param>
-        /// <param name="self">The instance being constructed.</param>
-        /// <param name="propertyName">The name of the property.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(orig_ctor_string orig, global::Newtonsoft.Json.JsonPropertyAttribute self, string propertyName);
 
         /// <summary>
         /// Allows you to add or remove hooks to modify or extend <see cref="global::Newtonsoft.Json.JsonPropertyAttribute.global::Newtonsoft.Json.JsonPropertyAttribute(string)"/>.

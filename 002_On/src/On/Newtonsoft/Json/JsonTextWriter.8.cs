@@ -14,7 +14,7 @@ namespace On.Newtonsoft.Json {
     /// hook/orig pair for any one method must keep identical trailing parameters and return type,
     /// so edit both together.
     /// </summary>
-    public static class JsonTextWriter {
+    public static partial class JsonTextWriter {
         /// <summary>
         /// Every delegate carries EditorBrowsable(Never), which keeps these types out of IDE
         /// completion lists. They remain public and fully usable from code.

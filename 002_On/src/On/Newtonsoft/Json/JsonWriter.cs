@@ -4,12 +4,6 @@ public static partial class JsonWriter
 
 {
     /// <summary>
-    /// Every type in this file is written with global:: because it sits in namespace
-    /// On.Newtonsoft.Json. There, a bare Newtonsoft would resolve to On.Newtonsoft, and JsonWriter
-    /// to this static class rather than the library's writer.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_AutoCompleteAsync_JsonToken_CancellationToken(global::Newtonsoft.Json.JsonWriter self, global::Newtonsoft.Json.JsonToken tokenBeingWritten, global::System.Threading.CancellationToken cancellationToken);
-    /// <summary>
     /// The event is static and the hook is placed on the library method itself. A subscription
     /// therefore applies to every JsonWriter instance, and handlers tell instances apart only
     /// through the self argument.
@@ -34,12 +28,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AutoCompleteAsync_JsonToken_CancellationToken>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("AutoCompleteAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Newtonsoft.Json.JsonToken), typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    /// <summary>
-    /// Same method name as the JsonToken overload above. The _CancellationToken suffix on the
-    /// delegate and event names exists so both overloads can be exposed side by side under distinct
-    /// names.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_AutoCompleteAsync_CancellationToken(global::Newtonsoft.Json.JsonWriter self, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_AutoCompleteAsync_CancellationToken AutoCompleteAsync_CancellationToken {
         add {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AutoCompleteAsync_CancellationToken>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("AutoCompleteAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
@@ -48,12 +36,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AutoCompleteAsync_CancellationToken>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("AutoCompleteAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    /// <summary>
-    /// CloseAsync, FlushAsync and most of the Write*Async events below share the one-argument
-    /// (self, CancellationToken) shape. For these, the method name string is the only thing that
-    /// decides which method is bound.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_CloseAsync(global::Newtonsoft.Json.JsonWriter self, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_CloseAsync CloseAsync {
         add {
             // The single-entry array still matters: it picks the CancellationToken overload and
@@ -64,11 +46,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CloseAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("CloseAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    /// <summary>
-    /// The handler receives the caller's cancellation token unchanged. Whether it is observed is up
-    /// to the handler.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_FlushAsync(global::Newtonsoft.Json.JsonWriter self, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_FlushAsync FlushAsync {
         add {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FlushAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("FlushAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
@@ -77,12 +54,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FlushAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("FlushAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    /// <summary>
-    /// WriteEndAsync also has two overloads here. This one takes the JsonToken to close, and
-    /// WriteEndAsync_CancellationToken further down takes only the token. Keep the suffixes and the
-    /// type arrays paired.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_WriteEndAsync_JsonToken_CancellationToken(global::Newtonsoft.Json.JsonWriter self, global::Newtonsoft.Json.JsonToken token, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_WriteEndAsync_JsonToken_CancellationToken WriteEndAsync_JsonToken_CancellationToken {
         add {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteEndAsync_JsonToken_CancellationToken>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteEndAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Newtonsoft.Json.JsonToken), typeof(global::System.Threading.CancellationToken)}, null), value);
@@ -91,11 +62,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteEndAsync_JsonToken_CancellationToken>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteEndAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Newtonsoft.Json.JsonToken), typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    /// <summary>
-    /// WriteIndentAsync and WriteIndentSpaceAsync have the same shape, so only the name string
-    /// separates them.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_WriteIndentAsync(global::Newtonsoft.Json.JsonWriter self, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_WriteIndentAsync WriteIndentAsync {
         add {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteIndentAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteIndentAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
@@ -104,11 +70,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteIndentAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteIndentAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    /// <summary>
-    /// WriteValueDelimiterAsync has the same one-argument shape as the events around it. Its name
-    /// string is the only distinguishing part of the lookup.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_WriteValueDelimiterAsync(global::Newtonsoft.Json.JsonWriter self, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_WriteValueDelimiterAsync WriteValueDelimiterAsync {
         add {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteValueDelimiterAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteValueDelimiterAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
@@ -117,7 +78,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValueDelimiterAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteValueDelimiterAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    public delegate System.Threading.Tasks.Task hook_WriteIndentSpaceAsync(global::Newtonsoft.Json.JsonWriter self, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_WriteIndentSpaceAsync WriteIndentSpaceAsync {
         add {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteIndentSpaceAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteIndentSpaceAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
@@ -126,11 +86,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteIndentSpaceAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteIndentSpaceAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    /// <summary>
-    /// WriteRawAsync and WriteRawValueAsync take the same (string json, CancellationToken)
-    /// parameters. Only the name string passed to GetMethod separates their hooks.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_WriteRawAsync(global::Newtonsoft.Json.JsonWriter self, string json, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_WriteRawAsync WriteRawAsync {
         add {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteRawAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteRawAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(global::System.Threading.CancellationToken)}, null), value);
@@ -139,7 +94,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteRawAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteRawAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    public delegate System.Threading.Tasks.Task hook_WriteEndAsync_CancellationToken(global::Newtonsoft.Json.JsonWriter self, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_WriteEndAsync_CancellationToken WriteEndAsync_CancellationToken {
         add {
             // Only the single-entry array distinguishes this from the JsonToken overload of
@@ -150,13 +104,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteEndAsync_CancellationToken>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteEndAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    /// <summary>
-    /// WriteEndInternalAsync and InternalWriteEndAsync differ only in word order and bind to two
-    /// different methods. This one takes only a CancellationToken, while InternalWriteEndAsync also
-    /// takes a JsonContainerType. Copying an accessor between them without changing both the name
-    /// and the array breaks the lookup.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_WriteEndInternalAsync(global::Newtonsoft.Json.JsonWriter self, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_WriteEndInternalAsync WriteEndInternalAsync {
         add {
             // The name string here must be WriteEndInternalAsync exactly. The other spelling with
@@ -168,11 +115,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteEndInternalAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteEndInternalAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    /// <summary>
-    /// The JsonContainerType sits between self and the token, matching the target's parameter
-    /// order. The delegate and the type array must agree on this order.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_InternalWriteEndAsync(global::Newtonsoft.Json.JsonWriter self, global::Newtonsoft.Json.JsonContainerType type, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_InternalWriteEndAsync InternalWriteEndAsync {
         add {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InternalWriteEndAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("InternalWriteEndAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Newtonsoft.Json.JsonContainerType), typeof(global::System.Threading.CancellationToken)}, null), value);
@@ -181,11 +123,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InternalWriteEndAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("InternalWriteEndAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Newtonsoft.Json.JsonContainerType), typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    /// <summary>
-    /// WriteEndArrayAsync, WriteEndConstructorAsync and WriteEndObjectAsync share the (self,
-    /// CancellationToken) shape and are distinguished only by name.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_WriteEndArrayAsync(global::Newtonsoft.Json.JsonWriter self, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_WriteEndArrayAsync WriteEndArrayAsync {
         add {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteEndArrayAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteEndArrayAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
@@ -194,7 +131,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteEndArrayAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteEndArrayAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    public delegate System.Threading.Tasks.Task hook_WriteEndConstructorAsync(global::Newtonsoft.Json.JsonWriter self, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_WriteEndConstructorAsync WriteEndConstructorAsync {
         add {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteEndConstructorAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteEndConstructorAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
@@ -203,7 +139,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteEndConstructorAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteEndConstructorAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    public delegate System.Threading.Tasks.Task hook_WriteEndObjectAsync(global::Newtonsoft.Json.JsonWriter self, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_WriteEndObjectAsync WriteEndObjectAsync {
         add {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteEndObjectAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteEndObjectAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
@@ -212,11 +147,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteEndObjectAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteEndObjectAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    /// <summary>
-    /// WriteNullAsync takes no value argument beyond the cancellation token, so its array has one
-    /// entry.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_WriteNullAsync(global::Newtonsoft.Json.JsonWriter self, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_WriteNullAsync WriteNullAsync {
         add {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteNullAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteNullAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
@@ -225,12 +155,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteNullAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteNullAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    /// <summary>
-    /// WritePropertyNameAsync has two overloads exposed here. This one is (string,
-    /// CancellationToken), and the next event adds a bool escape between them. The suffix spells
-    /// out the parameter list so the two events do not collide.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_WritePropertyNameAsync_string_CancellationToken(global::Newtonsoft.Json.JsonWriter self, string name, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_WritePropertyNameAsync_string_CancellationToken WritePropertyNameAsync_string_CancellationToken {
         add {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WritePropertyNameAsync_string_CancellationToken>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WritePropertyNameAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(global::System.Threading.CancellationToken)}, null), value);
@@ -239,7 +163,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WritePropertyNameAsync_string_CancellationToken>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WritePropertyNameAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    public delegate System.Threading.Tasks.Task hook_WritePropertyNameAsync_string_bool_CancellationToken(global::Newtonsoft.Json.JsonWriter self, string name, bool escape, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_WritePropertyNameAsync_string_bool_CancellationToken WritePropertyNameAsync_string_bool_CancellationToken {
         add {
             // The bool must stay in the middle of the array, matching the target's (name, escape,
@@ -250,11 +173,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WritePropertyNameAsync_string_bool_CancellationToken>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WritePropertyNameAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(bool), typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    /// <summary>
-    /// This has the same parameter shape as WritePropertyNameAsync_string_CancellationToken, so
-    /// only the method name string tells the two lookups apart.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_InternalWritePropertyNameAsync(global::Newtonsoft.Json.JsonWriter self, string name, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_InternalWritePropertyNameAsync InternalWritePropertyNameAsync {
         add {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InternalWritePropertyNameAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("InternalWritePropertyNameAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(global::System.Threading.CancellationToken)}, null), value);
@@ -263,11 +181,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InternalWritePropertyNameAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("InternalWritePropertyNameAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    /// <summary>
-    /// WriteStartArrayAsync and WriteStartObjectAsync take only the cancellation token.
-    /// WriteStartConstructorAsync, between them in this file, also takes a name.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_WriteStartArrayAsync(global::Newtonsoft.Json.JsonWriter self, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_WriteStartArrayAsync WriteStartArrayAsync {
         add {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteStartArrayAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteStartArrayAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
@@ -276,11 +189,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteStartArrayAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteStartArrayAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    /// <summary>
-    /// Three target parameters follow self: token, then container, then cancellation token. The
-    /// type array below lists the same three in the same order.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_InternalWriteStartAsync(global::Newtonsoft.Json.JsonWriter self, global::Newtonsoft.Json.JsonToken token, global::Newtonsoft.Json.JsonContainerType container, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_InternalWriteStartAsync InternalWriteStartAsync {
         add {
             // Swapping JsonToken and JsonContainerType in this array would describe a different
@@ -291,11 +199,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InternalWriteStartAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("InternalWriteStartAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Newtonsoft.Json.JsonToken), typeof(global::Newtonsoft.Json.JsonContainerType), typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    /// <summary>
-    /// WriteCommentAsync takes the comment text, while InternalWriteCommentAsync below takes only a
-    /// CancellationToken. Their type arrays are not interchangeable.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_WriteCommentAsync(global::Newtonsoft.Json.JsonWriter self, string text, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_WriteCommentAsync WriteCommentAsync {
         add {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteCommentAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteCommentAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(global::System.Threading.CancellationToken)}, null), value);
@@ -304,11 +207,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteCommentAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteCommentAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    /// <summary>
-    /// This one has no string parameter, unlike the public WriteCommentAsync above. Its array has a
-    /// single entry.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_InternalWriteCommentAsync(global::Newtonsoft.Json.JsonWriter self, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_InternalWriteCommentAsync InternalWriteCommentAsync {
         add {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InternalWriteCommentAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("InternalWriteCommentAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
@@ -317,11 +215,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InternalWriteCommentAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("InternalWriteCommentAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    /// <summary>
-    /// Same shape as WriteRawAsync. Check the name string, not the type array, when telling these
-    /// two apart.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_WriteRawValueAsync(global::Newtonsoft.Json.JsonWriter self, string json, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_WriteRawValueAsync WriteRawValueAsync {
         add {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteRawValueAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteRawValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(global::System.Threading.CancellationToken)}, null), value);
@@ -330,11 +223,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteRawValueAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteRawValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    /// <summary>
-    /// WriteStartConstructorAsync carries the constructor name as a string, whereas
-    /// WriteEndConstructorAsync takes only the cancellation token. The two arrays differ in length.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_WriteStartConstructorAsync(global::Newtonsoft.Json.JsonWriter self, string name, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_WriteStartConstructorAsync WriteStartConstructorAsync {
         add {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteStartConstructorAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteStartConstructorAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(global::System.Threading.CancellationToken)}, null), value);
@@ -343,11 +231,6 @@ public static partial class JsonWriter
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteStartConstructorAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteStartConstructorAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(global::System.Threading.CancellationToken)}, null), value);
         }
     }
-    /// <summary>
-    /// Same shape as WriteStartArrayAsync. Keep the name string in step across the add and remove
-    /// accessors.
-    /// </summary>
-    public delegate System.Threading.Tasks.Task hook_WriteStartObjectAsync(global::Newtonsoft.Json.JsonWriter self, global::System.Threading.CancellationToken cancellationToken);
     public static event hook_WriteStartObjectAsync WriteStartObjectAsync {
         add {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteStartObjectAsync>(typeof(global::Newtonsoft.Json.JsonWriter).GetMethod("WriteStartObjectAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Threading.CancellationToken)}, null), value);

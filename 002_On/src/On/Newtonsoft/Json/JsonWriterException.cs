@@ -20,20 +20,7 @@ namespace On.Newtonsoft.Json {
     /// JsonWriterException resolves to this class, so every reference to the library type is
     /// spelled with global:: to keep it from binding to the hook class itself.
     /// </summary>
-    public static class JsonWriterException {
-
-        /// <summary>
-        /// Shape of the original constructor as a detour sees it: the instance being built comes
-        /// first as self, then the constructor's own parameters, none here. The hook delegate below
-        /// must stay in step, taking orig first and then the same list.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::Newtonsoft.Json.JsonWriterException self);
-        /// <summary>
-        /// A handler receives orig and decides whether and when the original body runs; one that
-        /// returns without invoking orig leaves the library's own constructor logic unrun for that
-        /// instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.JsonWriterException self);
+    public static partial class JsonWriterException {
         /// <summary>
         /// Initializes a new instance of the <see cref="JsonWriterException" /> class.
         /// </summary>
@@ -50,12 +37,6 @@ namespace On.Newtonsoft.Json {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Newtonsoft.Json.JsonWriterException).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        /// <summary>
-        /// Same self-first layout as the parameterless pair, with message appended after self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor_string(global::Newtonsoft.Json.JsonWriterException self, string message);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor_string(orig_ctor_string orig, global::Newtonsoft.Json.JsonWriterException self, string message);
         /// <summary>
         /// Initializes a new instance of the <see cref="JsonWriterException" /> class
         /// with a specified error message.
@@ -71,13 +52,6 @@ namespace On.Newtonsoft.Json {
                 HookEndpointManager.Remove<hook_ctor_string>(typeof(global::Newtonsoft.Json.JsonWriterException).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
         }
-
-        /// <summary>
-        /// Parameters follow the constructor's declared order, message then innerException, and the
-        /// type array below must list them in that same order.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor_string_Exception(global::Newtonsoft.Json.JsonWriterException self, string message, global::System.Exception innerException);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor_string_Exception(orig_ctor_string_Exception orig, global::Newtonsoft.Json.JsonWriterException self, string message, global::System.Exception innerException);
         /// <summary>
         /// Initializes a new instance of the <see cref="JsonWriterException" /> class
         /// with a specified error message and a reference to the inner exception that
@@ -93,14 +67,6 @@ namespace On.Newtonsoft.Json {
                 HookEndpointManager.Remove<hook_ctor_string_Exception>(typeof(global::Newtonsoft.Json.JsonWriterException).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(global::System.Exception) }, null), value);
             }
         }
-
-        /// <summary>
-        /// Constructor of the standard ISerializable pattern, used when the exception is rebuilt
-        /// from a SerializationInfo and StreamingContext. No summary is carried for it, unlike the
-        /// other constructors.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor_SerializationInfo_StreamingContext(global::Newtonsoft.Json.JsonWriterException self, global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor_SerializationInfo_StreamingContext(orig_ctor_SerializationInfo_StreamingContext orig, global::Newtonsoft.Json.JsonWriterException self, global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context);
         public static event hook_ctor_SerializationInfo_StreamingContext ctor_SerializationInfo_StreamingContext {
             add {
                 // StreamingContext is a struct, so its typeof here must name it exactly; the
@@ -111,14 +77,6 @@ namespace On.Newtonsoft.Json {
                 HookEndpointManager.Remove<hook_ctor_SerializationInfo_StreamingContext>(typeof(global::Newtonsoft.Json.JsonWriterException).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext) }, null), value);
             }
         }
-
-        /// <summary>
-        /// Two strings in a row. Going by the parameter names, the first is message and the second
-        /// path. This is the reverse of the static Create(string, string, Exception) below, where
-        /// path comes first.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor_string_string_Exception(global::Newtonsoft.Json.JsonWriterException self, string message, string path, global::System.Exception innerException);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor_string_string_Exception(orig_ctor_string_string_Exception orig, global::Newtonsoft.Json.JsonWriterException self, string message, string path, global::System.Exception innerException);
         /// <summary>
         /// Initializes a new instance of the <see cref="JsonWriterException" /> class
         /// with a specified error message and a reference to the inner exception that
@@ -137,14 +95,6 @@ namespace On.Newtonsoft.Json {
                 HookEndpointManager.Remove<hook_ctor_string_string_Exception>(typeof(global::Newtonsoft.Json.JsonWriterException).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(string), typeof(global::System.Exception) }, null), value);
             }
         }
-
-        /// <summary>
-        /// Static factory, so there is no self parameter. The hook's return value is what the
-        /// library's caller receives. A handler may pass on orig's result, alter it, or return a
-        /// different JsonWriterException.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::Newtonsoft.Json.JsonWriterException orig_Create_JsonWriter_string_Exception(global::Newtonsoft.Json.JsonWriter writer, string message, global::System.Exception ex);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::Newtonsoft.Json.JsonWriterException hook_Create_JsonWriter_string_Exception(orig_Create_JsonWriter_string_Exception orig, global::Newtonsoft.Json.JsonWriter writer, string message, global::System.Exception ex);
         public static event hook_Create_JsonWriter_string_Exception Create_JsonWriter_string_Exception {
             add {
                 // Two static methods share the name Create and the arity of three. The first
@@ -157,13 +107,6 @@ namespace On.Newtonsoft.Json {
                 HookEndpointManager.Remove<hook_Create_JsonWriter_string_Exception>(typeof(global::Newtonsoft.Json.JsonWriterException).GetMethod("Create", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, CallingConventions.Any, new Type[] { typeof(global::Newtonsoft.Json.JsonWriter), typeof(string), typeof(global::System.Exception) }, null), value);
             }
         }
-
-        /// <summary>
-        /// Same name and arity as the JsonWriter overload. Here the first string is path and the
-        /// second message, the opposite of the instance constructor's order.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::Newtonsoft.Json.JsonWriterException orig_Create_string_string_Exception(string path, string message, global::System.Exception ex);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::Newtonsoft.Json.JsonWriterException hook_Create_string_string_Exception(orig_Create_string_string_Exception orig, string path, string message, global::System.Exception ex);
         public static event hook_Create_string_string_Exception Create_string_string_Exception {
             add {
                 // The array starts with string rather than JsonWriter, which is what steers the

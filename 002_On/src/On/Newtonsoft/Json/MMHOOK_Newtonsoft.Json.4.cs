@@ -19,7 +19,7 @@ namespace On.Newtonsoft.Json
     /// reader's members parameter for parameter, adding, removing or reordering a parameter here
     /// breaks the match, and the detour no longer lines up with the routine it is meant to replace.
     /// </summary>
-    public static class JsonTextReader
+    public static partial class JsonTextReader
     {
         /// <summary>
         /// Static step that receives only the number text and a culture, with no reader instance,

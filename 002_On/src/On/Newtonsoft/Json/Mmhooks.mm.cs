@@ -4,7 +4,7 @@ namespace On.Newtonsoft.Json {
     /// constructors chain to it, so a handler attached here runs for every converter instance
     /// built, not just one class.
     /// </summary>
-    public static class JsonConverter {
+    public static partial class JsonConverter {
         public static event JsonConverter.hook_ctor ctor {
             add {
                 // NonPublic is included alongside Public so the lookup still matches if the
@@ -19,21 +19,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<JsonConverter.hook_ctor>(typeof(global::Newtonsoft.Json.JsonConverter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// Handler shape for the parameterless constructor. The handler receives orig and the
-        /// instance being built. Invoking orig(self) runs the original body; not invoking it leaves
-        /// that body unexecuted for this instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(JsonConverter.orig_ctor orig, global::Newtonsoft.Json.JsonConverter self);
-
-        /// <summary>
-        /// Signature of the original constructor seen as a callable. The implicit this becomes the
-        /// explicit first parameter, self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.JsonConverter self);
     }
 }
 namespace IL.Newtonsoft.Json {
@@ -66,7 +51,7 @@ namespace On.Newtonsoft.Json {
     /// Attribute constructors run when attribute instances are materialized through reflection, so
     /// handlers here fire whenever the library reads this attribute from a member or type.
     /// </summary>
-    public static class JsonConverterAttribute {
+    public static partial class JsonConverterAttribute {
         public static event JsonConverterAttribute.hook_ctor_Type ctor_Type {
             add {
                 // The single-element Type array distinguishes this overload from the two-argument
@@ -107,26 +92,6 @@ namespace On.Newtonsoft.Json {
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// Handler for the one-argument overload. converterType may be replaced before it is passed
-        /// on to orig, which changes what the original constructor stores.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Type(JsonConverterAttribute.orig_ctor_Type orig, global::Newtonsoft.Json.JsonConverterAttribute self, global::System.Type converterType);
-
-        /// <summary>
-        /// converterParameters is passed by reference as an array. A handler that mutates its
-        /// elements before calling orig changes what orig sees.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Type_ObjectArray(JsonConverterAttribute.orig_ctor_Type_ObjectArray orig, global::Newtonsoft.Json.JsonConverterAttribute self, global::System.Type converterType, object[] converterParameters);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Type(global::Newtonsoft.Json.JsonConverterAttribute self, global::System.Type converterType);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Type_ObjectArray(global::Newtonsoft.Json.JsonConverterAttribute self, global::System.Type converterType, object[] converterParameters);
     }
 }
 namespace IL.Newtonsoft.Json {
@@ -174,7 +139,7 @@ namespace On.Newtonsoft.Json {
     /// <summary>
     /// Hooks for the collection's parameterless constructor, the only constructor exposed here.
     /// </summary>
-    public static class JsonConverterCollection {
+    public static partial class JsonConverterCollection {
         public static event JsonConverterCollection.hook_ctor ctor {
             add {
                 // Resolved with the same Public, NonPublic and Instance flags and empty signature
@@ -185,12 +150,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<JsonConverterCollection.hook_ctor>(typeof(global::Newtonsoft.Json.JsonConverterCollection).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(JsonConverterCollection.orig_ctor orig, global::Newtonsoft.Json.JsonConverterCollection self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.JsonConverterCollection self);
     }
 }
 namespace IL.Newtonsoft.Json {
@@ -210,7 +169,7 @@ namespace On.Newtonsoft.Json {
     /// Two constructor events follow, one per overload. Attaching to one does not intercept the
     /// other.
     /// </summary>
-    public static class JsonDictionaryAttribute {
+    public static partial class JsonDictionaryAttribute {
         public static event JsonDictionaryAttribute.hook_ctor ctor {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<JsonDictionaryAttribute.hook_ctor>(typeof(global::Newtonsoft.Json.JsonDictionaryAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
@@ -240,22 +199,6 @@ namespace On.Newtonsoft.Json {
                 }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(JsonDictionaryAttribute.orig_ctor orig, global::Newtonsoft.Json.JsonDictionaryAttribute self);
-
-        /// <summary>
-        /// id reaches orig exactly as the handler passes it. The handler may substitute any string,
-        /// or null, before forwarding.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(JsonDictionaryAttribute.orig_ctor_string orig, global::Newtonsoft.Json.JsonDictionaryAttribute self, string id);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.JsonDictionaryAttribute self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(global::Newtonsoft.Json.JsonDictionaryAttribute self, string id);
     }
 }
 namespace IL.Newtonsoft.Json {
@@ -290,7 +233,7 @@ namespace On.Newtonsoft.Json {
     /// JsonException exposes four constructor events plus the static Create factory. Each is bound
     /// to a distinct signature and is independent of the others.
     /// </summary>
-    public static class JsonException {
+    public static partial class JsonException {
         public static event JsonException.hook_ctor ctor {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<JsonException.hook_ctor>(typeof(global::Newtonsoft.Json.JsonException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
@@ -390,53 +333,6 @@ namespace On.Newtonsoft.Json {
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// Whatever a handler returns becomes the result of Create for every caller. A handler that
-        /// skips orig must construct and return its own JsonException, because the delegate has no
-        /// void path.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.JsonException hook_Create(JsonException.orig_Create orig, global::Newtonsoft.Json.IJsonLineInfo lineInfo, string path, string message);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(JsonException.orig_ctor orig, global::Newtonsoft.Json.JsonException self);
-
-        /// <summary>
-        /// info and context arrive as the runtime supplies them. StreamingContext is a value type,
-        /// so a handler changing its local copy only affects what it forwards to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_SerializationInfo_StreamingContext(JsonException.orig_ctor_SerializationInfo_StreamingContext orig, global::Newtonsoft.Json.JsonException self, global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(JsonException.orig_ctor_string orig, global::Newtonsoft.Json.JsonException self, string message);
-
-        /// <summary>
-        /// innerException may be substituted or dropped before calling orig, which changes the
-        /// exception chain seen by catch sites.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_Exception(JsonException.orig_ctor_string_Exception orig, global::Newtonsoft.Json.JsonException self, string message, global::System.Exception innerException);
-
-        /// <summary>
-        /// Original Create as a callable. Being static, its first parameter is lineInfo rather than
-        /// a self instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.JsonException orig_Create(global::Newtonsoft.Json.IJsonLineInfo lineInfo, string path, string message);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.JsonException self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_SerializationInfo_StreamingContext(global::Newtonsoft.Json.JsonException self, global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(global::Newtonsoft.Json.JsonException self, string message);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_Exception(global::Newtonsoft.Json.JsonException self, string message, global::System.Exception innerException);
     }
 }
 namespace IL.Newtonsoft.Json {
@@ -540,7 +436,7 @@ namespace On.Newtonsoft.Json {
     /// Hooks for the attribute's parameterless constructor. It runs each time the attribute
     /// instance is materialized by reflection.
     /// </summary>
-    public static class JsonExtensionDataAttribute {
+    public static partial class JsonExtensionDataAttribute {
         public static event JsonExtensionDataAttribute.hook_ctor ctor {
             add {
                 // An empty Type array restricts the lookup to the parameterless constructor.
@@ -550,15 +446,5 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<JsonExtensionDataAttribute.hook_ctor>(typeof(global::Newtonsoft.Json.JsonExtensionDataAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// Handlers receive orig and self. Skipping orig leaves the attribute's own constructor
-        /// body unrun for that instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(JsonExtensionDataAttribute.orig_ctor orig, global::Newtonsoft.Json.JsonExtensionDataAttribute self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.JsonExtensionDataAttribute self);
     }
 }

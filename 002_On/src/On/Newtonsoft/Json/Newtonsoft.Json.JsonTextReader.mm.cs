@@ -1,21 +1,6 @@
 namespace On.Newtonsoft.Json {
 
 	public static partial class JsonTextReader {
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate object hook_BigIntegerParse(orig_BigIntegerParse orig, string number, global::System.Globalization.CultureInfo culture);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_BlockCopyChars(orig_BlockCopyChars orig, char[] src, int srcOffset, char[] dst, int dstOffset, int count);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ClearRecentString(orig_ClearRecentString orig, global::Newtonsoft.Json.JsonTextReader self);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Close(orig_Close orig, global::Newtonsoft.Json.JsonTextReader self);
 		/// <summary>
 		/// Occurs when the public method called "Close" is invoked.
 		/// The original method can be called using "self.orig_Close" or by calling "orig(self)".
@@ -37,66 +22,6 @@ namespace On.Newtonsoft.Json {
 				value
 			);
 		}
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate char hook_ConvertUnicode(orig_ConvertUnicode orig, global::Newtonsoft.Json.JsonTextReader self, bool enoughChars);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::Newtonsoft.Json.JsonReaderException hook_CreateUnexpectedCharacterException(orig_CreateUnexpectedCharacterException orig, global::Newtonsoft.Json.JsonTextReader self, char c);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Threading.Tasks.Task<global::System.Nullable<bool>> hook_DoReadAsBooleanAsync(orig_DoReadAsBooleanAsync orig, global::Newtonsoft.Json.JsonTextReader self, global::System.Threading.CancellationToken cancellationToken);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Threading.Tasks.Task<byte[]> hook_DoReadAsBytesAsync(orig_DoReadAsBytesAsync orig, global::Newtonsoft.Json.JsonTextReader self, global::System.Threading.CancellationToken cancellationToken);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Threading.Tasks.Task<global::System.Nullable<global::System.DateTime>> hook_DoReadAsDateTimeAsync(orig_DoReadAsDateTimeAsync orig, global::Newtonsoft.Json.JsonTextReader self, global::System.Threading.CancellationToken cancellationToken);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Threading.Tasks.Task<global::System.Nullable<global::System.DateTimeOffset>> hook_DoReadAsDateTimeOffsetAsync(orig_DoReadAsDateTimeOffsetAsync orig, global::Newtonsoft.Json.JsonTextReader self, global::System.Threading.CancellationToken cancellationToken);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Threading.Tasks.Task<global::System.Nullable<decimal>> hook_DoReadAsDecimalAsync(orig_DoReadAsDecimalAsync orig, global::Newtonsoft.Json.JsonTextReader self, global::System.Threading.CancellationToken cancellationToken);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Threading.Tasks.Task<global::System.Nullable<double>> hook_DoReadAsDoubleAsync(orig_DoReadAsDoubleAsync orig, global::Newtonsoft.Json.JsonTextReader self, global::System.Threading.CancellationToken cancellationToken);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Threading.Tasks.Task<global::System.Nullable<int>> hook_DoReadAsInt32Async(orig_DoReadAsInt32Async orig, global::Newtonsoft.Json.JsonTextReader self, global::System.Threading.CancellationToken cancellationToken);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Threading.Tasks.Task<string> hook_DoReadAsStringAsync(orig_DoReadAsStringAsync orig, global::Newtonsoft.Json.JsonTextReader self, global::System.Threading.CancellationToken cancellationToken);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Threading.Tasks.Task<bool> hook_DoReadAsync_CancellationToken(orig_DoReadAsync_CancellationToken orig, global::Newtonsoft.Json.JsonTextReader self, global::System.Threading.CancellationToken cancellationToken);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Threading.Tasks.Task<bool> hook_DoReadAsync_Task1_CancellationToken(orig_DoReadAsync_Task1_CancellationToken orig, global::Newtonsoft.Json.JsonTextReader self, global::System.Threading.Tasks.Task<bool> task, global::System.Threading.CancellationToken cancellationToken);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_EatWhitespace(orig_EatWhitespace orig, global::Newtonsoft.Json.JsonTextReader self);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Threading.Tasks.Task hook_EatWhitespaceAsync(orig_EatWhitespaceAsync orig, global::Newtonsoft.Json.JsonTextReader self, global::System.Threading.CancellationToken cancellationToken);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_EndComment(orig_EndComment orig, global::Newtonsoft.Json.JsonTextReader self, bool setToken, int initialPosition, int endPosition);
 		/// <summary>
 		/// Occurs when the private method called "EndComment" is invoked.
 		/// The original method can be called using "self.orig_EndComment" or by calling "orig(self, setToken, initialPosition, endPosition)".
@@ -116,46 +41,6 @@ namespace On.Newtonsoft.Json {
 				value
 			);
 		}
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_EnsureBuffer(orig_EnsureBuffer orig, global::Newtonsoft.Json.JsonTextReader self);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_EnsureBufferNotEmpty(orig_EnsureBufferNotEmpty orig, global::Newtonsoft.Json.JsonTextReader self);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_EnsureChars(orig_EnsureChars orig, global::Newtonsoft.Json.JsonTextReader self, int relativePosition, bool append);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Threading.Tasks.Task<bool> hook_EnsureCharsAsync(orig_EnsureCharsAsync orig, global::Newtonsoft.Json.JsonTextReader self, int relativePosition, bool append, global::System.Threading.CancellationToken cancellationToken);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate object hook_FinishReadQuotedNumber(orig_FinishReadQuotedNumber orig, global::Newtonsoft.Json.JsonTextReader self, int readType);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate object hook_FinishReadQuotedStringValue(orig_FinishReadQuotedStringValue orig, global::Newtonsoft.Json.JsonTextReader self, int readType);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_FinishReadStringIntoBuffer(orig_FinishReadStringIntoBuffer orig, global::Newtonsoft.Json.JsonTextReader self, int charPos, int initialPosition, int lastWritePosition);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_HandleNull(orig_HandleNull orig, global::Newtonsoft.Json.JsonTextReader self);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Threading.Tasks.Task hook_HandleNullAsync(orig_HandleNullAsync orig, global::Newtonsoft.Json.JsonTextReader self, global::System.Threading.CancellationToken cancellationToken);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_HasLineInfo(orig_HasLineInfo orig, global::Newtonsoft.Json.JsonTextReader self);
 		/// <summary>
 		/// Occurs when the public method called "HasLineInfo" is invoked.
 		/// The original method can be called using "self.orig_HasLineInfo" or by calling "orig(self)".
@@ -174,10 +59,6 @@ namespace On.Newtonsoft.Json {
 				value
 			);
 		}
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_IsSeparator(orig_IsSeparator orig, global::Newtonsoft.Json.JsonTextReader self, char c);
 		/// <summary>
 		/// Occurs when the private method called "IsSeparator" is invoked.
 		/// The original method can be called using "self.orig_IsSeparator" or by calling "orig(self, c)".
@@ -196,18 +77,6 @@ namespace On.Newtonsoft.Json {
 				value
 			);
 		}
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Threading.Tasks.Task hook_MatchAndSetAsync(orig_MatchAndSetAsync orig, global::Newtonsoft.Json.JsonTextReader self, string value, global::Newtonsoft.Json.JsonToken newToken, object tokenValue, global::System.Threading.CancellationToken cancellationToken);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Threading.Tasks.Task<bool> hook_MatchValueAsync(orig_MatchValueAsync orig, global::Newtonsoft.Json.JsonTextReader self, string value, global::System.Threading.CancellationToken cancellationToken);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_MatchValueWithTrailingSeparator(orig_MatchValueWithTrailingSeparator orig, global::Newtonsoft.Json.JsonTextReader self, string value);
 		/// <summary>
 		/// Occurs when the private method called "MatchValueWithTrailingSeparator" is invoked.
 		/// The original method can be called using "self.orig_MatchValueWithTrailingSeparator" or by calling "orig(self, value)".
@@ -225,14 +94,6 @@ namespace On.Newtonsoft.Json {
 				value
 			);
 		}
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Threading.Tasks.Task<bool> hook_MatchValueWithTrailingSeparatorAsync(orig_MatchValueWithTrailingSeparatorAsync orig, global::Newtonsoft.Json.JsonTextReader self, string value, global::System.Threading.CancellationToken cancellationToken);
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_MatchValue_bool_string(orig_MatchValue_bool_string orig, global::Newtonsoft.Json.JsonTextReader self, bool enoughChars, string value);
 		/// <summary>
 		/// Occurs when the private method called "MatchValue" is invoked.
 		/// The original method can be called using "self.orig_MatchValue" or by calling "orig(self, enoughChars, value)".
@@ -253,10 +114,6 @@ namespace On.Newtonsoft.Json {
 				value
 			);
 		}
-
-		/// <summary>/// Specialized hook invocation. Do not invoke directly. /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_MatchValue_string(orig_MatchValue_string orig, global::Newtonsoft.Json.JsonTextReader self, string value);
 		/// <summary>
 		/// Occurs when the private method called "MatchValue" is invoked.
 		/// The original method can be called using "self.orig_MatchValue" or by calling "orig(self, value)".

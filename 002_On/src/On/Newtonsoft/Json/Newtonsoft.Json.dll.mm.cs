@@ -2,7 +2,7 @@ namespace On.Newtonsoft.Json
 {
     namespace Utilities
     {
-        public static class FSharpUtils
+        public static partial class FSharpUtils
         {
             /// <summary>
             /// Every delegate here is hidden from editor completion by this attribute, but it stays
@@ -46,9 +46,9 @@ namespace On.Newtonsoft.Json
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(object self, global::System.Reflection.Assembly fsharpCoreAssembly);
         }
-        public static class ImmutableCollectionsUtils
+        public static partial class ImmutableCollectionsUtils
         {
-            public static class ImmutableCollectionTypeInfo
+            public static partial class ImmutableCollectionTypeInfo
             {
                 /// <summary>
                 /// This nested type lives inside ImmutableCollectionsUtils, so its constructor hook
@@ -101,7 +101,7 @@ namespace On.Newtonsoft.Json
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool orig_IsStartToken(global::Newtonsoft.Json.JsonToken token);
         }
-        public static class LateBoundReflectionDelegateFactory
+        public static partial class LateBoundReflectionDelegateFactory
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::Newtonsoft.Json.Serialization.ObjectConstructor<object> hook_CreateParameterizedConstructor(orig_CreateParameterizedConstructor orig, object self, global::System.Reflection.MethodBase method);
@@ -116,7 +116,7 @@ namespace On.Newtonsoft.Json
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(object self);
         }
-        public static class MathUtils
+        public static partial class MathUtils
         {
             /// <summary>
             /// Both doubles go straight to orig. A replacement sets its own notion of
@@ -169,7 +169,7 @@ namespace On.Newtonsoft.Json
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.Nullable<int> orig_Min(global::System.Nullable<int> val1, global::System.Nullable<int> val2);
         }
-        public static class MiscellaneousUtils
+        public static partial class MiscellaneousUtils
         {
             /// <summary>
             /// A hook that does not call orig suppresses whatever the original does with a false
@@ -251,7 +251,7 @@ namespace On.Newtonsoft.Json
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::System.Linq.Expressions.ExpressionVisitor self);
         }
-        public static class NoThrowGetBinderMember
+        public static partial class NoThrowGetBinderMember
         {
             /// <summary>
             /// The hook receives the binder, the target and the errorSuggestion meta-object.

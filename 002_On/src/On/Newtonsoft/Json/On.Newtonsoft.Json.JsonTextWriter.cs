@@ -9,18 +9,6 @@ namespace On.Newtonsoft.Json {
     /// </summary>
     public static partial class JsonTextWriter {
         /// <summary>
-        /// Writes a <see cref="T:System.Single" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Single" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_WriteValueAsync_float_CancellationToken(global::Newtonsoft.Json.JsonTextWriter self, float value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.Single" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Single" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_WriteValueAsync_float_CancellationToken(orig_WriteValueAsync_float_CancellationToken orig, global::Newtonsoft.Json.JsonTextWriter self, float value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
         /// The event is static, so a handler attached here runs for every JsonTextWriter instance.
         /// A handler meant to affect one writer must compare self against that writer itself. The
         /// token must be forwarded to orig so cancellation still reaches the original write.
@@ -46,19 +34,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValueAsync_float_CancellationToken>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("WriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(float), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// The orig for the three-argument float overload carries isPropertyEscape between the
-        /// value and the token. A hook that calls orig must pass all three through in that order.
-        /// </summary>
-        public delegate global::System.Threading.Tasks.Task orig_WriteValueAsync_float_bool_CancellationToken(global::Newtonsoft.Json.JsonTextWriter self, float value, bool isPropertyEscape, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Handlers receive orig first and the writer instance as self. Calling orig continues into
-        /// the original method; returning without calling it replaces the write. The returned Task
-        /// is what the caller awaits, so returning orig's task keeps the original completion and
-        /// cancellation behaviour.
-        /// </summary>
-        public delegate global::System.Threading.Tasks.Task hook_WriteValueAsync_float_bool_CancellationToken(orig_WriteValueAsync_float_bool_CancellationToken orig, global::Newtonsoft.Json.JsonTextWriter self, float value, bool isPropertyEscape, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// The event is static like the others, so this hook applies to every writer that calls the
         /// three-argument float overload.
@@ -76,19 +51,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValueAsync_float_bool_CancellationToken>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("WriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(float), typeof(bool), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.Single" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.Single" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_WriteValueAsync_Nullable1_CancellationToken_7(global::Newtonsoft.Json.JsonTextWriter self, float? value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.Single" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.Single" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_WriteValueAsync_Nullable1_CancellationToken_7(orig_WriteValueAsync_Nullable1_CancellationToken_7 orig, global::Newtonsoft.Json.JsonTextWriter self, float? value, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// The trailing number only keeps the names of the several Nullable overloads apart. It has
         /// no link to the value type, so match handlers by the delegate's value parameter, float?
@@ -108,19 +70,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValueAsync_Nullable1_CancellationToken_7>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("WriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(float?), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.Guid" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Guid" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_WriteValueAsync_Guid_CancellationToken(global::Newtonsoft.Json.JsonTextWriter self, System.Guid value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.Guid" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Guid" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_WriteValueAsync_Guid_CancellationToken(orig_WriteValueAsync_Guid_CancellationToken orig, global::Newtonsoft.Json.JsonTextWriter self, System.Guid value, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// Guid is a value type with no null state. An absent Guid can only come through the Guid?
         /// overloads, hooked by WriteValueAsync_Nullable1_CancellationToken_8 and
@@ -137,19 +86,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValueAsync_Guid_CancellationToken>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("WriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(System.Guid), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.Guid" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Guid" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_DoWriteValueAsync_Guid_CancellationToken(global::Newtonsoft.Json.JsonTextWriter self, global::System.Guid value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.Guid" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Guid" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_DoWriteValueAsync_Guid_CancellationToken(orig_DoWriteValueAsync_Guid_CancellationToken orig, global::Newtonsoft.Json.JsonTextWriter self, global::System.Guid value, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// DoWriteValueAsync is looked up by its own name, so this hook is separate from
         /// WriteValueAsync_Guid_CancellationToken. A handler on one is not called for the other.
@@ -166,19 +102,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoWriteValueAsync_Guid_CancellationToken>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("DoWriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(System.Guid), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.Guid" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.Guid" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_WriteValueAsync_Nullable1_CancellationToken_8(global::Newtonsoft.Json.JsonTextWriter self, System.Guid? value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.Guid" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.Guid" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_WriteValueAsync_Nullable1_CancellationToken_8(orig_WriteValueAsync_Nullable1_CancellationToken_8 orig, global::Newtonsoft.Json.JsonTextWriter self, System.Guid? value, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// The value is Guid?, so a handler must check HasValue before reading Value, or reading it
         /// throws.
@@ -194,19 +117,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValueAsync_Nullable1_CancellationToken_8>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("WriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(System.Guid?), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.Guid" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.Guid" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_DoWriteValueAsync_Nullable1_CancellationToken_6(global::Newtonsoft.Json.JsonTextWriter self, System.Guid? value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.Guid" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.Guid" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_DoWriteValueAsync_Nullable1_CancellationToken_6(orig_DoWriteValueAsync_Nullable1_CancellationToken_6 orig, global::Newtonsoft.Json.JsonTextWriter self, System.Guid? value, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// The Guid? helper is numbered _6 here but _8 in the WriteValueAsync family. Each family
         /// counts its Nullable overloads on its own.
@@ -223,19 +133,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoWriteValueAsync_Nullable1_CancellationToken_6>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("DoWriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(System.Guid?), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.Int32" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Int32" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_WriteValueAsync_int_CancellationToken(global::Newtonsoft.Json.JsonTextWriter self, int value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.Int32" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Int32" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_WriteValueAsync_int_CancellationToken(orig_WriteValueAsync_int_CancellationToken orig, global::Newtonsoft.Json.JsonTextWriter self, int value, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// typeof(int) is Int32 only. The sbyte, short and long overloads each have their own
         /// event, so a hook here does not see their values.
@@ -251,19 +148,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValueAsync_int_CancellationToken>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("WriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int32" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int32" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_WriteValueAsync_Nullable1_CancellationToken_9(global::Newtonsoft.Json.JsonTextWriter self, int? value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int32" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int32" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_WriteValueAsync_Nullable1_CancellationToken_9(orig_WriteValueAsync_Nullable1_CancellationToken_9 orig, global::Newtonsoft.Json.JsonTextWriter self, int? value, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// The value is int?, so a handler must check HasValue before reading Value.
         /// </summary>
@@ -278,19 +162,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValueAsync_Nullable1_CancellationToken_9>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("WriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int?), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int32" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int32" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_DoWriteValueAsync_Nullable1_CancellationToken_7(global::Newtonsoft.Json.JsonTextWriter self, int? value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int32" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int32" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_DoWriteValueAsync_Nullable1_CancellationToken_7(orig_DoWriteValueAsync_Nullable1_CancellationToken_7 orig, global::Newtonsoft.Json.JsonTextWriter self, int? value, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// DoWriteValueAsync_Nullable1_CancellationToken_7 is the int? helper, while
         /// WriteValueAsync_Nullable1_CancellationToken_7 is the float? overload. The same suffix
@@ -307,19 +178,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoWriteValueAsync_Nullable1_CancellationToken_7>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("DoWriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int?), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.Int64" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Int64" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_WriteValueAsync_long_CancellationToken(global::Newtonsoft.Json.JsonTextWriter self, long value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.Int64" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Int64" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_WriteValueAsync_long_CancellationToken(orig_WriteValueAsync_long_CancellationToken orig, global::Newtonsoft.Json.JsonTextWriter self, long value, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// Int64 values come only through this overload and its nullable forms. BigInteger values
         /// use their own event.
@@ -334,19 +192,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValueAsync_long_CancellationToken>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("WriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(long), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int64" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int64" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_WriteValueAsync_Nullable1_CancellationToken_10(global::Newtonsoft.Json.JsonTextWriter self, long? value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int64" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int64" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_WriteValueAsync_Nullable1_CancellationToken_10(orig_WriteValueAsync_Nullable1_CancellationToken_10 orig, global::Newtonsoft.Json.JsonTextWriter self, long? value, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// The value is long?, so a handler must check HasValue before reading Value.
         /// </summary>
@@ -360,19 +205,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValueAsync_Nullable1_CancellationToken_10>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("WriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(long?), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int64" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int64" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_DoWriteValueAsync_Nullable1_CancellationToken_8(global::Newtonsoft.Json.JsonTextWriter self, long? value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int64" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int64" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_DoWriteValueAsync_Nullable1_CancellationToken_8(orig_DoWriteValueAsync_Nullable1_CancellationToken_8 orig, global::Newtonsoft.Json.JsonTextWriter self, long? value, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// This DoWriteValueAsync _8 takes long?, whereas
         /// WriteValueAsync_Nullable1_CancellationToken_8 takes Guid?. Pick the event by the value
@@ -388,19 +220,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoWriteValueAsync_Nullable1_CancellationToken_8>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("DoWriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(long?), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.Numerics.BigInteger" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Numerics.BigInteger" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_WriteValueAsync_BigInteger_CancellationToken(global::Newtonsoft.Json.JsonTextWriter self, global::System.Numerics.BigInteger value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.Numerics.BigInteger" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Numerics.BigInteger" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_WriteValueAsync_BigInteger_CancellationToken(orig_WriteValueAsync_BigInteger_CancellationToken orig, global::Newtonsoft.Json.JsonTextWriter self, global::System.Numerics.BigInteger value, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// BigInteger has its own overload, so hooks on the long and long? events never see values
         /// written through it.
@@ -416,21 +235,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValueAsync_BigInteger_CancellationToken>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("WriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(System.Numerics.BigInteger), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.Object" /> value.
-        /// An error will raised if the value cannot be written as a single JSON token.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Object" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_WriteValueAsync_object_CancellationToken(global::Newtonsoft.Json.JsonTextWriter self, object value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.Object" /> value.
-        /// An error will raised if the value cannot be written as a single JSON token.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Object" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_WriteValueAsync_object_CancellationToken(orig_WriteValueAsync_object_CancellationToken orig, global::Newtonsoft.Json.JsonTextWriter self, object value, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// The value arrives typed as object, so it may be a boxed number, another object or a null
         /// reference. A handler should check the runtime type before casting. Per the summary, a
@@ -448,19 +252,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValueAsync_object_CancellationToken>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("WriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.SByte" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.SByte" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_WriteValueAsync_sbyte_CancellationToken(global::Newtonsoft.Json.JsonTextWriter self, sbyte value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.SByte" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.SByte" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_WriteValueAsync_sbyte_CancellationToken(orig_WriteValueAsync_sbyte_CancellationToken orig, global::Newtonsoft.Json.JsonTextWriter self, sbyte value, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// The sbyte overload is separate from the int and short ones, so a hook here sees only
         /// SByte writes.
@@ -476,19 +267,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValueAsync_sbyte_CancellationToken>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("WriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(sbyte), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.SByte" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.SByte" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_WriteValueAsync_Nullable1_CancellationToken_11(global::Newtonsoft.Json.JsonTextWriter self, sbyte? value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.SByte" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.SByte" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_WriteValueAsync_Nullable1_CancellationToken_11(orig_WriteValueAsync_Nullable1_CancellationToken_11 orig, global::Newtonsoft.Json.JsonTextWriter self, sbyte? value, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// The value is sbyte?, so a handler must check HasValue before reading Value.
         /// </summary>
@@ -502,19 +280,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValueAsync_Nullable1_CancellationToken_11>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("WriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(sbyte?), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.SByte" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.SByte" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_DoWriteValueAsync_Nullable1_CancellationToken_9(global::Newtonsoft.Json.JsonTextWriter self, sbyte? value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.SByte" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.SByte" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_DoWriteValueAsync_Nullable1_CancellationToken_9(orig_DoWriteValueAsync_Nullable1_CancellationToken_9 orig, global::Newtonsoft.Json.JsonTextWriter self, sbyte? value, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// This DoWriteValueAsync _9 takes sbyte?; the WriteValueAsync sbyte? event is _11.
         /// </summary>
@@ -528,19 +293,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoWriteValueAsync_Nullable1_CancellationToken_9>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("DoWriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(sbyte?), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.Int16" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Int16" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_WriteValueAsync_short_CancellationToken(global::Newtonsoft.Json.JsonTextWriter self, short value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.Int16" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Int16" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_WriteValueAsync_short_CancellationToken(orig_WriteValueAsync_short_CancellationToken orig, global::Newtonsoft.Json.JsonTextWriter self, short value, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// The short overload is separate from int, so a hook here sees only Int16 writes.
         /// </summary>
@@ -554,19 +306,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValueAsync_short_CancellationToken>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("WriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(short), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int16" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int16" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_WriteValueAsync_Nullable1_CancellationToken_12(global::Newtonsoft.Json.JsonTextWriter self, short? value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int16" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int16" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_WriteValueAsync_Nullable1_CancellationToken_12(orig_WriteValueAsync_Nullable1_CancellationToken_12 orig, global::Newtonsoft.Json.JsonTextWriter self, short? value, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// The value is short?, so a handler must check HasValue before reading Value.
         /// </summary>
@@ -580,19 +319,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValueAsync_Nullable1_CancellationToken_12>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("WriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(short?), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int16" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int16" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_DoWriteValueAsync_Nullable1_CancellationToken_10(global::Newtonsoft.Json.JsonTextWriter self, short? value, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int16" /> value.
-        /// </summary>
-        /// <param name="value">The <see cref="T:System.Nullable`1" /> of <see cref="T:System.Int16" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_DoWriteValueAsync_Nullable1_CancellationToken_10(orig_DoWriteValueAsync_Nullable1_CancellationToken_10 orig, global::Newtonsoft.Json.JsonTextWriter self, short? value, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// This DoWriteValueAsync _10 takes short?, whereas
         /// WriteValueAsync_Nullable1_CancellationToken_10 takes long?.
@@ -607,19 +333,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoWriteValueAsync_Nullable1_CancellationToken_10>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("DoWriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(short?), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.String" /> value.
-        /// </summary>
-        /// <param name="text">The <see cref="T:System.String" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_WriteValueAsync_string_CancellationToken(global::Newtonsoft.Json.JsonTextWriter self, string text, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.String" /> value.
-        /// </summary>
-        /// <param name="text">The <see cref="T:System.String" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_WriteValueAsync_string_CancellationToken(orig_WriteValueAsync_string_CancellationToken orig, global::Newtonsoft.Json.JsonTextWriter self, string text, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// text is a string reference, so a handler must allow for it being null before reading it.
         /// </summary>
@@ -635,19 +348,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValueAsync_string_CancellationToken>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("WriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.String" /> value.
-        /// </summary>
-        /// <param name="text">The <see cref="T:System.String" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_DoWriteValueAsync_string_CancellationToken(global::Newtonsoft.Json.JsonTextWriter self, string text, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.String" /> value.
-        /// </summary>
-        /// <param name="text">The <see cref="T:System.String" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_DoWriteValueAsync_string_CancellationToken(orig_DoWriteValueAsync_string_CancellationToken orig, global::Newtonsoft.Json.JsonTextWriter self, string text, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// This hooks the DoWriteValueAsync helper with the same string and token shape as the
         /// public WriteValueAsync string overload. Attaching to one event does not attach to the
@@ -664,19 +364,6 @@ namespace On.Newtonsoft.Json {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoWriteValueAsync_string_CancellationToken>(typeof(global::Newtonsoft.Json.JsonTextWriter).GetMethod("DoWriteValueAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(global::System.Threading.CancellationToken)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Writes a <see cref="T:System.String" /> value.
-        /// </summary>
-        /// <param name="text">The <see cref="T:System.String" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task orig_DoWriteValueAsync_Task_string_CancellationToken(global::Newtonsoft.Json.JsonTextWriter self, global::System.Threading.Tasks.Task task, string text, global::System.Threading.CancellationToken cancellationToken);
-        /// <summary>
-        /// Writes a <see cref="T:System.String" /> value.
-        /// </summary>
-        /// <param name="text">The <see cref="T:System.String" /> value to write.</param>
-        /// <param name="cancellationToken">The token to monitor for cancellation requests. The default value is <see cref="P:System.Threading.CancellationToken.None" />.</param>
-        public delegate global::System.Threading.Tasks.Task hook_DoWriteValueAsync_Task_string_CancellationToken(orig_DoWriteValueAsync_Task_string_CancellationToken orig, global::Newtonsoft.Json.JsonTextWriter self, global::System.Threading.Tasks.Task task, string text, global::System.Threading.CancellationToken cancellationToken);
         /// <summary>
         /// This overload takes an extra Task ahead of the text, so its hook has a different shape
         /// from DoWriteValueAsync_string_CancellationToken even though both concern a string. A

@@ -12,7 +12,7 @@ namespace On.Unity.Burst // end:Unity.Burst
     /// so they cannot be raised or listed; they can only be added to and removed from through the
     /// hook manager.
     /// </summary>
-    public static class BurstCompilerOptions // end:Unity.Burst.BurstCompilerOptions
+    public static partial class BurstCompilerOptions // end:Unity.Burst.BurstCompilerOptions
     {
         /// <summary>
         /// Public and NonPublic together let the lookup find the method whatever its access. Static
@@ -145,53 +145,5 @@ namespace On.Unity.Burst // end:Unity.Burst
                 HookEndpointManager.Remove<hook_GetOption>(typeof(global::Unity.Burst.BurstCompilerOptions).GetMethod("GetOption", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(object) }, null), value);
             }
         }
-
-        /// <summary>
-        /// Each orig_ delegate mirrors the target's parameters, with the instance first as self for
-        /// instance members, and each hook_ delegate puts orig in front of those. EditorBrowsable
-        /// Never keeps these delegates out of code completion but leaves them usable.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::Unity.Burst.BurstCompilerOptions orig_Clone(global::Unity.Burst.BurstCompilerOptions self);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::Unity.Burst.BurstCompilerOptions hook_Clone(orig_Clone orig, global::Unity.Burst.BurstCompilerOptions self);
-
-        /// <summary>
-        /// A hook must hand back all three parts of the tuple. Returning default gives two null
-        /// arrays and a null string.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate ValueTuple<string[], string[], string> orig_DeserialiseCompilationOptionsSafe(string from);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate ValueTuple<string[], string[], string> hook_DeserialiseCompilationOptionsSafe(orig_DeserialiseCompilationOptionsSafe orig, string from);
-
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate string orig_GetOption(string optionName, object value);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate string hook_GetOption(orig_GetOption orig, string optionName, object value);
-
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate string orig_GetOptions(global::Unity.Burst.BurstCompilerOptions self, global::Unity.Burst.BurstCompileAttribute attr, bool isForILPostProcessing, bool isForCompilerClient, bool deterministicCompilation);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate string hook_GetOptions(orig_GetOptions orig, global::Unity.Burst.BurstCompilerOptions self, global::Unity.Burst.BurstCompileAttribute attr, bool isForILPostProcessing, bool isForCompilerClient, bool deterministicCompilation);
-
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_HasBurstCompileAttribute(MemberInfo member);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_HasBurstCompileAttribute(orig_HasBurstCompileAttribute orig, MemberInfo member);
-
-        /// <summary>
-        /// The [In] on assemblyAttribute mirrors a read-only reference in the target. Because
-        /// memberAttribute is a plain ref, a hook that assigns it changes the caller's variable.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_MergeAttributes(ref global::Unity.Burst.BurstCompileAttribute memberAttribute, [In] ref global::Unity.Burst.BurstCompileAttribute assemblyAttribute);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_MergeAttributes(orig_MergeAttributes orig, ref global::Unity.Burst.BurstCompileAttribute memberAttribute, [In] ref global::Unity.Burst.BurstCompileAttribute assemblyAttribute);
-
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate string orig_SerialiseCompilationOptionsSafe(string[] roots, string[] folders, string options);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate string hook_SerialiseCompilationOptionsSafe(orig_SerialiseCompilationOptionsSafe orig, string[] roots, string[] folders, string options);
-
-        /// <summary>
-        /// A hook of this shape must assign flagsOut on every path that returns. It can do this by
-        /// passing flagsOut to orig or by setting it itself.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_TryGetOptions(global::Unity.Burst.BurstCompilerOptions self, MemberInfo member, out string flagsOut, bool isForILPostProcessing, bool isForCompilerClient, bool deterministicCompilation);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_TryGetOptions(orig_TryGetOptions orig, global::Unity.Burst.BurstCompilerOptions self, MemberInfo member, out string flagsOut, bool isForILPostProcessing, bool isForCompilerClient, bool deterministicCompilation);
-
-        /// <summary>
-        /// The constructor hook runs on an object that already exists. Skipping orig leaves that
-        /// object without whatever the constructor would have set.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor_bool(global::Unity.Burst.BurstCompilerOptions self, bool isGlobal);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor_bool(orig_ctor_bool orig, global::Unity.Burst.BurstCompilerOptions self, bool isGlobal);
     }
 }

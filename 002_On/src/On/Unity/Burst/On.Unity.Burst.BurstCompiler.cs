@@ -397,7 +397,7 @@ public static class BurstCompiler
 /// <summary>
 /// Hook signatures for the options type; instance members take the options object as self.
 /// </summary>
-public static class BurstCompilerOptions
+public static partial class BurstCompilerOptions
 {
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_ctor_bool(global::Unity.Burst.BurstCompilerOptions self, bool isGlobal);

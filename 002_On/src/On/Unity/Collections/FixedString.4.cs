@@ -27,16 +27,6 @@ public static partial class FixedString
     }
 
     /// <summary>
-    /// A hook delegate takes orig first, then the original's parameters in the same order, and
-    /// returns the original's type. A hook can call orig with altered arguments, call it and then
-    /// change the result, or return its own value without calling orig at all.
-    /// EditorBrowsable(Never) only hides the type from completion lists; it stays public and
-    /// usable.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate FixedString128Bytes hook_Format_FixedString128Bytes_float_string_float(orig_Format_FixedString128Bytes_float_string_float orig, FixedString128Bytes formatString, float arg0, string arg1, float arg2);
-
-    /// <summary>
     /// Only parameter order separates this overload from float_string_float and
     /// string_float_string. Swapping two typeof entries here silently selects a different overload,
     /// so the array must follow the suffix exactly.
@@ -57,9 +47,6 @@ public static partial class FixedString
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Format_FixedString128Bytes_int_int_string>(typeof(global::Unity.Collections.FixedString).GetMethod("Format", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, [typeof(FixedString128Bytes), typeof(int), typeof(int), typeof(string)], null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Format_FixedString128Bytes_int_int_string>(typeof(global::Unity.Collections.FixedString).GetMethod("Format", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, [typeof(FixedString128Bytes), typeof(int), typeof(int), typeof(string)], null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate FixedString128Bytes hook_Format_FixedString128Bytes_float_int_string(orig_Format_FixedString128Bytes_float_int_string orig, FixedString128Bytes formatString, float arg0, int arg1, string arg2);
 
     /// <summary>
     /// The shape of the subscriber is fixed by the delegate declared just above this event. A
@@ -85,9 +72,6 @@ public static partial class FixedString
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Format_FixedString128Bytes_int_float_string>(typeof(global::Unity.Collections.FixedString).GetMethod("Format", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, [typeof(FixedString128Bytes), typeof(int), typeof(float), typeof(string)], null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Format_FixedString128Bytes_int_float_string>(typeof(global::Unity.Collections.FixedString).GetMethod("Format", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, [typeof(FixedString128Bytes), typeof(int), typeof(float), typeof(string)], null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate FixedString128Bytes hook_Format_FixedString128Bytes_float_float_string(orig_Format_FixedString128Bytes_float_float_string orig, FixedString128Bytes formatString, float arg0, float arg1, string arg2);
 
     public static event hook_Format_FixedString128Bytes_float_float_string Format_FixedString128Bytes_float_float_string
     {
@@ -132,13 +116,6 @@ public static partial class FixedString
     }
 
     /// <summary>
-    /// The delegate arguments mirror the hooked overload's parameters one for one: formatString,
-    /// then arg0 as float and arg1 as int.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate FixedString128Bytes hook_Format_FixedString128Bytes_float_int(orig_Format_FixedString128Bytes_float_int orig, FixedString128Bytes formatString, float arg0, int arg1);
-
-    /// <summary>
     /// Subscribing installs the hook through HookEndpointManager; unsubscribing with the same
     /// handler is the only way shown here to take it out again.
     /// </summary>
@@ -160,13 +137,6 @@ public static partial class FixedString
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Format_FixedString128Bytes_int_float>(typeof(global::Unity.Collections.FixedString).GetMethod("Format", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, [typeof(FixedString128Bytes), typeof(int), typeof(float)], null), value);
     }
 
-    /// <summary>
-    /// formatString and the result are structs passed by value. Editing formatString inside a hook
-    /// changes only what the hook passes on to orig, never the caller's copy.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate FixedString128Bytes hook_Format_FixedString128Bytes_float_float(orig_Format_FixedString128Bytes_float_float orig, FixedString128Bytes formatString, float arg0, float arg1);
-
     public static event hook_Format_FixedString128Bytes_float_float Format_FixedString128Bytes_float_float
     {
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Format_FixedString128Bytes_float_float>(typeof(global::Unity.Collections.FixedString).GetMethod("Format", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, [typeof(FixedString128Bytes), typeof(float), typeof(float)], null), value);
@@ -184,13 +154,6 @@ public static partial class FixedString
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Format_FixedString128Bytes_int_string>(typeof(global::Unity.Collections.FixedString).GetMethod("Format", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, [typeof(FixedString128Bytes), typeof(int), typeof(string)], null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Format_FixedString128Bytes_int_string>(typeof(global::Unity.Collections.FixedString).GetMethod("Format", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, [typeof(FixedString128Bytes), typeof(int), typeof(string)], null), value);
     }
-
-    /// <summary>
-    /// A string argument arrives as the same managed reference the caller passed. Numeric arguments
-    /// are copies, so reassigning any of them affects only what reaches orig.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate FixedString128Bytes hook_Format_FixedString128Bytes_float_string(orig_Format_FixedString128Bytes_float_string orig, FixedString128Bytes formatString, float arg0, string arg1);
 
     public static event hook_Format_FixedString128Bytes_float_string Format_FixedString128Bytes_float_string
     {
@@ -218,13 +181,6 @@ public static partial class FixedString
     }
 
     /// <summary>
-    /// The return type is the fixed-capacity FixedString128Bytes. A hook that builds its own result
-    /// instead of calling orig is bound by the same capacity as the original's output.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate FixedString128Bytes hook_Format_FixedString128Bytes_float(orig_Format_FixedString128Bytes_float orig, FixedString128Bytes formatString, float arg0);
-
-    /// <summary>
     /// Only the float single-argument overload is selected here. The int and string single-argument
     /// forms have their own events with their own type arrays.
     /// </summary>
@@ -241,31 +197,4 @@ public static partial class FixedString
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Format_FixedString128Bytes_string>(typeof(global::Unity.Collections.FixedString).GetMethod("Format", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, [typeof(FixedString128Bytes), typeof(string)], null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Format_FixedString128Bytes_string>(typeof(global::Unity.Collections.FixedString).GetMethod("Format", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, [typeof(FixedString128Bytes), typeof(string)], null), value);
     }
-
-    /// <summary>
-    /// Three float arguments follow the format string. orig expects them in the same order, so a
-    /// hook forwarding them must not reorder arg0 to arg2.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate FixedString128Bytes hook_Format_FixedString128Bytes_float_float_float(orig_Format_FixedString128Bytes_float_float_float orig, FixedString128Bytes formatString, float arg0, float arg1, float arg2);
-
-    /// <summary>
-    /// The last argument is int and the first two are float. Forwarding a float in the int position
-    /// to orig will not compile without an explicit conversion.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate FixedString128Bytes hook_Format_FixedString128Bytes_float_float_int(orig_Format_FixedString128Bytes_float_float_int orig, FixedString128Bytes formatString, float arg0, float arg1, int arg2);
-
-    /// <summary>
-    /// The int sits between two floats, matching the overload's declared order.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate FixedString128Bytes hook_Format_FixedString128Bytes_float_int_float(orig_Format_FixedString128Bytes_float_int_float orig, FixedString128Bytes formatString, float arg0, int arg1, float arg2);
-
-    /// <summary>
-    /// One float followed by two ints. Like every hook in this class, the return is the formatted
-    /// FixedString128Bytes that the caller receives.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate FixedString128Bytes hook_Format_FixedString128Bytes_float_int_int(orig_Format_FixedString128Bytes_float_int_int orig, FixedString128Bytes formatString, float arg0, int arg1, int arg2);
 }

@@ -7,7 +7,7 @@ namespace On.Unity.Collections
     /// to this hook class, not to the Unity struct. Without the prefix, typeof and every ref self
     /// parameter would point at the wrong type.
     /// </summary>
-    public static class BitField32
+    public static partial class BitField32
     {
         /// <summary>
         /// Each event is named after the member it hooks. The constructor takes the name ctor
@@ -122,116 +122,6 @@ namespace On.Unity.Collections
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Unity.Collections.BitField32.hook_CountTrailingZeros>((global::System.Reflection.MethodBase)typeof(global::Unity.Collections.BitField32).GetMethod("CountTrailingZeros", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value); 
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Unity.Collections.BitField32.hook_CountTrailingZeros>((global::System.Reflection.MethodBase)typeof(global::Unity.Collections.BitField32).GetMethod("CountTrailingZeros", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
         }
-
-        /// <summary>
-        /// Hidden from editor completion, because a handler is normally written as a lambda whose
-        /// type is inferred from the event.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Clear(global::On.Unity.Collections.BitField32.orig_Clear orig, ref global::Unity.Collections.BitField32 self);
-
-        /// <summary>
-        /// The int the handler returns is what CountBits reports to its caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_CountBits(global::On.Unity.Collections.BitField32.orig_CountBits orig, ref global::Unity.Collections.BitField32 self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_CountLeadingZeros(global::On.Unity.Collections.BitField32.orig_CountLeadingZeros orig, ref global::Unity.Collections.BitField32 self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_CountTrailingZeros(global::On.Unity.Collections.BitField32.orig_CountTrailingZeros orig, ref global::Unity.Collections.BitField32 self);
-
-        /// <summary>
-        /// The uint the handler returns is what the caller of GetBits receives. A handler can call
-        /// orig with a different pos or numBits to read another range, or return a value without
-        /// calling orig at all.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate uint hook_GetBits(global::On.Unity.Collections.BitField32.orig_GetBits orig, ref global::Unity.Collections.BitField32 self, int pos, int numBits);
-
-        /// <summary>
-        /// The bool returned here becomes the result of IsSet for every caller while the hook is
-        /// attached.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsSet(global::On.Unity.Collections.BitField32.orig_IsSet orig, ref global::Unity.Collections.BitField32 self, int pos);
-
-        /// <summary>
-        /// For a write to reach the caller's value, pass self on to orig by ref. Calling orig on a
-        /// local copy sets bits only in that copy, and the caller sees no change.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetBits_int_bool(global::On.Unity.Collections.BitField32.orig_SetBits_int_bool orig, ref global::Unity.Collections.BitField32 self, int pos, bool value);
-
-        /// <summary>
-        /// numBits is the third parameter here, after value, in the same order as the target
-        /// overload. A handler that changes pos, value or numBits before calling orig changes which
-        /// bits get written.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetBits_int_bool_int(global::On.Unity.Collections.BitField32.orig_SetBits_int_bool_int orig, ref global::Unity.Collections.BitField32 self, int pos, bool value, int numBits);
-
-        /// <summary>
-        /// The result of TestAll comes from the handler, not from orig. Returning orig's result
-        /// unchanged keeps the original behaviour.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_TestAll(global::On.Unity.Collections.BitField32.orig_TestAll orig, ref global::Unity.Collections.BitField32 self, int pos, int numBits);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_TestAny(global::On.Unity.Collections.BitField32.orig_TestAny orig, ref global::Unity.Collections.BitField32 self, int pos, int numBits);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_TestNone(global::On.Unity.Collections.BitField32.orig_TestNone orig, ref global::Unity.Collections.BitField32 self, int pos, int numBits);
-
-        /// <summary>
-        /// The constructor is hooked like an instance method. self is the struct under
-        /// construction, and initialValue is the argument given to new. The value of self is set by
-        /// whatever the handler and orig do with this ref.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Unity.Collections.BitField32.orig_ctor orig, ref global::Unity.Collections.BitField32 self, uint initialValue);
-
-        /// <summary>
-        /// Each orig delegate has the target's signature, with the instance added as a leading ref
-        /// parameter. A handler receives it and calls it; mods do not construct it themselves.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Clear(ref global::Unity.Collections.BitField32 self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_CountBits(ref global::Unity.Collections.BitField32 self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_CountLeadingZeros(ref global::Unity.Collections.BitField32 self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_CountTrailingZeros(ref global::Unity.Collections.BitField32 self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate uint orig_GetBits(ref global::Unity.Collections.BitField32 self, int pos, int numBits);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsSet(ref global::Unity.Collections.BitField32 self, int pos);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetBits_int_bool(ref global::Unity.Collections.BitField32 self, int pos, bool value);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetBits_int_bool_int(ref global::Unity.Collections.BitField32 self, int pos, bool value, int numBits);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_TestAll(ref global::Unity.Collections.BitField32 self, int pos, int numBits);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_TestAny(ref global::Unity.Collections.BitField32 self, int pos, int numBits);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_TestNone(ref global::Unity.Collections.BitField32 self, int pos, int numBits);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::Unity.Collections.BitField32 self, uint initialValue);
     }
 }
 namespace IL.Unity.Collections

@@ -22,22 +22,10 @@ namespace On.Unity.Collections
 	/// member, named after that member, with a suffix where overloads would otherwise collide.
 	/// Nested static classes stand in for nested types.
 	/// </summary>
-	public static class NativeStream
+	public static partial class NativeStream
 	{
+
         #region ctor
-        /// <summary>
-        /// A struct constructor is represented as a method whose first parameter is the instance
-        /// passed by ref. A hook can read or set self both before and after calling orig. The
-        /// bufferCount and allocator values reach orig only as the hook passes them on.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::Unity.Collections.NativeStream self, int bufferCount, global::Unity.Collections.AllocatorManager.AllocatorHandle allocator);
-        /// <summary>
-        /// Orig comes first. Calling it continues to the next hook or to the real constructor. If a
-        /// hook never calls it, self holds only what the hook itself assigns.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::Unity.Collections.NativeStream self, int bufferCount, global::Unity.Collections.AllocatorManager.AllocatorHandle allocator);
 
         public static event hook_ctor ctor
         {
@@ -86,20 +74,6 @@ namespace On.Unity.Collections
 
         #endregion
         #region ScheduleConstruct
-        /// <summary>
-        /// There is no self parameter because ScheduleConstruct is static. Stream is an out
-        /// parameter, so a hook that does not call orig must still assign stream before it returns.
-        /// The JobHandle a hook returns is the one the caller receives, so a replacing hook decides
-        /// which handle later work is chained to.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle orig_ScheduleConstruct(out global::Unity.Collections.NativeStream stream, global::Unity.Collections.NativeArray<int> bufferCount, global::Unity.Jobs.JobHandle dependency, global::Unity.Collections.AllocatorManager.AllocatorHandle allocator);
-        /// <summary>
-        /// Orig comes first. The hook must either call it, passing stream through as out, or assign
-        /// stream itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle hook_ScheduleConstruct(orig_ScheduleConstruct orig, out global::Unity.Collections.NativeStream stream, global::Unity.Collections.NativeArray<int> bufferCount, global::Unity.Jobs.JobHandle dependency, global::Unity.Collections.AllocatorManager.AllocatorHandle allocator);
 
         public static event hook_ScheduleConstruct ScheduleConstruct
         {
@@ -152,23 +126,10 @@ namespace On.Unity.Collections
 		/// <summary>
 		/// Hooks for the Execute method of the nested ConstructJobList job type.
 		/// </summary>
-		public static class ConstructJobList
+		public static partial class ConstructJobList
 		{
+
             #region Execute
-            /// <summary>
-            /// Self is typed as System.ValueType rather than as the job's own struct, so a hook
-            /// sees the job only through that reference and has to cast or use reflection to reach
-            /// its fields. The delegate stands for a parameterless instance Execute, so the job
-            /// instance is its only parameter.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Execute(ref global::System.ValueType self);
-            /// <summary>
-            /// The hook receives orig and the boxed-typed self. Calling orig runs the job's
-            /// Execute, or the next hook in the chain.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Execute(orig_Execute orig, ref global::System.ValueType self);
 
             public static event hook_Execute Execute
             {
@@ -208,21 +169,10 @@ namespace On.Unity.Collections
 		/// Hooks for the Execute method of the nested ConstructJob job type. It is kept separate
 		/// from ConstructJobList so each job's Execute can be hooked on its own.
 		/// </summary>
-		public static class ConstructJob
+		public static partial class ConstructJob
 		{
+
             #region Execute
-            /// <summary>
-            /// Self is typed as System.ValueType here too, not as the job struct. A hook reaches
-            /// the job's fields only by casting or through reflection.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Execute(ref global::System.ValueType self);
-            /// <summary>
-            /// The hook receives orig and the ValueType self. Calling orig runs the job's Execute,
-            /// or the next hook in the chain.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Execute(orig_Execute orig, ref global::System.ValueType self);
 
             public static event hook_Execute Execute
             {
@@ -257,18 +207,6 @@ namespace On.Unity.Collections
         }
 
         #region IsEmpty
-        /// <summary>
-        /// Self is passed by ref even for this read-only query, because the target is an instance
-        /// method on a struct. A hook can change the stream through it before or after orig runs.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsEmpty(ref global::Unity.Collections.NativeStream self);
-        /// <summary>
-        /// The bool the hook returns is what callers see as IsEmpty, whether or not orig was
-        /// called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsEmpty(orig_IsEmpty orig, ref global::Unity.Collections.NativeStream self);
 
         public static event hook_IsEmpty IsEmpty
         {
@@ -304,14 +242,6 @@ namespace On.Unity.Collections
 
         #endregion
         #region AsReader
-		/// <summary>
-		/// The Reader a hook returns is the one the caller gets. A hook that skips orig must build
-		/// that Reader itself.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::Unity.Collections.NativeStream.Reader orig_AsReader(ref global::Unity.Collections.NativeStream self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::Unity.Collections.NativeStream.Reader hook_AsReader(orig_AsReader orig, ref global::Unity.Collections.NativeStream self);
 
         public static event hook_AsReader AsReader
         {
@@ -345,14 +275,6 @@ namespace On.Unity.Collections
 
         #endregion
         #region AsWriter
-		/// <summary>
-		/// The Writer a hook returns is the one the caller gets. A hook that skips orig must build
-		/// that Writer itself.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::Unity.Collections.NativeStream.Writer orig_AsWriter(ref global::Unity.Collections.NativeStream self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::Unity.Collections.NativeStream.Writer hook_AsWriter(orig_AsWriter orig, ref global::Unity.Collections.NativeStream self);
 
         public static event hook_AsWriter AsWriter
         {
@@ -386,13 +308,6 @@ namespace On.Unity.Collections
 
         #endregion
         #region Count
-        /// <summary>
-        /// The int a hook returns replaces the count orig computes.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_Count(ref global::Unity.Collections.NativeStream self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_Count(orig_Count orig, ref global::Unity.Collections.NativeStream self);
 
         public static event hook_Count Count
         {
@@ -426,13 +341,6 @@ namespace On.Unity.Collections
 
         #endregion
         #region Dispose
-        /// <summary>
-        /// If a hook does not call orig, the original Dispose body does not run for this call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(ref global::Unity.Collections.NativeStream self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, ref global::Unity.Collections.NativeStream self);
 
         public static event hook_Dispose Dispose
         {
@@ -468,14 +376,6 @@ namespace On.Unity.Collections
 
         #endregion
         #region Dispose_JobHandle
-		/// <summary>
-		/// The JobHandle a hook returns is what the caller receives from Dispose(JobHandle).
-		/// InputDeps reaches orig only as the hook passes it on.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::Unity.Jobs.JobHandle orig_Dispose_JobHandle(ref global::Unity.Collections.NativeStream self, global::Unity.Jobs.JobHandle inputDeps);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::Unity.Jobs.JobHandle hook_Dispose_JobHandle(orig_Dispose_JobHandle orig, ref global::Unity.Collections.NativeStream self, global::Unity.Jobs.JobHandle inputDeps);
 
         /// <summary>
         /// This event carries the _JobHandle suffix because the name Dispose is already taken by
@@ -525,13 +425,10 @@ namespace On.Unity.Collections
 		/// Hooks for members of the nested Writer struct. Self in these delegates is a ref Writer,
 		/// not the stream.
 		/// </summary>
-		public static class Writer
+		public static partial class Writer
 		{
+
             #region ctor
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ref global::Unity.Collections.NativeStream.Writer self, ref global::Unity.Collections.NativeStream stream);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, ref global::Unity.Collections.NativeStream.Writer self, ref global::Unity.Collections.NativeStream stream);
 
             public static event hook_ctor ctor
             {
@@ -568,17 +465,9 @@ namespace On.Unity.Collections
                     );
                 }
             }
+
             #endregion
             #region Allocate
-            /// <summary>
-            /// Unsafe because the target returns byte*. The caller gets the hook's returned pointer
-            /// in place of the one orig would have produced, so a replacing hook supplies the
-            /// memory the caller then writes through.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate byte* orig_Allocate(ref global::Unity.Collections.NativeStream.Writer self, int size);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate byte* hook_Allocate(orig_Allocate orig, ref global::Unity.Collections.NativeStream.Writer self, int size);
 
             public static event hook_Allocate Allocate
             {
@@ -615,16 +504,9 @@ namespace On.Unity.Collections
                     );
                 }
             }
+
             #endregion
             #region PatchMinMaxRange
-            /// <summary>
-            /// The parameter name foreEachIndex does not take part in the lookup. Only the Type
-            /// array below does, so renaming it has no effect on which method is hooked.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_PatchMinMaxRange(ref global::Unity.Collections.NativeStream.Writer self, int foreEachIndex);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_PatchMinMaxRange(orig_PatchMinMaxRange orig, ref global::Unity.Collections.NativeStream.Writer self, int foreEachIndex);
 
             public static event hook_PatchMinMaxRange PatchMinMaxRange
             {
@@ -664,14 +546,6 @@ namespace On.Unity.Collections
 
             #endregion
             #region BeginForEachIndex
-            /// <summary>
-            /// Writer.BeginForEachIndex returns nothing, so a hook only passes foreachIndex on to
-            /// orig, or replaces the call.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_BeginForEachIndex(ref global::Unity.Collections.NativeStream.Writer self, int foreachIndex);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_BeginForEachIndex(orig_BeginForEachIndex orig, ref global::Unity.Collections.NativeStream.Writer self, int foreachIndex);
 
             public static event hook_BeginForEachIndex BeginForEachIndex
             {
@@ -713,14 +587,6 @@ namespace On.Unity.Collections
 
             #endregion
             #region EndForEachIndex
-            /// <summary>
-            /// Takes no arguments besides self. The empty Type array below selects the
-            /// parameterless overload.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndForEachIndex(ref global::Unity.Collections.NativeStream.Writer self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndForEachIndex(orig_EndForEachIndex orig, ref global::Unity.Collections.NativeStream.Writer self);
 
             public static event hook_EndForEachIndex EndForEachIndex
             {
@@ -759,13 +625,10 @@ namespace On.Unity.Collections
 		/// Count here is a separate event from NativeStream.Count because it lives in its own
 		/// class.
 		/// </summary>
-		public static class Reader
+		public static partial class Reader
 		{
+
             #region ctor
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ref global::Unity.Collections.NativeStream.Reader self, ref global::Unity.Collections.NativeStream stream);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, ref global::Unity.Collections.NativeStream.Reader self, ref global::Unity.Collections.NativeStream stream);
 
             public static event hook_ctor ctor
             {
@@ -805,14 +668,6 @@ namespace On.Unity.Collections
 
             #endregion
             #region ReadUnsafePtr
-            /// <summary>
-            /// Unsafe because the target returns byte*. Whatever pointer the hook returns is what
-            /// the caller reads from, in place of the pointer orig would have produced.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate byte* orig_ReadUnsafePtr(ref global::Unity.Collections.NativeStream.Reader self, int size);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate byte* hook_ReadUnsafePtr(orig_ReadUnsafePtr orig, ref global::Unity.Collections.NativeStream.Reader self, int size);
 
             public static event hook_ReadUnsafePtr ReadUnsafePtr
             {
@@ -852,14 +707,6 @@ namespace On.Unity.Collections
 
             #endregion
             #region BeginForEachIndex
-            /// <summary>
-            /// Unlike Writer.BeginForEachIndex, this target returns int. A hook must return a
-            /// value, and that value replaces the one orig returned.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_BeginForEachIndex(ref global::Unity.Collections.NativeStream.Reader self, int foreachIndex);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_BeginForEachIndex(orig_BeginForEachIndex orig, ref global::Unity.Collections.NativeStream.Reader self, int foreachIndex);
 
             public static event hook_BeginForEachIndex BeginForEachIndex
             {
@@ -902,14 +749,6 @@ namespace On.Unity.Collections
 
             #endregion
             #region EndForEachIndex
-            /// <summary>
-            /// Same shape as the Writer version, but self is a ref Reader. The two are distinct
-            /// events in distinct classes.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndForEachIndex(ref global::Unity.Collections.NativeStream.Reader self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndForEachIndex(orig_EndForEachIndex orig, ref global::Unity.Collections.NativeStream.Reader self);
 
             public static event hook_EndForEachIndex EndForEachIndex
             {
@@ -943,13 +782,6 @@ namespace On.Unity.Collections
 
             #endregion
             #region Count
-            /// <summary>
-            /// The int a hook returns replaces what Reader.Count would report.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_Count(ref global::Unity.Collections.NativeStream.Reader self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_Count(orig_Count orig, ref global::Unity.Collections.NativeStream.Reader self);
 
             public static event hook_Count Count
             {

@@ -13,13 +13,13 @@ namespace On.Unity.Collections
     /// <summary>
     /// Contains On hooks which allow you to modify the behavior of the target methods.
     /// </summary>
-    public static class Unicode
+    public static partial class Unicode
     {
         /// <summary>
         /// Hooks for Rune members are nested here so that event paths mirror the target type's path
         /// under Unicode.
         /// </summary>
-        public static class Rune
+        public static partial class Rune
         {
 #pragma warning restore CS0618
             /// <summary>

@@ -4,20 +4,11 @@ namespace On.Unity.Collections {
     /// also has to agree with the fixedLength parameter on both delegates. A mismatch makes
     /// GetConstructor return null.
     /// </summary>
-    public static class NativeFixedLengthAttribute {
+    public static partial class NativeFixedLengthAttribute {
         public static event hook_ctor ctor {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeFixedLengthAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(int)}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeFixedLengthAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(int)}, null), value);
         }
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Collections.NativeFixedLengthAttribute self, int fixedLength);
-        /// <summary>
-        /// fixedLength arrives here before the original runs, so a hook can pass a different value
-        /// on to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Collections.NativeFixedLengthAttribute self, int fixedLength);
     }
 }
 namespace IL.Unity.Collections {

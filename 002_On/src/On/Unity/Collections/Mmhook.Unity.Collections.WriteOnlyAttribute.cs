@@ -4,23 +4,11 @@ namespace On.Unity.Collections {
     /// Remove. Inside On.Unity.Collections, a bare Unity would resolve to On.Unity, so the engine
     /// type needs global::.
     /// </summary>
-    public static class WriteOnlyAttribute {
+    public static partial class WriteOnlyAttribute {
         public static event hook_ctor ctor {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Unity.Collections.WriteOnlyAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Unity.Collections.WriteOnlyAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        
-        /// <summary>
-        /// EditorBrowsable(Never) hides these delegates from IDE completion lists; they stay public
-        /// and usable.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Collections.WriteOnlyAttribute self);
-        /// <summary>
-        /// The original constructor body runs only if the hook calls orig(self).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Collections.WriteOnlyAttribute self);
     }
 }
 namespace IL.Unity.Collections {

@@ -14,20 +14,7 @@ using Unity.Collections.LowLevel.Unsafe;
 using Unity.Mathematics;
 namespace On.Unity.Collections {
     /// <summary>Patch class for hooking methods in <see cref="T:Unity.Collections.NativeBitArray" />.</summary>
-    public static class NativeBitArray {
-        /// <summary>
-        /// State 1 is EditorBrowsableState.Never, which hides this delegate from editor completion
-        /// lists. It stays public because the hook delegate's signature names it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ctor(ref global::Unity.Collections.NativeBitArray self, int numBits, global::Unity.Collections.AllocatorManager.AllocatorHandle allocator, global::Unity.Collections.NativeArrayOptions options);
-
-        /// <summary>
-        /// A hook receives orig first, then self, then the target's own parameters in order. A hook
-        /// that never calls orig skips the hooked constructor entirely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::Unity.Collections.NativeBitArray self, int numBits, global::Unity.Collections.AllocatorManager.AllocatorHandle allocator, global::Unity.Collections.NativeArrayOptions options);
+    public static partial class NativeBitArray {
         /// <summary>Add or remove hooks on the constructor</summary>
         public static event hook_ctor ctor {
             // These custom accessors have no backing field, so the event cannot be raised or read.
@@ -46,20 +33,6 @@ namespace On.Unity.Collections {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.Collections.AllocatorManager.AllocatorHandle), typeof(global::Unity.Collections.NativeArrayOptions) }, null), (Delegate)value);
             }
         }
-
-        /// <summary>
-        /// self is passed by ref because NativeBitArray is a struct. If self were passed by value,
-        /// a hook's changes to the struct would land on a copy and never reach the caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_Resize(ref global::Unity.Collections.NativeBitArray self, int numBits, global::Unity.Collections.NativeArrayOptions options);
-
-        /// <summary>
-        /// Resize returns nothing, so a hook has no result to pass back. Calling orig with
-        /// different numBits or options changes what the resize actually does.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_Resize(orig_Resize orig, ref global::Unity.Collections.NativeBitArray self, int numBits, global::Unity.Collections.NativeArrayOptions options);
         /// <summary>Add or remove hooks on Resize</summary>
         public static event hook_Resize Resize {
             add {
@@ -75,16 +48,6 @@ namespace On.Unity.Collections {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Resize>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray).GetMethod("Resize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.Collections.NativeArrayOptions) }, null), (Delegate)value);
             }
         }
-
-        /// <summary>
-        /// The single parameter is a capacity counted in bits, not bytes or words, and a hook
-        /// forwarding it to orig should keep that unit.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_SetCapacity(ref global::Unity.Collections.NativeBitArray self, int capacityInBits);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_SetCapacity(orig_SetCapacity orig, ref global::Unity.Collections.NativeBitArray self, int capacityInBits);
         /// <summary>Add or remove hooks on SetCapacity</summary>
         public static event hook_SetCapacity SetCapacity {
             add {
@@ -97,16 +60,6 @@ namespace On.Unity.Collections {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetCapacity>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray).GetMethod("SetCapacity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
             }
         }
-
-        /// <summary>
-        /// TrimExcess takes no arguments besides self, so its orig delegate is just the by-ref
-        /// receiver.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_TrimExcess(ref global::Unity.Collections.NativeBitArray self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_TrimExcess(orig_TrimExcess orig, ref global::Unity.Collections.NativeBitArray self);
         /// <summary>Add or remove hooks on TrimExcess</summary>
         public static event hook_TrimExcess TrimExcess {
             add {
@@ -118,16 +71,6 @@ namespace On.Unity.Collections {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TrimExcess>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray).GetMethod("TrimExcess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
             }
         }
-
-        /// <summary>
-        /// Dispose without arguments also returns void, so a hook that skips orig simply leaves the
-        /// array undisposed for that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_Dispose(ref global::Unity.Collections.NativeBitArray self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_Dispose(orig_Dispose orig, ref global::Unity.Collections.NativeBitArray self);
         /// <summary>Add or remove hooks on Dispose</summary>
         public static event hook_Dispose Dispose {
             add {
@@ -141,20 +84,6 @@ namespace On.Unity.Collections {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
             }
         }
-
-        /// <summary>
-        /// Unlike the parameterless Dispose, this returns a JobHandle. Whatever the hook returns is
-        /// the handle the caller receives.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate global::Unity.Jobs.JobHandle orig_Dispose_JobHandle(ref global::Unity.Collections.NativeBitArray self, global::Unity.Jobs.JobHandle inputDeps);
-
-        /// <summary>
-        /// The hook must produce a JobHandle even when it does not call orig, because the
-        /// delegate's return type requires one.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate global::Unity.Jobs.JobHandle hook_Dispose_JobHandle(orig_Dispose_JobHandle orig, ref global::Unity.Collections.NativeBitArray self, global::Unity.Jobs.JobHandle inputDeps);
         /// <summary>Add or remove hooks on Dispose_JobHandle</summary>
         public static event hook_Dispose_JobHandle Dispose_JobHandle {
             add {
@@ -169,16 +98,6 @@ namespace On.Unity.Collections {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose_JobHandle>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Jobs.JobHandle) }, null), (Delegate)value);
             }
         }
-
-        /// <summary>
-        /// Clear has the same shape as TrimExcess and Dispose, taking only the by-ref self. Only
-        /// the name string in the lookup separates these three.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_Clear(ref global::Unity.Collections.NativeBitArray self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_Clear(orig_Clear orig, ref global::Unity.Collections.NativeBitArray self);
         /// <summary>Add or remove hooks on Clear</summary>
         public static event hook_Clear Clear {
             add {
@@ -191,16 +110,6 @@ namespace On.Unity.Collections {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clear>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
             }
         }
-
-        /// <summary>
-        /// The parameter named value here is the bit to write. It is separate from the event
-        /// accessor's implicit value, which is the hook delegate.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_Set(ref global::Unity.Collections.NativeBitArray self, int pos, bool value);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_Set(orig_Set orig, ref global::Unity.Collections.NativeBitArray self, int pos, bool value);
         /// <summary>Add or remove hooks on Set</summary>
         public static event hook_Set Set {
             add {
@@ -213,16 +122,6 @@ namespace On.Unity.Collections {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Set>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool) }, null), (Delegate)value);
             }
         }
-
-        /// <summary>
-        /// This takes a bool plus a bit count and has no return value, so a hook sees the whole
-        /// range request in a single call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_SetBits_int_bool_int(ref global::Unity.Collections.NativeBitArray self, int pos, bool value, int numBits);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_SetBits_int_bool_int(orig_SetBits_int_bool_int orig, ref global::Unity.Collections.NativeBitArray self, int pos, bool value, int numBits);
         /// <summary>Add or remove hooks on SetBits_int_bool_int</summary>
         public static event hook_SetBits_int_bool_int SetBits_int_bool_int {
             add {
@@ -236,16 +135,6 @@ namespace On.Unity.Collections {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetBits_int_bool_int>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray).GetMethod("SetBits", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool), typeof(int) }, null), (Delegate)value);
             }
         }
-
-        /// <summary>
-        /// Here value is a ulong holding the bits to write, together with numBits. A hook that
-        /// rewrites value before calling orig changes what gets stored.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_SetBits_int_ulong_int(ref global::Unity.Collections.NativeBitArray self, int pos, ulong value, int numBits);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_SetBits_int_ulong_int(orig_SetBits_int_ulong_int orig, ref global::Unity.Collections.NativeBitArray self, int pos, ulong value, int numBits);
         /// <summary>Add or remove hooks on SetBits_int_ulong_int</summary>
         public static event hook_SetBits_int_ulong_int SetBits_int_ulong_int {
             add {
@@ -258,15 +147,6 @@ namespace On.Unity.Collections {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetBits_int_ulong_int>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray).GetMethod("SetBits", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(ulong), typeof(int) }, null), (Delegate)value);
             }
         }
-
-        /// <summary>
-        /// GetBits returns a ulong. A hook's return value replaces the result the caller reads.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate ulong orig_GetBits(ref global::Unity.Collections.NativeBitArray self, int pos, int numBits);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate ulong hook_GetBits(orig_GetBits orig, ref global::Unity.Collections.NativeBitArray self, int pos, int numBits);
         /// <summary>Add or remove hooks on GetBits</summary>
         public static event hook_GetBits GetBits {
             add {
@@ -279,15 +159,6 @@ namespace On.Unity.Collections {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetBits>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray).GetMethod("GetBits", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
             }
         }
-
-        /// <summary>
-        /// IsSet returns a bool, so the hook decides the answer the caller sees.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate bool orig_IsSet(ref global::Unity.Collections.NativeBitArray self, int pos);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate bool hook_IsSet(orig_IsSet orig, ref global::Unity.Collections.NativeBitArray self, int pos);
         /// <summary>Add or remove hooks on IsSet</summary>
         public static event hook_IsSet IsSet {
             add {
@@ -299,16 +170,6 @@ namespace On.Unity.Collections {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsSet>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray).GetMethod("IsSet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
             }
         }
-
-        /// <summary>
-        /// dstPos comes before srcPos. A hook forwarding these to orig must keep that order,
-        /// because both are plain ints and a swap would not be caught at compile time.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_Copy_int_int_int(ref global::Unity.Collections.NativeBitArray self, int dstPos, int srcPos, int numBits);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_Copy_int_int_int(orig_Copy_int_int_int orig, ref global::Unity.Collections.NativeBitArray self, int dstPos, int srcPos, int numBits);
         /// <summary>Add or remove hooks on Copy_int_int_int</summary>
         public static event hook_Copy_int_int_int Copy_int_int_int {
             add {
@@ -324,16 +185,6 @@ namespace On.Unity.Collections {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Copy_int_int_int>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray).GetMethod("Copy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null), (Delegate)value);
             }
         }
-
-        /// <summary>
-        /// Both self and srcBitArray are by-ref NativeBitArray values. A hook could receive the
-        /// same array in both slots, and the delegate does not prevent that.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_Copy_int_refNativeBitArray_int_int(ref global::Unity.Collections.NativeBitArray self, int dstPos, ref global::Unity.Collections.NativeBitArray srcBitArray, int srcPos, int numBits);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_Copy_int_refNativeBitArray_int_int(orig_Copy_int_refNativeBitArray_int_int orig, ref global::Unity.Collections.NativeBitArray self, int dstPos, ref global::Unity.Collections.NativeBitArray srcBitArray, int srcPos, int numBits);
         /// <summary>Add or remove hooks on Copy_int_refNativeBitArray_int_int</summary>
         public static event hook_Copy_int_refNativeBitArray_int_int Copy_int_refNativeBitArray_int_int {
             add {
@@ -347,15 +198,6 @@ namespace On.Unity.Collections {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Copy_int_refNativeBitArray_int_int>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray).GetMethod("Copy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.Collections.NativeBitArray).MakeByRefType(), typeof(int), typeof(int) }, null), (Delegate)value);
             }
         }
-
-        /// <summary>
-        /// Find returns an int position, and a hook's return replaces the caller's result.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate int orig_Find_int_int(ref global::Unity.Collections.NativeBitArray self, int pos, int numBits);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate int hook_Find_int_int(orig_Find_int_int orig, ref global::Unity.Collections.NativeBitArray self, int pos, int numBits);
         /// <summary>Add or remove hooks on Find_int_int</summary>
         public static event hook_Find_int_int Find_int_int {
             add {
@@ -368,16 +210,6 @@ namespace On.Unity.Collections {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Find_int_int>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray).GetMethod("Find", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
             }
         }
-
-        /// <summary>
-        /// The middle count parameter is what distinguishes this from the two-argument Find. Its
-        /// order in this delegate has to follow the hooked method's declaration.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate int orig_Find_int_int_int(ref global::Unity.Collections.NativeBitArray self, int pos, int count, int numBits);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate int hook_Find_int_int_int(orig_Find_int_int_int orig, ref global::Unity.Collections.NativeBitArray self, int pos, int count, int numBits);
         /// <summary>Add or remove hooks on Find_int_int_int</summary>
         public static event hook_Find_int_int_int Find_int_int_int {
             add {
@@ -391,16 +223,6 @@ namespace On.Unity.Collections {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Find_int_int_int>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray).GetMethod("Find", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null), (Delegate)value);
             }
         }
-
-        /// <summary>
-        /// TestNone, TestAny and TestAll share this exact signature. Each has its own delegate
-        /// type, so a hook written for one cannot be passed to another's event.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate bool orig_TestNone(ref global::Unity.Collections.NativeBitArray self, int pos, int numBits);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate bool hook_TestNone(orig_TestNone orig, ref global::Unity.Collections.NativeBitArray self, int pos, int numBits);
         /// <summary>Add or remove hooks on TestNone</summary>
         public static event hook_TestNone TestNone {
             add {
@@ -413,12 +235,6 @@ namespace On.Unity.Collections {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TestNone>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray).GetMethod("TestNone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate bool orig_TestAny(ref global::Unity.Collections.NativeBitArray self, int pos, int numBits);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate bool hook_TestAny(orig_TestAny orig, ref global::Unity.Collections.NativeBitArray self, int pos, int numBits);
         /// <summary>Add or remove hooks on TestAny</summary>
         public static event hook_TestAny TestAny {
             add {
@@ -431,12 +247,6 @@ namespace On.Unity.Collections {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TestAny>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray).GetMethod("TestAny", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate bool orig_TestAll(ref global::Unity.Collections.NativeBitArray self, int pos, int numBits);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate bool hook_TestAll(orig_TestAll orig, ref global::Unity.Collections.NativeBitArray self, int pos, int numBits);
         /// <summary>Add or remove hooks on TestAll</summary>
         public static event hook_TestAll TestAll {
             add {
@@ -448,15 +258,6 @@ namespace On.Unity.Collections {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TestAll>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray).GetMethod("TestAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
             }
         }
-
-        /// <summary>
-        /// CountBits returns an int count over the given range.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate int orig_CountBits(ref global::Unity.Collections.NativeBitArray self, int pos, int numBits);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate int hook_CountBits(orig_CountBits orig, ref global::Unity.Collections.NativeBitArray self, int pos, int numBits);
         /// <summary>Add or remove hooks on CountBits</summary>
         public static event hook_CountBits CountBits {
             add {
@@ -467,16 +268,6 @@ namespace On.Unity.Collections {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CountBits>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray).GetMethod("CountBits", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
             }
         }
-
-        /// <summary>
-        /// AsReadOnly returns a NativeBitArray.ReadOnly view. Hooking AsReadOnly does not hook
-        /// calls made later through that view, which go through the nested ReadOnly events.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate global::Unity.Collections.NativeBitArray.ReadOnly orig_AsReadOnly(ref global::Unity.Collections.NativeBitArray self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate global::Unity.Collections.NativeBitArray.ReadOnly hook_AsReadOnly(orig_AsReadOnly orig, ref global::Unity.Collections.NativeBitArray self);
         /// <summary>Add or remove hooks on AsReadOnly</summary>
         public static event hook_AsReadOnly AsReadOnly {
             add {
@@ -488,21 +279,7 @@ namespace On.Unity.Collections {
             }
         }
         /// <summary>Patch class for hooking methods in <see cref="T:Unity.Collections.NativeBitArray" />.<see cref="T:ReadOnly" />.</summary>
-        public static class ReadOnly {
-            /// <summary>
-            /// The nested class mirrors the nested type, so names like GetBits and IsSet can exist
-            /// at both levels without clashing. Here self is a by-ref ReadOnly, not a
-            /// NativeBitArray.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate void orig_ctor(ref global::Unity.Collections.NativeBitArray.ReadOnly self, ref global::Unity.Collections.NativeBitArray data);
-
-            /// <summary>
-            /// The constructor hook sees both the view being built and, by ref, the array it is
-            /// built from.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate void hook_ctor(orig_ctor orig, ref global::Unity.Collections.NativeBitArray.ReadOnly self, ref global::Unity.Collections.NativeBitArray data);
+        public static partial class ReadOnly {
             /// <summary>Add or remove hooks on the constructor</summary>
             public static event hook_ctor ctor {
                 add {
@@ -516,16 +293,6 @@ namespace On.Unity.Collections {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray.ReadOnly).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Collections.NativeBitArray).MakeByRefType() }, null), (Delegate)value);
                 }
             }
-
-            /// <summary>
-            /// This has the same parameters as the outer GetBits, but its self type is ReadOnly.
-            /// That makes the two delegate types incompatible, even though they look the same.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate ulong orig_GetBits(ref global::Unity.Collections.NativeBitArray.ReadOnly self, int pos, int numBits);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate ulong hook_GetBits(orig_GetBits orig, ref global::Unity.Collections.NativeBitArray.ReadOnly self, int pos, int numBits);
             /// <summary>Add or remove hooks on GetBits</summary>
             public static event hook_GetBits GetBits {
                 add {
@@ -539,12 +306,6 @@ namespace On.Unity.Collections {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetBits>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray.ReadOnly).GetMethod("GetBits", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate bool orig_IsSet(ref global::Unity.Collections.NativeBitArray.ReadOnly self, int pos);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate bool hook_IsSet(orig_IsSet orig, ref global::Unity.Collections.NativeBitArray.ReadOnly self, int pos);
             /// <summary>Add or remove hooks on IsSet</summary>
             public static event hook_IsSet IsSet {
                 add {
@@ -555,12 +316,6 @@ namespace On.Unity.Collections {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsSet>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray.ReadOnly).GetMethod("IsSet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate int orig_Find_int_int(ref global::Unity.Collections.NativeBitArray.ReadOnly self, int pos, int numBits);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate int hook_Find_int_int(orig_Find_int_int orig, ref global::Unity.Collections.NativeBitArray.ReadOnly self, int pos, int numBits);
             /// <summary>Add or remove hooks on Find_int_int</summary>
             public static event hook_Find_int_int Find_int_int {
                 add {
@@ -573,12 +328,6 @@ namespace On.Unity.Collections {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Find_int_int>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray.ReadOnly).GetMethod("Find", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate int orig_Find_int_int_int(ref global::Unity.Collections.NativeBitArray.ReadOnly self, int pos, int count, int numBits);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate int hook_Find_int_int_int(orig_Find_int_int_int orig, ref global::Unity.Collections.NativeBitArray.ReadOnly self, int pos, int count, int numBits);
             /// <summary>Add or remove hooks on Find_int_int_int</summary>
             public static event hook_Find_int_int_int Find_int_int_int {
                 add {
@@ -589,12 +338,6 @@ namespace On.Unity.Collections {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Find_int_int_int>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray.ReadOnly).GetMethod("Find", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null), (Delegate)value);
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate bool orig_TestNone(ref global::Unity.Collections.NativeBitArray.ReadOnly self, int pos, int numBits);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate bool hook_TestNone(orig_TestNone orig, ref global::Unity.Collections.NativeBitArray.ReadOnly self, int pos, int numBits);
             /// <summary>Add or remove hooks on TestNone</summary>
             public static event hook_TestNone TestNone {
                 add {
@@ -607,12 +350,6 @@ namespace On.Unity.Collections {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TestNone>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray.ReadOnly).GetMethod("TestNone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate bool orig_TestAny(ref global::Unity.Collections.NativeBitArray.ReadOnly self, int pos, int numBits);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate bool hook_TestAny(orig_TestAny orig, ref global::Unity.Collections.NativeBitArray.ReadOnly self, int pos, int numBits);
             /// <summary>Add or remove hooks on TestAny</summary>
             public static event hook_TestAny TestAny {
                 add {
@@ -623,12 +360,6 @@ namespace On.Unity.Collections {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TestAny>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray.ReadOnly).GetMethod("TestAny", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate bool orig_TestAll(ref global::Unity.Collections.NativeBitArray.ReadOnly self, int pos, int numBits);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate bool hook_TestAll(orig_TestAll orig, ref global::Unity.Collections.NativeBitArray.ReadOnly self, int pos, int numBits);
             /// <summary>Add or remove hooks on TestAll</summary>
             public static event hook_TestAll TestAll {
                 add {
@@ -639,12 +370,6 @@ namespace On.Unity.Collections {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TestAll>((System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeBitArray.ReadOnly).GetMethod("TestAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate int orig_CountBits(ref global::Unity.Collections.NativeBitArray.ReadOnly self, int pos, int numBits);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate int hook_CountBits(orig_CountBits orig, ref global::Unity.Collections.NativeBitArray.ReadOnly self, int pos, int numBits);
             /// <summary>Add or remove hooks on CountBits</summary>
             public static event hook_CountBits CountBits {
                 add {

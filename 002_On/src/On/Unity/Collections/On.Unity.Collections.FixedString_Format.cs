@@ -13,7 +13,7 @@ namespace On.Unity.Collections {
     /// declared against it, because a method group converts to a delegate only when the parameter
     /// and return types match exactly.
     /// </summary>
-    public static class FixedString {
+    public static partial class FixedString {
         /// <summary>
         /// First pair of the one-argument group, and first of the 39 pairs returning
         /// FixedString128Bytes. The name suffix lists the return type and then each argument type

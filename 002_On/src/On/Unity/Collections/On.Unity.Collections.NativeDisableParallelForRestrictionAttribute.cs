@@ -4,20 +4,11 @@ namespace On.Unity.Collections {
     /// The Instance flag and the empty Type array match only that constructor and leave out the
     /// static initializer. The global:: prefix keeps Unity from resolving to On.Unity.
     /// </summary>
-    public static class NativeDisableParallelForRestrictionAttribute {
+    public static partial class NativeDisableParallelForRestrictionAttribute {
         public static event hook_ctor ctor {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeDisableParallelForRestrictionAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeDisableParallelForRestrictionAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Collections.NativeDisableParallelForRestrictionAttribute self);
-        /// <summary>
-        /// The hook gets orig and the new instance. If it omits the call to orig(self), the
-        /// attribute is created without its constructor body running.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Collections.NativeDisableParallelForRestrictionAttribute self);
     }
 }
 namespace IL.Unity.Collections {

@@ -5,20 +5,11 @@ namespace On.Unity.Collections {
     /// On.Unity.Collections, a bare Unity would bind to On.Unity, so the engine type is written
     /// with global::.
     /// </summary>
-    public static class NativeMatchesParallelForLengthAttribute {
+    public static partial class NativeMatchesParallelForLengthAttribute {
         public static event hook_ctor ctor {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeMatchesParallelForLengthAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Unity.Collections.NativeMatchesParallelForLengthAttribute).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Collections.NativeMatchesParallelForLengthAttribute self);
-        /// <summary>
-        /// The hook stands in front of the constructor. Calling orig(self) is what runs the
-        /// original body.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Collections.NativeMatchesParallelForLengthAttribute self);
     }
 }
 namespace IL.Unity.Collections {

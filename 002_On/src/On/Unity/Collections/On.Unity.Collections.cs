@@ -5,7 +5,7 @@ namespace On.Unity.Collections {
     /// These are hook signatures for the 32-bit field. Every member takes ref self, because the
     /// target is a struct and a copy would lose changes.
     /// </summary>
-    public static class
+    public static partial class
         BitField32
     {
 
@@ -98,7 +98,7 @@ namespace On.Unity.Collections {
     /// the 32-bit versions carry uint, so a hook written for one width cannot be reused for the
     /// other.
     /// </summary>
-    public static class
+    public static partial class
         BitField64
     {
 
@@ -170,7 +170,7 @@ namespace On.Unity.Collections {
     /// The attribute is a class, so self is a plain reference and is not passed by ref. Reassigning
     /// self inside the hook has no effect outside it.
     /// </summary>
-    public static class
+    public static partial class
         BurstCompatibleAttribute
     {
 

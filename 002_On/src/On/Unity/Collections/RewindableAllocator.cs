@@ -9,38 +9,14 @@ namespace On.Unity.Collections
     /// Hook signatures for the rewindable allocator. Each hook_ delegate receives the matching
     /// orig_ delegate first, so a hook chooses whether and when the original runs.
     /// </summary>
-    public static class RewindableAllocator
+    public static partial class RewindableAllocator
     {
         /// <summary>
         /// MemoryBlock members take self as ref ValueType, so hooks see the block boxed rather than
         /// by its own type; read or change it only through reflection or casts.
         /// </summary>
-        public static class MemoryBlock
+        public static partial class MemoryBlock
         {
-            /// <summary>
-            /// The ptr argument is the address being tested against this block; the bool result is
-            /// passed back to the caller unchanged unless the hook replaces it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Contains(ref global::System.ValueType self, IntPtr ptr);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Contains(orig_Contains orig, ref global::System.ValueType self, IntPtr ptr);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Dispose(ref global::System.ValueType self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Dispose(orig_Dispose orig, ref global::System.ValueType self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Rewind(ref global::System.ValueType self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Rewind(orig_Rewind orig, ref global::System.ValueType self);
-            /// <summary>
-            /// The bytes argument is the requested block size in bytes, as a long, so sizes past
-            /// int range are expressible here.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ref global::System.ValueType self, long bytes);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, ref global::System.ValueType self, long bytes);
         }
         /// <summary>
         /// Signatures for the direct-call entry point; state is a raw pointer to allocator state
@@ -85,40 +61,8 @@ namespace On.Unity.Collections
             public delegate void hook_ctor(orig_ctor orig, MulticastDelegate self, object p2, IntPtr p3);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(ref global::Unity.Collections.RewindableAllocator self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, ref global::Unity.Collections.RewindableAllocator self);
-        /// <summary>
-        /// Hooking Initialize lets a mod change initialSizeInBytes or enableBlockFree before
-        /// passing them to orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Initialize(ref global::Unity.Collections.RewindableAllocator self, int initialSizeInBytes, bool enableBlockFree);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Initialize(orig_Initialize orig, ref global::Unity.Collections.RewindableAllocator self, int initialSizeInBytes, bool enableBlockFree);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Rewind(ref global::Unity.Collections.RewindableAllocator self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Rewind(orig_Rewind orig, ref global::Unity.Collections.RewindableAllocator self);
-        /// <summary>
-        /// Three Try entry points exist: by state pointer, by managed path, and by instance ref.
-        /// Hook each one to catch every allocation route.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_Try_IntPtr_refBlock(IntPtr state, ref global::Unity.Collections.AllocatorManager.Block block);
-        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int orig_TryManaged(IntPtr state, ref global::Unity.Collections.AllocatorManager.Block block);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int hook_TryManaged(orig_TryManaged orig, IntPtr state, ref global::Unity.Collections.AllocatorManager.Block block);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_Try_IntPtr_refBlock(orig_Try_IntPtr_refBlock orig, IntPtr state, ref global::Unity.Collections.AllocatorManager.Block block);
-        /// <summary>
-        /// The int result is passed straight back to the allocator's caller, so a hook that skips
-        /// orig must still return a value the caller accepts.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_Try_refBlock(ref global::Unity.Collections.RewindableAllocator self, ref global::Unity.Collections.AllocatorManager.Block block);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_Try_refBlock(orig_Try_refBlock orig, ref global::Unity.Collections.RewindableAllocator self, ref global::Unity.Collections.AllocatorManager.Block block);
     }
 }

@@ -7,20 +7,8 @@ namespace On.Unity.Collections
     /// <summary>
     /// Wraps the parameterless constructor of the collections attribute with the same name.
     /// </summary>
-    public static class BurstCompatibleAttribute
+    public static partial class BurstCompatibleAttribute
     {
-        /// <summary>
-        /// Hidden from editor completion, since callers only meet it as the orig argument of a
-        /// hook.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Collections.BurstCompatibleAttribute self);
-        /// <summary>
-        /// The hook receives the original as orig. A hook that never calls orig skips the original
-        /// constructor body.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Collections.BurstCompatibleAttribute self);
 
         public static event hook_ctor ctor
         {

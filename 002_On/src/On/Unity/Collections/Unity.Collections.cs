@@ -9,9 +9,9 @@ namespace On.Unity.Collections;
 /// calling orig means the engine method never runs, and the hook's return value is what the caller
 /// sees.
 /// </summary>
-public static class NativeBitArray
+public static partial class NativeBitArray
 {
-	public static class ReadOnly
+	public static partial class ReadOnly
 	{
 		/// <summary>
 		/// EditorBrowsable Never hides these delegates from IDE completion. They stay public so
@@ -230,7 +230,7 @@ public static class NativeBitArray
 /// constructors can be hooked here, and they run whenever the attribute is instantiated, for
 /// example through reflection.
 /// </summary>
-public static class NativeDisableParallelForRestrictionAttribute
+public static partial class NativeDisableParallelForRestrictionAttribute
 {
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_ctor(orig_ctor orig, global::Unity.Collections.NativeDisableParallelForRestrictionAttribute self);
@@ -239,7 +239,7 @@ public static class NativeDisableParallelForRestrictionAttribute
 	public delegate void orig_ctor(global::Unity.Collections.NativeDisableParallelForRestrictionAttribute self);
 }
 
-public static class NativeFixedLengthAttribute
+public static partial class NativeFixedLengthAttribute
 {
 	/// <summary>
 	/// fixedLength reaches the hook before orig stores it, so a hook can change the value that orig
@@ -252,7 +252,7 @@ public static class NativeFixedLengthAttribute
 	public delegate void orig_ctor(global::Unity.Collections.NativeFixedLengthAttribute self, int fixedLength);
 }
 
-public static class NativeMatchesParallelForLengthAttribute
+public static partial class NativeMatchesParallelForLengthAttribute
 {
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_ctor(orig_ctor orig, global::Unity.Collections.NativeMatchesParallelForLengthAttribute self);
@@ -261,9 +261,9 @@ public static class NativeMatchesParallelForLengthAttribute
 	public delegate void orig_ctor(global::Unity.Collections.NativeMatchesParallelForLengthAttribute self);
 }
 
-public static class NativeStream
+public static partial class NativeStream
 {
-	public static class ConstructJob
+	public static partial class ConstructJob
 	{
 		/// <summary>
 		/// The job struct's own type is not named in these signatures, so self is typed as
@@ -277,7 +277,7 @@ public static class NativeStream
 		public delegate void orig_Execute(ref ValueType self);
 	}
 
-	public static class ConstructJobList
+	public static partial class ConstructJobList
 	{
 		/// <summary>
 		/// Same ValueType convention as ConstructJob: the hook cannot name the job type and must
@@ -290,7 +290,7 @@ public static class NativeStream
 		public delegate void orig_Execute(ref ValueType self);
 	}
 
-	public static class Reader
+	public static partial class Reader
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate int hook_BeginForEachIndex(orig_BeginForEachIndex orig, ref global::Unity.Collections.NativeStream.Reader self, int foreachIndex);
@@ -329,7 +329,7 @@ public static class NativeStream
 		public delegate void orig_ctor(ref global::Unity.Collections.NativeStream.Reader self, ref global::Unity.Collections.NativeStream stream);
 	}
 
-	public static class Writer
+	public static partial class Writer
 	{
 		/// <summary>
 		/// Same rule as ReadUnsafePtr, for writes: the caller writes size bytes through the

@@ -16,15 +16,7 @@ namespace On.Unity.Hierarchy {
         /// This nested static class mirrors the nested struct, so hook names follow the engine's
         /// type path.
         /// </summary>
-        public static class Enumerator {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ref global::Unity.Hierarchy.HierarchyNodeChildren.Enumerator self, [In] ref global::Unity.Hierarchy.HierarchyNodeChildren enumerable);
-            /// <summary>
-            /// [In] ref matches the enumerable being passed as a read-only reference, so a hook
-            /// should not reassign it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, ref global::Unity.Hierarchy.HierarchyNodeChildren.Enumerator self, [In] ref global::Unity.Hierarchy.HierarchyNodeChildren enumerable);
+        public static partial class Enumerator {
 
             public static event hook_ctor ctor {
                 add {
@@ -52,19 +44,6 @@ namespace On.Unity.Hierarchy {
                     ), value);
                 }
             }
-
-            /// <summary>
-            /// self is by ref, so the position that the original MoveNext advances stays in the
-            /// caller's enumerator. Advancing a copy would leave the caller where it was.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_MoveNext(ref global::Unity.Hierarchy.HierarchyNodeChildren.Enumerator self);
-            /// <summary>
-            /// Returning false ends the walk over the children. A hook that skips orig decides on
-            /// its own whether another child exists.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_MoveNext(orig_MoveNext orig, ref global::Unity.Hierarchy.HierarchyNodeChildren.Enumerator self);
 
             public static event hook_MoveNext MoveNext {
                 add {

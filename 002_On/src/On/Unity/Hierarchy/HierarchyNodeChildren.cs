@@ -11,18 +11,6 @@ namespace On.Unity.Hierarchy {
 
     // Patches for public struct HierarchyNodeChildren
     public static partial class HierarchyNodeChildren {
-        /// <summary>
-        /// The struct comes first and by ref, so the original constructor writes its fields into
-        /// the caller's value and not into a copy.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::Unity.Hierarchy.HierarchyNodeChildren self, global::Unity.Hierarchy.Hierarchy hierarchy, IntPtr nodeChildrenPtr);
-        /// <summary>
-        /// A hook receives the original as its first argument; the engine constructor runs only if
-        /// the hook calls orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::Unity.Hierarchy.HierarchyNodeChildren self, global::Unity.Hierarchy.Hierarchy hierarchy, IntPtr nodeChildrenPtr);
 
         public static event hook_ctor ctor {
             add {
@@ -52,15 +40,6 @@ namespace On.Unity.Hierarchy {
                 ), value);
             }
         }
-
-        /// <summary>
-        /// The enumerator comes back by value. self is by ref because this is an instance method of
-        /// a struct.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Hierarchy.HierarchyNodeChildren.Enumerator orig_GetEnumerator(ref global::Unity.Hierarchy.HierarchyNodeChildren self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Hierarchy.HierarchyNodeChildren.Enumerator hook_GetEnumerator(orig_GetEnumerator orig, ref global::Unity.Hierarchy.HierarchyNodeChildren self);
 
         public static event hook_GetEnumerator GetEnumerator {
             add {

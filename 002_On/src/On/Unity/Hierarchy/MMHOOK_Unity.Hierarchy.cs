@@ -5,9 +5,9 @@ using Unity.Hierarchy;
 
 namespace On.Unity.Hierarchy {
     /// <summary>Contains delegate and event definitions for hooks.</summary>
-    public static class HierarchyViewNodesEnumerable {
+    public static partial class HierarchyViewNodesEnumerable {
         /// <summary>Contains delegate and event definitions for hooks.</summary>
-        public static class Enumerator {
+        public static partial class Enumerator {
             /// <summary>Delegate type for the Enumerator.MoveNext hook.</summary>
             /// <param name="self">The <see cref="T:Unity.Hierarchy.HierarchyViewNodesEnumerable.Enumerator" /> instance.</param>
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -28,7 +28,7 @@ namespace On.Unity.Hierarchy {
             public delegate void hook_ctor(orig_ctor orig, ref global::Unity.Hierarchy.HierarchyViewNodesEnumerable.Enumerator self, global::Unity.Hierarchy.HierarchyViewNodesEnumerable enumerable);
         }
         /// <summary>Contains delegate and event definitions for hooks.</summary>
-        public static class Predicate {
+        public static partial class Predicate {
             /// <summary>Delegate type for the Predicate.BeginInvoke hook.</summary>
             /// <param name="self">The <see cref="T:Unity.Hierarchy.HierarchyViewNodesEnumerable.Predicate" /> instance.</param>
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -88,112 +88,15 @@ namespace On.Unity.Hierarchy {
 }
 namespace On.Unity.IO.Archive {
     /// <summary>Contains delegate and event definitions for hooks.</summary>
-    public static class ArchiveFileInterface {
-        /// <summary>Delegate type for the ArchiveFileInterface.Archive_GetCompression hook.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.CompressionType orig_Archive_GetCompression(global::Unity.IO.Archive.ArchiveHandle handle);
-        /// <summary>Delegate type for the ArchiveFileInterface.Archive_GetCompression hook.</summary>
-        /// <param name="orig">Method pointer for calling the original method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.CompressionType hook_Archive_GetCompression(orig_Archive_GetCompression orig, global::Unity.IO.Archive.ArchiveHandle handle);
-        /// <summary>Delegate type for the ArchiveFileInterface.Archive_GetFileInfo hook.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IO.Archive.ArchiveFileInfo[] orig_Archive_GetFileInfo(global::Unity.IO.Archive.ArchiveHandle handle);
-        /// <summary>Delegate type for the ArchiveFileInterface.Archive_GetFileInfo hook.</summary>
-        /// <param name="orig">Method pointer for calling the original method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IO.Archive.ArchiveFileInfo[] hook_Archive_GetFileInfo(orig_Archive_GetFileInfo orig, global::Unity.IO.Archive.ArchiveHandle handle);
-        /// <summary>Delegate type for the ArchiveFileInterface.Archive_GetJobHandle hook.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle orig_Archive_GetJobHandle(global::Unity.IO.Archive.ArchiveHandle handle);
-        /// <summary>Delegate type for the ArchiveFileInterface.Archive_GetJobHandle hook.</summary>
-        /// <param name="orig">Method pointer for calling the original method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle hook_Archive_GetJobHandle(orig_Archive_GetJobHandle orig, global::Unity.IO.Archive.ArchiveHandle handle);
-        /// <summary>Delegate type for the ArchiveFileInterface.Archive_GetMountPath hook.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_Archive_GetMountPath(global::Unity.IO.Archive.ArchiveHandle handle);
-        /// <summary>Delegate type for the ArchiveFileInterface.Archive_GetMountPath hook.</summary>
-        /// <param name="orig">Method pointer for calling the original method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_Archive_GetMountPath(orig_Archive_GetMountPath orig, global::Unity.IO.Archive.ArchiveHandle handle);
-        /// <summary>Delegate type for the ArchiveFileInterface.Archive_GetStatus hook.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IO.Archive.ArchiveStatus orig_Archive_GetStatus(global::Unity.IO.Archive.ArchiveHandle handle);
-        /// <summary>Delegate type for the ArchiveFileInterface.Archive_GetStatus hook.</summary>
-        /// <param name="orig">Method pointer for calling the original method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IO.Archive.ArchiveStatus hook_Archive_GetStatus(orig_Archive_GetStatus orig, global::Unity.IO.Archive.ArchiveHandle handle);
-        /// <summary>Delegate type for the ArchiveFileInterface.Archive_IsStreamed hook.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Archive_IsStreamed(global::Unity.IO.Archive.ArchiveHandle handle);
-        /// <summary>Delegate type for the ArchiveFileInterface.Archive_IsStreamed hook.</summary>
-        /// <param name="orig">Method pointer for calling the original method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Archive_IsStreamed(orig_Archive_IsStreamed orig, global::Unity.IO.Archive.ArchiveHandle handle);
-        /// <summary>Delegate type for the ArchiveFileInterface.Archive_IsValid hook.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Archive_IsValid(global::Unity.IO.Archive.ArchiveHandle handle);
-        /// <summary>Delegate type for the ArchiveFileInterface.Archive_IsValid hook.</summary>
-        /// <param name="orig">Method pointer for calling the original method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Archive_IsValid(orig_Archive_IsValid orig, global::Unity.IO.Archive.ArchiveHandle handle);
-        /// <summary>Delegate type for the ArchiveFileInterface.Archive_UnmountAsync hook.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle orig_Archive_UnmountAsync(global::Unity.IO.Archive.ArchiveHandle handle);
-        /// <summary>Delegate type for the ArchiveFileInterface.Archive_UnmountAsync hook.</summary>
-        /// <param name="orig">Method pointer for calling the original method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle hook_Archive_UnmountAsync(orig_Archive_UnmountAsync orig, global::Unity.IO.Archive.ArchiveHandle handle);
-        /// <summary>Delegate type for the ArchiveFileInterface.GetMountedArchives hook.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IO.Archive.ArchiveHandle[] orig_GetMountedArchives(global::Unity.Content.ContentNamespace namespaceId);
-        /// <summary>Delegate type for the ArchiveFileInterface.GetMountedArchives hook.</summary>
-        /// <param name="orig">Method pointer for calling the original method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IO.Archive.ArchiveHandle[] hook_GetMountedArchives(orig_GetMountedArchives orig, global::Unity.Content.ContentNamespace namespaceId);
-        /// <summary>Delegate type for the ArchiveFileInterface.MountAsync hook.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IO.Archive.ArchiveHandle orig_MountAsync(global::Unity.Content.ContentNamespace namespaceId, string filePath, string prefix);
-        /// <summary>Delegate type for the ArchiveFileInterface.MountAsync hook.</summary>
-        /// <param name="orig">Method pointer for calling the original method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IO.Archive.ArchiveHandle hook_MountAsync(orig_MountAsync orig, global::Unity.Content.ContentNamespace namespaceId, string filePath, string prefix);
+    public static partial class ArchiveFileInterface {
     }
     /// <summary>Contains delegate and event definitions for hooks.</summary>
-    public static class ArchiveHandle {
-        /// <summary>Delegate type for the ArchiveHandle.GetFileInfo hook.</summary>
-        /// <param name="self">The <see cref="T:Unity.IO.Archive.ArchiveHandle" /> instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IO.Archive.ArchiveFileInfo[] orig_GetFileInfo(ref global::Unity.IO.Archive.ArchiveHandle self);
-        /// <summary>Delegate type for the ArchiveHandle.GetFileInfo hook.</summary>
-        /// <param name="orig">Method pointer for calling the original method.</param>
-        /// <param name="self">The <see cref="T:Unity.IO.Archive.ArchiveHandle" /> instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IO.Archive.ArchiveFileInfo[] hook_GetFileInfo(orig_GetFileInfo orig, ref global::Unity.IO.Archive.ArchiveHandle self);
-        /// <summary>Delegate type for the ArchiveHandle.GetMountPath hook.</summary>
-        /// <param name="self">The <see cref="T:Unity.IO.Archive.ArchiveHandle" /> instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetMountPath(ref global::Unity.IO.Archive.ArchiveHandle self);
-        /// <summary>Delegate type for the ArchiveHandle.GetMountPath hook.</summary>
-        /// <param name="orig">Method pointer for calling the original method.</param>
-        /// <param name="self">The <see cref="T:Unity.IO.Archive.ArchiveHandle" /> instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetMountPath(orig_GetMountPath orig, ref global::Unity.IO.Archive.ArchiveHandle self);
-        /// <summary>Delegate type for the ArchiveHandle.Unmount hook.</summary>
-        /// <param name="self">The <see cref="T:Unity.IO.Archive.ArchiveHandle" /> instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle orig_Unmount(ref global::Unity.IO.Archive.ArchiveHandle self);
-        /// <summary>Delegate type for the ArchiveHandle.Unmount hook.</summary>
-        /// <param name="orig">Method pointer for calling the original method.</param>
-        /// <param name="self">The <see cref="T:Unity.IO.Archive.ArchiveHandle" /> instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle hook_Unmount(orig_Unmount orig, ref global::Unity.IO.Archive.ArchiveHandle self);
+    public static partial class ArchiveHandle {
     }
 }
 namespace On.Unity.IO.LowLevel.Unsafe {
     /// <summary>Contains delegate and event definitions for hooks.</summary>
-    public static class AsyncReadManager {
+    public static partial class AsyncReadManager {
         /// <summary>Delegate type for the AsyncReadManager.CloseCachedFileAsync hook.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Unity.Jobs.JobHandle orig_CloseCachedFileAsync(string fileName, global::Unity.Jobs.JobHandle dependency);

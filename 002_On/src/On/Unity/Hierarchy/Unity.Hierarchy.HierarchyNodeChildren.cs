@@ -11,9 +11,9 @@ namespace On.Unity.Hierarchy
     /// <summary>
     /// Hook delegates for the engine's direct children view of a node and for its enumerator.
     /// </summary>
-    public static class HierarchyNodeChildren
+    public static partial class HierarchyNodeChildren
     {
-        public static class Enumerator
+        public static partial class Enumerator
         {
             /// <summary>
             /// Self is the enumerator struct itself, passed by ref. A hook's changes to the

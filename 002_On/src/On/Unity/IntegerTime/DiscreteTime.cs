@@ -11,7 +11,7 @@ namespace On.Unity.IntegerTime {
     /// reflection, and removing the handler takes it off again. Each handler gets orig, which calls
     /// the original or the next hook, and can call it, wrap it or skip it.
     /// </summary>
-    public static class DiscreteTime {
+    public static partial class DiscreteTime {
         public static event hook_ctor_DiscreteTime ctor_DiscreteTime {
             add {
                 // Public|NonPublic|Instance finds the constructor whatever its visibility. The
@@ -129,73 +129,5 @@ namespace On.Unity.IntegerTime {
                 HookEndpointManager.Remove<hook_CompareTo>(typeof(global::Unity.IntegerTime.DiscreteTime).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Unity.IntegerTime.DiscreteTime) }, null), value);
             }
         }
-        /// <summary>
-        /// This attribute hides the type from editor completion only. The orig and hook delegate
-        /// types stay public and usable in handler signatures.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_DiscreteTime(ref global::Unity.IntegerTime.DiscreteTime self, global::Unity.IntegerTime.DiscreteTime x);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_DiscreteTime(orig_ctor_DiscreteTime orig, ref global::Unity.IntegerTime.DiscreteTime self, global::Unity.IntegerTime.DiscreteTime x);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_float(ref global::Unity.IntegerTime.DiscreteTime self, System.Single v);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_float(orig_ctor_float orig, ref global::Unity.IntegerTime.DiscreteTime self, System.Single v);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_double(ref global::Unity.IntegerTime.DiscreteTime self, System.Double v);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_double(orig_ctor_double orig, ref global::Unity.IntegerTime.DiscreteTime self, System.Double v);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_long(ref global::Unity.IntegerTime.DiscreteTime self, System.Int64 v);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_long(orig_ctor_long orig, ref global::Unity.IntegerTime.DiscreteTime self, System.Int64 v);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_int(ref global::Unity.IntegerTime.DiscreteTime self, System.Int32 v);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_int(orig_ctor_int orig, ref global::Unity.IntegerTime.DiscreteTime self, System.Int32 v);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.IntegerTime.DiscreteTime orig_FromTicks(System.Int64 v);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.IntegerTime.DiscreteTime hook_FromTicks(orig_FromTicks orig, System.Int64 v);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_Equals_DiscreteTime(ref global::Unity.IntegerTime.DiscreteTime self, global::Unity.IntegerTime.DiscreteTime rhs);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Boolean hook_Equals_DiscreteTime(orig_Equals_DiscreteTime orig, ref global::Unity.IntegerTime.DiscreteTime self, global::Unity.IntegerTime.DiscreteTime rhs);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_Equals_object(ref global::Unity.IntegerTime.DiscreteTime self, System.Object o);
-        /// <summary>
-        /// o can be null or an object of any type, and the hook receives it exactly as the caller
-        /// passed it.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Boolean hook_Equals_object(orig_Equals_object orig, ref global::Unity.IntegerTime.DiscreteTime self, System.Object o);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Int32 orig_GetHashCode(ref global::Unity.IntegerTime.DiscreteTime self);
-        /// <summary>
-        /// Whatever this returns must stay equal for any two values the Equals hooks treat as
-        /// equal, or hash-based collections stop finding their entries.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Int32 hook_GetHashCode(orig_GetHashCode orig, ref global::Unity.IntegerTime.DiscreteTime self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.String orig_ToString(ref global::Unity.IntegerTime.DiscreteTime self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.String hook_ToString(orig_ToString orig, ref global::Unity.IntegerTime.DiscreteTime self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.String orig_ToString_string_IFormatProvider(ref global::Unity.IntegerTime.DiscreteTime self, System.String format, System.IFormatProvider formatProvider);
-        /// <summary>
-        /// format and formatProvider reach the hook exactly as the caller passed them, and orig
-        /// must receive them for the original formatting to apply.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.String hook_ToString_string_IFormatProvider(orig_ToString_string_IFormatProvider orig, ref global::Unity.IntegerTime.DiscreteTime self, System.String format, System.IFormatProvider formatProvider);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Int32 orig_CompareTo(ref global::Unity.IntegerTime.DiscreteTime self, global::Unity.IntegerTime.DiscreteTime other);
-        /// <summary>
-        /// The sign of the returned int is the ordering callers see. If it is changed without
-        /// matching changes to Equals, sorted lookups and equality lookups disagree.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Int32 hook_CompareTo(orig_CompareTo orig, ref global::Unity.IntegerTime.DiscreteTime self, global::Unity.IntegerTime.DiscreteTime other);
     }
 }

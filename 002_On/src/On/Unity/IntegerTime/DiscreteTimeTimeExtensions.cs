@@ -10,21 +10,7 @@ namespace On.Unity.IntegerTime {
     /// Unlike the IL events, these replace the whole call: the hook receives the original as orig
     /// and decides whether to call it.
     /// </summary>
-    public static class DiscreteTimeTimeExtensions {
-        /// <summary>
-        /// Each orig_ delegate must mirror the target's parameter list and return type exactly. It
-        /// is hidden from editor completion because mods meet it only as a parameter of the hook
-        /// delegate.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IntegerTime.DiscreteTime orig_Abs(global::Unity.IntegerTime.DiscreteTime lhs);
-
-        /// <summary>
-        /// The hook gets orig first and then the original arguments. Returning without calling orig
-        /// skips the original Abs entirely, so the hook's return value becomes the result.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IntegerTime.DiscreteTime hook_Abs(orig_Abs orig, global::Unity.IntegerTime.DiscreteTime lhs);
+    public static partial class DiscreteTimeTimeExtensions {
 
         public static event hook_Abs Abs {
             add {
@@ -36,12 +22,6 @@ namespace On.Unity.IntegerTime {
                 HookEndpointManager.Remove<hook_Abs>(typeof(global::Unity.IntegerTime.DiscreteTimeTimeExtensions).GetMethod("Abs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.IntegerTime.DiscreteTime) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IntegerTime.DiscreteTime orig_Min(global::Unity.IntegerTime.DiscreteTime lhs, global::Unity.IntegerTime.DiscreteTime rhs);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IntegerTime.DiscreteTime hook_Min(orig_Min orig, global::Unity.IntegerTime.DiscreteTime lhs, global::Unity.IntegerTime.DiscreteTime rhs);
 
         /// <summary>
         /// Several mods can subscribe to the same event. Each hook's orig leads to the next hook,
@@ -56,12 +36,6 @@ namespace On.Unity.IntegerTime {
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IntegerTime.DiscreteTime orig_Max(global::Unity.IntegerTime.DiscreteTime lhs, global::Unity.IntegerTime.DiscreteTime rhs);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IntegerTime.DiscreteTime hook_Max(orig_Max orig, global::Unity.IntegerTime.DiscreteTime lhs, global::Unity.IntegerTime.DiscreteTime rhs);
-
         public static event hook_Max Max {
             add {
                 HookEndpointManager.Add<hook_Max>(typeof(global::Unity.IntegerTime.DiscreteTimeTimeExtensions).GetMethod("Max", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.IntegerTime.DiscreteTime), typeof(global::Unity.IntegerTime.DiscreteTime) }, null), value);
@@ -70,16 +44,6 @@ namespace On.Unity.IntegerTime {
                 HookEndpointManager.Remove<hook_Max>(typeof(global::Unity.IntegerTime.DiscreteTimeTimeExtensions).GetMethod("Max", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.IntegerTime.DiscreteTime), typeof(global::Unity.IntegerTime.DiscreteTime) }, null), value);
             }
         }
-
-        /// <summary>
-        /// The parameter names x, a and b are kept as the target declares them. Pass them to orig
-        /// in the same order.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IntegerTime.DiscreteTime orig_Clamp(global::Unity.IntegerTime.DiscreteTime x, global::Unity.IntegerTime.DiscreteTime a, global::Unity.IntegerTime.DiscreteTime b);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IntegerTime.DiscreteTime hook_Clamp(orig_Clamp orig, global::Unity.IntegerTime.DiscreteTime x, global::Unity.IntegerTime.DiscreteTime a, global::Unity.IntegerTime.DiscreteTime b);
 
         public static event hook_Clamp Clamp {
             add {
@@ -90,12 +54,6 @@ namespace On.Unity.IntegerTime {
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IntegerTime.DiscreteTime orig_Floor(global::Unity.IntegerTime.DiscreteTime x);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IntegerTime.DiscreteTime hook_Floor(orig_Floor orig, global::Unity.IntegerTime.DiscreteTime x);
-
         public static event hook_Floor Floor {
             add {
                 HookEndpointManager.Add<hook_Floor>(typeof(global::Unity.IntegerTime.DiscreteTimeTimeExtensions).GetMethod("Floor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.IntegerTime.DiscreteTime) }, null), value);
@@ -104,12 +62,6 @@ namespace On.Unity.IntegerTime {
                 HookEndpointManager.Remove<hook_Floor>(typeof(global::Unity.IntegerTime.DiscreteTimeTimeExtensions).GetMethod("Floor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.IntegerTime.DiscreteTime) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IntegerTime.DiscreteTime orig_Select(global::Unity.IntegerTime.DiscreteTime a, global::Unity.IntegerTime.DiscreteTime b, bool c);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IntegerTime.DiscreteTime hook_Select(orig_Select orig, global::Unity.IntegerTime.DiscreteTime a, global::Unity.IntegerTime.DiscreteTime b, bool c);
 
         /// <summary>
         /// Both DiscreteTime values and the bool are part of the lookup. Changing the Type array

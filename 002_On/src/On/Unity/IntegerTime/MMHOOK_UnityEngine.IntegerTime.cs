@@ -8,7 +8,7 @@ namespace On.Unity.IntegerTime {
     /// signature and hook_X takes that orig as its first argument so a replacement can call
     /// through, skip, or alter the call.
     /// </summary>
-    public static class DiscreteTime {
+    public static partial class DiscreteTime {
         /// <summary>
         /// Instance members of a struct take self by ref, so a hook that assigns to self changes
         /// the caller's value, not a copy.
@@ -66,7 +66,7 @@ namespace On.Unity.IntegerTime {
     /// These are static helpers, so the delegates have no self parameter and every operand is
     /// passed by value.
     /// </summary>
-    public static class DiscreteTimeTimeExtensions {
+    public static partial class DiscreteTimeTimeExtensions {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Unity.IntegerTime.DiscreteTime orig_Abs(global::Unity.IntegerTime.DiscreteTime lhs);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -92,12 +92,12 @@ namespace On.Unity.IntegerTime {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Unity.IntegerTime.DiscreteTime hook_Select(orig_Select orig, global::Unity.IntegerTime.DiscreteTime a, global::Unity.IntegerTime.DiscreteTime b, bool c);
     }
-    public static class RationalTime {
+    public static partial class RationalTime {
         /// <summary>
         /// The nested static class mirrors the engine's nested type, so the full name of self is
         /// RationalTime.TicksPerSecond.
         /// </summary>
-        public static class TicksPerSecond {
+        public static partial class TicksPerSecond {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool orig_Equals_TicksPerSecond(ref global::Unity.IntegerTime.RationalTime.TicksPerSecond self, global::Unity.IntegerTime.RationalTime.TicksPerSecond rhs);
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -9,7 +9,7 @@ namespace On.Unity.IntegerTime {
     /// TicksPerSecond rate. Each event resolves its target by reflection on every add and every
     /// remove, so nothing is cached between calls.
     /// </summary>
-    public static class RationalTime {
+    public static partial class RationalTime {
         /// <summary>
         /// Picks the constructor taking (long, TicksPerSecond). The Type array must list the
         /// parameters in declared order, or GetConstructor finds no match and returns null.
@@ -30,19 +30,6 @@ namespace On.Unity.IntegerTime {
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// A handler receives orig and decides whether to call it. If it never calls orig, the
-        /// original constructor body does not run at all.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::Unity.IntegerTime.RationalTime self, long count, global::Unity.IntegerTime.RationalTime.TicksPerSecond ticks);
-        /// <summary>
-        /// self is passed by ref, so writes through it change the value being constructed, not a
-        /// copy.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::Unity.IntegerTime.RationalTime self, long count, global::Unity.IntegerTime.RationalTime.TicksPerSecond ticks);
         /// <summary>
         /// FromDouble is static, so the lookup uses BindingFlags.Static. Instance flags would not
         /// find it.
@@ -61,20 +48,11 @@ namespace On.Unity.IntegerTime {
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// Whatever the handler returns replaces the converted value for every caller. Calling orig
-        /// with a changed t or ticksPerSecond alters the input instead.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IntegerTime.RationalTime hook_FromDouble(orig_FromDouble orig, double t, global::Unity.IntegerTime.RationalTime.TicksPerSecond ticksPerSecond);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IntegerTime.RationalTime orig_FromDouble(double t, global::Unity.IntegerTime.RationalTime.TicksPerSecond ticksPerSecond);
         /// <summary>
         /// Mirrors the nested TicksPerSecond struct. Its hooks see self by ref, in the same way as
         /// RationalTime.
         /// </summary>
-        public static class TicksPerSecond {
+        public static partial class TicksPerSecond {
             /// <summary>
             /// The constructor is matched on (uint, uint); the delegates name these num and den.
             /// </summary>
@@ -92,11 +70,6 @@ namespace On.Unity.IntegerTime {
                     }, null), value);
                 }
             }
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, ref global::Unity.IntegerTime.RationalTime.TicksPerSecond self, uint num, uint den);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ref global::Unity.IntegerTime.RationalTime.TicksPerSecond self, uint num, uint den);
             /// <summary>
             /// TicksPerSecond declares two Equals overloads and C# cannot have two events with one
             /// name. The suffix names the parameter type that the Type array selects.
@@ -113,15 +86,6 @@ namespace On.Unity.IntegerTime {
                     }, null), value);
                 }
             }
-            
-            /// <summary>
-            /// A handler that changes this result should keep it symmetric with Equals_object.
-            /// Otherwise the two overloads disagree for the same pair.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Equals_TicksPerSecond(orig_Equals_TicksPerSecond orig, ref global::Unity.IntegerTime.RationalTime.TicksPerSecond self, global::Unity.IntegerTime.RationalTime.TicksPerSecond rhs);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Equals_TicksPerSecond(ref global::Unity.IntegerTime.RationalTime.TicksPerSecond self, global::Unity.IntegerTime.RationalTime.TicksPerSecond rhs);
             /// <summary>
             /// Selects Equals(object) through the Type array, not the typed overload above.
             /// </summary>
@@ -137,11 +101,6 @@ namespace On.Unity.IntegerTime {
                     }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Equals_object(orig_Equals_object orig, ref global::Unity.IntegerTime.RationalTime.TicksPerSecond self, object rhs);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Equals_object(ref global::Unity.IntegerTime.RationalTime.TicksPerSecond self, object rhs);
             /// <summary>
             /// The empty Type array selects the parameterless GetHashCode. If Equals is hooked so
             /// that more values compare equal, this must return equal hashes for them, or
@@ -155,11 +114,6 @@ namespace On.Unity.IntegerTime {
                     HookEndpointManager.Remove<hook_GetHashCode>((MethodBase)typeof(global::Unity.IntegerTime.RationalTime.TicksPerSecond).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {}, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int hook_GetHashCode(orig_GetHashCode orig, ref global::Unity.IntegerTime.RationalTime.TicksPerSecond self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int orig_GetHashCode(ref global::Unity.IntegerTime.RationalTime.TicksPerSecond self);
         }
     }
 }

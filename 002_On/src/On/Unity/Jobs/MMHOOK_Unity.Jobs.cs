@@ -45,7 +45,7 @@ namespace On.Unity.Jobs {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Unity.Jobs.EarlyInitHelpers self);
     }
-    public static class JobHandle {
+    public static partial class JobHandle {
         /// <summary>
         /// JobHandle members that are static take the handles by value; only Complete, Equals and
         /// the ref CompleteAll overloads can write back to the caller's handles.
@@ -99,7 +99,7 @@ namespace On.Unity.Jobs {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ScheduleBatchedJobs(orig_ScheduleBatchedJobs orig);
     }
-    public static class RegisterGenericJobTypeAttribute {
+    public static partial class RegisterGenericJobTypeAttribute {
         /// <summary>
         /// Attribute constructors run when the attribute is read by reflection, not at the call
         /// sites where it is applied.

@@ -5,7 +5,7 @@ namespace On.Unity.Jobs {
     /// with global:: because inside this class the bare name JobHandle means this static class, not
     /// the struct.
     /// </summary>
-    public static class JobHandle {
+    public static partial class JobHandle {
         /// <summary>
         /// Hooks the instance Complete. The type list is empty, so only the overload without
         /// parameters is chosen.
@@ -27,18 +27,6 @@ namespace On.Unity.Jobs {
                     value);
             }
         }
-        /// <summary>
-        /// The orig and hook delegate types are hidden from editor completion. They only exist to
-        /// give handlers their signatures.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Complete(ref global::Unity.Jobs.JobHandle self);
-        /// <summary>
-        /// The hook gets orig first. Calling orig(ref self) runs the original routine or the next
-        /// hook in the chain. Not calling it skips the original wait entirely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Complete(orig_Complete orig, ref global::Unity.Jobs.JobHandle self);
 
 
         /// <summary>
@@ -59,10 +47,6 @@ namespace On.Unity.Jobs {
                     value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CompleteAll_refJobHandle_refJobHandle(ref global::Unity.Jobs.JobHandle job0, ref global::Unity.Jobs.JobHandle job1);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CompleteAll_refJobHandle_refJobHandle(orig_CompleteAll_refJobHandle_refJobHandle orig, ref global::Unity.Jobs.JobHandle job0, ref global::Unity.Jobs.JobHandle job1);
 
 
         public static event hook_CompleteAll_refJobHandle_refJobHandle_refJobHandle CompleteAll_refJobHandle_refJobHandle_refJobHandle {
@@ -77,10 +61,6 @@ namespace On.Unity.Jobs {
                     value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CompleteAll_refJobHandle_refJobHandle_refJobHandle(ref global::Unity.Jobs.JobHandle job0, ref global::Unity.Jobs.JobHandle job1, ref global::Unity.Jobs.JobHandle job2);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CompleteAll_refJobHandle_refJobHandle_refJobHandle(orig_CompleteAll_refJobHandle_refJobHandle_refJobHandle orig, ref global::Unity.Jobs.JobHandle job0, ref global::Unity.Jobs.JobHandle job1, ref global::Unity.Jobs.JobHandle job2);
 
 
         /// <summary>
@@ -99,10 +79,6 @@ namespace On.Unity.Jobs {
                     value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CompleteAll_NativeArray1(global::Unity.Collections.NativeArray<global::Unity.Jobs.JobHandle> jobs);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CompleteAll_NativeArray1(orig_CompleteAll_NativeArray1 orig, global::Unity.Collections.NativeArray<global::Unity.Jobs.JobHandle> jobs);
 
 
         /// <summary>
@@ -121,10 +97,6 @@ namespace On.Unity.Jobs {
                     value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ScheduleBatchedJobs();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ScheduleBatchedJobs(orig_ScheduleBatchedJobs orig);
 
 
         /// <summary>
@@ -144,15 +116,6 @@ namespace On.Unity.Jobs {
                     value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle orig_CombineDependencies_JobHandle_JobHandle(global::Unity.Jobs.JobHandle job0, global::Unity.Jobs.JobHandle job1);
-        /// <summary>
-        /// For routines that return a handle, the hook's return value is what the caller receives.
-        /// A hook that calls orig would normally hand back orig's result unless it means to replace
-        /// it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle hook_CombineDependencies_JobHandle_JobHandle(orig_CombineDependencies_JobHandle_JobHandle orig, global::Unity.Jobs.JobHandle job0, global::Unity.Jobs.JobHandle job1);
 
 
         public static event hook_CombineDependencies_JobHandle_JobHandle_JobHandle CombineDependencies_JobHandle_JobHandle_JobHandle {
@@ -167,10 +130,6 @@ namespace On.Unity.Jobs {
                     value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle orig_CombineDependencies_JobHandle_JobHandle_JobHandle(global::Unity.Jobs.JobHandle job0, global::Unity.Jobs.JobHandle job1, global::Unity.Jobs.JobHandle job2);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle hook_CombineDependencies_JobHandle_JobHandle_JobHandle(orig_CombineDependencies_JobHandle_JobHandle_JobHandle orig, global::Unity.Jobs.JobHandle job0, global::Unity.Jobs.JobHandle job1, global::Unity.Jobs.JobHandle job2);
 
 
         public static event hook_CombineDependencies_NativeArray1 CombineDependencies_NativeArray1 {
@@ -185,10 +144,6 @@ namespace On.Unity.Jobs {
                     value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle orig_CombineDependencies_NativeArray1(global::Unity.Collections.NativeArray<global::Unity.Jobs.JobHandle> jobs);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle hook_CombineDependencies_NativeArray1(orig_CombineDependencies_NativeArray1 orig, global::Unity.Collections.NativeArray<global::Unity.Jobs.JobHandle> jobs);
 
 
         /// <summary>
@@ -207,10 +162,6 @@ namespace On.Unity.Jobs {
                     value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle orig_CombineDependencies_NativeSlice1(global::Unity.Collections.NativeSlice<global::Unity.Jobs.JobHandle> jobs);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle hook_CombineDependencies_NativeSlice1(orig_CombineDependencies_NativeSlice1 orig, global::Unity.Collections.NativeSlice<global::Unity.Jobs.JobHandle> jobs);
 
 
         /// <summary>
@@ -231,10 +182,6 @@ namespace On.Unity.Jobs {
                     value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate global::Unity.Jobs.JobHandle orig_CombineDependenciesInternalPtr(void* jobs, int count);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate global::Unity.Jobs.JobHandle hook_CombineDependenciesInternalPtr(orig_CombineDependenciesInternalPtr orig, void* jobs, int count);
 
 
         /// <summary>
@@ -255,10 +202,6 @@ namespace On.Unity.Jobs {
                     value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CheckFenceIsDependencyOrDidSyncFence(global::Unity.Jobs.JobHandle jobHandle, global::Unity.Jobs.JobHandle dependsOn);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CheckFenceIsDependencyOrDidSyncFence(orig_CheckFenceIsDependencyOrDidSyncFence orig, global::Unity.Jobs.JobHandle jobHandle, global::Unity.Jobs.JobHandle dependsOn);
 
 
         /// <summary>
@@ -278,9 +221,5 @@ namespace On.Unity.Jobs {
                     value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Equals(ref global::Unity.Jobs.JobHandle self, global::Unity.Jobs.JobHandle other);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Equals(orig_Equals orig, ref global::Unity.Jobs.JobHandle self, global::Unity.Jobs.JobHandle other);
     }
 }

@@ -15,7 +15,7 @@ namespace On.Unity.Loading {
     /// Detour hooks for four ContentFile instance methods. Every delegate takes self by ref, so any
     /// change a hook makes to self reaches the caller's value.
     /// </summary>
-    public static class ContentFile {
+    public static partial class ContentFile {
 
         /// <summary>
         /// The empty Type array matches only the parameterless UnloadAsync overload.
@@ -42,15 +42,6 @@ namespace On.Unity.Loading {
                 value
             );
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Loading.ContentFileUnloadHandle orig_UnloadAsync(ref global::Unity.Loading.ContentFile self);
-        /// <summary>
-        /// The returned handle is what the caller goes on to wait on. A hook that skips orig still
-        /// has to return a ContentFileUnloadHandle of its own.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Loading.ContentFileUnloadHandle hook_UnloadAsync(orig_UnloadAsync orig, ref global::Unity.Loading.ContentFile self);
 
         /// <summary>
         /// This matches the parameterless GetObjects only. An overload with parameters would not be
@@ -79,15 +70,6 @@ namespace On.Unity.Loading {
             );
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Object[] orig_GetObjects(ref global::Unity.Loading.ContentFile self);
-        /// <summary>
-        /// The array the hook returns is handed to the caller as is. Nothing here checks it for
-        /// null or empty.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Object[] hook_GetObjects(orig_GetObjects orig, ref global::Unity.Loading.ContentFile self);
-
         /// <summary>
         /// typeof(UInt64) must agree with the ulong parameter of the delegates below. The lookup
         /// fails if the engine changes that parameter's type.
@@ -114,15 +96,6 @@ namespace On.Unity.Loading {
                 value
             );
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Object orig_GetObject(ref global::Unity.Loading.ContentFile self, ulong localIdentifierInFile);
-        /// <summary>
-        /// A hook can rewrite localIdentifierInFile before calling orig, which makes the lookup
-        /// fetch a different object from the same file.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Object hook_GetObject(orig_GetObject orig, ref global::Unity.Loading.ContentFile self, ulong localIdentifierInFile);
 
         /// <summary>
         /// This is separate from ContentFileUnloadHandle.WaitForCompletion. It is looked up on
@@ -151,14 +124,5 @@ namespace On.Unity.Loading {
                 value
             );
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_WaitForCompletion(ref global::Unity.Loading.ContentFile self, int timeoutMs);
-        /// <summary>
-        /// The bool the hook returns is the caller's result. timeoutMs reaches the engine only
-        /// through orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_WaitForCompletion(orig_WaitForCompletion orig, ref global::Unity.Loading.ContentFile self, int timeoutMs);
     }
 }

@@ -11,7 +11,7 @@ using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine;
 
 namespace On.Unity.Loading {
-    public static class ContentFileUnloadHandle {
+    public static partial class ContentFileUnloadHandle {
 
         /// <summary>
         /// This resolves the same method as the IL binding: WaitForCompletion with one Int32
@@ -39,18 +39,5 @@ namespace On.Unity.Loading {
                 value
             );
         }
-
-        /// <summary>
-        /// self is passed by ref, so a hook can replace the handle the caller holds. orig then acts
-        /// on whatever that ref holds when it is called.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_WaitForCompletion(ref global::Unity.Loading.ContentFileUnloadHandle self, int timeoutMs);
-        /// <summary>
-        /// timeoutMs reaches the engine only through orig, and the hook may pass a different value.
-        /// The bool the hook returns goes back to the caller.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_WaitForCompletion(orig_WaitForCompletion orig, ref global::Unity.Loading.ContentFileUnloadHandle self, int timeoutMs);
     }
 }

@@ -4,19 +4,6 @@ namespace On.Unity.Mathematics
     public static partial class math
     {
         /// <summary>
-        /// Every hooked function below follows one pattern. An orig_ delegate copies the target's
-        /// exact parameter list and return type. A hook_ delegate takes that orig_ delegate first,
-        /// then the same parameters. A static event's add and remove attach or detach a handler. A
-        /// handler that calls orig gets the game's own result and may alter it before returning.
-        /// One that never calls orig replaces the function outright.
-        /// </summary>
-        public delegate global::Unity.Mathematics.double2x4 orig_double2x4_bool(bool c);
-        /// <summary>
-        /// The return type is double2x4, so a handler that skips orig has to build the whole matrix
-        /// itself. That means all eight entries, not only the ones it wants to change.
-        /// </summary>
-        public delegate global::Unity.Mathematics.double2x4 hook_double2x4_bool(orig_double2x4_bool orig, bool c);
-        /// <summary>
         /// Event names join the target's method name with its parameter type names, because many
         /// overloads share one method name. double2x4_bool attaches only to the overload taking a
         /// single bool. Calls that pass a bool2x4 reach a different method and need
@@ -46,12 +33,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double2x4_bool>(typeof(global::Unity.Mathematics.math).GetMethod("double2x4", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(bool)}, null), value);
             }
         }
-        /// <summary>
-        /// Only the Type[] entry separates this target from the single-bool overload above, since
-        /// both are named double2x4.
-        /// </summary>
-        public delegate global::Unity.Mathematics.double2x4 orig_double2x4_bool2x4(global::Unity.Mathematics.bool2x4 c);
-        public delegate global::Unity.Mathematics.double2x4 hook_double2x4_bool2x4(orig_double2x4_bool2x4 orig, global::Unity.Mathematics.bool2x4 c);
         public static event hook_double2x4_bool2x4 double2x4_bool2x4
         {
             add
@@ -63,8 +44,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double2x4_bool2x4>(typeof(global::Unity.Mathematics.math).GetMethod("double2x4", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Unity.Mathematics.bool2x4)}, null), value);
             }
         }
-        public delegate global::Unity.Mathematics.double2x4 orig_double2x4_int(int c);
-        public delegate global::Unity.Mathematics.double2x4 hook_double2x4_int(orig_double2x4_int orig, int c);
         public static event hook_double2x4_int double2x4_int
         {
             add
@@ -79,8 +58,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double2x4_int>(typeof(global::Unity.Mathematics.math).GetMethod("double2x4", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int)}, null), value);
             }
         }
-        public delegate global::Unity.Mathematics.double2x4 orig_double2x4_int2x4(global::Unity.Mathematics.int2x4 c);
-        public delegate global::Unity.Mathematics.double2x4 hook_double2x4_int2x4(orig_double2x4_int2x4 orig, global::Unity.Mathematics.int2x4 c);
         public static event hook_double2x4_int2x4 double2x4_int2x4
         {
             add
@@ -94,8 +71,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double2x4_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("double2x4", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Unity.Mathematics.int2x4)}, null), value);
             }
         }
-        public delegate global::Unity.Mathematics.double2x4 orig_double2x4_uint(uint c);
-        public delegate global::Unity.Mathematics.double2x4 hook_double2x4_uint(orig_double2x4_uint orig, uint c);
         public static event hook_double2x4_uint double2x4_uint
         {
             add
@@ -107,8 +82,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double2x4_uint>(typeof(global::Unity.Mathematics.math).GetMethod("double2x4", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(uint)}, null), value);
             }
         }
-        public delegate global::Unity.Mathematics.double2x4 orig_double2x4_uint2x4(global::Unity.Mathematics.uint2x4 c);
-        public delegate global::Unity.Mathematics.double2x4 hook_double2x4_uint2x4(orig_double2x4_uint2x4 orig, global::Unity.Mathematics.uint2x4 c);
         public static event hook_double2x4_uint2x4 double2x4_uint2x4
         {
             add
@@ -120,8 +93,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double2x4_uint2x4>(typeof(global::Unity.Mathematics.math).GetMethod("double2x4", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Unity.Mathematics.uint2x4)}, null), value);
             }
         }
-        public delegate global::Unity.Mathematics.double2x4 orig_double2x4_float(float c);
-        public delegate global::Unity.Mathematics.double2x4 hook_double2x4_float(orig_double2x4_float orig, float c);
         public static event hook_double2x4_float double2x4_float
         {
             add
@@ -136,8 +107,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double2x4_float>(typeof(global::Unity.Mathematics.math).GetMethod("double2x4", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float)}, null), value);
             }
         }
-        public delegate global::Unity.Mathematics.double2x4 orig_double2x4_float2x4(global::Unity.Mathematics.float2x4 c);
-        public delegate global::Unity.Mathematics.double2x4 hook_double2x4_float2x4(orig_double2x4_float2x4 orig, global::Unity.Mathematics.float2x4 c);
         public static event hook_double2x4_float2x4 double2x4_float2x4
         {
             add
@@ -149,14 +118,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double2x4_float2x4>(typeof(global::Unity.Mathematics.math).GetMethod("double2x4", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Unity.Mathematics.float2x4)}, null), value);
             }
         }
-        /// <summary>
-        /// transpose turns a double2x4 (2 rows, 4 columns) into a double4x2 (4 rows, 2 columns), so
-        /// the parameter and return types differ. A replacing handler must return the 4x2 shape,
-        /// with input entry (r, c) moved to (c, r). For example, row 1, column 3 goes to row 3,
-        /// column 1.
-        /// </summary>
-        public delegate global::Unity.Mathematics.double4x2 orig_transpose_double2x4(global::Unity.Mathematics.double2x4 v);
-        public delegate global::Unity.Mathematics.double4x2 hook_transpose_double2x4(orig_transpose_double2x4 orig, global::Unity.Mathematics.double2x4 v);
         public static event hook_transpose_double2x4 transpose_double2x4
         {
             add
@@ -168,13 +129,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_transpose_double2x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Unity.Mathematics.double2x4)}, null), value);
             }
         }
-        /// <summary>
-        /// hash folds the whole matrix into one uint, while hashwide below returns a uint2. They
-        /// are separate methods with separate events, so hooking one leaves the other's results
-        /// unchanged.
-        /// </summary>
-        public delegate uint orig_hash_double2x4(global::Unity.Mathematics.double2x4 v);
-        public delegate uint hook_hash_double2x4(orig_hash_double2x4 orig, global::Unity.Mathematics.double2x4 v);
         public static event hook_hash_double2x4 hash_double2x4
         {
             add
@@ -188,12 +142,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_hash_double2x4>(typeof(global::Unity.Mathematics.math).GetMethod("hash", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Unity.Mathematics.double2x4)}, null), value);
             }
         }
-        /// <summary>
-        /// The uint2 return type is fixed by the target's signature. A handler cannot narrow it to
-        /// a single uint the way hash returns one.
-        /// </summary>
-        public delegate global::Unity.Mathematics.uint2 orig_hashwide_double2x4(global::Unity.Mathematics.double2x4 v);
-        public delegate global::Unity.Mathematics.uint2 hook_hashwide_double2x4(orig_hashwide_double2x4 orig, global::Unity.Mathematics.double2x4 v);
         public static event hook_hashwide_double2x4 hashwide_double2x4
         {
             add
@@ -205,12 +153,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_hashwide_double2x4>(typeof(global::Unity.Mathematics.math).GetMethod("hashwide", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Unity.Mathematics.double2x4)}, null), value);
             }
         }
-        /// <summary>
-        /// The three parameters map to x, y and z in that order. Three double entries in the Type[]
-        /// keep this target apart from the one-double overload further down.
-        /// </summary>
-        public delegate global::Unity.Mathematics.double3 orig_double3_double_double_double(double x, double y, double z);
-        public delegate global::Unity.Mathematics.double3 hook_double3_double_double_double(orig_double3_double_double_double orig, double x, double y, double z);
         public static event hook_double3_double_double_double double3_double_double_double
         {
             add
@@ -222,14 +164,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double3_double_double_double>(typeof(global::Unity.Mathematics.math).GetMethod("double3", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(double), typeof(double), typeof(double)}, null), value);
             }
         }
-        /// <summary>
-        /// This overload and the next take the same two types in opposite order. Only the order of
-        /// the Type[] entries tells them apart, so swapping those entries attaches the handler to
-        /// the other overload. math.double3(1.0, new double2(2.0, 3.0)) reaches this event.
-        /// math.double3(new double2(1.0, 2.0), 3.0) reaches double3_double2_double.
-        /// </summary>
-        public delegate global::Unity.Mathematics.double3 orig_double3_double_double2(double x, global::Unity.Mathematics.double2 yz);
-        public delegate global::Unity.Mathematics.double3 hook_double3_double_double2(orig_double3_double_double2 orig, double x, global::Unity.Mathematics.double2 yz);
         public static event hook_double3_double_double2 double3_double_double2
         {
             add
@@ -241,8 +175,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double3_double_double2>(typeof(global::Unity.Mathematics.math).GetMethod("double3", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(double), typeof(global::Unity.Mathematics.double2)}, null), value);
             }
         }
-        public delegate global::Unity.Mathematics.double3 orig_double3_double2_double(global::Unity.Mathematics.double2 xy, double z);
-        public delegate global::Unity.Mathematics.double3 hook_double3_double2_double(orig_double3_double2_double orig, global::Unity.Mathematics.double2 xy, double z);
         public static event hook_double3_double2_double double3_double2_double
         {
             add
@@ -254,12 +186,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double3_double2_double>(typeof(global::Unity.Mathematics.math).GetMethod("double3", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Unity.Mathematics.double2), typeof(double)}, null), value);
             }
         }
-        /// <summary>
-        /// The name repeats double3 because the method is named double3 and its one parameter is
-        /// also a double3. The event does not convert between types.
-        /// </summary>
-        public delegate global::Unity.Mathematics.double3 orig_double3_double3(global::Unity.Mathematics.double3 v);
-        public delegate global::Unity.Mathematics.double3 hook_double3_double3(orig_double3_double3 orig, global::Unity.Mathematics.double3 v);
         public static event hook_double3_double3 double3_double3
         {
             add
@@ -271,8 +197,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double3_double3>(typeof(global::Unity.Mathematics.math).GetMethod("double3", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Unity.Mathematics.double3)}, null), value);
             }
         }
-        public delegate global::Unity.Mathematics.double3 orig_double3_double(double v);
-        public delegate global::Unity.Mathematics.double3 hook_double3_double(orig_double3_double orig, double v);
         /// <summary>
         /// By C# overload rules at the call site, math.double3(1.0) binds here, math.double3(1)
         /// binds to double3_int, and math.double3(1f) binds to double3_float. Intercepting every
@@ -289,8 +213,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double3_double>(typeof(global::Unity.Mathematics.math).GetMethod("double3", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(double)}, null), value);
             }
         }
-        public delegate global::Unity.Mathematics.double3 orig_double3_bool(bool v);
-        public delegate global::Unity.Mathematics.double3 hook_double3_bool(orig_double3_bool orig, bool v);
         public static event hook_double3_bool double3_bool
         {
             add
@@ -302,12 +224,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double3_bool>(typeof(global::Unity.Mathematics.math).GetMethod("double3", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(bool)}, null), value);
             }
         }
-        /// <summary>
-        /// bool3 and bool are separate targets. A handler on double3_bool never sees calls that
-        /// pass a bool3.
-        /// </summary>
-        public delegate global::Unity.Mathematics.double3 orig_double3_bool3(global::Unity.Mathematics.bool3 v);
-        public delegate global::Unity.Mathematics.double3 hook_double3_bool3(orig_double3_bool3 orig, global::Unity.Mathematics.bool3 v);
         public static event hook_double3_bool3 double3_bool3
         {
             add
@@ -319,8 +235,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double3_bool3>(typeof(global::Unity.Mathematics.math).GetMethod("double3", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Unity.Mathematics.bool3)}, null), value);
             }
         }
-        public delegate global::Unity.Mathematics.double3 orig_double3_int(int v);
-        public delegate global::Unity.Mathematics.double3 hook_double3_int(orig_double3_int orig, int v);
         public static event hook_double3_int double3_int
         {
             add
@@ -332,8 +246,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double3_int>(typeof(global::Unity.Mathematics.math).GetMethod("double3", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int)}, null), value);
             }
         }
-        public delegate global::Unity.Mathematics.double3 orig_double3_int3(global::Unity.Mathematics.int3 v);
-        public delegate global::Unity.Mathematics.double3 hook_double3_int3(orig_double3_int3 orig, global::Unity.Mathematics.int3 v);
         /// <summary>
         /// int3 is matched by its own Type[] entry. Calls passing one int go to double3_int, and
         /// calls passing an int3 come here.
@@ -349,8 +261,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double3_int3>(typeof(global::Unity.Mathematics.math).GetMethod("double3", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Unity.Mathematics.int3)}, null), value);
             }
         }
-        public delegate global::Unity.Mathematics.double3 orig_double3_uint(uint v);
-        public delegate global::Unity.Mathematics.double3 hook_double3_uint(orig_double3_uint orig, uint v);
         public static event hook_double3_uint double3_uint
         {
             add
@@ -362,8 +272,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double3_uint>(typeof(global::Unity.Mathematics.math).GetMethod("double3", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(uint)}, null), value);
             }
         }
-        public delegate global::Unity.Mathematics.double3 orig_double3_uint3(global::Unity.Mathematics.uint3 v);
-        public delegate global::Unity.Mathematics.double3 hook_double3_uint3(orig_double3_uint3 orig, global::Unity.Mathematics.uint3 v);
         public static event hook_double3_uint3 double3_uint3
         {
             add
@@ -375,12 +283,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double3_uint3>(typeof(global::Unity.Mathematics.math).GetMethod("double3", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Unity.Mathematics.uint3)}, null), value);
             }
         }
-        /// <summary>
-        /// half is the library's 16-bit float type. It is named through global:: for the same
-        /// reason as math, and it is a distinct target from float.
-        /// </summary>
-        public delegate global::Unity.Mathematics.double3 orig_double3_half(global::Unity.Mathematics.half v);
-        public delegate global::Unity.Mathematics.double3 hook_double3_half(orig_double3_half orig, global::Unity.Mathematics.half v);
         public static event hook_double3_half double3_half
         {
             add
@@ -392,8 +294,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double3_half>(typeof(global::Unity.Mathematics.math).GetMethod("double3", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Unity.Mathematics.half)}, null), value);
             }
         }
-        public delegate global::Unity.Mathematics.double3 orig_double3_half3(global::Unity.Mathematics.half3 v);
-        public delegate global::Unity.Mathematics.double3 hook_double3_half3(orig_double3_half3 orig, global::Unity.Mathematics.half3 v);
         public static event hook_double3_half3 double3_half3
         {
             add
@@ -405,8 +305,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double3_half3>(typeof(global::Unity.Mathematics.math).GetMethod("double3", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Unity.Mathematics.half3)}, null), value);
             }
         }
-        public delegate global::Unity.Mathematics.double3 orig_double3_float(float v);
-        public delegate global::Unity.Mathematics.double3 hook_double3_float(orig_double3_float orig, float v);
         public static event hook_double3_float double3_float
         {
             add
@@ -418,8 +316,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double3_float>(typeof(global::Unity.Mathematics.math).GetMethod("double3", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float)}, null), value);
             }
         }
-        public delegate global::Unity.Mathematics.double3 orig_double3_float3(global::Unity.Mathematics.float3 v);
-        public delegate global::Unity.Mathematics.double3 hook_double3_float3(orig_double3_float3 orig, global::Unity.Mathematics.float3 v);
         public static event hook_double3_float3 double3_float3
         {
             add
@@ -431,8 +327,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_double3_float3>(typeof(global::Unity.Mathematics.math).GetMethod("double3", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Unity.Mathematics.float3)}, null), value);
             }
         }
-        public delegate uint orig_hash_double3(global::Unity.Mathematics.double3 v);
-        public delegate uint hook_hash_double3(orig_hash_double3 orig, global::Unity.Mathematics.double3 v);
         public static event hook_hash_double3 hash_double3
         {
             add
@@ -447,11 +341,6 @@ namespace On.Unity.Mathematics
              	global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_hash_double3>(typeof(global::Unity.Mathematics.math).GetMethod("hash", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Unity.Mathematics.double3)}, null), value);
             }
         }
-        /// <summary>
-        /// hashwide on a double3 returns a uint3, so a replacing handler must return three lanes.
-        /// </summary>
-        public delegate global::Unity.Mathematics.uint3 orig_hashwide_double3(global::Unity.Mathematics.double3 v);
-        public delegate global::Unity.Mathematics.uint3 hook_hashwide_double3(orig_hashwide_double3 orig, global::Unity.Mathematics.double3 v);
         public static event hook_hashwide_double3 hashwide_double3
         {
             add

@@ -9,7 +9,7 @@ namespace On.Unity.Mathematics
     /// through to the original. Changing a parameter type, the parameter order or the return type
     /// breaks that match.
     /// </summary>
-    public static class math
+    public static partial class math
     {
         /// <summary>
         /// The delegates are hidden from code completion, so they don't clutter suggestions for mod

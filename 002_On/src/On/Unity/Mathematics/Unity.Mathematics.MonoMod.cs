@@ -6,7 +6,7 @@ namespace On.Unity.Mathematics
   /// original function as one of these delegates and calls through it. So each return type and
   /// parameter list must match that function exactly, in count, type and order.
   /// </summary>
-  public static class math
+  public static partial class math
   {
     /// <summary>
     /// The hash width follows the first dimension of the input, not its element count. A float2x3

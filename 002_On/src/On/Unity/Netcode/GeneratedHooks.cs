@@ -81,7 +81,7 @@ namespace On.Unity.Netcode
     /// by GameObject, NetworkObject or uint hash. Hooking only one overload leaves the other two
     /// unwrapped.
     /// </summary>
-    public static class NetworkPrefabHandler
+    public static partial class NetworkPrefabHandler
     {
         /// <inheritdoc cref="global::Unity.Netcode.NetworkPrefabHandler.AddHandler(UnityEngine.GameObject,Unity.Netcode.INetworkPrefabInstanceHandler)"/>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -208,7 +208,7 @@ namespace On.Unity.Netcode
     /// NetworkPrefabs is a separate type from NetworkPrefabsList. Hooks on one do not intercept
     /// calls to the other.
     /// </summary>
-    public static class NetworkPrefabs
+    public static partial class NetworkPrefabs
     {
         /// <inheritdoc cref="global::Unity.Netcode.NetworkPrefabs.Add(Unity.Netcode.NetworkPrefab)"/>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

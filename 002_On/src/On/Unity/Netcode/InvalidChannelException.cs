@@ -9,7 +9,7 @@ namespace On.Unity.Netcode
     /// <summary>
     /// Detour hooks for the constructor of <see cref="global::Unity.Netcode.InvalidChannelException"/>.
     /// </summary>
-    public static class InvalidChannelException
+    public static partial class InvalidChannelException
     {
         /// <summary>
         /// Only the single-string constructor is looked up. There is no parameterless variant here,
@@ -28,19 +28,6 @@ namespace On.Unity.Netcode
             add { HookEndpointManager.Add<hook_ctor>(Constructor(), value); }
             remove { HookEndpointManager.Remove<hook_ctor>(Constructor(), value); }
         }
-
-        /// <summary>
-        /// Although this delegate is named hook_ctor, it carries the message argument, because the
-        /// only hooked constructor takes a string.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Netcode.InvalidChannelException self, string message);
-
-        /// <summary>
-        /// Takes the instance and the message, matching the one string constructor.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Netcode.InvalidChannelException self, string message);
     }
 }
 

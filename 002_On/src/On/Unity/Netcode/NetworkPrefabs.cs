@@ -14,16 +14,8 @@ using global::UnityEngine;
 /// same parameters plus orig. A subscribed hook runs in place of the target. Calling orig runs the
 /// target, so a hook that never calls orig suppresses the original behaviour.
 /// </summary>
-public static class NetworkPrefabs
+public static partial class NetworkPrefabs
 {
-    /// <summary>
-    /// Hidden from editor completion, since these delegate types exist only to give handlers their
-    /// signatures.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_Add(global::Unity.Netcode.NetworkPrefabs self, global::Unity.Netcode.NetworkPrefab networkPrefab);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_Add(orig_Add orig, global::Unity.Netcode.NetworkPrefabs self, global::Unity.Netcode.NetworkPrefab networkPrefab);
     /// <summary>
     /// The target returns bool, so every hook must return one. A hook that returns without calling
     /// orig reports its own result while the target never runs.
@@ -45,10 +37,6 @@ public static class NetworkPrefabs
             HookEndpointManager.Remove<hook_Add>(typeof(global::Unity.Netcode.NetworkPrefabs).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Unity.Netcode.NetworkPrefab) }, null), value);
         }
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_Contains_GameObject(global::Unity.Netcode.NetworkPrefabs self, GameObject prefab);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_Contains_GameObject(orig_Contains_GameObject orig, global::Unity.Netcode.NetworkPrefabs self, GameObject prefab);
     /// <summary>
     /// Contains has two overloads, and the suffix names the parameter type. Only the Type array
     /// tells the overloads apart. GetMethod by name alone would throw AmbiguousMatchException here.
@@ -64,10 +52,6 @@ public static class NetworkPrefabs
             HookEndpointManager.Remove<hook_Contains_GameObject>(typeof(global::Unity.Netcode.NetworkPrefabs).GetMethod("Contains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(GameObject) }, null), value);
         }
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_Contains_NetworkPrefab(global::Unity.Netcode.NetworkPrefabs self, global::Unity.Netcode.NetworkPrefab prefab);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_Contains_NetworkPrefab(orig_Contains_NetworkPrefab orig, global::Unity.Netcode.NetworkPrefabs self, global::Unity.Netcode.NetworkPrefab prefab);
     /// <summary>
     /// Same name as Contains_GameObject, but the NetworkPrefab parameter type selects the other
     /// overload.
@@ -83,10 +67,6 @@ public static class NetworkPrefabs
             HookEndpointManager.Remove<hook_Contains_NetworkPrefab>(typeof(global::Unity.Netcode.NetworkPrefabs).GetMethod("Contains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Unity.Netcode.NetworkPrefab) }, null), value);
         }
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Unity.Netcode.NetworkPrefabs self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Unity.Netcode.NetworkPrefabs self);
     /// <summary>
     /// The empty Type array matches only the parameterless constructor. A hook here wraps
     /// construction of every instance built through that constructor.
@@ -102,10 +82,6 @@ public static class NetworkPrefabs
             HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Netcode.NetworkPrefabs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Remove_GameObject(global::Unity.Netcode.NetworkPrefabs self, GameObject prefab);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Remove_GameObject(orig_Remove_GameObject orig, global::Unity.Netcode.NetworkPrefabs self, GameObject prefab);
     /// <summary>
     /// Remove is overloaded like Contains, and the GameObject parameter type picks this overload.
     /// </summary>
@@ -120,10 +96,6 @@ public static class NetworkPrefabs
             HookEndpointManager.Remove<hook_Remove_GameObject>(typeof(global::Unity.Netcode.NetworkPrefabs).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(GameObject) }, null), value);
         }
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Remove_NetworkPrefab(global::Unity.Netcode.NetworkPrefabs self, global::Unity.Netcode.NetworkPrefab prefab);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Remove_NetworkPrefab(orig_Remove_NetworkPrefab orig, global::Unity.Netcode.NetworkPrefabs self, global::Unity.Netcode.NetworkPrefab prefab);
     public static event hook_Remove_NetworkPrefab Remove_NetworkPrefab
     {
         add
@@ -135,10 +107,6 @@ public static class NetworkPrefabs
             HookEndpointManager.Remove<hook_Remove_NetworkPrefab>(typeof(global::Unity.Netcode.NetworkPrefabs).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Unity.Netcode.NetworkPrefab) }, null), value);
         }
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Finalize(global::Unity.Netcode.NetworkPrefabs self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Finalize(orig_Finalize orig, global::Unity.Netcode.NetworkPrefabs self);
     /// <summary>
     /// Targets the parameterless Finalize, which the runtime calls from the finalizer thread during
     /// collection. Hooks here run off the Unity main thread and at no predictable time.
@@ -154,10 +122,6 @@ public static class NetworkPrefabs
             HookEndpointManager.Remove<hook_Finalize>(typeof(global::Unity.Netcode.NetworkPrefabs).GetMethod("Finalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Shutdown(global::Unity.Netcode.NetworkPrefabs self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Shutdown(orig_Shutdown orig, global::Unity.Netcode.NetworkPrefabs self);
     /// <summary>
     /// Shutdown takes no arguments, so the empty Type array is part of the match.
     /// </summary>
@@ -172,10 +136,6 @@ public static class NetworkPrefabs
             HookEndpointManager.Remove<hook_Shutdown>(typeof(global::Unity.Netcode.NetworkPrefabs).GetMethod("Shutdown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Initialize(global::Unity.Netcode.NetworkPrefabs self, bool warnInvalid);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Initialize(orig_Initialize orig, global::Unity.Netcode.NetworkPrefabs self, bool warnInvalid);
     /// <summary>
     /// Hooks receive warnInvalid as passed by the caller and may hand a different value to orig.
     /// </summary>

@@ -5,14 +5,14 @@ namespace On.Unity.Profiling{
     /// delegate as its first argument, so a hook chooses whether, when and with what arguments the
     /// engine method runs.
     /// </summary>
-    public static class ProfilerMarker
+    public static partial class ProfilerMarker
     {
         /// <summary>
         /// Hook signatures for the AutoScope struct nested in ProfilerMarker. They sit in their own
         /// nested class so that their names do not clash with the outer marker's Dispose and ctor
         /// signatures.
         /// </summary>
-        public static class AutoScope
+        public static partial class AutoScope
         {
             /// <summary>
             /// The instance is passed by ref because AutoScope is a struct. A by-value copy would
@@ -157,7 +157,7 @@ namespace On.Unity.Profiling{
     /// Hooks for the static extension overloads that begin a marker with one metadata value. The
     /// marker is passed by value here, so a hook cannot write back into the caller's marker.
     /// </summary>
-    public static class ProfilerMarkerExtension
+    public static partial class ProfilerMarkerExtension
     {
         /// <summary>
         /// There is one delegate per metadata type (double, float, int, long, string, uint, ulong),
@@ -201,7 +201,7 @@ namespace On.Unity.Profiling{
     /// Hook signatures for the ProfilerRecorder struct. Instance methods take ref self so that
     /// state changes made by orig, such as Start, Stop and Reset, reach the caller's copy.
     /// </summary>
-    public static class ProfilerRecorder
+    public static partial class ProfilerRecorder
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CollectFromAllThreads(ref global::Unity.Profiling.ProfilerRecorder self);

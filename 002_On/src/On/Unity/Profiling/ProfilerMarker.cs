@@ -12,16 +12,8 @@ namespace On.Unity.Profiling
     /// when and with what arguments the original runs. A handler that never calls orig replaces the
     /// member outright.
     /// </summary>
-    public static class ProfilerMarker
+    public static partial class ProfilerMarker
     {
-        /// <summary>
-        /// Hidden from editor completion only; the delegates stay public because handler signatures
-        /// have to name them.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(ref global::Unity.Profiling.ProfilerMarker self, string name);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(orig_ctor_string orig, ref global::Unity.Profiling.ProfilerMarker self, string name);
         /// <summary>
         /// self is passed by ref, so writes a handler makes to it reach the marker being
         /// constructed. If orig is not called, the original constructor body never runs on it.
@@ -46,15 +38,6 @@ namespace On.Unity.Profiling
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// unsafe is required because name is a char*, so handler lambdas that take these
-        /// parameters need an unsafe context too.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate void orig_ctor_ptrChar_int(ref global::Unity.Profiling.ProfilerMarker self, char* name, int nameLen);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate void hook_ctor_ptrChar_int(orig_ctor_ptrChar_int orig, ref global::Unity.Profiling.ProfilerMarker self, char* name, int nameLen);
         public static event hook_ctor_ptrChar_int ctor_ptrChar_int
         {
 			add
@@ -73,15 +56,6 @@ namespace On.Unity.Profiling
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// Category comes first in both the delegate and the Type array. Reordering either one
-        /// makes the lookup miss or leaves the handler mismatched with the target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_ProfilerCategory_string(ref global::Unity.Profiling.ProfilerMarker self, global::Unity.Profiling.ProfilerCategory category, string name);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_ProfilerCategory_string(orig_ctor_ProfilerCategory_string orig, ref global::Unity.Profiling.ProfilerMarker self, global::Unity.Profiling.ProfilerCategory category, string name);
         public static event hook_ctor_ProfilerCategory_string ctor_ProfilerCategory_string
         {
 			add
@@ -100,11 +74,6 @@ namespace On.Unity.Profiling
                 }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate void orig_ctor_ProfilerCategory_ptrChar_int(ref global::Unity.Profiling.ProfilerMarker self, global::Unity.Profiling.ProfilerCategory category, char* name, int nameLen);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate void hook_ctor_ProfilerCategory_ptrChar_int(orig_ctor_ProfilerCategory_ptrChar_int orig, ref global::Unity.Profiling.ProfilerMarker self, global::Unity.Profiling.ProfilerCategory category, char* name, int nameLen);
         public static event hook_ctor_ProfilerCategory_ptrChar_int ctor_ProfilerCategory_ptrChar_int
         {
 			add
@@ -125,15 +94,6 @@ namespace On.Unity.Profiling
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// Each constructor overload is its own detour target. Whether a hook on one overload also
-        /// fires for another depends on whether the original bodies call each other.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_ProfilerCategory_string_MarkerFlags(ref global::Unity.Profiling.ProfilerMarker self, global::Unity.Profiling.ProfilerCategory category, string name, global::Unity.Profiling.LowLevel.MarkerFlags flags);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_ProfilerCategory_string_MarkerFlags(orig_ctor_ProfilerCategory_string_MarkerFlags orig, ref global::Unity.Profiling.ProfilerMarker self, global::Unity.Profiling.ProfilerCategory category, string name, global::Unity.Profiling.LowLevel.MarkerFlags flags);
         public static event hook_ctor_ProfilerCategory_string_MarkerFlags ctor_ProfilerCategory_string_MarkerFlags
         {
 			add
@@ -154,11 +114,6 @@ namespace On.Unity.Profiling
                 }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate void orig_ctor_ProfilerCategory_ptrChar_int_MarkerFlags(ref global::Unity.Profiling.ProfilerMarker self, global::Unity.Profiling.ProfilerCategory category, char* name, int nameLen, global::Unity.Profiling.LowLevel.MarkerFlags flags);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate void hook_ctor_ProfilerCategory_ptrChar_int_MarkerFlags(orig_ctor_ProfilerCategory_ptrChar_int_MarkerFlags orig, ref global::Unity.Profiling.ProfilerMarker self, global::Unity.Profiling.ProfilerCategory category, char* name, int nameLen, global::Unity.Profiling.LowLevel.MarkerFlags flags);
         public static event hook_ctor_ProfilerCategory_ptrChar_int_MarkerFlags ctor_ProfilerCategory_ptrChar_int_MarkerFlags
         {
 			add
@@ -181,15 +136,6 @@ namespace On.Unity.Profiling
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// Begin and Begin_Object share the method name "Begin", and only the Type array separates
-        /// them. The empty array here matches the parameterless overload alone.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Begin(ref global::Unity.Profiling.ProfilerMarker self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Begin(orig_Begin orig, ref global::Unity.Profiling.ProfilerMarker self);
         public static event hook_Begin Begin
         {
 			add
@@ -204,11 +150,6 @@ namespace On.Unity.Profiling
                 }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Begin_Object(ref global::Unity.Profiling.ProfilerMarker self, global::UnityEngine.Object contextUnityObject);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Begin_Object(orig_Begin_Object orig, ref global::Unity.Profiling.ProfilerMarker self, global::UnityEngine.Object contextUnityObject);
         /// <summary>
         /// Subscribing here does not intercept the parameterless Begin, and subscribing to Begin
         /// does not intercept this overload.
@@ -229,11 +170,6 @@ namespace On.Unity.Profiling
                 }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_End(ref global::Unity.Profiling.ProfilerMarker self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_End(orig_End orig, ref global::Unity.Profiling.ProfilerMarker self);
         public static event hook_End End
         {
 			add
@@ -248,15 +184,6 @@ namespace On.Unity.Profiling
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// GetName hands its result back through ref name, so a handler can read or overwrite the
-        /// string after calling orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GetName(ref global::Unity.Profiling.ProfilerMarker self, ref string name);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GetName(orig_GetName orig, ref global::Unity.Profiling.ProfilerMarker self, ref string name);
         public static event hook_GetName GetName
         {
 			add
@@ -275,15 +202,6 @@ namespace On.Unity.Profiling
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// hook_Auto must return an AutoScope, so a handler that skips orig has to produce one
-        /// itself.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Profiling.ProfilerMarker.AutoScope orig_Auto(ref global::Unity.Profiling.ProfilerMarker self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Profiling.ProfilerMarker.AutoScope hook_Auto(orig_Auto orig, ref global::Unity.Profiling.ProfilerMarker self);
         public static event hook_Auto Auto
         {
 			add
@@ -303,16 +221,8 @@ namespace On.Unity.Profiling
         /// Hooks for the nested ProfilerMarker.AutoScope type. Every lookup below is made on that
         /// nested type, not on ProfilerMarker.
         /// </summary>
-        public static class AutoScope
+        public static partial class AutoScope
         {
-            /// <summary>
-            /// markerPtr is a raw IntPtr that carries no type information, so nothing checks a
-            /// value a handler substitutes before orig receives it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ref global::Unity.Profiling.ProfilerMarker.AutoScope self, IntPtr markerPtr);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, ref global::Unity.Profiling.ProfilerMarker.AutoScope self, IntPtr markerPtr);
             public static event hook_ctor ctor
             {
 				add
@@ -329,11 +239,6 @@ namespace On.Unity.Profiling
                     }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Dispose(ref global::Unity.Profiling.ProfilerMarker.AutoScope self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Dispose(orig_Dispose orig, ref global::Unity.Profiling.ProfilerMarker.AutoScope self);
             /// <summary>
             /// A using block over the result of Auto calls this Dispose when the block exits. A
             /// handler that skips orig therefore skips whatever the original Dispose does at scope

@@ -10,7 +10,7 @@ namespace On.Unity.Profiling
     /// This class has the same short name as the engine type, so the engine type is always written
     /// with global::. Without it, "Unity" inside this namespace would resolve to On.Unity.
     /// </summary>
-    public static class ProfilerMarkerExtension
+    public static partial class ProfilerMarkerExtension
     {
         /// <summary>
         /// Subscribing installs a hook around Begin(ProfilerMarker, int), and unsubscribing takes
@@ -172,66 +172,5 @@ namespace On.Unity.Profiling
 				}, null), value);
             }
         }
-
-        /// <summary>
-        /// The original Begin(ProfilerMarker, int) as handed to a hook. Its parameter list must
-        /// match the target overload. Calling it runs the original along with any hooks beneath
-        /// this one.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Begin_ProfilerMarker_int(global::Unity.Profiling.ProfilerMarker marker, int metadata);
-
-        /// <summary>
-        /// A hook gets the original first, then the same arguments. If a hook never calls orig, the
-        /// original does not run for that call. A hook may also pass a different marker or metadata
-        /// to orig. The attribute hides this from editor completion, since mods meet the type only
-        /// through the event.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Begin_ProfilerMarker_int(ProfilerMarkerExtension.orig_Begin_ProfilerMarker_int orig, global::Unity.Profiling.ProfilerMarker marker, int metadata);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Begin_ProfilerMarker_uint(global::Unity.Profiling.ProfilerMarker marker, uint metadata);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Begin_ProfilerMarker_uint(ProfilerMarkerExtension.orig_Begin_ProfilerMarker_uint orig, global::Unity.Profiling.ProfilerMarker marker, uint metadata);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Begin_ProfilerMarker_long(global::Unity.Profiling.ProfilerMarker marker, long metadata);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Begin_ProfilerMarker_long(ProfilerMarkerExtension.orig_Begin_ProfilerMarker_long orig, global::Unity.Profiling.ProfilerMarker marker, long metadata);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Begin_ProfilerMarker_ulong(global::Unity.Profiling.ProfilerMarker marker, ulong metadata);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Begin_ProfilerMarker_ulong(ProfilerMarkerExtension.orig_Begin_ProfilerMarker_ulong orig, global::Unity.Profiling.ProfilerMarker marker, ulong metadata);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Begin_ProfilerMarker_float(global::Unity.Profiling.ProfilerMarker marker, float metadata);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Begin_ProfilerMarker_float(ProfilerMarkerExtension.orig_Begin_ProfilerMarker_float orig, global::Unity.Profiling.ProfilerMarker marker, float metadata);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Begin_ProfilerMarker_double(global::Unity.Profiling.ProfilerMarker marker, double metadata);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Begin_ProfilerMarker_double(ProfilerMarkerExtension.orig_Begin_ProfilerMarker_double orig, global::Unity.Profiling.ProfilerMarker marker, double metadata);
-
-        /// <summary>
-        /// Original delegate for the text overload. It keeps the parameter order ProfilerMarker,
-        /// string used by the reflection lookup.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Begin_ProfilerMarker_string(global::Unity.Profiling.ProfilerMarker marker, string metadata);
-
-        /// <summary>
-        /// Hook delegate for the text overload. It follows the same rule: orig comes first, and
-        /// skipping it skips the original.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Begin_ProfilerMarker_string(ProfilerMarkerExtension.orig_Begin_ProfilerMarker_string orig, global::Unity.Profiling.ProfilerMarker marker, string metadata);
     }
 }

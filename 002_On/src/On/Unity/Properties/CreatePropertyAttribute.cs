@@ -11,16 +11,8 @@ using Unity.Properties;
 
 namespace On.Unity.Properties
 {
-    public static class CreatePropertyAttribute
+    public static partial class CreatePropertyAttribute
     {
-        /// <summary>
-        /// EditorBrowsable Never hides these delegate types from code completion. A handler must
-        /// call orig(self) for the constructor body to run.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Properties.CreatePropertyAttribute self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.CreatePropertyAttribute self);
         
         /// <summary>
         /// The empty Type array means only the parameterless constructor matches. A constructor

@@ -11,16 +11,8 @@ using Unity.Properties;
 
 namespace On.Unity.Properties
 {
-    public static class DontCreatePropertyAttribute
+    public static partial class DontCreatePropertyAttribute
     {
-        /// <summary>
-        /// orig runs the original parameterless constructor body. A handler that never calls it
-        /// skips that body entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Properties.DontCreatePropertyAttribute self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.DontCreatePropertyAttribute self);
         
         /// <summary>
         /// NonPublic lets the lookup find the constructor even when it is not public. Instance

@@ -11,16 +11,8 @@ using Unity.Properties;
 
 namespace On.Unity.Properties
 {
-    public static class GeneratePropertyBagAttribute
+    public static partial class GeneratePropertyBagAttribute
     {
-        /// <summary>
-        /// orig runs the parameterless constructor body on self. A handler that returns without
-        /// calling it skips that body.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Properties.GeneratePropertyBagAttribute self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.GeneratePropertyBagAttribute self);
         
         /// <summary>
         /// The empty Type array matches only the parameterless instance constructor. Add and remove

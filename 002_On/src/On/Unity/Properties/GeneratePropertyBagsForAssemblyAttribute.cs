@@ -11,16 +11,8 @@ using Unity.Properties;
 
 namespace On.Unity.Properties
 {
-    public static class GeneratePropertyBagsForAssemblyAttribute
+    public static partial class GeneratePropertyBagsForAssemblyAttribute
     {
-        /// <summary>
-        /// orig runs the original constructor body on self. A handler that returns without calling
-        /// it skips that body entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Properties.GeneratePropertyBagsForAssemblyAttribute self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.GeneratePropertyBagsForAssemblyAttribute self);
         
         /// <summary>
         /// Add and remove build the same parameterless instance lookup, so a handler is removed

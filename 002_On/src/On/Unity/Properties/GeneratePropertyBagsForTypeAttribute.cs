@@ -11,16 +11,8 @@ using Unity.Properties;
 
 namespace On.Unity.Properties
 {
-    public static class GeneratePropertyBagsForTypeAttribute
+    public static partial class GeneratePropertyBagsForTypeAttribute
     {
-        /// <summary>
-        /// orig(self, type) runs the original constructor. The type a handler passes to orig is the
-        /// one the original body sees.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Properties.GeneratePropertyBagsForTypeAttribute self, System.Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.GeneratePropertyBagsForTypeAttribute self, System.Type type);
         
         /// <summary>
         /// Only the single-argument instance constructor taking a Type matches this lookup.

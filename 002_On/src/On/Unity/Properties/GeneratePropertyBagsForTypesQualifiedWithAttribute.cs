@@ -11,16 +11,8 @@ using Unity.Properties;
 
 namespace On.Unity.Properties
 {
-    public static class GeneratePropertyBagsForTypesQualifiedWithAttribute
+    public static partial class GeneratePropertyBagsForTypesQualifiedWithAttribute
     {
-        /// <summary>
-        /// orig takes type and options in the constructor's own order. A handler may pass changed
-        /// arguments to orig, and the original body receives those values.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Properties.GeneratePropertyBagsForTypesQualifiedWithAttribute self, System.Type type, global::Unity.Properties.TypeGenerationOptions options);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.GeneratePropertyBagsForTypesQualifiedWithAttribute self, System.Type type, global::Unity.Properties.TypeGenerationOptions options);
         
         /// <summary>
         /// The Type array order, Type then TypeGenerationOptions, must match the constructor's

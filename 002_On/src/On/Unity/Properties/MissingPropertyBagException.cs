@@ -15,16 +15,8 @@ namespace On.Unity.Properties
     /// Each constructor overload gets its own delegate pair and event. They are told apart by a
     /// suffix that lists the parameter types, since both cannot be named ctor.
     /// </summary>
-    public static class MissingPropertyBagException
+    public static partial class MissingPropertyBagException
     {
-        /// <summary>
-        /// orig_ctor_Type runs the (Type) constructor body. A handler that skips the call leaves
-        /// that body unrun.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Type(global::Unity.Properties.MissingPropertyBagException self, System.Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Type(orig_ctor_Type orig, global::Unity.Properties.MissingPropertyBagException self, System.Type type);
         
         /// <summary>
         /// A handler here is registered against the (Type) overload alone, not on the (Type,
@@ -34,15 +26,6 @@ namespace On.Unity.Properties
             add => HookEndpointManager.Add<hook_ctor_Type>(typeof(global::Unity.Properties.MissingPropertyBagException).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{ typeof(System.Type) }, null) , value);
             remove => HookEndpointManager.Remove<hook_ctor_Type>(typeof(global::Unity.Properties.MissingPropertyBagException).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{ typeof(System.Type) }, null) , value);
         }
-        
-        /// <summary>
-        /// inner reaches the original body only through the handler's call to orig, so the handler
-        /// may pass a different exception.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Type_Exception(global::Unity.Properties.MissingPropertyBagException self, System.Type type, System.Exception inner);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Type_Exception(orig_ctor_Type_Exception orig, global::Unity.Properties.MissingPropertyBagException self, System.Type type, System.Exception inner);
         
         /// <summary>
         /// The Type array order, Type then Exception, must match the constructor's parameters, or

@@ -6,7 +6,7 @@ namespace On.Unity.Properties
     /// or the handler stays attached. When several handlers are attached to one member, the orig a
     /// handler receives may be the next handler rather than the engine's own body.
     /// </summary>
-    public static class PropertyPath
+    public static partial class PropertyPath
     {
         public static event hook_ctor_string ctor_string
         {

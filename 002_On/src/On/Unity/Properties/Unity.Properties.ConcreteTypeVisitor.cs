@@ -6,12 +6,8 @@ namespace On.Unity.Properties
     /// <summary>
     /// Detour for the parameterless ConcreteTypeVisitor constructor.
     /// </summary>
-    public static class ConcreteTypeVisitor
+    public static partial class ConcreteTypeVisitor
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Properties.ConcreteTypeVisitor self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.ConcreteTypeVisitor self);
         /// <summary>
         /// The lookup uses an empty parameter list. If the hook skips orig, the original
         /// constructor body does not run for that instance.

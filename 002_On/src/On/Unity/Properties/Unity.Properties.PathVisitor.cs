@@ -7,21 +7,13 @@ namespace On.Unity.Properties
     /// Detours for PathVisitor and its nested PropertyScope. Each event installs on add and
     /// uninstalls on remove.
     /// </summary>
-    public static class PathVisitor
+    public static partial class PathVisitor
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::Unity.Properties.PathVisitor self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Reset(orig_Reset orig, global::Unity.Properties.PathVisitor self);
         /// <summary>
         /// Only the parameterless instance Reset is matched. A hook that skips orig prevents the
         /// original Reset body from running.
         /// </summary>
         public static event hook_Reset Reset { add { HookEndpointManager.Add<hook_Reset>(typeof(global::Unity.Properties.PathVisitor).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value); } remove { HookEndpointManager.Remove<hook_Reset>(typeof(global::Unity.Properties.PathVisitor).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value); } }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Properties.PathVisitor self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.PathVisitor self);
         /// <summary>
         /// The empty Type array picks the parameterless constructor.
         /// </summary>
@@ -30,25 +22,13 @@ namespace On.Unity.Properties
         /// Hooks for the nested PathVisitor.PropertyScope, nested here too so the names follow the
         /// target type's path.
         /// </summary>
-        public static class PropertyScope
+        public static partial class PropertyScope
         {
-            /// <summary>
-            /// The receiver is typed as System.ValueType and passed by ref, so a hook must cast it
-            /// to reach the scope's members.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ref global::System.ValueType self, global::Unity.Properties.PathVisitor visitor, global::Unity.Properties.IProperty property);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, ref global::System.ValueType self, global::Unity.Properties.PathVisitor visitor, global::Unity.Properties.IProperty property);
             /// <summary>
             /// The constructor is found by its two parameters in order, PathVisitor then IProperty.
             /// Any other order or types in the lookup would match no constructor.
             /// </summary>
             public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.Properties.PathVisitor.PropertyScope).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Unity.Properties.PathVisitor), typeof(global::Unity.Properties.IProperty) }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Properties.PathVisitor.PropertyScope).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Unity.Properties.PathVisitor), typeof(global::Unity.Properties.IProperty) }, null), value); } }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Dispose(ref global::System.ValueType self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Dispose(orig_Dispose orig, ref global::System.ValueType self);
             /// <summary>
             /// Dispose is matched by its plain name with no parameters and Instance binding. An
             /// explicit interface implementation carries a qualified name and would not be found

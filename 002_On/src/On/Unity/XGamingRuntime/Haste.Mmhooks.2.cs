@@ -49,7 +49,7 @@ namespace On.Unity.XGamingRuntime
 	/// it.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public static class XUserDeviceAssociationChange 
+	public static partial class XUserDeviceAssociationChange 
 	{
 		/// <summary>
 		/// Hooks the constructor that takes the interop struct. A subscriber wraps every call to
@@ -70,17 +70,6 @@ namespace On.Unity.XGamingRuntime
 				typeof(global::Unity.XGamingRuntime.XUserDeviceAssociationChange).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Unity.XGamingRuntime.Interop.XUserDeviceAssociationChange)}, null),
 				value);
 		}
-		/// <summary>
-		/// The interop argument is typed as ValueType, not as the interop struct. Handlers cast it
-		/// to global::Unity.XGamingRuntime.Interop.XUserDeviceAssociationChange to read its fields.
-		/// </summary>
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void orig_ctor_XUserDeviceAssociationChange(global::Unity.XGamingRuntime.XUserDeviceAssociationChange self, ValueType interop);
-		/// <summary>
-		/// The handler receives the original constructor as orig. The original body runs only if
-		/// the handler calls orig with self, and with an interop value that can be cast back to the
-		/// interop struct. If orig is skipped, self keeps whatever the handler itself sets.
-		/// </summary>
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void hook_ctor_XUserDeviceAssociationChange(orig_ctor_XUserDeviceAssociationChange orig, global::Unity.XGamingRuntime.XUserDeviceAssociationChange self, ValueType interop);
 
 		/// <summary>
 		/// Hooks the parameterless constructor. This event is separate from the interop overload,
@@ -95,15 +84,6 @@ namespace On.Unity.XGamingRuntime
 				typeof(global::Unity.XGamingRuntime.XUserDeviceAssociationChange).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{  }, null),
 				value);
 		}
-		/// <summary>
-		/// The parameterless constructor has only self, so this delegate has no interop argument.
-		/// </summary>
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void orig_ctor(global::Unity.XGamingRuntime.XUserDeviceAssociationChange self);
-		/// <summary>
-		/// Calling orig(self) runs the game's parameterless constructor body. Returning without it
-		/// leaves that body unrun for this instance.
-		/// </summary>
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XUserDeviceAssociationChange self);
 
 	}
 }
@@ -179,7 +159,7 @@ namespace On.Unity.XGamingRuntime
 	/// the parameterless constructor, each with its orig and hook delegates.
 	/// </summary>
 	[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-	public static class XUserGetTokenAndSignatureData 
+	public static partial class XUserGetTokenAndSignatureData 
 	{
 		/// <summary>
 		/// Resolves the constructor whose single parameter is the interop
@@ -193,15 +173,6 @@ namespace On.Unity.XGamingRuntime
 				typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Unity.XGamingRuntime.Interop.XUserGetTokenAndSignatureData)}, null),
 				value);
 		}
-		/// <summary>
-		/// The interop argument arrives as ValueType. Handlers cast it to the interop
-		/// XUserGetTokenAndSignatureData struct before reading it.
-		/// </summary>
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void orig_ctor_XUserGetTokenAndSignatureData(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureData self, ValueType interop);
-		/// <summary>
-		/// The constructor body runs only when the handler calls orig.
-		/// </summary>
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void hook_ctor_XUserGetTokenAndSignatureData(orig_ctor_XUserGetTokenAndSignatureData orig, global::Unity.XGamingRuntime.XUserGetTokenAndSignatureData self, ValueType interop);
 
 		public static event hook_ctor ctor {
 			add => HookEndpointManager.Add<hook_ctor>(
@@ -211,8 +182,6 @@ namespace On.Unity.XGamingRuntime
 				typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{  }, null),
 				value);
 		}
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void orig_ctor(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureData self);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XUserGetTokenAndSignatureData self);
 
 	}
 }
@@ -274,7 +243,7 @@ namespace On.Unity.XGamingRuntime
 	/// cover the overload that takes the interop struct and the parameterless one.
 	/// </summary>
 	[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-	public static class XUserGetTokenAndSignatureHttpHeader 
+	public static partial class XUserGetTokenAndSignatureHttpHeader 
 	{
 		public static event hook_ctor_XUserGetTokenAndSignatureHttpHeader ctor_XUserGetTokenAndSignatureHttpHeader {
 			add => HookEndpointManager.Add<hook_ctor_XUserGetTokenAndSignatureHttpHeader>(
@@ -284,12 +253,6 @@ namespace On.Unity.XGamingRuntime
 				typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureHttpHeader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Unity.XGamingRuntime.Interop.XUserGetTokenAndSignatureHttpHeader)}, null),
 				value);
 		}
-		/// <summary>
-		/// Handlers cast the ValueType argument to the interop XUserGetTokenAndSignatureHttpHeader
-		/// struct.
-		/// </summary>
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void orig_ctor_XUserGetTokenAndSignatureHttpHeader(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureHttpHeader self, ValueType interop);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void hook_ctor_XUserGetTokenAndSignatureHttpHeader(orig_ctor_XUserGetTokenAndSignatureHttpHeader orig, global::Unity.XGamingRuntime.XUserGetTokenAndSignatureHttpHeader self, ValueType interop);
 
 		public static event hook_ctor ctor {
 			add => HookEndpointManager.Add<hook_ctor>(
@@ -299,8 +262,6 @@ namespace On.Unity.XGamingRuntime
 				typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureHttpHeader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{  }, null),
 				value);
 		}
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void orig_ctor(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureHttpHeader self);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XUserGetTokenAndSignatureHttpHeader self);
 
 	}
 }
@@ -362,7 +323,7 @@ namespace On.Unity.XGamingRuntime
 	/// separate type from XUserGetTokenAndSignatureData, so hooks on one never fire for the other.
 	/// </summary>
 	[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-	public static class XUserGetTokenAndSignatureUtf16Data 
+	public static partial class XUserGetTokenAndSignatureUtf16Data 
 	{
 		public static event hook_ctor_XUserGetTokenAndSignatureUtf16Data ctor_XUserGetTokenAndSignatureUtf16Data {
 			add => HookEndpointManager.Add<hook_ctor_XUserGetTokenAndSignatureUtf16Data>(
@@ -372,12 +333,6 @@ namespace On.Unity.XGamingRuntime
 				typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Unity.XGamingRuntime.Interop.XUserGetTokenAndSignatureUtf16Data)}, null),
 				value);
 		}
-		/// <summary>
-		/// Handlers cast the ValueType argument to the interop XUserGetTokenAndSignatureUtf16Data
-		/// struct.
-		/// </summary>
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void orig_ctor_XUserGetTokenAndSignatureUtf16Data(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data self, ValueType interop);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void hook_ctor_XUserGetTokenAndSignatureUtf16Data(orig_ctor_XUserGetTokenAndSignatureUtf16Data orig, global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data self, ValueType interop);
 
 		public static event hook_ctor ctor {
 			add => HookEndpointManager.Add<hook_ctor>(
@@ -387,8 +342,6 @@ namespace On.Unity.XGamingRuntime
 				typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{  }, null),
 				value);
 		}
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void orig_ctor(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data self);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data self);
 
 	}
 }
@@ -449,7 +402,7 @@ namespace On.Unity.XGamingRuntime
 	/// type is distinct from XUserGetTokenAndSignatureHttpHeader and has its own events.
 	/// </summary>
 	[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-	public static class XUserGetTokenAndSignatureUtf16HttpHeader 
+	public static partial class XUserGetTokenAndSignatureUtf16HttpHeader 
 	{
 		public static event hook_ctor_XUserGetTokenAndSignatureUtf16HttpHeader ctor_XUserGetTokenAndSignatureUtf16HttpHeader {
 			add => HookEndpointManager.Add<hook_ctor_XUserGetTokenAndSignatureUtf16HttpHeader>(
@@ -459,12 +412,6 @@ namespace On.Unity.XGamingRuntime
 				typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16HttpHeader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Unity.XGamingRuntime.Interop.XUserGetTokenAndSignatureUtf16HttpHeader)}, null),
 				value);
 		}
-		/// <summary>
-		/// Handlers cast the ValueType argument to the interop
-		/// XUserGetTokenAndSignatureUtf16HttpHeader struct.
-		/// </summary>
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void orig_ctor_XUserGetTokenAndSignatureUtf16HttpHeader(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16HttpHeader self, ValueType interop);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void hook_ctor_XUserGetTokenAndSignatureUtf16HttpHeader(orig_ctor_XUserGetTokenAndSignatureUtf16HttpHeader orig, global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16HttpHeader self, ValueType interop);
 
 		public static event hook_ctor ctor {
 			add => HookEndpointManager.Add<hook_ctor>(
@@ -474,8 +421,6 @@ namespace On.Unity.XGamingRuntime
 				typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16HttpHeader).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{  }, null),
 				value);
 		}
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void orig_ctor(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16HttpHeader self);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16HttpHeader self);
 
 	}
 }

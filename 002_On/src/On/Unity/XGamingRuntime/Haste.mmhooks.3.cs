@@ -8,45 +8,7 @@ namespace On.Unity.XGamingRuntime {
     /// (object, IntPtr) constructor, Invoke, BeginInvoke and EndInvoke. The events reuse the member
     /// names, so Invoke here is an event to subscribe to, not a call.
     /// </summary>
-    public static class XUserDeviceAssociationChangedCallback {
-        /// <summary>
-        /// This hides the type from editor completion only. Mods still name these delegate types
-        /// when writing hooks.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XUserDeviceAssociationChangedCallback self, global::System.Object @object, global::System.IntPtr method);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::Unity.XGamingRuntime.XUserDeviceAssociationChangedCallback self, global::System.IntPtr context, ref global::Unity.XGamingRuntime.XUserDeviceAssociationChange change);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XUserDeviceAssociationChangedCallback self, global::System.IntPtr context, ref global::Unity.XGamingRuntime.XUserDeviceAssociationChange change, global::System.AsyncCallback callback, global::System.Object @object);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.XUserDeviceAssociationChangedCallback self, ref global::Unity.XGamingRuntime.XUserDeviceAssociationChange change, global::System.IAsyncResult result);
-
-        /// <summary>
-        /// A hook receives orig as its first argument. Not calling orig skips whatever orig would
-        /// run, which includes the original constructor for this instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XUserDeviceAssociationChangedCallback self, global::System.Object @object, global::System.IntPtr method);
-        /// <summary>
-        /// Because change is passed by ref, a hook can rewrite it before calling orig and see what
-        /// orig left in it afterwards. Whatever the hook leaves in it on return is what the caller
-        /// gets back.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XUserDeviceAssociationChangedCallback self, global::System.IntPtr context, ref global::Unity.XGamingRuntime.XUserDeviceAssociationChange change);
-        /// <summary>
-        /// The IAsyncResult the hook returns is what BeginInvoke's caller receives. It is also the
-        /// value later handed to EndInvoke.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XUserDeviceAssociationChangedCallback self, global::System.IntPtr context, ref global::Unity.XGamingRuntime.XUserDeviceAssociationChange change, global::System.AsyncCallback callback, global::System.Object @object);
-        /// <summary>
-        /// EndInvoke takes change by ref as well, since the asynchronous form hands the by-ref
-        /// argument back when the call completes.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Unity.XGamingRuntime.XUserDeviceAssociationChangedCallback self, ref global::Unity.XGamingRuntime.XUserDeviceAssociationChange change, global::System.IAsyncResult result);
+    public static partial class XUserDeviceAssociationChangedCallback {
 
         /// <summary>
         /// Each event adds or removes a detour on the real member for the whole process, not per
@@ -115,33 +77,7 @@ namespace On.Unity.XGamingRuntime {
     /// Hooks for XUserChangeRegistrationToken: its (callback, context) constructor,
     /// Unregister(bool) and the parameterless Dispose.
     /// </summary>
-    public static class XUserChangeRegistrationToken {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::Unity.XGamingRuntime.XUserChangeRegistrationToken self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Unregister(global::Unity.XGamingRuntime.XUserChangeRegistrationToken self, bool wait);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XUserChangeRegistrationToken self, global::System.MulticastDelegate callback, global::System.IntPtr context);
-
-        /// <summary>
-        /// Skipping orig here means the original Dispose body does not run for this instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, global::Unity.XGamingRuntime.XUserChangeRegistrationToken self);
-        /// <summary>
-        /// The bool the hook returns replaces Unregister's result for the caller. The hook may pass
-        /// orig a different wait value than it received.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Unregister(orig_Unregister orig, global::Unity.XGamingRuntime.XUserChangeRegistrationToken self, bool wait);
-        /// <summary>
-        /// The callback reaches the hook typed only as MulticastDelegate, but the constructor is
-        /// found by its Interop.XUserChangeEventCallback parameter. A hook has to cast the argument
-        /// back to that type to call it with its real signature. A delegate of any other type
-        /// passed on to orig does not match the constructor's actual parameter.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XUserChangeRegistrationToken self, global::System.MulticastDelegate callback, global::System.IntPtr context);
+    public static partial class XUserChangeRegistrationToken {
 
         public static event hook_ctor ctor {
             // The constructor is matched by the exact Interop callback type, not by
@@ -189,25 +125,7 @@ namespace On.Unity.XGamingRuntime {
     /// XUserDefaultAudioEndpointUtf16RegistrationToken. The constructor is matched by its
     /// Interop.XUserDefaultAudioEndpointUtf16ChangedCallback parameter.
     /// </summary>
-    public static class XUserDefaultAudioEndpointUtf16RegistrationToken {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::Unity.XGamingRuntime.XUserDefaultAudioEndpointUtf16RegistrationToken self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Unregister(global::Unity.XGamingRuntime.XUserDefaultAudioEndpointUtf16RegistrationToken self, bool wait);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XUserDefaultAudioEndpointUtf16RegistrationToken self, global::System.MulticastDelegate callback, global::System.IntPtr context);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, global::Unity.XGamingRuntime.XUserDefaultAudioEndpointUtf16RegistrationToken self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Unregister(orig_Unregister orig, global::Unity.XGamingRuntime.XUserDefaultAudioEndpointUtf16RegistrationToken self, bool wait);
-        /// <summary>
-        /// As with the user-change token, the callback arrives as MulticastDelegate while the real
-        /// parameter is Interop.XUserDefaultAudioEndpointUtf16ChangedCallback. Cast it before use,
-        /// and hand orig only an instance of that type.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XUserDefaultAudioEndpointUtf16RegistrationToken self, global::System.MulticastDelegate callback, global::System.IntPtr context);
+    public static partial class XUserDefaultAudioEndpointUtf16RegistrationToken {
 
         public static event hook_ctor ctor {
             // This lookup names the Interop callback type, not MulticastDelegate. It must keep

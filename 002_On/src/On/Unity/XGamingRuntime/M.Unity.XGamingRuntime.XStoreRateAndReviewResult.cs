@@ -7,19 +7,8 @@ namespace On.Unity.XGamingRuntime
     /// <summary>
     /// Detour helper class for <see cref="global::Unity.XGamingRuntime.XStoreRateAndReviewResult" />.
     /// </summary>
-    public static class XStoreRateAndReviewResult
+    public static partial class XStoreRateAndReviewResult
     {
-        /// <summary>
-        /// Describes the hook for ctor.
-        /// </summary>
-        /// <param name="orig">
-        /// The original method.
-        /// </param>
-        /// <param name="self">
-        /// The self.
-        /// </param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XStoreRateAndReviewResult self);
 
         /// <summary>
         /// Describes an on-hook for ctor.
@@ -45,21 +34,6 @@ namespace On.Unity.XGamingRuntime
         }
 
         /// <summary>
-        /// Describes the hook for ctor.
-        /// </summary>
-        /// <param name="orig">
-        /// The orig.
-        /// </param>
-        /// <param name="self">
-        /// The self.
-        /// </param>
-        /// <param name="interop">
-        /// The interop.
-        /// </param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_XStoreRateAndReviewResult(orig_ctor_XStoreRateAndReviewResult orig, global::Unity.XGamingRuntime.XStoreRateAndReviewResult self, System.ValueType interop);
-
-        /// <summary>
         /// Describes an on-hook for ctor.
         /// </summary>
         public static event hook_ctor_XStoreRateAndReviewResult ctor_XStoreRateAndReviewResult
@@ -79,27 +53,6 @@ namespace On.Unity.XGamingRuntime
                 HookEndpointManager.Remove<hook_ctor_XStoreRateAndReviewResult>(typeof(global::Unity.XGamingRuntime.XStoreRateAndReviewResult).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Unity.XGamingRuntime.Interop.XStoreRateAndReviewResult) }, null), value);
             }
         }
-
-        /// <summary>
-        /// The original method for ctor.
-        /// </summary>
-        /// <param name="self">
-        /// The self.
-        /// </param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XStoreRateAndReviewResult self);
-
-        /// <summary>
-        /// The original method for ctor.
-        /// </summary>
-        /// <param name="self">
-        /// The self.
-        /// </param>
-        /// <param name="interop">
-        /// The interop.
-        /// </param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_XStoreRateAndReviewResult(global::Unity.XGamingRuntime.XStoreRateAndReviewResult self, System.ValueType interop);
     }
 }
 

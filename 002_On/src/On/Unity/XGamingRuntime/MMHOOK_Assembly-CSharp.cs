@@ -9,15 +9,7 @@ namespace On.Unity.XGamingRuntime {
     /// target object and a native method pointer, Invoke, BeginInvoke and EndInvoke are the members
     /// every delegate type carries, so this class covers the whole type.
     /// </summary>
-    public static class XblSocialGetSocialRelationshipsResult {
-        /// <summary>
-        /// EditorBrowsable(Never) hides these delegate types from editor completion. They stay
-        /// public because the hook_ signatures and the events refer to them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XblSocialGetSocialRelationshipsResult self, object @object, nint method);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Unity.XGamingRuntime.XblSocialGetSocialRelationshipsResult.orig_ctor orig, global::Unity.XGamingRuntime.XblSocialGetSocialRelationshipsResult self, object @object, nint method);
+    public static partial class XblSocialGetSocialRelationshipsResult {
         public static event hook_ctor ctor {
             add {
                 // The Type array must match the target constructor's parameters exactly, as
@@ -33,19 +25,6 @@ namespace On.Unity.XGamingRuntime {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.XGamingRuntime.XblSocialGetSocialRelationshipsResult).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
             }
         }
-        /// <summary>
-        /// hresult follows the HRESULT convention: zero or above means success and a negative value
-        /// means failure. A hook that changes it before calling orig changes which case the
-        /// original sees.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::Unity.XGamingRuntime.XblSocialGetSocialRelationshipsResult self, int hresult, global::Unity.XGamingRuntime.XblSocialRelationshipResult handle);
-        /// <summary>
-        /// The hook decides whether and with what arguments orig runs. Passing a different hresult
-        /// or handle to orig is how a hook changes what the original receives.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(global::On.Unity.XGamingRuntime.XblSocialGetSocialRelationshipsResult.orig_Invoke orig, global::Unity.XGamingRuntime.XblSocialGetSocialRelationshipsResult self, int hresult, global::Unity.XGamingRuntime.XblSocialRelationshipResult handle);
         public static event hook_Invoke Invoke {
             add {
                 // The method is found by name plus the (int, XblSocialRelationshipResult)
@@ -57,18 +36,6 @@ namespace On.Unity.XGamingRuntime {
                 HookEndpointManager.Remove<hook_Invoke>(typeof(global::Unity.XGamingRuntime.XblSocialGetSocialRelationshipsResult).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int), typeof(global::Unity.XGamingRuntime.XblSocialRelationshipResult) }, null), value);
             }
         }
-        /// <summary>
-        /// BeginInvoke and EndInvoke are separate members with their own lookups. A hook on Invoke
-        /// is independent of a hook on either of these.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblSocialGetSocialRelationshipsResult self, int hresult, global::Unity.XGamingRuntime.XblSocialRelationshipResult handle, global::System.AsyncCallback callback, object @object);
-        /// <summary>
-        /// The hook must return an IAsyncResult. Whatever it returns is what the caller of
-        /// BeginInvoke gets and may later pass to EndInvoke.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.Unity.XGamingRuntime.XblSocialGetSocialRelationshipsResult.orig_BeginInvoke orig, global::Unity.XGamingRuntime.XblSocialGetSocialRelationshipsResult self, int hresult, global::Unity.XGamingRuntime.XblSocialRelationshipResult handle, global::System.AsyncCallback callback, object @object);
         public static event hook_BeginInvoke BeginInvoke {
             add {
                 // The parameter list here is the Invoke parameters followed by AsyncCallback and
@@ -79,14 +46,6 @@ namespace On.Unity.XGamingRuntime {
                 HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XblSocialGetSocialRelationshipsResult).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblSocialRelationshipResult), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.XblSocialGetSocialRelationshipsResult self, global::System.IAsyncResult result);
-        /// <summary>
-        /// EndInvoke returns void because Invoke returns void. The hook gets the IAsyncResult that
-        /// came from BeginInvoke.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(global::On.Unity.XGamingRuntime.XblSocialGetSocialRelationshipsResult.orig_EndInvoke orig, global::Unity.XGamingRuntime.XblSocialGetSocialRelationshipsResult self, global::System.IAsyncResult result);
         public static event hook_EndInvoke EndInvoke {
             add {
                 // The lookup lists only IAsyncResult; the instance is not part of the array.
@@ -167,11 +126,7 @@ namespace On.Unity.XGamingRuntime {
     /// XblSocialRelationshipResult) parameters, so hooks for both callbacks receive a handle of one
     /// type.
     /// </summary>
-    public static class XblSocialRelationshipResultGetNextResult {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XblSocialRelationshipResultGetNextResult self, object @object, nint method);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Unity.XGamingRuntime.XblSocialRelationshipResultGetNextResult.orig_ctor orig, global::Unity.XGamingRuntime.XblSocialRelationshipResultGetNextResult self, object @object, nint method);
+    public static partial class XblSocialRelationshipResultGetNextResult {
         public static event hook_ctor ctor {
             add {
                 // Same (object, nint) constructor lookup as the first class, but on this type.
@@ -185,14 +140,6 @@ namespace On.Unity.XGamingRuntime {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.XGamingRuntime.XblSocialRelationshipResultGetNextResult).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
             }
         }
-        /// <summary>
-        /// As with the first callback, a negative hresult signals failure under the HRESULT
-        /// convention.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::Unity.XGamingRuntime.XblSocialRelationshipResultGetNextResult self, int hresult, global::Unity.XGamingRuntime.XblSocialRelationshipResult handle);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(global::On.Unity.XGamingRuntime.XblSocialRelationshipResultGetNextResult.orig_Invoke orig, global::Unity.XGamingRuntime.XblSocialRelationshipResultGetNextResult self, int hresult, global::Unity.XGamingRuntime.XblSocialRelationshipResult handle);
         public static event hook_Invoke Invoke {
             add {
                 // The lookup is by name and exact parameter list, limited to instance members of
@@ -203,10 +150,6 @@ namespace On.Unity.XGamingRuntime {
                 HookEndpointManager.Remove<hook_Invoke>(typeof(global::Unity.XGamingRuntime.XblSocialRelationshipResultGetNextResult).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int), typeof(global::Unity.XGamingRuntime.XblSocialRelationshipResult) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblSocialRelationshipResultGetNextResult self, int hresult, global::Unity.XGamingRuntime.XblSocialRelationshipResult handle, global::System.AsyncCallback callback, object @object);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.Unity.XGamingRuntime.XblSocialRelationshipResultGetNextResult.orig_BeginInvoke orig, global::Unity.XGamingRuntime.XblSocialRelationshipResultGetNextResult self, int hresult, global::Unity.XGamingRuntime.XblSocialRelationshipResult handle, global::System.AsyncCallback callback, object @object);
         public static event hook_BeginInvoke BeginInvoke {
             add {
                 // The parameter order is int, XblSocialRelationshipResult, AsyncCallback, object.
@@ -217,10 +160,6 @@ namespace On.Unity.XGamingRuntime {
                 HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XblSocialRelationshipResultGetNextResult).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblSocialRelationshipResult), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.XblSocialRelationshipResultGetNextResult self, global::System.IAsyncResult result);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(global::On.Unity.XGamingRuntime.XblSocialRelationshipResultGetNextResult.orig_EndInvoke orig, global::Unity.XGamingRuntime.XblSocialRelationshipResultGetNextResult self, global::System.IAsyncResult result);
         public static event hook_EndInvoke EndInvoke {
             add {
                 // Only IAsyncResult is listed; the instance is passed separately as self.

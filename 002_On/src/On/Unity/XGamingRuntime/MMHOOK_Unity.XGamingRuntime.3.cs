@@ -28,7 +28,7 @@ namespace On.Unity.XGamingRuntime
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor_XStorePackageUpdate(orig_ctor_XStorePackageUpdate orig, global::Unity.XGamingRuntime.XStorePackageUpdate self, global::System.ValueType interop);
     }
-    public static class XStorePrice
+    public static partial class XStorePrice
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Unity.XGamingRuntime.XStorePrice self);
@@ -46,7 +46,7 @@ namespace On.Unity.XGamingRuntime
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XStoreProduct self, global::System.ValueType interop);
     }
-    public static class XStoreProductQuery
+    public static partial class XStoreProductQuery
     {
         /// <summary>
         /// The bool result is returned to whatever asked for the release. A hook that returns
@@ -67,7 +67,7 @@ namespace On.Unity.XGamingRuntime
     /// BeginInvoke and EndInvoke. Hooking Invoke intercepts synchronous calls through the delegate.
     /// Calls made through BeginInvoke only reach hook_BeginInvoke.
     /// </summary>
-    public static class XStoreProductQueryCallback
+    public static partial class XStoreProductQueryCallback
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XStoreProductQueryCallback self, global::Unity.XGamingRuntime.XStoreProduct product, nint context, global::System.AsyncCallback callback, object @object);
@@ -86,7 +86,7 @@ namespace On.Unity.XGamingRuntime
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XStoreProductQueryCallback self, object @object, nint method);
     }
-    public static class XStoreRateAndReviewResult
+    public static partial class XStoreRateAndReviewResult
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Unity.XGamingRuntime.XStoreRateAndReviewResult self);
@@ -104,7 +104,7 @@ namespace On.Unity.XGamingRuntime
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XStoreSku self, global::System.ValueType interop);
     }
-    public static class XStoreSubscriptionInfo
+    public static partial class XStoreSubscriptionInfo
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Unity.XGamingRuntime.XStoreSubscriptionInfo self);
@@ -115,7 +115,7 @@ namespace On.Unity.XGamingRuntime
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor_XStoreSubscriptionInfo(orig_ctor_XStoreSubscriptionInfo orig, global::Unity.XGamingRuntime.XStoreSubscriptionInfo self, global::System.ValueType interop);
     }
-    public static class XStoreVideo
+    public static partial class XStoreVideo
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Unity.XGamingRuntime.XStoreVideo self);
@@ -126,7 +126,7 @@ namespace On.Unity.XGamingRuntime
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor_XStoreVideo(orig_ctor_XStoreVideo orig, global::Unity.XGamingRuntime.XStoreVideo self, global::System.ValueType interop);
     }
-    public static class XSystemAnalyticsInfo
+    public static partial class XSystemAnalyticsInfo
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Unity.XGamingRuntime.XSystemAnalyticsInfo self);
@@ -137,7 +137,7 @@ namespace On.Unity.XGamingRuntime
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor_XSystemAnalyticsInfo(orig_ctor_XSystemAnalyticsInfo orig, global::Unity.XGamingRuntime.XSystemAnalyticsInfo self, global::System.ValueType interop);
     }
-    public static class XSystemHandleCallback
+    public static partial class XSystemHandleCallback
     {
         /// <summary>
         /// Here BeginInvoke carries the handle, type, reason and context arguments of Invoke. These
@@ -164,7 +164,7 @@ namespace On.Unity.XGamingRuntime
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XSystemHandleCallback self, object @object, nint method);
     }
-    public static class XSystemHandleCallbackHandle
+    public static partial class XSystemHandleCallbackHandle
     {
         /// <summary>
         /// Dispose and Unregister are hooked separately. Intercepting only one of them leaves the
@@ -188,7 +188,7 @@ namespace On.Unity.XGamingRuntime
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XSystemHandleCallbackHandle self, global::System.MulticastDelegate callback, nint context);
     }
-    public static class XSystemRuntimeInfo
+    public static partial class XSystemRuntimeInfo
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Unity.XGamingRuntime.XSystemRuntimeInfo self);
@@ -199,7 +199,7 @@ namespace On.Unity.XGamingRuntime
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor_XSystemRuntimeInfo(orig_ctor_XSystemRuntimeInfo orig, global::Unity.XGamingRuntime.XSystemRuntimeInfo self, global::System.ValueType interop);
     }
-    public static class XTaskQueueCallback
+    public static partial class XTaskQueueCallback
     {
         /// <summary>
         /// The canceled flag is part of the call's arguments. A hook that changes it changes what
@@ -222,7 +222,7 @@ namespace On.Unity.XGamingRuntime
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XTaskQueueCallback self, object @object, nint method);
     }
-    public static class XTaskQueueCallbackHandle
+    public static partial class XTaskQueueCallbackHandle
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Dispose(global::Unity.XGamingRuntime.XTaskQueueCallbackHandle self);
@@ -233,7 +233,7 @@ namespace On.Unity.XGamingRuntime
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XTaskQueueCallbackHandle self, global::System.MulticastDelegate callback, nint context);
     }
-    public static class XTaskQueueHandle
+    public static partial class XTaskQueueHandle
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_ReleaseHandle(global::Unity.XGamingRuntime.XTaskQueueHandle self);
@@ -244,7 +244,7 @@ namespace On.Unity.XGamingRuntime
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XTaskQueueHandle self, nint handle);
     }
-    public static class XTaskQueueMonitorCallback
+    public static partial class XTaskQueueMonitorCallback
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XTaskQueueMonitorCallback self, nint context, nint queue, global::Unity.XGamingRuntime.XTaskQueuePort port, global::System.AsyncCallback callback, object @object);
@@ -263,7 +263,7 @@ namespace On.Unity.XGamingRuntime
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XTaskQueueMonitorCallback self, object @object, nint method);
     }
-    public static class XTaskQueueMonitorCallbackHandle
+    public static partial class XTaskQueueMonitorCallbackHandle
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Dispose(global::Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle self);
@@ -291,7 +291,7 @@ namespace On.Unity.XGamingRuntime
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle self, global::Unity.XGamingRuntime.XTaskQueueHandle queue, global::System.MulticastDelegate callback, nint context);
     }
-    public static class XTaskQueuePortHandle
+    public static partial class XTaskQueuePortHandle
     {
         /// <summary>
         /// Task queue port handles follow the same release pattern as the other handle types.
@@ -306,7 +306,7 @@ namespace On.Unity.XGamingRuntime
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XTaskQueuePortHandle self, nint handle);
     }
-    public static class XTaskQueueTerminateCallbackHandle
+    public static partial class XTaskQueueTerminateCallbackHandle
     {
         /// <summary>
         /// Only Dispose and the constructor can be hooked for this handle type. No Unregister
@@ -321,7 +321,7 @@ namespace On.Unity.XGamingRuntime
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XTaskQueueTerminateCallbackHandle self, global::System.MulticastDelegate callback, nint context);
     }
-    public static class XTaskQueueTerminatedCallback
+    public static partial class XTaskQueueTerminatedCallback
     {
         /// <summary>
         /// Apart from the standard async pair, the terminated callback carries only a context

@@ -7,7 +7,7 @@ namespace On.Unity.XGamingRuntime {
     /// These are hook events for the runtime's task-queue monitor callback delegate. Each add or
     /// remove repeats the reflection lookup rather than caching it, so every call costs one lookup.
     /// </summary>
-    public static class XTaskQueueMonitorCallback {
+    public static partial class XTaskQueueMonitorCallback {
         /// <summary>
         /// Event to manipulate constructors of <see cref="XTaskQueueMonitorCallback" />.
         /// </summary>
@@ -67,26 +67,6 @@ namespace On.Unity.XGamingRuntime {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.XTaskQueueMonitorCallback).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(System.IAsyncResult) }, null), value);
             }
         }
-        /// <summary>
-        /// The delegate types are hidden from editor completion so that users subscribe through the
-        /// events, not through the types directly.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XTaskQueueMonitorCallback self, object @object, nint method);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XTaskQueueMonitorCallback self, object @object, nint method);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::Unity.XGamingRuntime.XTaskQueueMonitorCallback self, nint context, nint queue, global::Unity.XGamingRuntime.XTaskQueuePort port);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XTaskQueueMonitorCallback self, nint context, nint queue, global::Unity.XGamingRuntime.XTaskQueuePort port);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XTaskQueueMonitorCallback self, nint context, nint queue, global::Unity.XGamingRuntime.XTaskQueuePort port, System.AsyncCallback callback, object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XTaskQueueMonitorCallback self, nint context, nint queue, global::Unity.XGamingRuntime.XTaskQueuePort port, System.AsyncCallback callback, object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.XTaskQueueMonitorCallback self, System.IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Unity.XGamingRuntime.XTaskQueueMonitorCallback self, System.IAsyncResult result);
     }
 }
 namespace IL.Unity.XGamingRuntime {
@@ -151,7 +131,7 @@ namespace On.Unity.XGamingRuntime {
     /// These are hook events for the task-queue terminated callback delegate. The layout matches
     /// the monitor callback's, but the Invoke and BeginInvoke signatures are shorter.
     /// </summary>
-    public static class XTaskQueueTerminatedCallback {
+    public static partial class XTaskQueueTerminatedCallback {
         /// <summary>
         /// Event to manipulate constructors of <see cref="XTaskQueueTerminatedCallback" />.
         /// </summary>
@@ -200,22 +180,6 @@ namespace On.Unity.XGamingRuntime {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.XTaskQueueTerminatedCallback).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(System.IAsyncResult) }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XTaskQueueTerminatedCallback self, object @object, nint method);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XTaskQueueTerminatedCallback self, object @object, nint method);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::Unity.XGamingRuntime.XTaskQueueTerminatedCallback self, nint context);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XTaskQueueTerminatedCallback self, nint context);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XTaskQueueTerminatedCallback self, nint context, System.AsyncCallback callback, object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XTaskQueueTerminatedCallback self, nint context, System.AsyncCallback callback, object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.XTaskQueueTerminatedCallback self, System.IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Unity.XGamingRuntime.XTaskQueueTerminatedCallback self, System.IAsyncResult result);
     }
 }
 namespace IL.Unity.XGamingRuntime {

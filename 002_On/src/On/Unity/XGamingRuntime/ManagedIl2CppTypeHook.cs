@@ -6,7 +6,7 @@ using Unity.XGamingRuntime;
 namespace On.Unity.XGamingRuntime
 {
     // Unity.XGamingRuntime.XblStringVerifyStringCompleted
-    public static class XblStringVerifyStringCompleted
+    public static partial class XblStringVerifyStringCompleted
     {
         /// <summary>
         /// Each orig_X signature matches the hooked member with the instance first, and hook_X adds
@@ -47,7 +47,7 @@ namespace On.Unity.XGamingRuntime
     }
 
     // Unity.XGamingRuntime.XblStringVerifyStringsCompleted
-    public static class XblStringVerifyStringsCompleted
+    public static partial class XblStringVerifyStringsCompleted
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblStringVerifyStringsCompleted self, int hresult, global::Unity.XGamingRuntime.XblVerifyStringResult[] result, AsyncCallback callback, object @object);
@@ -73,7 +73,7 @@ namespace On.Unity.XGamingRuntime
     }
 
     // Unity.XGamingRuntime.XblTitleHistory
-    public static class XblTitleHistory
+    public static partial class XblTitleHistory
     {
         /// <summary>
         /// interopTitleHistory is typed as ValueType because the native struct type is not public.
@@ -87,7 +87,7 @@ namespace On.Unity.XGamingRuntime
     }
 
     // Unity.XGamingRuntime.XblTitleManagedStatistic
-    public static class XblTitleManagedStatistic
+    public static partial class XblTitleManagedStatistic
     {
         /// <summary>
         /// Create reports success through its int return and gives the new statistic through the
@@ -139,7 +139,7 @@ namespace On.Unity.XGamingRuntime
     }
 
     // Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted
-    public static class XblTitleManagedStatsOperationCompleted
+    public static partial class XblTitleManagedStatsOperationCompleted
     {
         /// <summary>
         /// Stats operations only report a status code, with no payload. Faking success means
@@ -164,7 +164,7 @@ namespace On.Unity.XGamingRuntime
     }
 
     // Unity.XGamingRuntime.XblTitleStorageBlobMetadata
-    public static class XblTitleStorageBlobMetadata
+    public static partial class XblTitleStorageBlobMetadata
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata self);
@@ -181,7 +181,7 @@ namespace On.Unity.XGamingRuntime
     }
 
     // Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultGetNextCompleted
-    public static class XblTitleStorageBlobMetadataResultGetNextCompleted
+    public static partial class XblTitleStorageBlobMetadataResultGetNextCompleted
     {
         /// <summary>
         /// Paging callback: result is a SafeHandle-derived result handle for the next page. Whoever
@@ -206,7 +206,7 @@ namespace On.Unity.XGamingRuntime
     }
 
     // Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle
-    public static class XblTitleStorageBlobMetadataResultHandle
+    public static partial class XblTitleStorageBlobMetadataResultHandle
     {
         /// <summary>
         /// ReleaseHandle follows the SafeHandle contract. Return true when the native handle was
@@ -229,7 +229,7 @@ namespace On.Unity.XGamingRuntime
     }
 
     // Unity.XGamingRuntime.XblTitleStorageDeleteBlobCompleted
-    public static class XblTitleStorageDeleteBlobCompleted
+    public static partial class XblTitleStorageDeleteBlobCompleted
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblTitleStorageDeleteBlobCompleted self, int hresult, AsyncCallback callback, object @object);
@@ -250,7 +250,7 @@ namespace On.Unity.XGamingRuntime
     }
 
     // Unity.XGamingRuntime.XblTitleStorageDownloadBlobCompleted
-    public static class XblTitleStorageDownloadBlobCompleted
+    public static partial class XblTitleStorageDownloadBlobCompleted
     {
         /// <summary>
         /// blobBuffer holds the downloaded bytes and result holds the metadata of the blob. A hook
@@ -280,7 +280,7 @@ namespace On.Unity.XGamingRuntime
     }
 
     // Unity.XGamingRuntime.XblTitleStorageGetBlobMetadataCompleted
-    public static class XblTitleStorageGetBlobMetadataCompleted
+    public static partial class XblTitleStorageGetBlobMetadataCompleted
     {
         /// <summary>
         /// The metadata query returns a result handle, the same type that the paging callback
@@ -305,7 +305,7 @@ namespace On.Unity.XGamingRuntime
     }
 
     // Unity.XGamingRuntime.XblTitleStorageGetQuotaCompleted
-    public static class XblTitleStorageGetQuotaCompleted
+    public static partial class XblTitleStorageGetQuotaCompleted
     {
         /// <summary>
         /// usedBytes and quotaBytes are unsigned 64-bit values. Free space is quotaBytes -

@@ -24,7 +24,7 @@ namespace On.Unity.XGamingRuntime {
     /// <summary>
     /// Contains helper methods to hook or detour methods with matching signature to the target method grouped by the declaring type.
     /// </summary>
-    public static class XblSocialRelationship {
+    public static partial class XblSocialRelationship {
         /// <summary>
         /// Constructs a single-cast delegate that points to the method to hook the {ctor_XblSocialRelationship}.
         /// </summary>
@@ -57,43 +57,6 @@ namespace On.Unity.XGamingRuntime {
                 typeof(global::Unity.XGamingRuntime.XblSocialRelationship).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.XGamingRuntime.Interop.XblSocialRelationship2) }, null),
                     value);
         }
-
-
-        /// <summary>
-        /// A delegate that has the same signature as the methods to manipulate.
-        /// </summary>
-        /// <param name="self">"this" instance.</param>
-        /// <param name="interopHandle">The original method's parameter {interopHandle}.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_XblSocialRelationship(global::Unity.XGamingRuntime.XblSocialRelationship self, ValueType interopHandle);
-        /// <summary>
-        /// Contains the next available overload of {ctor_XblSocialRelationship}.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate that points to the original method.
-        /// </param>
-        /// <param name="self">"this" instance.</param>
-        /// <param name="interopHandle">The original method's parameter {interopHandle}.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_XblSocialRelationship(orig_ctor_XblSocialRelationship orig, global::Unity.XGamingRuntime.XblSocialRelationship self, ValueType interopHandle);
-
-        /// <summary>
-        /// A delegate that has the same signature as the methods to manipulate.
-        /// </summary>
-        /// <param name="self">"this" instance.</param>
-        /// <param name="interopHandle">The original method's parameter {interopHandle}.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_XblSocialRelationship2(global::Unity.XGamingRuntime.XblSocialRelationship self, ValueType interopHandle);
-        /// <summary>
-        /// Contains the next available overload of {ctor_XblSocialRelationship2}.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate that points to the original method.
-        /// </param>
-        /// <param name="self">"this" instance.</param>
-        /// <param name="interopHandle">The original method's parameter {interopHandle}.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_XblSocialRelationship2(orig_ctor_XblSocialRelationship2 orig, global::Unity.XGamingRuntime.XblSocialRelationship self, ValueType interopHandle);
 
     }
 }

@@ -24,7 +24,7 @@ namespace On.Unity.XGamingRuntime {
     /// <summary>
     /// Contains helper methods to hook or detour methods with matching signature to the target method grouped by the declaring type.
     /// </summary>
-    public static class XblSocialRelationshipChangedCallback {
+    public static partial class XblSocialRelationshipChangedCallback {
         /// <summary>
         /// Constructs a single-cast delegate that points to the method to hook the {ctor}.
         /// </summary>
@@ -91,85 +91,6 @@ namespace On.Unity.XGamingRuntime {
                 typeof(global::Unity.XGamingRuntime.XblSocialRelationshipChangedCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null),
                     value);
         }
-
-
-        /// <summary>
-        /// A delegate that has the same signature as the methods to manipulate.
-        /// </summary>
-        /// <param name="self">"this" instance.</param>
-        /// <param name="object">The original method's parameter {object}.</param>
-        /// <param name="method">The original method's parameter {method}.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XblSocialRelationshipChangedCallback self, object @object, IntPtr method);
-        /// <summary>
-        /// Contains the next available overload of {ctor}.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate that points to the original method.
-        /// </param>
-        /// <param name="self">"this" instance.</param>
-        /// <param name="object">The original method's parameter {object}.</param>
-        /// <param name="method">The original method's parameter {method}.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XblSocialRelationshipChangedCallback self, object @object, IntPtr method);
-
-        /// <summary>
-        /// A delegate that has the same signature as the methods to manipulate.
-        /// </summary>
-        /// <param name="self">"this" instance.</param>
-        /// <param name="eventArgs">The original method's parameter {eventArgs}.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::Unity.XGamingRuntime.XblSocialRelationshipChangedCallback self, global::Unity.XGamingRuntime.XblSocialRelationshipChangeEventArgs eventArgs);
-        /// <summary>
-        /// Contains the next available overload of {Invoke}.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate that points to the original method.
-        /// </param>
-        /// <param name="self">"this" instance.</param>
-        /// <param name="eventArgs">The original method's parameter {eventArgs}.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XblSocialRelationshipChangedCallback self, global::Unity.XGamingRuntime.XblSocialRelationshipChangeEventArgs eventArgs);
-
-        /// <summary>
-        /// A delegate that has the same signature as the methods to manipulate.
-        /// </summary>
-        /// <param name="self">"this" instance.</param>
-        /// <param name="eventArgs">The original method's parameter {eventArgs}.</param>
-        /// <param name="callback">The original method's parameter {callback}.</param>
-        /// <param name="object">The original method's parameter {object}.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblSocialRelationshipChangedCallback self, global::Unity.XGamingRuntime.XblSocialRelationshipChangeEventArgs eventArgs, AsyncCallback callback, object @object);
-        /// <summary>
-        /// Contains the next available overload of {BeginInvoke}.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate that points to the original method.
-        /// </param>
-        /// <param name="self">"this" instance.</param>
-        /// <param name="eventArgs">The original method's parameter {eventArgs}.</param>
-        /// <param name="callback">The original method's parameter {callback}.</param>
-        /// <param name="object">The original method's parameter {object}.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XblSocialRelationshipChangedCallback self, global::Unity.XGamingRuntime.XblSocialRelationshipChangeEventArgs eventArgs, AsyncCallback callback, object @object);
-
-        /// <summary>
-        /// A delegate that has the same signature as the methods to manipulate.
-        /// </summary>
-        /// <param name="self">"this" instance.</param>
-        /// <param name="result">The original method's parameter {result}.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.XblSocialRelationshipChangedCallback self, IAsyncResult result);
-        /// <summary>
-        /// Contains the next available overload of {EndInvoke}.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate that points to the original method.
-        /// </param>
-        /// <param name="self">"this" instance.</param>
-        /// <param name="result">The original method's parameter {result}.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Unity.XGamingRuntime.XblSocialRelationshipChangedCallback self, IAsyncResult result);
 
     }
 }

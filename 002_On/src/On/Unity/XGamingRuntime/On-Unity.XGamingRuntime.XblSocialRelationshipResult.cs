@@ -25,7 +25,7 @@ namespace On.Unity.XGamingRuntime {
     /// <summary>
     /// Contains helper methods to hook or detour methods with matching signature to the target method grouped by the declaring type.
     /// </summary>
-    public static class XblSocialRelationshipResult {
+    public static partial class XblSocialRelationshipResult {
         /// <summary>
         /// Constructs a single-cast delegate that points to the method to hook the {ctor}.
         /// </summary>
@@ -87,75 +87,6 @@ namespace On.Unity.XGamingRuntime {
                 typeof(global::Unity.XGamingRuntime.XblSocialRelationshipResult).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null),
                     value);
         }
-
-
-        /// <summary>
-        /// A delegate that has the same signature as the methods to manipulate.
-        /// </summary>
-        /// <param name="self">"this" instance.</param>
-        /// <param name="interopHandle">The original method's parameter {interopHandle}.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XblSocialRelationshipResult self, global::System.ValueType interopHandle);
-        /// <summary>
-        /// Contains the next available overload of {ctor}.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate that points to the original method.
-        /// </param>
-        /// <param name="self">"this" instance.</param>
-        /// <param name="interopHandle">The original method's parameter {interopHandle}.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XblSocialRelationshipResult self, global::System.ValueType interopHandle);
-
-        /// <summary>
-        /// A delegate that has the same signature as the methods to manipulate.
-        /// </summary>
-        /// <param name="self">"this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Finalize(global::Unity.XGamingRuntime.XblSocialRelationshipResult self);
-        /// <summary>
-        /// Contains the next available overload of {Finalize}.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate that points to the original method.
-        /// </param>
-        /// <param name="self">"this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Finalize(orig_Finalize orig, global::Unity.XGamingRuntime.XblSocialRelationshipResult self);
-
-        /// <summary>
-        /// A delegate that has the same signature as the methods to manipulate.
-        /// </summary>
-        /// <param name="self">"this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::Unity.XGamingRuntime.XblSocialRelationshipResult self);
-        /// <summary>
-        /// Contains the next available overload of {Dispose}.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate that points to the original method.
-        /// </param>
-        /// <param name="self">"this" instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, global::Unity.XGamingRuntime.XblSocialRelationshipResult self);
-
-        /// <summary>
-        /// A delegate that has the same signature as the methods to manipulate.
-        /// </summary>
-        /// <param name="self">"this" instance.</param>
-        /// <param name="disposing">The original method's parameter {disposing}.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Dispose_bool(global::Unity.XGamingRuntime.XblSocialRelationshipResult self, bool disposing);
-        /// <summary>
-        /// Contains the next available overload of {Dispose_bool}.
-        /// </summary>
-        /// <param name="orig">
-        /// A delegate that points to the original method.
-        /// </param>
-        /// <param name="self">"this" instance.</param>
-        /// <param name="disposing">The original method's parameter {disposing}.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Dispose_bool(orig_Dispose_bool orig, global::Unity.XGamingRuntime.XblSocialRelationshipResult self, bool disposing);
 
     }
 }

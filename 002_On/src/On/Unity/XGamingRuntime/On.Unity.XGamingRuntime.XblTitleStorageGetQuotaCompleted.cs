@@ -3,7 +3,7 @@ namespace On.Unity.XGamingRuntime {
   /// On-level hooks for the storage quota completion delegate. Add and Remove attach and detach
   /// wrappers around the original constructor and methods.
   /// </summary>
-  public static class XblTitleStorageGetQuotaCompleted {
+  public static partial class XblTitleStorageGetQuotaCompleted {
     /// <summary>
     /// Constructor lookup by exact (object, nint) types. Add and Remove each repeat the lookup, so
     /// both copies have to change together.
@@ -64,36 +64,5 @@ namespace On.Unity.XGamingRuntime {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Unity.XGamingRuntime.XblTitleStorageGetQuotaCompleted.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.XblTitleStorageGetQuotaCompleted).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult), }, null), value);
       }
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Unity.XGamingRuntime.XblTitleStorageGetQuotaCompleted self, object @object, nint method);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XblTitleStorageGetQuotaCompleted self, object @object, nint method);
-    /// <summary>
-    /// usedBytes and quotaBytes are unsigned 64-bit values, so neither can be negative. They arrive
-    /// after hresult in the same order as in the reflected signature.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Invoke(global::Unity.XGamingRuntime.XblTitleStorageGetQuotaCompleted self, int hresult, ulong usedBytes, ulong quotaBytes);
-    /// <summary>
-    /// A hook_Invoke handler can rewrite the byte counts or hresult before calling orig. If it
-    /// skips orig, the original Invoke body does not run.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XblTitleStorageGetQuotaCompleted self, int hresult, ulong usedBytes, ulong quotaBytes);
-    /// <summary>
-    /// The IAsyncResult returned here is the one EndInvoke later receives.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblTitleStorageGetQuotaCompleted self, int hresult, ulong usedBytes, ulong quotaBytes, global::System.AsyncCallback callback, object @object);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XblTitleStorageGetQuotaCompleted self, int hresult, ulong usedBytes, ulong quotaBytes, global::System.AsyncCallback callback, object @object);
-    /// <summary>
-    /// result is the IAsyncResult from BeginInvoke, and EndInvoke returns nothing because Invoke
-    /// returns void.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.XblTitleStorageGetQuotaCompleted self, global::System.IAsyncResult result);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Unity.XGamingRuntime.XblTitleStorageGetQuotaCompleted self, global::System.IAsyncResult result);
   }
 }

@@ -10,7 +10,7 @@ namespace On.Unity.XGamingRuntime;
 /// runs the original behavior only if it calls orig, and it may change the arguments or the result
 /// on the way.
 /// </summary>
-public static class XTaskQueueWaiterCallbackHandle
+public static partial class XTaskQueueWaiterCallbackHandle
 {
     /// <summary>
     /// EditorBrowsable(Never) hides these delegates from editor completion lists. It does not
@@ -54,7 +54,7 @@ public static class XTaskQueueWaiterCallbackHandle
 #pragma warning restore CS0612
 
 #pragma warning disable CS0612 // Type or member is obsolete
-public static class XUserChangeEventCallback
+public static partial class XUserChangeEventCallback
 {
     /// <summary>
     /// BeginInvoke, EndInvoke and Invoke are the delegate type's own runtime members. Invoke is the
@@ -101,7 +101,7 @@ public static class XUserChangeEventCallback
 #pragma warning restore CS0612
 
 #pragma warning disable CS0612 // Type or member is obsolete
-public static class XUserChangeRegistrationToken
+public static partial class XUserChangeRegistrationToken
 {
     /// <summary>
     /// Dispose on a registration token. A hook that skips orig keeps the token alive.
@@ -137,7 +137,7 @@ public static class XUserChangeRegistrationToken
 #pragma warning restore CS0612
 
 #pragma warning disable CS0612 // Type or member is obsolete
-public static class XUserDefaultAudioEndpointUtf16ChangedCallback
+public static partial class XUserDefaultAudioEndpointUtf16ChangedCallback
 {
     /// <summary>
     /// The endpointIdUtf16 string reaches the target unchanged unless the hook replaces it before
@@ -182,7 +182,7 @@ public static class XUserDefaultAudioEndpointUtf16ChangedCallback
 #pragma warning restore CS0612
 
 #pragma warning disable CS0612 // Type or member is obsolete
-public static class XUserDefaultAudioEndpointUtf16RegistrationToken
+public static partial class XUserDefaultAudioEndpointUtf16RegistrationToken
 {
     /// <summary>
     /// Dispose on a registration token. Orig must be called for the token's own disposal to run.
@@ -222,7 +222,7 @@ public static class XUserDefaultAudioEndpointUtf16RegistrationToken
 /// The parameterless constructor pair. A hook here does not see instances built from an interop
 /// struct, which go through the overload below.
 /// </summary>
-public static class XUserDeviceAssociationChange
+public static partial class XUserDeviceAssociationChange
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Unity.XGamingRuntime.XUserDeviceAssociationChange self);
@@ -252,7 +252,7 @@ public static class XUserDeviceAssociationChange
 /// after orig returns changes what the caller sees. Passing a copy to orig leaves the caller's
 /// value untouched.
 /// </summary>
-public static class XUserDeviceAssociationChangedCallback
+public static partial class XUserDeviceAssociationChangedCallback
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XUserDeviceAssociationChangedCallback self, nint context, ref global::Unity.XGamingRuntime.XUserDeviceAssociationChange change, global::System.AsyncCallback callback, object @object);
@@ -289,7 +289,7 @@ public static class XUserDeviceAssociationChangedCallback
 #pragma warning restore CS0612
 
 #pragma warning disable CS0612 // Type or member is obsolete
-public static class XUserDeviceAssociationChangedRegistrationToken
+public static partial class XUserDeviceAssociationChangedRegistrationToken
 {
     /// <summary>
     /// Dispose on a registration token. The same pass-through rule applies.
@@ -328,7 +328,7 @@ public static class XUserDeviceAssociationChangedRegistrationToken
 /// The parameterless constructor pair. Hook the suffixed overload as well to see instances built
 /// from interop data.
 /// </summary>
-public static class XUserGetTokenAndSignatureData
+public static partial class XUserGetTokenAndSignatureData
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureData self);
@@ -354,7 +354,7 @@ public static class XUserGetTokenAndSignatureData
 /// <summary>
 /// The parameterless constructor pair. The interop overload is separate.
 /// </summary>
-public static class XUserGetTokenAndSignatureHttpHeader
+public static partial class XUserGetTokenAndSignatureHttpHeader
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureHttpHeader self);
@@ -380,7 +380,7 @@ public static class XUserGetTokenAndSignatureHttpHeader
 /// <summary>
 /// The parameterless constructor pair. The interop overload is separate.
 /// </summary>
-public static class XUserGetTokenAndSignatureUtf16Data
+public static partial class XUserGetTokenAndSignatureUtf16Data
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data self);
@@ -405,7 +405,7 @@ public static class XUserGetTokenAndSignatureUtf16Data
 /// <summary>
 /// The parameterless constructor pair. The interop overload is separate.
 /// </summary>
-public static class XUserGetTokenAndSignatureUtf16HttpHeader
+public static partial class XUserGetTokenAndSignatureUtf16HttpHeader
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16HttpHeader self);
@@ -427,7 +427,7 @@ public static class XUserGetTokenAndSignatureUtf16HttpHeader
 #pragma warning restore CS0612
 
 #pragma warning disable CS0612 // Type or member is obsolete
-public static class XUserHandle
+public static partial class XUserHandle
 {
     /// <summary>
     /// ReleaseHandle returns bool, and the caller takes that value as the result of releasing the
@@ -483,7 +483,7 @@ public static class XUserHandle
 /// <summary>
 /// The parameterless constructor pair. The interop overload is separate.
 /// </summary>
-public static class XUserLocalId
+public static partial class XUserLocalId
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Unity.XGamingRuntime.XUserLocalId self);
@@ -506,7 +506,7 @@ public static class XUserLocalId
 #pragma warning restore CS0612
 
 #pragma warning disable CS0612 // Type or member is obsolete
-public static class XUserSignOutDeferralHandle
+public static partial class XUserSignOutDeferralHandle
 {
     /// <summary>
     /// Same bool contract as XUserHandle.ReleaseHandle. Skipping orig leaves the native handle
@@ -536,7 +536,7 @@ public static class XUserSignOutDeferralHandle
 /// <summary>
 /// The parameterless constructor pair. The interop overload is separate.
 /// </summary>
-public static class XVersion
+public static partial class XVersion
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Unity.XGamingRuntime.XVersion self);
@@ -559,7 +559,7 @@ public static class XVersion
 #pragma warning restore CS0612
 
 #pragma warning disable CS0612 // Type or member is obsolete
-public static class XblConnectionResyncCallback
+public static partial class XblConnectionResyncCallback
 {
     /// <summary>
     /// This callback type takes no arguments of its own, so BeginInvoke carries only the async

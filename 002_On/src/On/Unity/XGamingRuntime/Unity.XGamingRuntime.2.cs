@@ -10,14 +10,8 @@ namespace On.Unity.XGamingRuntime
     /// the name Unity.XGamingRuntime.XTaskQueueTerminateCallbackHandle would resolve through
     /// On.Unity to this hook class rather than the runtime type.
     /// </summary>
-    public static class XTaskQueueTerminateCallbackHandle
+    public static partial class XTaskQueueTerminateCallbackHandle
     {
-        /// <summary>
-        /// EditorBrowsable(Never) hides the orig and hook delegates from completion lists. They
-        /// stay public and usable.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XTaskQueueTerminateCallbackHandle self, global::System.MulticastDelegate callback, nint context);
         /// <summary>
         /// Add and Remove each run their own reflection lookup, so both must name the same
         /// constructor and parameter types. If the two drift apart, removal resolves a different
@@ -27,23 +21,10 @@ namespace On.Unity.XGamingRuntime
         /// </summary>
         public static event hook_ctor ctor { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.XGamingRuntime.XTaskQueueTerminateCallbackHandle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.Interop.XTaskQueueTerminatedCallback), typeof(System.IntPtr), }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.XGamingRuntime.XTaskQueueTerminateCallbackHandle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.Interop.XTaskQueueTerminatedCallback), typeof(System.IntPtr), }, null), value); }
         /// <summary>
-        /// The hook runs in place of the constructor body. The object already exists when the hook
-        /// runs, but its fields are set only if the hook calls orig.
-        /// </summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XTaskQueueTerminateCallbackHandle self, global::System.MulticastDelegate callback, nint context);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::Unity.XGamingRuntime.XTaskQueueTerminateCallbackHandle self);
-        /// <summary>
         /// The empty Type array selects the parameterless Dispose. Instance leaves static members
         /// out, and NonPublic lets the lookup see members that are not public.
         /// </summary>
         public static event hook_Dispose Dispose { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Dispose>(typeof(global::Unity.XGamingRuntime.XTaskQueueTerminateCallbackHandle).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose>(typeof(global::Unity.XGamingRuntime.XTaskQueueTerminateCallbackHandle).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
-        /// <summary>
-        /// If a hook returns without calling orig, the original Dispose does not run for that call.
-        /// </summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, global::Unity.XGamingRuntime.XTaskQueueTerminateCallbackHandle self);
     }
 }
 namespace IL.Unity.XGamingRuntime
@@ -82,30 +63,18 @@ namespace On.Unity.XGamingRuntime
     /// These are the hook points for the XTaskQueueHandle release method and its IntPtr
     /// constructor.
     /// </summary>
-    public static class XTaskQueueHandle
+    public static partial class XTaskQueueHandle
     {
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_ReleaseHandle(global::Unity.XGamingRuntime.XTaskQueueHandle self);
         /// <summary>
         /// The hook must return a bool. Returning orig(self) keeps the original result, and
         /// anything else replaces it for the caller.
         /// </summary>
         public static event hook_ReleaseHandle ReleaseHandle { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReleaseHandle>(typeof(global::Unity.XGamingRuntime.XTaskQueueHandle).GetMethod("ReleaseHandle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReleaseHandle>(typeof(global::Unity.XGamingRuntime.XTaskQueueHandle).GetMethod("ReleaseHandle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_ReleaseHandle(orig_ReleaseHandle orig, global::Unity.XGamingRuntime.XTaskQueueHandle self);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XTaskQueueHandle self, System.IntPtr handle);
         /// <summary>
         /// The lookup requires exactly one IntPtr parameter. A constructor with any other parameter
         /// list on the runtime type is not matched.
         /// </summary>
         public static event hook_ctor ctor { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.XGamingRuntime.XTaskQueueHandle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.IntPtr), }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.XGamingRuntime.XTaskQueueHandle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.IntPtr), }, null), value); }
-        /// <summary>
-        /// The hook decides whether and with which handle value the original constructor runs, by
-        /// what it passes to orig.
-        /// </summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XTaskQueueHandle self, System.IntPtr handle);
     }
 }
 namespace IL.Unity.XGamingRuntime
@@ -139,25 +108,17 @@ namespace On.Unity.XGamingRuntime
     /// This class has the same shape as XTaskQueueHandle: ReleaseHandle plus a constructor taking
     /// one IntPtr.
     /// </summary>
-    public static class XTaskQueuePortHandle
+    public static partial class XTaskQueuePortHandle
     {
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_ReleaseHandle(global::Unity.XGamingRuntime.XTaskQueuePortHandle self);
         /// <summary>
         /// To detach, pass remove the same delegate instance that was added. A second lambda with
         /// identical code is not equal to the first.
         /// </summary>
         public static event hook_ReleaseHandle ReleaseHandle { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReleaseHandle>(typeof(global::Unity.XGamingRuntime.XTaskQueuePortHandle).GetMethod("ReleaseHandle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReleaseHandle>(typeof(global::Unity.XGamingRuntime.XTaskQueuePortHandle).GetMethod("ReleaseHandle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_ReleaseHandle(orig_ReleaseHandle orig, global::Unity.XGamingRuntime.XTaskQueuePortHandle self);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XTaskQueuePortHandle self, System.IntPtr handle);
         /// <summary>
         /// The handle value reaches the hook before the original constructor sees it.
         /// </summary>
         public static event hook_ctor ctor { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.XGamingRuntime.XTaskQueuePortHandle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.IntPtr), }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.XGamingRuntime.XTaskQueuePortHandle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.IntPtr), }, null), value); }
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XTaskQueuePortHandle self, System.IntPtr handle);
     }
 }
 namespace IL.Unity.XGamingRuntime
@@ -188,19 +149,13 @@ namespace On.Unity.XGamingRuntime
     /// <summary>
     /// XUserLocalId has two constructors, each with its own event.
     /// </summary>
-    public static class XUserLocalId
+    public static partial class XUserLocalId
     {
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XUserLocalId self);
         /// <summary>
         /// The empty Type array picks the parameterless instance constructor. This event does not
         /// fire for the overload that takes the interop struct.
         /// </summary>
         public static event hook_ctor ctor { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.XGamingRuntime.XUserLocalId).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.XGamingRuntime.XUserLocalId).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XUserLocalId self);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_XUserLocalId(global::Unity.XGamingRuntime.XUserLocalId self, System.ValueType interop);
         /// <summary>
         /// The hook receives the interop struct boxed as ValueType, so cast it to
         /// Unity.XGamingRuntime.Interop.XUserLocalId before reading its fields. The lookup still
@@ -208,8 +163,6 @@ namespace On.Unity.XGamingRuntime
         /// overloaded the way constructors are.
         /// </summary>
         public static event hook_ctor_XUserLocalId ctor_XUserLocalId { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_XUserLocalId>(typeof(global::Unity.XGamingRuntime.XUserLocalId).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.Interop.XUserLocalId), }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_XUserLocalId>(typeof(global::Unity.XGamingRuntime.XUserLocalId).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.Interop.XUserLocalId), }, null), value); }
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_XUserLocalId(orig_ctor_XUserLocalId orig, global::Unity.XGamingRuntime.XUserLocalId self, System.ValueType interop);
     }
 }
 namespace IL.Unity.XGamingRuntime

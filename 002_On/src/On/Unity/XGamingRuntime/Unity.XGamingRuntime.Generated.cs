@@ -17,7 +17,7 @@ namespace On.Unity.XGamingRuntime {
     /// That is the member set every delegate type exposes, so these hooks intercept how this
     /// callback is built and invoked.
     /// </summary>
-    public static class XPackageInstalledCallback {
+    public static partial class XPackageInstalledCallback {
 
         /// <summary>
         /// Every hook_ delegate takes the orig_ delegate first, then the instance, then the
@@ -56,7 +56,7 @@ namespace On.Unity.XGamingRuntime {
     /// Covers XPackageMountHandle, which is built from a raw IntPtr and has a bool ReleaseHandle.
     /// That matches the shape of SafeHandle's release method.
     /// </summary>
-    public static class XPackageMountHandle {
+    public static partial class XPackageMountHandle {
 
         /// <summary>
         /// ReleaseHandle reports through its bool whether the handle was released. A hook that
@@ -81,7 +81,7 @@ namespace On.Unity.XGamingRuntime {
     /// Covers the token returned when an installation-progress callback is registered. The token
     /// has Dispose, Unregister and a constructor.
     /// </summary>
-    public static class XPackageRegisterInstallationProgressChangedToken {
+    public static partial class XPackageRegisterInstallationProgressChangedToken {
 
         /// <summary>
         /// Unregister takes the monitor handle and a wait flag and returns bool. The constructor
@@ -113,7 +113,7 @@ namespace On.Unity.XGamingRuntime {
     /// Same pattern as the installation-progress token, but Unregister here takes only the wait
     /// flag and no monitor handle.
     /// </summary>
-    public static class XPackageRegisterPackageInstalledToken {
+    public static partial class XPackageRegisterPackageInstalledToken {
 
         /// <summary>
         /// The constructor receives the callback and context that were registered. A hook can
@@ -143,7 +143,7 @@ namespace On.Unity.XGamingRuntime {
     /// XPackageWriteStats has two constructors: a parameterless one and one taking an interop
     /// value. The overload suffix on the second hook keeps the two delegate names distinct.
     /// </summary>
-    public static class XPackageWriteStats {
+    public static partial class XPackageWriteStats {
 
         /// <summary>
         /// The interop argument is a value type delivered boxed as ValueType. A hook must unbox it
@@ -168,7 +168,7 @@ namespace On.Unity.XGamingRuntime {
     /// Same two-constructor pattern as XPackageWriteStats, applied to
     /// XPersistentLocalStorageSpaceInfo.
     /// </summary>
-    public static class XPersistentLocalStorageSpaceInfo {
+    public static partial class XPersistentLocalStorageSpaceInfo {
 
         /// <summary>
         /// Hooking only one of the two constructors leaves objects built by the other one
@@ -327,7 +327,7 @@ namespace On.Unity.XGamingRuntime {
     /// <summary>
     /// Covers XStoreAvailability with the two-constructor pattern.
     /// </summary>
-    public static class XStoreAvailability {
+    public static partial class XStoreAvailability {
 
         /// <summary>
         /// To affect the values held, hook the interop overload.
@@ -342,7 +342,7 @@ namespace On.Unity.XGamingRuntime {
     /// <summary>
     /// Covers XStoreCanAcquireLicenseResult with the two-constructor pattern.
     /// </summary>
-    public static class XStoreCanAcquireLicenseResult {
+    public static partial class XStoreCanAcquireLicenseResult {
 
         /// <summary>
         /// Hooking only the parameterless constructor misses results that are built from interop
@@ -358,7 +358,7 @@ namespace On.Unity.XGamingRuntime {
     /// <summary>
     /// Covers XStoreCollectionData with the two-constructor pattern.
     /// </summary>
-    public static class XStoreCollectionData {
+    public static partial class XStoreCollectionData {
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XStoreCollectionData self);[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]public delegate void hook_ctor_XStoreCollectionData(orig_ctor_XStoreCollectionData orig, global::Unity.XGamingRuntime.XStoreCollectionData self, global::System.ValueType interop);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -382,7 +382,7 @@ namespace On.Unity.XGamingRuntime {
     /// <summary>
     /// XStoreContext follows the handle pattern: an IntPtr constructor and a bool ReleaseHandle.
     /// </summary>
-    public static class XStoreContext {
+    public static partial class XStoreContext {
 
         /// <summary>
         /// A ReleaseHandle hook that skips orig leaves the store context open.
@@ -410,7 +410,7 @@ namespace On.Unity.XGamingRuntime {
     /// Covers the game-license-changed callback delegate. Its Invoke takes only the context
     /// pointer.
     /// </summary>
-    public static class XStoreGameLicenseChangedCallback {
+    public static partial class XStoreGameLicenseChangedCallback {
 
         /// <summary>
         /// This callback carries no license data, only the context. A hook learns that a change
@@ -430,7 +430,7 @@ namespace On.Unity.XGamingRuntime {
     /// <summary>
     /// Covers XStoreImage with the two-constructor pattern.
     /// </summary>
-    public static class XStoreImage {
+    public static partial class XStoreImage {
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XStoreImage self);[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]public delegate void hook_ctor_XStoreImage(orig_ctor_XStoreImage orig, global::Unity.XGamingRuntime.XStoreImage self, global::System.ValueType interop);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -442,7 +442,7 @@ namespace On.Unity.XGamingRuntime {
     /// <summary>
     /// XStoreLicense follows the handle pattern.
     /// </summary>
-    public static class XStoreLicense {
+    public static partial class XStoreLicense {
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]public delegate bool hook_ReleaseHandle(orig_ReleaseHandle orig, global::Unity.XGamingRuntime.XStoreLicense self);[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XStoreLicense self, global::System.IntPtr handle);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -455,7 +455,7 @@ namespace On.Unity.XGamingRuntime {
     /// Covers the package-license-lost callback delegate. Its members have the same shape as the
     /// game-license-changed callback.
     /// </summary>
-    public static class XStorePackageLicenseLostCallback {
+    public static partial class XStorePackageLicenseLostCallback {
 
         /// <summary>
         /// As with the game-license-changed callback, only the context pointer reaches the hook.

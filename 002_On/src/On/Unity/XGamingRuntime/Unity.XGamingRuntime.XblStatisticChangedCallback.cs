@@ -4,7 +4,7 @@ namespace On.Unity.XGamingRuntime {
     /// means this hook class, so every reference to the game's type is written with global:: to
     /// reach it.
     /// </summary>
-    public static class XblStatisticChangedCallback {
+    public static partial class XblStatisticChangedCallback {
         /// <summary>
         /// The (object, nint) parameter list is the constructor every delegate type has: the target
         /// object and the method pointer. Invoke, BeginInvoke and EndInvoke below are the other
@@ -54,32 +54,6 @@ namespace On.Unity.XGamingRuntime {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<XblStatisticChangedCallback.hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.XblStatisticChangedCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
             }
         }
-
-        /// <summary>
-        /// In every hook signature, orig comes first, then self, then the original arguments in
-        /// order. Calling orig runs the original member or the next hook. Not calling it replaces
-        /// the member for that call. The attribute only hides these types from code completion;
-        /// they stay public and usable.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(XblStatisticChangedCallback.orig_BeginInvoke orig, global::Unity.XGamingRuntime.XblStatisticChangedCallback self, global::Unity.XGamingRuntime.XblStatisticChangeEventArgs statisticChangeEventArgs, global::System.AsyncCallback callback, object @object);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(XblStatisticChangedCallback.orig_EndInvoke orig, global::Unity.XGamingRuntime.XblStatisticChangedCallback self, global::System.IAsyncResult result);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(XblStatisticChangedCallback.orig_Invoke orig, global::Unity.XGamingRuntime.XblStatisticChangedCallback self, global::Unity.XGamingRuntime.XblStatisticChangeEventArgs statisticChangeEventArgs);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(XblStatisticChangedCallback.orig_ctor orig, global::Unity.XGamingRuntime.XblStatisticChangedCallback self, object @object, nint method);
-        /// <summary>
-        /// Each orig signature is the matching hook signature without the leading orig argument.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblStatisticChangedCallback self, global::Unity.XGamingRuntime.XblStatisticChangeEventArgs statisticChangeEventArgs, global::System.AsyncCallback callback, object @object);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.XblStatisticChangedCallback self, global::System.IAsyncResult result);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::Unity.XGamingRuntime.XblStatisticChangedCallback self, global::Unity.XGamingRuntime.XblStatisticChangeEventArgs statisticChangeEventArgs);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XblStatisticChangedCallback self, object @object, nint method);
     }
 }
 namespace IL.Unity.XGamingRuntime {

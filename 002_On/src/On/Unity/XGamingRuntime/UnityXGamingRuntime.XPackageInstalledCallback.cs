@@ -6,21 +6,7 @@ namespace On.Unity.XGamingRuntime {
     /// BeginInvoke and EndInvoke members are the shape every .NET delegate type has, so each of
     /// those four members gets its own event here.
     /// </summary>
-    public static class XPackageInstalledCallback {
-        /// <summary>
-        /// A hook receives this as its orig argument. Calling it runs the rest of the chain down to
-        /// the original constructor. Leaving it out skips that body, so self keeps only what the
-        /// hook itself sets.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XPackageInstalledCallback self, object @object, global::System.IntPtr method);
-        /// <summary>
-        /// The hook takes orig first, then the same arguments as the member it wraps.
-        /// EditorBrowsable Never only hides the type from editor completion; code can still name
-        /// and use it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XPackageInstalledCallback self, object @object, global::System.IntPtr method);
+    public static partial class XPackageInstalledCallback {
         /// <summary>
         /// Every add and remove resolves the constructor again through reflection. The Type array
         /// must list the parameter types in declaration order, because any other list matches no
@@ -34,40 +20,14 @@ namespace On.Unity.XGamingRuntime {
             // attached.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.XGamingRuntime.XPackageInstalledCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(object), typeof(global::System.IntPtr) }, null), value);
         }
-
-        /// <summary>
-        /// To let the installed-package handler run, call orig with self, context and details,
-        /// either as received or altered.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::Unity.XGamingRuntime.XPackageInstalledCallback self, global::System.IntPtr context, global::Unity.XGamingRuntime.XPackageDetails details);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XPackageInstalledCallback self, global::System.IntPtr context, global::Unity.XGamingRuntime.XPackageDetails details);
         public static event hook_Invoke Invoke {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::Unity.XGamingRuntime.XPackageInstalledCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.IntPtr), typeof(global::Unity.XGamingRuntime.XPackageDetails) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::Unity.XGamingRuntime.XPackageInstalledCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.IntPtr), typeof(global::Unity.XGamingRuntime.XPackageDetails) }, null), value);
         }
-
-        /// <summary>
-        /// A hook that skips orig must still return an IAsyncResult. The caller gets that value
-        /// back and may hand it to EndInvoke.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XPackageInstalledCallback self, global::System.IntPtr context, global::Unity.XGamingRuntime.XPackageDetails details, global::System.AsyncCallback callback, object @object);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XPackageInstalledCallback self, global::System.IntPtr context, global::Unity.XGamingRuntime.XPackageDetails details, global::System.AsyncCallback callback, object @object);
         public static event hook_BeginInvoke BeginInvoke {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XPackageInstalledCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.IntPtr), typeof(global::Unity.XGamingRuntime.XPackageDetails), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XPackageInstalledCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.IntPtr), typeof(global::Unity.XGamingRuntime.XPackageDetails), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
         }
-
-        /// <summary>
-        /// result is the IAsyncResult that BeginInvoke returned for this instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.XPackageInstalledCallback self, global::System.IAsyncResult result);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Unity.XGamingRuntime.XPackageInstalledCallback self, global::System.IAsyncResult result);
         public static event hook_EndInvoke EndInvoke {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.XPackageInstalledCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.XPackageInstalledCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.IAsyncResult) }, null), value);

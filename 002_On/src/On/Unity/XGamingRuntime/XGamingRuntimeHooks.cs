@@ -329,7 +329,7 @@ namespace On.Unity.XGamingRuntime
 	/// <summary>
 	/// The same pair of constructor events is provided for XPackageWriteStats.
 	/// </summary>
-	public static class XPackageWriteStats
+	public static partial class XPackageWriteStats
 	{
 		public static event hook_ctor ctor
 		{
@@ -355,14 +355,6 @@ namespace On.Unity.XGamingRuntime
 				HookEndpointManager.Remove<hook_ctor_XPackageWriteStats>(typeof(global::Unity.XGamingRuntime.XPackageWriteStats).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[1] { typeof(global::Unity.XGamingRuntime.Interop.XPackageWriteStats) }, default(ParameterModifier[])), value);
 			}
 		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Unity.XGamingRuntime.XPackageWriteStats self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor_XPackageWriteStats(global::Unity.XGamingRuntime.XPackageWriteStats self, global::System.ValueType interop);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XPackageWriteStats self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor_XPackageWriteStats(orig_ctor_XPackageWriteStats orig, global::Unity.XGamingRuntime.XPackageWriteStats self, global::System.ValueType interop);
 	}
 }
 

@@ -7,11 +7,7 @@ namespace On.Unity.XGamingRuntime;
 /// This is the same hook set as the package-installed token, with an extra monitor handle on the
 /// constructor and on Unregister.
 /// </summary>
-public static class XPackageRegisterInstallationProgressChangedToken {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Dispose(global::Unity.XGamingRuntime.XPackageRegisterInstallationProgressChangedToken self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Dispose(orig_Dispose orig, global::Unity.XGamingRuntime.XPackageRegisterInstallationProgressChangedToken self);
+public static partial class XPackageRegisterInstallationProgressChangedToken {
     public static event hook_Dispose Dispose {
         add {
             HookEndpointManager.Add<hook_Dispose>(typeof(global::Unity.XGamingRuntime.XPackageRegisterInstallationProgressChangedToken).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {}, null), value);
@@ -20,14 +16,6 @@ public static class XPackageRegisterInstallationProgressChangedToken {
             HookEndpointManager.Remove<hook_Dispose>(typeof(global::Unity.XGamingRuntime.XPackageRegisterInstallationProgressChangedToken).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {}, null), value);
         }
     }
-    /// <summary>
-    /// installationMonitor comes before wait, matching the order of the type array used in the
-    /// lookup below.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_Unregister(global::Unity.XGamingRuntime.XPackageRegisterInstallationProgressChangedToken self, global::Unity.XGamingRuntime.XPackageInstallationMonitorHandle installationMonitor, bool wait);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_Unregister(orig_Unregister orig, global::Unity.XGamingRuntime.XPackageRegisterInstallationProgressChangedToken self, global::Unity.XGamingRuntime.XPackageInstallationMonitorHandle installationMonitor, bool wait);
     public static event hook_Unregister Unregister {
         add {
             // The lookup is redone on every add and remove, with identical flags and types, so
@@ -38,14 +26,6 @@ public static class XPackageRegisterInstallationProgressChangedToken {
             HookEndpointManager.Remove<hook_Unregister>(typeof(global::Unity.XGamingRuntime.XPackageRegisterInstallationProgressChangedToken).GetMethod("Unregister", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::Unity.XGamingRuntime.XPackageInstallationMonitorHandle), typeof(bool) }, null), value);
         }
     }
-    /// <summary>
-    /// As with the installed token, callback is MulticastDelegate here while the constructor
-    /// expects XPackageInstallationProgressCallback. A value passed to orig must be of that type.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Unity.XGamingRuntime.XPackageRegisterInstallationProgressChangedToken self, global::Unity.XGamingRuntime.XPackageInstallationMonitorHandle handle, MulticastDelegate callback, nint context);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XPackageRegisterInstallationProgressChangedToken self, global::Unity.XGamingRuntime.XPackageInstallationMonitorHandle handle, MulticastDelegate callback, nint context);
     public static event hook_ctor ctor {
         add {
             // There are three types, in constructor order: monitor handle, progress callback,

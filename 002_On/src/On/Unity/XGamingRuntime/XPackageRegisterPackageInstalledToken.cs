@@ -7,15 +7,7 @@ namespace On.Unity.XGamingRuntime;
 /// Each event here detours one member of the runtime token type. A handler receives the original as
 /// orig and chooses whether, when and with what arguments to call it.
 /// </summary>
-public static class XPackageRegisterPackageInstalledToken {
-    /// <summary>
-    /// Hidden from IntelliSense but kept public, because mod handlers must name these delegate
-    /// types in their signatures.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Dispose(global::Unity.XGamingRuntime.XPackageRegisterPackageInstalledToken self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Dispose(orig_Dispose orig, global::Unity.XGamingRuntime.XPackageRegisterPackageInstalledToken self);
+public static partial class XPackageRegisterPackageInstalledToken {
     public static event hook_Dispose Dispose {
         add {
             // The empty type array selects only the parameterless Dispose overload. If the type
@@ -28,10 +20,6 @@ public static class XPackageRegisterPackageInstalledToken {
             HookEndpointManager.Remove<hook_Dispose>(typeof(global::Unity.XGamingRuntime.XPackageRegisterPackageInstalledToken).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {}, null), value);
         }
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_Unregister(global::Unity.XGamingRuntime.XPackageRegisterPackageInstalledToken self, bool wait);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_Unregister(orig_Unregister orig, global::Unity.XGamingRuntime.XPackageRegisterPackageInstalledToken self, bool wait);
     public static event hook_Unregister Unregister {
         add {
             HookEndpointManager.Add<hook_Unregister>(typeof(global::Unity.XGamingRuntime.XPackageRegisterPackageInstalledToken).GetMethod("Unregister", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(bool) }, null), value);
@@ -40,14 +28,6 @@ public static class XPackageRegisterPackageInstalledToken {
             HookEndpointManager.Remove<hook_Unregister>(typeof(global::Unity.XGamingRuntime.XPackageRegisterPackageInstalledToken).GetMethod("Unregister", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(bool) }, null), value);
         }
     }
-    /// <summary>
-    /// callback is typed MulticastDelegate here, but the constructor takes
-    /// XPackageInstalledCallback. Any value a hook passes on to orig must still be of that type.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Unity.XGamingRuntime.XPackageRegisterPackageInstalledToken self, MulticastDelegate callback, nint context);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XPackageRegisterPackageInstalledToken self, MulticastDelegate callback, nint context);
     public static event hook_ctor ctor {
         add {
             // The lookup matches exact parameter types in order: the callback, then the context

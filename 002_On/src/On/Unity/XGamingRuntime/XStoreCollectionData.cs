@@ -8,26 +8,7 @@ namespace On.Unity.XGamingRuntime {
     /// ctor_XStoreCollectionData event covers the overload taking an interop struct, and ctor
     /// covers the parameterless one.
     /// </summary>
-    public static class XStoreCollectionData {
-
-        /// <summary>
-        /// The interop argument is typed as System.ValueType, so a hook must cast it to the
-        /// Interop.XStoreCollectionData struct before reading its fields.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_XStoreCollectionData(global::Unity.XGamingRuntime.XStoreCollectionData self, global::System.ValueType interop);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XStoreCollectionData self);
-
-        /// <summary>
-        /// A hook that never calls orig stops the original constructor body from running on self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_XStoreCollectionData(orig_ctor_XStoreCollectionData orig, global::Unity.XGamingRuntime.XStoreCollectionData self, global::System.ValueType interop);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XStoreCollectionData self);
+    public static partial class XStoreCollectionData {
 
         public static event hook_ctor_XStoreCollectionData ctor_XStoreCollectionData {
             // Add and remove must resolve the same constructor with identical flags and parameter

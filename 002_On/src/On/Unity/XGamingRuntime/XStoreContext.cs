@@ -7,27 +7,7 @@ namespace On.Unity.XGamingRuntime {
     /// Hook events for the XStoreContext constructor that takes a native handle and for its
     /// ReleaseHandle method.
     /// </summary>
-    public static class XStoreContext {
-
-        /// <summary>
-        /// nint is the same type as System.IntPtr, which is why the reflection lookup below asks
-        /// for typeof(System.IntPtr).
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XStoreContext self, nint handle);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ReleaseHandle(global::Unity.XGamingRuntime.XStoreContext self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XStoreContext self, nint handle);
-
-        /// <summary>
-        /// The bool a hook returns is what the caller of ReleaseHandle receives. Return orig's
-        /// result unless the hook means to replace it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ReleaseHandle(orig_ReleaseHandle orig, global::Unity.XGamingRuntime.XStoreContext self);
+    public static partial class XStoreContext {
 
         public static event hook_ctor ctor {
             // Add and remove must resolve the same constructor, or removal will miss the

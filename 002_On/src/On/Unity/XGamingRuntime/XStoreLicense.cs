@@ -7,27 +7,7 @@ namespace On.Unity.XGamingRuntime {
     /// Hook events for the XStoreLicense constructor taking a native handle and for its
     /// ReleaseHandle method.
     /// </summary>
-    public static class XStoreLicense {
-
-        /// <summary>
-        /// The nint handle parameter matches the typeof(System.IntPtr) used in the constructor
-        /// lookup, because both name the same type.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XStoreLicense self, nint handle);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ReleaseHandle(global::Unity.XGamingRuntime.XStoreLicense self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XStoreLicense self, nint handle);
-
-        /// <summary>
-        /// A hook's return value becomes ReleaseHandle's result. Skipping orig both skips the
-        /// original body and discards its result.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ReleaseHandle(orig_ReleaseHandle orig, global::Unity.XGamingRuntime.XStoreLicense self);
+    public static partial class XStoreLicense {
 
         public static event hook_ctor ctor {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.XGamingRuntime.XStoreLicense).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(System.IntPtr)}, null), value);

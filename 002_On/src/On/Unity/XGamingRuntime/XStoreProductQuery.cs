@@ -7,27 +7,7 @@ namespace On.Unity.XGamingRuntime {
     /// Hook events for the XStoreProductQuery constructor that takes a native handle and for its
     /// ReleaseHandle method.
     /// </summary>
-    public static class XStoreProductQuery {
-
-        /// <summary>
-        /// nint and System.IntPtr are the same type, so this delegate lines up with the IntPtr
-        /// constructor found by reflection.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XStoreProductQuery self, nint handle);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ReleaseHandle(global::Unity.XGamingRuntime.XStoreProductQuery self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XStoreProductQuery self, nint handle);
-
-        /// <summary>
-        /// Whatever bool the hook returns is handed back to the caller of ReleaseHandle. Forward
-        /// orig's result to keep the original outcome.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ReleaseHandle(orig_ReleaseHandle orig, global::Unity.XGamingRuntime.XStoreProductQuery self);
+    public static partial class XStoreProductQuery {
 
         public static event hook_ctor ctor {
             // Public, NonPublic and Instance let the lookup reach the handle constructor at any

@@ -7,27 +7,7 @@ namespace On.Unity.XGamingRuntime {
     /// Hook events for both constructors of the game's XStoreSubscriptionInfo class. The suffixed
     /// event targets the overload taking an interop struct, and ctor targets the parameterless one.
     /// </summary>
-    public static class XStoreSubscriptionInfo {
-
-        /// <summary>
-        /// The interop argument arrives as System.ValueType, so a hook casts it to
-        /// Interop.XStoreSubscriptionInfo to use it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_XStoreSubscriptionInfo(global::Unity.XGamingRuntime.XStoreSubscriptionInfo self, global::System.ValueType interop);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XStoreSubscriptionInfo self);
-
-        /// <summary>
-        /// Calling orig runs the original constructor, and skipping it leaves that body unrun for
-        /// self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_XStoreSubscriptionInfo(orig_ctor_XStoreSubscriptionInfo orig, global::Unity.XGamingRuntime.XStoreSubscriptionInfo self, global::System.ValueType interop);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XStoreSubscriptionInfo self);
+    public static partial class XStoreSubscriptionInfo {
 
         /// <summary>
         /// Unsubscribing needs the same delegate instance that was added. Keep the hook in a field

@@ -7,27 +7,7 @@ namespace On.Unity.XGamingRuntime {
     /// Hook events for both constructors of the game's XStoreVideo class. The suffix separates the
     /// overload taking an interop struct from the parameterless one.
     /// </summary>
-    public static class XStoreVideo {
-
-        /// <summary>
-        /// A hook receives the interop struct typed as System.ValueType and must cast it to
-        /// Interop.XStoreVideo before reading it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_XStoreVideo(global::Unity.XGamingRuntime.XStoreVideo self, global::System.ValueType interop);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XStoreVideo self);
-
-        /// <summary>
-        /// Whether and when orig is called decides if the original constructor runs, and in what
-        /// order relative to the hook's own code.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_XStoreVideo(orig_ctor_XStoreVideo orig, global::Unity.XGamingRuntime.XStoreVideo self, global::System.ValueType interop);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XStoreVideo self);
+    public static partial class XStoreVideo {
 
         public static event hook_ctor_XStoreVideo ctor_XStoreVideo {
             // Public, NonPublic and Instance together let the lookup find the constructor whatever

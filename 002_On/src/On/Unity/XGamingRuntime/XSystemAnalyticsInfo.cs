@@ -6,27 +6,7 @@ namespace On.Unity.XGamingRuntime {
   /// <br/>API: On Unity.XGamingRuntime.XSystemAnalyticsInfo.ctor_XSystemAnalyticsInfo
   /// <br/>API: On Unity.XGamingRuntime.XSystemAnalyticsInfo.ctor
   /// </summary>
-  public static class XSystemAnalyticsInfo {
-    /// <summary>
-    /// The interop struct parameter is exposed as System.ValueType, so reading it needs a cast to
-    /// Unity.XGamingRuntime.Interop.XSystemAnalyticsInfo.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor_XSystemAnalyticsInfo(global::Unity.XGamingRuntime.XSystemAnalyticsInfo self, System.ValueType interop);
-    /// <summary>
-    /// Unboxing makes a copy, so edits to that copy don't reach orig. To change what orig receives,
-    /// box the modified struct and pass that instead.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor_XSystemAnalyticsInfo(orig_ctor_XSystemAnalyticsInfo orig, global::Unity.XGamingRuntime.XSystemAnalyticsInfo self, System.ValueType interop);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Unity.XGamingRuntime.XSystemAnalyticsInfo self);
-    /// <summary>
-    /// Each event attaches to exactly one constructor overload, chosen by the Type array in its
-    /// lookup.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XSystemAnalyticsInfo self);
+  public static partial class XSystemAnalyticsInfo {
     public static event hook_ctor_XSystemAnalyticsInfo ctor_XSystemAnalyticsInfo {
       // GetConstructor returns null when no constructor has exactly this parameter list, which
       // happens if the wrapped type's signature changes.

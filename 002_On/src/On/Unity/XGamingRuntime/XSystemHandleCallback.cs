@@ -8,39 +8,7 @@ namespace On.Unity.XGamingRuntime {
   /// <br/>API: On Unity.XGamingRuntime.XSystemHandleCallback.BeginInvoke
   /// <br/>API: On Unity.XGamingRuntime.XSystemHandleCallback.EndInvoke
   /// </summary>
-  public static class XSystemHandleCallback {
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Unity.XGamingRuntime.XSystemHandleCallback self, System.Object @object, nint method);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XSystemHandleCallback self, System.Object @object, nint method);
-    /// <summary>
-    /// handle and context are raw native-sized values, not managed objects. Hooks see them exactly
-    /// as the caller passed them.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Invoke(global::Unity.XGamingRuntime.XSystemHandleCallback self, nint handle, global::Unity.XGamingRuntime.XSystemHandleType type, global::Unity.XGamingRuntime.XSystemHandleCallbackReason reason, nint context);
-    /// <summary>
-    /// A hook that doesn't call orig suppresses this callback invocation. Because the return type
-    /// is void, nothing signals to the caller that it was skipped.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XSystemHandleCallback self, nint handle, global::Unity.XGamingRuntime.XSystemHandleType type, global::Unity.XGamingRuntime.XSystemHandleCallbackReason reason, nint context);
-    /// <summary>
-    /// BeginInvoke takes Invoke's four parameters followed by the AsyncCallback and the state
-    /// object, and returns the IAsyncResult that EndInvoke later consumes.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XSystemHandleCallback self, nint handle, global::Unity.XGamingRuntime.XSystemHandleType type, global::Unity.XGamingRuntime.XSystemHandleCallbackReason reason, nint context, System.AsyncCallback callback, System.Object @object);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XSystemHandleCallback self, nint handle, global::Unity.XGamingRuntime.XSystemHandleType type, global::Unity.XGamingRuntime.XSystemHandleCallbackReason reason, nint context, System.AsyncCallback callback, System.Object @object);
-    /// <summary>
-    /// EndInvoke returns void because Invoke does. Its only input is the IAsyncResult that
-    /// BeginInvoke returned.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.XSystemHandleCallback self, System.IAsyncResult result);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Unity.XGamingRuntime.XSystemHandleCallback self, System.IAsyncResult result);
+  public static partial class XSystemHandleCallback {
     public static event hook_ctor ctor {
       // Each subscription re-resolves the constructor by reflection using public and non-public
       // instance flags.

@@ -6,27 +6,7 @@ namespace On.Unity.XGamingRuntime {
   /// <br/>API: On Unity.XGamingRuntime.XSystemRuntimeInfo.ctor_XSystemRuntimeInfo
   /// <br/>API: On Unity.XGamingRuntime.XSystemRuntimeInfo.ctor
   /// </summary>
-  public static class XSystemRuntimeInfo {
-    /// <summary>
-    /// The interop argument arrives boxed as System.ValueType. Cast it to
-    /// Unity.XGamingRuntime.Interop.XSystemRuntimeInfo before reading its fields.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor_XSystemRuntimeInfo(global::Unity.XGamingRuntime.XSystemRuntimeInfo self, System.ValueType interop);
-    /// <summary>
-    /// Editing the unboxed local leaves the boxed argument unchanged. For orig to see altered data,
-    /// rebox the changed struct and pass the new box.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor_XSystemRuntimeInfo(orig_ctor_XSystemRuntimeInfo orig, global::Unity.XGamingRuntime.XSystemRuntimeInfo self, System.ValueType interop);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Unity.XGamingRuntime.XSystemRuntimeInfo self);
-    /// <summary>
-    /// The hook wraps the constructor, so code can run before and after orig. Skipping orig leaves
-    /// self without the work of the original body.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XSystemRuntimeInfo self);
+  public static partial class XSystemRuntimeInfo {
     public static event hook_ctor_XSystemRuntimeInfo ctor_XSystemRuntimeInfo {
       // The flags cover only instance constructors, public and non-public, so a static constructor
       // is never matched.

@@ -14,27 +14,7 @@ namespace On.Unity.XGamingRuntime {
 	/// <summary>
 	/// Detour class of <see cref="global::Unity.XGamingRuntime.XTaskQueueCallback"/>.
 	/// </summary>
-	public static class XTaskQueueCallback {
-		/// <summary>
-		/// Delegate type of the original <see cref="global::Unity.XGamingRuntime.XTaskQueueCallback.BeginInvoke(System.IntPtr, System.Boolean, System.AsyncCallback, System.Object)"/>.
-		/// </summary>
-		/// <param name="self">
-		/// A reference to "this", since this method is an instance method.
-		/// </param>
-		/// <param name="context">
-		/// The parameter value which can be modified.
-		/// </param>
-		/// <param name="canceled">
-		/// The parameter value which can be modified.
-		/// </param>
-		/// <param name="callback">
-		/// The parameter value which can be modified.
-		/// </param>
-		/// <param name="object">
-		/// The parameter value which can be modified.
-		/// </param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XTaskQueueCallback self, System.IntPtr context, System.Boolean canceled, System.AsyncCallback callback, System.Object @object);
+	public static partial class XTaskQueueCallback {
 		/// <summary>
 		/// Add a detour to be applied to <see cref="global::Unity.XGamingRuntime.XTaskQueueCallback.BeginInvoke(System.IntPtr, System.Boolean, System.AsyncCallback, System.Object)"/>.<br/>
 		/// "context", "canceled", "callback" and "object" can be modified as well.
@@ -83,42 +63,6 @@ namespace On.Unity.XGamingRuntime {
 			remove => HookEndpointManager.Remove(typeof(global::Unity.XGamingRuntime.XTaskQueueCallback).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IntPtr), typeof(System.Boolean), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
 		}
 		/// <summary>
-		/// Delegate type for detouring <see cref="global::Unity.XGamingRuntime.XTaskQueueCallback.BeginInvoke(System.IntPtr, System.Boolean, System.AsyncCallback, System.Object)"/>.<br/>
-		/// "context", "canceled", "callback" and "object" can be modified as well.
-		/// </summary>
-		/// <param name="orig">
-		/// The method to call instead.
-		/// </param>
-		/// <param name="self">
-		/// A reference to "this", since this method is an instance method.
-		/// </param>
-		/// <param name="context">
-		/// The parameter value which can be modified.
-		/// </param>
-		/// <param name="canceled">
-		/// The parameter value which can be modified.
-		/// </param>
-		/// <param name="callback">
-		/// The parameter value which can be modified.
-		/// </param>
-		/// <param name="object">
-		/// The parameter value which can be modified.
-		/// </param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XTaskQueueCallback self, System.IntPtr context, System.Boolean canceled, System.AsyncCallback callback, System.Object @object);
-
-		/// <summary>
-		/// Delegate type of the original <see cref="global::Unity.XGamingRuntime.XTaskQueueCallback.EndInvoke(global::System.IAsyncResult)"/>.
-		/// </summary>
-		/// <param name="self">
-		/// A reference to "this", since this method is an instance method.
-		/// </param>
-		/// <param name="result">
-		/// The parameter value which can be modified.
-		/// </param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.XTaskQueueCallback self, global::System.IAsyncResult result);
-		/// <summary>
 		/// Add a detour to be applied to <see cref="global::Unity.XGamingRuntime.XTaskQueueCallback.EndInvoke(global::System.IAsyncResult)"/>.<br/>
 		/// "result" can be modified as well.
 		/// </summary>
@@ -152,37 +96,6 @@ namespace On.Unity.XGamingRuntime {
 			// This mirrors the adder's lookup so that the same EndInvoke is unhooked.
 			remove => HookEndpointManager.Remove(typeof(global::Unity.XGamingRuntime.XTaskQueueCallback).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
 		}
-		/// <summary>
-		/// Delegate type for detouring <see cref="global::Unity.XGamingRuntime.XTaskQueueCallback.EndInvoke(global::System.IAsyncResult)"/>.<br/>
-		/// "result" can be modified as well.
-		/// </summary>
-		/// <param name="orig">
-		/// The method to call instead.<br/>
-		/// The return value is ignored.
-		/// </param>
-		/// <param name="self">
-		/// A reference to "this", since this method is an instance method.
-		/// </param>
-		/// <param name="result">
-		/// The parameter value which can be modified.
-		/// </param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Unity.XGamingRuntime.XTaskQueueCallback self, global::System.IAsyncResult result);
-
-		/// <summary>
-		/// Delegate type of the original <see cref="global::Unity.XGamingRuntime.XTaskQueueCallback.Invoke(System.IntPtr, System.Boolean)"/>.
-		/// </summary>
-		/// <param name="self">
-		/// A reference to "this", since this method is an instance method.
-		/// </param>
-		/// <param name="context">
-		/// The parameter value which can be modified.
-		/// </param>
-		/// <param name="canceled">
-		/// The parameter value which can be modified.
-		/// </param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Invoke(global::Unity.XGamingRuntime.XTaskQueueCallback self, System.IntPtr context, System.Boolean canceled);
 		/// <summary>
 		/// Add a detour to be applied to <see cref="global::Unity.XGamingRuntime.XTaskQueueCallback.Invoke(System.IntPtr, System.Boolean)"/>.<br/>
 		/// "context" and "canceled" can be modified as well.
@@ -221,41 +134,6 @@ namespace On.Unity.XGamingRuntime {
 			remove => HookEndpointManager.Remove(typeof(global::Unity.XGamingRuntime.XTaskQueueCallback).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IntPtr), typeof(System.Boolean) }, null), value);
 		}
 		/// <summary>
-		/// Delegate type for detouring <see cref="global::Unity.XGamingRuntime.XTaskQueueCallback.Invoke(System.IntPtr, System.Boolean)"/>.<br/>
-		/// "context" and "canceled" can be modified as well.
-		/// </summary>
-		/// <param name="orig">
-		/// The method to call instead.<br/>
-		/// The return value is ignored.
-		/// </param>
-		/// <param name="self">
-		/// A reference to "this", since this method is an instance method.
-		/// </param>
-		/// <param name="context">
-		/// The parameter value which can be modified.
-		/// </param>
-		/// <param name="canceled">
-		/// The parameter value which can be modified.
-		/// </param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XTaskQueueCallback self, System.IntPtr context, System.Boolean canceled);
-
-		/// <summary>
-		/// Delegate type of the original <see cref="global::Unity.XGamingRuntime.XTaskQueueCallback.ctor(System.Object, System.IntPtr)"/>.<br/>
-		/// "object" and "method" can be modified as well.
-		/// </summary>
-		/// <param name="self">
-		/// A reference to "this", since this method is an instance method.
-		/// </param>
-		/// <param name="object">
-		/// The parameter value which can be modified.
-		/// </param>
-		/// <param name="method">
-		/// The parameter value which can be modified.
-		/// </param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Unity.XGamingRuntime.XTaskQueueCallback self, System.Object @object, System.IntPtr method);
-		/// <summary>
 		/// Add a detour to be applied to <see cref="global::Unity.XGamingRuntime.XTaskQueueCallback.ctor(System.Object, System.IntPtr)"/>.<br/>
 		/// "object" and "method" can be modified as well.
 		/// </summary>
@@ -293,25 +171,6 @@ namespace On.Unity.XGamingRuntime {
 			// This matches the adder's constructor lookup.
 			remove => HookEndpointManager.Remove(typeof(global::Unity.XGamingRuntime.XTaskQueueCallback).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
 		}
-		/// <summary>
-		/// Delegate type for detouring <see cref="global::Unity.XGamingRuntime.XTaskQueueCallback.ctor(System.Object, System.IntPtr)"/>.<br/>
-		/// "object" and "method" can be modified as well.
-		/// </summary>
-		/// <param name="orig">
-		/// The method to call instead.<br/>
-		/// The return value is ignored.
-		/// </param>
-		/// <param name="self">
-		/// A reference to "this", since this method is an instance method.
-		/// </param>
-		/// <param name="object">
-		/// The parameter value which can be modified.
-		/// </param>
-		/// <param name="method">
-		/// The parameter value which can be modified.
-		/// </param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XTaskQueueCallback self, System.Object @object, System.IntPtr method);
 	}
 }
 

@@ -9,7 +9,7 @@ namespace On.Unity.XGamingRuntime
     /// Detour events for Unity.XGamingRuntime.XTaskQueueCallbackHandle. This wrapper covers only
     /// its constructor and Dispose.
     /// </summary>
-    public static class XTaskQueueCallbackHandle
+    public static partial class XTaskQueueCallbackHandle
     {
         /// <summary>
         /// This constructor takes no queue. It is matched on Interop.XTaskQueueCallback and nint
@@ -52,29 +52,6 @@ namespace On.Unity.XGamingRuntime
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Unity.XGamingRuntime.XTaskQueueCallbackHandle.hook_Dispose>(typeof(global::Unity.XGamingRuntime.XTaskQueueCallbackHandle).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// The original constructor has no queue parameter either. callback is typed
-        /// MulticastDelegate, so code needing Interop.XTaskQueueCallback must cast.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XTaskQueueCallbackHandle self, global::System.MulticastDelegate callback, nint context);
-
-        /// <summary>
-        /// Original Dispose. A hook that does not call it skips the original body.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::Unity.XGamingRuntime.XTaskQueueCallbackHandle self);
-
-        /// <summary>
-        /// Handler for the ctor event. Unless it calls orig(self, callback, context), the
-        /// constructor's own work is not done on self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Unity.XGamingRuntime.XTaskQueueCallbackHandle.orig_ctor orig, global::Unity.XGamingRuntime.XTaskQueueCallbackHandle self, global::System.MulticastDelegate callback, nint context);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(global::On.Unity.XGamingRuntime.XTaskQueueCallbackHandle.orig_Dispose orig, global::Unity.XGamingRuntime.XTaskQueueCallbackHandle self);
     }
 }
 namespace IL.Unity.XGamingRuntime

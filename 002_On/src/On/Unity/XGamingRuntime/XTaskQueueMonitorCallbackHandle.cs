@@ -9,7 +9,7 @@ namespace On.Unity.XGamingRuntime
     /// Detour events for Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle. It has the same
     /// member set as the waiter handle, but its constructor takes the monitor callback type.
     /// </summary>
-    public static class XTaskQueueMonitorCallbackHandle
+    public static partial class XTaskQueueMonitorCallbackHandle
     {
         /// <summary>
         /// The constructor is matched on XTaskQueueHandle, Interop.XTaskQueueMonitorCallback, nint.
@@ -96,58 +96,6 @@ namespace On.Unity.XGamingRuntime
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle.hook_Dispose>(typeof(global::Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// Original constructor, called with the instance first. callback arrives as
-        /// MulticastDelegate, not Interop.XTaskQueueMonitorCallback, so a hook must cast before
-        /// using monitor-specific members.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle self, global::Unity.XGamingRuntime.XTaskQueueHandle queue, global::System.MulticastDelegate callback, nint context);
-
-        /// <summary>
-        /// Runs the original one-argument Unregister, or the next hook, with the queue the hook
-        /// chooses to pass on.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Unregister_XTaskQueueHandle(global::Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle self, global::Unity.XGamingRuntime.XTaskQueueHandle queue);
-
-        /// <summary>
-        /// Original parameterless Unregister. Leaving it uncalled skips the original body.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Unregister(global::Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle self);
-
-        /// <summary>
-        /// Original Dispose. Leaving it uncalled skips the original Dispose body.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle self);
-
-        /// <summary>
-        /// Handler for the ctor event. Unless it calls orig(self, queue, callback, context), the
-        /// original constructor body does not run on self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle.orig_ctor orig, global::Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle self, global::Unity.XGamingRuntime.XTaskQueueHandle queue, global::System.MulticastDelegate callback, nint context);
-
-        /// <summary>
-        /// Handler for the one-argument Unregister. It gets orig, the instance and the queue.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Unregister_XTaskQueueHandle(global::On.Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle.orig_Unregister_XTaskQueueHandle orig, global::Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle self, global::Unity.XGamingRuntime.XTaskQueueHandle queue);
-
-        /// <summary>
-        /// Handler for the parameterless Unregister. It gets orig and the instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Unregister(global::On.Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle.orig_Unregister orig, global::Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle self);
-
-        /// <summary>
-        /// Handler for Dispose. It gets orig and the instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(global::On.Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle.orig_Dispose orig, global::Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle self);
     }
 }
 namespace IL.Unity.XGamingRuntime

@@ -10,7 +10,7 @@ namespace On.Unity.XGamingRuntime
     /// removes a hook on one member found by reflection. A handler then stands in for that member
     /// and decides whether the original body runs.
     /// </summary>
-    public static class XTaskQueueWaiterCallbackHandle
+    public static partial class XTaskQueueWaiterCallbackHandle
     {
         /// <summary>
         /// The constructor is matched on the exact parameter list XTaskQueueHandle,
@@ -100,62 +100,6 @@ namespace On.Unity.XGamingRuntime
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle.hook_Dispose>(typeof(global::Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// Shape of the original constructor as handed to a ctor hook. self comes first because it
-        /// is the instance being built. callback is typed MulticastDelegate rather than the
-        /// Interop.XTaskQueueCallback named in the lookup, so hook code needing the concrete type
-        /// has to cast it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle self, global::Unity.XGamingRuntime.XTaskQueueHandle queue, global::System.MulticastDelegate callback, nint context);
-
-        /// <summary>
-        /// Calling this runs the original one-argument Unregister, or the next hook in the chain.
-        /// It gets whatever queue the hook passes, which need not be the one it received.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Unregister_XTaskQueueHandle(global::Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle self, global::Unity.XGamingRuntime.XTaskQueueHandle queue);
-
-        /// <summary>
-        /// Original parameterless Unregister. A hook that never calls it stops the original body
-        /// from running.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Unregister(global::Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle self);
-
-        /// <summary>
-        /// Original Dispose. A hook that never calls it stops the original Dispose body from
-        /// running.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle self);
-
-        /// <summary>
-        /// Handler for the ctor event. It receives orig first, then the same arguments orig
-        /// expects. Skipping orig(self, queue, callback, context) leaves self without the
-        /// constructor's own work.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle.orig_ctor orig, global::Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle self, global::Unity.XGamingRuntime.XTaskQueueHandle queue, global::System.MulticastDelegate callback, nint context);
-
-        /// <summary>
-        /// Handler for the one-argument Unregister. It gets orig, the instance and the queue.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Unregister_XTaskQueueHandle(global::On.Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle.orig_Unregister_XTaskQueueHandle orig, global::Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle self, global::Unity.XGamingRuntime.XTaskQueueHandle queue);
-
-        /// <summary>
-        /// Handler for the parameterless Unregister. It gets only orig and the instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Unregister(global::On.Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle.orig_Unregister orig, global::Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle self);
-
-        /// <summary>
-        /// Handler for Dispose. It gets only orig and the instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(global::On.Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle.orig_Dispose orig, global::Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle self);
     }
 }
 namespace IL.Unity.XGamingRuntime

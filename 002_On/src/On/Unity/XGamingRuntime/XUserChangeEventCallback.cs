@@ -18,7 +18,7 @@ namespace On.Unity.XGamingRuntime {
   /// removing it detaches the detour, so a hook lasts until it is removed, not until its subscriber
   /// goes away.
   /// </summary>
-  public static class XUserChangeEventCallback {
+  public static partial class XUserChangeEventCallback {
     
     public static event XUserChangeEventCallback.hook_ctor ctor {
       add {
@@ -59,41 +59,5 @@ namespace On.Unity.XGamingRuntime {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<XUserChangeEventCallback.hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.XUserChangeEventCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
       }
     }
-    
-    /// <summary>
-    /// EditorBrowsable Never only hides these delegate types from IDE completion. They stay public
-    /// because handler signatures must name them.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XUserChangeEventCallback self, nint context, global::Unity.XGamingRuntime.XUserLocalId userLocalId, global::Unity.XGamingRuntime.XUserChangeEvent changeEvent, global::System.AsyncCallback callback, object @object);
-    
-    /// <summary>
-    /// A handler must return an IAsyncResult. The one orig returns is what a matching EndInvoke
-    /// call expects.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.IAsyncResult hook_BeginInvoke(XUserChangeEventCallback.orig_BeginInvoke orig, global::Unity.XGamingRuntime.XUserChangeEventCallback self, nint context, global::Unity.XGamingRuntime.XUserLocalId userLocalId, global::Unity.XGamingRuntime.XUserChangeEvent changeEvent, global::System.AsyncCallback callback, object @object);
-    
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.XUserChangeEventCallback self, global::System.IAsyncResult result);
-    
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_EndInvoke(XUserChangeEventCallback.orig_EndInvoke orig, global::Unity.XGamingRuntime.XUserChangeEventCallback self, global::System.IAsyncResult result);
-    
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Invoke(global::Unity.XGamingRuntime.XUserChangeEventCallback self, nint context, global::Unity.XGamingRuntime.XUserLocalId userLocalId, global::Unity.XGamingRuntime.XUserChangeEvent changeEvent);
-    
-    /// <summary>
-    /// Calling orig runs the original Invoke with the given arguments, which the handler may change
-    /// first. A handler that never calls orig skips the original body.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Invoke(XUserChangeEventCallback.orig_Invoke orig, global::Unity.XGamingRuntime.XUserChangeEventCallback self, nint context, global::Unity.XGamingRuntime.XUserLocalId userLocalId, global::Unity.XGamingRuntime.XUserChangeEvent changeEvent);
-    
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Unity.XGamingRuntime.XUserChangeEventCallback self, object @object, nint method);
-    
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(XUserChangeEventCallback.orig_ctor orig, global::Unity.XGamingRuntime.XUserChangeEventCallback self, object @object, nint method);
   }
 }

@@ -19,63 +19,7 @@ namespace On.Unity.XGamingRuntime {
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.2.2.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static class XUserDeviceAssociationChangedRegistrationToken {
-        /// <summary>
-        /// Delegate type to hook or detour method Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken::Dispose.
-        /// </summary>
-        /// <param name="self">The instance of the object invoking this method.</param>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.2.2.0")]
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken self);
-
-        /// <summary>
-        /// Delegate type to hook or detour method Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken::Dispose.
-        /// </summary>
-        /// <param name="orig">The method that is being detoured.</param>
-        /// <param name="self">The instance of the object invoking this method.</param>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.2.2.0")]
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(global::On.Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken.orig_Dispose orig, global::Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken self);
-
-        /// <summary>
-        /// Delegate type to hook or detour method Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken::Unregister.
-        /// </summary>
-        /// <param name="self">The instance of the object invoking this method.</param>
-        /// <param name="wait">-</param>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.2.2.0")]
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Unregister(global::Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken self, bool wait);
-
-        /// <summary>
-        /// Delegate type to hook or detour method Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken::Unregister.
-        /// </summary>
-        /// <param name="orig">The method that is being detoured.</param>
-        /// <param name="self">The instance of the object invoking this method.</param>
-        /// <param name="wait">-</param>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.2.2.0")]
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Unregister(global::On.Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken.orig_Unregister orig, global::Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken self, bool wait);
-
-        /// <summary>
-        /// Delegate type to hook or detour method Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken::.ctor.
-        /// </summary>
-        /// <param name="self">The instance of the object invoking this method.</param>
-        /// <param name="callback">-</param>
-        /// <param name="context">-</param>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.2.2.0")]
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken self, global::System.MulticastDelegate callback, nint context);
-
-        /// <summary>
-        /// Delegate type to hook or detour method Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken::.ctor.
-        /// </summary>
-        /// <param name="orig">The method that is being detoured.</param>
-        /// <param name="self">The instance of the object invoking this method.</param>
-        /// <param name="callback">-</param>
-        /// <param name="context">-</param>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MonoMod.RuntimeDetour.HookGen", "26.2.2.0")]
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken.orig_ctor orig, global::Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken self, global::System.MulticastDelegate callback, nint context);
+    public static partial class XUserDeviceAssociationChangedRegistrationToken {
 
         /// <summary>
         /// Add or remove a hook on constructor generated by HookGen.

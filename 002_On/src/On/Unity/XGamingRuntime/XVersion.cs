@@ -6,27 +6,7 @@ namespace On.Unity.XGamingRuntime {
   /// <br/>API: On Unity.XGamingRuntime.XVersion.ctor_XVersion
   /// <br/>API: On Unity.XGamingRuntime.XVersion.ctor
   /// </summary>
-  public static class XVersion {
-    /// <summary>
-    /// The interop argument arrives as System.ValueType, so a hook must unbox it to
-    /// Unity.XGamingRuntime.Interop.XVersion to read it. Anything handed on to orig must be a boxed
-    /// Interop.XVersion, since that is the parameter type the constructor is looked up by.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor_XVersion(global::Unity.XGamingRuntime.XVersion self, System.ValueType interop);
-    /// <summary>
-    /// A hook that never calls orig skips the original constructor body.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor_XVersion(orig_ctor_XVersion orig, global::Unity.XGamingRuntime.XVersion self, System.ValueType interop);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Unity.XGamingRuntime.XVersion self);
-    /// <summary>
-    /// The empty Type array in the lookup is what separates the parameterless constructor from the
-    /// interop overload.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XVersion self);
+  public static partial class XVersion {
     public static event hook_ctor_XVersion ctor_XVersion {
       // Each add resolves the constructor again by reflection with public and non-public instance
       // flags, so a non-public constructor can still be hooked.

@@ -14,34 +14,8 @@ namespace On.Unity.XGamingRuntime
     /// Hook events for the connection resync callback delegate, whose Invoke takes no arguments.
     /// The layout mirrors the state change callback without that parameter.
     /// </summary>
-    public static class XblConnectionResyncCallback
+    public static partial class XblConnectionResyncCallback
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XblConnectionResyncCallback self, Object @object, IntPtr method);
-
-        /// <summary>
-        /// Invoke has no parameters besides the delegate instance, so orig takes only self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::Unity.XGamingRuntime.XblConnectionResyncCallback self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblConnectionResyncCallback self, AsyncCallback callback, Object @object);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.XblConnectionResyncCallback self, IAsyncResult result);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XblConnectionResyncCallback self, Object @object, IntPtr method);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XblConnectionResyncCallback self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XblConnectionResyncCallback self, AsyncCallback callback, Object @object);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Unity.XGamingRuntime.XblConnectionResyncCallback self, IAsyncResult result);
 
         private static readonly Type[] t_ctor_Single = { typeof(Object), typeof(IntPtr) };
         /// <summary>

@@ -6,17 +6,8 @@ namespace On.Unity.XGamingRuntime
     /// Each hook_ delegate is called first and receives an orig_ delegate, which runs the original
     /// member or the next hook in the chain.
     /// </summary>
-    public static class XblProfileGetUserProfilesForSocialGroupCompleted
+    public static partial class XblProfileGetUserProfilesForSocialGroupCompleted
     {
-        /// <summary>
-        /// The (object, nint) pair is the delegate constructor's target instance and method
-        /// pointer. The lookup below must name exactly these parameter types or it finds nothing.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XblProfileGetUserProfilesForSocialGroupCompleted self, object @object, nint method);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XblProfileGetUserProfilesForSocialGroupCompleted self, object @object, nint method);
 
         public static event hook_ctor ctor
         {
@@ -28,27 +19,11 @@ namespace On.Unity.XGamingRuntime
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.XGamingRuntime.XblProfileGetUserProfilesForSocialGroupCompleted).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::Unity.XGamingRuntime.XblProfileGetUserProfilesForSocialGroupCompleted self, int hresult, global::Unity.XGamingRuntime.XblUserProfile[] result);
-
-        /// <summary>
-        /// A hook that returns without calling orig keeps the original Invoke from running. A hook
-        /// can change hresult and result before passing them on.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XblProfileGetUserProfilesForSocialGroupCompleted self, int hresult, global::Unity.XGamingRuntime.XblUserProfile[] result);
-
         public static event hook_Invoke Invoke
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::Unity.XGamingRuntime.XblProfileGetUserProfilesForSocialGroupCompleted).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int), typeof(global::Unity.XGamingRuntime.XblUserProfile[])}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::Unity.XGamingRuntime.XblProfileGetUserProfilesForSocialGroupCompleted).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int), typeof(global::Unity.XGamingRuntime.XblUserProfile[])}, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblProfileGetUserProfilesForSocialGroupCompleted self, int hresult, global::Unity.XGamingRuntime.XblUserProfile[] result, global::System.AsyncCallback callback, object @object);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XblProfileGetUserProfilesForSocialGroupCompleted self, int hresult, global::Unity.XGamingRuntime.XblUserProfile[] result, global::System.AsyncCallback callback, object @object);
 
         /// <summary>
         /// BeginInvoke takes the callback and the state object after the Invoke arguments, so the
@@ -59,15 +34,6 @@ namespace On.Unity.XGamingRuntime
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XblProfileGetUserProfilesForSocialGroupCompleted).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int), typeof(global::Unity.XGamingRuntime.XblUserProfile[]), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XblProfileGetUserProfilesForSocialGroupCompleted).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int), typeof(global::Unity.XGamingRuntime.XblUserProfile[]), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.XblProfileGetUserProfilesForSocialGroupCompleted self, global::System.IAsyncResult result);
-
-        /// <summary>
-        /// EndInvoke takes only the IAsyncResult that BeginInvoke returned.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Unity.XGamingRuntime.XblProfileGetUserProfilesForSocialGroupCompleted self, global::System.IAsyncResult result);
 
         public static event hook_EndInvoke EndInvoke
         {

@@ -12,7 +12,7 @@ using System.Reflection;
 
 namespace On.Unity.XGamingRuntime
 {
-    public static class XblRequestedStatistics
+    public static partial class XblRequestedStatistics
     {
         /// <summary>
         /// Create is static and its third parameter is out. The lookup therefore needs
@@ -23,13 +23,5 @@ namespace On.Unity.XGamingRuntime
             add { HookEndpointManager.Add<hook_Create>(typeof(global::Unity.XGamingRuntime.XblRequestedStatistics).GetMethod("Create", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.String), typeof(global::System.String[]), typeof(global::Unity.XGamingRuntime.XblRequestedStatistics).MakeByRefType() }, null), value); }
             remove { HookEndpointManager.Remove<hook_Create>(typeof(global::Unity.XGamingRuntime.XblRequestedStatistics).GetMethod("Create", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.String), typeof(global::System.String[]), typeof(global::Unity.XGamingRuntime.XblRequestedStatistics).MakeByRefType() }, null), value); }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_Create(global::System.String serviceConfigurationId, global::System.String[] statistics, out global::Unity.XGamingRuntime.XblRequestedStatistics requestedStatistics);
-        /// <summary>
-        /// Because requestedStatistics is out, a hook must assign it on every path, even when it
-        /// returns without calling orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_Create(orig_Create orig, global::System.String serviceConfigurationId, global::System.String[] statistics, out global::Unity.XGamingRuntime.XblRequestedStatistics requestedStatistics);
     }
 }

@@ -23,7 +23,7 @@ namespace On.Unity.XGamingRuntime {
     /// has five constructors and two Create overloads, and a member name or argument count alone
     /// cannot tell them apart.
     /// </summary>
-    public static class XblTitleManagedStatistic {
+    public static partial class XblTitleManagedStatistic {
 
         /// <summary>
         /// Creates a <see cref="On.Unity.XGamingRuntime.XblTitleManagedStatistic.hook_ctor_XblTitleManagedStatistic"/> hook for the method <see cref="Unity.XGamingRuntime.XblTitleManagedStatistic.ctor(XblTitleManagedStatistic)"/>.
@@ -258,122 +258,5 @@ namespace On.Unity.XGamingRuntime {
                 , value);
             }
         }
-
-        /// <summary>
-        /// A delegate type to hook <see cref="Unity.XGamingRuntime.XblTitleManagedStatistic.ctor(XblTitleManagedStatistic)"/>.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_XblTitleManagedStatistic(global::Unity.XGamingRuntime.XblTitleManagedStatistic self, global::System.ValueType interopStruct);
-        /// <summary>
-        /// A delegate type for hooking <see cref="Unity.XGamingRuntime.XblTitleManagedStatistic.ctor(XblTitleManagedStatistic)"/>. You should call the <paramref name="orig"/> delegate at some point in your hook, otherwise the                             target method will never be invoked.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        /// <param name="orig">A delegate which calls the original implementation of this method.</param>
-        /// <param name="self">self</param>
-        /// <param name="interopStruct">interopStruct</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_XblTitleManagedStatistic(orig_ctor_XblTitleManagedStatistic orig, global::Unity.XGamingRuntime.XblTitleManagedStatistic self, global::System.ValueType interopStruct);
-
-        /// <summary>
-        /// A delegate type to hook <see cref="Unity.XGamingRuntime.XblTitleManagedStatistic.ctor(string, XblTitleManagedStatType, string, double)"/>.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_XblTitleManagedStatType_string_double(global::Unity.XGamingRuntime.XblTitleManagedStatistic self, string statisticName, global::Unity.XGamingRuntime.XblTitleManagedStatType statType, string stringValue, double numberValue);
-        /// <summary>
-        /// A delegate type for hooking <see cref="Unity.XGamingRuntime.XblTitleManagedStatistic.ctor(string, XblTitleManagedStatType, string, double)"/>. You should call the <paramref name="orig"/> delegate at some point in your hook, otherwise the                             target method will never be invoked.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        /// <param name="orig">A delegate which calls the original implementation of this method.</param>
-        /// <param name="self">self</param>
-        /// <param name="statisticName">statisticName</param>
-        /// <param name="statType">statType</param>
-        /// <param name="stringValue">stringValue</param>
-        /// <param name="numberValue">numberValue</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_XblTitleManagedStatType_string_double(orig_ctor_string_XblTitleManagedStatType_string_double orig, global::Unity.XGamingRuntime.XblTitleManagedStatistic self, string statisticName, global::Unity.XGamingRuntime.XblTitleManagedStatType statType, string stringValue, double numberValue);
-
-        /// <summary>
-        /// A delegate type to hook <see cref="Unity.XGamingRuntime.XblTitleManagedStatistic.ctor()"/>.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XblTitleManagedStatistic self);
-        /// <summary>
-        /// A delegate type for hooking <see cref="Unity.XGamingRuntime.XblTitleManagedStatistic.ctor()"/>. You should call the <paramref name="orig"/> delegate at some point in your hook, otherwise the                             target method will never be invoked.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        /// <param name="orig">A delegate which calls the original implementation of this method.</param>
-        /// <param name="self">self</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XblTitleManagedStatistic self);
-
-        /// <summary>
-        /// A delegate type to hook <see cref="Unity.XGamingRuntime.XblTitleManagedStatistic.ctor(string, string)"/>.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_string(global::Unity.XGamingRuntime.XblTitleManagedStatistic self, string statisticName, string statisticValue);
-        /// <summary>
-        /// A delegate type for hooking <see cref="Unity.XGamingRuntime.XblTitleManagedStatistic.ctor(string, string)"/>. You should call the <paramref name="orig"/> delegate at some point in your hook, otherwise the                             target method will never be invoked.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        /// <param name="orig">A delegate which calls the original implementation of this method.</param>
-        /// <param name="self">self</param>
-        /// <param name="statisticName">statisticName</param>
-        /// <param name="statisticValue">statisticValue</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_string(orig_ctor_string_string orig, global::Unity.XGamingRuntime.XblTitleManagedStatistic self, string statisticName, string statisticValue);
-
-        /// <summary>
-        /// A delegate type to hook <see cref="Unity.XGamingRuntime.XblTitleManagedStatistic.ctor(string, double)"/>.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_double(global::Unity.XGamingRuntime.XblTitleManagedStatistic self, string statisticName, double statisticValue);
-        /// <summary>
-        /// A delegate type for hooking <see cref="Unity.XGamingRuntime.XblTitleManagedStatistic.ctor(string, double)"/>. You should call the <paramref name="orig"/> delegate at some point in your hook, otherwise the                             target method will never be invoked.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        /// <param name="orig">A delegate which calls the original implementation of this method.</param>
-        /// <param name="self">self</param>
-        /// <param name="statisticName">statisticName</param>
-        /// <param name="statisticValue">statisticValue</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_double(orig_ctor_string_double orig, global::Unity.XGamingRuntime.XblTitleManagedStatistic self, string statisticName, double statisticValue);
-
-        /// <summary>
-        /// A delegate type to hook <see cref="Unity.XGamingRuntime.XblTitleManagedStatistic.Create(string, string, out XblTitleManagedStatistic)"/>.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_Create_string_string_refXblTitleManagedStatistic(string statisticName, string statisticValue, out global::Unity.XGamingRuntime.XblTitleManagedStatistic titleManagedStatistic);
-        /// <summary>
-        /// A delegate type for hooking <see cref="Unity.XGamingRuntime.XblTitleManagedStatistic.Create(string, string, out XblTitleManagedStatistic)"/>. You should call the <paramref name="orig"/> delegate at some point in your hook, otherwise the                             target method will never be invoked.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        /// <param name="orig">A delegate which calls the original implementation of this method.</param>
-        /// <param name="statisticName">statisticName</param>
-        /// <param name="statisticValue">statisticValue</param>
-        /// <param name="titleManagedStatistic">titleManagedStatistic</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_Create_string_string_refXblTitleManagedStatistic(orig_Create_string_string_refXblTitleManagedStatistic orig, string statisticName, string statisticValue, out global::Unity.XGamingRuntime.XblTitleManagedStatistic titleManagedStatistic);
-        /// <summary>
-        /// A delegate type to hook <see cref="Unity.XGamingRuntime.XblTitleManagedStatistic.Create(string, double, out XblTitleManagedStatistic)"/>.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_Create_string_double_refXblTitleManagedStatistic(string statisticName, double statisticValue, out global::Unity.XGamingRuntime.XblTitleManagedStatistic titleManagedStatistic);
-        /// <summary>
-        /// A delegate type for hooking <see cref="Unity.XGamingRuntime.XblTitleManagedStatistic.Create(string, double, out XblTitleManagedStatistic)"/>. You should call the <paramref name="orig"/> delegate at some point in your hook, otherwise the                             target method will never be invoked.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        /// <param name="orig">A delegate which calls the original implementation of this method.</param>
-        /// <param name="statisticName">statisticName</param>
-        /// <param name="statisticValue">statisticValue</param>
-        /// <param name="titleManagedStatistic">titleManagedStatistic</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_Create_string_double_refXblTitleManagedStatistic(orig_Create_string_double_refXblTitleManagedStatistic orig, string statisticName, double statisticValue, out global::Unity.XGamingRuntime.XblTitleManagedStatistic titleManagedStatistic);
     }
 }

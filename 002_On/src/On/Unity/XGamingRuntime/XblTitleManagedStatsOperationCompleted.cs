@@ -21,7 +21,7 @@ namespace On.Unity.XGamingRuntime {
     /// constructor taking a target object and a method pointer, plus Invoke, BeginInvoke and
     /// EndInvoke. Each event resolves one of them by exact signature.
     /// </summary>
-    public static class XblTitleManagedStatsOperationCompleted {
+    public static partial class XblTitleManagedStatsOperationCompleted {
 
         /// <summary>
         /// Creates a <see cref="On.Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted.hook_ctor"/> hook for the method <see cref="Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted.ctor(object, nint)"/>.
@@ -152,72 +152,5 @@ namespace On.Unity.XGamingRuntime {
                 , value);
             }
         }
-
-        /// <summary>
-        /// A delegate type to hook <see cref="Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted.ctor(object, nint)"/>.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted self, object @object, nint method);
-        /// <summary>
-        /// A delegate type for hooking <see cref="Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted.ctor(object, nint)"/>. You should call the <paramref name="orig"/> delegate at some point in your hook, otherwise the                             target method will never be invoked.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        /// <param name="orig">A delegate which calls the original implementation of this method.</param>
-        /// <param name="self">self</param>
-        /// <param name="object">object</param>
-        /// <param name="method">method</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted self, object @object, nint method);
-
-        /// <summary>
-        /// A delegate type to hook <see cref="Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted.Invoke(int)"/>.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted self, int hresult);
-        /// <summary>
-        /// A delegate type for hooking <see cref="Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted.Invoke(int)"/>. You should call the <paramref name="orig"/> delegate at some point in your hook, otherwise the                             target method will never be invoked.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        /// <param name="orig">A delegate which calls the original implementation of this method.</param>
-        /// <param name="self">self</param>
-        /// <param name="hresult">hresult</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted self, int hresult);
-
-        /// <summary>
-        /// A delegate type to hook <see cref="Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted.BeginInvoke(int, AsyncCallback, object)"/>.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted self, int hresult, global::System.AsyncCallback callback, object @object);
-        /// <summary>
-        /// A delegate type for hooking <see cref="Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted.BeginInvoke(int, AsyncCallback, object)"/>. You should call the <paramref name="orig"/> delegate at some point in your hook, otherwise the                             target method will never be invoked.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        /// <param name="orig">A delegate which calls the original implementation of this method.</param>
-        /// <param name="self">self</param>
-        /// <param name="hresult">hresult</param>
-        /// <param name="callback">callback</param>
-        /// <param name="object">object</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted self, int hresult, global::System.AsyncCallback callback, object @object);
-
-        /// <summary>
-        /// A delegate type to hook <see cref="Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted.EndInvoke(IAsyncResult)"/>.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted self, global::System.IAsyncResult result);
-        /// <summary>
-        /// A delegate type for hooking <see cref="Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted.EndInvoke(IAsyncResult)"/>. You should call the <paramref name="orig"/> delegate at some point in your hook, otherwise the                             target method will never be invoked.
-        /// </summary>
-        /// <remarks>This type provides "On" hooks, which means you can add custom logic to run before or after the target method is invoked.</remarks>
-        /// <param name="orig">A delegate which calls the original implementation of this method.</param>
-        /// <param name="self">self</param>
-        /// <param name="result">result</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted self, global::System.IAsyncResult result);
     }
 }

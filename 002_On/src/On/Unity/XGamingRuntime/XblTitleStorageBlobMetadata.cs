@@ -11,20 +11,12 @@ namespace On.Unity.XGamingRuntime {
 	/// <summary>
 	/// Hooks for the two constructors of the title-storage blob metadata record.
 	/// </summary>
-	public static class XblTitleStorageBlobMetadata {
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata self);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata self);
+	public static partial class XblTitleStorageBlobMetadata {
 		public static event hook_ctor ctor {
 			// The empty Type array matches only the parameterless constructor.
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{  }, null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{  }, null), value);
 		}
-		/// <summary>
-		/// The interop handle is typed as ValueType, so a hook gets it boxed and must cast it to
-		/// the interop type to read it. The lookup below still matches on the interop type itself.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor_XblTitleStorageBlobMetadata(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata self, ValueType interopHandle);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor_XblTitleStorageBlobMetadata(orig_ctor_XblTitleStorageBlobMetadata orig, global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata self, ValueType interopHandle);
 		public static event hook_ctor_XblTitleStorageBlobMetadata ctor_XblTitleStorageBlobMetadata {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_XblTitleStorageBlobMetadata>(typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{ typeof(global::Unity.XGamingRuntime.Interop.XblTitleStorageBlobMetadata) }, null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_XblTitleStorageBlobMetadata>(typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{ typeof(global::Unity.XGamingRuntime.Interop.XblTitleStorageBlobMetadata) }, null), value);

@@ -16,7 +16,7 @@ namespace On.Unity.XGamingRuntime
     /// Wrap-the-call entry points for the result handle wrapper's constructor and its
     /// ReleaseHandle.
     /// </summary>
-    public static class XblTitleStorageBlobMetadataResultHandle
+    public static partial class XblTitleStorageBlobMetadataResultHandle
     {
         /// <summary>
         /// The lookup matches the constructor by its exact interop parameter type, so a change to
@@ -27,17 +27,6 @@ namespace On.Unity.XGamingRuntime
             add { HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.XGamingRuntime.Interop.XblTitleStorageBlobMetadataResultHandle) }, null), value); }
             remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.XGamingRuntime.Interop.XblTitleStorageBlobMetadataResultHandle) }, null), value); }
         }
-        /// <summary>
-        /// The interop handle arrives typed as ValueType, so a hook has to cast it back to the
-        /// interop type before reading it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle self, global::System.ValueType interopHandle);
-        /// <summary>
-        /// A hook that never invokes orig skips the original constructor body entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle self, global::System.ValueType interopHandle);
 
         /// <summary>
         /// Only the parameterless instance ReleaseHandle is matched.
@@ -47,13 +36,5 @@ namespace On.Unity.XGamingRuntime
             add { HookEndpointManager.Add<hook_ReleaseHandle>(typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle).GetMethod("ReleaseHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
             remove { HookEndpointManager.Remove<hook_ReleaseHandle>(typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle).GetMethod("ReleaseHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         }
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_ReleaseHandle(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle self);
-        /// <summary>
-        /// The bool that a hook returns is what the caller of ReleaseHandle sees, whether or not
-        /// orig ran.
-        /// </summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_ReleaseHandle(orig_ReleaseHandle orig, global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle self);
     }
 }

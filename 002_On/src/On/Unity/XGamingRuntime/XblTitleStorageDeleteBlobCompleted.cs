@@ -10,13 +10,8 @@ namespace On.Unity.XGamingRuntime;
 /// Detour events for the blob deletion callback. Invoke carries only an int hresult, so a hook sees
 /// no result handle, only the status.
 /// </summary>
-public static class XblTitleStorageDeleteBlobCompleted
+public static partial class XblTitleStorageDeleteBlobCompleted
 {
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::Unity.XGamingRuntime.XblTitleStorageDeleteBlobCompleted self, object @object, nint method);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XblTitleStorageDeleteBlobCompleted self, object @object, nint method);
 
 	public static event hook_ctor ctor
 	{
@@ -32,16 +27,6 @@ public static class XblTitleStorageDeleteBlobCompleted
 		}
 	}
 
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_Invoke(global::Unity.XGamingRuntime.XblTitleStorageDeleteBlobCompleted self, int hresult);
-
-	/// <summary>
-	/// A hook may replace hresult before calling orig, or skip orig so that the original Invoke
-	/// body never runs.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XblTitleStorageDeleteBlobCompleted self, int hresult);
-
 	public static event hook_Invoke Invoke
 	{
 		add
@@ -53,16 +38,6 @@ public static class XblTitleStorageDeleteBlobCompleted
 			HookEndpointManager.Remove<hook_Invoke>(typeof(global::Unity.XGamingRuntime.XblTitleStorageDeleteBlobCompleted).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
 		}
 	}
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblTitleStorageDeleteBlobCompleted self, int hresult, AsyncCallback callback, object @object);
-
-	/// <summary>
-	/// BeginInvoke's hook has to return an IAsyncResult. When it skips orig, it must supply one
-	/// itself.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XblTitleStorageDeleteBlobCompleted self, int hresult, AsyncCallback callback, object @object);
 
 	public static event hook_BeginInvoke BeginInvoke
 	{
@@ -77,12 +52,6 @@ public static class XblTitleStorageDeleteBlobCompleted
 			HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XblTitleStorageDeleteBlobCompleted).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
 		}
 	}
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.XblTitleStorageDeleteBlobCompleted self, IAsyncResult result);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Unity.XGamingRuntime.XblTitleStorageDeleteBlobCompleted self, IAsyncResult result);
 
 	public static event hook_EndInvoke EndInvoke
 	{

@@ -13,17 +13,7 @@ namespace On.Unity.XGamingRuntime {
 	/// attaches a handler on add and detaches it on remove. Remove must get the same delegate
 	/// instance that was added, or nothing is detached.
 	/// </summary>
-	public static class XblTitleStorageDownloadBlobCompleted {
-		/// <summary>
-		/// These delegate types are hidden from editor completion but stay public, because hook
-		/// authors have to name them in their handler signatures.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::Unity.XGamingRuntime.XblTitleStorageDownloadBlobCompleted self, object @object, nint method);
-		/// <summary>
-		/// A handler receives the wrapped member as orig. Calling orig runs the original body. Not
-		/// calling it replaces that body entirely, so the constructor's own work is skipped.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XblTitleStorageDownloadBlobCompleted self, object @object, nint method);
+	public static partial class XblTitleStorageDownloadBlobCompleted {
 		public static event hook_ctor ctor {
 			// The (object, nint) pair is the standard delegate constructor shape: a target object
 			// and a native method pointer. The Type array must match the parameter list exactly,
@@ -31,12 +21,6 @@ namespace On.Unity.XGamingRuntime {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.XGamingRuntime.XblTitleStorageDownloadBlobCompleted).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{ typeof(object), typeof(nint) }, null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.XGamingRuntime.XblTitleStorageDownloadBlobCompleted).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{ typeof(object), typeof(nint) }, null), value);
 		}
-		/// <summary>
-		/// By the HRESULT convention a negative hresult marks failure and zero marks plain success.
-		/// Unlike the upload callback, this one also passes blobBuffer.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::Unity.XGamingRuntime.XblTitleStorageDownloadBlobCompleted self, int hresult, global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata result, byte[] blobBuffer);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XblTitleStorageDownloadBlobCompleted self, int hresult, global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata result, byte[] blobBuffer);
 		public static event hook_Invoke Invoke {
 			// Public, NonPublic and Instance find the method at any visibility, but never a static
 			// one with the same parameters.
@@ -45,21 +29,10 @@ namespace On.Unity.XGamingRuntime {
 			// detach looks up a different member from the one hooked.
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::Unity.XGamingRuntime.XblTitleStorageDownloadBlobCompleted).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata), typeof(byte[]) }, null), value);
 		}
-		/// <summary>
-		/// Besides the callback's own arguments, the asynchronous form takes an AsyncCallback and a
-		/// state object. The Type array below must list all five, in order.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblTitleStorageDownloadBlobCompleted self, int hresult, global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata result, byte[] blobBuffer, AsyncCallback callback, object @object);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XblTitleStorageDownloadBlobCompleted self, int hresult, global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata result, byte[] blobBuffer, AsyncCallback callback, object @object);
 		public static event hook_BeginInvoke BeginInvoke {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XblTitleStorageDownloadBlobCompleted).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata), typeof(byte[]), typeof(AsyncCallback), typeof(object) }, null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XblTitleStorageDownloadBlobCompleted).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata), typeof(byte[]), typeof(AsyncCallback), typeof(object) }, null), value);
 		}
-		/// <summary>
-		/// EndInvoke takes only the IAsyncResult that BeginInvoke returned.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.XblTitleStorageDownloadBlobCompleted self, IAsyncResult result);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Unity.XGamingRuntime.XblTitleStorageDownloadBlobCompleted self, IAsyncResult result);
 		public static event hook_EndInvoke EndInvoke {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.XblTitleStorageDownloadBlobCompleted).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(IAsyncResult) }, null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.XblTitleStorageDownloadBlobCompleted).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(IAsyncResult) }, null), value);

@@ -12,21 +12,8 @@ namespace On.Unity.XGamingRuntime;
 /// hook_* delegate types declared here as generic arguments, so changing their names or signatures
 /// breaks it.
 /// </summary>
-public static class XblTitleStorageGetBlobMetadataCompleted
+public static partial class XblTitleStorageGetBlobMetadataCompleted
 {
-	/// <summary>
-	/// EditorBrowsable Never keeps these delegate types out of editor completion. They stay public
-	/// so hook methods can name them.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::Unity.XGamingRuntime.XblTitleStorageGetBlobMetadataCompleted self, object @object, nint method);
-
-	/// <summary>
-	/// A hook receives orig first, then the instance, then the arguments. The original constructor
-	/// runs only if the hook calls orig, and the hook may pass changed arguments when it does.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XblTitleStorageGetBlobMetadataCompleted self, object @object, nint method);
 
 	public static event hook_ctor ctor
 	{
@@ -41,12 +28,6 @@ public static class XblTitleStorageGetBlobMetadataCompleted
 			HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.XGamingRuntime.XblTitleStorageGetBlobMetadataCompleted).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
 		}
 	}
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_Invoke(global::Unity.XGamingRuntime.XblTitleStorageGetBlobMetadataCompleted self, int hresult, global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle result);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XblTitleStorageGetBlobMetadataCompleted self, int hresult, global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle result);
 
 	public static event hook_Invoke Invoke
 	{
@@ -63,16 +44,6 @@ public static class XblTitleStorageGetBlobMetadataCompleted
 		}
 	}
 
-	/// <summary>
-	/// orig_BeginInvoke returns the IAsyncResult, and a hook must return one as well. Under the
-	/// Begin/End pattern, a caller later passes that value to EndInvoke.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblTitleStorageGetBlobMetadataCompleted self, int hresult, global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle result, AsyncCallback callback, object @object);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XblTitleStorageGetBlobMetadataCompleted self, int hresult, global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle result, AsyncCallback callback, object @object);
-
 	public static event hook_BeginInvoke BeginInvoke
 	{
 		add
@@ -84,12 +55,6 @@ public static class XblTitleStorageGetBlobMetadataCompleted
 			HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XblTitleStorageGetBlobMetadataCompleted).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle), typeof(AsyncCallback), typeof(object) }, null), value);
 		}
 	}
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.XblTitleStorageGetBlobMetadataCompleted self, IAsyncResult result);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Unity.XGamingRuntime.XblTitleStorageGetBlobMetadataCompleted self, IAsyncResult result);
 
 	public static event hook_EndInvoke EndInvoke
 	{

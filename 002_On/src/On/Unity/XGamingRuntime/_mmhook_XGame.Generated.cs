@@ -481,7 +481,7 @@ namespace On.Unity.XGamingRuntime {
     /// <summary>
     /// XPackageMountHandle
     /// </summary>
-    public static class XPackageMountHandle {
+    public static partial class XPackageMountHandle {
         /// <summary>
         /// ctor
         /// </summary>
@@ -519,34 +519,6 @@ namespace On.Unity.XGamingRuntime {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReleaseHandle>(typeof(global::Unity.XGamingRuntime.XPackageMountHandle).GetMethod("ReleaseHandle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null) /* ReleaseHandle */, value);
             }
         }
-        
-        /// <summary>
-        /// ctor
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.XPackageMountHandle self, nint handle);
-        
-        /// <summary>
-        /// ReleaseHandle
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ReleaseHandle(orig_ReleaseHandle orig, global::Unity.XGamingRuntime.XPackageMountHandle self);
-
-        /// <summary>
-        /// ctor
-        /// </summary>
-        /// <param name="self">Hooked object.</param>
-        /// <param name="handle">Argument.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.XPackageMountHandle self, nint handle);
-        
-        /// <summary>
-        /// ReleaseHandle
-        /// </summary>
-        /// <param name="self">Hooked object.</param>
-        /// <returns>Return value.</returns>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ReleaseHandle(global::Unity.XGamingRuntime.XPackageMountHandle self);
 
         
     }

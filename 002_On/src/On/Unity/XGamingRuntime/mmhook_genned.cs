@@ -4,7 +4,7 @@ namespace On.Unity.XGamingRuntime {
     /// Hook types for a completion delegate. Each hook gets the original as its first argument:
     /// calling orig runs the game's code, and skipping it replaces that code entirely.
     /// </summary>
-    public static class XblProfileGetUserProfilesCompleted {
+    public static partial class XblProfileGetUserProfilesCompleted {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblProfileGetUserProfilesCompleted self, int hresult, global::Unity.XGamingRuntime.XblUserProfile[] result, global::System.AsyncCallback callback, object @object);
 
@@ -44,7 +44,7 @@ namespace On.Unity.XGamingRuntime {
     /// <summary>
     /// Same layout as the profiles completion above, for the social group query.
     /// </summary>
-    public static class XblProfileGetUserProfilesForSocialGroupCompleted {
+    public static partial class XblProfileGetUserProfilesForSocialGroupCompleted {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblProfileGetUserProfilesForSocialGroupCompleted self, int hresult, global::Unity.XGamingRuntime.XblUserProfile[] result, global::System.AsyncCallback callback, object @object);
 
@@ -75,7 +75,7 @@ namespace On.Unity.XGamingRuntime {
     }
 }
 namespace On.Unity.XGamingRuntime {
-    public static class XblRealTimeActivityCallbackToken {
+    public static partial class XblRealTimeActivityCallbackToken {
         /// <summary>
         /// The token is a struct taken by ref, so IsValid reads the caller's own copy and not a
         /// boxed duplicate. A hook that writes to self here changes the token the caller keeps,
@@ -113,7 +113,7 @@ namespace On.Unity.XGamingRuntime {
     /// Create turns a service configuration id and a list of statistic names into a
     /// requested-statistics value.
     /// </summary>
-    public static class XblRequestedStatistics {
+    public static partial class XblRequestedStatistics {
         /// <summary>
         /// requestedStatistics is an out parameter, so any hook that skips orig must still assign
         /// it before it returns. The int result is the code the caller checks; returning a success
@@ -128,7 +128,7 @@ namespace On.Unity.XGamingRuntime {
     }
 }
 namespace On.Unity.XGamingRuntime {
-    public static class XblServiceConfigurationStatistic {
+    public static partial class XblServiceConfigurationStatistic {
         /// <summary>
         /// The interop statistic comes in typed as System.ValueType, so a struct passed here is
         /// boxed. A hook must cast it back to the interop type to read its fields, and a cast to
@@ -146,7 +146,7 @@ namespace On.Unity.XGamingRuntime {
     /// Completion hooks for fetching social relationships. The handle passed in is a disposable
     /// result object, so a hook that keeps it past the callback must deal with its lifetime.
     /// </summary>
-    public static class XblSocialGetSocialRelationshipsResult {
+    public static partial class XblSocialGetSocialRelationshipsResult {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblSocialGetSocialRelationshipsResult self, int hresult, global::Unity.XGamingRuntime.XblSocialRelationshipResult handle, global::System.AsyncCallback callback, object @object);
 
@@ -177,7 +177,7 @@ namespace On.Unity.XGamingRuntime {
     }
 }
 namespace On.Unity.XGamingRuntime {
-    public static class XblSocialManagerEvent {
+    public static partial class XblSocialManagerEvent {
         /// <summary>
         /// interopEvent is a boxed struct typed as ValueType; a hook has to unbox it to the right
         /// interop type before reading it.
@@ -190,7 +190,7 @@ namespace On.Unity.XGamingRuntime {
     }
 }
 namespace On.Unity.XGamingRuntime {
-    public static class XblSocialManagerPresenceRecord {
+    public static partial class XblSocialManagerPresenceRecord {
         /// <summary>
         /// As with the other record constructors, the record data arrives boxed as ValueType. The
         /// managed fields are only filled once orig has run, so a hook must call orig before
@@ -204,7 +204,7 @@ namespace On.Unity.XGamingRuntime {
     }
 }
 namespace On.Unity.XGamingRuntime {
-    public static class XblSocialManagerPresenceTitleRecord {
+    public static partial class XblSocialManagerPresenceTitleRecord {
         /// <summary>
         /// Title records come in boxed in the same way. If a hook does not call orig, self keeps
         /// its default field values.
@@ -217,7 +217,7 @@ namespace On.Unity.XGamingRuntime {
     }
 }
 namespace On.Unity.XGamingRuntime {
-    public static class XblSocialManagerUser {
+    public static partial class XblSocialManagerUser {
         /// <summary>
         /// Two constructor overloads exist with the same parameter list, so each gets its own
         /// suffix. Hooking one leaves the other unhooked.
@@ -244,7 +244,7 @@ namespace On.Unity.XGamingRuntime {
     /// Hooks for the native group handle wrapper: its release, its wrapping of a raw interop
     /// handle, and its constructor.
     /// </summary>
-    public static class XblSocialManagerUserGroupHandle {
+    public static partial class XblSocialManagerUserGroupHandle {
         /// <summary>
         /// The bool returned from ReleaseHandle reports whether the release worked. A hook that
         /// returns true without calling orig tells the caller the native group handle is gone when
@@ -280,7 +280,7 @@ namespace On.Unity.XGamingRuntime {
     }
 }
 namespace On.Unity.XGamingRuntime {
-    public static class XblSocialRelationship {
+    public static partial class XblSocialRelationship {
         /// <summary>
         /// The two relationship constructors take the same parameters and are told apart only by
         /// their suffix. Hooking just one misses objects created through the other.
@@ -303,7 +303,7 @@ namespace On.Unity.XGamingRuntime {
     /// Hooks for the callback raised when a relationship changes. Skipping orig in hook_Invoke
     /// keeps the game from ever seeing that change.
     /// </summary>
-    public static class XblSocialRelationshipChangedCallback {
+    public static partial class XblSocialRelationshipChangedCallback {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblSocialRelationshipChangedCallback self, global::Unity.XGamingRuntime.XblSocialRelationshipChangeEventArgs eventArgs, global::System.AsyncCallback callback, object @object);
 
@@ -334,7 +334,7 @@ namespace On.Unity.XGamingRuntime {
     /// Hooks for the lifetime of a relationship result, from construction through disposal and
     /// finalization.
     /// </summary>
-    public static class XblSocialRelationshipResult {
+    public static partial class XblSocialRelationshipResult {
         /// <summary>
         /// A hook that skips orig keeps the native relationship result alive after the caller
         /// believes it has been disposed.
@@ -382,7 +382,7 @@ namespace On.Unity.XGamingRuntime {
     /// Completion hooks for paging to the next relationship result. They have the same shape as the
     /// first page's, so hooking only one of the two misses later pages.
     /// </summary>
-    public static class XblSocialRelationshipResultGetNextResult {
+    public static partial class XblSocialRelationshipResultGetNextResult {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblSocialRelationshipResultGetNextResult self, int hresult, global::Unity.XGamingRuntime.XblSocialRelationshipResult handle, global::System.AsyncCallback callback, object @object);
 
@@ -409,7 +409,7 @@ namespace On.Unity.XGamingRuntime {
     }
 }
 namespace On.Unity.XGamingRuntime {
-    public static class XblStatistic {
+    public static partial class XblStatistic {
         /// <summary>
         /// This overload takes the typed interop struct directly. The Internal overload below takes
         /// it boxed as ValueType, so hooks for the two see different parameter types.
@@ -437,7 +437,7 @@ namespace On.Unity.XGamingRuntime {
     /// may read them or hand orig a different copy without touching the native data the caller
     /// holds.
     /// </summary>
-    public static class XblStatisticChangeEventArgs {
+    public static partial class XblStatisticChangeEventArgs {
         /// <summary>
         /// The struct arrives by ref, so a hook that writes to self changes the caller's value in
         /// place, and whatever orig_ctor leaves in self is what the caller keeps. A hook that skips
@@ -455,7 +455,7 @@ namespace On.Unity.XGamingRuntime {
     /// Hooks for the statistic change callback. The event args type is the struct whose constructor
     /// is hooked above.
     /// </summary>
-    public static class XblStatisticChangedCallback {
+    public static partial class XblStatisticChangedCallback {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XblStatisticChangedCallback self, global::Unity.XGamingRuntime.XblStatisticChangeEventArgs statisticChangeEventArgs, global::System.AsyncCallback callback, object @object);
 

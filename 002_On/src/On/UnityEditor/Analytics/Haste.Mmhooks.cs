@@ -358,14 +358,14 @@ namespace On.UnityEngine
     /// Canvas mixes static members with instance members. Delegates for static members have no self
     /// parameter, while instance members take self first.
     /// </summary>
-    public static class Canvas
+    public static partial class Canvas
     {
         /// <summary>
         /// WillRenderCanvases is itself a delegate type. Its hookable members are therefore the
         /// runtime's delegate methods (construct, Invoke, BeginInvoke, EndInvoke) rather than
         /// canvas logic.
         /// </summary>
-        public static class WillRenderCanvases
+        public static partial class WillRenderCanvases
         {
             /// <summary>
             /// The @ prefix lets the C# keyword object serve as a parameter name. The value is the
@@ -483,7 +483,7 @@ namespace On.UnityEngine
 }
 namespace On.UnityEngine
 {
-    public static class CanvasGroup
+    public static partial class CanvasGroup
     {
         /// <summary>
         /// The boolean returned decides whether the point counts for this group. Returning without

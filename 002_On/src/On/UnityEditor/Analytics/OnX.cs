@@ -234,7 +234,7 @@ namespace On.Unity.XGamingRuntime.Interop
     }
 
     /// <summary>Provides hooks for <see cref="global::Unity.XGamingRuntime.Interop.TimeT"/></summary>
-    public static class TimeT
+    public static partial class TimeT
     {
         /// <summary>Hook delegate type for <see cref="global::Unity.XGamingRuntime.Interop.TimeT.TimeT(System.DateTime)"/></summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -286,7 +286,7 @@ namespace On.Unity.XGamingRuntime.Interop
     }
 
     /// <summary>Provides hooks for <see cref="global::Unity.XGamingRuntime.Interop.XAsyncBlockPtr"/></summary>
-    public static class XAsyncBlockPtr
+    public static partial class XAsyncBlockPtr
     {
         /// <summary>Hook delegate type for <see cref="global::Unity.XGamingRuntime.Interop.XAsyncBlockPtr.XAsyncBlockPtr(System.IntPtr)"/></summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -297,7 +297,7 @@ namespace On.Unity.XGamingRuntime.Interop
     }
 
     /// <summary>Provides hooks for <see cref="global::Unity.XGamingRuntime.Interop.XblSocialRelationshipChangedHandler"/></summary>
-    public static class XblSocialRelationshipChangedHandler
+    public static partial class XblSocialRelationshipChangedHandler
     {
         /// <summary>Hook delegate type for the constructor of <see cref="global::Unity.XGamingRuntime.Interop.XblSocialRelationshipChangedHandler"/></summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -326,7 +326,7 @@ namespace On.Unity.XGamingRuntime.Interop
     }
 
     /// <summary>Provides hooks for <see cref="global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler"/></summary>
-    public static class XblStatisticChangedHandler
+    public static partial class XblStatisticChangedHandler
     {
         /// <summary>Hook delegate type for the constructor of <see cref="global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler"/></summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -355,7 +355,7 @@ namespace On.Unity.XGamingRuntime.Interop
     }
 
     /// <summary>Provides hooks for <see cref="global::Unity.XGamingRuntime.Interop.XboxLiveContext"/></summary>
-    public static class XboxLiveContext
+    public static partial class XboxLiveContext
     {
         /// <summary>Hook delegate type for <see cref="global::Unity.XGamingRuntime.Interop.XboxLiveContext.XblContextDuplicateHandle(System.IntPtr,out System.IntPtr)"/></summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -378,7 +378,7 @@ namespace On.Unity.XGamingRuntime.Interop
     }
 
     /// <summary>Provides hooks for <see cref="global::Unity.XGamingRuntime.Interop.XboxLiveGlobal"/></summary>
-    public static class XboxLiveGlobal
+    public static partial class XboxLiveGlobal
     {
         /// <summary>Hook delegate type for <see cref="global::Unity.XGamingRuntime.Interop.XboxLiveGlobal.XblGetScid(System.SByte**)"/></summary>
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -7,7 +7,7 @@ namespace On.UnityEngine.AI
     /// front. A hook that never invokes orig replaces the engine call entirely, so pass the
     /// arguments through unchanged unless the change is deliberate.
     /// </summary>
-    public static class NavMeshAgent
+    public static partial class NavMeshAgent
     {
         /// <summary>
         /// EditorBrowsable Never only hides these types from completion lists. Code can still name
@@ -142,7 +142,7 @@ namespace On.UnityEngine.AI
     /// NavMeshBuildSettings is a struct, so self is passed by ref. Writes through self reach the
     /// caller's copy, and a hook must keep ref when forwarding to orig.
     /// </summary>
-    public static class NavMeshBuildSettings
+    public static partial class NavMeshBuildSettings
     {
         /// <summary>
         /// The returned array goes straight back to the caller. Returning null instead of an empty
@@ -157,7 +157,7 @@ namespace On.UnityEngine.AI
     /// The two constructor overloads are told apart by the _int suffix. A hook on orig_ctor does
     /// not see calls made with an agent type id.
     /// </summary>
-    public static class NavMeshData
+    public static partial class NavMeshData
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.AI.NavMeshData self);
@@ -172,7 +172,7 @@ namespace On.UnityEngine.AI
     /// self is by ref because the instance is a struct. Forward it with ref so that whatever orig
     /// changes on it is visible to the caller.
     /// </summary>
-    public static class NavMeshDataInstance
+    public static partial class NavMeshDataInstance
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Remove(ref global::UnityEngine.AI.NavMeshDataInstance self);
@@ -183,14 +183,14 @@ namespace On.UnityEngine.AI
     /// This mirrors NavMeshDataInstance.Remove. It is also a ref struct receiver that must be
     /// forwarded by ref.
     /// </summary>
-    public static class NavMeshLinkInstance
+    public static partial class NavMeshLinkInstance
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Remove(ref global::UnityEngine.AI.NavMeshLinkInstance self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Remove(orig_Remove orig, ref global::UnityEngine.AI.NavMeshLinkInstance self);
     }
-    public static class NavMeshObstacle
+    public static partial class NavMeshObstacle
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FitExtents(global::UnityEngine.AI.NavMeshObstacle self);
@@ -205,9 +205,9 @@ namespace On.UnityEngine.AI
     /// A nested static class mirrors a nested engine type. The hook for a nested member lives under
     /// the matching nesting path.
     /// </summary>
-    public static class NavMeshPath
+    public static partial class NavMeshPath
     {
-        public static class BindingsMarshaller
+        public static partial class BindingsMarshaller
         {
             /// <summary>
             /// The member is static, so there is no self parameter. The path object is the only
@@ -250,7 +250,7 @@ namespace On.UnityEngine.AI
     /// NavMeshQueryFilter is a struct, so self is by ref on both delegates. A SetAreaCost hook that
     /// drops ref would change only a copy.
     /// </summary>
-    public static class NavMeshQueryFilter
+    public static partial class NavMeshQueryFilter
     {
         /// <summary>
         /// areaIndex is forwarded unchecked, as with the agent's GetAreaCost.
@@ -268,7 +268,7 @@ namespace On.UnityEngine.AI
     /// OffMeshLink has the same delegate pattern as the other component classes: a hook receives
     /// the instance and decides whether orig runs.
     /// </summary>
-    public static class OffMeshLink
+    public static partial class OffMeshLink
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UpdatePositions(global::UnityEngine.AI.OffMeshLink self);

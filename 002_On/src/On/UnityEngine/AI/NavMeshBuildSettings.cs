@@ -17,18 +17,8 @@ namespace On.UnityEngine.AI
     /// <summary>
     /// Detour event for the struct UnityEngine.AI.NavMeshBuildSettings.
     /// </summary>
-    public static class NavMeshBuildSettings
+    public static partial class NavMeshBuildSettings
     {
-        /// <summary>
-        /// self is passed by ref because the target is a struct instance method. A hook that writes
-        /// through self changes the caller's value. Passing self on to orig lets the original see
-        /// those changes.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string[] orig_ValidationReport(ref global::UnityEngine.AI.NavMeshBuildSettings self, global::UnityEngine.Bounds buildBounds);
-        // MethodInfo: System.String[] ValidationReport(UnityEngine.Bounds)
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string[] hook_ValidationReport(orig_ValidationReport orig, ref global::UnityEngine.AI.NavMeshBuildSettings self, global::UnityEngine.Bounds buildBounds);
         // MethodInfo: System.String[] ValidationReport(UnityEngine.Bounds)
         public static event hook_ValidationReport ValidationReport
         {

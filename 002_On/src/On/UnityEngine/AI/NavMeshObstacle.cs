@@ -7,26 +7,7 @@ namespace On.UnityEngine.AI {
     /// On hooks wrap a member. The subscriber receives the original as a delegate and decides
     /// whether and when to call it.
     /// </summary>
-    public static class NavMeshObstacle {
-
-        /// <summary>
-        /// orig_ delegates take the instance as an explicit first parameter, since they stand for
-        /// an instance member invoked through a delegate. EditorBrowsable(Never) hides them from
-        /// code completion only; they remain public.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FitExtents(global::UnityEngine.AI.NavMeshObstacle self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.AI.NavMeshObstacle self);
-
-        /// <summary>
-        /// A hook_ handler receives orig and self. If the handler does not call orig(self), the
-        /// original body does not run for that call.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FitExtents(orig_FitExtents orig, global::UnityEngine.AI.NavMeshObstacle self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.AI.NavMeshObstacle self);
+    public static partial class NavMeshObstacle {
 
         public static event hook_FitExtents FitExtents {
             add {

@@ -20,17 +20,8 @@ namespace On.UnityEngine.AI
     /// first parameter. The hook_ delegate also receives orig, and a hook that never calls orig
     /// replaces the engine method outright.
     /// </summary>
-    public static class NavMeshPath
+    public static partial class NavMeshPath
     {
-        /// <summary>
-        /// These delegates are hidden from editor completion. They serve only as parameter types
-        /// for hook lambdas.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.AI.NavMeshPath self);
-        // MethodInfo: System.Void UnityEngine.AI.NavMeshPath::.ctor()
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.AI.NavMeshPath self);
         // MethodInfo: System.Void UnityEngine.AI.NavMeshPath::.ctor()
         public static event hook_ctor ctor
         {
@@ -48,12 +39,6 @@ namespace On.UnityEngine.AI
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.AI.NavMeshPath).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Finalize(global::UnityEngine.AI.NavMeshPath self);
-        // MethodInfo: Void Finalize()
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Finalize(orig_Finalize orig, global::UnityEngine.AI.NavMeshPath self);
         // MethodInfo: Void Finalize()
         public static event hook_Finalize Finalize
         {
@@ -69,16 +54,6 @@ namespace On.UnityEngine.AI
                 HookEndpointManager.Remove<hook_Finalize>(typeof(global::UnityEngine.AI.NavMeshPath).GetMethod("Finalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        
-        /// <summary>
-        /// [Out] mirrors the target's parameter. The engine fills the caller's array, and the int
-        /// result is the number of corners written, at most the array length.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_GetCornersNonAlloc(global::UnityEngine.AI.NavMeshPath self, [Out] global::UnityEngine.Vector3[] results);
-        // MethodInfo: Int32 GetCornersNonAlloc(UnityEngine.Vector3[])
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetCornersNonAlloc(orig_GetCornersNonAlloc orig, global::UnityEngine.AI.NavMeshPath self, [Out] global::UnityEngine.Vector3[] results);
         // MethodInfo: Int32 GetCornersNonAlloc(UnityEngine.Vector3[])
         public static event hook_GetCornersNonAlloc GetCornersNonAlloc
         {
@@ -93,12 +68,6 @@ namespace On.UnityEngine.AI
                 HookEndpointManager.Remove<hook_GetCornersNonAlloc>(typeof(global::UnityEngine.AI.NavMeshPath).GetMethod("GetCornersNonAlloc", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Vector3[])}, null), value);
             }
         }
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ClearCorners(global::UnityEngine.AI.NavMeshPath self);
-        // MethodInfo: Void ClearCorners()
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ClearCorners(orig_ClearCorners orig, global::UnityEngine.AI.NavMeshPath self);
         // MethodInfo: Void ClearCorners()
         public static event hook_ClearCorners ClearCorners
         {
@@ -112,17 +81,8 @@ namespace On.UnityEngine.AI
             }
         }
 
-        public static class BindingsMarshaller
+        public static partial class BindingsMarshaller
         {
-            /// <summary>
-            /// ConvertToNative is a static method on the nested marshaller type, so there is no
-            /// self argument. nint corresponds to the target's IntPtr return.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate nint orig_ConvertToNative(global::UnityEngine.AI.NavMeshPath navMeshPath);
-            // MethodInfo: IntPtr ConvertToNative(UnityEngine.AI.NavMeshPath)
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate nint hook_ConvertToNative(orig_ConvertToNative orig, global::UnityEngine.AI.NavMeshPath navMeshPath);
             // MethodInfo: IntPtr ConvertToNative(UnityEngine.AI.NavMeshPath)
             public static event hook_ConvertToNative ConvertToNative
             {

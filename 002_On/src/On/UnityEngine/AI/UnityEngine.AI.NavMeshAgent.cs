@@ -8,22 +8,8 @@ namespace On.UnityEngine.AI;
 /// written with global::. Adding a handler to one of these events detours the named agent method,
 /// and removing the handler undoes it.
 /// </summary>
-public static class NavMeshAgent
+public static partial class NavMeshAgent
 {
-	/// <summary>
-	/// These delegate types are hidden from editor completion. They spell out two signatures: the
-	/// hooked method's own (orig) and a handler's (hook). A handler receives orig first, then self,
-	/// then the method's arguments in their declared order. It may call orig, call it with changed
-	/// arguments, or not call it at all.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_ActivateCurrentOffMeshLink(global::UnityEngine.AI.NavMeshAgent self, bool activated);
-	/// <summary>
-	/// The caller of the agent method sees whatever the handler does, not what orig would have
-	/// done. A handler for a non-void method must therefore return a value even when it skips orig.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_ActivateCurrentOffMeshLink(orig_ActivateCurrentOffMeshLink orig, global::UnityEngine.AI.NavMeshAgent self, bool activated);
 	/// <summary>
 	/// The detour applies to calls on every NavMeshAgent instance. To affect one agent, check self
 	/// inside the handler and pass other calls to orig unchanged. Each event detours only the one
@@ -46,11 +32,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ActivateCurrentOffMeshLink>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("ActivateCurrentOffMeshLink", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::UnityEngine.AI.OffMeshLinkData orig_GetCurrentOffMeshLinkDataInternal(global::UnityEngine.AI.NavMeshAgent self);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::UnityEngine.AI.OffMeshLinkData hook_GetCurrentOffMeshLinkDataInternal(orig_GetCurrentOffMeshLinkDataInternal orig, global::UnityEngine.AI.NavMeshAgent self);
 	public static event hook_GetCurrentOffMeshLinkDataInternal GetCurrentOffMeshLinkDataInternal
 	{
 		add
@@ -65,11 +46,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCurrentOffMeshLinkDataInternal>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("GetCurrentOffMeshLinkDataInternal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::UnityEngine.AI.OffMeshLinkData orig_GetNextOffMeshLinkDataInternal(global::UnityEngine.AI.NavMeshAgent self);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::UnityEngine.AI.OffMeshLinkData hook_GetNextOffMeshLinkDataInternal(orig_GetNextOffMeshLinkDataInternal orig, global::UnityEngine.AI.NavMeshAgent self);
 	public static event hook_GetNextOffMeshLinkDataInternal GetNextOffMeshLinkDataInternal
 	{
 		add
@@ -83,11 +59,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetNextOffMeshLinkDataInternal>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("GetNextOffMeshLinkDataInternal", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_CompleteOffMeshLink(global::UnityEngine.AI.NavMeshAgent self);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_CompleteOffMeshLink(orig_CompleteOffMeshLink orig, global::UnityEngine.AI.NavMeshAgent self);
 	public static event hook_CompleteOffMeshLink CompleteOffMeshLink
 	{
 		add
@@ -101,11 +72,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CompleteOffMeshLink>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("CompleteOffMeshLink", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool orig_Warp(global::UnityEngine.AI.NavMeshAgent self, global::UnityEngine.Vector3 newPosition);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_Warp(orig_Warp orig, global::UnityEngine.AI.NavMeshAgent self, global::UnityEngine.Vector3 newPosition);
 	public static event hook_Warp Warp
 	{
 		add
@@ -120,11 +86,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Warp>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("Warp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_Move(global::UnityEngine.AI.NavMeshAgent self, global::UnityEngine.Vector3 offset);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Move(orig_Move orig, global::UnityEngine.AI.NavMeshAgent self, global::UnityEngine.Vector3 offset);
 	public static event hook_Move Move
 	{
 		add
@@ -138,11 +99,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Move>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("Move", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_Stop(global::UnityEngine.AI.NavMeshAgent self);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Stop(orig_Stop orig, global::UnityEngine.AI.NavMeshAgent self);
 	public static event hook_Stop Stop
 	{
 		add
@@ -156,11 +112,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Stop>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("Stop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_Stop_bool(global::UnityEngine.AI.NavMeshAgent self, bool stopUpdates);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Stop_bool(orig_Stop_bool orig, global::UnityEngine.AI.NavMeshAgent self, bool stopUpdates);
 	/// <summary>
 	/// This event is named Stop_bool because an event cannot share the name Stop with the
 	/// parameterless overload's event. Both events look up the method "Stop" and differ only in
@@ -178,11 +129,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Stop_bool>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("Stop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_Resume(global::UnityEngine.AI.NavMeshAgent self);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Resume(orig_Resume orig, global::UnityEngine.AI.NavMeshAgent self);
 	public static event hook_Resume Resume
 	{
 		add
@@ -195,11 +141,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Resume>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("Resume", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool orig_SetDestination(global::UnityEngine.AI.NavMeshAgent self, global::UnityEngine.Vector3 target);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_SetDestination(orig_SetDestination orig, global::UnityEngine.AI.NavMeshAgent self, global::UnityEngine.Vector3 target);
 	public static event hook_SetDestination SetDestination
 	{
 		add
@@ -213,11 +154,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetDestination>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("SetDestination", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_ResetPath(global::UnityEngine.AI.NavMeshAgent self);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_ResetPath(orig_ResetPath orig, global::UnityEngine.AI.NavMeshAgent self);
 	public static event hook_ResetPath ResetPath
 	{
 		add
@@ -230,11 +166,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetPath>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("ResetPath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool orig_SetPath(global::UnityEngine.AI.NavMeshAgent self, global::UnityEngine.AI.NavMeshPath path);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_SetPath(orig_SetPath orig, global::UnityEngine.AI.NavMeshAgent self, global::UnityEngine.AI.NavMeshPath path);
 	public static event hook_SetPath SetPath
 	{
 		add
@@ -248,11 +179,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetPath>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("SetPath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.AI.NavMeshPath) }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_CopyPathTo(global::UnityEngine.AI.NavMeshAgent self, global::UnityEngine.AI.NavMeshPath path);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_CopyPathTo(orig_CopyPathTo orig, global::UnityEngine.AI.NavMeshAgent self, global::UnityEngine.AI.NavMeshPath path);
 	public static event hook_CopyPathTo CopyPathTo
 	{
 		add
@@ -266,15 +192,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CopyPathTo>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("CopyPathTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.AI.NavMeshPath) }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool orig_FindClosestEdge(global::UnityEngine.AI.NavMeshAgent self, out global::UnityEngine.AI.NavMeshHit hit);
-	/// <summary>
-	/// A handler must assign hit on every path before it returns, as C# requires for out
-	/// parameters. When the handler calls orig, passing its own hit through lets orig fill it.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_FindClosestEdge(orig_FindClosestEdge orig, global::UnityEngine.AI.NavMeshAgent self, out global::UnityEngine.AI.NavMeshHit hit);
 	public static event hook_FindClosestEdge FindClosestEdge
 	{
 		add
@@ -289,16 +206,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindClosestEdge>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("FindClosestEdge", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.AI.NavMeshHit).MakeByRefType() }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool orig_Raycast(global::UnityEngine.AI.NavMeshAgent self, global::UnityEngine.Vector3 targetPosition, out global::UnityEngine.AI.NavMeshHit hit);
-	/// <summary>
-	/// targetPosition comes before the out hit, and the lookup array must keep that order: Vector3
-	/// first, then the by-ref NavMeshHit. As with FindClosestEdge, the handler must assign hit even
-	/// when it skips orig.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_Raycast(orig_Raycast orig, global::UnityEngine.AI.NavMeshAgent self, global::UnityEngine.Vector3 targetPosition, out global::UnityEngine.AI.NavMeshHit hit);
 	public static event hook_Raycast Raycast
 	{
 		add
@@ -310,11 +217,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Raycast>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("Raycast", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.AI.NavMeshHit).MakeByRefType() }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool orig_CalculatePath(global::UnityEngine.AI.NavMeshAgent self, global::UnityEngine.Vector3 targetPosition, global::UnityEngine.AI.NavMeshPath path);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_CalculatePath(orig_CalculatePath orig, global::UnityEngine.AI.NavMeshAgent self, global::UnityEngine.Vector3 targetPosition, global::UnityEngine.AI.NavMeshPath path);
 	public static event hook_CalculatePath CalculatePath
 	{
 		add
@@ -328,17 +230,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CalculatePath>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("CalculatePath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.AI.NavMeshPath) }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool orig_SamplePathPosition(global::UnityEngine.AI.NavMeshAgent self, int areaMask, float maxDistance, out global::UnityEngine.AI.NavMeshHit hit);
-	/// <summary>
-	/// areaMask is a bit mask of area indices, not a single index. For example, to allow only areas
-	/// 0 and 3, pass (1 &lt;&lt; 0) | (1 &lt;&lt; 3) = 1 + 8 = 9. The lookup lists int, float and
-	/// the by-ref NavMeshHit in that order. hit must be assigned by the handler, as with the other
-	/// out parameters.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_SamplePathPosition(orig_SamplePathPosition orig, global::UnityEngine.AI.NavMeshAgent self, int areaMask, float maxDistance, out global::UnityEngine.AI.NavMeshHit hit);
 	public static event hook_SamplePathPosition SamplePathPosition
 	{
 		add
@@ -350,11 +241,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SamplePathPosition>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("SamplePathPosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float), typeof(global::UnityEngine.AI.NavMeshHit).MakeByRefType() }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_SetLayerCost(global::UnityEngine.AI.NavMeshAgent self, int layer, float cost);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_SetLayerCost(orig_SetLayerCost orig, global::UnityEngine.AI.NavMeshAgent self, int layer, float cost);
 	public static event hook_SetLayerCost SetLayerCost
 	{
 		add
@@ -368,11 +254,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetLayerCost>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("SetLayerCost", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float) }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate float orig_GetLayerCost(global::UnityEngine.AI.NavMeshAgent self, int layer);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate float hook_GetLayerCost(orig_GetLayerCost orig, global::UnityEngine.AI.NavMeshAgent self, int layer);
 	public static event hook_GetLayerCost GetLayerCost
 	{
 		add
@@ -385,11 +266,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetLayerCost>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("GetLayerCost", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_SetAreaCost(global::UnityEngine.AI.NavMeshAgent self, int areaIndex, float areaCost);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_SetAreaCost(orig_SetAreaCost orig, global::UnityEngine.AI.NavMeshAgent self, int areaIndex, float areaCost);
 	public static event hook_SetAreaCost SetAreaCost
 	{
 		add
@@ -403,11 +279,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetAreaCost>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("SetAreaCost", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(float) }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate float orig_GetAreaCost(global::UnityEngine.AI.NavMeshAgent self, int areaIndex);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate float hook_GetAreaCost(orig_GetAreaCost orig, global::UnityEngine.AI.NavMeshAgent self, int areaIndex);
 	public static event hook_GetAreaCost GetAreaCost
 	{
 		add
@@ -420,11 +291,6 @@ public static class NavMeshAgent
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAreaCost>(typeof(global::UnityEngine.AI.NavMeshAgent).GetMethod("GetAreaCost", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::UnityEngine.AI.NavMeshAgent self);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.AI.NavMeshAgent self);
 	public static event hook_ctor ctor
 	{
 		add

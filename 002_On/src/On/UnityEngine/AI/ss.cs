@@ -11,7 +11,7 @@ namespace On.UnityEngine.AI
     /// inside On.UnityEngine.AI a bare UnityEngine.AI would resolve to this namespace and its
     /// same-named static class, not to the engine type.
     /// </summary>
-    public static class OffMeshLink
+    public static partial class OffMeshLink
     {
         /// <summary>
         /// A handler attached here wraps every UpdatePositions call. The handler decides whether,
@@ -49,26 +49,6 @@ namespace On.UnityEngine.AI
                 HookEndpointManager.Remove<OffMeshLink.hook_ctor>(typeof(global::UnityEngine.AI.OffMeshLink).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
             }
         }
-
-        /// <summary>
-        /// Orig comes first, then the instance. Skipping the call to orig suppresses the engine
-        /// behaviour entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdatePositions(OffMeshLink.orig_UpdatePositions orig, global::UnityEngine.AI.OffMeshLink self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(OffMeshLink.orig_ctor orig, global::UnityEngine.AI.OffMeshLink self);
-
-        /// <summary>
-        /// This is the shape of the wrapped original that is handed to hooks. It is not meant to be
-        /// attached directly, which is why the editor hides it along with the hook types.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdatePositions(global::UnityEngine.AI.OffMeshLink self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.AI.OffMeshLink self);
     }
 }
 namespace IL.UnityEngine.AI
@@ -110,7 +90,7 @@ namespace IL.UnityEngine.AI
 }
 namespace On.UnityEngine.AI
 {
-    public static class NavMeshData
+    public static partial class NavMeshData
     {
         public static event NavMeshData.hook_ctor ctor
         {
@@ -147,22 +127,6 @@ namespace On.UnityEngine.AI
                 }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(NavMeshData.orig_ctor orig, global::UnityEngine.AI.NavMeshData self);
-
-        /// <summary>
-        /// AgentTypeID arrives before the original constructor runs. A hook can pass a different
-        /// value on to orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_int(NavMeshData.orig_ctor_int orig, global::UnityEngine.AI.NavMeshData self, int agentTypeID);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.AI.NavMeshData self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_int(global::UnityEngine.AI.NavMeshData self, int agentTypeID);
     }
 }
 namespace IL.UnityEngine.AI
@@ -200,7 +164,7 @@ namespace On.UnityEngine.AI
     /// Self is taken by ref throughout this class because the method receives its instance by
     /// reference. Assigning to self inside a hook changes the caller's value, not a copy.
     /// </summary>
-    public static class NavMeshDataInstance
+    public static partial class NavMeshDataInstance
     {
         public static event NavMeshDataInstance.hook_Remove Remove
         {
@@ -213,16 +177,6 @@ namespace On.UnityEngine.AI
                 HookEndpointManager.Remove<NavMeshDataInstance.hook_Remove>(typeof(global::UnityEngine.AI.NavMeshDataInstance).GetMethod("Remove", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
             }
         }
-
-        /// <summary>
-        /// A hook that returns without calling orig leaves the instance in place, since removal
-        /// only happens inside orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Remove(NavMeshDataInstance.orig_Remove orig, ref global::UnityEngine.AI.NavMeshDataInstance self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Remove(ref global::UnityEngine.AI.NavMeshDataInstance self);
     }
 }
 namespace IL.UnityEngine.AI
@@ -244,7 +198,7 @@ namespace IL.UnityEngine.AI
 }
 namespace On.UnityEngine.AI
 {
-    public static class NavMeshLinkInstance
+    public static partial class NavMeshLinkInstance
     {
         public static event NavMeshLinkInstance.hook_Remove Remove
         {
@@ -257,16 +211,6 @@ namespace On.UnityEngine.AI
                 HookEndpointManager.Remove<NavMeshLinkInstance.hook_Remove>(typeof(global::UnityEngine.AI.NavMeshLinkInstance).GetMethod("Remove", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
             }
         }
-
-        /// <summary>
-        /// Same by-ref rule as NavMeshDataInstance. Whatever the hook writes to self is seen by the
-        /// caller after Remove returns.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Remove(NavMeshLinkInstance.orig_Remove orig, ref global::UnityEngine.AI.NavMeshLinkInstance self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Remove(ref global::UnityEngine.AI.NavMeshLinkInstance self);
     }
 }
 namespace IL.UnityEngine.AI
@@ -288,7 +232,7 @@ namespace IL.UnityEngine.AI
 }
 namespace On.UnityEngine.AI
 {
-    public static class NavMeshQueryFilter
+    public static partial class NavMeshQueryFilter
     {
         /// <summary>
         /// Only the overload taking a single int is targeted.
@@ -334,27 +278,6 @@ namespace On.UnityEngine.AI
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// The hook must return a float itself. Forwarding orig's result keeps engine behaviour,
-        /// while returning another value changes the cost the caller sees without touching the
-        /// stored one.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_GetAreaCost(NavMeshQueryFilter.orig_GetAreaCost orig, ref global::UnityEngine.AI.NavMeshQueryFilter self, int areaIndex);
-
-        /// <summary>
-        /// A hook can alter areaIndex or cost before forwarding them to orig, or drop the write by
-        /// not calling it. Self is by ref, so the change lands on the caller's filter.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetAreaCost(NavMeshQueryFilter.orig_SetAreaCost orig, ref global::UnityEngine.AI.NavMeshQueryFilter self, int areaIndex, float cost);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_GetAreaCost(ref global::UnityEngine.AI.NavMeshQueryFilter self, int areaIndex);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetAreaCost(ref global::UnityEngine.AI.NavMeshQueryFilter self, int areaIndex, float cost);
     }
 }
 namespace IL.UnityEngine.AI

@@ -18,13 +18,8 @@ namespace On.UnityEngine.AMD
     /// Detour events for the static UnityEngine.AMD.AMDUnityPlugin methods. There is no self
     /// argument, and orig takes no parameters.
     /// </summary>
-    public static class AMDUnityPlugin
+    public static partial class AMDUnityPlugin
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsLoaded();
-        // MethodInfo: Boolean IsLoaded()
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsLoaded(orig_IsLoaded orig);
         // MethodInfo: Boolean IsLoaded()
         public static event hook_IsLoaded IsLoaded
         {
@@ -38,16 +33,6 @@ namespace On.UnityEngine.AMD
                 HookEndpointManager.Remove<hook_IsLoaded>(typeof(global::UnityEngine.AMD.AMDUnityPlugin).GetMethod("IsLoaded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
             }
         }
-        
-        /// <summary>
-        /// A Load hook that returns without calling orig skips the engine's load. Its return value
-        /// becomes the result callers see.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Load();
-        // MethodInfo: Boolean Load()
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Load(orig_Load orig);
         // MethodInfo: Boolean Load()
         public static event hook_Load Load
         {

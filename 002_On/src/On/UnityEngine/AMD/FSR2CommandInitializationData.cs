@@ -18,17 +18,8 @@ namespace On.UnityEngine.AMD
     /// Detour events for the struct UnityEngine.AMD.FSR2CommandInitializationData. Both methods
     /// take self by ref, so hooks see the caller's copy and can change it.
     /// </summary>
-    public static class FSR2CommandInitializationData
+    public static partial class FSR2CommandInitializationData
     {
-        /// <summary>
-        /// A hook may rewrite flag or value before passing them to orig. If it skips orig, the
-        /// target body does not run.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetFlag(ref global::UnityEngine.AMD.FSR2CommandInitializationData self, global::UnityEngine.AMD.FfxFsr2InitializationFlags flag, bool value);
-        // MethodInfo: Void SetFlag(UnityEngine.AMD.FfxFsr2InitializationFlags, Boolean)
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetFlag(orig_SetFlag orig, ref global::UnityEngine.AMD.FSR2CommandInitializationData self, global::UnityEngine.AMD.FfxFsr2InitializationFlags flag, bool value);
         // MethodInfo: Void SetFlag(UnityEngine.AMD.FfxFsr2InitializationFlags, Boolean)
         public static event hook_SetFlag SetFlag
         {
@@ -43,16 +34,6 @@ namespace On.UnityEngine.AMD
                 HookEndpointManager.Remove<hook_SetFlag>(typeof(global::UnityEngine.AMD.FSR2CommandInitializationData).GetMethod("SetFlag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.AMD.FfxFsr2InitializationFlags), typeof(bool)}, null), value);
             }
         }
-        
-        /// <summary>
-        /// The value a GetFlag hook returns is the answer callers get. Changing that value leaves
-        /// the stored flags untouched unless the hook also writes self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_GetFlag(ref global::UnityEngine.AMD.FSR2CommandInitializationData self, global::UnityEngine.AMD.FfxFsr2InitializationFlags flag);
-        // MethodInfo: Boolean GetFlag(UnityEngine.AMD.FfxFsr2InitializationFlags)
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_GetFlag(orig_GetFlag orig, ref global::UnityEngine.AMD.FSR2CommandInitializationData self, global::UnityEngine.AMD.FfxFsr2InitializationFlags flag);
         // MethodInfo: Boolean GetFlag(UnityEngine.AMD.FfxFsr2InitializationFlags)
         public static event hook_GetFlag GetFlag
         {

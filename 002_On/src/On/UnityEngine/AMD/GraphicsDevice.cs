@@ -13,7 +13,7 @@ namespace On.UnityEngine.AMD {
     /// repeats the same lookup, so the two must stay identical, and it must be given the same
     /// delegate instance that was added.
     /// </summary>
-    public static class GraphicsDevice {
+    public static partial class GraphicsDevice {
         /// <summary>
         /// Finalize handlers run when the garbage collector finalizes a GraphicsDevice, on the
         /// finalizer thread. Skipping orig skips whatever cleanup the engine's finalizer does.
@@ -113,58 +113,5 @@ namespace On.UnityEngine.AMD {
                 }, null), value);
             }
         }
-        /// <summary>
-        /// The orig_* delegates take self first, then the target's parameters in declared order.
-        /// The hook_* delegates put orig in front of that same list.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AMD.FSR2Context orig_CreateFeature(global::UnityEngine.AMD.GraphicsDevice self, global::UnityEngine.Rendering.CommandBuffer cmd, [In] ref global::UnityEngine.AMD.FSR2CommandInitializationData initSettings);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AMD.GraphicsDevice orig_CreateGraphicsDevice();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DestroyFeature(global::UnityEngine.AMD.GraphicsDevice self, global::UnityEngine.Rendering.CommandBuffer cmd, global::UnityEngine.AMD.FSR2Context fsrContext);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ExecuteFSR2(global::UnityEngine.AMD.GraphicsDevice self, global::UnityEngine.Rendering.CommandBuffer cmd, global::UnityEngine.AMD.FSR2Context fsr2Context, [In] ref global::UnityEngine.AMD.FSR2TextureTable textures);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Finalize(global::UnityEngine.AMD.GraphicsDevice self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_GetRenderResolutionFromQualityMode(global::UnityEngine.AMD.GraphicsDevice self, global::UnityEngine.AMD.FSR2Quality qualityMode, uint displayWidth, uint displayHeight, out uint renderWidth, out uint renderHeight);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_GetUpscaleRatioFromQualityMode(global::UnityEngine.AMD.GraphicsDevice self, global::UnityEngine.AMD.FSR2Quality qualityMode);
-        /// <summary>
-        /// initSettings is declared [In] ref, which matches the by-reference parameter found with
-        /// MakeByRefType. The handler sees the caller's data by reference and must hand it on to
-        /// orig with ref.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AMD.FSR2Context hook_CreateFeature(orig_CreateFeature orig, global::UnityEngine.AMD.GraphicsDevice self, global::UnityEngine.Rendering.CommandBuffer cmd, [In] ref global::UnityEngine.AMD.FSR2CommandInitializationData initSettings);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AMD.GraphicsDevice hook_CreateGraphicsDevice(orig_CreateGraphicsDevice orig);
-        /// <summary>
-        /// The context parameter is named fsrContext here but fsr2Context in ExecuteFSR2. Only
-        /// position and type take part in the match, so the names can differ.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DestroyFeature(orig_DestroyFeature orig, global::UnityEngine.AMD.GraphicsDevice self, global::UnityEngine.Rendering.CommandBuffer cmd, global::UnityEngine.AMD.FSR2Context fsrContext);
-        /// <summary>
-        /// textures is [In] ref like initSettings. The handler gets the caller's texture table by
-        /// reference and passes it on to orig with ref.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ExecuteFSR2(orig_ExecuteFSR2 orig, global::UnityEngine.AMD.GraphicsDevice self, global::UnityEngine.Rendering.CommandBuffer cmd, global::UnityEngine.AMD.FSR2Context fsr2Context, [In] ref global::UnityEngine.AMD.FSR2TextureTable textures);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Finalize(orig_Finalize orig, global::UnityEngine.AMD.GraphicsDevice self);
-        /// <summary>
-        /// renderWidth and renderHeight are out parameters, so C# requires every path through a
-        /// handler to assign both. It can do that by calling orig with them or by setting them
-        /// directly. The bool the handler returns is what the caller receives.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_GetRenderResolutionFromQualityMode(orig_GetRenderResolutionFromQualityMode orig, global::UnityEngine.AMD.GraphicsDevice self, global::UnityEngine.AMD.FSR2Quality qualityMode, uint displayWidth, uint displayHeight, out uint renderWidth, out uint renderHeight);
-        /// <summary>
-        /// A handler can return its own ratio for a quality mode without calling orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_GetUpscaleRatioFromQualityMode(orig_GetUpscaleRatioFromQualityMode orig, global::UnityEngine.AMD.GraphicsDevice self, global::UnityEngine.AMD.FSR2Quality qualityMode);
     }
 }

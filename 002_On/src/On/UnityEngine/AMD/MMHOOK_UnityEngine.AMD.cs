@@ -5,7 +5,7 @@ namespace On.UnityEngine.AMD
     /// Both members are static and take no arguments, so each hook receives only orig. The bool
     /// result is all a caller sees of whether the plugin is available.
     /// </summary>
-    public static class AMDUnityPlugin
+    public static partial class AMDUnityPlugin
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_IsLoaded();
@@ -24,7 +24,7 @@ namespace On.UnityEngine.AMD
     /// This is a struct receiver, so self is passed by ref. SetFlag works only if the hook forwards
     /// self by ref to orig.
     /// </summary>
-    public static class FSR2CommandInitializationData
+    public static partial class FSR2CommandInitializationData
     {
         /// <summary>
         /// flag is an enum value and is passed through without checks. A combined or undefined

@@ -7,7 +7,7 @@ namespace On.UnityEngine.Accessibility
     /// <summary>
     /// Hook methods that operate on AccessibilityHierarchy.
     /// </summary>
-    public static class AccessibilityHierarchy
+    public static partial class AccessibilityHierarchy
     {
         /// <summary>
         /// Public and NonPublic together let the lookup find the member whatever its visibility.
@@ -211,116 +211,11 @@ namespace On.UnityEngine.Accessibility
         [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::UnityEngine.Accessibility.AccessibilityNode hook_FindNodeContainingPoint(orig_FindNodeContainingPoint orig, System.Collections.Generic.IList<global::UnityEngine.Accessibility.AccessibilityNode> nodes, global::UnityEngine.Vector2 pos);
         /// <summary>
-        /// Every hook delegate takes orig first, then self, then the target's own parameters in
-        /// declaration order. A hook that never calls orig replaces the engine's behaviour for that
-        /// call entirely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Accessibility.AccessibilityNode hook_AddNode(orig_AddNode orig, global::UnityEngine.Accessibility.AccessibilityHierarchy self, string label, global::UnityEngine.Accessibility.AccessibilityNode parent);
-        /// <summary>
-        /// Void hooks that skip orig leave the engine's own work for that call undone, and nothing
-        /// in the return value signals it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AllocateNative(orig_AllocateNative orig, global::UnityEngine.Accessibility.AccessibilityHierarchy self);
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Clear(orig_Clear orig, global::UnityEngine.Accessibility.AccessibilityHierarchy self);
-        /// <summary>
-        /// The bool this hook returns replaces the result of orig for the caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ContainsNode(orig_ContainsNode orig, global::UnityEngine.Accessibility.AccessibilityHierarchy self, global::UnityEngine.Accessibility.AccessibilityNode node);
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FreeNative(orig_FreeNative orig, global::UnityEngine.Accessibility.AccessibilityHierarchy self);
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Accessibility.AccessibilityNode hook_GenerateNewNode(orig_GenerateNewNode orig, global::UnityEngine.Accessibility.AccessibilityHierarchy self);
-        /// <summary>
-        /// The node returned here is what callers receive as the common ancestor. It may differ
-        /// from what orig computes.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Accessibility.AccessibilityNode hook_GetLowestCommonAncestor(orig_GetLowestCommonAncestor orig, global::UnityEngine.Accessibility.AccessibilityHierarchy self, global::UnityEngine.Accessibility.AccessibilityNode firstNode, global::UnityEngine.Accessibility.AccessibilityNode secondNode);
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Accessibility.AccessibilityNode hook_InsertNode(orig_InsertNode orig, global::UnityEngine.Accessibility.AccessibilityHierarchy self, int childIndex, string label, global::UnityEngine.Accessibility.AccessibilityNode parent);
-        /// <summary>
-        /// The bool result reports the outcome of the move to the caller. Returning a value that
-        /// differs from what orig would return misreports what happened to the hierarchy.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_MoveNode(orig_MoveNode orig, global::UnityEngine.Accessibility.AccessibilityHierarchy self, global::UnityEngine.Accessibility.AccessibilityNode node, global::UnityEngine.Accessibility.AccessibilityNode newParent, int newChildIndex);
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_NotifyHierarchyChanged(orig_NotifyHierarchyChanged orig, global::UnityEngine.Accessibility.AccessibilityHierarchy self);
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RefreshNodeFrames(orig_RefreshNodeFrames orig, global::UnityEngine.Accessibility.AccessibilityHierarchy self);
-        /// <summary>
-        /// removeChildren is passed through unchanged unless the hook alters it before calling
-        /// orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RemoveNode(orig_RemoveNode orig, global::UnityEngine.Accessibility.AccessibilityHierarchy self, global::UnityEngine.Accessibility.AccessibilityNode node, bool removeChildren);
-        /// <summary>
-        /// C# requires the hook to assign node before it returns on every path, either by calling
-        /// orig with its own out argument or by setting it directly. The bool result is what the
-        /// caller sees, whatever node is assigned.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_TryGetNode(orig_TryGetNode orig, global::UnityEngine.Accessibility.AccessibilityHierarchy self, int id, out global::UnityEngine.Accessibility.AccessibilityNode node);
-        /// <summary>
-        /// Same out rule as TryGetNode: every return path must assign node. Returning true with a
-        /// null node hands the caller a success flag with no node behind it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_TryGetNodeAt(orig_TryGetNodeAt orig, global::UnityEngine.Accessibility.AccessibilityHierarchy self, float horizontalPosition, float verticalPosition, out global::UnityEngine.Accessibility.AccessibilityNode node);
-        /// <summary>
-        /// Skipping orig here leaves the constructor body unrun on the instance that the caller
-        /// still receives.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Accessibility.AccessibilityHierarchy self);
-        /// <summary>
         /// The orig delegates mirror the target signatures, with self first for instance methods.
         /// Calling one invokes the next hook in the chain, or the original body when no hook
         /// remains.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::UnityEngine.Accessibility.AccessibilityNode orig_FindNodeContainingPoint(System.Collections.Generic.IList<global::UnityEngine.Accessibility.AccessibilityNode> nodes, global::UnityEngine.Vector2 pos);
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Accessibility.AccessibilityNode orig_AddNode(global::UnityEngine.Accessibility.AccessibilityHierarchy self, string label, global::UnityEngine.Accessibility.AccessibilityNode parent);
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AllocateNative(global::UnityEngine.Accessibility.AccessibilityHierarchy self);
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Clear(global::UnityEngine.Accessibility.AccessibilityHierarchy self);
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ContainsNode(global::UnityEngine.Accessibility.AccessibilityHierarchy self, global::UnityEngine.Accessibility.AccessibilityNode node);
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FreeNative(global::UnityEngine.Accessibility.AccessibilityHierarchy self);
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Accessibility.AccessibilityNode orig_GenerateNewNode(global::UnityEngine.Accessibility.AccessibilityHierarchy self);
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Accessibility.AccessibilityNode orig_GetLowestCommonAncestor(global::UnityEngine.Accessibility.AccessibilityHierarchy self, global::UnityEngine.Accessibility.AccessibilityNode firstNode, global::UnityEngine.Accessibility.AccessibilityNode secondNode);
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Accessibility.AccessibilityNode orig_InsertNode(global::UnityEngine.Accessibility.AccessibilityHierarchy self, int childIndex, string label, global::UnityEngine.Accessibility.AccessibilityNode parent);
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_MoveNode(global::UnityEngine.Accessibility.AccessibilityHierarchy self, global::UnityEngine.Accessibility.AccessibilityNode node, global::UnityEngine.Accessibility.AccessibilityNode newParent, int newChildIndex);
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_NotifyHierarchyChanged(global::UnityEngine.Accessibility.AccessibilityHierarchy self);
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RefreshNodeFrames(global::UnityEngine.Accessibility.AccessibilityHierarchy self);
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RemoveNode(global::UnityEngine.Accessibility.AccessibilityHierarchy self, global::UnityEngine.Accessibility.AccessibilityNode node, bool removeChildren);
-        /// <summary>
-        /// orig_TryGetNode also declares node as out, so a hook passes its own out parameter
-        /// straight through when it calls it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_TryGetNode(global::UnityEngine.Accessibility.AccessibilityHierarchy self, int id, out global::UnityEngine.Accessibility.AccessibilityNode node);
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_TryGetNodeAt(global::UnityEngine.Accessibility.AccessibilityHierarchy self, float horizontalPosition, float verticalPosition, out global::UnityEngine.Accessibility.AccessibilityNode node);
-        /// <summary>
-        /// EditorBrowsable Never hides these delegate types from code completion. They stay public
-        /// because the events above are typed with them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Accessibility.AccessibilityHierarchy self);
     }
 }

@@ -277,7 +277,7 @@ namespace On.UnityEngine.Rendering {
     /// takes self by ref, so the hook works on the caller's own value rather than on a copy. Pass
     /// that same ref on to orig, or changes orig makes to the request will not reach the caller.
     /// </summary>
-    public static class AsyncGPUReadbackRequest {
+    public static partial class AsyncGPUReadbackRequest {
         public static event hook_Update Update {
             add {
                 // Update is a parameterless instance method on the struct. Because self is by ref,
@@ -310,24 +310,6 @@ namespace On.UnityEngine.Rendering {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetScriptingCallback>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Rendering.AsyncGPUReadbackRequest).GetMethod("SetScriptingCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Action<global::UnityEngine.Rendering.AsyncGPUReadbackRequest>) }, null), value);
             }
         }
-
-        /// <summary>
-        /// The callback takes the request as an ordinary Action argument, so it receives a copy of
-        /// the struct as it is when invoked, not the ref this hook sees. A hook may wrap or replace
-        /// callback before handing it to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetScriptingCallback(orig_SetScriptingCallback orig, ref global::UnityEngine.Rendering.AsyncGPUReadbackRequest self, global::System.Action<global::UnityEngine.Rendering.AsyncGPUReadbackRequest> callback);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, ref global::UnityEngine.Rendering.AsyncGPUReadbackRequest self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_WaitForCompletion(orig_WaitForCompletion orig, ref global::UnityEngine.Rendering.AsyncGPUReadbackRequest self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetScriptingCallback(ref global::UnityEngine.Rendering.AsyncGPUReadbackRequest self, global::System.Action<global::UnityEngine.Rendering.AsyncGPUReadbackRequest> callback);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(ref global::UnityEngine.Rendering.AsyncGPUReadbackRequest self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_WaitForCompletion(ref global::UnityEngine.Rendering.AsyncGPUReadbackRequest self);
     }
 }
 

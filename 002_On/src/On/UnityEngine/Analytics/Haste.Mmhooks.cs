@@ -265,7 +265,7 @@ namespace On.UnityEngine.Android
 		public delegate void hook_InvokeOnUnityMainThread(global::On.UnityEngine.Android.AndroidApplication.orig_InvokeOnUnityMainThread orig, global::System.Action action);
 	}
 
-	public static class AndroidAssetPackInfo
+	public static partial class AndroidAssetPackInfo
 	{
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_DownloadInProgress(global::UnityEngine.Android.AndroidAssetPackStatus status);
@@ -280,7 +280,7 @@ namespace On.UnityEngine.Android
 		public delegate void hook_ctor(global::On.UnityEngine.Android.AndroidAssetPackInfo.orig_ctor orig, global::UnityEngine.Android.AndroidAssetPackInfo self, string name, global::UnityEngine.Android.AndroidAssetPackStatus status, ulong size, ulong bytesDownloaded, float transferProgress, global::UnityEngine.Android.AndroidAssetPackError error);
 	}
 
-	public static class AndroidAssetPackState
+	public static partial class AndroidAssetPackState
 	{
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::UnityEngine.Android.AndroidAssetPackState self, string name, global::UnityEngine.Android.AndroidAssetPackStatus status, global::UnityEngine.Android.AndroidAssetPackError error);
@@ -289,7 +289,7 @@ namespace On.UnityEngine.Android
 		public delegate void hook_ctor(global::On.UnityEngine.Android.AndroidAssetPackState.orig_ctor orig, global::UnityEngine.Android.AndroidAssetPackState self, string name, global::UnityEngine.Android.AndroidAssetPackStatus status, global::UnityEngine.Android.AndroidAssetPackError error);
 	}
 
-	public static class AndroidAssetPackUseMobileDataRequestResult
+	public static partial class AndroidAssetPackUseMobileDataRequestResult
 	{
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::UnityEngine.Android.AndroidAssetPackUseMobileDataRequestResult self, bool allowed);
@@ -298,7 +298,7 @@ namespace On.UnityEngine.Android
 		public delegate void hook_ctor(global::On.UnityEngine.Android.AndroidAssetPackUseMobileDataRequestResult.orig_ctor orig, global::UnityEngine.Android.AndroidAssetPackUseMobileDataRequestResult self, bool allowed);
 	}
 
-	public static class AndroidAssetPacks
+	public static partial class AndroidAssetPacks
 	{
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_CancelAssetPackDownload(string[] assetPackNames);
@@ -373,7 +373,7 @@ namespace On.UnityEngine.Android
 		public delegate void hook_RequestToUseMobileDataAsync_Action1(global::On.UnityEngine.Android.AndroidAssetPacks.orig_RequestToUseMobileDataAsync_Action1 orig, global::System.Action<global::UnityEngine.Android.AndroidAssetPackUseMobileDataRequestResult> callback);
 	}
 
-	public static class AndroidConfiguration
+	public static partial class AndroidConfiguration
 	{
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_CopyFrom(global::UnityEngine.Android.AndroidConfiguration self, global::UnityEngine.Android.AndroidConfiguration otherConfiguration);
@@ -404,7 +404,7 @@ namespace On.UnityEngine.Android
 		public delegate string hook_ToString(global::On.UnityEngine.Android.AndroidConfiguration.orig_ToString orig, global::UnityEngine.Android.AndroidConfiguration self);
 	}
 
-	public static class AndroidDevice
+	public static partial class AndroidDevice
 	{
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_SetSustainedPerformanceMode(bool enabled);

@@ -12,16 +12,7 @@ namespace On.UnityEngine.Android {
     /// <summary>
     /// Contains helper methods to change MonoMod's detour behavior.
     /// </summary>
-    public static class AndroidAssetPacks {
-        // Add GetCoreUnityAssetPackNames
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string[] orig_GetCoreUnityAssetPackNames();
-        /// <summary>
-        /// Whatever the hook returns goes to the caller in place of the original array, including
-        /// null, unless it returns orig().
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string[] hook_GetCoreUnityAssetPackNames(global::On.UnityEngine.Android.AndroidAssetPacks.orig_GetCoreUnityAssetPackNames orig);
+    public static partial class AndroidAssetPacks {
 
         /// <summary>
         /// Subscribing installs a detour on the static method, and unsubscribing with the same
@@ -40,16 +31,6 @@ namespace On.UnityEngine.Android {
             }
         }
 
-        // Add GetAssetPackStateAsync_StringArray_Action2
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GetAssetPackStateAsync_StringArray_Action2(string[] assetPackNames, global::System.Action<ulong, global::UnityEngine.Android.AndroidAssetPackState[]> callback);
-        /// <summary>
-        /// The hook receives the caller's callback. The states reach the caller only if the hook
-        /// passes that callback on to orig or invokes it itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GetAssetPackStateAsync_StringArray_Action2(global::On.UnityEngine.Android.AndroidAssetPacks.orig_GetAssetPackStateAsync_StringArray_Action2 orig, string[] assetPackNames, global::System.Action<ulong, global::UnityEngine.Android.AndroidAssetPackState[]> callback);
-
         /// <summary>
         /// The event name carries the parameter list because two GetAssetPackStateAsync overloads
         /// share one name.
@@ -66,16 +47,6 @@ namespace On.UnityEngine.Android {
             }
         }
 
-        // Add GetAssetPackStateAsync_StringArray
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Android.GetAssetPackStateAsyncOperation orig_GetAssetPackStateAsync_StringArray(string[] assetPackNames);
-        /// <summary>
-        /// The returned operation is what the caller works with, so a hook that skips orig must
-        /// supply one itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Android.GetAssetPackStateAsyncOperation hook_GetAssetPackStateAsync_StringArray(global::On.UnityEngine.Android.AndroidAssetPacks.orig_GetAssetPackStateAsync_StringArray orig, string[] assetPackNames);
-
         public static event global::On.UnityEngine.Android.AndroidAssetPacks.hook_GetAssetPackStateAsync_StringArray GetAssetPackStateAsync_StringArray {
             add {
                 // Only string[] is listed, which selects the overload returning
@@ -86,16 +57,6 @@ namespace On.UnityEngine.Android {
                 HookEndpointManager.Remove<global::On.UnityEngine.Android.AndroidAssetPacks.hook_GetAssetPackStateAsync_StringArray>(typeof(global::UnityEngine.Android.AndroidAssetPacks).GetMethod("GetAssetPackStateAsync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(string[]) }, null), value);
             }
         }
-
-        // Add DownloadAssetPackAsync_StringArray_Action1
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DownloadAssetPackAsync_StringArray_Action1(string[] assetPackNames, global::System.Action<global::UnityEngine.Android.AndroidAssetPackInfo> callback);
-        /// <summary>
-        /// Results arrive through the callback argument. A hook can wrap it to observe or alter
-        /// each AndroidAssetPackInfo before it reaches the caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DownloadAssetPackAsync_StringArray_Action1(global::On.UnityEngine.Android.AndroidAssetPacks.orig_DownloadAssetPackAsync_StringArray_Action1 orig, string[] assetPackNames, global::System.Action<global::UnityEngine.Android.AndroidAssetPackInfo> callback);
 
         public static event global::On.UnityEngine.Android.AndroidAssetPacks.hook_DownloadAssetPackAsync_StringArray_Action1 DownloadAssetPackAsync_StringArray_Action1 {
             add {
@@ -108,15 +69,6 @@ namespace On.UnityEngine.Android {
             }
         }
 
-        // Add DownloadAssetPackAsync_StringArray
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Android.DownloadAssetPackAsyncOperation orig_DownloadAssetPackAsync_StringArray(string[] assetPackNames);
-        /// <summary>
-        /// The operation returned by the hook is what the caller tracks the download through.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Android.DownloadAssetPackAsyncOperation hook_DownloadAssetPackAsync_StringArray(global::On.UnityEngine.Android.AndroidAssetPacks.orig_DownloadAssetPackAsync_StringArray orig, string[] assetPackNames);
-
         public static event global::On.UnityEngine.Android.AndroidAssetPacks.hook_DownloadAssetPackAsync_StringArray DownloadAssetPackAsync_StringArray {
             add {
                 // This has the same name as the callback overload. Only the one-element Type array
@@ -127,16 +79,6 @@ namespace On.UnityEngine.Android {
                 HookEndpointManager.Remove<global::On.UnityEngine.Android.AndroidAssetPacks.hook_DownloadAssetPackAsync_StringArray>(typeof(global::UnityEngine.Android.AndroidAssetPacks).GetMethod("DownloadAssetPackAsync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(string[]) }, null), value);
             }
         }
-
-        // Add RequestToUseMobileDataAsync_Action1
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RequestToUseMobileDataAsync_Action1(global::System.Action<global::UnityEngine.Android.AndroidAssetPackUseMobileDataRequestResult> callback);
-        /// <summary>
-        /// The caller learns the answer only through the callback. A hook that neither calls orig
-        /// nor invokes the callback leaves the caller without a result.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RequestToUseMobileDataAsync_Action1(global::On.UnityEngine.Android.AndroidAssetPacks.orig_RequestToUseMobileDataAsync_Action1 orig, global::System.Action<global::UnityEngine.Android.AndroidAssetPackUseMobileDataRequestResult> callback);
 
         public static event global::On.UnityEngine.Android.AndroidAssetPacks.hook_RequestToUseMobileDataAsync_Action1 RequestToUseMobileDataAsync_Action1 {
             add {
@@ -149,16 +91,6 @@ namespace On.UnityEngine.Android {
             }
         }
 
-        // Add RequestToUseMobileDataAsync
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Android.RequestToUseMobileDataAsyncOperation orig_RequestToUseMobileDataAsync();
-        /// <summary>
-        /// The returned RequestToUseMobileDataAsyncOperation has its own hookable ctor and OnResult
-        /// events.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Android.RequestToUseMobileDataAsyncOperation hook_RequestToUseMobileDataAsync(global::On.UnityEngine.Android.AndroidAssetPacks.orig_RequestToUseMobileDataAsync orig);
-
         public static event global::On.UnityEngine.Android.AndroidAssetPacks.hook_RequestToUseMobileDataAsync RequestToUseMobileDataAsync {
             add {
                 // The empty Type array is what separates this parameterless overload from the one
@@ -169,16 +101,6 @@ namespace On.UnityEngine.Android {
                 HookEndpointManager.Remove<global::On.UnityEngine.Android.AndroidAssetPacks.hook_RequestToUseMobileDataAsync>(typeof(global::UnityEngine.Android.AndroidAssetPacks).GetMethod("RequestToUseMobileDataAsync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ }, null), value);
             }
         }
-
-        // Add GetAssetPackPath
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_GetAssetPackPath(string assetPackName);
-        /// <summary>
-        /// The hook gets the pack name and returns the path the caller will use, so it decides
-        /// where the pack is read from.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetAssetPackPath(global::On.UnityEngine.Android.AndroidAssetPacks.orig_GetAssetPackPath orig, string assetPackName);
 
         public static event global::On.UnityEngine.Android.AndroidAssetPacks.hook_GetAssetPackPath GetAssetPackPath {
             add {
@@ -191,16 +113,6 @@ namespace On.UnityEngine.Android {
             }
         }
 
-        // Add CancelAssetPackDownload
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CancelAssetPackDownload(string[] assetPackNames);
-        /// <summary>
-        /// One call covers every name in the array. To let only some packs through, pass orig a
-        /// reduced array.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CancelAssetPackDownload(global::On.UnityEngine.Android.AndroidAssetPacks.orig_CancelAssetPackDownload orig, string[] assetPackNames);
-
         public static event global::On.UnityEngine.Android.AndroidAssetPacks.hook_CancelAssetPackDownload CancelAssetPackDownload {
             add {
                 HookEndpointManager.Add<global::On.UnityEngine.Android.AndroidAssetPacks.hook_CancelAssetPackDownload>(typeof(global::UnityEngine.Android.AndroidAssetPacks).GetMethod("CancelAssetPackDownload", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(string[]) }, null), value);
@@ -209,16 +121,6 @@ namespace On.UnityEngine.Android {
                 HookEndpointManager.Remove<global::On.UnityEngine.Android.AndroidAssetPacks.hook_CancelAssetPackDownload>(typeof(global::UnityEngine.Android.AndroidAssetPacks).GetMethod("CancelAssetPackDownload", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(string[]) }, null), value);
             }
         }
-
-        // Add RemoveAssetPack
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RemoveAssetPack(string assetPackName);
-        /// <summary>
-        /// Unlike CancelAssetPackDownload, this takes a single name, so a hook sees one pack per
-        /// call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RemoveAssetPack(global::On.UnityEngine.Android.AndroidAssetPacks.orig_RemoveAssetPack orig, string assetPackName);
 
         public static event global::On.UnityEngine.Android.AndroidAssetPacks.hook_RemoveAssetPack RemoveAssetPack {
             add {

@@ -3,23 +3,14 @@ namespace On.UnityEngine.Android;
 /// <summary>
 /// On hooks for UnityEngine.Android.AndroidGame, including its nested Automatic class.
 /// </summary>
-public static class AndroidGame
+public static partial class AndroidGame
 {
 	/// <summary>
 	/// Mirrors the nested Automatic type so its SetGameState gets its own event name, separate from
 	/// the AndroidGame overloads below.
 	/// </summary>
-	public static class Automatic
+	public static partial class Automatic
 	{
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_SetGameState(global::UnityEngine.Android.AndroidGameState mode);
-
-		/// <summary>
-		/// This takes only an AndroidGameState, with no isLoading flag, unlike the AndroidGame
-		/// overloads.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_SetGameState(orig_SetGameState orig, global::UnityEngine.Android.AndroidGameState mode);
 
 		public static event hook_SetGameState SetGameState
 		{
@@ -36,16 +27,6 @@ public static class AndroidGame
 		}
 	}
 
-	/// <summary>
-	/// StartLoading and StopLoading share the (int label) shape but are separate targets. Each
-	/// needs its own handler.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_StartLoading(int label);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_StartLoading(orig_StartLoading orig, int label);
-
 	public static event hook_StartLoading StartLoading
 	{
 		add
@@ -58,12 +39,6 @@ public static class AndroidGame
 		}
 	}
 
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_StopLoading(int label);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_StopLoading(orig_StopLoading orig, int label);
-
 	public static event hook_StopLoading StopLoading
 	{
 		add
@@ -75,16 +50,6 @@ public static class AndroidGame
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StopLoading>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Android.AndroidGame).GetMethod("StopLoading", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)(object)value);
 		}
 	}
-
-	/// <summary>
-	/// This is the two-argument overload of AndroidGame.SetGameState. The suffix lists parameter
-	/// types because the four-argument overload shares the name.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_SetGameState_bool_AndroidGameState(bool isLoading, global::UnityEngine.Android.AndroidGameState gameState);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_SetGameState_bool_AndroidGameState(orig_SetGameState_bool_AndroidGameState orig, bool isLoading, global::UnityEngine.Android.AndroidGameState gameState);
 
 	public static event hook_SetGameState_bool_AndroidGameState SetGameState_bool_AndroidGameState
 	{
@@ -106,16 +71,6 @@ public static class AndroidGame
 			}, null), (global::System.Delegate)(object)value);
 		}
 	}
-
-	/// <summary>
-	/// Four-argument overload taking isLoading, gameState, label and quality. Its orig needs all
-	/// four, and any changed value is what the engine receives.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_SetGameState_bool_AndroidGameState_int_int(bool isLoading, global::UnityEngine.Android.AndroidGameState gameState, int label, int quality);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_SetGameState_bool_AndroidGameState_int_int(orig_SetGameState_bool_AndroidGameState_int_int orig, bool isLoading, global::UnityEngine.Android.AndroidGameState gameState, int label, int quality);
 
 	public static event hook_SetGameState_bool_AndroidGameState_int_int SetGameState_bool_AndroidGameState_int_int
 	{

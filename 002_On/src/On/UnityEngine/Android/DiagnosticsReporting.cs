@@ -3,17 +3,8 @@ namespace On.UnityEngine.Android;
 /// <summary>
 /// On hook for UnityEngine.Android.DiagnosticsReporting.CallReportFullyDrawn.
 /// </summary>
-public static class DiagnosticsReporting
+public static partial class DiagnosticsReporting
 {
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_CallReportFullyDrawn();
-
-	/// <summary>
-	/// orig takes no arguments. If the handler skips it, the engine's CallReportFullyDrawn does not
-	/// run for that call.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_CallReportFullyDrawn(orig_CallReportFullyDrawn orig);
 
 	public static event hook_CallReportFullyDrawn CallReportFullyDrawn
 	{

@@ -18,20 +18,7 @@ namespace On.UnityEngine.Android {
     /// type is always written with global:: because, inside this namespace, a bare
     /// UnityEngine.Android name would bind to this same-named hook class instead.
     /// </summary>
-    public static class ApplicationExitInfoProvider {
-        /// <summary>
-        /// Signature of the original method as handed to a handler. It stays public so handlers can
-        /// name it, but it is hidden from editor completion.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Android.IApplicationExitInfo[] orig_GetHistoricalProcessExitInfo(string packageName, int pid, int maxNum);
-        /// <summary>
-        /// A handler gets the original as its first argument, and its return value is what the
-        /// engine's caller receives. If orig is not called, the engine method never runs. If it is
-        /// called twice, the engine method runs twice.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Android.IApplicationExitInfo[] hook_GetHistoricalProcessExitInfo(orig_GetHistoricalProcessExitInfo orig, string packageName, int pid, int maxNum);
+    public static partial class ApplicationExitInfoProvider {
         
         /// <summary>
         /// Adding a handler with += installs it on the engine method, and -= takes it off again.
@@ -50,14 +37,6 @@ namespace On.UnityEngine.Android {
                 HookEndpointManager.Remove<hook_GetHistoricalProcessExitInfo>(typeof(global::UnityEngine.Android.ApplicationExitInfoProvider).GetMethod("GetHistoricalProcessExitInfo", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(string), typeof(int), typeof(int) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetProcessStateSummary(sbyte[] buffer);
-        /// <summary>
-        /// The buffer type is sbyte[], and the lookup below uses exactly that type. A byte[]
-        /// parameter would not match.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetProcessStateSummary(orig_SetProcessStateSummary orig, sbyte[] buffer);
         
         public static event hook_SetProcessStateSummary SetProcessStateSummary {
             add {
@@ -116,19 +95,7 @@ namespace On.UnityEngine.Android {
     /// Hook points for AndroidAssetPackInfo: its constructor, hooked per instance, and the static
     /// DownloadInProgress.
     /// </summary>
-    public static class AndroidAssetPackInfo {
-        /// <summary>
-        /// Constructors are instance methods, so the original takes the object being built as self,
-        /// ahead of the declared arguments.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Android.AndroidAssetPackInfo self, string name, global::UnityEngine.Android.AndroidAssetPackStatus status, ulong size, ulong bytesDownloaded, float transferProgress, global::UnityEngine.Android.AndroidAssetPackError error);
-        /// <summary>
-        /// A constructor handler that never calls orig leaves the instance fields at their
-        /// defaults: null, zero or false.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Android.AndroidAssetPackInfo self, string name, global::UnityEngine.Android.AndroidAssetPackStatus status, ulong size, ulong bytesDownloaded, float transferProgress, global::UnityEngine.Android.AndroidAssetPackError error);
+    public static partial class AndroidAssetPackInfo {
         
         public static event hook_ctor ctor {
             add {
@@ -140,13 +107,6 @@ namespace On.UnityEngine.Android {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Android.AndroidAssetPackInfo).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(string), typeof(global::UnityEngine.Android.AndroidAssetPackStatus), typeof(ulong), typeof(ulong), typeof(float), typeof(global::UnityEngine.Android.AndroidAssetPackError) }, null), value);
             }
         }
-        /// <summary>
-        /// Static method, so neither delegate has a self parameter.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_DownloadInProgress(global::UnityEngine.Android.AndroidAssetPackStatus status);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_DownloadInProgress(orig_DownloadInProgress orig, global::UnityEngine.Android.AndroidAssetPackStatus status);
         
         public static event hook_DownloadInProgress DownloadInProgress {
             add {
@@ -200,11 +160,7 @@ namespace On.UnityEngine.Android {
     /// <summary>
     /// Hook point for the AndroidAssetPackState constructor.
     /// </summary>
-    public static class AndroidAssetPackState {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Android.AndroidAssetPackState self, string name, global::UnityEngine.Android.AndroidAssetPackStatus status, global::UnityEngine.Android.AndroidAssetPackError error);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Android.AndroidAssetPackState self, string name, global::UnityEngine.Android.AndroidAssetPackStatus status, global::UnityEngine.Android.AndroidAssetPackError error);
+    public static partial class AndroidAssetPackState {
         
         public static event hook_ctor ctor {
             add {
@@ -247,11 +203,7 @@ namespace On.UnityEngine.Android {
     /// <summary>
     /// Hook point for the constructor of the mobile-data request result.
     /// </summary>
-    public static class AndroidAssetPackUseMobileDataRequestResult {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Android.AndroidAssetPackUseMobileDataRequestResult self, bool allowed);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Android.AndroidAssetPackUseMobileDataRequestResult self, bool allowed);
+    public static partial class AndroidAssetPackUseMobileDataRequestResult {
         
         public static event hook_ctor ctor {
             add {
@@ -294,11 +246,7 @@ namespace On.UnityEngine.Android {
     /// Hook points for DownloadAssetPackAsyncOperation: its constructor and its OnUpdate instance
     /// method.
     /// </summary>
-    public static class DownloadAssetPackAsyncOperation {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Android.DownloadAssetPackAsyncOperation self, string[] assetPackNames);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Android.DownloadAssetPackAsyncOperation self, string[] assetPackNames);
+    public static partial class DownloadAssetPackAsyncOperation {
         
         public static event hook_ctor ctor {
             add {
@@ -310,13 +258,6 @@ namespace On.UnityEngine.Android {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Android.DownloadAssetPackAsyncOperation).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(string[]) }, null), value);
             }
         }
-        /// <summary>
-        /// OnUpdate is an instance method, so self is the operation that receives the update info.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnUpdate(global::UnityEngine.Android.DownloadAssetPackAsyncOperation self, global::UnityEngine.Android.AndroidAssetPackInfo info);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnUpdate(orig_OnUpdate orig, global::UnityEngine.Android.DownloadAssetPackAsyncOperation self, global::UnityEngine.Android.AndroidAssetPackInfo info);
         
         public static event hook_OnUpdate OnUpdate {
             add {
@@ -367,11 +308,7 @@ namespace On.UnityEngine.Android {
     /// <summary>
     /// Hook points for GetAssetPackStateAsyncOperation: its parameterless constructor and OnResult.
     /// </summary>
-    public static class GetAssetPackStateAsyncOperation {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Android.GetAssetPackStateAsyncOperation self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Android.GetAssetPackStateAsyncOperation self);
+    public static partial class GetAssetPackStateAsyncOperation {
         
         public static event hook_ctor ctor {
             add {
@@ -382,14 +319,6 @@ namespace On.UnityEngine.Android {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Android.GetAssetPackStateAsyncOperation).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] {  }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnResult(global::UnityEngine.Android.GetAssetPackStateAsyncOperation self, ulong size, global::UnityEngine.Android.AndroidAssetPackState[] states);
-        /// <summary>
-        /// A handler may pass a changed size or states array on to orig, or drop the call so the
-        /// original never sees the result.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnResult(orig_OnResult orig, global::UnityEngine.Android.GetAssetPackStateAsyncOperation self, ulong size, global::UnityEngine.Android.AndroidAssetPackState[] states);
         
         public static event hook_OnResult OnResult {
             add {

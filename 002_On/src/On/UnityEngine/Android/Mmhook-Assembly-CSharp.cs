@@ -11,21 +11,8 @@ namespace On.UnityEngine.Android
     /// method and unsubscribing takes the detour away. The member name carries the parameter types,
     /// so that overloads stay apart.
     /// </summary>
-    public static class AndroidConfiguration
+    public static partial class AndroidConfiguration
     {
-        /// <summary>
-        /// These delegate types stay public because subscribers must be able to name them in their
-        /// handler signatures. EditorBrowsable only hides them from completion lists.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Android.AndroidConfiguration self);
-        /// <summary>
-        /// The hook receives the original as its first argument. The engine's own body runs only if
-        /// the hook calls orig with self, so a hook that returns without calling it leaves the
-        /// object as the hook alone set it up.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Android.AndroidConfiguration self);
         public static event hook_ctor ctor
         {
             add
@@ -44,10 +31,6 @@ namespace On.UnityEngine.Android
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor> (typeof(global::UnityEngine.Android.AndroidConfiguration).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_AndroidConfiguration(global::UnityEngine.Android.AndroidConfiguration self, global::UnityEngine.Android.AndroidConfiguration otherConfiguration);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_AndroidConfiguration(orig_ctor_AndroidConfiguration orig, global::UnityEngine.Android.AndroidConfiguration self, global::UnityEngine.Android.AndroidConfiguration otherConfiguration);
         public static event hook_ctor_AndroidConfiguration ctor_AndroidConfiguration
         {
             add
@@ -62,14 +45,6 @@ namespace On.UnityEngine.Android
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_AndroidConfiguration> (typeof(global::UnityEngine.Android.AndroidConfiguration).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Android.AndroidConfiguration)}, null), value);
             }
         }
-        /// <summary>
-        /// In the orig and hook signatures, self comes first and the method's own parameters follow
-        /// in declared order. This order must match the engine method for the detour to bind.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CopyFrom(global::UnityEngine.Android.AndroidConfiguration self, global::UnityEngine.Android.AndroidConfiguration otherConfiguration);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CopyFrom(orig_CopyFrom orig, global::UnityEngine.Android.AndroidConfiguration self, global::UnityEngine.Android.AndroidConfiguration otherConfiguration);
         public static event hook_CopyFrom CopyFrom
         {
             add
@@ -83,14 +58,6 @@ namespace On.UnityEngine.Android
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CopyFrom> (typeof(global::UnityEngine.Android.AndroidConfiguration).GetMethod("CopyFrom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Android.AndroidConfiguration)}, null), value);
             }
         }
-        /// <summary>
-        /// The hook returns the string the caller will see. It can pass orig's result through,
-        /// change it, or replace it entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ToString(global::UnityEngine.Android.AndroidConfiguration self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ToString(orig_ToString orig, global::UnityEngine.Android.AndroidConfiguration self);
         public static event hook_ToString ToString
         {
             add
@@ -186,12 +153,8 @@ namespace On.UnityEngine
     /// This works the same way as the Android hooks, but the attribute has only its parameterless
     /// constructor to hook.
     /// </summary>
-    public static class SharedBetweenAnimatorsAttribute
+    public static partial class SharedBetweenAnimatorsAttribute
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.SharedBetweenAnimatorsAttribute self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.SharedBetweenAnimatorsAttribute self);
         public static event hook_ctor ctor
         {
             add

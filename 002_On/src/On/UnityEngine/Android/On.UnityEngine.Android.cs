@@ -6,14 +6,14 @@ namespace On.UnityEngine.Android
     /// entirely. A hook that invokes it can change the arguments first or change the result
     /// afterwards.
     /// </summary>
-    public static class AndroidGame
+    public static partial class AndroidGame
     {
 
         /// <summary>
         /// The two SetGameState delegates here are nested one level deeper than the rest. Code that
         /// refers to them must name this inner class, or the names resolve to nothing.
         /// </summary>
-        public static class Automatic
+        public static partial class Automatic
         {
 
             /// <summary>
@@ -88,7 +88,7 @@ namespace On.UnityEngine.Android
     /// <summary>
     /// The locale class only exposes its constructor for hooking.
     /// </summary>
-    public static class AndroidLocale
+    public static partial class AndroidLocale
     {
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace On.UnityEngine.Android
     /// <summary>
     /// These members are static, so neither delegate carries a self parameter.
     /// </summary>
-    public static class ApplicationExitInfoProvider
+    public static partial class ApplicationExitInfoProvider
     {
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace On.UnityEngine.Android
     /// This call has no arguments and no result, so a hook can only run code around it or suppress
     /// it.
     /// </summary>
-    public static class DiagnosticsReporting
+    public static partial class DiagnosticsReporting
     {
 
         /// <summary>
@@ -160,7 +160,7 @@ namespace On.UnityEngine.Android
     /// <summary>
     /// Both OnUpdate and the constructor are instance members and receive the operation as self.
     /// </summary>
-    public static class DownloadAssetPackAsyncOperation
+    public static partial class DownloadAssetPackAsyncOperation
     {
 
         /// <summary>
@@ -193,7 +193,7 @@ namespace On.UnityEngine.Android
     /// <summary>
     /// A hook can alter the size or the states before they are delivered.
     /// </summary>
-    public static class GetAssetPackStateAsyncOperation
+    public static partial class GetAssetPackStateAsyncOperation
     {
 
         /// <summary>
@@ -226,7 +226,7 @@ namespace On.UnityEngine.Android
     /// Overloads are split by a type suffix, with StringArray marking the string[] form. Each
     /// suffix must match its orig exactly.
     /// </summary>
-    public static class Permission
+    public static partial class Permission
     {
 
         /// <summary>
@@ -308,7 +308,7 @@ namespace On.UnityEngine.Android
     /// <summary>
     /// Invoke receives calls by method name with native argument pointers.
     /// </summary>
-    public static class PermissionCallbacks
+    public static partial class PermissionCallbacks
     {
 
         /// <summary>
@@ -341,7 +341,7 @@ namespace On.UnityEngine.Android
     /// <summary>
     /// This follows the same result-and-constructor pattern as the asset pack state operation.
     /// </summary>
-    public static class RequestToUseMobileDataAsyncOperation
+    public static partial class RequestToUseMobileDataAsyncOperation
     {
 
         /// <summary>

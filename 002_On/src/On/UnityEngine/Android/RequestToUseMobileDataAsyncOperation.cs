@@ -12,17 +12,7 @@ namespace On.UnityEngine.Android {
     /// <summary>
     /// Contains helper methods to change MonoMod's detour behavior.
     /// </summary>
-    public static class RequestToUseMobileDataAsyncOperation {
-        // Add ctor
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Android.RequestToUseMobileDataAsyncOperation self);
-        /// <summary>
-        /// The hook receives the original-call delegate first, then the same instance as the
-        /// constructor. Calling orig(self) runs the constructor, so code placed before that call
-        /// sees the object before the constructor body has run.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.UnityEngine.Android.RequestToUseMobileDataAsyncOperation.orig_ctor orig, global::UnityEngine.Android.RequestToUseMobileDataAsyncOperation self);
+    public static partial class RequestToUseMobileDataAsyncOperation {
 
         public static event global::On.UnityEngine.Android.RequestToUseMobileDataAsyncOperation.hook_ctor ctor {
             add {
@@ -36,15 +26,6 @@ namespace On.UnityEngine.Android {
                 HookEndpointManager.Remove<global::On.UnityEngine.Android.RequestToUseMobileDataAsyncOperation.hook_ctor>(typeof(global::UnityEngine.Android.RequestToUseMobileDataAsyncOperation).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
-
-        // Add OnResult
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnResult(global::UnityEngine.Android.RequestToUseMobileDataAsyncOperation self, global::UnityEngine.Android.AndroidAssetPackUseMobileDataRequestResult result);
-        /// <summary>
-        /// A hook that never calls orig keeps the original OnResult from running for that result.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnResult(global::On.UnityEngine.Android.RequestToUseMobileDataAsyncOperation.orig_OnResult orig, global::UnityEngine.Android.RequestToUseMobileDataAsyncOperation self, global::UnityEngine.Android.AndroidAssetPackUseMobileDataRequestResult result);
 
         public static event global::On.UnityEngine.Android.RequestToUseMobileDataAsyncOperation.hook_OnResult OnResult {
             add {

@@ -4,7 +4,7 @@ namespace On.UnityEngine.Animations {
     /// with += attaches it through MonoMod's HookEndpointManager, and -= detaches it. Each orig_
     /// and hook_ delegate pair fixes the exact signature a handler for that member must have.
     /// </summary>
-    public static class AnimationClipPlayable {
+    public static partial class AnimationClipPlayable {
         /// <summary>
         /// The orig_ delegates stand for the game's own method. Instance members take self by ref
         /// because AnimationClipPlayable is a struct, and a struct's methods receive this by

@@ -10,24 +10,7 @@ namespace On.UnityEngine.Animations {
     /// TransformStreamHandle instance method through HookEndpointManager. Hooks on one method are
     /// independent of hooks on the others.
     /// </summary>
-    public static class TransformStreamHandle {
-        /// <summary>
-        /// The orig delegate has the shape of the real method, with the struct instance added as
-        /// the first parameter. It is passed by ref because TransformStreamHandle is a struct and
-        /// its instance methods receive the instance by reference. Writes through `self` therefore
-        /// reach the handle the call was made on.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GetGlobalTR(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream, out global::UnityEngine.Vector3 position, out global::UnityEngine.Quaternion rotation);
-        /// <summary>
-        /// Each hook receives orig first, then the same arguments orig takes. It may call orig with
-        /// the same or altered arguments, or skip orig and produce the result itself; while
-        /// attached, its outcome is what every caller gets. Both out values must be assigned before
-        /// the hook returns. Calling orig with the hook's own out arguments does this; otherwise
-        /// the hook has to set position and rotation itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GetGlobalTR(orig_GetGlobalTR orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream, out global::UnityEngine.Vector3 position, out global::UnityEngine.Quaternion rotation);
+    public static partial class TransformStreamHandle {
         /// <summary>
         /// Every add and every remove runs a fresh reflection lookup. Attach and detach once, for
         /// example at load and unload, rather than on each frame. Keep the delegate given to add so
@@ -44,15 +27,6 @@ namespace On.UnityEngine.Animations {
             // look up a different method from the one attaching used.
             remove => HookEndpointManager.Remove<hook_GetGlobalTR>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetGlobalTR", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream), typeof(global::UnityEngine.Vector3).MakeByRefType(), typeof(global::UnityEngine.Quaternion).MakeByRefType() }, null), value);
         }
-
-        /// <summary>
-        /// EditorBrowsable Never hides these delegate types from completion lists. They must stay
-        /// public because the public event signatures expose them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_GetLocalPosition(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_GetLocalPosition(orig_GetLocalPosition orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
         /// <summary>
         /// For single-value getters, the hook's return value is the value the caller gets.
         /// Returning orig's result unchanged makes the hook transparent.
@@ -61,33 +35,14 @@ namespace On.UnityEngine.Animations {
             add => HookEndpointManager.Add<hook_GetLocalPosition>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetLocalPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetLocalPosition>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetLocalPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Quaternion orig_GetLocalRotation(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Quaternion hook_GetLocalRotation(orig_GetLocalRotation orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
         public static event hook_GetLocalRotation GetLocalRotation {
             add => HookEndpointManager.Add<hook_GetLocalRotation>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetLocalRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetLocalRotation>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetLocalRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_GetLocalScale(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_GetLocalScale(orig_GetLocalScale orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
         public static event hook_GetLocalScale GetLocalScale {
             add => HookEndpointManager.Add<hook_GetLocalScale>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetLocalScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetLocalScale>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetLocalScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GetLocalTRS(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream, out global::UnityEngine.Vector3 position, out global::UnityEngine.Quaternion rotation, out global::UnityEngine.Vector3 scale);
-        /// <summary>
-        /// C# requires all three out values, position, rotation and scale, to be definitely
-        /// assigned on every return path of the hook. That includes early returns that skip orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GetLocalTRS(orig_GetLocalTRS orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream, out global::UnityEngine.Vector3 position, out global::UnityEngine.Quaternion rotation, out global::UnityEngine.Vector3 scale);
         public static event hook_GetLocalTRS GetLocalTRS {
             // There are three byref entries here, one for each out parameter in declaration order.
             // Dropping MakeByRefType from any one of them stops the lookup from finding
@@ -95,35 +50,16 @@ namespace On.UnityEngine.Animations {
             add => HookEndpointManager.Add<hook_GetLocalTRS>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetLocalTRS", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream), typeof(global::UnityEngine.Vector3).MakeByRefType(), typeof(global::UnityEngine.Quaternion).MakeByRefType(), typeof(global::UnityEngine.Vector3).MakeByRefType() }, null), value);
             remove => HookEndpointManager.Remove<hook_GetLocalTRS>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetLocalTRS", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream), typeof(global::UnityEngine.Vector3).MakeByRefType(), typeof(global::UnityEngine.Quaternion).MakeByRefType(), typeof(global::UnityEngine.Vector3).MakeByRefType() }, null), value);
         }
-
-        /// <summary>
-        /// Matrix4x4 is a struct returned by value. Changing the returned matrix inside the hook
-        /// changes only what the caller receives, not anything orig read it from.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Matrix4x4 orig_GetLocalToParentMatrix(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Matrix4x4 hook_GetLocalToParentMatrix(orig_GetLocalToParentMatrix orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
         public static event hook_GetLocalToParentMatrix GetLocalToParentMatrix {
             // GetLocalToParentMatrix and GetLocalToWorldMatrix take the same AnimationStream list
             // and both return Matrix4x4. Only the name string separates the two lookups.
             add => HookEndpointManager.Add<hook_GetLocalToParentMatrix>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetLocalToParentMatrix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetLocalToParentMatrix>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetLocalToParentMatrix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Matrix4x4 orig_GetLocalToWorldMatrix(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Matrix4x4 hook_GetLocalToWorldMatrix(orig_GetLocalToWorldMatrix orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
         public static event hook_GetLocalToWorldMatrix GetLocalToWorldMatrix {
             add => HookEndpointManager.Add<hook_GetLocalToWorldMatrix>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetLocalToWorldMatrix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetLocalToWorldMatrix>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetLocalToWorldMatrix", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_GetPosition(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_GetPosition(orig_GetPosition orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
         public static event hook_GetPosition GetPosition {
             // GetPosition, GetLocalPosition and GetLocalScale share the same single
             // AnimationStream parameter list and the same Vector3 return. As with the setters, the
@@ -131,53 +67,24 @@ namespace On.UnityEngine.Animations {
             add => HookEndpointManager.Add<hook_GetPosition>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetPosition>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_GetPositionReadMask(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
-        /// <summary>
-        /// The hook's bool return replaces orig's result for every caller while it is attached.
-        /// This is true whether or not orig was called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_GetPositionReadMask(orig_GetPositionReadMask orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
         public static event hook_GetPositionReadMask GetPositionReadMask {
             add => HookEndpointManager.Add<hook_GetPositionReadMask>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetPositionReadMask", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetPositionReadMask>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetPositionReadMask", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Quaternion orig_GetRotation(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Quaternion hook_GetRotation(orig_GetRotation orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
         public static event hook_GetRotation GetRotation {
             // GetRotation and GetLocalRotation share both their parameter list and their
             // Quaternion return type. The name string alone picks the target.
             add => HookEndpointManager.Add<hook_GetRotation>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetRotation>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_GetRotationReadMask(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_GetRotationReadMask(orig_GetRotationReadMask orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
         public static event hook_GetRotationReadMask GetRotationReadMask {
             add => HookEndpointManager.Add<hook_GetRotationReadMask>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetRotationReadMask", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetRotationReadMask>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetRotationReadMask", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_GetScaleReadMask(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_GetScaleReadMask(orig_GetScaleReadMask orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
         public static event hook_GetScaleReadMask GetScaleReadMask {
             add => HookEndpointManager.Add<hook_GetScaleReadMask>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetScaleReadMask", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetScaleReadMask>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("GetScaleReadMask", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsResolved(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsResolved(orig_IsResolved orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
         public static event hook_IsResolved IsResolved {
             // IsResolved, IsValid and the three read-mask getters all share the single
             // AnimationStream parameter list and a bool return. Only the name string separates
@@ -185,85 +92,37 @@ namespace On.UnityEngine.Animations {
             add => HookEndpointManager.Add<hook_IsResolved>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("IsResolved", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
             remove => HookEndpointManager.Remove<hook_IsResolved>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("IsResolved", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsValid(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsValid(orig_IsValid orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
         public static event hook_IsValid IsValid {
             add => HookEndpointManager.Add<hook_IsValid>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("IsValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
             remove => HookEndpointManager.Remove<hook_IsValid>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("IsValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Resolve(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
-        /// <summary>
-        /// Resolve returns nothing. Its only effect is whatever orig does, so a hook that never
-        /// calls orig leaves that work undone for every caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Resolve(orig_Resolve orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream);
         public static event hook_Resolve Resolve {
             add => HookEndpointManager.Add<hook_Resolve>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("Resolve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
             remove => HookEndpointManager.Remove<hook_Resolve>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("Resolve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetGlobalTR(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream, global::UnityEngine.Vector3 position, global::UnityEngine.Quaternion rotation, bool useMask);
-        /// <summary>
-        /// useMask is part of the matched signature, so the typeof(bool) entry is needed to find
-        /// this method. A hook that calls orig chooses which useMask value the real setter
-        /// receives.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetGlobalTR(orig_SetGlobalTR orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream, global::UnityEngine.Vector3 position, global::UnityEngine.Quaternion rotation, bool useMask);
         public static event hook_SetGlobalTR SetGlobalTR {
             // SetGlobalTR takes position and rotation by value, so plain typeof is used here. This
             // differs from GetGlobalTR, where the same two types appear as byref outs.
             add => HookEndpointManager.Add<hook_SetGlobalTR>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("SetGlobalTR", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(bool) }, null), value);
             remove => HookEndpointManager.Remove<hook_SetGlobalTR>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("SetGlobalTR", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(bool) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetLocalPosition(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream, global::UnityEngine.Vector3 position);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetLocalPosition(orig_SetLocalPosition orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream, global::UnityEngine.Vector3 position);
         public static event hook_SetLocalPosition SetLocalPosition {
             // Only the name string differs from the SetPosition and SetLocalScale lookups. Check
             // it before adding or changing a hook here.
             add => HookEndpointManager.Add<hook_SetLocalPosition>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("SetLocalPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream), typeof(global::UnityEngine.Vector3) }, null), value);
             remove => HookEndpointManager.Remove<hook_SetLocalPosition>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("SetLocalPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream), typeof(global::UnityEngine.Vector3) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetLocalRotation(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream, global::UnityEngine.Quaternion rotation);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetLocalRotation(orig_SetLocalRotation orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream, global::UnityEngine.Quaternion rotation);
         public static event hook_SetLocalRotation SetLocalRotation {
             // This lookup shares its type list with SetRotation. Keep the name string exact.
             add => HookEndpointManager.Add<hook_SetLocalRotation>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("SetLocalRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream), typeof(global::UnityEngine.Quaternion) }, null), value);
             remove => HookEndpointManager.Remove<hook_SetLocalRotation>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("SetLocalRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream), typeof(global::UnityEngine.Quaternion) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetLocalScale(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream, global::UnityEngine.Vector3 scale);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetLocalScale(orig_SetLocalScale orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream, global::UnityEngine.Vector3 scale);
         public static event hook_SetLocalScale SetLocalScale {
             // This lookup shares its type list with SetPosition and SetLocalPosition. A wrong name
             // string would hook a position setter instead of the scale setter.
             add => HookEndpointManager.Add<hook_SetLocalScale>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("SetLocalScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream), typeof(global::UnityEngine.Vector3) }, null), value);
             remove => HookEndpointManager.Remove<hook_SetLocalScale>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("SetLocalScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream), typeof(global::UnityEngine.Vector3) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetLocalTRS(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream, global::UnityEngine.Vector3 position, global::UnityEngine.Quaternion rotation, global::UnityEngine.Vector3 scale, bool useMask);
-        /// <summary>
-        /// As with SetGlobalTR, useMask comes last and is part of the lookup. A hook that forwards
-        /// to orig controls the useMask value the setter sees.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetLocalTRS(orig_SetLocalTRS orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream, global::UnityEngine.Vector3 position, global::UnityEngine.Quaternion rotation, global::UnityEngine.Vector3 scale, bool useMask);
         public static event hook_SetLocalTRS SetLocalTRS {
             // The type list must follow the declared order: position, rotation, scale, useMask.
             // Position and scale are both Vector3, so the lookup cannot tell if a hook mixes them
@@ -271,11 +130,6 @@ namespace On.UnityEngine.Animations {
             add => HookEndpointManager.Add<hook_SetLocalTRS>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("SetLocalTRS", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Vector3), typeof(bool) }, null), value);
             remove => HookEndpointManager.Remove<hook_SetLocalTRS>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("SetLocalTRS", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(global::UnityEngine.Vector3), typeof(bool) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetPosition(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream, global::UnityEngine.Vector3 position);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetPosition(orig_SetPosition orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream, global::UnityEngine.Vector3 position);
         public static event hook_SetPosition SetPosition {
             // SetPosition, SetLocalPosition and SetLocalScale all take exactly (AnimationStream,
             // Vector3). Only the name string decides which setter is hooked, so a wrong string
@@ -283,11 +137,6 @@ namespace On.UnityEngine.Animations {
             add => HookEndpointManager.Add<hook_SetPosition>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("SetPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream), typeof(global::UnityEngine.Vector3) }, null), value);
             remove => HookEndpointManager.Remove<hook_SetPosition>(typeof(global::UnityEngine.Animations.TransformStreamHandle).GetMethod("SetPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Animations.AnimationStream), typeof(global::UnityEngine.Vector3) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetRotation(ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream, global::UnityEngine.Quaternion rotation);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetRotation(orig_SetRotation orig, ref global::UnityEngine.Animations.TransformStreamHandle self, global::UnityEngine.Animations.AnimationStream stream, global::UnityEngine.Quaternion rotation);
         public static event hook_SetRotation SetRotation {
             // SetRotation and SetLocalRotation both take (AnimationStream, Quaternion), so the
             // name string alone separates them.

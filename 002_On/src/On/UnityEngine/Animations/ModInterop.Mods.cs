@@ -6,7 +6,7 @@ namespace On.UnityEngine.Animations
 	/// list must match orig_X exactly, including ref and out. If the two drift apart, the hook can
 	/// no longer forward its arguments to the original call.
 	/// </summary>
-	public static class TransformSceneHandle
+	public static partial class TransformSceneHandle
 	{
 		/// <summary>
 		/// A hook that returns without calling orig must still assign both position and rotation,
@@ -322,7 +322,7 @@ namespace On.UnityEngine.Animations
 	/// The pairing rule is the same as for TransformSceneHandle: each hook's parameters after orig
 	/// must match its orig_X exactly.
 	/// </summary>
-	public static class TransformStreamHandle
+	public static partial class TransformStreamHandle
 	{
 		/// <summary>
 		/// Both out values must be assigned on every return path.
@@ -699,7 +699,7 @@ namespace On.UnityEngine.Apple
 	/// Because these methods are static, the delegates have no self parameter, so the parameters
 	/// after orig are the method's own arguments.
 	/// </summary>
-	public static class FrameCapture
+	public static partial class FrameCapture
 	{
 		/// <summary>
 		/// path is a string reference and may be null. The hook may substitute a different path

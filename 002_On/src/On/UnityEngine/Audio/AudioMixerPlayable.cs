@@ -28,7 +28,7 @@ namespace On.UnityEngine.Audio
     /// by name, binding flags and exact parameter types. Add and remove reach the same target only
     /// while the two lookups stay identical.
     /// </summary>
-    public static class AudioMixerPlayable
+    public static partial class AudioMixerPlayable
     {
         public static event hook_Create Create
         {

@@ -26,7 +26,7 @@ namespace On.UnityEngine.Audio
     /// Detour events for AudioMixerSnapshot, which is a class. Its hook delegates therefore take
     /// self by value, unlike the ref self used for the struct targets.
     /// </summary>
-    public static class AudioMixerSnapshot
+    public static partial class AudioMixerSnapshot
     {
         public static event hook_ctor ctor
         {

@@ -27,7 +27,7 @@ namespace On.UnityEngine.Audio
     /// Detour event for the static factory AudioPlayableBinding.Create, which returns a
     /// PlayableBinding.
     /// </summary>
-    public static class AudioPlayableBinding
+    public static partial class AudioPlayableBinding
     {
         public static event hook_Create Create
         {

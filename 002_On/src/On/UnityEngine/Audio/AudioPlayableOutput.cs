@@ -27,7 +27,7 @@ namespace On.UnityEngine.Audio
     /// Detour events for the struct AudioPlayableOutput. They cover static Create, the handle
     /// constructor, and the getters and setters for the handle, target and evaluate-on-seek flag.
     /// </summary>
-    public static class AudioPlayableOutput
+    public static partial class AudioPlayableOutput
     {
         public static event hook_Create Create
         {

@@ -10,7 +10,7 @@ namespace On.UnityEngine.Audio
     /// which arguments the engine method runs; a handler that never calls orig replaces the method
     /// outright.
     /// </summary>
-    public static class AudioMixer
+    public static partial class AudioMixer
     {
         /// <summary>
         /// The orig_ and hook_ delegates must match the target's signature exactly, with the

@@ -1,6 +1,6 @@
 namespace On.UnityEngine.Audio {
     /// <summary> Contains On-Hooks for <see cref="global::UnityEngine.Audio.AudioClipPlayable" />. </summary>
-    public static class AudioClipPlayable {
+    public static partial class AudioClipPlayable {
         /// <summary> Represents an On-hook target for <see cref="global::UnityEngine.Audio.AudioClipPlayable.Create" />. </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::UnityEngine.Audio.AudioClipPlayable orig_Create(global::UnityEngine.Playables.PlayableGraph graph, global::UnityEngine.AudioClip clip, bool looping);

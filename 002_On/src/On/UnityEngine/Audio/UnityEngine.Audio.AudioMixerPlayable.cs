@@ -19,52 +19,7 @@ namespace On.UnityEngine.Audio {
     /// <summary>
     /// Hook points for AudioMixerPlayable. It is a struct, so instance delegates take self by ref.
     /// </summary>
-    public static class AudioMixerPlayable {
-
-        /// <summary>
-        /// Original static Create. It has no self, and inputCount sets the number of inputs on the
-        /// new playable.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Audio.AudioMixerPlayable orig_Create(PlayableGraph graph, int inputCount, bool normalizeInputVolumes);
-        /// <summary>
-        /// Hook for Create. A hook can change inputCount or normalizeInputVolumes before the
-        /// playable is built.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Audio.AudioMixerPlayable hook_Create(orig_Create orig, PlayableGraph graph, int inputCount, bool normalizeInputVolumes);
-        /// <summary>
-        /// Original Equals. The doc compares the underlying handles.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Equals(ref global::UnityEngine.Audio.AudioMixerPlayable self, global::UnityEngine.Audio.AudioMixerPlayable other);
-        /// <summary>
-        /// Hook for Equals. Because self is by ref, a hook that assigns to self changes the
-        /// caller's struct value.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Equals(orig_Equals orig, ref global::UnityEngine.Audio.AudioMixerPlayable self, global::UnityEngine.Audio.AudioMixerPlayable other);
-        /// <summary>
-        /// Original GetHandle, which returns the underlying PlayableHandle.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate PlayableHandle orig_GetHandle(ref global::UnityEngine.Audio.AudioMixerPlayable self);
-        /// <summary>
-        /// Hook for GetHandle. self is passed by ref, so writes to it are seen by the caller.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate PlayableHandle hook_GetHandle(orig_GetHandle orig, ref global::UnityEngine.Audio.AudioMixerPlayable self);
-
-        /// <summary>
-        /// Original struct constructor wrapping a PlayableHandle.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::UnityEngine.Audio.AudioMixerPlayable self, PlayableHandle handle);
-        /// <summary>
-        /// Constructor hook. A hook can substitute the handle passed to orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::UnityEngine.Audio.AudioMixerPlayable self, PlayableHandle handle);
+    public static partial class AudioMixerPlayable {
         /// <summary>
         /// Create a new AudioMixerPlayable in the given PlayableGraph, with a weighting mode.
         /// </summary>

@@ -18,30 +18,7 @@ namespace On.UnityEngine.Audio {
     /// <summary>
     /// Hook points for AudioMixerSnapshot. It is a class, so self is passed by value.
     /// </summary>
-    public static class AudioMixerSnapshot {
-
-        /// <summary>
-        /// Original TransitionTo, with the time in seconds.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_TransitionTo(global::UnityEngine.Audio.AudioMixerSnapshot self, float timeToReach);
-        /// <summary>
-        /// Hook for TransitionTo. Setting timeToReach to 0 before calling orig requests an
-        /// immediate transition.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TransitionTo(orig_TransitionTo orig, global::UnityEngine.Audio.AudioMixerSnapshot self, float timeToReach);
-
-        /// <summary>
-        /// Original constructor body for the snapshot.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Audio.AudioMixerSnapshot self);
-        /// <summary>
-        /// Constructor hook shape for the snapshot.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Audio.AudioMixerSnapshot self);
+    public static partial class AudioMixerSnapshot {
         /// <summary>
         /// <para>Transitions to the current Audio Mixer state.</para>
         /// </summary>

@@ -20,18 +20,7 @@ namespace On.UnityEngine.Audio {
     /// <summary>
     /// Hook point for the static binding factory.
     /// </summary>
-    public static class AudioPlayableBinding {
-
-        /// <summary>
-        /// Original Create. It is static, so it takes only name and key, with no self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate PlayableBinding orig_Create(string name, global::UnityEngine.Object key);
-        /// <summary>
-        /// Hook for Create. A hook may rename the binding or swap the key before calling orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate PlayableBinding hook_Create(orig_Create orig, string name, global::UnityEngine.Object key);
+    public static partial class AudioPlayableBinding {
         /// <summary>
         /// <para>Creates a binding for an AudioMixerPlayable.</para>
         /// </summary>

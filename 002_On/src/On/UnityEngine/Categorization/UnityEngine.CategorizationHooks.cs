@@ -11,16 +11,7 @@ namespace On.UnityEngine.Categorization {
     /// every add and every remove, so both lookups must reach the same constructor for a detach to
     /// match its attach.
     /// </summary>
-    public static class ElementInfoAttribute {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Categorization.ElementInfoAttribute self);
-        /// <summary>
-        /// The original arrives as orig, and the constructor body runs only if the hook calls
-        /// orig(self). Attribute constructors execute when reflection creates the attribute, not
-        /// when the decorated code runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Categorization.ElementInfoAttribute self);
+    public static partial class ElementInfoAttribute {
         public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.Categorization.ElementInfoAttribute).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Categorization.ElementInfoAttribute).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); } }
     }
 }
@@ -34,11 +25,7 @@ namespace IL.UnityEngine.Categorization {
     }
 }
 namespace On.UnityEngine.Categorization {
-    public static class CategoryInfoAttribute {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Categorization.CategoryInfoAttribute self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Categorization.CategoryInfoAttribute self);
+    public static partial class CategoryInfoAttribute {
         /// <summary>
         /// The empty type array selects only the zero-argument constructor.
         /// </summary>

@@ -12,7 +12,7 @@ namespace On.UnityEngine.DedicatedServer {
     /// places a hook that receives the original call as its first argument and may run it, change
     /// its arguments or replace its result. Removing the same handler takes the hook off again.
     /// </summary>
-    public static class Arguments {
+    public static partial class Arguments {
         /// <summary>
         /// The event name matches the engine method. The handler type is hook_GetBoolArgument,
         /// which receives orig followed by the method's own string argument.
@@ -281,92 +281,6 @@ namespace On.UnityEngine.DedicatedServer {
                     value);
             }
         }
-
-        /// <summary>
-        /// Each orig delegate copies the signature of its engine method. A hook calls it to
-        /// continue into the method it replaced. EditorBrowsable(Never) keeps these types out of
-        /// editor completion lists.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_GetBoolArgument(string arg);
-
-        /// <summary>
-        /// An out int parameter is seen by reflection as a by-ref int. That is why the lookup for
-        /// GetIntArgument passes typeof(int).MakeByRefType(), and a plain typeof(int) would match
-        /// no method. This delegate's parameter list must keep the same shape as the engine method
-        /// it stands for.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_GetIntArgument(string arg, out int intValue);
-
-        /// <summary>
-        /// The same holds for the string out parameter, which the lookup matches with
-        /// typeof(string).MakeByRefType().
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_GetStringArgument(string arg, out string stringValue);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetBoolArgument(string arg);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetIntArgument(string arg, int intValue);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetStringArgument(string arg, string stringValue);
-
-        /// <summary>
-        /// The enum type is spelled out with global:: because inside this namespace Arguments would
-        /// resolve to this class.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetArgumentErrorPolicy(global::UnityEngine.DedicatedServer.Arguments.ArgumentErrorPolicy policy);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.DedicatedServer.Arguments.ArgumentErrorPolicy orig_GetArgumentErrorPolicy();
-
-        /// <summary>
-        /// Each hook delegate takes the matching orig delegate first, then the engine method's
-        /// parameters in order, and returns the engine method's return type.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_GetBoolArgument(orig_GetBoolArgument orig, string arg);
-
-        /// <summary>
-        /// C# requires a handler of this type to assign intValue on every return path, even when it
-        /// skips calling orig. Calling orig with the same out variable is one way to fill it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_GetIntArgument(orig_GetIntArgument orig, string arg, out int intValue);
-
-        /// <summary>
-        /// As with the int variant, a handler must set stringValue before returning, whether or not
-        /// it calls orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_GetStringArgument(orig_GetStringArgument orig, string arg, out string stringValue);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetBoolArgument(orig_SetBoolArgument orig, string arg);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetIntArgument(orig_SetIntArgument orig, string arg, int intValue);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetStringArgument(orig_SetStringArgument orig, string arg, string stringValue);
-
-        /// <summary>
-        /// A handler that never calls orig leaves the engine's policy setter unrun.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetArgumentErrorPolicy(orig_SetArgumentErrorPolicy orig,
-                                                         global::UnityEngine.DedicatedServer.Arguments.ArgumentErrorPolicy policy);
-
-        /// <summary>
-        /// This hook returns the policy itself, so a handler can answer without calling orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.DedicatedServer.Arguments.ArgumentErrorPolicy hook_GetArgumentErrorPolicy(orig_GetArgumentErrorPolicy orig);
     }
 }
 

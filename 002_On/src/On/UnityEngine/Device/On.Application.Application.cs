@@ -12,15 +12,7 @@ namespace On.UnityEngine.Device {
     /// orig first. Calling it runs the original, or the next hook in the chain, and not calling it
     /// skips the original. Whatever the handler returns is what the caller gets.
     /// </summary>
-    public static class Application {
-        /// <summary>
-        /// This hides the delegate from editor completion only. It stays public because handlers
-        /// are written against it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanStreamedLevelBeLoaded_int(int levelIndex);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanStreamedLevelBeLoaded_int(orig_CanStreamedLevelBeLoaded_int orig, int levelIndex);
+    public static partial class Application {
         public static event hook_CanStreamedLevelBeLoaded_int CanStreamedLevelBeLoaded_int {
             // The global:: prefix is required here. Inside namespace On.UnityEngine.Device, a bare
             // UnityEngine.Device.Application would bind to this hook class rather than the engine
@@ -30,103 +22,59 @@ namespace On.UnityEngine.Device {
             // the hook stays attached.
             remove => HookEndpointManager.Remove(typeof(global::UnityEngine.Device.Application).GetMethod("CanStreamedLevelBeLoaded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int)}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanStreamedLevelBeLoaded_string(string levelName);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanStreamedLevelBeLoaded_string(orig_CanStreamedLevelBeLoaded_string orig, string levelName);
         public static event hook_CanStreamedLevelBeLoaded_string CanStreamedLevelBeLoaded_string {
             // This has the same name as the int overload, and typeof(string) is what selects this
             // one.
             add => HookEndpointManager.Add(typeof(global::UnityEngine.Device.Application).GetMethod("CanStreamedLevelBeLoaded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(string)}, null), value);
             remove => HookEndpointManager.Remove(typeof(global::UnityEngine.Device.Application).GetMethod("CanStreamedLevelBeLoaded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(string)}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string[] orig_GetBuildTags();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string[] hook_GetBuildTags(orig_GetBuildTags orig);
         public static event hook_GetBuildTags GetBuildTags {
             // The empty type array selects the overload with no parameters.
             add => HookEndpointManager.Add(typeof(global::UnityEngine.Device.Application).GetMethod("GetBuildTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
             remove => HookEndpointManager.Remove(typeof(global::UnityEngine.Device.Application).GetMethod("GetBuildTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetBuildTags(string[] buildTags);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetBuildTags(orig_SetBuildTags orig, string[] buildTags);
         public static event hook_SetBuildTags SetBuildTags {
             add => HookEndpointManager.Add(typeof(global::UnityEngine.Device.Application).GetMethod("SetBuildTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(string[])}, null), value);
             remove => HookEndpointManager.Remove(typeof(global::UnityEngine.Device.Application).GetMethod("SetBuildTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(string[])}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.StackTraceLogType orig_GetStackTraceLogType(global::UnityEngine.LogType logType);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.StackTraceLogType hook_GetStackTraceLogType(orig_GetStackTraceLogType orig, global::UnityEngine.LogType logType);
         public static event hook_GetStackTraceLogType GetStackTraceLogType {
             add => HookEndpointManager.Add(typeof(global::UnityEngine.Device.Application).GetMethod("GetStackTraceLogType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::UnityEngine.LogType)}, null), value);
             remove => HookEndpointManager.Remove(typeof(global::UnityEngine.Device.Application).GetMethod("GetStackTraceLogType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::UnityEngine.LogType)}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetStackTraceLogType(global::UnityEngine.LogType logType, global::UnityEngine.StackTraceLogType stackTraceType);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetStackTraceLogType(orig_SetStackTraceLogType orig, global::UnityEngine.LogType logType, global::UnityEngine.StackTraceLogType stackTraceType);
         public static event hook_SetStackTraceLogType SetStackTraceLogType {
             // The type array must list LogType before StackTraceLogType, matching the target's
             // parameter order, or no method matches.
             add => HookEndpointManager.Add(typeof(global::UnityEngine.Device.Application).GetMethod("SetStackTraceLogType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::UnityEngine.LogType), typeof(global::UnityEngine.StackTraceLogType)}, null), value);
             remove => HookEndpointManager.Remove(typeof(global::UnityEngine.Device.Application).GetMethod("SetStackTraceLogType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::UnityEngine.LogType), typeof(global::UnityEngine.StackTraceLogType)}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_HasProLicense();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_HasProLicense(orig_HasProLicense orig);
         public static event hook_HasProLicense HasProLicense {
             // NonPublic is included alongside Public, so the lookup still matches a target that is
             // not public.
             add => HookEndpointManager.Add(typeof(global::UnityEngine.Device.Application).GetMethod("HasProLicense", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
             remove => HookEndpointManager.Remove(typeof(global::UnityEngine.Device.Application).GetMethod("HasProLicense", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_HasUserAuthorization(global::UnityEngine.UserAuthorization mode);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_HasUserAuthorization(orig_HasUserAuthorization orig, global::UnityEngine.UserAuthorization mode);
         public static event hook_HasUserAuthorization HasUserAuthorization {
             // The UserAuthorization mode is passed through unchanged unless the hook substitutes
             // another value before calling orig.
             add => HookEndpointManager.Add(typeof(global::UnityEngine.Device.Application).GetMethod("HasUserAuthorization", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::UnityEngine.UserAuthorization)}, null), value);
             remove => HookEndpointManager.Remove(typeof(global::UnityEngine.Device.Application).GetMethod("HasUserAuthorization", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::UnityEngine.UserAuthorization)}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsPlaying(global::UnityEngine.Object obj);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsPlaying(orig_IsPlaying orig, global::UnityEngine.Object obj);
         public static event hook_IsPlaying IsPlaying {
             add => HookEndpointManager.Add(typeof(global::UnityEngine.Device.Application).GetMethod("IsPlaying", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::UnityEngine.Object)}, null), value);
             remove => HookEndpointManager.Remove(typeof(global::UnityEngine.Device.Application).GetMethod("IsPlaying", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::UnityEngine.Object)}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OpenURL(string url);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OpenURL(orig_OpenURL orig, string url);
         public static event hook_OpenURL OpenURL {
             // A hook that skips orig leaves the url unopened unless it opens it itself. It can
             // also rewrite url before forwarding.
             add => HookEndpointManager.Add(typeof(global::UnityEngine.Device.Application).GetMethod("OpenURL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(string)}, null), value);
             remove => HookEndpointManager.Remove(typeof(global::UnityEngine.Device.Application).GetMethod("OpenURL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(string)}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Quit();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Quit(orig_Quit orig);
         public static event hook_Quit Quit {
             // The empty type array selects the parameterless Quit. A lookup by name alone would
             // throw AmbiguousMatchException, because Quit(int) also exists.
             add => HookEndpointManager.Add(typeof(global::UnityEngine.Device.Application).GetMethod("Quit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
             remove => HookEndpointManager.Remove(typeof(global::UnityEngine.Device.Application).GetMethod("Quit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Quit_int(int exitCode);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Quit_int(orig_Quit_int orig, int exitCode);
         public static event hook_Quit_int Quit_int {
             // Quit has two overloads, so this explicit parameter list is the only thing that
             // separates this event from the parameterless Quit event. Type.GetMethod returns null
@@ -134,26 +82,14 @@ namespace On.UnityEngine.Device {
             add => HookEndpointManager.Add(typeof(global::UnityEngine.Device.Application).GetMethod("Quit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int)}, null), value);
             remove => HookEndpointManager.Remove(typeof(global::UnityEngine.Device.Application).GetMethod("Quit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int)}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_RequestAdvertisingIdentifierAsync(global::UnityEngine.Application.AdvertisingIdentifierCallback delegateMethod);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_RequestAdvertisingIdentifierAsync(orig_RequestAdvertisingIdentifierAsync orig, global::UnityEngine.Application.AdvertisingIdentifierCallback delegateMethod);
         public static event hook_RequestAdvertisingIdentifierAsync RequestAdvertisingIdentifierAsync {
             add => HookEndpointManager.Add(typeof(global::UnityEngine.Device.Application).GetMethod("RequestAdvertisingIdentifierAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::UnityEngine.Application.AdvertisingIdentifierCallback)}, null), value);
             remove => HookEndpointManager.Remove(typeof(global::UnityEngine.Device.Application).GetMethod("RequestAdvertisingIdentifierAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::UnityEngine.Application.AdvertisingIdentifierCallback)}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation orig_RequestUserAuthorization(global::UnityEngine.UserAuthorization mode);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation hook_RequestUserAuthorization(orig_RequestUserAuthorization orig, global::UnityEngine.UserAuthorization mode);
         public static event hook_RequestUserAuthorization RequestUserAuthorization {
             add => HookEndpointManager.Add(typeof(global::UnityEngine.Device.Application).GetMethod("RequestUserAuthorization", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::UnityEngine.UserAuthorization)}, null), value);
             remove => HookEndpointManager.Remove(typeof(global::UnityEngine.Device.Application).GetMethod("RequestUserAuthorization", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::UnityEngine.UserAuthorization)}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Unload();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Unload(orig_Unload orig);
         public static event hook_Unload Unload {
             // Unload takes no parameters, so the empty array is needed here too. A name-only
             // lookup would also match any non-public overload of the same name.

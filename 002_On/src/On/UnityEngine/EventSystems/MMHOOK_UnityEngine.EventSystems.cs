@@ -6,11 +6,11 @@ namespace On.UnityEngine.EventSystems {
     /// <summary>
     /// MonoMod hooks for <see cref="UnityEngine.EventSystems.EventTrigger"/>.
     /// </summary>
-    public static class EventTrigger {
+    public static partial class EventTrigger {
 
         /* Entry NestedType */
 
-        public static class Entry {
+        public static partial class Entry {
 
             /* ctor() */
 
@@ -28,7 +28,7 @@ namespace On.UnityEngine.EventSystems {
 
         /* TriggerEvent NestedType */
 
-        public static class TriggerEvent {
+        public static partial class TriggerEvent {
 
             /* ctor() */
 
@@ -150,7 +150,7 @@ namespace On.UnityEngine.EventSystems {
     /// <summary>
     /// MonoMod hooks for <see cref="UnityEngine.EventSystems.Physics2DRaycaster"/>.
     /// </summary>
-    public static class Physics2DRaycaster {
+    public static partial class Physics2DRaycaster {
 
         /* Raycast(PointerEventData, List<RaycastResult>) */
 
@@ -171,11 +171,11 @@ namespace On.UnityEngine.EventSystems {
     /// <summary>
     /// MonoMod hooks for <see cref="UnityEngine.EventSystems.PhysicsRaycaster"/>.
     /// </summary>
-    public static class PhysicsRaycaster {
+    public static partial class PhysicsRaycaster {
 
         /* RaycastHitComparer NestedType */
 
-        public static class RaycastHitComparer {
+        public static partial class RaycastHitComparer {
 
             /* Compare(RaycastHit, RaycastHit) */
 
@@ -233,7 +233,7 @@ namespace On.UnityEngine.EventSystems {
     /// <summary>
     /// MonoMod hooks for <see cref="UnityEngine.EventSystems.PointerEventData"/>.
     /// </summary>
-    public static class PointerEventData {
+    public static partial class PointerEventData {
 
         /* IsPointerMoving() */
 
@@ -268,11 +268,11 @@ namespace On.UnityEngine.EventSystems {
     /// <summary>
     /// MonoMod hooks for <see cref="UnityEngine.EventSystems.PointerInputModule"/>.
     /// </summary>
-    public static class PointerInputModule {
+    public static partial class PointerInputModule {
 
         /* ButtonState NestedType */
 
-        public static class ButtonState {
+        public static partial class ButtonState {
 
             /* ctor() */
 
@@ -288,7 +288,7 @@ namespace On.UnityEngine.EventSystems {
 
         /* MouseButtonEventData NestedType */
 
-        public static class MouseButtonEventData {
+        public static partial class MouseButtonEventData {
 
             /* PressedThisFrame() */
 
@@ -314,7 +314,7 @@ namespace On.UnityEngine.EventSystems {
 
         /* MouseState NestedType */
 
-        public static class MouseState {
+        public static partial class MouseState {
 
             /* AnyPressesThisFrame() */
 
@@ -489,7 +489,7 @@ namespace On.UnityEngine.EventSystems {
     /// <summary>
     /// MonoMod hooks for <see cref="UnityEngine.EventSystems.RaycastResult"/>.
     /// </summary>
-    public static class RaycastResult {
+    public static partial class RaycastResult {
 
         /* Clear() */
 

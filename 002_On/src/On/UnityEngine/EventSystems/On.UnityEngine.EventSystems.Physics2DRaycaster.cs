@@ -10,11 +10,7 @@ namespace On.UnityEngine.EventSystems {
     /// Wrap-around hooks for Physics2DRaycaster. A hook_ handler receives orig and decides whether
     /// and when the original runs. A handler that never calls orig skips the original entirely.
     /// </summary>
-    public static class Physics2DRaycaster {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Raycast (global::UnityEngine.EventSystems.Physics2DRaycaster self, global::UnityEngine.EventSystems.PointerEventData eventData, List<global::UnityEngine.EventSystems.RaycastResult> resultAppendList);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Raycast (orig_Raycast orig, global::UnityEngine.EventSystems.Physics2DRaycaster self, global::UnityEngine.EventSystems.PointerEventData eventData, List<global::UnityEngine.EventSystems.RaycastResult> resultAppendList);
+    public static partial class Physics2DRaycaster {
         public static event hook_Raycast Raycast
         {
             add
@@ -29,11 +25,6 @@ namespace On.UnityEngine.EventSystems {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Raycast>(typeof(global::UnityEngine.EventSystems.Physics2DRaycaster).GetMethod("Raycast", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData), typeof(List<global::UnityEngine.EventSystems.RaycastResult>) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor (global::UnityEngine.EventSystems.Physics2DRaycaster self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor (orig_ctor orig, global::UnityEngine.EventSystems.Physics2DRaycaster self);
         public static event hook_ctor ctor
         {
             add

@@ -17,42 +17,7 @@ namespace On.UnityEngine.EventSystems {
     /// Wrapping hooks for PointerEventData. Handlers receive orig and self, and for members that
     /// return a value, the handler's return value becomes the caller's result.
     /// </summary>
-    public static class PointerEventData {
-        /// <summary>
-        /// Returning without calling orig replaces the movement test entirely. Calling orig and
-        /// then altering the bool only adjusts it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsPointerMoving(orig_IsPointerMoving orig, global::UnityEngine.EventSystems.PointerEventData self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsScrolling(orig_IsScrolling orig, global::UnityEngine.EventSystems.PointerEventData self);
-
-        /// <summary>
-        /// The caller gets whatever string the handler returns. Returning orig(self) keeps the
-        /// default text.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ToString(orig_ToString orig, global::UnityEngine.EventSystems.PointerEventData self);
-
-        /// <summary>
-        /// Runs for every PointerEventData built through this constructor. The eventSystem argument
-        /// can be swapped before calling orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.EventSystems.PointerEventData self, global::UnityEngine.EventSystems.EventSystem eventSystem);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsPointerMoving(global::UnityEngine.EventSystems.PointerEventData self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsScrolling(global::UnityEngine.EventSystems.PointerEventData self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ToString(global::UnityEngine.EventSystems.PointerEventData self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.EventSystems.PointerEventData self, global::UnityEngine.EventSystems.EventSystem eventSystem);
+    public static partial class PointerEventData {
 
         public static event hook_IsPointerMoving IsPointerMoving {
             add {

@@ -16,7 +16,7 @@ namespace On.UnityEngine.Playables {
     /// means this class and a bare UnityEngine means On.UnityEngine. That is why every engine type
     /// carries the global:: prefix; dropping it would bind to the wrong symbol or fail to compile.
     /// </summary>
-    public static class PlayableHandle {
+    public static partial class PlayableHandle {
 
         /// <summary>
         /// orig mirrors the engine method, with the instance passed as a leading ref parameter.

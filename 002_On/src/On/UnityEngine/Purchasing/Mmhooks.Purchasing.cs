@@ -139,7 +139,7 @@ namespace On.UnityEngine.Purchasing
     public delegate global::UnityEngine.Purchasing.Result hook_isSubscribed(global::On.UnityEngine.Purchasing.SubscriptionInfo.orig_isSubscribed orig, global::UnityEngine.Purchasing.SubscriptionInfo self);
   }
 
-  public static class SubscriptionManager
+  public static partial class SubscriptionManager
   {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_UpdateSubscription(global::UnityEngine.Purchasing.Product newProduct, global::UnityEngine.Purchasing.Product oldProduct, string developerPayload, global::System.Action<global::UnityEngine.Purchasing.Product, string> appleStore, global::System.Action<string, string> googleStore);
@@ -178,7 +178,7 @@ namespace On.UnityEngine.Purchasing
     public delegate global::UnityEngine.Purchasing.SubscriptionInfo hook_getSubscriptionInfo(global::On.UnityEngine.Purchasing.SubscriptionManager.orig_getSubscriptionInfo orig, global::UnityEngine.Purchasing.SubscriptionManager self);
   }
 
-  public static class TimeSpanUnits
+  public static partial class TimeSpanUnits
   {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::UnityEngine.Purchasing.TimeSpanUnits self, double d, int m, int y);
@@ -187,7 +187,7 @@ namespace On.UnityEngine.Purchasing
     public delegate void hook_ctor(global::On.UnityEngine.Purchasing.TimeSpanUnits.orig_ctor orig, global::UnityEngine.Purchasing.TimeSpanUnits self, double d, int m, int y);
   }
 
-  public static class UDP
+  public static partial class UDP
   {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::UnityEngine.Purchasing.UDP self);
@@ -271,7 +271,7 @@ namespace On.UnityEngine.Purchasing
     public delegate void hook_ctor(global::On.UnityEngine.Purchasing.UnityPurchasingCallback.orig_ctor orig, global::System.MulticastDelegate self, object @object, nint method);
   }
 
-  public static class VersionCheck
+  public static partial class VersionCheck
   {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate bool orig_Equal(string versionA, string versionB);

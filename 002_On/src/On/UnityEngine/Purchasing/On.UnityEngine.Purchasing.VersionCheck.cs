@@ -16,20 +16,7 @@ namespace On.UnityEngine.Purchasing {
 	/// Each event here attaches to or detaches from the static method of the same name on
 	/// UnityEngine.Purchasing.VersionCheck. Mods subscribe with += and unsubscribe with -=.
 	/// </summary>
-	public static class VersionCheck {
-		/// <summary>
-		/// The delegate types stay public so hook signatures can name them, but
-		/// EditorBrowsable(Never) keeps them out of IDE completion lists.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::System.ValueType orig_Parse(string version);
-		/// <summary>
-		/// A hook gets orig first. Calling orig runs the original Parse, or the next hook in the
-		/// chain, with whatever version the hook passes. Not calling it replaces the original
-		/// result entirely.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::System.ValueType hook_Parse(orig_Parse orig, string version);
+	public static partial class VersionCheck {
 		/// <summary>
 		/// Subscribing the same handler twice adds two hooks, so it needs two removals.
 		/// </summary>
@@ -54,11 +41,6 @@ namespace On.UnityEngine.Purchasing {
 				);
 			}
 		}
-
-		[EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate int orig_PartialVersion(string version, int index);
-		[EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate int hook_PartialVersion(orig_PartialVersion orig, string version, int index);
 		public static event hook_PartialVersion PartialVersion {
 			add {
 				// The lookup requires the (string, int) parameter list. A version of the target
@@ -75,11 +57,6 @@ namespace On.UnityEngine.Purchasing {
 				);
 			}
 		}
-
-		[EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate int orig_MajorVersion(string version);
-		[EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate int hook_MajorVersion(orig_MajorVersion orig, string version);
 		public static event hook_MajorVersion MajorVersion {
 			add {
 				HookEndpointManager.Add<hook_MajorVersion>(
@@ -94,11 +71,6 @@ namespace On.UnityEngine.Purchasing {
 				);
 			}
 		}
-
-		[EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate int orig_MinorVersion(string version);
-		[EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate int hook_MinorVersion(orig_MinorVersion orig, string version);
 		public static event hook_MinorVersion MinorVersion {
 			add {
 				HookEndpointManager.Add<hook_MinorVersion>(
@@ -113,11 +85,6 @@ namespace On.UnityEngine.Purchasing {
 				);
 			}
 		}
-
-		[EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate int orig_PatchVersion(string version);
-		[EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate int hook_PatchVersion(orig_PatchVersion orig, string version);
 		public static event hook_PatchVersion PatchVersion {
 			add {
 				HookEndpointManager.Add<hook_PatchVersion>(
@@ -132,15 +99,6 @@ namespace On.UnityEngine.Purchasing {
 				);
 			}
 		}
-
-		/// <summary>
-		/// The comparison events keep the (versionA, versionB) order of the original. A hook that
-		/// swaps the arguments before calling orig turns this test into its mirror image.
-		/// </summary>
-		[EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_GreaterThanOrEqual(string versionA, string versionB);
-		[EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_GreaterThanOrEqual(orig_GreaterThanOrEqual orig, string versionA, string versionB);
 		public static event hook_GreaterThanOrEqual GreaterThanOrEqual {
 			add {
 				// The parameter list matches (string, string). Every comparison below is resolved
@@ -157,11 +115,6 @@ namespace On.UnityEngine.Purchasing {
 				);
 			}
 		}
-
-		[EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_GreaterThan(string versionA, string versionB);
-		[EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_GreaterThan(orig_GreaterThan orig, string versionA, string versionB);
 		public static event hook_GreaterThan GreaterThan {
 			add {
 				HookEndpointManager.Add<hook_GreaterThan>(
@@ -176,16 +129,6 @@ namespace On.UnityEngine.Purchasing {
 				);
 			}
 		}
-
-		/// <summary>
-		/// Equal, LessThanOrEqual and LessThan are each hooked separately. Changing GreaterThan
-		/// does not change how these compare unless the library implements them in terms of each
-		/// other.
-		/// </summary>
-		[EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_Equal(string versionA, string versionB);
-		[EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_Equal(orig_Equal orig, string versionA, string versionB);
 		public static event hook_Equal Equal {
 			add {
 				HookEndpointManager.Add<hook_Equal>(
@@ -200,11 +143,6 @@ namespace On.UnityEngine.Purchasing {
 				);
 			}
 		}
-
-		[EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_LessThanOrEqual(string versionA, string versionB);
-		[EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_LessThanOrEqual(orig_LessThanOrEqual orig, string versionA, string versionB);
 		public static event hook_LessThanOrEqual LessThanOrEqual {
 			add {
 				HookEndpointManager.Add<hook_LessThanOrEqual>(
@@ -219,11 +157,6 @@ namespace On.UnityEngine.Purchasing {
 				);
 			}
 		}
-
-		[EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_LessThan(string versionA, string versionB);
-		[EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_LessThan(orig_LessThan orig, string versionA, string versionB);
 		public static event hook_LessThan LessThan {
 			add {
 				HookEndpointManager.Add<hook_LessThan>(

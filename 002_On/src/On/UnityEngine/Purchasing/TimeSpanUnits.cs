@@ -14,11 +14,7 @@ namespace On.UnityEngine.Purchasing {
 /// Hooks the (double, int, int) constructor. A hook receives the instance that already exists, and
 /// the constructor body runs only if the hook calls orig.
 /// </summary>
-public static class TimeSpanUnits {
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::UnityEngine.Purchasing.TimeSpanUnits self, double d, int m, int y);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Purchasing.TimeSpanUnits self, double d, int m, int y);
+public static partial class TimeSpanUnits {
     public static event hook_ctor ctor {
         // The binding flags include non-public members, so the lookup still finds this constructor
         // if it is not public.

@@ -15,20 +15,7 @@ namespace On.UnityEngine.Purchasing {
     /// <summary>
     /// Provides access to UnityEngine.Purchasing.UDP's events and fields.
     /// </summary>
-    public static class UDP {
-        /// <summary>
-        /// A manually-defined public delegate type to be used with UDP.ctor.add_ctor and UDP.ctor.remove_ctor.
-        /// </summary>
-        /// <param name="orig">The original method.</param>
-        /// <param name="self">The self instance (this)</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Purchasing.UDP self);
-        /// <summary>
-        /// This is what a hook receives as orig. Calling orig(self) runs the original constructor
-        /// body on self; a hook that never calls it leaves self without whatever that body sets up.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Purchasing.UDP self);
+    public static partial class UDP {
         /// <summary>
         /// Add your hook to be applied to the .ctor in type UnityEngine.Purchasing.UDP
         /// </summary>

@@ -6,24 +6,8 @@ namespace On.UnityEngine.Rendering
     /// Hooks for the three constructors of UnityEngine.Rendering.AttachmentIndexArray. Each is
     /// selected by its single parameter type.
     /// </summary>
-    public static class AttachmentIndexArray
+    public static partial class AttachmentIndexArray
     {
-        /// <summary>
-        /// For a constructor hook, self is the struct being initialised. Whatever it holds when the
-        /// hook returns is the constructed value, including when orig is never called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_NativeArray1(ref global::UnityEngine.Rendering.AttachmentIndexArray self, global::Unity.Collections.NativeArray<int> attachments);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_NativeArray1(orig_ctor_NativeArray1 orig, ref global::UnityEngine.Rendering.AttachmentIndexArray self, global::Unity.Collections.NativeArray<int> attachments);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Int32Array(ref global::UnityEngine.Rendering.AttachmentIndexArray self, int[] attachments);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Int32Array(orig_ctor_Int32Array orig, ref global::UnityEngine.Rendering.AttachmentIndexArray self, int[] attachments);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_int(ref global::UnityEngine.Rendering.AttachmentIndexArray self, int numAttachments);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_int(orig_ctor_int orig, ref global::UnityEngine.Rendering.AttachmentIndexArray self, int numAttachments);
         
         /// <summary>
         /// GetConstructor with the Instance flag excludes the static constructor, so only instance

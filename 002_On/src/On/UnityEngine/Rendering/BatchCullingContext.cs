@@ -11,7 +11,7 @@ namespace On.UnityEngine.Rendering {
     /// <summary>
     /// Used for Batch Graphics culling hook/delegate based event.
     /// </summary>
-    public static class BatchCullingContext {
+    public static partial class BatchCullingContext {
 
         /// <summary>
         /// Hooks a method. Use RuntimeDetour for more flexible approach.
@@ -39,24 +39,8 @@ namespace On.UnityEngine.Rendering {
         }
 
         #region Delegates
-
-        /// <summary>
-        /// Editor state 1 is Never, so the delegate stays public for hook authors but is hidden
-        /// from editor completion. Self is passed by ref, so a hook that skips orig must set the
-        /// fields itself, or the value keeps whatever it held before the call.
-        /// </summary>
-        [EditorBrowsable((EditorBrowsableState) 1)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::UnityEngine.Rendering.BatchCullingContext self, global::Unity.Collections.NativeArray<global::UnityEngine.Plane> inCullingPlanes, global::Unity.Collections.NativeArray<global::UnityEngine.Rendering.CullingSplit> inCullingSplits, global::UnityEngine.Rendering.LODParameters inLodParameters, global::UnityEngine.Matrix4x4 inLocalToWorldMatrix, global::UnityEngine.Rendering.BatchCullingViewType inViewType, global::UnityEngine.Rendering.BatchCullingProjectionType inProjectionType, global::UnityEngine.Rendering.BatchCullingFlags inBatchCullingFlags, global::System.UInt64 inViewID, global::System.UInt32 inCullingLayerMask, global::System.UInt64 inSceneCullingMask, global::System.Byte inExclusionSplitMask, global::System.Int32 inReceiverPlaneOffset, global::System.Int32 inReceiverPlaneCount, global::System.IntPtr inOcclusionBuffer);
-
         #endregion
-
         #region Origs
-
-        /// <summary>
-        /// Trampoline for original method.
-        /// </summary>
-        [EditorBrowsable((EditorBrowsableState) 1)]
-        public delegate void orig_ctor(ref global::UnityEngine.Rendering.BatchCullingContext self, global::Unity.Collections.NativeArray<global::UnityEngine.Plane> inCullingPlanes, global::Unity.Collections.NativeArray<global::UnityEngine.Rendering.CullingSplit> inCullingSplits, global::UnityEngine.Rendering.LODParameters inLodParameters, global::UnityEngine.Matrix4x4 inLocalToWorldMatrix, global::UnityEngine.Rendering.BatchCullingViewType inViewType, global::UnityEngine.Rendering.BatchCullingProjectionType inProjectionType, global::UnityEngine.Rendering.BatchCullingFlags inBatchCullingFlags, global::System.UInt64 inViewID, global::System.UInt32 inCullingLayerMask, global::System.UInt64 inSceneCullingMask, global::System.Byte inExclusionSplitMask, global::System.Int32 inReceiverPlaneOffset, global::System.Int32 inReceiverPlaneCount, global::System.IntPtr inOcclusionBuffer);
 
         #endregion
 

@@ -311,49 +311,5 @@ namespace On.UnityEngine.Rendering
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_EndRenderPass(global::UnityEngine.Rendering.CommandBuffer self);
-
-		/// <summary>
-		/// EndSample closes a sample opened earlier in the same buffer by BeginSample, and must use
-		/// the same sampler, marker or name. Samples must nest, so the last one opened is the first
-		/// one closed.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_EndSample_CustomSampler(global::UnityEngine.Rendering.CommandBuffer self, global::UnityEngine.Profiling.CustomSampler sampler);
-
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_EndSample_ProfilerMarker(global::UnityEngine.Rendering.CommandBuffer self, global::Unity.Profiling.ProfilerMarker marker);
-
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_EndSample_string(global::UnityEngine.Rendering.CommandBuffer self, string name);
-
-		/// <summary>
-		/// Hooking Finalize wraps the destructor itself. Skipping orig here means the release done
-		/// at collection never happens for that buffer.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Finalize(global::UnityEngine.Rendering.CommandBuffer self);
-
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_GenerateMips_RenderTargetIdentifier(global::UnityEngine.Rendering.CommandBuffer self, global::UnityEngine.Rendering.RenderTargetIdentifier rt);
-
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_GenerateMips_RenderTexture(global::UnityEngine.Rendering.CommandBuffer self, global::UnityEngine.RenderTexture rt);
-
-		/// <summary>
-		/// nameID is a shader property ID, as returned by Shader.PropertyToID, and it identifies
-		/// the temporary target until it is released. slices is the number of array layers.
-		/// Overloads that omit depthBuffer or filter leave those to the engine's defaults.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_GetTemporaryRTArray_int_int_int_int(global::UnityEngine.Rendering.CommandBuffer self, int nameID, int width, int height, int slices);
-
-		/// <summary>
-		/// depthBuffer is a bit count for the depth surface, and 0 allocates no depth.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_GetTemporaryRTArray_int_int_int_int_int(global::UnityEngine.Rendering.CommandBuffer self, int nameID, int width, int height, int slices, int depthBuffer);
-
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_GetTemporaryRTArray_int_int_int_int_int_FilterMode(global::UnityEngine.Rendering.CommandBuffer self, int nameID, int width, int height, int slices, int depthBuffer, global::UnityEngine.FilterMode filter);
 	}
 }

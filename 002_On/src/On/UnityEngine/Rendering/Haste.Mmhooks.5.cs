@@ -6,7 +6,7 @@ namespace On.UnityEngine.Rendering
     /// would resolve to On.UnityEngine, and AttachmentDescriptor would resolve to this class. Every
     /// type name is therefore written with global:: so it reaches the engine's own types.
     /// </summary>
-    public static class AttachmentDescriptor
+    public static partial class AttachmentDescriptor
     {
         /// <summary>
         /// Targets the overload whose parameters are exactly (RenderTargetIdentifier, bool, bool).
@@ -159,81 +159,6 @@ namespace On.UnityEngine.Rendering
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.Rendering.AttachmentDescriptor.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Rendering.AttachmentDescriptor).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-        /// <summary>
-        /// The orig_* delegates describe the original member as a static call with the struct
-        /// passed by ref as self. Because AttachmentDescriptor is a value type, its instance
-        /// methods receive this as a managed reference. A change made through self is visible in
-        /// the caller's copy.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ConfigureClear(ref global::UnityEngine.Rendering.AttachmentDescriptor self, global::UnityEngine.Color clearColor, float clearDepth, uint clearStencil);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ConfigureResolveTarget(ref global::UnityEngine.Rendering.AttachmentDescriptor self, global::UnityEngine.Rendering.RenderTargetIdentifier target);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ConfigureTarget(ref global::UnityEngine.Rendering.AttachmentDescriptor self, global::UnityEngine.Rendering.RenderTargetIdentifier target, bool loadExistingContents, bool storeResults);
-        /// <summary>
-        /// Both Equals originals take self by ref but take the compared value by value or as
-        /// object. Only self can be written through.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_AttachmentDescriptor(ref global::UnityEngine.Rendering.AttachmentDescriptor self, global::UnityEngine.Rendering.AttachmentDescriptor other);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_object(ref global::UnityEngine.Rendering.AttachmentDescriptor self, object obj);
-        /// <summary>
-        /// Returns the original hash computed from self's current fields.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetHashCode(ref global::UnityEngine.Rendering.AttachmentDescriptor self);
-        /// <summary>
-        /// For constructors, self refers to the storage being initialised. Calling orig is what
-        /// fills in the fields from the given format.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_GraphicsFormat(ref global::UnityEngine.Rendering.AttachmentDescriptor self, global::UnityEngine.Experimental.Rendering.GraphicsFormat format);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_RenderTextureFormat(ref global::UnityEngine.Rendering.AttachmentDescriptor self, global::UnityEngine.RenderTextureFormat format);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_RenderTextureFormat_RenderTargetIdentifier_bool_bool_bool(ref global::UnityEngine.Rendering.AttachmentDescriptor self, global::UnityEngine.RenderTextureFormat format, global::UnityEngine.Rendering.RenderTargetIdentifier target, bool loadExistingContents, bool storeResults, bool resolve);
-        /// <summary>
-        /// The hook_* delegates are the handler signatures the events accept. The first argument,
-        /// orig, runs the original member or the next handler in the chain. A handler that returns
-        /// without invoking it replaces the original for that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ConfigureClear(global::On.UnityEngine.Rendering.AttachmentDescriptor.orig_ConfigureClear orig, ref global::UnityEngine.Rendering.AttachmentDescriptor self, global::UnityEngine.Color clearColor, float clearDepth, uint clearStencil);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ConfigureResolveTarget(global::On.UnityEngine.Rendering.AttachmentDescriptor.orig_ConfigureResolveTarget orig, ref global::UnityEngine.Rendering.AttachmentDescriptor self, global::UnityEngine.Rendering.RenderTargetIdentifier target);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ConfigureTarget(global::On.UnityEngine.Rendering.AttachmentDescriptor.orig_ConfigureTarget orig, ref global::UnityEngine.Rendering.AttachmentDescriptor self, global::UnityEngine.Rendering.RenderTargetIdentifier target, bool loadExistingContents, bool storeResults);
-        /// <summary>
-        /// The bool returned here becomes the result of Equals for the caller, whether or not orig
-        /// was invoked.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_AttachmentDescriptor(global::On.UnityEngine.Rendering.AttachmentDescriptor.orig_Equals_AttachmentDescriptor orig, ref global::UnityEngine.Rendering.AttachmentDescriptor self, global::UnityEngine.Rendering.AttachmentDescriptor other);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_object(global::On.UnityEngine.Rendering.AttachmentDescriptor.orig_Equals_object orig, ref global::UnityEngine.Rendering.AttachmentDescriptor self, object obj);
-        /// <summary>
-        /// The int returned here is used as the hash for the caller's descriptor. Keep it in line
-        /// with any Equals handler.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetHashCode(global::On.UnityEngine.Rendering.AttachmentDescriptor.orig_GetHashCode orig, ref global::UnityEngine.Rendering.AttachmentDescriptor self);
-        /// <summary>
-        /// A constructor handler that skips orig leaves self without the assignments that
-        /// constructor would make.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_GraphicsFormat(global::On.UnityEngine.Rendering.AttachmentDescriptor.orig_ctor_GraphicsFormat orig, ref global::UnityEngine.Rendering.AttachmentDescriptor self, global::UnityEngine.Experimental.Rendering.GraphicsFormat format);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_RenderTextureFormat(global::On.UnityEngine.Rendering.AttachmentDescriptor.orig_ctor_RenderTextureFormat orig, ref global::UnityEngine.Rendering.AttachmentDescriptor self, global::UnityEngine.RenderTextureFormat format);
-        /// <summary>
-        /// The five trailing arguments follow the constructor's own order. A handler that forwards
-        /// them to orig must keep that order, because the three bools share one type and a swap
-        /// would not be caught at compile time.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_RenderTextureFormat_RenderTargetIdentifier_bool_bool_bool(global::On.UnityEngine.Rendering.AttachmentDescriptor.orig_ctor_RenderTextureFormat_RenderTargetIdentifier_bool_bool_bool orig, ref global::UnityEngine.Rendering.AttachmentDescriptor self, global::UnityEngine.RenderTextureFormat format, global::UnityEngine.Rendering.RenderTargetIdentifier target, bool loadExistingContents, bool storeResults, bool resolve);
     }
 }
 

@@ -23,12 +23,8 @@ namespace On.UnityEngine.Rendering
 {
 	public static partial class CommandBuffer
 	{
-		public static class BindingsMarshaller
+		public static partial class BindingsMarshaller
 		{
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate global::UnityEngine.Rendering.CommandBuffer orig_ConvertToManaged(global::System.IntPtr ptr);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate global::UnityEngine.Rendering.CommandBuffer hook_ConvertToManaged(orig_ConvertToManaged orig, global::System.IntPtr ptr);
 			public static event hook_ConvertToManaged ConvertToManaged
 			{
 				add
@@ -50,10 +46,6 @@ namespace On.UnityEngine.Rendering
 					HookEndpointManager.Remove<hook_ConvertToManaged>(methodBase, value);
 				}
 			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate global::System.IntPtr orig_ConvertToNative(global::UnityEngine.Rendering.CommandBuffer commandBuffer);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate global::System.IntPtr hook_ConvertToNative(orig_ConvertToNative orig, global::UnityEngine.Rendering.CommandBuffer commandBuffer);
 			public static event hook_ConvertToNative ConvertToNative
 			{
 				add
@@ -76,12 +68,6 @@ namespace On.UnityEngine.Rendering
 				}
 			}
 		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_BeginRenderPass_int_int_int_NativeArray1_int_NativeArray1(orig_BeginRenderPass_int_int_int_NativeArray1_int_NativeArray1 orig, global::UnityEngine.Rendering.CommandBuffer self, global::System.Int32 width, global::System.Int32 height, global::System.Int32 samples, global::Unity.Collections.NativeArray<global::UnityEngine.Rendering.AttachmentDescriptor> attachments, global::System.Int32 depthAttachmentIndex, global::Unity.Collections.NativeArray<global::UnityEngine.Rendering.SubPassDescriptor> subPasses);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_BeginRenderPass_int_int_int_NativeArray1_int_NativeArray1_ReadOnlySpan1(orig_BeginRenderPass_int_int_int_NativeArray1_int_NativeArray1_ReadOnlySpan1 orig, global::UnityEngine.Rendering.CommandBuffer self, global::System.Int32 width, global::System.Int32 height, global::System.Int32 samples, global::Unity.Collections.NativeArray<global::UnityEngine.Rendering.AttachmentDescriptor> attachments, global::System.Int32 depthAttachmentIndex, global::Unity.Collections.NativeArray<global::UnityEngine.Rendering.SubPassDescriptor> subPasses, global::System.ReadOnlySpan<global::System.Byte> debugNameUtf8);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_BeginRenderPass_int_int_int_int_NativeArray1_int_NativeArray1(orig_BeginRenderPass_int_int_int_int_NativeArray1_int_NativeArray1 orig, global::UnityEngine.Rendering.CommandBuffer self, global::System.Int32 width, global::System.Int32 height, global::System.Int32 volumeDepth, global::System.Int32 samples, global::Unity.Collections.NativeArray<global::UnityEngine.Rendering.AttachmentDescriptor> attachments, global::System.Int32 depthAttachmentIndex, global::Unity.Collections.NativeArray<global::UnityEngine.Rendering.SubPassDescriptor> subPasses);
 		public static event hook_SetGlobalRayTracingAccelerationStructure_string_RayTracingAccelerationStructure SetGlobalRayTracingAccelerationStructure_string_RayTracingAccelerationStructure
 		{
 			add

@@ -340,16 +340,7 @@ namespace On.UnityEngine.Rendering.RendererUtils {
     /// <summary>
     /// Contains events that can be used for hooking onto <br/><see cref="global::UnityEngine.Rendering.RendererUtils.RendererListDesc"/>.
     /// </summary>
-    public static class RendererListDesc {
-        /// <summary>
-        /// This is a struct constructor: self is the value being initialized, passed by ref, and
-        /// orig runs the engine's initialization. A hook that wants engine defaults in place before
-        /// it edits fields must call orig first.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_ShaderTagId_CullingResults_Camera(ref global::UnityEngine.Rendering.RendererUtils.RendererListDesc self, global::UnityEngine.Rendering.ShaderTagId passName, global::UnityEngine.Rendering.CullingResults cullingResult, global::UnityEngine.Camera camera);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_ShaderTagId_CullingResults_Camera(orig_ctor_ShaderTagId_CullingResults_Camera orig, ref global::UnityEngine.Rendering.RendererUtils.RendererListDesc self, global::UnityEngine.Rendering.ShaderTagId passName, global::UnityEngine.Rendering.CullingResults cullingResult, global::UnityEngine.Camera camera);
+    public static partial class RendererListDesc {
         /// <summary>
         /// Add your hook delegate to <c>ctor_ShaderTagId_CullingResults_Camera</c> to modify or observe the target method.
         /// <br/>The method to be hooked is (7): <code>System.Void UnityEngine.Rendering.RendererUtils.RendererListDesc::.ctor(UnityEngine.Rendering.ShaderTagId passName, UnityEngine.Rendering.CullingResults cullingResult, UnityEngine.Camera camera)</code>
@@ -377,16 +368,6 @@ namespace On.UnityEngine.Rendering.RendererUtils {
                     value);
             }
         }
-
-        /// <summary>
-        /// passNames is an array, which is a reference type, so the hook receives the caller's own
-        /// array. Writing to its elements changes that array for the caller as well. A null or
-        /// empty array is passed on exactly as it was given.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_ShaderTagIdArray_CullingResults_Camera(ref global::UnityEngine.Rendering.RendererUtils.RendererListDesc self, global::UnityEngine.Rendering.ShaderTagId[] passNames, global::UnityEngine.Rendering.CullingResults cullingResult, global::UnityEngine.Camera camera);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_ShaderTagIdArray_CullingResults_Camera(orig_ctor_ShaderTagIdArray_CullingResults_Camera orig, ref global::UnityEngine.Rendering.RendererUtils.RendererListDesc self, global::UnityEngine.Rendering.ShaderTagId[] passNames, global::UnityEngine.Rendering.CullingResults cullingResult, global::UnityEngine.Camera camera);
         /// <summary>
         /// Add your hook delegate to <c>ctor_ShaderTagIdArray_CullingResults_Camera</c> to modify or observe the target method.
         /// <br/>The method to be hooked is (8): <code>System.Void UnityEngine.Rendering.RendererUtils.RendererListDesc::.ctor(UnityEngine.Rendering.ShaderTagId[] passNames, UnityEngine.Rendering.CullingResults cullingResult, UnityEngine.Camera camera)</code>
@@ -413,15 +394,6 @@ namespace On.UnityEngine.Rendering.RendererUtils {
                     value);
             }
         }
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsValid(ref global::UnityEngine.Rendering.RendererUtils.RendererListDesc self);
-        /// <summary>
-        /// The bool this hook returns becomes the validity answer for every caller of IsValid.
-        /// Returning it without calling orig skips the engine's check entirely.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsValid(orig_IsValid orig, ref global::UnityEngine.Rendering.RendererUtils.RendererListDesc self);
         /// <summary>
         /// Add your hook delegate to <c>IsValid</c> to modify or observe the target method.
         /// <br/>The method to be hooked is (9): <code>System.Boolean UnityEngine.Rendering.RendererUtils.RendererListDesc::IsValid()</code>
@@ -439,20 +411,6 @@ namespace On.UnityEngine.Rendering.RendererUtils {
                     value);
             }
         }
-
-        /// <summary>
-        /// For this static target the struct is an ordinary first parameter, not an instance. The
-        /// In attribute mirrors the engine's read-only in parameter, so a hook should treat desc as
-        /// input only. It should build its result from desc or from what orig returns.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Rendering.RendererListParams orig_ConvertToParameters([System.Runtime.InteropServices.In] ref global::UnityEngine.Rendering.RendererUtils.RendererListDesc desc);
-        /// <summary>
-        /// The RendererListParams this hook returns is what the caller receives. If the hook never
-        /// calls orig, the engine's own conversion does not run at all.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Rendering.RendererListParams hook_ConvertToParameters(orig_ConvertToParameters orig, [System.Runtime.InteropServices.In] ref global::UnityEngine.Rendering.RendererUtils.RendererListDesc desc);
         /// <summary>
         /// Add your hook delegate to <c>ConvertToParameters</c> to modify or observe the target method.
         /// <br/>The method to be hooked is (10): <code>UnityEngine.Rendering.RendererListParams UnityEngine.Rendering.RendererUtils.RendererListDesc::ConvertToParameters(UnityEngine.Rendering.RendererUtils.RendererListDesc& desc)</code>

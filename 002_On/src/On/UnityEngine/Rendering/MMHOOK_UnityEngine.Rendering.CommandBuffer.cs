@@ -6,7 +6,7 @@ public static partial class CommandBuffer {
   /// on every crossing, so it is the one place where changing or throwing affects every use of the
   /// object, not just one recorded command.
   /// </summary>
-  public static class BindingsMarshaller {
+  public static partial class BindingsMarshaller {
     /// <summary>
     /// Whatever object this hook returns is the one managed code receives for that pointer.
     /// Returning something other than orig's result for the same ptr breaks the one-to-one pairing

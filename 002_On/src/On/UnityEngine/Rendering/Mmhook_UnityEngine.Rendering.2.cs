@@ -4,7 +4,7 @@ namespace On.UnityEngine.Rendering
     /// Each orig_X/hook_X pair mirrors one member of the engine struct; a hook receives the orig
     /// delegate first and decides whether and how to call it.
     /// </summary>
-    public static class BlendState
+    public static partial class BlendState
     {
         /// <summary>
         /// Hidden from IntelliSense so the pairs do not crowd completion lists; they stay public
@@ -50,7 +50,7 @@ namespace On.UnityEngine.Rendering
     /// Same pattern as BlendState, covering CameraProperties equality, hashing and the indexed
     /// culling-plane accessors.
     /// </summary>
-    public static class CameraProperties
+    public static partial class CameraProperties
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_Equals_CameraProperties(ref global::UnityEngine.Rendering.CameraProperties self, global::UnityEngine.Rendering.CameraProperties other);

@@ -432,7 +432,7 @@ namespace On.UnityEngine.Rendering
     /// carry the parameter type as a suffix, and each lookup pins its overload with a one-element
     /// Type[].
     /// </summary>
-    public static class VertexAttributeDescriptor
+    public static partial class VertexAttributeDescriptor
     {
         public static event global::On.UnityEngine.Rendering.VertexAttributeDescriptor.hook_ctor ctor
         {

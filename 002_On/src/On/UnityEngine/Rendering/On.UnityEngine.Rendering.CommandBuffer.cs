@@ -1,39 +1,6 @@
 namespace On.UnityEngine.Rendering {
     public static partial class CommandBuffer {
         /// <summary>
-        /// Every hook here has the same shape: orig is the next handler in the chain, or the real
-        /// method if this is the last hook, and self is the command buffer being called. The
-        /// remaining parameters repeat the method's own, in order. If the hook returns without
-        /// calling orig, the call never reaches the buffer and later hooks never see it. The
-        /// overload is picked from the suffix, which lists the parameter types in order, so this
-        /// delegate matches the form that takes a matrix array plus an explicit count.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawMeshInstanced_Mesh_int_Material_int_Matrix4x4Array_int(global::On.UnityEngine.Rendering.CommandBuffer.orig_DrawMeshInstanced_Mesh_int_Material_int_Matrix4x4Array_int orig, global::UnityEngine.Rendering.CommandBuffer self, global::UnityEngine.Mesh mesh, int submeshIndex, global::UnityEngine.Material material, int shaderPass, global::UnityEngine.Matrix4x4[] matrices, int count);
-        /// <summary>
-        /// This adds a MaterialPropertyBlock after the count. The count and matrices arrive
-        /// unchecked, so a hook that edits them should keep count no larger than matrices.Length
-        /// before calling orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawMeshInstanced_Mesh_int_Material_int_Matrix4x4Array_int_MaterialPropertyBlock(global::On.UnityEngine.Rendering.CommandBuffer.orig_DrawMeshInstanced_Mesh_int_Material_int_Matrix4x4Array_int_MaterialPropertyBlock orig, global::UnityEngine.Rendering.CommandBuffer self, global::UnityEngine.Mesh mesh, int submeshIndex, global::UnityEngine.Material material, int shaderPass, global::UnityEngine.Matrix4x4[] matrices, int count, global::UnityEngine.MaterialPropertyBlock properties);
-        /// <summary>
-        /// This is the simplest DrawMesh form: mesh, matrix and material. Later overloads append
-        /// submeshIndex, shaderPass and properties in that order.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawMesh_Mesh_Matrix4x4_Material(global::On.UnityEngine.Rendering.CommandBuffer.orig_DrawMesh_Mesh_Matrix4x4_Material orig, global::UnityEngine.Rendering.CommandBuffer self, global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix, global::UnityEngine.Material material);
-        /// <summary>
-        /// submeshIndex is appended. Hooks for shorter and longer forms do not fire for this one.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawMesh_Mesh_Matrix4x4_Material_int(global::On.UnityEngine.Rendering.CommandBuffer.orig_DrawMesh_Mesh_Matrix4x4_Material_int orig, global::UnityEngine.Rendering.CommandBuffer self, global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix, global::UnityEngine.Material material, int submeshIndex);
-        /// <summary>
-        /// shaderPass follows submeshIndex.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawMesh_Mesh_Matrix4x4_Material_int_int(global::On.UnityEngine.Rendering.CommandBuffer.orig_DrawMesh_Mesh_Matrix4x4_Material_int_int orig, global::UnityEngine.Rendering.CommandBuffer self, global::UnityEngine.Mesh mesh, global::UnityEngine.Matrix4x4 matrix, global::UnityEngine.Material material, int submeshIndex, int shaderPass);
-        /// <summary>
         /// A MaterialPropertyBlock is added last. A hook may pass a different block, but that
         /// replaces the caller's block for this draw.
         /// </summary>

@@ -10,25 +10,7 @@ namespace On.UnityEngine.Rendering {
     /// hook receives the original as orig and decides whether and how to call it. If it skips orig,
     /// its own return value replaces the original result entirely.
     /// </summary>
-    public static class VisibleLight {
-        /// <summary>
-        /// The self parameter is passed by ref, so the original and any hook work on the caller's
-        /// record rather than a copy. EditorBrowsable Never keeps these delegate types out of code
-        /// completion.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_VisibleLight(ref global::UnityEngine.Rendering.VisibleLight self, global::UnityEngine.Rendering.VisibleLight other);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_object(ref global::UnityEngine.Rendering.VisibleLight self, object obj);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_GetHashCode(ref global::UnityEngine.Rendering.VisibleLight self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_VisibleLight(orig_Equals_VisibleLight orig, ref global::UnityEngine.Rendering.VisibleLight self, global::UnityEngine.Rendering.VisibleLight other);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_object(orig_Equals_object orig, ref global::UnityEngine.Rendering.VisibleLight self, object obj);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetHashCode(orig_GetHashCode orig, ref global::UnityEngine.Rendering.VisibleLight self);
+    public static partial class VisibleLight {
         /// <summary>
         /// Both Equals overloads share one name, so the Type array is the only thing telling them
         /// apart: {VisibleLight} here and {object} below.

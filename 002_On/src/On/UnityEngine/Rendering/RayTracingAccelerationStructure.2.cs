@@ -8,7 +8,7 @@ namespace On.UnityEngine.Rendering
     /// engine type. Each method has a hook_ delegate, whose first argument is the orig_ delegate;
     /// after that it takes the same parameters as orig_ in the same order.
     /// </summary>
-    public static class RayTracingAccelerationStructure
+    public static partial class RayTracingAccelerationStructure
     {
         /// <summary>
         /// Hooks the finalizer. The lookup uses the name "Finalize" because that is the metadata
@@ -546,7 +546,7 @@ namespace On.UnityEngine.Rendering
         /// Hooks for the nested BuildSettings struct. The nesting mirrors the engine type so the
         /// event path reads On...RayTracingAccelerationStructure.BuildSettings.ctor.
         /// </summary>
-        public static class BuildSettings
+        public static partial class BuildSettings
         {
             /// <summary>
             /// Explicit parameterless constructor of BuildSettings. default(BuildSettings) and
@@ -614,7 +614,7 @@ namespace On.UnityEngine.Rendering
         /// parameter types as one Settings constructor. The two lookups stay distinct because each
         /// runs against a different declaring type.
         /// </summary>
-        public static class RASSettings
+        public static partial class RASSettings
         {
             public static event global::On.UnityEngine.Rendering.RayTracingAccelerationStructure.RASSettings.hook_ctor ctor
             {
@@ -647,7 +647,7 @@ namespace On.UnityEngine.Rendering
         /// Hooks for the nested Settings struct. Three constructor overloads each get their own
         /// event.
         /// </summary>
-        public static class Settings
+        public static partial class Settings
         {
             /// <summary>
             /// Parameterless Settings constructor. As with BuildSettings, default(Settings)
@@ -741,7 +741,7 @@ namespace On.UnityEngine.Rendering
         /// Hooks for the nested BindingsMarshaller type. Its hooked method is static, so its
         /// delegates have no self parameter.
         /// </summary>
-        public static class BindingsMarshaller
+        public static partial class BindingsMarshaller
         {
             /// <summary>
             /// ConvertToNative takes the managed structure and returns a pointer-sized nint.

@@ -6,54 +6,8 @@ namespace On.UnityEngine.Rendering
     /// Mirrors UnityEngine.Rendering.CameraProperties member by member. Each event below detours
     /// exactly one method of that struct, found by name plus exact parameter types.
     /// </summary>
-    public static class CameraProperties
+    public static partial class CameraProperties
     {
-        /// <summary>
-        /// Each orig delegate is the target's own parameter list with "ref self" prepended. The
-        /// target is a struct method, so self arrives by reference, and writes through it reach the
-        /// caller's value rather than a copy.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Plane orig_GetShadowCullingPlane(ref global::UnityEngine.Rendering.CameraProperties self, int index);
-        /// <summary>
-        /// A hook gets orig first. Calling orig runs the original or the next hook in the chain;
-        /// not calling it replaces the method outright. The parameter list after orig must stay
-        /// identical to orig_GetShadowCullingPlane.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Plane hook_GetShadowCullingPlane(orig_GetShadowCullingPlane orig, ref global::UnityEngine.Rendering.CameraProperties self, int index);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetShadowCullingPlane(ref global::UnityEngine.Rendering.CameraProperties self, int index, global::UnityEngine.Plane plane);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetShadowCullingPlane(orig_SetShadowCullingPlane orig, ref global::UnityEngine.Rendering.CameraProperties self, int index, global::UnityEngine.Plane plane);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Plane orig_GetCameraCullingPlane(ref global::UnityEngine.Rendering.CameraProperties self, int index);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Plane hook_GetCameraCullingPlane(orig_GetCameraCullingPlane orig, ref global::UnityEngine.Rendering.CameraProperties self, int index);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetCameraCullingPlane(ref global::UnityEngine.Rendering.CameraProperties self, int index, global::UnityEngine.Plane plane);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetCameraCullingPlane(orig_SetCameraCullingPlane orig, ref global::UnityEngine.Rendering.CameraProperties self, int index, global::UnityEngine.Plane plane);
-        /// <summary>
-        /// There are two Equals overloads, hence two delegate pairs. Hooking one overload leaves
-        /// calls that bind to the other untouched.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_CameraProperties(ref global::UnityEngine.Rendering.CameraProperties self, global::UnityEngine.Rendering.CameraProperties other);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_CameraProperties(orig_Equals_CameraProperties orig, ref global::UnityEngine.Rendering.CameraProperties self, global::UnityEngine.Rendering.CameraProperties other);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_object(ref global::UnityEngine.Rendering.CameraProperties self, object obj);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_object(orig_Equals_object orig, ref global::UnityEngine.Rendering.CameraProperties self, object obj);
-        /// <summary>
-        /// The self parameter stays ref even though GetHashCode takes no arguments. Binding
-        /// requires the instance receiver as the first parameter.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetHashCode(ref global::UnityEngine.Rendering.CameraProperties self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetHashCode(orig_GetHashCode orig, ref global::UnityEngine.Rendering.CameraProperties self);
         
         /// <summary>
         /// Both add and remove redo the reflection lookup. The two lookups must stay textually

@@ -6,32 +6,8 @@ namespace On.UnityEngine.Rendering
     /// Hooks for UnityEngine.Rendering.BlendState: one constructor, two Equals overloads and
     /// GetHashCode.
     /// </summary>
-    public static class BlendState
+    public static partial class BlendState
     {
-        /// <summary>
-        /// self is by ref because BlendState is a struct. A hook that reads or alters it works on
-        /// the caller's value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_BlendState(ref global::UnityEngine.Rendering.BlendState self, global::UnityEngine.Rendering.BlendState other);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_BlendState(orig_Equals_BlendState orig, ref global::UnityEngine.Rendering.BlendState self, global::UnityEngine.Rendering.BlendState other);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_object(ref global::UnityEngine.Rendering.BlendState self, object obj);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_object(orig_Equals_object orig, ref global::UnityEngine.Rendering.BlendState self, object obj);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetHashCode(ref global::UnityEngine.Rendering.BlendState self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetHashCode(orig_GetHashCode orig, ref global::UnityEngine.Rendering.BlendState self);
-        /// <summary>
-        /// The constructor takes two bools in the order separateMRTBlend, alphaToMask. The hook
-        /// must pass them to orig in that order to keep the original behaviour.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::UnityEngine.Rendering.BlendState self, bool separateMRTBlend, bool alphaToMask);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::UnityEngine.Rendering.BlendState self, bool separateMRTBlend, bool alphaToMask);
         
         /// <summary>
         /// The lookup Type[] { bool, bool } cannot tell the two arguments apart by type, so only

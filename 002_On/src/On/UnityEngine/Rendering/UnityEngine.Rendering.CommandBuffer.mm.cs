@@ -3,47 +3,8 @@ namespace On.UnityEngine.Rendering
     
     public static partial class CommandBuffer
     {
-        
-        #pragma warning disable 1591
 
-        /// <summary>
-        /// Each orig_ delegate matches the signature of one CommandBuffer instance method, with the
-        /// instance moved to the front as the explicit self parameter. A hook calls this delegate
-        /// to run the engine method it replaced. The suffix after the method name lists the
-        /// parameter types so that overloads get distinct delegate names. For example, this
-        /// delegate's suffix RayTracingShader_string_Matrix4x4 picks the overload that takes a
-        /// string property name.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetRayTracingMatrixParam_RayTracingShader_string_Matrix4x4(global::UnityEngine.Rendering.CommandBuffer self, global::UnityEngine.Rendering.RayTracingShader rayTracingShader, string name, global::UnityEngine.Matrix4x4 val);
-        
-        /// <summary>
-        /// Without overloads there is nothing to tell apart, so the name carries no parameter-type
-        /// suffix. Renaming or reordering parameters here breaks the match with the engine method.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetRayTracingShaderPass(global::UnityEngine.Rendering.CommandBuffer self, global::UnityEngine.Rendering.RayTracingShader rayTracingShader, string passName);
-        
-        /// <summary>
-        /// This overload and the next differ only in int nameID versus string name. Their suffixes
-        /// must stay distinct, or the two delegate types would clash inside this class.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetRayTracingTextureParam_RayTracingShader_int_RenderTargetIdentifier(global::UnityEngine.Rendering.CommandBuffer self, global::UnityEngine.Rendering.RayTracingShader rayTracingShader, int nameID, global::UnityEngine.Rendering.RenderTargetIdentifier rt);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetRayTracingTextureParam_RayTracingShader_string_RenderTargetIdentifier(global::UnityEngine.Rendering.CommandBuffer self, global::UnityEngine.Rendering.RayTracingShader rayTracingShader, string name, global::UnityEngine.Rendering.RenderTargetIdentifier rt);
-        
-        /// <summary>
-        /// The Vector4Array suffix stands for a Vector4[] parameter. The array reference passes
-        /// through as is, so a hook that changes its elements before calling orig changes what the
-        /// original method receives.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetRayTracingVectorArrayParam_RayTracingShader_int_Vector4Array(global::UnityEngine.Rendering.CommandBuffer self, global::UnityEngine.Rendering.RayTracingShader rayTracingShader, int nameID, global::UnityEngine.Vector4[] values);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetRayTracingVectorArrayParam_RayTracingShader_string_Vector4Array(global::UnityEngine.Rendering.CommandBuffer self, global::UnityEngine.Rendering.RayTracingShader rayTracingShader, string name, global::UnityEngine.Vector4[] values);
+        #pragma warning disable 1591
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetRayTracingVectorParam_RayTracingShader_int_Vector4(global::UnityEngine.Rendering.CommandBuffer self, global::UnityEngine.Rendering.RayTracingShader rayTracingShader, int nameID, global::UnityEngine.Vector4 val);

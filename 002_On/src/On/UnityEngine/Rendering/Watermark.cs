@@ -6,12 +6,8 @@ namespace On.UnityEngine.Rendering
     /// Hooks for UnityEngine.Rendering.Watermark, covering its static visibility query and its
     /// parameterless instance constructor.
     /// </summary>
-    public static class Watermark
+    public static partial class Watermark
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsVisible();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsVisible(orig_IsVisible orig);
         /// <summary>
         /// The bool a handler returns becomes the result of IsVisible, and calling orig first gives
         /// the engine's own answer to keep or override.
@@ -21,11 +17,6 @@ namespace On.UnityEngine.Rendering
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsVisible>(typeof(global::UnityEngine.Rendering.Watermark).GetMethod("IsVisible", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsVisible>(typeof(global::UnityEngine.Rendering.Watermark).GetMethod("IsVisible", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.Watermark self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Rendering.Watermark self);
         /// <summary>
         /// self is the Watermark under construction, and if the handler does not call orig, the
         /// constructor body never runs for that object.

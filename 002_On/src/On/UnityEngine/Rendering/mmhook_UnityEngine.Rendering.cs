@@ -5,7 +5,7 @@ namespace On.UnityEngine.Rendering {
     /// arguments. Calling orig runs the engine method, or the next hook in the chain, and not
     /// calling it skips that method.
     /// </summary>
-    public static class AsyncGPUReadback {
+    public static partial class AsyncGPUReadback {
         /// <summary>
         /// EditorBrowsable(Never) hides these delegates from editor completion lists. They can
         /// still be referenced by name.
@@ -180,7 +180,7 @@ namespace On.UnityEngine.Rendering {
     /// self". A hook that changes self through the ref changes the caller's copy. A hook that
     /// copies self into a local and changes the copy does not.
     /// </summary>
-    public static class AsyncGPUReadbackRequest {
+    public static partial class AsyncGPUReadbackRequest {
         /// <summary>
         /// The callback passed here is the one the request will later invoke. A hook can wrap it or
         /// replace it before forwarding. Passing a different delegate to orig means the caller's
@@ -218,7 +218,7 @@ namespace On.UnityEngine.Rendering {
     /// AttachmentDescriptor is also a struct. The Configure methods write into "ref self", and the
     /// hook delegates mirror that shape. The instance is changed in place rather than returned.
     /// </summary>
-    public static class AttachmentDescriptor {
+    public static partial class AttachmentDescriptor {
         /// <summary>
         /// The clear color, depth and stencil values are passed to orig exactly as the hook
         /// supplies them. A hook can substitute values here to change what the attachment is
@@ -314,7 +314,7 @@ namespace On.UnityEngine.Rendering {
     /// AttachmentIndexArray has three constructor overloads. The Int32Array and NativeArray1
     /// suffixes name the parameter type, which keeps each delegate name unique.
     /// </summary>
-    public static class AttachmentIndexArray {
+    public static partial class AttachmentIndexArray {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor_Int32Array(AttachmentIndexArray.orig_ctor_Int32Array orig, ref global::UnityEngine.Rendering.AttachmentIndexArray self, int[] attachments);
 
@@ -348,7 +348,7 @@ namespace On.UnityEngine.Rendering {
     /// default value, unless the hook assigns them itself. The parameter list must match the engine
     /// constructor exactly, including the trailing nint occlusion buffer pointer.
     /// </summary>
-    public static class BatchCullingContext {
+    public static partial class BatchCullingContext {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(BatchCullingContext.orig_ctor orig, ref global::UnityEngine.Rendering.BatchCullingContext self, global::Unity.Collections.NativeArray<global::UnityEngine.Plane> inCullingPlanes, global::Unity.Collections.NativeArray<global::UnityEngine.Rendering.CullingSplit> inCullingSplits, global::UnityEngine.Rendering.LODParameters inLodParameters, global::UnityEngine.Matrix4x4 inLocalToWorldMatrix, global::UnityEngine.Rendering.BatchCullingViewType inViewType, global::UnityEngine.Rendering.BatchCullingProjectionType inProjectionType, global::UnityEngine.Rendering.BatchCullingFlags inBatchCullingFlags, ulong inViewID, uint inCullingLayerMask, ulong inSceneCullingMask, byte inExclusionSplitMask, int inReceiverPlaneOffset, int inReceiverPlaneCount, nint inOcclusionBuffer);
 

@@ -9,23 +9,8 @@ namespace On.UnityEngine.SceneManagement
     /// engine type is written with global::. Inside this class and namespace, an unqualified
     /// SceneManagerAPI or UnityEngine would resolve to the hook class or to On.UnityEngine instead.
     /// </summary>
-    public static class SceneManagerAPI
+    public static partial class SceneManagerAPI
     {
-        /// <summary>
-        /// This delegate stands for the next implementation in the chain. A hook that never invokes
-        /// it skips the engine's constructor body entirely. EditorBrowsable Never only hides it
-        /// from code completion.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.SceneManagement.SceneManagerAPI self);
-
-        /// <summary>
-        /// Every hook delegate takes orig first, then self, then the hooked method's own
-        /// parameters. It returns what the hooked method returns, so a hook can change both the
-        /// arguments passed on and the result.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.SceneManagement.SceneManagerAPI self);
 
         /// <summary>
         /// Subscribing attaches a detour to the live method, and unsubscribing detaches it. Several
@@ -43,16 +28,6 @@ namespace On.UnityEngine.SceneManagement
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.SceneManagement.SceneManagerAPI).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
 
-        /// <summary>
-        /// The engine's build-settings scene count is returned through this delegate. A hook may
-        /// return a different value without calling it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetNumScenesInBuildSettings(global::UnityEngine.SceneManagement.SceneManagerAPI self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetNumScenesInBuildSettings(orig_GetNumScenesInBuildSettings orig, global::UnityEngine.SceneManagement.SceneManagerAPI self);
-
         public static event hook_GetNumScenesInBuildSettings GetNumScenesInBuildSettings
         {
             // The explicit empty parameter list pins the zero-argument
@@ -61,16 +36,6 @@ namespace On.UnityEngine.SceneManagement
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetNumScenesInBuildSettings>(typeof(global::UnityEngine.SceneManagement.SceneManagerAPI).GetMethod("GetNumScenesInBuildSettings", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetNumScenesInBuildSettings>(typeof(global::UnityEngine.SceneManagement.SceneManagerAPI).GetMethod("GetNumScenesInBuildSettings", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
-
-        /// <summary>
-        /// The original lookup receives whatever buildIndex the hook passes on, which need not be
-        /// the caller's value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene orig_GetSceneByBuildIndex(global::UnityEngine.SceneManagement.SceneManagerAPI self, int buildIndex);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene hook_GetSceneByBuildIndex(orig_GetSceneByBuildIndex orig, global::UnityEngine.SceneManagement.SceneManagerAPI self, int buildIndex);
 
         public static event hook_GetSceneByBuildIndex GetSceneByBuildIndex
         {
@@ -81,17 +46,6 @@ namespace On.UnityEngine.SceneManagement
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSceneByBuildIndex>(typeof(global::UnityEngine.SceneManagement.SceneManagerAPI).GetMethod("GetSceneByBuildIndex", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation orig_UnloadSceneAsyncByNameOrIndex(global::UnityEngine.SceneManagement.SceneManagerAPI self, string sceneName, int sceneBuildIndex, bool immediately, global::UnityEngine.SceneManagement.UnloadSceneOptions options, out bool outSuccess);
-
-        /// <summary>
-        /// A hook must assign outSuccess on every path before returning. It can do this by passing
-        /// it through to orig or by setting it directly, because C# requires out parameters to be
-        /// assigned.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation hook_UnloadSceneAsyncByNameOrIndex(orig_UnloadSceneAsyncByNameOrIndex orig, global::UnityEngine.SceneManagement.SceneManagerAPI self, string sceneName, int sceneBuildIndex, bool immediately, global::UnityEngine.SceneManagement.UnloadSceneOptions options, out bool outSuccess);
-
         public static event hook_UnloadSceneAsyncByNameOrIndex UnloadSceneAsyncByNameOrIndex
         {
             // The out parameter is matched with typeof(bool).MakeByRefType(). A plain typeof(bool)
@@ -101,16 +55,6 @@ namespace On.UnityEngine.SceneManagement
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UnloadSceneAsyncByNameOrIndex>(typeof(global::UnityEngine.SceneManagement.SceneManagerAPI).GetMethod("UnloadSceneAsyncByNameOrIndex", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int), typeof(bool), typeof(global::UnityEngine.SceneManagement.UnloadSceneOptions), typeof(bool).MakeByRefType() }, null), value);
         }
 
-        /// <summary>
-        /// Both sceneName and sceneBuildIndex are passed through unchanged to the original. The
-        /// hook decides which of them the original actually sees.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation orig_LoadSceneAsyncByNameOrIndex(global::UnityEngine.SceneManagement.SceneManagerAPI self, string sceneName, int sceneBuildIndex, global::UnityEngine.SceneManagement.LoadSceneParameters parameters, bool mustCompleteNextFrame);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation hook_LoadSceneAsyncByNameOrIndex(orig_LoadSceneAsyncByNameOrIndex orig, global::UnityEngine.SceneManagement.SceneManagerAPI self, string sceneName, int sceneBuildIndex, global::UnityEngine.SceneManagement.LoadSceneParameters parameters, bool mustCompleteNextFrame);
-
         public static event hook_LoadSceneAsyncByNameOrIndex LoadSceneAsyncByNameOrIndex
         {
             // The parameter types are string, int, LoadSceneParameters and bool, in declaration
@@ -119,12 +63,6 @@ namespace On.UnityEngine.SceneManagement
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LoadSceneAsyncByNameOrIndex>(typeof(global::UnityEngine.SceneManagement.SceneManagerAPI).GetMethod("LoadSceneAsyncByNameOrIndex", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::UnityEngine.SceneManagement.LoadSceneParameters), typeof(bool) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LoadSceneAsyncByNameOrIndex>(typeof(global::UnityEngine.SceneManagement.SceneManagerAPI).GetMethod("LoadSceneAsyncByNameOrIndex", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::UnityEngine.SceneManagement.LoadSceneParameters), typeof(bool) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation orig_LoadFirstScene(global::UnityEngine.SceneManagement.SceneManagerAPI self, bool mustLoadAsync);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation hook_LoadFirstScene(orig_LoadFirstScene orig, global::UnityEngine.SceneManagement.SceneManagerAPI self, bool mustLoadAsync);
 
         public static event hook_LoadFirstScene LoadFirstScene
         {

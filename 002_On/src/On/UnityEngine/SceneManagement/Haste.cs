@@ -9,7 +9,7 @@ namespace On.UnityEngine.SceneManagement
 	/// before or after the call, change the arguments, or skip the call entirely by not invoking
 	/// orig.
 	/// </summary>
-	public static class SceneManager
+	public static partial class SceneManager
 	{
 		/// <summary>
 		/// Every delegate in these classes carries EditorBrowsable(Never) so it stays out of editor
@@ -264,7 +264,7 @@ namespace On.UnityEngine.SceneManagement
 	/// Its members are instance methods, so unlike SceneManager every delegate here passes the
 	/// SceneManagerAPI instance as the first argument after orig.
 	/// </summary>
-	public static class SceneManagerAPI
+	public static partial class SceneManagerAPI
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate int orig_GetNumScenesInBuildSettings(global::UnityEngine.SceneManagement.SceneManagerAPI self);
@@ -320,7 +320,7 @@ namespace On.UnityEngine.SceneManagement
 	/// Pairs a path-to-index lookup with its inverse, so a hook that remaps one of them would
 	/// normally need the matching change in the other to keep the two consistent.
 	/// </summary>
-	public static class SceneUtility
+	public static partial class SceneUtility
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate int orig_GetBuildIndexByScenePath(string scenePath);
@@ -342,7 +342,7 @@ namespace On.UnityEngine.Scripting
 	/// The time budget is an unsigned count of nanoseconds, so no negative value can reach orig. A
 	/// hook that computes a new budget has to keep it non-negative before the conversion to ulong.
 	/// </summary>
-	public static class GarbageCollector
+	public static partial class GarbageCollector
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool orig_CollectIncremental(ulong nanoseconds);
@@ -355,7 +355,7 @@ namespace On.UnityEngine.Scripting
 	/// These attribute classes only hook constructors, and the only constructors shown here, such
 	/// as these ones, take no arguments other than the instance.
 	/// </summary>
-	public static class AlwaysLinkAssemblyAttribute
+	public static partial class AlwaysLinkAssemblyAttribute
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::UnityEngine.Scripting.AlwaysLinkAssemblyAttribute self);
@@ -364,7 +364,7 @@ namespace On.UnityEngine.Scripting
 		public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Scripting.AlwaysLinkAssemblyAttribute self);
 	}
 
-	public static class PreserveAttribute
+	public static partial class PreserveAttribute
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::UnityEngine.Scripting.PreserveAttribute self);
@@ -373,7 +373,7 @@ namespace On.UnityEngine.Scripting
 		public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Scripting.PreserveAttribute self);
 	}
 
-	public static class RequireAttributeUsagesAttribute
+	public static partial class RequireAttributeUsagesAttribute
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::UnityEngine.Scripting.RequireAttributeUsagesAttribute self);
@@ -382,7 +382,7 @@ namespace On.UnityEngine.Scripting
 		public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Scripting.RequireAttributeUsagesAttribute self);
 	}
 
-	public static class RequireDerivedAttribute
+	public static partial class RequireDerivedAttribute
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::UnityEngine.Scripting.RequireDerivedAttribute self);
@@ -391,7 +391,7 @@ namespace On.UnityEngine.Scripting
 		public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Scripting.RequireDerivedAttribute self);
 	}
 
-	public static class RequireImplementorsAttribute
+	public static partial class RequireImplementorsAttribute
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::UnityEngine.Scripting.RequireImplementorsAttribute self);
@@ -404,7 +404,7 @@ namespace On.UnityEngine.Scripting
 	/// Unlike the other Scripting attributes, this constructor takes the interface Type, which the
 	/// hook receives and can change before calling orig.
 	/// </summary>
-	public static class RequiredInterfaceAttribute
+	public static partial class RequiredInterfaceAttribute
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::UnityEngine.Scripting.RequiredInterfaceAttribute self, Type interfaceType);
@@ -413,7 +413,7 @@ namespace On.UnityEngine.Scripting
 		public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Scripting.RequiredInterfaceAttribute self, Type interfaceType);
 	}
 
-	public static class RequiredMemberAttribute
+	public static partial class RequiredMemberAttribute
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::UnityEngine.Scripting.RequiredMemberAttribute self);
@@ -429,7 +429,7 @@ namespace On.UnityEngine.Scripting.APIUpdating
 	/// This class has two constructor overloads, named ctor_bool_string_string_string and
 	/// ctor_string. A hook written for one overload does not cover the other.
 	/// </summary>
-	public static class MovedFromAttribute
+	public static partial class MovedFromAttribute
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor_bool_string_string_string(global::UnityEngine.Scripting.APIUpdating.MovedFromAttribute self, bool autoUpdateAPI, string sourceNamespace, string sourceAssembly, string sourceClassName);

@@ -10,9 +10,7 @@ namespace On.UnityEngine.SceneManagement {
     /// <summary>
     /// Hooks for the two static lookups between build index and scene path.
     /// </summary>
-    public static class SceneUtility {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetScenePathByBuildIndex(orig_GetScenePathByBuildIndex orig, int buildIndex);
+    public static partial class SceneUtility {
         /// <summary>
         /// These are static methods, so there is no self. A handler's return value is what every
         /// caller receives, whether or not it calls orig.
@@ -27,9 +25,6 @@ namespace On.UnityEngine.SceneManagement {
                 HookEndpointManager.Remove<hook_GetScenePathByBuildIndex>((MethodBase) typeof(global::UnityEngine.SceneManagement.SceneUtility).GetMethod("GetScenePathByBuildIndex", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new [] { typeof(int) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetBuildIndexByScenePath(orig_GetBuildIndexByScenePath orig, string scenePath);
         /// <summary>
         /// Returning without calling orig replaces the build index for all callers.
         /// </summary>
@@ -42,16 +37,6 @@ namespace On.UnityEngine.SceneManagement {
                 HookEndpointManager.Remove<hook_GetBuildIndexByScenePath>((MethodBase) typeof(global::UnityEngine.SceneManagement.SceneUtility).GetMethod("GetBuildIndexByScenePath", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new [] { typeof(string) }, null), value);
             }
         }
-
-        /// <summary>
-        /// Same as the hook signature without the leading orig. Both must track the original
-        /// method's parameters and return type.
-        /// </summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate string orig_GetScenePathByBuildIndex(int buildIndex);
-
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int orig_GetBuildIndexByScenePath(string scenePath);
     }
 }
 namespace IL.UnityEngine.SceneManagement {

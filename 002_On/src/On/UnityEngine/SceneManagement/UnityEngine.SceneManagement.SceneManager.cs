@@ -11,15 +11,7 @@ namespace On.UnityEngine.SceneManagement {
 	/// lookups so that both resolve the same method. A handler's signature has to match the hook_
 	/// delegate exactly, return type included.
 	/// </summary>
-	public static class SceneManager {
-		/// <summary>Delegate type for the CanSetAsActiveScene hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanSetAsActiveScene(global::UnityEngine.SceneManagement.Scene scene);
-
-		/// <summary>Delegate type for the CanSetAsActiveScene hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanSetAsActiveScene(orig_CanSetAsActiveScene orig, global::UnityEngine.SceneManagement.Scene scene);
+	public static partial class SceneManager {
 
 		/// <summary>Event that is called when the CanSetAsActiveScene method is about to be invoked.</summary>
 		/// <example>
@@ -51,15 +43,6 @@ namespace On.UnityEngine.SceneManagement {
 			}
 		}
 
-		/// <summary>Delegate type for the GetActiveScene hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene orig_GetActiveScene();
-
-		/// <summary>Delegate type for the GetActiveScene hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene hook_GetActiveScene(orig_GetActiveScene orig);
-
 		/// <summary>Event that is called when the GetActiveScene method is about to be invoked.</summary>
 		/// <example>
 		/// <code>
@@ -88,15 +71,6 @@ namespace On.UnityEngine.SceneManagement {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetActiveScene>(typeof(global::UnityEngine.SceneManagement.SceneManager).GetMethod("GetActiveScene", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
 			}
 		}
-
-		/// <summary>Delegate type for the SetActiveScene hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_SetActiveScene(global::UnityEngine.SceneManagement.Scene scene);
-
-		/// <summary>Delegate type for the SetActiveScene hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_SetActiveScene(orig_SetActiveScene orig, global::UnityEngine.SceneManagement.Scene scene);
 
 		/// <summary>Event that is called when the SetActiveScene method is about to be invoked.</summary>
 		/// <example>
@@ -127,15 +101,6 @@ namespace On.UnityEngine.SceneManagement {
 			}
 		}
 
-		/// <summary>Delegate type for the GetSceneByPath hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene orig_GetSceneByPath(string scenePath);
-
-		/// <summary>Delegate type for the GetSceneByPath hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene hook_GetSceneByPath(orig_GetSceneByPath orig, string scenePath);
-
 		/// <summary>Event that is called when the GetSceneByPath method is about to be invoked.</summary>
 		/// <example>
 		/// <code>
@@ -165,15 +130,6 @@ namespace On.UnityEngine.SceneManagement {
 			}
 		}
 
-		/// <summary>Delegate type for the GetSceneByName hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene orig_GetSceneByName(string name);
-
-		/// <summary>Delegate type for the GetSceneByName hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene hook_GetSceneByName(orig_GetSceneByName orig, string name);
-
 		/// <summary>Event that is called when the GetSceneByName method is about to be invoked.</summary>
 		/// <example>
 		/// <code>
@@ -201,15 +157,6 @@ namespace On.UnityEngine.SceneManagement {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSceneByName>(typeof(global::UnityEngine.SceneManagement.SceneManager).GetMethod("GetSceneByName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
 			}
 		}
-
-		/// <summary>Delegate type for the GetSceneByBuildIndex hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene orig_GetSceneByBuildIndex(int buildIndex);
-
-		/// <summary>Delegate type for the GetSceneByBuildIndex hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene hook_GetSceneByBuildIndex(orig_GetSceneByBuildIndex orig, int buildIndex);
 
 		/// <summary>Event that is called when the GetSceneByBuildIndex method is about to be invoked.</summary>
 		/// <example>
@@ -240,15 +187,6 @@ namespace On.UnityEngine.SceneManagement {
 			}
 		}
 
-		/// <summary>Delegate type for the GetSceneAt hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene orig_GetSceneAt(int index);
-
-		/// <summary>Delegate type for the GetSceneAt hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene hook_GetSceneAt(orig_GetSceneAt orig, int index);
-
 		/// <summary>Event that is called when the GetSceneAt method is about to be invoked.</summary>
 		/// <example>
 		/// <code>
@@ -276,15 +214,6 @@ namespace On.UnityEngine.SceneManagement {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSceneAt>(typeof(global::UnityEngine.SceneManagement.SceneManager).GetMethod("GetSceneAt", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
 			}
 		}
-
-		/// <summary>Delegate type for the CreateScene_string_CreateSceneParameters hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene orig_CreateScene_string_CreateSceneParameters(string sceneName, global::UnityEngine.SceneManagement.CreateSceneParameters parameters);
-
-		/// <summary>Delegate type for the CreateScene_string_CreateSceneParameters hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene hook_CreateScene_string_CreateSceneParameters(orig_CreateScene_string_CreateSceneParameters orig, string sceneName, global::UnityEngine.SceneManagement.CreateSceneParameters parameters);
 
 		/// <summary>Event that is called when the CreateScene_string_CreateSceneParameters method is about to be invoked.</summary>
 		/// <example>
@@ -317,15 +246,6 @@ namespace On.UnityEngine.SceneManagement {
 			}
 		}
 
-		/// <summary>Delegate type for the MergeScenes hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_MergeScenes(global::UnityEngine.SceneManagement.Scene sourceScene, global::UnityEngine.SceneManagement.Scene destinationScene);
-
-		/// <summary>Delegate type for the MergeScenes hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_MergeScenes(orig_MergeScenes orig, global::UnityEngine.SceneManagement.Scene sourceScene, global::UnityEngine.SceneManagement.Scene destinationScene);
-
 		/// <summary>Event that is called when the MergeScenes method is about to be invoked.</summary>
 		/// <example>
 		/// <code>
@@ -354,15 +274,6 @@ namespace On.UnityEngine.SceneManagement {
 			}
 		}
 
-		/// <summary>Delegate type for the MoveGameObjectToScene hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_MoveGameObjectToScene(global::UnityEngine.GameObject go, global::UnityEngine.SceneManagement.Scene scene);
-
-		/// <summary>Delegate type for the MoveGameObjectToScene hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_MoveGameObjectToScene(orig_MoveGameObjectToScene orig, global::UnityEngine.GameObject go, global::UnityEngine.SceneManagement.Scene scene);
-
 		/// <summary>Event that is called when the MoveGameObjectToScene method is about to be invoked.</summary>
 		/// <example>
 		/// <code>
@@ -389,15 +300,6 @@ namespace On.UnityEngine.SceneManagement {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveGameObjectToScene>(typeof(global::UnityEngine.SceneManagement.SceneManager).GetMethod("MoveGameObjectToScene", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject), typeof(global::UnityEngine.SceneManagement.Scene) }, null), value);
 			}
 		}
-
-		/// <summary>Delegate type for the MoveGameObjectsToScene hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_MoveGameObjectsToScene(global::Unity.Collections.NativeArray<int> instanceIDs, global::UnityEngine.SceneManagement.Scene scene);
-
-		/// <summary>Delegate type for the MoveGameObjectsToScene hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_MoveGameObjectsToScene(orig_MoveGameObjectsToScene orig, global::Unity.Collections.NativeArray<int> instanceIDs, global::UnityEngine.SceneManagement.Scene scene);
 
 		/// <summary>Event that is called when the MoveGameObjectsToScene method is about to be invoked.</summary>
 		/// <example>
@@ -426,15 +328,6 @@ namespace On.UnityEngine.SceneManagement {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveGameObjectsToScene>(typeof(global::UnityEngine.SceneManagement.SceneManager).GetMethod("MoveGameObjectsToScene", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Collections.NativeArray<int>), typeof(global::UnityEngine.SceneManagement.Scene) }, null), value);
 			}
 		}
-
-		/// <summary>Delegate type for the LoadFirstScene_Internal hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation orig_LoadFirstScene_Internal(bool async);
-
-		/// <summary>Delegate type for the LoadFirstScene_Internal hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation hook_LoadFirstScene_Internal(orig_LoadFirstScene_Internal orig, bool async);
 
 		/// <summary>Event that is called when the LoadFirstScene_Internal method is about to be invoked.</summary>
 		/// <example>
@@ -466,15 +359,6 @@ namespace On.UnityEngine.SceneManagement {
 			}
 		}
 
-		/// <summary>Delegate type for the GetAllScenes hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene[] orig_GetAllScenes();
-
-		/// <summary>Delegate type for the GetAllScenes hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene[] hook_GetAllScenes(orig_GetAllScenes orig);
-
 		/// <summary>Event that is called when the GetAllScenes method is about to be invoked.</summary>
 		/// <example>
 		/// <code>
@@ -502,15 +386,6 @@ namespace On.UnityEngine.SceneManagement {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAllScenes>(typeof(global::UnityEngine.SceneManagement.SceneManager).GetMethod("GetAllScenes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
 			}
 		}
-
-		/// <summary>Delegate type for the CreateScene_string hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene orig_CreateScene_string(string sceneName);
-
-		/// <summary>Delegate type for the CreateScene_string hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene hook_CreateScene_string(orig_CreateScene_string orig, string sceneName);
 
 		/// <summary>Event that is called when the CreateScene_string method is about to be invoked.</summary>
 		/// <example>
@@ -543,15 +418,6 @@ namespace On.UnityEngine.SceneManagement {
 			}
 		}
 
-		/// <summary>Delegate type for the LoadScene_string_LoadSceneMode hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadScene_string_LoadSceneMode(string sceneName, global::UnityEngine.SceneManagement.LoadSceneMode mode);
-
-		/// <summary>Delegate type for the LoadScene_string_LoadSceneMode hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadScene_string_LoadSceneMode(orig_LoadScene_string_LoadSceneMode orig, string sceneName, global::UnityEngine.SceneManagement.LoadSceneMode mode);
-
 		/// <summary>Event that is called when the LoadScene_string_LoadSceneMode method is about to be invoked.</summary>
 		/// <example>
 		/// <code>
@@ -583,15 +449,6 @@ namespace On.UnityEngine.SceneManagement {
 			}
 		}
 
-		/// <summary>Delegate type for the LoadScene_string hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadScene_string(string sceneName);
-
-		/// <summary>Delegate type for the LoadScene_string hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadScene_string(orig_LoadScene_string orig, string sceneName);
-
 		/// <summary>Event that is called when the LoadScene_string method is about to be invoked.</summary>
 		/// <example>
 		/// <code>
@@ -619,15 +476,6 @@ namespace On.UnityEngine.SceneManagement {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LoadScene_string>(typeof(global::UnityEngine.SceneManagement.SceneManager).GetMethod("LoadScene", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
 			}
 		}
-
-		/// <summary>Delegate type for the LoadScene_string_LoadSceneParameters hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene orig_LoadScene_string_LoadSceneParameters(string sceneName, global::UnityEngine.SceneManagement.LoadSceneParameters parameters);
-
-		/// <summary>Delegate type for the LoadScene_string_LoadSceneParameters hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene hook_LoadScene_string_LoadSceneParameters(orig_LoadScene_string_LoadSceneParameters orig, string sceneName, global::UnityEngine.SceneManagement.LoadSceneParameters parameters);
 
 		/// <summary>Event that is called when the LoadScene_string_LoadSceneParameters method is about to be invoked.</summary>
 		/// <example>
@@ -659,15 +507,6 @@ namespace On.UnityEngine.SceneManagement {
 			}
 		}
 
-		/// <summary>Delegate type for the LoadScene_int_LoadSceneMode hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadScene_int_LoadSceneMode(int sceneBuildIndex, global::UnityEngine.SceneManagement.LoadSceneMode mode);
-
-		/// <summary>Delegate type for the LoadScene_int_LoadSceneMode hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadScene_int_LoadSceneMode(orig_LoadScene_int_LoadSceneMode orig, int sceneBuildIndex, global::UnityEngine.SceneManagement.LoadSceneMode mode);
-
 		/// <summary>Event that is called when the LoadScene_int_LoadSceneMode method is about to be invoked.</summary>
 		/// <example>
 		/// <code>
@@ -696,15 +535,6 @@ namespace On.UnityEngine.SceneManagement {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LoadScene_int_LoadSceneMode>(typeof(global::UnityEngine.SceneManagement.SceneManager).GetMethod("LoadScene", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(global::UnityEngine.SceneManagement.LoadSceneMode) }, null), value);
 			}
 		}
-
-		/// <summary>Delegate type for the LoadScene_int hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadScene_int(int sceneBuildIndex);
-
-		/// <summary>Delegate type for the LoadScene_int hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadScene_int(orig_LoadScene_int orig, int sceneBuildIndex);
 
 		/// <summary>Event that is called when the LoadScene_int method is about to be invoked.</summary>
 		/// <example>
@@ -735,15 +565,6 @@ namespace On.UnityEngine.SceneManagement {
 			}
 		}
 
-		/// <summary>Delegate type for the LoadScene_int_LoadSceneParameters hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene orig_LoadScene_int_LoadSceneParameters(int sceneBuildIndex, global::UnityEngine.SceneManagement.LoadSceneParameters parameters);
-
-		/// <summary>Delegate type for the LoadScene_int_LoadSceneParameters hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.SceneManagement.Scene hook_LoadScene_int_LoadSceneParameters(orig_LoadScene_int_LoadSceneParameters orig, int sceneBuildIndex, global::UnityEngine.SceneManagement.LoadSceneParameters parameters);
-
 		/// <summary>Event that is called when the LoadScene_int_LoadSceneParameters method is about to be invoked.</summary>
 		/// <example>
 		/// <code>
@@ -772,15 +593,6 @@ namespace On.UnityEngine.SceneManagement {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LoadScene_int_LoadSceneParameters>(typeof(global::UnityEngine.SceneManagement.SceneManager).GetMethod("LoadScene", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(global::UnityEngine.SceneManagement.LoadSceneParameters) }, null), value);
 			}
 		}
-
-		/// <summary>Delegate type for the LoadSceneAsync_int_LoadSceneMode hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation orig_LoadSceneAsync_int_LoadSceneMode(int sceneBuildIndex, global::UnityEngine.SceneManagement.LoadSceneMode mode);
-
-		/// <summary>Delegate type for the LoadSceneAsync_int_LoadSceneMode hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation hook_LoadSceneAsync_int_LoadSceneMode(orig_LoadSceneAsync_int_LoadSceneMode orig, int sceneBuildIndex, global::UnityEngine.SceneManagement.LoadSceneMode mode);
 
 		/// <summary>Event that is called when the LoadSceneAsync_int_LoadSceneMode method is about to be invoked.</summary>
 		/// <example>
@@ -813,15 +625,6 @@ namespace On.UnityEngine.SceneManagement {
 			}
 		}
 
-		/// <summary>Delegate type for the LoadSceneAsync_int hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation orig_LoadSceneAsync_int(int sceneBuildIndex);
-
-		/// <summary>Delegate type for the LoadSceneAsync_int hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation hook_LoadSceneAsync_int(orig_LoadSceneAsync_int orig, int sceneBuildIndex);
-
 		/// <summary>Event that is called when the LoadSceneAsync_int method is about to be invoked.</summary>
 		/// <example>
 		/// <code>
@@ -851,15 +654,6 @@ namespace On.UnityEngine.SceneManagement {
 			}
 		}
 
-		/// <summary>Delegate type for the LoadSceneAsync_int_LoadSceneParameters hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation orig_LoadSceneAsync_int_LoadSceneParameters(int sceneBuildIndex, global::UnityEngine.SceneManagement.LoadSceneParameters parameters);
-
-		/// <summary>Delegate type for the LoadSceneAsync_int_LoadSceneParameters hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation hook_LoadSceneAsync_int_LoadSceneParameters(orig_LoadSceneAsync_int_LoadSceneParameters orig, int sceneBuildIndex, global::UnityEngine.SceneManagement.LoadSceneParameters parameters);
-
 		/// <summary>Event that is called when the LoadSceneAsync_int_LoadSceneParameters method is about to be invoked.</summary>
 		/// <example>
 		/// <code>
@@ -887,15 +681,6 @@ namespace On.UnityEngine.SceneManagement {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LoadSceneAsync_int_LoadSceneParameters>(typeof(global::UnityEngine.SceneManagement.SceneManager).GetMethod("LoadSceneAsync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(global::UnityEngine.SceneManagement.LoadSceneParameters) }, null), value);
 			}
 		}
-
-		/// <summary>Delegate type for the LoadSceneAsync_string_LoadSceneMode hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation orig_LoadSceneAsync_string_LoadSceneMode(string sceneName, global::UnityEngine.SceneManagement.LoadSceneMode mode);
-
-		/// <summary>Delegate type for the LoadSceneAsync_string_LoadSceneMode hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation hook_LoadSceneAsync_string_LoadSceneMode(orig_LoadSceneAsync_string_LoadSceneMode orig, string sceneName, global::UnityEngine.SceneManagement.LoadSceneMode mode);
 
 		/// <summary>Event that is called when the LoadSceneAsync_string_LoadSceneMode method is about to be invoked.</summary>
 		/// <example>
@@ -926,15 +711,6 @@ namespace On.UnityEngine.SceneManagement {
 			}
 		}
 
-		/// <summary>Delegate type for the LoadSceneAsync_string hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation orig_LoadSceneAsync_string(string sceneName);
-
-		/// <summary>Delegate type for the LoadSceneAsync_string hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation hook_LoadSceneAsync_string(orig_LoadSceneAsync_string orig, string sceneName);
-
 		/// <summary>Event that is called when the LoadSceneAsync_string method is about to be invoked.</summary>
 		/// <example>
 		/// <code>
@@ -964,15 +740,6 @@ namespace On.UnityEngine.SceneManagement {
 			}
 		}
 
-		/// <summary>Delegate type for the LoadSceneAsync_string_LoadSceneParameters hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation orig_LoadSceneAsync_string_LoadSceneParameters(string sceneName, global::UnityEngine.SceneManagement.LoadSceneParameters parameters);
-
-		/// <summary>Delegate type for the LoadSceneAsync_string_LoadSceneParameters hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation hook_LoadSceneAsync_string_LoadSceneParameters(orig_LoadSceneAsync_string_LoadSceneParameters orig, string sceneName, global::UnityEngine.SceneManagement.LoadSceneParameters parameters);
-
 		/// <summary>Event that is called when the LoadSceneAsync_string_LoadSceneParameters method is about to be invoked.</summary>
 		/// <example>
 		/// <code>
@@ -1000,15 +767,6 @@ namespace On.UnityEngine.SceneManagement {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LoadSceneAsync_string_LoadSceneParameters>(typeof(global::UnityEngine.SceneManagement.SceneManager).GetMethod("LoadSceneAsync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(global::UnityEngine.SceneManagement.LoadSceneParameters) }, null), value);
 			}
 		}
-
-		/// <summary>Delegate type for the UnloadScene_Scene hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_UnloadScene_Scene(global::UnityEngine.SceneManagement.Scene scene);
-
-		/// <summary>Delegate type for the UnloadScene_Scene hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_UnloadScene_Scene(orig_UnloadScene_Scene orig, global::UnityEngine.SceneManagement.Scene scene);
 
 		/// <summary>Event that is called when the UnloadScene_Scene method is about to be invoked.</summary>
 		/// <example>
@@ -1040,15 +798,6 @@ namespace On.UnityEngine.SceneManagement {
 			}
 		}
 
-		/// <summary>Delegate type for the UnloadScene_int hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_UnloadScene_int(int sceneBuildIndex);
-
-		/// <summary>Delegate type for the UnloadScene_int hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_UnloadScene_int(orig_UnloadScene_int orig, int sceneBuildIndex);
-
 		/// <summary>Event that is called when the UnloadScene_int method is about to be invoked.</summary>
 		/// <example>
 		/// <code>
@@ -1078,15 +827,6 @@ namespace On.UnityEngine.SceneManagement {
 			}
 		}
 
-		/// <summary>Delegate type for the UnloadScene_string hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_UnloadScene_string(string sceneName);
-
-		/// <summary>Delegate type for the UnloadScene_string hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_UnloadScene_string(orig_UnloadScene_string orig, string sceneName);
-
 		/// <summary>Event that is called when the UnloadScene_string method is about to be invoked.</summary>
 		/// <example>
 		/// <code>
@@ -1114,15 +854,6 @@ namespace On.UnityEngine.SceneManagement {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UnloadScene_string>(typeof(global::UnityEngine.SceneManagement.SceneManager).GetMethod("UnloadScene", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
 			}
 		}
-
-		/// <summary>Delegate type for the UnloadSceneAsync_int hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation orig_UnloadSceneAsync_int(int sceneBuildIndex);
-
-		/// <summary>Delegate type for the UnloadSceneAsync_int hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation hook_UnloadSceneAsync_int(orig_UnloadSceneAsync_int orig, int sceneBuildIndex);
 
 		/// <summary>Event that is called when the UnloadSceneAsync_int method is about to be invoked.</summary>
 		/// <example>
@@ -1154,15 +885,6 @@ namespace On.UnityEngine.SceneManagement {
 			}
 		}
 
-		/// <summary>Delegate type for the UnloadSceneAsync_string hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation orig_UnloadSceneAsync_string(string sceneName);
-
-		/// <summary>Delegate type for the UnloadSceneAsync_string hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation hook_UnloadSceneAsync_string(orig_UnloadSceneAsync_string orig, string sceneName);
-
 		/// <summary>Event that is called when the UnloadSceneAsync_string method is about to be invoked.</summary>
 		/// <example>
 		/// <code>
@@ -1190,15 +912,6 @@ namespace On.UnityEngine.SceneManagement {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UnloadSceneAsync_string>(typeof(global::UnityEngine.SceneManagement.SceneManager).GetMethod("UnloadSceneAsync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
 			}
 		}
-
-		/// <summary>Delegate type for the UnloadSceneAsync_Scene hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation orig_UnloadSceneAsync_Scene(global::UnityEngine.SceneManagement.Scene scene);
-
-		/// <summary>Delegate type for the UnloadSceneAsync_Scene hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation hook_UnloadSceneAsync_Scene(orig_UnloadSceneAsync_Scene orig, global::UnityEngine.SceneManagement.Scene scene);
 
 		/// <summary>Event that is called when the UnloadSceneAsync_Scene method is about to be invoked.</summary>
 		/// <example>
@@ -1228,15 +941,6 @@ namespace On.UnityEngine.SceneManagement {
 			}
 		}
 
-		/// <summary>Delegate type for the UnloadSceneAsync_int_UnloadSceneOptions hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation orig_UnloadSceneAsync_int_UnloadSceneOptions(int sceneBuildIndex, global::UnityEngine.SceneManagement.UnloadSceneOptions options);
-
-		/// <summary>Delegate type for the UnloadSceneAsync_int_UnloadSceneOptions hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation hook_UnloadSceneAsync_int_UnloadSceneOptions(orig_UnloadSceneAsync_int_UnloadSceneOptions orig, int sceneBuildIndex, global::UnityEngine.SceneManagement.UnloadSceneOptions options);
-
 		/// <summary>Event that is called when the UnloadSceneAsync_int_UnloadSceneOptions method is about to be invoked.</summary>
 		/// <example>
 		/// <code>
@@ -1264,15 +968,6 @@ namespace On.UnityEngine.SceneManagement {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UnloadSceneAsync_int_UnloadSceneOptions>(typeof(global::UnityEngine.SceneManagement.SceneManager).GetMethod("UnloadSceneAsync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(global::UnityEngine.SceneManagement.UnloadSceneOptions) }, null), value);
 			}
 		}
-
-		/// <summary>Delegate type for the UnloadSceneAsync_string_UnloadSceneOptions hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation orig_UnloadSceneAsync_string_UnloadSceneOptions(string sceneName, global::UnityEngine.SceneManagement.UnloadSceneOptions options);
-
-		/// <summary>Delegate type for the UnloadSceneAsync_string_UnloadSceneOptions hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation hook_UnloadSceneAsync_string_UnloadSceneOptions(orig_UnloadSceneAsync_string_UnloadSceneOptions orig, string sceneName, global::UnityEngine.SceneManagement.UnloadSceneOptions options);
 
 		/// <summary>Event that is called when the UnloadSceneAsync_string_UnloadSceneOptions method is about to be invoked.</summary>
 		/// <example>
@@ -1302,15 +997,6 @@ namespace On.UnityEngine.SceneManagement {
 			}
 		}
 
-		/// <summary>Delegate type for the UnloadSceneAsync_Scene_UnloadSceneOptions hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation orig_UnloadSceneAsync_Scene_UnloadSceneOptions(global::UnityEngine.SceneManagement.Scene scene, global::UnityEngine.SceneManagement.UnloadSceneOptions options);
-
-		/// <summary>Delegate type for the UnloadSceneAsync_Scene_UnloadSceneOptions hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation hook_UnloadSceneAsync_Scene_UnloadSceneOptions(orig_UnloadSceneAsync_Scene_UnloadSceneOptions orig, global::UnityEngine.SceneManagement.Scene scene, global::UnityEngine.SceneManagement.UnloadSceneOptions options);
-
 		/// <summary>Event that is called when the UnloadSceneAsync_Scene_UnloadSceneOptions method is about to be invoked.</summary>
 		/// <example>
 		/// <code>
@@ -1338,15 +1024,6 @@ namespace On.UnityEngine.SceneManagement {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UnloadSceneAsync_Scene_UnloadSceneOptions>(typeof(global::UnityEngine.SceneManagement.SceneManager).GetMethod("UnloadSceneAsync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.SceneManagement.Scene), typeof(global::UnityEngine.SceneManagement.UnloadSceneOptions) }, null), value);
 			}
 		}
-
-		/// <summary>Delegate type for the ctor hook.</summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.SceneManagement.SceneManager self);
-
-		/// <summary>Delegate type for the ctor hook.</summary>
-		/// <param name="orig">The original method that the hook is replacing.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.SceneManagement.SceneManager self);
 
 		/// <summary>Event that is called when the ctor method is about to be invoked.</summary>
 		/// <example>

@@ -10,11 +10,7 @@ namespace On.UnityEngine.Scripting {
     /// Detour for the zero-argument constructor. NonPublic is in the flags, so a constructor that
     /// is not public is still found.
     /// </summary>
-    public static class AlwaysLinkAssemblyAttribute {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Scripting.AlwaysLinkAssemblyAttribute self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Scripting.AlwaysLinkAssemblyAttribute self);
+    public static partial class AlwaysLinkAssemblyAttribute {
         /// <summary>
         /// Remove repeats the reflection lookup rather than caching it, and passes the handler back
         /// as given. Detaching needs the same delegate instance that was added, because a new
@@ -37,19 +33,7 @@ namespace On.UnityEngine.Scripting {
     /// Binding for a static method, so neither delegate has a self parameter. The signature is just
     /// the ulong argument and the bool result.
     /// </summary>
-    public static class GarbageCollector {
-        /// <summary>
-        /// The budget is unsigned, so it cannot carry a negative value. In an unchecked context, a
-        /// hook that subtracts past zero wraps around: 0UL - 1 becomes 18446744073709551615.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CollectIncremental(ulong nanoseconds);
-        /// <summary>
-        /// The hook must return a bool itself. Returning orig(nanoseconds) keeps the engine's
-        /// answer, while returning a constant replaces it for every caller.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CollectIncremental(orig_CollectIncremental orig, ulong nanoseconds);
+    public static partial class GarbageCollector {
         /// <summary>
         /// Static is in the flags because the target has no instance. The lookup matches the name
         /// and exactly one ulong parameter, so a long or an extra parameter would not resolve.
@@ -74,11 +58,7 @@ namespace On.UnityEngine.Scripting {
     /// Parameterless constructor detour. Add and remove follow the same lookup-and-pass-through
     /// pairing as the other constructor bindings.
     /// </summary>
-    public static class PreserveAttribute {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Scripting.PreserveAttribute self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Scripting.PreserveAttribute self);
+    public static partial class PreserveAttribute {
         /// <summary>
         /// A handler that skips orig leaves the constructor body unexecuted for every instance
         /// created while the hook is attached.
@@ -96,11 +76,7 @@ namespace On.UnityEngine.Scripting {
     /// Parameterless constructor. The hook fires each time reflection creates this attribute, so it
     /// can run many times per type.
     /// </summary>
-    public static class RequireAttributeUsagesAttribute {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Scripting.RequireAttributeUsagesAttribute self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Scripting.RequireAttributeUsagesAttribute self);
+    public static partial class RequireAttributeUsagesAttribute {
         public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.Scripting.RequireAttributeUsagesAttribute).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Scripting.RequireAttributeUsagesAttribute).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); } }
     }
 }
@@ -113,11 +89,7 @@ namespace On.UnityEngine.Scripting {
     /// <summary>
     /// Parameterless constructor detour. Only an empty parameter list will resolve.
     /// </summary>
-    public static class RequireDerivedAttribute {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Scripting.RequireDerivedAttribute self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Scripting.RequireDerivedAttribute self);
+    public static partial class RequireDerivedAttribute {
         public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.Scripting.RequireDerivedAttribute).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Scripting.RequireDerivedAttribute).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); } }
     }
 }
@@ -131,15 +103,7 @@ namespace On.UnityEngine.Scripting {
     /// This constructor takes one System.Type, so orig and the hook both carry interfaceType after
     /// self. The lookup therefore passes a one-element type array.
     /// </summary>
-    public static class RequiredInterfaceAttribute {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Scripting.RequiredInterfaceAttribute self, global::System.Type interfaceType);
-        /// <summary>
-        /// A hook may pass a different Type to orig than it received, and the constructor then sees
-        /// only the substituted value. Passing null forwards null unchanged.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Scripting.RequiredInterfaceAttribute self, global::System.Type interfaceType);
+    public static partial class RequiredInterfaceAttribute {
         /// <summary>
         /// The type array must list the parameter types in declaration order. An empty array here
         /// would look for a parameterless constructor instead.
@@ -160,11 +124,7 @@ namespace On.UnityEngine.Scripting {
     /// <summary>
     /// Parameterless constructor detour, with the same add/remove pairing as its siblings.
     /// </summary>
-    public static class RequiredMemberAttribute {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Scripting.RequiredMemberAttribute self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Scripting.RequiredMemberAttribute self);
+    public static partial class RequiredMemberAttribute {
         public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.Scripting.RequiredMemberAttribute).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Scripting.RequiredMemberAttribute).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); } }
     }
 }
@@ -178,11 +138,7 @@ namespace On.UnityEngine.Scripting {
     /// Parameterless constructor. Both events resolve the target through identical flags and an
     /// empty type array.
     /// </summary>
-    public static class RequireImplementorsAttribute {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Scripting.RequireImplementorsAttribute self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Scripting.RequireImplementorsAttribute self);
+    public static partial class RequireImplementorsAttribute {
         public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.Scripting.RequireImplementorsAttribute).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Scripting.RequireImplementorsAttribute).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); } }
     }
 }

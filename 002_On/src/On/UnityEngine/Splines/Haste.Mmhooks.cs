@@ -6,7 +6,7 @@ using System.Reflection;
 
 namespace On.UnityEngine.Splines {
 
-  public static class SplineInstantiate {
+  public static partial class SplineInstantiate {
 
     /// <summary>
     /// Attaching a handler detours SetSplineDirty(Spline) for every SplineInstantiate, not for one
@@ -21,20 +21,6 @@ namespace On.UnityEngine.Splines {
       remove => HookEndpointManager.Remove<hook_SetSplineDirty>(typeof(global::UnityEngine.Splines.SplineInstantiate).GetMethod("SetSplineDirty", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] {typeof(global::UnityEngine.Splines.Spline)}, null), value);
     }
 
-    /// <summary>
-    /// Hidden from code completion but kept public, because the hook delegate's signature and every
-    /// handler must name it.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_SetSplineDirty(global::UnityEngine.Splines.SplineInstantiate self, global::UnityEngine.Splines.Spline spline);
-
-    /// <summary>
-    /// A handler that never invokes orig replaces the original body. Invoking orig runs the
-    /// original, or the next handler attached to the same method.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_SetSplineDirty(orig_SetSplineDirty orig, global::UnityEngine.Splines.SplineInstantiate self, global::UnityEngine.Splines.Spline spline);
-
     public static event hook_Clear Clear {
       // The empty Type array selects the parameterless overload only. A Clear overload with
       // parameters would not be hooked.
@@ -42,44 +28,20 @@ namespace On.UnityEngine.Splines {
       remove => HookEndpointManager.Remove<hook_Clear>(typeof(global::UnityEngine.Splines.SplineInstantiate).GetMethod("Clear", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] {}, null), value);
     }
 
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Clear(global::UnityEngine.Splines.SplineInstantiate self);
-
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Clear(orig_Clear orig, global::UnityEngine.Splines.SplineInstantiate self);
-
     public static event hook_SetDirty SetDirty {
       add => HookEndpointManager.Add<hook_SetDirty>(typeof(global::UnityEngine.Splines.SplineInstantiate).GetMethod("SetDirty", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] {}, null), value);
       remove => HookEndpointManager.Remove<hook_SetDirty>(typeof(global::UnityEngine.Splines.SplineInstantiate).GetMethod("SetDirty", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] {}, null), value);
     }
-
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_SetDirty(global::UnityEngine.Splines.SplineInstantiate self);
-
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_SetDirty(orig_SetDirty orig, global::UnityEngine.Splines.SplineInstantiate self);
 
     public static event hook_Randomize Randomize {
       add => HookEndpointManager.Add<hook_Randomize>(typeof(global::UnityEngine.Splines.SplineInstantiate).GetMethod("Randomize", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] {}, null), value);
       remove => HookEndpointManager.Remove<hook_Randomize>(typeof(global::UnityEngine.Splines.SplineInstantiate).GetMethod("Randomize", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] {}, null), value);
     }
 
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Randomize(global::UnityEngine.Splines.SplineInstantiate self);
-
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Randomize(orig_Randomize orig, global::UnityEngine.Splines.SplineInstantiate self);
-
     public static event hook_UpdateInstances UpdateInstances {
       add => HookEndpointManager.Add<hook_UpdateInstances>(typeof(global::UnityEngine.Splines.SplineInstantiate).GetMethod("UpdateInstances", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] {}, null), value);
       remove => HookEndpointManager.Remove<hook_UpdateInstances>(typeof(global::UnityEngine.Splines.SplineInstantiate).GetMethod("UpdateInstances", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] {}, null), value);
     }
-
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_UpdateInstances(global::UnityEngine.Splines.SplineInstantiate self);
-
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_UpdateInstances(orig_UpdateInstances orig, global::UnityEngine.Splines.SplineInstantiate self);
 
     /// <summary>
     /// GetConstructor with an empty Type array hooks only the parameterless instance constructor.
@@ -90,66 +52,25 @@ namespace On.UnityEngine.Splines {
       remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Splines.SplineInstantiate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] {}, null), value);
     }
 
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::UnityEngine.Splines.SplineInstantiate self);
-
-    /// <summary>
-    /// self is the object under construction. Fields the constructor assigns hold their defaults
-    /// until orig has run.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Splines.SplineInstantiate self);
-
     /// <summary>
     /// Mirrors the nested Vector3Offset type, so hook names follow the path of the hooked member.
     /// </summary>
-    public static class Vector3Offset {
+    public static partial class Vector3Offset {
 
       public static event hook_GetNextOffset GetNextOffset {
         add => HookEndpointManager.Add<hook_GetNextOffset>(typeof(global::UnityEngine.Splines.SplineInstantiate.Vector3Offset).GetMethod("GetNextOffset", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] {}, null), value);
         remove => HookEndpointManager.Remove<hook_GetNextOffset>(typeof(global::UnityEngine.Splines.SplineInstantiate.Vector3Offset).GetMethod("GetNextOffset", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] {}, null), value);
       }
 
-      /// <summary>
-      /// The struct receiver is typed as System.ValueType rather than Vector3Offset, so a handler
-      /// must cast self to read its fields. It is passed by ref to match the receiver of an
-      /// instance method on a value type.
-      /// </summary>
-      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::UnityEngine.Vector3 orig_GetNextOffset(ref System.ValueType self);
-
-      /// <summary>
-      /// The Vector3 this handler returns is what callers of GetNextOffset receive. A handler can
-      /// therefore change or replace the offset, with or without calling orig.
-      /// </summary>
-      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::UnityEngine.Vector3 hook_GetNextOffset(orig_GetNextOffset orig, ref System.ValueType self);
-
       public static event hook_CheckMinMaxValidity CheckMinMaxValidity {
         add => HookEndpointManager.Add<hook_CheckMinMaxValidity>(typeof(global::UnityEngine.Splines.SplineInstantiate.Vector3Offset).GetMethod("CheckMinMaxValidity", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] {}, null), value);
         remove => HookEndpointManager.Remove<hook_CheckMinMaxValidity>(typeof(global::UnityEngine.Splines.SplineInstantiate.Vector3Offset).GetMethod("CheckMinMaxValidity", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] {}, null), value);
       }
 
-      /// <summary>
-      /// Return type is void, so a handler can only act through self or by choosing whether orig
-      /// runs.
-      /// </summary>
-      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void orig_CheckMinMaxValidity(ref System.ValueType self);
-
-      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_CheckMinMaxValidity(orig_CheckMinMaxValidity orig, ref System.ValueType self);
-
       public static event hook_CheckMinMax CheckMinMax {
         add => HookEndpointManager.Add<hook_CheckMinMax>(typeof(global::UnityEngine.Splines.SplineInstantiate.Vector3Offset).GetMethod("CheckMinMax", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] {}, null), value);
         remove => HookEndpointManager.Remove<hook_CheckMinMax>(typeof(global::UnityEngine.Splines.SplineInstantiate.Vector3Offset).GetMethod("CheckMinMax", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] {}, null), value);
       }
-
-      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void orig_CheckMinMax(ref System.ValueType self);
-
-      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_CheckMinMax(orig_CheckMinMax orig, ref System.ValueType self);
 
       public static event hook_CheckCustomSpace CheckCustomSpace {
         // Only the overload taking one SplineInstantiate.Space is hooked. The Type array must list
@@ -157,16 +78,6 @@ namespace On.UnityEngine.Splines {
         add => HookEndpointManager.Add<hook_CheckCustomSpace>(typeof(global::UnityEngine.Splines.SplineInstantiate.Vector3Offset).GetMethod("CheckCustomSpace", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] {typeof(global::UnityEngine.Splines.SplineInstantiate.Space)}, null), value);
         remove => HookEndpointManager.Remove<hook_CheckCustomSpace>(typeof(global::UnityEngine.Splines.SplineInstantiate.Vector3Offset).GetMethod("CheckCustomSpace", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] {typeof(global::UnityEngine.Splines.SplineInstantiate.Space)}, null), value);
       }
-
-      /// <summary>
-      /// instanceSpace reaches the original unchanged only if the handler passes it through to
-      /// orig.
-      /// </summary>
-      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void orig_CheckCustomSpace(ref System.ValueType self, global::UnityEngine.Splines.SplineInstantiate.Space instanceSpace);
-
-      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_CheckCustomSpace(orig_CheckCustomSpace orig, ref System.ValueType self, global::UnityEngine.Splines.SplineInstantiate.Space instanceSpace);
     }
   }
 }

@@ -15,13 +15,13 @@ namespace On.UnityEngine.Splines {
     /// arguments it received, or with altered ones; if it never calls orig, the game's code for
     /// that member does not run and the hook's return value stands in for it.
     /// </summary>
-    public static class SplineUtility {
+    public static partial class SplineUtility {
         /// <summary>
         /// Segment is a struct, so its constructor shape receives the instance by ref as a
         /// ValueType. A hook that rewrites self changes the value the caller sees, and the start
         /// and length it passes on to orig are the values the constructed segment gets.
         /// </summary>
-        public static class Segment {
+        public static partial class Segment {
             /// <summary>
             /// EditorBrowsable Never only hides these shapes from editor completion. The types stay
             /// public, so mods can still name them.
@@ -245,7 +245,7 @@ namespace On.UnityEngine.Splines.ExtrusionShapes {
     /// The extrusion shape types are classes, so self is passed by reference value and not by ref.
     /// A hook can change the object's fields, but it cannot swap the instance its caller holds.
     /// </summary>
-    public static class Circle {
+    public static partial class Circle {
         /// <summary>
         /// GetPosition returns a 2D point of the cross-section, for parameter t and vertex index.
         /// The same shape repeats for Road, SplineShape and Square.
@@ -277,7 +277,7 @@ namespace On.UnityEngine.Splines.ExtrusionShapes {
         public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Splines.ExtrusionShapes.Circle self);
     }
 
-    public static class Road {
+    public static partial class Road {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float2 orig_GetPosition(global::UnityEngine.Splines.ExtrusionShapes.Road self, float t, int index);
 
@@ -291,7 +291,7 @@ namespace On.UnityEngine.Splines.ExtrusionShapes {
         public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Splines.ExtrusionShapes.Road self);
     }
 
-    public static class SplineShape {
+    public static partial class SplineShape {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float2 orig_GetPosition(global::UnityEngine.Splines.ExtrusionShapes.SplineShape self, float t, int index);
 
@@ -305,7 +305,7 @@ namespace On.UnityEngine.Splines.ExtrusionShapes {
         public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Splines.ExtrusionShapes.SplineShape self);
     }
 
-    public static class Square {
+    public static partial class Square {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float2 orig_GetPosition(global::UnityEngine.Splines.ExtrusionShapes.Square self, float t, int index);
 
@@ -326,7 +326,7 @@ namespace On.UnityEngine.Splines.Interpolators {
     /// copy. The shape is the same for every type: endpoints a and b and a blend factor t,
     /// returning the blended value.
     /// </summary>
-    public static class LerpColor {
+    public static partial class LerpColor {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::UnityEngine.Color orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.LerpColor self, global::UnityEngine.Color a, global::UnityEngine.Color b, float t);
 
@@ -334,7 +334,7 @@ namespace On.UnityEngine.Splines.Interpolators {
         public delegate global::UnityEngine.Color hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.LerpColor self, global::UnityEngine.Color a, global::UnityEngine.Color b, float t);
     }
 
-    public static class LerpFloat {
+    public static partial class LerpFloat {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.LerpFloat self, float a, float b, float t);
 
@@ -342,7 +342,7 @@ namespace On.UnityEngine.Splines.Interpolators {
         public delegate float hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.LerpFloat self, float a, float b, float t);
     }
 
-    public static class LerpFloat2 {
+    public static partial class LerpFloat2 {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float2 orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.LerpFloat2 self, float2 a, float2 b, float t);
 
@@ -350,7 +350,7 @@ namespace On.UnityEngine.Splines.Interpolators {
         public delegate float2 hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.LerpFloat2 self, float2 a, float2 b, float t);
     }
 
-    public static class LerpFloat3 {
+    public static partial class LerpFloat3 {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float3 orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.LerpFloat3 self, float3 a, float3 b, float t);
 
@@ -358,7 +358,7 @@ namespace On.UnityEngine.Splines.Interpolators {
         public delegate float3 hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.LerpFloat3 self, float3 a, float3 b, float t);
     }
 
-    public static class LerpFloat4 {
+    public static partial class LerpFloat4 {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float4 orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.LerpFloat4 self, float4 a, float4 b, float t);
 
@@ -370,7 +370,7 @@ namespace On.UnityEngine.Splines.Interpolators {
     /// LerpQuaternion and SlerpQuaternion take the same arguments but are separate types. Hooking
     /// one never alters the other's results.
     /// </summary>
-    public static class LerpQuaternion {
+    public static partial class LerpQuaternion {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate quaternion orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.LerpQuaternion self, quaternion a, quaternion b, float t);
 
@@ -378,7 +378,7 @@ namespace On.UnityEngine.Splines.Interpolators {
         public delegate quaternion hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.LerpQuaternion self, quaternion a, quaternion b, float t);
     }
 
-    public static class SlerpFloat2 {
+    public static partial class SlerpFloat2 {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float2 orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.SlerpFloat2 self, float2 a, float2 b, float t);
 
@@ -386,7 +386,7 @@ namespace On.UnityEngine.Splines.Interpolators {
         public delegate float2 hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.SlerpFloat2 self, float2 a, float2 b, float t);
     }
 
-    public static class SlerpFloat3 {
+    public static partial class SlerpFloat3 {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float3 orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.SlerpFloat3 self, float3 a, float3 b, float t);
 
@@ -394,7 +394,7 @@ namespace On.UnityEngine.Splines.Interpolators {
         public delegate float3 hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.SlerpFloat3 self, float3 a, float3 b, float t);
     }
 
-    public static class SlerpQuaternion {
+    public static partial class SlerpQuaternion {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate quaternion orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.SlerpQuaternion self, quaternion a, quaternion b, float t);
 
@@ -406,7 +406,7 @@ namespace On.UnityEngine.Splines.Interpolators {
     /// The SmoothStep variants accept the same a, b and t as the Lerp ones. Only the hooked type's
     /// calls pass through a given hook.
     /// </summary>
-    public static class SmoothStepFloat {
+    public static partial class SmoothStepFloat {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.SmoothStepFloat self, float a, float b, float t);
 
@@ -414,7 +414,7 @@ namespace On.UnityEngine.Splines.Interpolators {
         public delegate float hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.SmoothStepFloat self, float a, float b, float t);
     }
 
-    public static class SmoothStepFloat2 {
+    public static partial class SmoothStepFloat2 {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float2 orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.SmoothStepFloat2 self, float2 a, float2 b, float t);
 
@@ -422,7 +422,7 @@ namespace On.UnityEngine.Splines.Interpolators {
         public delegate float2 hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.SmoothStepFloat2 self, float2 a, float2 b, float t);
     }
 
-    public static class SmoothStepFloat3 {
+    public static partial class SmoothStepFloat3 {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float3 orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.SmoothStepFloat3 self, float3 a, float3 b, float t);
 
@@ -430,7 +430,7 @@ namespace On.UnityEngine.Splines.Interpolators {
         public delegate float3 hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.SmoothStepFloat3 self, float3 a, float3 b, float t);
     }
 
-    public static class SmoothStepFloat4 {
+    public static partial class SmoothStepFloat4 {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float4 orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.SmoothStepFloat4 self, float4 a, float4 b, float t);
 

@@ -12,13 +12,13 @@ namespace On.UnityEngine.Splines {
     /// Hook and original delegate pairs for SplineInstantiate members. Each hook_X gets orig_X as
     /// its first argument, so a hook can run, wrap, or skip the original call.
     /// </summary>
-    public static class SplineInstantiate {
+    public static partial class SplineInstantiate {
         /// <summary>
         /// Delegates for members of the nested Vector3Offset struct. The receiver is typed here as
         /// System.ValueType, not by its own struct type, so a hook must cast it before reading its
         /// fields.
         /// </summary>
-        public static class Vector3Offset {
+        public static partial class Vector3Offset {
             /// <summary>
             /// EditorBrowsable(Never) only hides these delegates from editor completion. They stay
             /// public and usable at runtime.
@@ -108,7 +108,7 @@ namespace On.UnityEngine.Splines {
     /// Hooks for static job helpers. They have no self parameter, and the first parameter is the
     /// spline being evaluated.
     /// </summary>
-    public static class SplineJobs {
+    public static partial class SplineJobs {
         /// <summary>
         /// positions is a NativeArray, which refers to its storage instead of owning a copy. Writes
         /// a hook makes to it are seen by the caller, whether or not orig runs.
@@ -134,7 +134,7 @@ namespace On.UnityEngine.Splines {
     /// SplineKnotIndex is a struct, so every instance hook receives it by ref. Overloads are told
     /// apart by a suffix naming the parameter type.
     /// </summary>
-    public static class SplineKnotIndex {
+    public static partial class SplineKnotIndex {
         /// <summary>
         /// The _SplineKnotIndex and _object suffixes separate the two Equals overloads. Each needs
         /// its own hook.
@@ -256,7 +256,7 @@ namespace On.UnityEngine.Splines {
     /// Hooks for the static mesh sizing helpers. The two overloads differ in their fifth parameter,
     /// a Vector2 range or a bool closeRing, and that is what the suffixes encode.
     /// </summary>
-    public static class SplineMesh {
+    public static partial class SplineMesh {
         /// <summary>
         /// vertexCount and indexCount are out parameters. A hook must set both before returning,
         /// typically by calling orig first.
@@ -282,7 +282,7 @@ namespace On.UnityEngine.Splines {
     /// Constructor hook for SplinePath. The slices sequence is handed to the hook as given, before
     /// orig has seen it.
     /// </summary>
-    public static class SplinePath {
+    public static partial class SplinePath {
         /// <summary>
         /// slices is an IEnumerable. If the hook enumerates it before calling orig, a sequence that
         /// can only be read once will reach orig already used up.
@@ -298,12 +298,12 @@ namespace On.UnityEngine.Splines {
     /// SplineRange and its enumerator are structs. Their hooks take self by ref, so changes to it
     /// persist in the caller's value.
     /// </summary>
-    public static class SplineRange {
+    public static partial class SplineRange {
         /// <summary>
         /// Hooks for the nested SplineRangeEnumerator struct. Its position lives in self, so a hook
         /// that skips orig also leaves that position unadvanced.
         /// </summary>
-        public static class SplineRangeEnumerator {
+        public static partial class SplineRangeEnumerator {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Dispose(orig_Dispose orig, ref global::UnityEngine.Splines.SplineRange.SplineRangeEnumerator self);
 

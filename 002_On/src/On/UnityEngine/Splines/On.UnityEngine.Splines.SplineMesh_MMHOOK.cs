@@ -18,29 +18,8 @@ namespace On.UnityEngine.Splines
 	/// differ in their fifth parameter (Vector2 range or bool closeRing) and in their return type
 	/// (void or bool).
 	/// </summary>
-	public static class SplineMesh
+	public static partial class SplineMesh
 	{
-		/// <summary>
-		/// Shape of the original method as it is handed to a hook; calling it continues to the
-		/// original behaviour. EditorBrowsable Never hides these delegate types from editor
-		/// completion.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_GetVertexAndIndexCount_int_int_bool_bool_Vector2_refInt32_refInt32(int sides, int segments, bool capped, bool closed, global::UnityEngine.Vector2 range, out int vertexCount, out int indexCount);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_GetVertexAndIndexCount_int_int_bool_bool_bool_refInt32_refInt32(int sides, int segments, bool capped, bool closed, bool closeRing, out int vertexCount, out int indexCount);
-		/// <summary>
-		/// A hook must assign both vertexCount and indexCount before it returns. It can do that by
-		/// passing them straight through to orig or by setting them itself.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_GetVertexAndIndexCount_int_int_bool_bool_Vector2_refInt32_refInt32(orig_GetVertexAndIndexCount_int_int_bool_bool_Vector2_refInt32_refInt32 orig, int sides, int segments, bool capped, bool closed, global::UnityEngine.Vector2 range, out int vertexCount, out int indexCount);
-		/// <summary>
-		/// The same out rule applies here, and when orig is skipped the hook must also supply the
-		/// bool result.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_GetVertexAndIndexCount_int_int_bool_bool_bool_refInt32_refInt32(orig_GetVertexAndIndexCount_int_int_bool_bool_bool_refInt32_refInt32 orig, int sides, int segments, bool capped, bool closed, bool closeRing, out int vertexCount, out int indexCount);
 
 		public static event hook_GetVertexAndIndexCount_int_int_bool_bool_bool_refInt32_refInt32 GetVertexAndIndexCount_int_int_bool_bool_bool_refInt32_refInt32
 		{

@@ -10,18 +10,8 @@ namespace On.UnityEngine.Sprites
     /// <summary>
     /// Provides convenient extension methods for hooking that emulate the syntax of C# events.
     /// </summary>
-    public static class DataUtility
+    public static partial class DataUtility
     {
-        // Event: GetInnerUV(Sprite)
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector4 orig_GetInnerUV(global::UnityEngine.Sprite sprite);
-        /// <summary>
-        /// A hook must return a Vector4; whatever it returns is what callers of GetInnerUV get,
-        /// whether or not it calls orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector4 hook_GetInnerUV(orig_GetInnerUV orig, global::UnityEngine.Sprite sprite);
         /// <summary>
         /// Provides an extension event which allows for syntax for adding and removing procedures using <code>+=</code> and <code>-=</code>.
         /// </summary>
@@ -44,17 +34,6 @@ namespace On.UnityEngine.Sprites
                     , value);
             }
         }
-        
-        // Event: GetOuterUV(Sprite)
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector4 orig_GetOuterUV(global::UnityEngine.Sprite sprite);
-        /// <summary>
-        /// The same contract holds for the outer UV: the returned Vector4 replaces the engine
-        /// result, and skipping orig means the engine routine does not run for that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector4 hook_GetOuterUV(orig_GetOuterUV orig, global::UnityEngine.Sprite sprite);
         /// <summary>
         /// Provides an extension event which allows for syntax for adding and removing procedures using <code>+=</code> and <code>-=</code>.
         /// </summary>
@@ -73,17 +52,6 @@ namespace On.UnityEngine.Sprites
                     , value);
             }
         }
-        
-        // Event: GetPadding(Sprite)
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector4 orig_GetPadding(global::UnityEngine.Sprite sprite);
-        /// <summary>
-        /// Calling orig and adjusting its Vector4 keeps the changes made by hooks further down the
-        /// chain; building a new value from scratch discards them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector4 hook_GetPadding(orig_GetPadding orig, global::UnityEngine.Sprite sprite);
         /// <summary>
         /// Provides an extension event which allows for syntax for adding and removing procedures using <code>+=</code> and <code>-=</code>.
         /// </summary>
@@ -102,17 +70,6 @@ namespace On.UnityEngine.Sprites
                     , value);
             }
         }
-        
-        // Event: GetMinSize(Sprite)
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector2 orig_GetMinSize(global::UnityEngine.Sprite sprite);
-        /// <summary>
-        /// GetMinSize returns a Vector2, not a Vector4 like the other routines here, so its hook
-        /// and orig delegates differ in return type.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector2 hook_GetMinSize(orig_GetMinSize orig, global::UnityEngine.Sprite sprite);
         /// <summary>
         /// Provides an extension event which allows for syntax for adding and removing procedures using <code>+=</code> and <code>-=</code>.
         /// </summary>
@@ -133,17 +90,6 @@ namespace On.UnityEngine.Sprites
                     , value);
             }
         }
-        
-        // Event: ctor(DataUtility)
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Sprites.DataUtility self);
-        /// <summary>
-        /// self is the DataUtility being constructed; code placed before the call to orig runs
-        /// before the constructor body has run.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Sprites.DataUtility self);
         /// <summary>
         /// Provides an extension event which allows for syntax for adding and removing procedures using <code>+=</code> and <code>-=</code>.
         /// </summary>

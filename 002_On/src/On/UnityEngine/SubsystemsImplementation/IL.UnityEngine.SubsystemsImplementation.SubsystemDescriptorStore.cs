@@ -14,7 +14,7 @@ namespace On.UnityEngine.SubsystemsImplementation {
     /// receives the original as orig. The engine code runs only through orig, so a handler that
     /// never calls it skips the engine routine entirely.
     /// </summary>
-    public static class SubsystemDescriptorStore {
+    public static partial class SubsystemDescriptorStore {
         /// <summary>
         /// Each subscription installs one more detour on the same method. Removing one needs the
         /// very delegate instance that was added.
@@ -29,19 +29,6 @@ namespace On.UnityEngine.SubsystemsImplementation {
                 HookEndpointManager.Remove<On.UnityEngine.SubsystemsImplementation.SubsystemDescriptorStore.hook_InitializeManagedDescriptor>(typeof(global::UnityEngine.SubsystemsImplementation.SubsystemDescriptorStore).GetMethod("InitializeManagedDescriptor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(System.IntPtr), typeof(global::UnityEngine.IntegratedSubsystemDescriptor) }, null), value);
             }
         }
-        
-        /// <summary>
-        /// EditorBrowsable Never only hides these delegates from code completion. They stay public,
-        /// and handlers are typed against them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_InitializeManagedDescriptor(System.IntPtr ptr, global::UnityEngine.IntegratedSubsystemDescriptor desc);
-        /// <summary>
-        /// hook_ takes orig first, then the target's own parameters in the same order. Calling
-        /// orig(ptr, desc) runs the engine method, and the handler may pass altered arguments.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_InitializeManagedDescriptor(On.UnityEngine.SubsystemsImplementation.SubsystemDescriptorStore.orig_InitializeManagedDescriptor orig, System.IntPtr ptr, global::UnityEngine.IntegratedSubsystemDescriptor desc);
 
 
         /// <summary>
@@ -56,15 +43,6 @@ namespace On.UnityEngine.SubsystemsImplementation {
                 HookEndpointManager.Remove<On.UnityEngine.SubsystemsImplementation.SubsystemDescriptorStore.hook_ClearManagedDescriptors>(typeof(global::UnityEngine.SubsystemsImplementation.SubsystemDescriptorStore).GetMethod("ClearManagedDescriptors", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ClearManagedDescriptors();
-        /// <summary>
-        /// With no parameters, the hook receives only orig, and calling orig() runs the engine
-        /// method.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClearManagedDescriptors(On.UnityEngine.SubsystemsImplementation.SubsystemDescriptorStore.orig_ClearManagedDescriptors orig);
 
 
         /// <summary>
@@ -79,11 +57,6 @@ namespace On.UnityEngine.SubsystemsImplementation {
                 HookEndpointManager.Remove<On.UnityEngine.SubsystemsImplementation.SubsystemDescriptorStore.hook_RegisterDescriptor>(typeof(global::UnityEngine.SubsystemsImplementation.SubsystemDescriptorStore).GetMethod("RegisterDescriptor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.SubsystemsImplementation.SubsystemDescriptorWithProvider) }, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RegisterDescriptor(global::UnityEngine.SubsystemsImplementation.SubsystemDescriptorWithProvider descriptor);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RegisterDescriptor(On.UnityEngine.SubsystemsImplementation.SubsystemDescriptorStore.orig_RegisterDescriptor orig, global::UnityEngine.SubsystemsImplementation.SubsystemDescriptorWithProvider descriptor);
 
 
         /// <summary>
@@ -98,15 +71,6 @@ namespace On.UnityEngine.SubsystemsImplementation {
                 HookEndpointManager.Remove<On.UnityEngine.SubsystemsImplementation.SubsystemDescriptorStore.hook_GetAllSubsystemDescriptors>(typeof(global::UnityEngine.SubsystemsImplementation.SubsystemDescriptorStore).GetMethod("GetAllSubsystemDescriptors", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::UnityEngine.ISubsystemDescriptor>) }, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GetAllSubsystemDescriptors(global::System.Collections.Generic.List<global::UnityEngine.ISubsystemDescriptor> descriptors);
-        /// <summary>
-        /// The list argument is passed to the hook as given. A handler can act on it before or
-        /// after calling orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GetAllSubsystemDescriptors(On.UnityEngine.SubsystemsImplementation.SubsystemDescriptorStore.orig_GetAllSubsystemDescriptors orig, global::System.Collections.Generic.List<global::UnityEngine.ISubsystemDescriptor> descriptors);
 
 
         /// <summary>
@@ -121,11 +85,6 @@ namespace On.UnityEngine.SubsystemsImplementation {
                 HookEndpointManager.Remove<On.UnityEngine.SubsystemsImplementation.SubsystemDescriptorStore.hook_RegisterDeprecatedDescriptor>(typeof(global::UnityEngine.SubsystemsImplementation.SubsystemDescriptorStore).GetMethod("RegisterDeprecatedDescriptor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.SubsystemDescriptor) }, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RegisterDeprecatedDescriptor(global::UnityEngine.SubsystemDescriptor descriptor);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RegisterDeprecatedDescriptor(On.UnityEngine.SubsystemsImplementation.SubsystemDescriptorStore.orig_RegisterDeprecatedDescriptor orig, global::UnityEngine.SubsystemDescriptor descriptor);
     }
 }
 

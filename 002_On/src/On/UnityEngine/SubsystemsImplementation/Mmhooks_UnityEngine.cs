@@ -12,15 +12,7 @@ namespace On.UnityEngine.SubsystemsImplementation {
     /// Each event here stands for one SubsystemProvider member. Attaching a hook_* delegate routes
     /// calls of that member through the delegate until it is removed again.
     /// </summary>
-    public static class SubsystemProvider {
-        /// <summary>
-        /// EditorBrowsable Never only hides this delegate from editor completion. It stays public,
-        /// so mod code can still name it in its hook signature.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.SubsystemsImplementation.SubsystemProvider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.UnityEngine.SubsystemsImplementation.SubsystemProvider.orig_ctor orig, global::UnityEngine.SubsystemsImplementation.SubsystemProvider self);
+    public static partial class SubsystemProvider {
         public static event hook_ctor ctor {
             // The empty Type array limits the lookup to the parameterless constructor. The
             // NonPublic flag means a non-public constructor is still found. When no such
@@ -72,19 +64,11 @@ namespace On.UnityEngine.SubsystemsImplementation {
     /// Start, Stop and Destroy follow the same pattern as ctor. Each hook gets orig and self, and
     /// the original lifecycle step runs only when orig is called.
     /// </summary>
-    public static class SubsystemWithProvider {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.SubsystemsImplementation.SubsystemWithProvider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.UnityEngine.SubsystemsImplementation.SubsystemWithProvider.orig_ctor orig, global::UnityEngine.SubsystemsImplementation.SubsystemWithProvider self);
+    public static partial class SubsystemWithProvider {
         public static event hook_ctor ctor {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.SubsystemsImplementation.SubsystemWithProvider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.SubsystemsImplementation.SubsystemWithProvider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Start(global::UnityEngine.SubsystemsImplementation.SubsystemWithProvider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Start(global::On.UnityEngine.SubsystemsImplementation.SubsystemWithProvider.orig_Start orig, global::UnityEngine.SubsystemsImplementation.SubsystemWithProvider self);
         public static event hook_Start Start {
             // The lookup is by the name "Start" with an empty parameter list, so it matches only
             // the parameterless instance Start. If the target has no member of that name and
@@ -92,18 +76,10 @@ namespace On.UnityEngine.SubsystemsImplementation {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start>(typeof(global::UnityEngine.SubsystemsImplementation.SubsystemWithProvider).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>(typeof(global::UnityEngine.SubsystemsImplementation.SubsystemWithProvider).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Stop(global::UnityEngine.SubsystemsImplementation.SubsystemWithProvider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Stop(global::On.UnityEngine.SubsystemsImplementation.SubsystemWithProvider.orig_Stop orig, global::UnityEngine.SubsystemsImplementation.SubsystemWithProvider self);
         public static event hook_Stop Stop {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Stop>(typeof(global::UnityEngine.SubsystemsImplementation.SubsystemWithProvider).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Stop>(typeof(global::UnityEngine.SubsystemsImplementation.SubsystemWithProvider).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Destroy(global::UnityEngine.SubsystemsImplementation.SubsystemWithProvider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Destroy(global::On.UnityEngine.SubsystemsImplementation.SubsystemWithProvider.orig_Destroy orig, global::UnityEngine.SubsystemsImplementation.SubsystemWithProvider self);
         public static event hook_Destroy Destroy {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Destroy>(typeof(global::UnityEngine.SubsystemsImplementation.SubsystemWithProvider).GetMethod("Destroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Destroy>(typeof(global::UnityEngine.SubsystemsImplementation.SubsystemWithProvider).GetMethod("Destroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
@@ -156,20 +132,11 @@ namespace On.UnityEngine.Subsystems {
     /// ExampleSubsystem exposes a constructor, two instance methods and a static conversion in a
     /// nested class. Each member gets its own orig/hook delegate pair and event.
     /// </summary>
-    public static class ExampleSubsystem {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Subsystems.ExampleSubsystem self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.UnityEngine.Subsystems.ExampleSubsystem.orig_ctor orig, global::UnityEngine.Subsystems.ExampleSubsystem self);
+    public static partial class ExampleSubsystem {
         public static event hook_ctor ctor {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.Subsystems.ExampleSubsystem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Subsystems.ExampleSubsystem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PrintExample(global::UnityEngine.Subsystems.ExampleSubsystem self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PrintExample(global::On.UnityEngine.Subsystems.ExampleSubsystem.orig_PrintExample orig, global::UnityEngine.Subsystems.ExampleSubsystem self);
         /// <summary>
         /// PrintExample returns nothing, so a hook can only add work around the call or suppress it
         /// by not invoking orig.
@@ -178,11 +145,6 @@ namespace On.UnityEngine.Subsystems {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PrintExample>(typeof(global::UnityEngine.Subsystems.ExampleSubsystem).GetMethod("PrintExample", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PrintExample>(typeof(global::UnityEngine.Subsystems.ExampleSubsystem).GetMethod("PrintExample", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_GetBool(global::UnityEngine.Subsystems.ExampleSubsystem self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_GetBool(global::On.UnityEngine.Subsystems.ExampleSubsystem.orig_GetBool orig, global::UnityEngine.Subsystems.ExampleSubsystem self);
         public static event hook_GetBool GetBool {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetBool>(typeof(global::UnityEngine.Subsystems.ExampleSubsystem).GetMethod("GetBool", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetBool>(typeof(global::UnityEngine.Subsystems.ExampleSubsystem).GetMethod("GetBool", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
@@ -191,11 +153,7 @@ namespace On.UnityEngine.Subsystems {
         /// This class mirrors the nested type ExampleSubsystem.BindingsMarshaller. Its member is
         /// static, so its delegates take the subsystem as an ordinary argument rather than as self.
         /// </summary>
-        public static class BindingsMarshaller {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate nint orig_ConvertToNative(global::UnityEngine.Subsystems.ExampleSubsystem exampleSubsystem);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate nint hook_ConvertToNative(global::On.UnityEngine.Subsystems.ExampleSubsystem.BindingsMarshaller.orig_ConvertToNative orig, global::UnityEngine.Subsystems.ExampleSubsystem exampleSubsystem);
+        public static partial class BindingsMarshaller {
             public static event hook_ConvertToNative ConvertToNative {
                 // The flags ask for Static, and the parameter list holds exactly one
                 // ExampleSubsystem, so only the static ConvertToNative overload that takes that
@@ -255,20 +213,12 @@ namespace On.UnityEngine.Subsystems {
     /// <summary>
     /// The descriptor exposes only its parameterless constructor and its native conversion.
     /// </summary>
-    public static class ExampleSubsystemDescriptor {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Subsystems.ExampleSubsystemDescriptor self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.UnityEngine.Subsystems.ExampleSubsystemDescriptor.orig_ctor orig, global::UnityEngine.Subsystems.ExampleSubsystemDescriptor self);
+    public static partial class ExampleSubsystemDescriptor {
         public static event hook_ctor ctor {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.Subsystems.ExampleSubsystemDescriptor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Subsystems.ExampleSubsystemDescriptor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        public static class BindingsMarshaller {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate nint orig_ConvertToNative(global::UnityEngine.Subsystems.ExampleSubsystemDescriptor exampleSubsystemDescriptor);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate nint hook_ConvertToNative(global::On.UnityEngine.Subsystems.ExampleSubsystemDescriptor.BindingsMarshaller.orig_ConvertToNative orig, global::UnityEngine.Subsystems.ExampleSubsystemDescriptor exampleSubsystemDescriptor);
+        public static partial class BindingsMarshaller {
             /// <summary>
             /// The lookup restricts the match to the static overload taking one
             /// ExampleSubsystemDescriptor. The returned nint replaces the native value given to

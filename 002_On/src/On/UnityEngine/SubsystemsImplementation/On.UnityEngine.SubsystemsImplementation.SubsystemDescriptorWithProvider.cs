@@ -14,7 +14,7 @@ namespace On.UnityEngine.SubsystemsImplementation {
     /// GetConstructor uses Instance rather than Static, and the empty Type array rules out any
     /// constructor with parameters.
     /// </summary>
-    public static class SubsystemDescriptorWithProvider {
+    public static partial class SubsystemDescriptorWithProvider {
         public static event On.UnityEngine.SubsystemsImplementation.SubsystemDescriptorWithProvider.hook_ctor ctor {
             add {
                 HookEndpointManager.Add<On.UnityEngine.SubsystemsImplementation.SubsystemDescriptorWithProvider.hook_ctor>(typeof(global::UnityEngine.SubsystemsImplementation.SubsystemDescriptorWithProvider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
@@ -23,16 +23,6 @@ namespace On.UnityEngine.SubsystemsImplementation {
                 HookEndpointManager.Remove<On.UnityEngine.SubsystemsImplementation.SubsystemDescriptorWithProvider.hook_ctor>(typeof(global::UnityEngine.SubsystemsImplementation.SubsystemDescriptorWithProvider).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
-
-        /// <summary>
-        /// A constructor returns nothing, so orig takes the object under construction as self, and
-        /// calling orig(self) runs the engine constructor body on it. Code placed before that call
-        /// sees the object before that body has run.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.SubsystemsImplementation.SubsystemDescriptorWithProvider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.UnityEngine.SubsystemsImplementation.SubsystemDescriptorWithProvider.orig_ctor orig, global::UnityEngine.SubsystemsImplementation.SubsystemDescriptorWithProvider self);
     }
 }
 

@@ -14,21 +14,10 @@ namespace On.UnityEngine.TerrainTools {
     /// attached to one method, orig may lead to the next handler in the chain rather than straight
     /// to the engine method.
     /// </summary>
-    public static class PaintContext
+    public static partial class PaintContext
     {
-        public static class TerrainTile
+        public static partial class TerrainTile
         {
-            /// <summary>
-            /// The tile type appears as object in both delegates, so anything a Make handler
-            /// returns goes back to callers that expect the engine's own TerrainTile. Return the
-            /// value from orig, or another instance of that type or null. Any other object will not
-            /// fit where the result is used.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object orig_Make(global::UnityEngine.Terrain terrain, int tileOriginPixelsX, int tileOriginPixelsY, global::UnityEngine.RectInt pixelRect, int targetTextureWidth, int targetTextureHeight, int edgePad);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object hook_Make(orig_Make orig, global::UnityEngine.Terrain terrain, int tileOriginPixelsX, int tileOriginPixelsY, global::UnityEngine.RectInt pixelRect, int targetTextureWidth, int targetTextureHeight, int edgePad);
 
             public static event hook_Make Make
             {
@@ -51,17 +40,6 @@ namespace On.UnityEngine.TerrainTools {
             }
 
             /// <summary>
-            /// The empty type array selects the parameterless instance constructor. self is typed
-            /// object for the same reason as in Make, so a handler must cast it before touching any
-            /// members.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(object self);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, object self);
-
-            /// <summary>
             /// A constructor hook runs in place of the constructor body. If a handler skips orig,
             /// self keeps only the default field values when the object is handed back to its
             /// creator.
@@ -81,13 +59,8 @@ namespace On.UnityEngine.TerrainTools {
             }
         }
 
-        public static class SplatmapUserData
+        public static partial class SplatmapUserData
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(object self);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, object self);
 
             public static event hook_ctor ctor
             {
@@ -104,11 +77,6 @@ namespace On.UnityEngine.TerrainTools {
                 }
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_ClampContextResolution(int resolution);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_ClampContextResolution(orig_ClampContextResolution orig, int resolution);
 
         public static event hook_ClampContextResolution ClampContextResolution
         {
@@ -126,17 +94,6 @@ namespace On.UnityEngine.TerrainTools {
             }
         }
 
-        /// <summary>
-        /// For instance methods, the delegates list self explicitly as the first parameter. The
-        /// Type[] passed to GetConstructor or GetMethod lists only the declared parameters and
-        /// leaves self out. Keep the two in step when a signature changes.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.TerrainTools.PaintContext self, global::UnityEngine.Terrain terrain, global::UnityEngine.RectInt pixelRect, int targetTextureWidth, int targetTextureHeight, bool sharedBoundaryTexel, bool fillOutsideTerrain);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.TerrainTools.PaintContext self, global::UnityEngine.Terrain terrain, global::UnityEngine.RectInt pixelRect, int targetTextureWidth, int targetTextureHeight, bool sharedBoundaryTexel, bool fillOutsideTerrain);
-
         public static event hook_ctor ctor
         {
             add
@@ -153,13 +110,6 @@ namespace On.UnityEngine.TerrainTools {
             }
         }
 
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ApplyDelayedActions();
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ApplyDelayedActions(orig_ApplyDelayedActions orig);
-
         public static event hook_ApplyDelayedActions ApplyDelayedActions
         {
             add
@@ -173,17 +123,6 @@ namespace On.UnityEngine.TerrainTools {
                 HookEndpointManager.Remove<hook_ApplyDelayedActions>(typeof(global::UnityEngine.TerrainTools.PaintContext).GetMethod("ApplyDelayedActions", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{  }, null), value);
             }
         }
-
-        /// <summary>
-        /// CreateFromBounds is a static factory, so there is no self parameter. Whatever
-        /// PaintContext a handler returns is what the caller gets, and returning null passes null
-        /// on to that caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.TerrainTools.PaintContext orig_CreateFromBounds(global::UnityEngine.Terrain terrain, global::UnityEngine.Rect boundsInTerrainSpace, int inputTextureWidth, int inputTextureHeight, int extraBorderPixels, bool sharedBoundaryTexel, bool fillOutsideTerrain);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.TerrainTools.PaintContext hook_CreateFromBounds(orig_CreateFromBounds orig, global::UnityEngine.Terrain terrain, global::UnityEngine.Rect boundsInTerrainSpace, int inputTextureWidth, int inputTextureHeight, int extraBorderPixels, bool sharedBoundaryTexel, bool fillOutsideTerrain);
 
         public static event hook_CreateFromBounds CreateFromBounds
         {
@@ -201,12 +140,6 @@ namespace On.UnityEngine.TerrainTools {
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CreateRenderTargets(global::UnityEngine.TerrainTools.PaintContext self, global::UnityEngine.RenderTextureFormat colorFormat);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CreateRenderTargets(orig_CreateRenderTargets orig, global::UnityEngine.TerrainTools.PaintContext self, global::UnityEngine.RenderTextureFormat colorFormat);
-
         public static event hook_CreateRenderTargets CreateRenderTargets
         {
             add
@@ -220,12 +153,6 @@ namespace On.UnityEngine.TerrainTools {
                 HookEndpointManager.Remove<hook_CreateRenderTargets>(typeof(global::UnityEngine.TerrainTools.PaintContext).GetMethod("CreateRenderTargets", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::UnityEngine.RenderTextureFormat) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Cleanup(global::UnityEngine.TerrainTools.PaintContext self, bool restoreRenderTexture);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Cleanup(orig_Cleanup orig, global::UnityEngine.TerrainTools.PaintContext self, bool restoreRenderTexture);
 
         public static event hook_Cleanup Cleanup
         {
@@ -241,17 +168,6 @@ namespace On.UnityEngine.TerrainTools {
             }
         }
 
-        /// <summary>
-        /// Gather takes two callbacks, beforeBlit and afterBlit, which are typed on the engine's
-        /// ITerrainInfo. A handler that wraps them before passing them to orig must keep the same
-        /// delegate types, or the lookup types below no longer describe the call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Gather(global::UnityEngine.TerrainTools.PaintContext self, global::System.Func<global::UnityEngine.TerrainTools.PaintContext.ITerrainInfo, global::UnityEngine.Texture> terrainSource, global::UnityEngine.Color defaultColor, global::UnityEngine.Material blitMaterial, int blitPass, global::System.Action<global::UnityEngine.TerrainTools.PaintContext.ITerrainInfo> beforeBlit, global::System.Action<global::UnityEngine.TerrainTools.PaintContext.ITerrainInfo> afterBlit);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Gather(orig_Gather orig, global::UnityEngine.TerrainTools.PaintContext self, global::System.Func<global::UnityEngine.TerrainTools.PaintContext.ITerrainInfo, global::UnityEngine.Texture> terrainSource, global::UnityEngine.Color defaultColor, global::UnityEngine.Material blitMaterial, int blitPass, global::System.Action<global::UnityEngine.TerrainTools.PaintContext.ITerrainInfo> beforeBlit, global::System.Action<global::UnityEngine.TerrainTools.PaintContext.ITerrainInfo> afterBlit);
-
         public static event hook_Gather Gather
         {
             add
@@ -265,12 +181,6 @@ namespace On.UnityEngine.TerrainTools {
                 HookEndpointManager.Remove<hook_Gather>(typeof(global::UnityEngine.TerrainTools.PaintContext).GetMethod("Gather", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::System.Func<global::UnityEngine.TerrainTools.PaintContext.ITerrainInfo, global::UnityEngine.Texture>), typeof(global::UnityEngine.Color), typeof(global::UnityEngine.Material), typeof(int), typeof(global::System.Action<global::UnityEngine.TerrainTools.PaintContext.ITerrainInfo>), typeof(global::System.Action<global::UnityEngine.TerrainTools.PaintContext.ITerrainInfo>) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GatherAlphamap(global::UnityEngine.TerrainTools.PaintContext self, global::UnityEngine.TerrainLayer inputLayer, bool addLayerIfDoesntExist);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GatherAlphamap(orig_GatherAlphamap orig, global::UnityEngine.TerrainTools.PaintContext self, global::UnityEngine.TerrainLayer inputLayer, bool addLayerIfDoesntExist);
 
         public static event hook_GatherAlphamap GatherAlphamap
         {
@@ -286,12 +196,6 @@ namespace On.UnityEngine.TerrainTools {
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GatherHeightmap(global::UnityEngine.TerrainTools.PaintContext self);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GatherHeightmap(orig_GatherHeightmap orig, global::UnityEngine.TerrainTools.PaintContext self);
-
         public static event hook_GatherHeightmap GatherHeightmap
         {
             add
@@ -306,12 +210,6 @@ namespace On.UnityEngine.TerrainTools {
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GatherHoles(global::UnityEngine.TerrainTools.PaintContext self);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GatherHoles(orig_GatherHoles orig, global::UnityEngine.TerrainTools.PaintContext self);
-
         public static event hook_GatherHoles GatherHoles
         {
             add
@@ -324,12 +222,6 @@ namespace On.UnityEngine.TerrainTools {
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GatherNormals(global::UnityEngine.TerrainTools.PaintContext self);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GatherNormals(orig_GatherNormals orig, global::UnityEngine.TerrainTools.PaintContext self);
-
         public static event hook_GatherNormals GatherNormals
         {
             add
@@ -341,12 +233,6 @@ namespace On.UnityEngine.TerrainTools {
                 HookEndpointManager.Remove<hook_GatherNormals>(typeof(global::UnityEngine.TerrainTools.PaintContext).GetMethod("GatherNormals", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{  }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.RectInt orig_GetClippedPixelRectInRenderTexturePixels(global::UnityEngine.TerrainTools.PaintContext self, int terrainIndex);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.RectInt hook_GetClippedPixelRectInRenderTexturePixels(orig_GetClippedPixelRectInRenderTexturePixels orig, global::UnityEngine.TerrainTools.PaintContext self, int terrainIndex);
 
         public static event hook_GetClippedPixelRectInRenderTexturePixels GetClippedPixelRectInRenderTexturePixels
         {
@@ -363,12 +249,6 @@ namespace On.UnityEngine.TerrainTools {
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.RectInt orig_GetClippedPixelRectInTerrainPixels(global::UnityEngine.TerrainTools.PaintContext self, int terrainIndex);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.RectInt hook_GetClippedPixelRectInTerrainPixels(orig_GetClippedPixelRectInTerrainPixels orig, global::UnityEngine.TerrainTools.PaintContext self, int terrainIndex);
-
         public static event hook_GetClippedPixelRectInTerrainPixels GetClippedPixelRectInTerrainPixels
         {
             add
@@ -383,12 +263,6 @@ namespace On.UnityEngine.TerrainTools {
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Terrain orig_GetTerrain(global::UnityEngine.TerrainTools.PaintContext self, int terrainIndex);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Terrain hook_GetTerrain(orig_GetTerrain orig, global::UnityEngine.TerrainTools.PaintContext self, int terrainIndex);
-
         public static event hook_GetTerrain GetTerrain
         {
             add
@@ -402,12 +276,6 @@ namespace On.UnityEngine.TerrainTools {
                 HookEndpointManager.Remove<hook_GetTerrain>(typeof(global::UnityEngine.TerrainTools.PaintContext).GetMethod("GetTerrain", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(int) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Scatter(global::UnityEngine.TerrainTools.PaintContext self, global::System.Func<global::UnityEngine.TerrainTools.PaintContext.ITerrainInfo, global::UnityEngine.RenderTexture> terrainDest, global::UnityEngine.Material blitMaterial, int blitPass, global::System.Action<global::UnityEngine.TerrainTools.PaintContext.ITerrainInfo> beforeBlit, global::System.Action<global::UnityEngine.TerrainTools.PaintContext.ITerrainInfo> afterBlit);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Scatter(orig_Scatter orig, global::UnityEngine.TerrainTools.PaintContext self, global::System.Func<global::UnityEngine.TerrainTools.PaintContext.ITerrainInfo, global::UnityEngine.RenderTexture> terrainDest, global::UnityEngine.Material blitMaterial, int blitPass, global::System.Action<global::UnityEngine.TerrainTools.PaintContext.ITerrainInfo> beforeBlit, global::System.Action<global::UnityEngine.TerrainTools.PaintContext.ITerrainInfo> afterBlit);
 
         public static event hook_Scatter Scatter
         {
@@ -424,12 +292,6 @@ namespace On.UnityEngine.TerrainTools {
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ScatterAlphamap(global::UnityEngine.TerrainTools.PaintContext self, string editorUndoName);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ScatterAlphamap(orig_ScatterAlphamap orig, global::UnityEngine.TerrainTools.PaintContext self, string editorUndoName);
-
         public static event hook_ScatterAlphamap ScatterAlphamap
         {
             add
@@ -444,12 +306,6 @@ namespace On.UnityEngine.TerrainTools {
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ScatterHeightmap(global::UnityEngine.TerrainTools.PaintContext self, string editorUndoName);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ScatterHeightmap(orig_ScatterHeightmap orig, global::UnityEngine.TerrainTools.PaintContext self, string editorUndoName);
-
         public static event hook_ScatterHeightmap ScatterHeightmap
         {
             add
@@ -463,12 +319,6 @@ namespace On.UnityEngine.TerrainTools {
                 HookEndpointManager.Remove<hook_ScatterHeightmap>(typeof(global::UnityEngine.TerrainTools.PaintContext).GetMethod("ScatterHeightmap", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::System.String) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ScatterHoles(global::UnityEngine.TerrainTools.PaintContext self, string editorUndoName);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ScatterHoles(orig_ScatterHoles orig, global::UnityEngine.TerrainTools.PaintContext self, string editorUndoName);
 
         public static event hook_ScatterHoles ScatterHoles
         {

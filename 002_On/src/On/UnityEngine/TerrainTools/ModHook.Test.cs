@@ -29,18 +29,18 @@ namespace On.UnityEngine.TerrainTools {
     /// Hooks for PaintContext and two of its nested types. Static members take no self, and
     /// instance members take the PaintContext as an ordinary reference.
     /// </summary>
-    public static class PaintContext {
+    public static partial class PaintContext {
         /// <summary>
         /// The instance is typed only as object here. A hook can pass it on to orig, but it cannot
         /// reach the instance's members through this signature.
         /// </summary>
-        public static class SplatmapUserData {
+        public static partial class SplatmapUserData {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(PaintContext.SplatmapUserData.orig_ctor orig, object self);
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(object self);
         }
-        public static class TerrainTile {
+        public static partial class TerrainTile {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate object hook_Make(PaintContext.TerrainTile.orig_Make orig, global::UnityEngine.Terrain terrain, int tileOriginPixelsX, int tileOriginPixelsY, global::UnityEngine.RectInt pixelRect, int targetTextureWidth, int targetTextureHeight, int edgePad);
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -128,7 +128,7 @@ namespace On.UnityEngine.Sprites {
     /// <summary>
     /// Hooks for DataUtility. The sprite getters are static and take only the Sprite.
     /// </summary>
-    public static class DataUtility {
+    public static partial class DataUtility {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::UnityEngine.Vector4 hook_GetInnerUV(DataUtility.orig_GetInnerUV orig, global::UnityEngine.Sprite sprite);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -155,8 +155,8 @@ namespace On.UnityEngine.Subsystems {
     /// <summary>
     /// Hooks for ExampleSubsystem, including its nested BindingsMarshaller.
     /// </summary>
-    public static class ExampleSubsystem {
-        public static class BindingsMarshaller {
+    public static partial class ExampleSubsystem {
+        public static partial class BindingsMarshaller {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate nint hook_ConvertToNative(ExampleSubsystem.BindingsMarshaller.orig_ConvertToNative orig, global::UnityEngine.Subsystems.ExampleSubsystem exampleSubsystem);
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -179,8 +179,8 @@ namespace On.UnityEngine.Subsystems {
     /// Hooks for ExampleSubsystemDescriptor. Its marshaller follows the same nint rule as
     /// ExampleSubsystem's.
     /// </summary>
-    public static class ExampleSubsystemDescriptor {
-        public static class BindingsMarshaller {
+    public static partial class ExampleSubsystemDescriptor {
+        public static partial class BindingsMarshaller {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate nint hook_ConvertToNative(ExampleSubsystemDescriptor.BindingsMarshaller.orig_ConvertToNative orig, global::UnityEngine.Subsystems.ExampleSubsystemDescriptor exampleSubsystemDescriptor);
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -196,7 +196,7 @@ namespace On.UnityEngine.SubsystemsImplementation {
     /// <summary>
     /// Hooks for SubsystemDescriptorStore. Every member is static, so there is no self.
     /// </summary>
-    public static class SubsystemDescriptorStore {
+    public static partial class SubsystemDescriptorStore {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ClearManagedDescriptors(SubsystemDescriptorStore.orig_ClearManagedDescriptors orig);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -222,7 +222,7 @@ namespace On.UnityEngine.SubsystemsImplementation {
     /// The constructor hook for SubsystemDescriptorWithProvider. Skipping orig leaves the engine
     /// constructor body unrun for self.
     /// </summary>
-    public static class SubsystemDescriptorWithProvider {
+    public static partial class SubsystemDescriptorWithProvider {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(SubsystemDescriptorWithProvider.orig_ctor orig, global::UnityEngine.SubsystemsImplementation.SubsystemDescriptorWithProvider self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -232,7 +232,7 @@ namespace On.UnityEngine.SubsystemsImplementation {
     /// The constructor hook for SubsystemProvider. It follows the same rule as the other
     /// constructor hooks.
     /// </summary>
-    public static class SubsystemProvider {
+    public static partial class SubsystemProvider {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(SubsystemProvider.orig_ctor orig, global::UnityEngine.SubsystemsImplementation.SubsystemProvider self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -241,7 +241,7 @@ namespace On.UnityEngine.SubsystemsImplementation {
     /// <summary>
     /// Hooks for the SubsystemWithProvider lifecycle.
     /// </summary>
-    public static class SubsystemWithProvider {
+    public static partial class SubsystemWithProvider {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Destroy(SubsystemWithProvider.orig_Destroy orig, global::UnityEngine.SubsystemsImplementation.SubsystemWithProvider self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -17,7 +17,7 @@ namespace On.UnityEngine.TestTools
   /// signature with orig prepended. A subscribed hook runs in place of the method and decides
   /// whether orig is called, and with which arguments.
   /// </summary>
-  public static class Coverage
+  public static partial class Coverage
   {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::UnityEngine.TestTools.CoveredSequencePoint[] orig_GetSequencePointsFor(global::System.Reflection.MethodBase method);

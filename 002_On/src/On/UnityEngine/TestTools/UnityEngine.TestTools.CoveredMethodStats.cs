@@ -12,16 +12,8 @@ using MonoMod;
 
 namespace On.UnityEngine.TestTools
 {
-  public static class CoveredMethodStats
+  public static partial class CoveredMethodStats
   {
-    /// <summary>
-    /// self is passed by ref, so changes made through the hook reach the value that ToString was
-    /// called on. The string the hook returns becomes the result, whether or not it calls orig.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string orig_ToString(ref global::UnityEngine.TestTools.CoveredMethodStats self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string hook_ToString(orig_ToString orig, ref global::UnityEngine.TestTools.CoveredMethodStats self);
     public static event hook_ToString ToString
     {
       add

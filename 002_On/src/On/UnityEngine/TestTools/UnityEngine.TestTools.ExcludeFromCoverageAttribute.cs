@@ -16,12 +16,8 @@ namespace On.UnityEngine.TestTools
   /// The orig and hook delegates are hidden from editor completion only. They remain public, and
   /// subscribers must match their signatures.
   /// </summary>
-  public static class ExcludeFromCoverageAttribute
+  public static partial class ExcludeFromCoverageAttribute
   {
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::UnityEngine.TestTools.ExcludeFromCoverageAttribute self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.TestTools.ExcludeFromCoverageAttribute self);
     public static event hook_ctor ctor
     {
       add

@@ -302,7 +302,7 @@ namespace On.UnityEngine.UI
     /// <summary>
     /// Only the parameterless AnimationTriggers constructor is hookable here.
     /// </summary>
-    public static class AnimationTriggers
+    public static partial class AnimationTriggers
     {
         public static event AnimationTriggers.hook_ctor ctor
         {
@@ -311,11 +311,6 @@ namespace On.UnityEngine.UI
             add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<AnimationTriggers.hook_ctor>(typeof(global::UnityEngine.UI.AnimationTriggers).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)(object)value); }
             remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<AnimationTriggers.hook_ctor>(typeof(global::UnityEngine.UI.AnimationTriggers).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)(object)value); }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UI.AnimationTriggers self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UI.AnimationTriggers self);
     }
 }
 
@@ -346,7 +341,7 @@ namespace On.UnityEngine.UI
     /// Replace-style hooks for Button: its constructor, OnPointerClick and OnSubmit, plus the
     /// nested ButtonClickedEvent constructor.
     /// </summary>
-    public static class Button
+    public static partial class Button
     {
         public static event Button.hook_ctor ctor
         {
@@ -384,7 +379,7 @@ namespace On.UnityEngine.UI
         /// Mirrors the nested engine type Button.ButtonClickedEvent. Its hook_ctor is a separate
         /// delegate from Button.hook_ctor, and the two are not interchangeable.
         /// </summary>
-        public static class ButtonClickedEvent
+        public static partial class ButtonClickedEvent
         {
             public static event Button.ButtonClickedEvent.hook_ctor ctor
             {
@@ -393,39 +388,6 @@ namespace On.UnityEngine.UI
                 add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Button.ButtonClickedEvent.hook_ctor>(typeof(global::UnityEngine.UI.Button.ButtonClickedEvent).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)(object)value); }
                 remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Button.ButtonClickedEvent.hook_ctor>(typeof(global::UnityEngine.UI.Button.ButtonClickedEvent).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)(object)value); }
             }
-
-            /// <summary>
-            /// self is the ButtonClickedEvent being constructed, not the owning Button.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UI.Button.ButtonClickedEvent self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UI.Button.ButtonClickedEvent self);
         }
-
-        /// <summary>
-        /// eventData is forwarded unchanged unless the hook passes orig a different one.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnPointerClick(global::UnityEngine.UI.Button self, global::UnityEngine.EventSystems.PointerEventData eventData);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnPointerClick(orig_OnPointerClick orig, global::UnityEngine.UI.Button self, global::UnityEngine.EventSystems.PointerEventData eventData);
-
-        /// <summary>
-        /// The parameter is typed BaseEventData to match the engine signature the lookup selects.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnSubmit(global::UnityEngine.UI.Button self, global::UnityEngine.EventSystems.BaseEventData eventData);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnSubmit(orig_OnSubmit orig, global::UnityEngine.UI.Button self, global::UnityEngine.EventSystems.BaseEventData eventData);
-
-        /// <summary>
-        /// Button's own parameterless constructor. The hook runs before or after the body depending
-        /// on where it calls orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UI.Button self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UI.Button self);
     }
 }

@@ -8,23 +8,8 @@ namespace On.UnityEngine.Timeline
     /// class shares that name, every reference to the Unity type and to System and MonoMod types is
     /// written with global:: so it cannot resolve to this class instead.
     /// </summary>
-    public static class BasicPlayableBehaviour
+    public static partial class BasicPlayableBehaviour
     {
-        /// <summary>
-        /// Signature of the original method as a hook sees it: the instance comes first as self,
-        /// followed by the method's own parameters in their declared order. It is hidden from
-        /// IntelliSense but stays public so that hook code can name it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnGraphStart(global::UnityEngine.Timeline.BasicPlayableBehaviour self, global::UnityEngine.Playables.Playable playable);
-
-        /// <summary>
-        /// The shape a handler must have. The handler decides whether and when to call orig. If it
-        /// never calls orig, the original body is skipped for that call, and orig receives whatever
-        /// playable the handler passes along.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnGraphStart(orig_OnGraphStart orig, global::UnityEngine.Timeline.BasicPlayableBehaviour self, global::UnityEngine.Playables.Playable playable);
 
         /// <summary>
         /// Subscribing installs a detour on the instance method OnGraphStart(Playable), and
@@ -50,12 +35,6 @@ namespace On.UnityEngine.Timeline
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnGraphStop(global::UnityEngine.Timeline.BasicPlayableBehaviour self, global::UnityEngine.Playables.Playable playable);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnGraphStop(orig_OnGraphStop orig, global::UnityEngine.Timeline.BasicPlayableBehaviour self, global::UnityEngine.Playables.Playable playable);
-
         /// <summary>
         /// Uses the same pattern as OnGraphStart. If the lookup in add is edited, remove must be
         /// edited to match.
@@ -75,16 +54,6 @@ namespace On.UnityEngine.Timeline
         }
 
         /// <summary>
-        /// Has the same parameter list as OnGraphStart; only the method name in the lookup tells
-        /// these two apart.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnPlayableCreate(global::UnityEngine.Timeline.BasicPlayableBehaviour self, global::UnityEngine.Playables.Playable playable);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnPlayableCreate(orig_OnPlayableCreate orig, global::UnityEngine.Timeline.BasicPlayableBehaviour self, global::UnityEngine.Playables.Playable playable);
-
-        /// <summary>
         /// This is the void callback that takes an existing Playable. Do not confuse it with
         /// CreatePlayable, which takes a graph and an owner and returns a Playable.
         /// </summary>
@@ -101,12 +70,6 @@ namespace On.UnityEngine.Timeline
                     typeof(global::UnityEngine.Timeline.BasicPlayableBehaviour).GetMethod("OnPlayableCreate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Playables.Playable) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnPlayableDestroy(global::UnityEngine.Timeline.BasicPlayableBehaviour self, global::UnityEngine.Playables.Playable playable);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnPlayableDestroy(orig_OnPlayableDestroy orig, global::UnityEngine.Timeline.BasicPlayableBehaviour self, global::UnityEngine.Playables.Playable playable);
 
         /// <summary>
         /// Detours the instance method OnPlayableDestroy(Playable). A handler that skips orig keeps
@@ -127,16 +90,6 @@ namespace On.UnityEngine.Timeline
         }
 
         /// <summary>
-        /// FrameData is the second parameter. The Type array in the lookup must list Playable and
-        /// FrameData in this same order, because the order of the array selects the overload.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnBehaviourPlay(global::UnityEngine.Timeline.BasicPlayableBehaviour self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnBehaviourPlay(orig_OnBehaviourPlay orig, global::UnityEngine.Timeline.BasicPlayableBehaviour self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
-
-        /// <summary>
         /// Detours OnBehaviourPlay(Playable, FrameData). The lookup passes both parameter types, so
         /// a method with only a Playable parameter is not matched.
         /// </summary>
@@ -154,12 +107,6 @@ namespace On.UnityEngine.Timeline
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnBehaviourPause(global::UnityEngine.Timeline.BasicPlayableBehaviour self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnBehaviourPause(orig_OnBehaviourPause orig, global::UnityEngine.Timeline.BasicPlayableBehaviour self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
-
         /// <summary>
         /// Same two-parameter lookup as OnBehaviourPlay. Only the method name differs.
         /// </summary>
@@ -176,12 +123,6 @@ namespace On.UnityEngine.Timeline
                     typeof(global::UnityEngine.Timeline.BasicPlayableBehaviour).GetMethod("OnBehaviourPause", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Playables.Playable), typeof(global::UnityEngine.Playables.FrameData) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PrepareFrame(global::UnityEngine.Timeline.BasicPlayableBehaviour self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PrepareFrame(orig_PrepareFrame orig, global::UnityEngine.Timeline.BasicPlayableBehaviour self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
 
         /// <summary>
         /// PrepareFrame is called by the playable system on each evaluated frame, so a handler
@@ -202,16 +143,6 @@ namespace On.UnityEngine.Timeline
         }
 
         /// <summary>
-        /// The third parameter is typed object. The lookup names typeof(object) for it, so it must
-        /// stay in step with this delegate if the parameter type ever changes.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ProcessFrame(global::UnityEngine.Timeline.BasicPlayableBehaviour self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info, object playerData);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ProcessFrame(orig_ProcessFrame orig, global::UnityEngine.Timeline.BasicPlayableBehaviour self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info, object playerData);
-
-        /// <summary>
         /// Detours ProcessFrame(Playable, FrameData, object), which also runs per evaluated frame.
         /// This is the only lookup here with three parameter types.
         /// </summary>
@@ -230,16 +161,6 @@ namespace On.UnityEngine.Timeline
         }
 
         /// <summary>
-        /// The only hookable member here that returns a value. A hook has to return a Playable, and
-        /// when it does not call orig, its own return value is what the caller receives.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Playables.Playable orig_CreatePlayable(global::UnityEngine.Timeline.BasicPlayableBehaviour self, global::UnityEngine.Playables.PlayableGraph graph, global::UnityEngine.GameObject owner);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Playables.Playable hook_CreatePlayable(orig_CreatePlayable orig, global::UnityEngine.Timeline.BasicPlayableBehaviour self, global::UnityEngine.Playables.PlayableGraph graph, global::UnityEngine.GameObject owner);
-
-        /// <summary>
         /// Detours CreatePlayable(PlayableGraph, GameObject). The lookup types are the graph and
         /// the owner, not a Playable.
         /// </summary>
@@ -256,17 +177,6 @@ namespace On.UnityEngine.Timeline
                     typeof(global::UnityEngine.Timeline.BasicPlayableBehaviour).GetMethod("CreatePlayable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Playables.PlayableGraph), typeof(global::UnityEngine.GameObject) }, null), value);
             }
         }
-
-        /// <summary>
-        /// For the constructor, self is the already-allocated instance. Calling orig runs the
-        /// constructor body on it, and fields set by that body are not yet initialised before the
-        /// call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Timeline.BasicPlayableBehaviour self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Timeline.BasicPlayableBehaviour self);
 
         /// <summary>
         /// GetConstructor with an empty Type array selects the parameterless constructor, and the

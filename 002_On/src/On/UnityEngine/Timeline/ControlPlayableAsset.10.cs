@@ -13,14 +13,6 @@ namespace On.UnityEngine.Timeline
     /// </summary>
     public static partial class ControlPlayableAsset
     {
-        /// <summary>
-        /// self is the object under construction; until orig returns, its fields still hold
-        /// defaults because initializers run inside the constructor.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Timeline.ControlPlayableAsset self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Timeline.ControlPlayableAsset self);
 
         /// <summary>
         /// Add a permanent hook to type <see cref="global::UnityEngine.Timeline.ControlPlayableAsset"/>.

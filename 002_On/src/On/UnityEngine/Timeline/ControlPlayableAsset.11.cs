@@ -12,18 +12,6 @@ namespace On.UnityEngine.Timeline
     /// </summary>
     public static partial class ControlPlayableAsset
     {
-        /// <summary>
-        /// Instance target returning a Playable; graph and go reach the original unchanged unless
-        /// the hook passes others.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Playables.Playable orig_CreatePlayable(global::UnityEngine.Timeline.ControlPlayableAsset self, global::UnityEngine.Playables.PlayableGraph graph, global::UnityEngine.GameObject go);
-        /// <summary>
-        /// Every hook must return a Playable; skipping orig means the original never builds one, so
-        /// the hook must supply its own.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Playables.Playable hook_CreatePlayable(orig_CreatePlayable orig, global::UnityEngine.Timeline.ControlPlayableAsset self, global::UnityEngine.Playables.PlayableGraph graph, global::UnityEngine.GameObject go);
 
         /// <summary>
         /// Add a permanent hook to type <see cref="global::UnityEngine.Timeline.ControlPlayableAsset"/>.

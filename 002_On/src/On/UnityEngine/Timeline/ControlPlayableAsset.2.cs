@@ -12,17 +12,6 @@ namespace On.UnityEngine.Timeline
     /// </summary>
     public static partial class ControlPlayableAsset
     {
-        /// <summary>
-        /// Mirrors the instance target, so the asset comes first as self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GatherProperties(global::UnityEngine.Timeline.ControlPlayableAsset self, global::UnityEngine.Playables.PlayableDirector director, global::UnityEngine.Timeline.IPropertyCollector driver);
-        /// <summary>
-        /// Calling orig runs later hooks and then the original; not calling it skips the original
-        /// body.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GatherProperties(orig_GatherProperties orig, global::UnityEngine.Timeline.ControlPlayableAsset self, global::UnityEngine.Playables.PlayableDirector director, global::UnityEngine.Timeline.IPropertyCollector driver);
 
         /// <summary>
         /// Add a permanent hook to type <see cref="global::UnityEngine.Timeline.ControlPlayableAsset"/>.

@@ -12,16 +12,6 @@ namespace On.UnityEngine.Timeline
     /// </summary>
     public static partial class ControlPlayableAsset
     {
-        /// <summary>
-        /// Static target, so there is no self; root is the only argument.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::System.Collections.Generic.IEnumerable<global::UnityEngine.MonoBehaviour> orig_GetControlableScripts(global::UnityEngine.GameObject root);
-        /// <summary>
-        /// The hook must return a sequence itself, either the one orig returns or its own.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::System.Collections.Generic.IEnumerable<global::UnityEngine.MonoBehaviour> hook_GetControlableScripts(orig_GetControlableScripts orig, global::UnityEngine.GameObject root);
 
         /// <summary>
         /// Add a permanent hook to type <see cref="global::UnityEngine.Timeline.ControlPlayableAsset"/>.

@@ -13,16 +13,6 @@ namespace On.UnityEngine.Timeline
     /// </summary>
     public static partial class ControlPlayableAsset
     {
-        /// <summary>
-        /// Unity calls OnEnable on the asset itself, which arrives here as self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnable(global::UnityEngine.Timeline.ControlPlayableAsset self);
-        /// <summary>
-        /// Skipping orig leaves the asset's own enable logic unrun.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnable(orig_OnEnable orig, global::UnityEngine.Timeline.ControlPlayableAsset self);
 
         /// <summary>
         /// Add a permanent hook to type <see cref="global::UnityEngine.Timeline.ControlPlayableAsset"/>.

@@ -12,17 +12,6 @@ namespace On.UnityEngine.Timeline
     /// </summary>
     public static partial class ControlPlayableAsset
     {
-        /// <summary>
-        /// Static target: no self, only the property collector and the objects.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PreviewActivation(global::UnityEngine.Timeline.IPropertyCollector driver, global::System.Collections.Generic.IEnumerable<global::UnityEngine.GameObject> objects);
-        /// <summary>
-        /// Calling orig forwards to later hooks and the original; a hook may pass a different
-        /// sequence as objects.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PreviewActivation(orig_PreviewActivation orig, global::UnityEngine.Timeline.IPropertyCollector driver, global::System.Collections.Generic.IEnumerable<global::UnityEngine.GameObject> objects);
 
         /// <summary>
         /// Add a permanent hook to type <see cref="global::UnityEngine.Timeline.ControlPlayableAsset"/>.

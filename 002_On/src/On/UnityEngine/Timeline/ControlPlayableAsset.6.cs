@@ -12,17 +12,6 @@ namespace On.UnityEngine.Timeline
     /// </summary>
     public static partial class ControlPlayableAsset
     {
-        /// <summary>
-        /// Static target, so the delegate starts with driver rather than self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PreviewDirectors(global::UnityEngine.Timeline.IPropertyCollector driver, global::System.Collections.Generic.IEnumerable<global::UnityEngine.Playables.PlayableDirector> directors);
-        /// <summary>
-        /// The hook decides whether the original runs by calling orig, and may substitute the
-        /// directors it passes on.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PreviewDirectors(orig_PreviewDirectors orig, global::UnityEngine.Timeline.IPropertyCollector driver, global::System.Collections.Generic.IEnumerable<global::UnityEngine.Playables.PlayableDirector> directors);
 
         /// <summary>
         /// Add a permanent hook to type <see cref="global::UnityEngine.Timeline.ControlPlayableAsset"/>.

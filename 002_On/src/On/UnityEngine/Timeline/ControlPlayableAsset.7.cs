@@ -12,17 +12,6 @@ namespace On.UnityEngine.Timeline
     /// </summary>
     public static partial class ControlPlayableAsset
     {
-        /// <summary>
-        /// Static target with no self; particles is the sequence handed to the original.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PreviewParticles(global::UnityEngine.Timeline.IPropertyCollector driver, global::System.Collections.Generic.IEnumerable<global::UnityEngine.ParticleSystem> particles);
-        /// <summary>
-        /// Not calling orig skips the original for these particle systems, while calling it with a
-        /// filtered sequence narrows what the original sees.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PreviewParticles(orig_PreviewParticles orig, global::UnityEngine.Timeline.IPropertyCollector driver, global::System.Collections.Generic.IEnumerable<global::UnityEngine.ParticleSystem> particles);
 
         /// <summary>
         /// Add a permanent hook to type <see cref="global::UnityEngine.Timeline.ControlPlayableAsset"/>.

@@ -12,18 +12,6 @@ namespace On.UnityEngine.Timeline
     /// </summary>
     public static partial class ControlPlayableAsset
     {
-        /// <summary>
-        /// Static target taking driver, director and scripts in that order; the delegate must keep
-        /// that order.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PreviewTimeControl(global::UnityEngine.Timeline.IPropertyCollector driver, global::UnityEngine.Playables.PlayableDirector director, global::System.Collections.Generic.IEnumerable<global::UnityEngine.MonoBehaviour> scripts);
-        /// <summary>
-        /// orig must be called with all three arguments to run the remaining hooks and the
-        /// original.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PreviewTimeControl(orig_PreviewTimeControl orig, global::UnityEngine.Timeline.IPropertyCollector driver, global::UnityEngine.Playables.PlayableDirector director, global::System.Collections.Generic.IEnumerable<global::UnityEngine.MonoBehaviour> scripts);
 
         /// <summary>
         /// Add a permanent hook to type <see cref="global::UnityEngine.Timeline.ControlPlayableAsset"/>.

@@ -12,17 +12,6 @@ namespace On.UnityEngine.Timeline
     /// </summary>
     public static partial class ControlPlayableAsset
     {
-        /// <summary>
-        /// Instance target, so self comes before the two lists of directors and particle systems.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateDurationAndLoopFlag(global::UnityEngine.Timeline.ControlPlayableAsset self, global::System.Collections.Generic.IList<global::UnityEngine.Playables.PlayableDirector> directors, global::System.Collections.Generic.IList<global::UnityEngine.ParticleSystem> particleSystems);
-        /// <summary>
-        /// A hook can run code before or after calling orig, or skip it, in which case the original
-        /// body does not run at all.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateDurationAndLoopFlag(orig_UpdateDurationAndLoopFlag orig, global::UnityEngine.Timeline.ControlPlayableAsset self, global::System.Collections.Generic.IList<global::UnityEngine.Playables.PlayableDirector> directors, global::System.Collections.Generic.IList<global::UnityEngine.ParticleSystem> particleSystems);
 
         /// <summary>
         /// Add a permanent hook to type <see cref="global::UnityEngine.Timeline.ControlPlayableAsset"/>.

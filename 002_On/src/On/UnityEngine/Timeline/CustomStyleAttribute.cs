@@ -11,7 +11,7 @@ namespace On.UnityEngine.Timeline
     /// <summary>
     /// Wraps the CustomStyleAttribute constructor that takes one string.
     /// </summary>
-    public static class CustomStyleAttribute
+    public static partial class CustomStyleAttribute
     {
         /// <summary>
         /// The lookup is keyed on typeof(string), so only the single-string constructor is hooked.
@@ -21,14 +21,5 @@ namespace On.UnityEngine.Timeline
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.Timeline.CustomStyleAttribute).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Timeline.CustomStyleAttribute).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
         }
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Timeline.CustomStyleAttribute self, string ussStyle);
-        /// <summary>
-        /// ussStyle arrives as given. The hook may pass orig a different string, and what orig
-        /// receives is what the constructor sees.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Timeline.CustomStyleAttribute self, string ussStyle);
     }
 }

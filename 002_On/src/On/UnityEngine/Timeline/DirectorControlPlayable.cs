@@ -6,19 +6,7 @@ namespace On.UnityEngine.Timeline {
     /// <summary>
     /// Provides hooks matching the signatures of methods in <see cref="global::UnityEngine.Timeline.DirectorControlPlayable"/>.
     /// </summary>
-    public static class DirectorControlPlayable {
-            /// <summary>
-            /// A hook receives orig and decides whether the constructor body runs at all. If it
-            /// never calls orig(self), the instance misses whatever setup that body performs.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Timeline.DirectorControlPlayable self);
-            /// <summary>
-            /// Arguments arrive as orig first, then the original parameters. Here self is the
-            /// instance being constructed.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Timeline.DirectorControlPlayable self);
+    public static partial class DirectorControlPlayable {
         /// <summary>
         /// Allows changing the characteristics of the timeline playable when calling <see cref="M:UnityEngine.Timeline.DirectorControlPlayable.#ctor" />.
         /// </summary>
@@ -33,18 +21,6 @@ namespace On.UnityEngine.Timeline {
             // delegate.
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Timeline.DirectorControlPlayable).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-            /// <summary>
-            /// Create is static, so this delegate has no self parameter, and its lookups use
-            /// BindingFlags.Static rather than Instance.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Playables.ScriptPlayable<global::UnityEngine.Timeline.DirectorControlPlayable> orig_Create(global::UnityEngine.Playables.PlayableGraph graph, global::UnityEngine.Playables.PlayableDirector director);
-            /// <summary>
-            /// Whatever the hook returns replaces the result of Create. A wrapping hook should
-            /// return what orig gave back unless it means to substitute a different playable.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Playables.ScriptPlayable<global::UnityEngine.Timeline.DirectorControlPlayable> hook_Create(orig_Create orig, global::UnityEngine.Playables.PlayableGraph graph, global::UnityEngine.Playables.PlayableDirector director);
         /// <summary>
         /// Allows changing the characteristics of the timeline playable when calling <see cref="M:UnityEngine.Timeline.DirectorControlPlayable.Create(UnityEngine.Playables.PlayableGraph,UnityEngine.Playables.PlayableDirector)" />.
         /// </summary>
@@ -56,13 +32,6 @@ namespace On.UnityEngine.Timeline {
             // method.
             remove => HookEndpointManager.Remove<hook_Create>(typeof(global::UnityEngine.Timeline.DirectorControlPlayable).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::UnityEngine.Playables.PlayableGraph), typeof(global::UnityEngine.Playables.PlayableDirector) }, null), value);
         }
-            /// <summary>
-            /// Playable is a struct, so the hook receives its own copy of the playable handle.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnPlayableDestroy(global::UnityEngine.Timeline.DirectorControlPlayable self, global::UnityEngine.Playables.Playable playable);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnPlayableDestroy(orig_OnPlayableDestroy orig, global::UnityEngine.Timeline.DirectorControlPlayable self, global::UnityEngine.Playables.Playable playable);
         /// <summary>
         /// Allows changing the characteristics of the timeline playable when calling <see cref="M:UnityEngine.Timeline.DirectorControlPlayable.OnPlayableDestroy(UnityEngine.Playables.Playable)" />.
         /// </summary>
@@ -72,14 +41,6 @@ namespace On.UnityEngine.Timeline {
             add => HookEndpointManager.Add<hook_OnPlayableDestroy>(typeof(global::UnityEngine.Timeline.DirectorControlPlayable).GetMethod("OnPlayableDestroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Playables.Playable) }, null), value);
             remove => HookEndpointManager.Remove<hook_OnPlayableDestroy>(typeof(global::UnityEngine.Timeline.DirectorControlPlayable).GetMethod("OnPlayableDestroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Playables.Playable) }, null), value);
         }
-            /// <summary>
-            /// FrameData is passed by value. A hook may hand an altered copy to orig, and the
-            /// change reaches only that call, not the caller's value.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PrepareFrame(global::UnityEngine.Timeline.DirectorControlPlayable self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PrepareFrame(orig_PrepareFrame orig, global::UnityEngine.Timeline.DirectorControlPlayable self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
         /// <summary>
         /// Allows changing the characteristics of the timeline playable when calling <see cref="M:UnityEngine.Timeline.DirectorControlPlayable.PrepareFrame(UnityEngine.Playables.Playable,UnityEngine.Playables.FrameData)" />.
         /// </summary>
@@ -89,14 +50,6 @@ namespace On.UnityEngine.Timeline {
             add => HookEndpointManager.Add<hook_PrepareFrame>(typeof(global::UnityEngine.Timeline.DirectorControlPlayable).GetMethod("PrepareFrame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Playables.Playable), typeof(global::UnityEngine.Playables.FrameData) }, null), value);
             remove => HookEndpointManager.Remove<hook_PrepareFrame>(typeof(global::UnityEngine.Timeline.DirectorControlPlayable).GetMethod("PrepareFrame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Playables.Playable), typeof(global::UnityEngine.Playables.FrameData) }, null), value);
         }
-            /// <summary>
-            /// OnBehaviourPlay and OnBehaviourPause have the same parameter list. Separate delegate
-            /// types keep each event bound to its own method.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnBehaviourPlay(global::UnityEngine.Timeline.DirectorControlPlayable self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnBehaviourPlay(orig_OnBehaviourPlay orig, global::UnityEngine.Timeline.DirectorControlPlayable self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
         /// <summary>
         /// Allows changing the characteristics of the timeline playable when calling <see cref="M:UnityEngine.Timeline.DirectorControlPlayable.OnBehaviourPlay(UnityEngine.Playables.Playable,UnityEngine.Playables.FrameData)" />.
         /// </summary>
@@ -104,10 +57,6 @@ namespace On.UnityEngine.Timeline {
             add => HookEndpointManager.Add<hook_OnBehaviourPlay>(typeof(global::UnityEngine.Timeline.DirectorControlPlayable).GetMethod("OnBehaviourPlay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Playables.Playable), typeof(global::UnityEngine.Playables.FrameData) }, null), value);
             remove => HookEndpointManager.Remove<hook_OnBehaviourPlay>(typeof(global::UnityEngine.Timeline.DirectorControlPlayable).GetMethod("OnBehaviourPlay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Playables.Playable), typeof(global::UnityEngine.Playables.FrameData) }, null), value);
         }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnBehaviourPause(global::UnityEngine.Timeline.DirectorControlPlayable self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnBehaviourPause(orig_OnBehaviourPause orig, global::UnityEngine.Timeline.DirectorControlPlayable self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
         /// <summary>
         /// Allows changing the characteristics of the timeline playable when calling <see cref="M:UnityEngine.Timeline.DirectorControlPlayable.OnBehaviourPause(UnityEngine.Playables.Playable,UnityEngine.Playables.FrameData)" />.
         /// </summary>
@@ -115,13 +64,6 @@ namespace On.UnityEngine.Timeline {
             add => HookEndpointManager.Add<hook_OnBehaviourPause>(typeof(global::UnityEngine.Timeline.DirectorControlPlayable).GetMethod("OnBehaviourPause", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Playables.Playable), typeof(global::UnityEngine.Playables.FrameData) }, null), value);
             remove => HookEndpointManager.Remove<hook_OnBehaviourPause>(typeof(global::UnityEngine.Timeline.DirectorControlPlayable).GetMethod("OnBehaviourPause", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Playables.Playable), typeof(global::UnityEngine.Playables.FrameData) }, null), value);
         }
-            /// <summary>
-            /// playerData is typed object, so a hook may receive null or an object of any type.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ProcessFrame(global::UnityEngine.Timeline.DirectorControlPlayable self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info, object playerData);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ProcessFrame(orig_ProcessFrame orig, global::UnityEngine.Timeline.DirectorControlPlayable self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info, object playerData);
         /// <summary>
         /// Allows changing the characteristics of the timeline playable when calling <see cref="M:UnityEngine.Timeline.DirectorControlPlayable.ProcessFrame(UnityEngine.Playables.Playable,UnityEngine.Playables.FrameData,System.Object)" />.
         /// </summary>

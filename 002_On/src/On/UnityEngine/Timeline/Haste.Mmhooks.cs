@@ -5,179 +5,42 @@ namespace On.UnityEngine.Timeline
     /// with the instance first, and hook adds a leading orig parameter so the hook can call
     /// through, wrap or replace it.
     /// </summary>
-    public static class TimelineClip
+    public static partial class TimelineClip
     {
         /// <summary>
         /// Nested static classes mirror nested engine types so a hook's full name follows the
         /// engine's own type path.
         /// </summary>
-        public static class TimelineClipUpgrade
+        public static partial class TimelineClipUpgrade
         {
+
             #nullable enable
-            /// <summary>
-            /// Unlike the instance methods below, this upgrade routine is static and takes the clip
-            /// as an ordinary argument rather than as self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_UpgradeClipInFromGlobalToLocal(global::UnityEngine.Timeline.TimelineClip clip);
-    
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_UpgradeClipInFromGlobalToLocal(TimelineClip.TimelineClipUpgrade.orig_UpgradeClipInFromGlobalToLocal orig, global::UnityEngine.Timeline.TimelineClip clip);
         }
-    
+
         #nullable enable
-        /// <summary>
-        /// The attribute hides these delegates from editor completion; they are meant to be named
-        /// in hook registrations, not called directly.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ConformEaseValues(global::UnityEngine.Timeline.TimelineClip self);
-    
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ConformEaseValues(TimelineClip.orig_ConformEaseValues orig, global::UnityEngine.Timeline.TimelineClip self);
-    
         #nullable enable
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CreateCurves(global::UnityEngine.Timeline.TimelineClip self, string curvesClipName);
-    
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CreateCurves(TimelineClip.orig_CreateCurves orig, global::UnityEngine.Timeline.TimelineClip self, string curvesClipName);
-    
         #nullable enable
-        /// <summary>
-        /// A hook that overrides the mix weight returns its own float in place of orig's, so
-        /// whatever it returns is what the caller gets.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_EvaluateMixIn(global::UnityEngine.Timeline.TimelineClip self, double time);
-    
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_EvaluateMixIn(TimelineClip.orig_EvaluateMixIn orig, global::UnityEngine.Timeline.TimelineClip self, double time);
-    
         #nullable enable
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_EvaluateMixOut(global::UnityEngine.Timeline.TimelineClip self, double time);
-    
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_EvaluateMixOut(TimelineClip.orig_EvaluateMixOut orig, global::UnityEngine.Timeline.TimelineClip self, double time);
-    
         #nullable enable
-        /// <summary>
-        /// Time conversion hooks take and return double; a hook that replaces only one of
-        /// ToLocalTime, ToLocalTimeUnbound and FromLocalTimeUnbound leaves the others on the
-        /// engine's rules, so their results can disagree.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate double orig_FromLocalTimeUnbound(global::UnityEngine.Timeline.TimelineClip self, double time);
-    
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate double hook_FromLocalTimeUnbound(TimelineClip.orig_FromLocalTimeUnbound orig, global::UnityEngine.Timeline.TimelineClip self, double time);
-    
         #nullable enable
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Timeline.TrackAsset orig_GetParentTrack(global::UnityEngine.Timeline.TimelineClip self);
-    
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Timeline.TrackAsset hook_GetParentTrack(TimelineClip.orig_GetParentTrack orig, global::UnityEngine.Timeline.TimelineClip self);
-    
         #nullable enable
-        /// <summary>
-        /// A replaced hash must stay consistent with whatever the engine compares it against, or
-        /// changes may go unnoticed.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_Hash(global::UnityEngine.Timeline.TimelineClip self);
-    
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_Hash(TimelineClip.orig_Hash orig, global::UnityEngine.Timeline.TimelineClip self);
-    
         #nullable enable
-        /// <summary>
-        /// The extrapolation tests take time on the sequence's clock, not the clip's local time.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsExtrapolatedTime(global::UnityEngine.Timeline.TimelineClip self, double sequenceTime);
-    
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsExtrapolatedTime(TimelineClip.orig_IsExtrapolatedTime orig, global::UnityEngine.Timeline.TimelineClip self, double sequenceTime);
-    
         #nullable enable
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsPostExtrapolatedTime(global::UnityEngine.Timeline.TimelineClip self, double sequenceTime);
-    
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsPostExtrapolatedTime(TimelineClip.orig_IsPostExtrapolatedTime orig, global::UnityEngine.Timeline.TimelineClip self, double sequenceTime);
-    
         #nullable enable
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsPreExtrapolatedTime(global::UnityEngine.Timeline.TimelineClip self, double sequenceTime);
-    
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsPreExtrapolatedTime(TimelineClip.orig_IsPreExtrapolatedTime orig, global::UnityEngine.Timeline.TimelineClip self, double sequenceTime);
-    
         #nullable enable
-        /// <summary>
-        /// Overriding this setter without calling orig leaves the clip's parent unchanged, which
-        /// GetParentTrack will then still report.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetParentTrack_Internal(global::UnityEngine.Timeline.TimelineClip self, global::UnityEngine.Timeline.TrackAsset newParentTrack);
-    
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetParentTrack_Internal(TimelineClip.orig_SetParentTrack_Internal orig, global::UnityEngine.Timeline.TimelineClip self, global::UnityEngine.Timeline.TrackAsset newParentTrack);
-    
         #nullable enable
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetPostExtrapolationTime(global::UnityEngine.Timeline.TimelineClip self, double time);
-    
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetPostExtrapolationTime(TimelineClip.orig_SetPostExtrapolationTime orig, global::UnityEngine.Timeline.TimelineClip self, double time);
-    
         #nullable enable
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetPreExtrapolationTime(global::UnityEngine.Timeline.TimelineClip self, double time);
-    
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetPreExtrapolationTime(TimelineClip.orig_SetPreExtrapolationTime orig, global::UnityEngine.Timeline.TimelineClip self, double time);
-    
         #nullable enable
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate double orig_ToLocalTime(global::UnityEngine.Timeline.TimelineClip self, double time);
-    
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate double hook_ToLocalTime(TimelineClip.orig_ToLocalTime orig, global::UnityEngine.Timeline.TimelineClip self, double time);
-    
         #nullable enable
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate double orig_ToLocalTimeUnbound(global::UnityEngine.Timeline.TimelineClip self, double time);
-    
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate double hook_ToLocalTimeUnbound(TimelineClip.orig_ToLocalTimeUnbound orig, global::UnityEngine.Timeline.TimelineClip self, double time);
-    
         #nullable enable
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_ToString(global::UnityEngine.Timeline.TimelineClip self);
-    
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_ToString(TimelineClip.orig_ToString orig, global::UnityEngine.Timeline.TimelineClip self);
-    
         #nullable enable
-        /// <summary>
-        /// The constructor hook sees the clip before the engine has attached it to its parent
-        /// track; reading clip state before calling orig sees uninitialised fields.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Timeline.TimelineClip self, global::UnityEngine.Timeline.TrackAsset parent);
-    
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(TimelineClip.orig_ctor orig, global::UnityEngine.Timeline.TimelineClip self, global::UnityEngine.Timeline.TrackAsset parent);
     }
 
     /// <summary>
     /// These extension methods are static, so the clip arrives as a plain first argument instead of
     /// self.
     /// </summary>
-    public static class TimelineClipExtensions
+    public static partial class TimelineClipExtensions
     {
         #nullable enable
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -202,9 +65,9 @@ namespace On.UnityEngine.Timeline
     /// Hooks on the timeline's playable run during graph building and every frame, so work done
     /// here adds to each played frame.
     /// </summary>
-    public static class TimelinePlayable
+    public static partial class TimelinePlayable
     {
-        public static class TrackCacheManager
+        public static partial class TrackCacheManager
         {
             #nullable enable
             /// <summary>

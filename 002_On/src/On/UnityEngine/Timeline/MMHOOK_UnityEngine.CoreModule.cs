@@ -6,7 +6,7 @@ namespace On.UnityEngine.Timeline {
     /// routine. The events are static, so a subscribed hook runs for every TimelineClip instance. A
     /// hook that should touch only some clips has to test the self argument itself.
     /// </summary>
-    public static class TimelineClip {
+    public static partial class TimelineClip {
         /// <summary>
         /// Each routine has a pair of delegates. The orig_ delegate has the target's own signature,
         /// with the instance passed first as self. The hook_ delegate takes that orig_ delegate
@@ -315,7 +315,7 @@ namespace On.UnityEngine.Timeline {
         /// same way keeps the path On.&lt;namespace&gt;.&lt;outer&gt;.&lt;inner&gt; parallel to the
         /// real type.
         /// </summary>
-        public static class TimelineClipUpgrade {
+        public static partial class TimelineClipUpgrade {
             /// <summary>
             /// The target is static, so there is no self here. The clip arrives as an ordinary
             /// argument, and orig takes only that clip.

@@ -11,7 +11,7 @@ namespace On.UnityEngine.Timeline
     /// <summary>
     /// Wraps the NotKeyableAttribute constructor so a hook runs around each new instance.
     /// </summary>
-    public static class NotKeyableAttribute
+    public static partial class NotKeyableAttribute
     {
         /// <summary>
         /// An empty Type[] selects the parameterless constructor. NonPublic is included so the
@@ -22,14 +22,5 @@ namespace On.UnityEngine.Timeline
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.Timeline.NotKeyableAttribute).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Timeline.NotKeyableAttribute).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Timeline.NotKeyableAttribute self);
-        /// <summary>
-        /// The constructor body runs only if the hook calls orig(self). Otherwise the instance is
-        /// left as the hook leaves it.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Timeline.NotKeyableAttribute self);
     }
 }

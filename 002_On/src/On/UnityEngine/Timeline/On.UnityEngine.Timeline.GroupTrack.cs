@@ -9,16 +9,8 @@ namespace On.UnityEngine.Timeline
 	/// <summary>
 	/// Contains event definitions for UnityEngine.Timeline.GroupTrack
 	/// </summary>
-	public static class GroupTrack
+	public static partial class GroupTrack
 	{
-
-		/// <summary>Signature for UnityEngine.Timeline.GroupTrack.CanCompileClips orig parameter</summary>
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool orig_CanCompileClips(global::UnityEngine.Timeline.GroupTrack self);
-
-		/// <summary>Signature for UnityEngine.Timeline.GroupTrack.CanCompileClips hook</summary>
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_CanCompileClips(orig_CanCompileClips orig, global::UnityEngine.Timeline.GroupTrack self);
 
         /// <summary>Hook that allows custom implementations for UnityEngine.Timeline.GroupTrack.CanCompileClips</summary>
 		public static event hook_CanCompileClips CanCompileClips
@@ -31,14 +23,6 @@ namespace On.UnityEngine.Timeline
 			// the detour stays in place.
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanCompileClips>((MethodInfo)typeof(global::UnityEngine.Timeline.GroupTrack).GetMethod("CanCompileClips", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
-
-		/// <summary>Signature for UnityEngine.Timeline.GroupTrack.ctor orig parameter</summary>
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::UnityEngine.Timeline.GroupTrack self);
-
-		/// <summary>Signature for UnityEngine.Timeline.GroupTrack.ctor hook</summary>
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Timeline.GroupTrack self);
 
         /// <summary>Hook that allows custom implementations for UnityEngine.Timeline.GroupTrack.ctor</summary>
 		public static event hook_ctor ctor

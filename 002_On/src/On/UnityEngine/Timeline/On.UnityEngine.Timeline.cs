@@ -12,7 +12,7 @@ namespace On.UnityEngine.Timeline {
     /// these holders apart from the real types, so every real type is written with global:: to stop
     /// the name resolving back to the holder class.
     /// </summary>
-    public static class BasicPlayableBehaviour
+    public static partial class BasicPlayableBehaviour
     {
         /// <summary>
         /// A hook receives the orig delegate as its first argument and the original arguments after
@@ -92,7 +92,7 @@ namespace On.UnityEngine.Timeline {
     /// GetControlableScripts and the Preview methods have no self, so their hooks start with orig
     /// followed by the method's own parameters.
     /// </summary>
-    public static class ControlPlayableAsset
+    public static partial class ControlPlayableAsset
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Playable hook_CreatePlayable(orig_CreatePlayable orig, global::UnityEngine.Timeline.ControlPlayableAsset self, PlayableGraph graph, GameObject go);
@@ -158,7 +158,7 @@ namespace On.UnityEngine.Timeline {
         public delegate void orig_ctor(global::UnityEngine.Timeline.ControlPlayableAsset self);
     }
 
-    public static class ControlTrack
+    public static partial class ControlTrack
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Timeline.ControlTrack self);
@@ -170,7 +170,7 @@ namespace On.UnityEngine.Timeline {
     /// Attribute constructors run when the attribute is read through reflection, not when the
     /// marked type loads, so this hook fires only at that point.
     /// </summary>
-    public static class CustomStyleAttribute
+    public static partial class CustomStyleAttribute
     {
         /// <summary>
         /// ussStyle is passed straight through; a hook may swap it before calling orig.
@@ -185,7 +185,7 @@ namespace On.UnityEngine.Timeline {
     /// Create is static and returns the new ScriptPlayable, so a hook can wrap or replace the
     /// playable given back to the caller.
     /// </summary>
-    public static class DirectorControlPlayable
+    public static partial class DirectorControlPlayable
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ScriptPlayable<global::UnityEngine.Timeline.DirectorControlPlayable> hook_Create(orig_Create orig, PlayableGraph graph, PlayableDirector director);
@@ -223,7 +223,7 @@ namespace On.UnityEngine.Timeline {
         public delegate void orig_ctor(global::UnityEngine.Timeline.DirectorControlPlayable self);
     }
 
-    public static class GroupTrack
+    public static partial class GroupTrack
     {
         /// <summary>
         /// A bool hook must return a value on every path; if it skips orig, its own result is what
@@ -240,7 +240,7 @@ namespace On.UnityEngine.Timeline {
         public delegate void orig_ctor(global::UnityEngine.Timeline.GroupTrack self);
     }
 
-    public static class HideInMenuAttribute
+    public static partial class HideInMenuAttribute
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Timeline.HideInMenuAttribute self);
@@ -248,7 +248,7 @@ namespace On.UnityEngine.Timeline {
         public delegate void orig_ctor(global::UnityEngine.Timeline.HideInMenuAttribute self);
     }
 
-    public static class Marker
+    public static partial class Marker
     {
         /// <summary>
         /// The parameter name aPent is kept as the target method declares it; the type is what
@@ -265,7 +265,7 @@ namespace On.UnityEngine.Timeline {
         public delegate void orig_ctor(global::UnityEngine.Timeline.Marker self);
     }
 
-    public static class MarkerTrack
+    public static partial class MarkerTrack
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Timeline.MarkerTrack self);
@@ -273,7 +273,7 @@ namespace On.UnityEngine.Timeline {
         public delegate void orig_ctor(global::UnityEngine.Timeline.MarkerTrack self);
     }
 
-    public static class NotKeyableAttribute
+    public static partial class NotKeyableAttribute
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Timeline.NotKeyableAttribute self);
@@ -281,7 +281,7 @@ namespace On.UnityEngine.Timeline {
         public delegate void orig_ctor(global::UnityEngine.Timeline.NotKeyableAttribute self);
     }
 
-    public static class ParticleControlPlayable
+    public static partial class ParticleControlPlayable
     {
         /// <summary>
         /// randomSeed is an unsigned 32-bit value passed through to orig unchanged unless the hook
@@ -322,7 +322,7 @@ namespace On.UnityEngine.Timeline {
         public delegate void orig_ctor(global::UnityEngine.Timeline.ParticleControlPlayable self);
     }
 
-    public static class PlayableTrack
+    public static partial class PlayableTrack
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_OnCreateClip(orig_OnCreateClip orig, global::UnityEngine.Timeline.PlayableTrack self, TimelineClip clip);
@@ -335,7 +335,7 @@ namespace On.UnityEngine.Timeline {
         public delegate void orig_ctor(global::UnityEngine.Timeline.PlayableTrack self);
     }
 
-    public static class PrefabControlPlayable
+    public static partial class PrefabControlPlayable
     {
         /// <summary>
         /// Static factory with no self; the hook sees the prefab and parent before any instance
@@ -375,7 +375,7 @@ namespace On.UnityEngine.Timeline {
         public delegate void orig_ctor(global::UnityEngine.Timeline.PrefabControlPlayable self);
     }
 
-    public static class SignalAsset
+    public static partial class SignalAsset
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Timeline.SignalAsset self);

@@ -13,12 +13,8 @@ namespace On.UnityEngine.Timeline
     /// <summary>
     /// Each event detours one PlayableTrack member, and removal needs the same delegate instance.
     /// </summary>
-    public static class PlayableTrack
+    public static partial class PlayableTrack
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnCreateClip(orig_OnCreateClip orig, self self, TimelineClip clip);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnCreateClip(self self, TimelineClip clip);
         public static event hook_OnCreateClip OnCreateClip
         {
             // OnCreateClip is looked up among instance members by its single TimelineClip
@@ -26,10 +22,6 @@ namespace On.UnityEngine.Timeline
             add => HookEndpointManager.Add<hook_OnCreateClip>(typeof(self).GetMethod("OnCreateClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(TimelineClip) }, null), value);
             remove => HookEndpointManager.Remove<hook_OnCreateClip>(typeof(self).GetMethod("OnCreateClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(TimelineClip) }, null), value);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, self self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(self self);
         public static event hook_ctor ctor
         {
             // Matches the parameterless constructor only.

@@ -13,7 +13,7 @@ namespace On.UnityEngine.Timeline
     /// add and remove pair repeats the same reflection lookup, so the same target is resolved on
     /// both sides.
     /// </summary>
-    public static class TimelinePlayable
+    public static partial class TimelinePlayable
     {
         /// <summary>
         /// Create is looked up with BindingFlags.Static. Its delegates therefore carry no self, and
@@ -59,7 +59,7 @@ namespace On.UnityEngine.Timeline
         /// Hooks on the nested TrackCacheManager. Lookups go through the nested type name, so
         /// moving or renaming it breaks both add and remove.
         /// </summary>
-        public static class TrackCacheManager
+        public static partial class TrackCacheManager
         {
             /// <summary>
             /// The constructor is matched by a HashSet of AnimationTrack followed by a read-only
@@ -80,53 +80,6 @@ namespace On.UnityEngine.Timeline
                 add => HookEndpointManager.Add<hook_Dispose>(typeof(global::UnityEngine.Timeline.TimelinePlayable.TrackCacheManager).GetMethod("Dispose", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
                 remove => HookEndpointManager.Remove<hook_Dispose>(typeof(global::UnityEngine.Timeline.TimelinePlayable.TrackCacheManager).GetMethod("Dispose", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
-
-            /// <summary>
-            /// self is taken by ref and typed as System.ValueType. Keep this shape wherever the
-            /// Dispose delegates are used.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Dispose(ref global::System.ValueType self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Dispose(orig_Dispose orig, ref global::System.ValueType self);
-
-            /// <summary>
-            /// Keep these parameter lists in step with the constructor lookup above, since hook and
-            /// orig must fit the detoured constructor.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ref global::System.ValueType self, global::System.Collections.Generic.HashSet<global::UnityEngine.Timeline.AnimationTrack> cache, object activeRuntimeElements);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, ref global::System.ValueType self, global::System.Collections.Generic.HashSet<global::UnityEngine.Timeline.AnimationTrack> cache, object activeRuntimeElements);
         }
-
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Compile(global::UnityEngine.Timeline.TimelinePlayable self, global::UnityEngine.Playables.PlayableGraph graph, global::UnityEngine.Playables.Playable timelinePlayable, global::System.Collections.Generic.IEnumerable<global::UnityEngine.Timeline.TrackAsset> tracks, global::UnityEngine.GameObject go, bool autoRebalance, bool createOutputs);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Compile(orig_Compile orig, global::UnityEngine.Timeline.TimelinePlayable self, global::UnityEngine.Playables.PlayableGraph graph, global::UnityEngine.Playables.Playable timelinePlayable, global::System.Collections.Generic.IEnumerable<global::UnityEngine.Timeline.TrackAsset> tracks, global::UnityEngine.GameObject go, bool autoRebalance, bool createOutputs);
-
-        /// <summary>
-        /// Create returns a ScriptPlayable. A hook that never calls orig must build and return one
-        /// itself.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Playables.ScriptPlayable<global::UnityEngine.Timeline.TimelinePlayable> orig_Create(global::UnityEngine.Playables.PlayableGraph graph, global::System.Collections.Generic.IEnumerable<global::UnityEngine.Timeline.TrackAsset> tracks, global::UnityEngine.GameObject go, bool autoRebalance, bool createOutputs);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Playables.ScriptPlayable<global::UnityEngine.Timeline.TimelinePlayable> hook_Create(orig_Create orig, global::UnityEngine.Playables.PlayableGraph graph, global::System.Collections.Generic.IEnumerable<global::UnityEngine.Timeline.TrackAsset> tracks, global::UnityEngine.GameObject go, bool autoRebalance, bool createOutputs);
-
-        /// <summary>
-        /// The hook sees self and both frame arguments. PrepareFrame's original body runs only
-        /// through orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PrepareFrame(global::UnityEngine.Timeline.TimelinePlayable self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PrepareFrame(orig_PrepareFrame orig, global::UnityEngine.Timeline.TimelinePlayable self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Timeline.TimelinePlayable self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Timeline.TimelinePlayable self);
     }
 }

@@ -5,20 +5,7 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.UnityEngine.Timeline {
     /// <summary>Provides a set of methods that extend the functionality of a TimelineClip.</summary>
-    public static class TimelineClipExtensions {
-        
-        /// <summary>
-        /// Has the same signature as the static MoveToTrack(clip, destinationTrack). It is hidden
-        /// from IDE completion but stays public, because hook code has to name it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_MoveToTrack(global::UnityEngine.Timeline.TimelineClip clip, global::UnityEngine.Timeline.TrackAsset destinationTrack);
-        /// <summary>
-        /// A handler receives orig first. The clip moves only if the handler calls orig, and the
-        /// handler may pass it a different clip or track.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_MoveToTrack(orig_MoveToTrack orig, global::UnityEngine.Timeline.TimelineClip clip, global::UnityEngine.Timeline.TrackAsset destinationTrack);
+    public static partial class TimelineClipExtensions {
         /// <summary>Moves a TimelineClip to another track.</summary>
         /// <param name="clip">Clip to be moved.</param>
         /// <param name="destinationTrack">Track to move the TimelineClip onto.</param>
@@ -33,15 +20,6 @@ namespace On.UnityEngine.Timeline {
             // lambda with the same body will not detach.
             remove => HookEndpointManager.Remove<hook_MoveToTrack>(typeof(global::UnityEngine.Timeline.TimelineClipExtensions).GetMethod("MoveToTrack", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.Timeline.TimelineClip), typeof(global::UnityEngine.Timeline.TrackAsset) }, null), value);
         }
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_TryMoveToTrack(global::UnityEngine.Timeline.TimelineClip clip, global::UnityEngine.Timeline.TrackAsset destinationTrack);
-        /// <summary>
-        /// Callers see the handler's bool. Returning false without calling orig leaves the clip on
-        /// its current track.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_TryMoveToTrack(orig_TryMoveToTrack orig, global::UnityEngine.Timeline.TimelineClip clip, global::UnityEngine.Timeline.TrackAsset destinationTrack);
         /// <summary>Tries to move a TimelineClip to another track.</summary>
         /// <param name="clip">Clip to be moved.</param>
         /// <param name="destinationTrack">Track to move the TimelineClip onto.</param>

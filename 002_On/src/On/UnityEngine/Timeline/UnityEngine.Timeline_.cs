@@ -6,72 +6,8 @@ namespace On.UnityEngine.Timeline
 	/// Subscribing to the event of the same name installs the hook. This static class only shares
 	/// the target's name and holds no instances of it.
 	/// </summary>
-	public static class PrefabControlPlayable
+	public static partial class PrefabControlPlayable
 	{
-		/// <summary>
-		/// EditorBrowsable only hides the delegate from editor completion and has no effect at
-		/// runtime. Create is static, so this orig_ delegate has no self parameter.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::UnityEngine.Playables.ScriptPlayable<global::UnityEngine.Timeline.PrefabControlPlayable> orig_Create(global::UnityEngine.Playables.PlayableGraph graph, global::UnityEngine.GameObject prefabGameObject, global::UnityEngine.Transform parentTransform);
-
-		/// <summary>
-		/// Instance methods gain the target object as a leading self parameter, ahead of the hooked
-		/// method's own arguments.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::UnityEngine.GameObject orig_Initialize(global::UnityEngine.Timeline.PrefabControlPlayable self, global::UnityEngine.GameObject prefabGameObject, global::UnityEngine.Transform parentTransform);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_OnBehaviourPause(global::UnityEngine.Timeline.PrefabControlPlayable self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_OnBehaviourPlay(global::UnityEngine.Timeline.PrefabControlPlayable self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_OnPlayableDestroy(global::UnityEngine.Timeline.PrefabControlPlayable self, global::UnityEngine.Playables.Playable playable);
-
-		/// <summary>
-		/// This matches the parameterless constructor: self is the only argument and nothing is
-		/// returned.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::UnityEngine.Timeline.PrefabControlPlayable self);
-
-		/// <summary>
-		/// The hook replaces the call. orig runs the hooked method, or the next hook in the chain,
-		/// only if the hook invokes it. A hook that never calls orig suppresses the creation
-		/// entirely and must return its own ScriptPlayable.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::UnityEngine.Playables.ScriptPlayable<global::UnityEngine.Timeline.PrefabControlPlayable> hook_Create(orig_Create orig, global::UnityEngine.Playables.PlayableGraph graph, global::UnityEngine.GameObject prefabGameObject, global::UnityEngine.Transform parentTransform);
-
-		/// <summary>
-		/// The returned GameObject replaces whatever orig would have returned. Passing orig's
-		/// result through unchanged keeps the hooked behaviour.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::UnityEngine.GameObject hook_Initialize(orig_Initialize orig, global::UnityEngine.Timeline.PrefabControlPlayable self, global::UnityEngine.GameObject prefabGameObject, global::UnityEngine.Transform parentTransform);
-
-		/// <summary>
-		/// Pause and Play share one signature but are distinct delegate types. A delegate instance
-		/// made for one cannot be subscribed to the other without wrapping it.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_OnBehaviourPause(orig_OnBehaviourPause orig, global::UnityEngine.Timeline.PrefabControlPlayable self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_OnBehaviourPlay(orig_OnBehaviourPlay orig, global::UnityEngine.Timeline.PrefabControlPlayable self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_OnPlayableDestroy(orig_OnPlayableDestroy orig, global::UnityEngine.Timeline.PrefabControlPlayable self, global::UnityEngine.Playables.Playable playable);
-
-		/// <summary>
-		/// Calling orig(self) runs the constructor body. If the hook skips it, the instance keeps
-		/// default field values.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Timeline.PrefabControlPlayable self);
 
 		/// <summary>
 		/// These events are static, so one subscription applies to every PrefabControlPlayable
@@ -138,51 +74,8 @@ namespace On.UnityEngine.Timeline
 	/// PrefabControlPlayable ones, but PrepareFrame takes the place of OnPlayableDestroy, and
 	/// Create and Initialize take a uint seed.
 	/// </summary>
-	public static class ParticleControlPlayable
+	public static partial class ParticleControlPlayable
 	{
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::UnityEngine.Playables.ScriptPlayable<global::UnityEngine.Timeline.ParticleControlPlayable> orig_Create(global::UnityEngine.Playables.PlayableGraph graph, global::UnityEngine.ParticleSystem component, uint randomSeed);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Initialize(global::UnityEngine.Timeline.ParticleControlPlayable self, global::UnityEngine.ParticleSystem ps, uint randomSeed);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_OnBehaviourPause(global::UnityEngine.Timeline.ParticleControlPlayable self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_OnBehaviourPlay(global::UnityEngine.Timeline.ParticleControlPlayable self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_PrepareFrame(global::UnityEngine.Timeline.ParticleControlPlayable self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData data);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::UnityEngine.Timeline.ParticleControlPlayable self);
-
-		/// <summary>
-		/// The uint seed reaches orig only through the hook, so a hook can pass a different value
-		/// to orig than the one it received.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::UnityEngine.Playables.ScriptPlayable<global::UnityEngine.Timeline.ParticleControlPlayable> hook_Create(orig_Create orig, global::UnityEngine.Playables.PlayableGraph graph, global::UnityEngine.ParticleSystem component, uint randomSeed);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Initialize(orig_Initialize orig, global::UnityEngine.Timeline.ParticleControlPlayable self, global::UnityEngine.ParticleSystem ps, uint randomSeed);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_OnBehaviourPause(orig_OnBehaviourPause orig, global::UnityEngine.Timeline.ParticleControlPlayable self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_OnBehaviourPlay(orig_OnBehaviourPlay orig, global::UnityEngine.Timeline.ParticleControlPlayable self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData info);
-
-		/// <summary>
-		/// Lookup matches parameter types only, so naming this parameter data, where other methods
-		/// use info, has no effect.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_PrepareFrame(orig_PrepareFrame orig, global::UnityEngine.Timeline.ParticleControlPlayable self, global::UnityEngine.Playables.Playable playable, global::UnityEngine.Playables.FrameData data);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Timeline.ParticleControlPlayable self);
 
 		public static event hook_Create Create
 		{

@@ -4,7 +4,7 @@ namespace On.UnityEngine.U2D {
 /// by the instance and then the original parameters in the same order. A hook that never calls orig
 /// replaces the engine method entirely.
 /// </summary>
-public static class SpriteShapeRenderer {
+public static partial class SpriteShapeRenderer {
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public delegate global::Unity.Collections.NativeArray<global::UnityEngine.Bounds> hook_GetBounds(
   orig_GetBounds orig,
@@ -266,7 +266,7 @@ namespace On.UnityEngine.U2D {
 /// SpriteShapeUtility hooks: apart from the constructor, the methods take no self, so these hooks
 /// receive only the original arguments after orig.
 /// </summary>
-public static class SpriteShapeUtility {
+public static partial class SpriteShapeUtility {
 /// <summary>
 /// Generate returns an int array and fills the given Mesh. A hook that leaves out orig has to
 /// produce both the array and the mesh contents itself.
@@ -341,7 +341,7 @@ namespace On.UnityEngine.UI {
 /// <summary>
 /// Only the constructor of AnimationTriggers can be hooked here.
 /// </summary>
-public static class AnimationTriggers {
+public static partial class AnimationTriggers {
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public delegate void hook_ctor(
   orig_ctor orig,
@@ -360,7 +360,7 @@ namespace On.UnityEngine.UI {
 /// AspectRatioFitter lifecycle and layout hooks. Every one takes only self, so a hook can change
 /// behaviour only through the instance or by choosing whether to call orig.
 /// </summary>
-public static class AspectRatioFitter {
+public static partial class AspectRatioFitter {
 /// <summary>
 /// Whatever a replacement returns from this bool hook becomes the result the engine sees. Skipping
 /// orig means the engine's own check never runs.
@@ -511,7 +511,7 @@ namespace On.UnityEngine.UI {
 /// BaseMeshEffect hooks: only the Mesh overload of ModifyMesh appears here, shown by the _Mesh
 /// suffix.
 /// </summary>
-public static class BaseMeshEffect {
+public static partial class BaseMeshEffect {
 /// <summary>
 /// The Mesh argument is passed on to orig. Changes a hook makes to it before or after the call are
 /// part of what the effect produces.
@@ -579,7 +579,7 @@ namespace On.UnityEngine.UI {
 /// <summary>
 /// Only the constructor of BaseVertexEffect can be hooked.
 /// </summary>
-public static class BaseVertexEffect {
+public static partial class BaseVertexEffect {
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public delegate void hook_ctor(
   orig_ctor orig,
@@ -594,12 +594,12 @@ public delegate void orig_ctor(
 }
 
 namespace On.UnityEngine.UI {
-public static class Button {
+public static partial class Button {
 /// <summary>
 /// The nested static class mirrors the nesting of Button.ButtonClickedEvent, so its constructor
 /// hooks keep their own names inside that scope.
 /// </summary>
-public static class ButtonClickedEvent {
+public static partial class ButtonClickedEvent {
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public delegate void hook_ctor(
   orig_ctor orig,
@@ -663,7 +663,7 @@ namespace On.UnityEngine.UI {
 /// CanvasScaler hooks: Handle and the per-mode Handle methods each have their own pair, so hooking
 /// only one mode's method leaves the other modes unchanged.
 /// </summary>
-public static class CanvasScaler {
+public static partial class CanvasScaler {
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public delegate void hook_Handle(
   orig_Handle orig,

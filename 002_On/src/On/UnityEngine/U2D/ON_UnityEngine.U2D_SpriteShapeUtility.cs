@@ -9,15 +9,8 @@ namespace On.UnityEngine.U2D
 	using MonoMod.RuntimeDetour.HookGen;
 
 	/// <summary>Class containing all hook delegates and events for the On.UnityEngine.U2D.SpriteShapeUtility.* hooks.</summary>
-	public static class SpriteShapeUtility
+	public static partial class SpriteShapeUtility
 	{
-		/// <summary>Delegate for the On.UnityEngine.U2D.SpriteShapeUtility.Generate hook.</summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int[] orig_Generate(global::UnityEngine.Mesh mesh, global::UnityEngine.U2D.SpriteShapeParameters shapeParams, global::UnityEngine.U2D.ShapeControlPoint[] points, global::UnityEngine.U2D.SpriteShapeMetaData[] metaData, global::UnityEngine.U2D.AngleRangeInfo[] angleRange, global::UnityEngine.Sprite[] sprites, global::UnityEngine.Sprite[] corners);
-
-		/// <summary>Delegate for the On.UnityEngine.U2D.SpriteShapeUtility.Generate hook.</summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int[] hook_Generate(SpriteShapeUtility.orig_Generate orig, global::UnityEngine.Mesh mesh, global::UnityEngine.U2D.SpriteShapeParameters shapeParams, global::UnityEngine.U2D.ShapeControlPoint[] points, global::UnityEngine.U2D.SpriteShapeMetaData[] metaData, global::UnityEngine.U2D.AngleRangeInfo[] angleRange, global::UnityEngine.Sprite[] sprites, global::UnityEngine.Sprite[] corners);
 
 		/// <summary>On.UnityEngine.U2D.SpriteShapeUtility.Generate hook.</summary>
 		public static event hook_Generate Generate
@@ -30,14 +23,6 @@ namespace On.UnityEngine.U2D
 			remove => HookEndpointManager.Remove<SpriteShapeUtility.hook_Generate>(typeof(global::UnityEngine.U2D.SpriteShapeUtility).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.U2D.SpriteShapeParameters), typeof(global::UnityEngine.U2D.ShapeControlPoint[]), typeof(global::UnityEngine.U2D.SpriteShapeMetaData[]), typeof(global::UnityEngine.U2D.AngleRangeInfo[]), typeof(global::UnityEngine.Sprite[]), typeof(global::UnityEngine.Sprite[]) }, null), value);
 		}
 
-		/// <summary>Delegate for the On.UnityEngine.U2D.SpriteShapeUtility.GenerateSpriteShape hook.</summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_GenerateSpriteShape(global::UnityEngine.U2D.SpriteShapeRenderer renderer, global::UnityEngine.U2D.SpriteShapeParameters shapeParams, global::UnityEngine.U2D.ShapeControlPoint[] points, global::UnityEngine.U2D.SpriteShapeMetaData[] metaData, global::UnityEngine.U2D.AngleRangeInfo[] angleRange, global::UnityEngine.Sprite[] sprites, global::UnityEngine.Sprite[] corners);
-
-		/// <summary>Delegate for the On.UnityEngine.U2D.SpriteShapeUtility.GenerateSpriteShape hook.</summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_GenerateSpriteShape(SpriteShapeUtility.orig_GenerateSpriteShape orig, global::UnityEngine.U2D.SpriteShapeRenderer renderer, global::UnityEngine.U2D.SpriteShapeParameters shapeParams, global::UnityEngine.U2D.ShapeControlPoint[] points, global::UnityEngine.U2D.SpriteShapeMetaData[] metaData, global::UnityEngine.U2D.AngleRangeInfo[] angleRange, global::UnityEngine.Sprite[] sprites, global::UnityEngine.Sprite[] corners);
-
 		/// <summary>On.UnityEngine.U2D.SpriteShapeUtility.GenerateSpriteShape hook.</summary>
 		public static event hook_GenerateSpriteShape GenerateSpriteShape
 		{
@@ -49,14 +34,6 @@ namespace On.UnityEngine.U2D
 			// resolved method.
 			remove => HookEndpointManager.Remove<SpriteShapeUtility.hook_GenerateSpriteShape>(typeof(global::UnityEngine.U2D.SpriteShapeUtility).GetMethod("GenerateSpriteShape", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.U2D.SpriteShapeRenderer), typeof(global::UnityEngine.U2D.SpriteShapeParameters), typeof(global::UnityEngine.U2D.ShapeControlPoint[]), typeof(global::UnityEngine.U2D.SpriteShapeMetaData[]), typeof(global::UnityEngine.U2D.AngleRangeInfo[]), typeof(global::UnityEngine.Sprite[]), typeof(global::UnityEngine.Sprite[]) }, null), value);
 		}
-
-		/// <summary>Delegate for the On.UnityEngine.U2D.SpriteShapeUtility..ctor hook.</summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::UnityEngine.U2D.SpriteShapeUtility self);
-
-		/// <summary>Delegate for the On.UnityEngine.U2D.SpriteShapeUtility..ctor hook.</summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(SpriteShapeUtility.orig_ctor orig, global::UnityEngine.U2D.SpriteShapeUtility self);
 
 		/// <summary>On.UnityEngine.U2D.SpriteShapeUtility..ctor hook.</summary>
 		public static event hook_ctor ctor

@@ -8,7 +8,7 @@ using System.Reflection;
 
 namespace On.UnityEngine.U2D {
     /// <summary>Detour helper class for `UnityEngine.U2D.SpriteShapeRenderer`.</summary>
-    public static class SpriteShapeRenderer {
+    public static partial class SpriteShapeRenderer {
         /// <summary>Add a detour to be applied to `UnityEngine.U2D.SpriteShapeRenderer::Prepare`.</summary>
         public static event hook_Prepare Prepare {
             // Each subscription resolves the target method again through reflection. Nothing here
@@ -28,9 +28,6 @@ namespace On.UnityEngine.U2D {
                 HookEndpointManager.Remove<hook_Prepare>(typeof(global::UnityEngine.U2D.SpriteShapeRenderer).GetMethod("Prepare", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Jobs.JobHandle), typeof(global::UnityEngine.U2D.SpriteShapeParameters), typeof(global::UnityEngine.Sprite[]) }, null), value);
             }
         }
-        /// <summary>Delegate for detours applied to `UnityEngine.U2D.SpriteShapeRenderer::Prepare`.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Prepare(orig_Prepare orig, global::UnityEngine.U2D.SpriteShapeRenderer self, global::Unity.Jobs.JobHandle handle, global::UnityEngine.U2D.SpriteShapeParameters shapeParams, global::UnityEngine.Sprite[] sprites);
         /// <summary>Add a detour to be applied to `UnityEngine.U2D.SpriteShapeRenderer::SetLocalAABB`.</summary>
         public static event hook_SetLocalAABB SetLocalAABB {
             // The flags admit public and non-public instance members, so the lookup still finds
@@ -44,9 +41,6 @@ namespace On.UnityEngine.U2D {
                 HookEndpointManager.Remove<hook_SetLocalAABB>(typeof(global::UnityEngine.U2D.SpriteShapeRenderer).GetMethod("SetLocalAABB", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Bounds) }, null), value);
             }
         }
-        /// <summary>Delegate for detours applied to `UnityEngine.U2D.SpriteShapeRenderer::SetLocalAABB`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_SetLocalAABB(orig_SetLocalAABB orig, global::UnityEngine.U2D.SpriteShapeRenderer self, global::UnityEngine.Bounds bounds);
         /// <summary>Add a detour to be applied to `UnityEngine.U2D.SpriteShapeRenderer::GetSplineMeshCount`.</summary>
         public static event hook_GetSplineMeshCount GetSplineMeshCount {
             // An empty Type[] selects only the parameterless GetSplineMeshCount. Overloads with
@@ -60,9 +54,6 @@ namespace On.UnityEngine.U2D {
                 HookEndpointManager.Remove<hook_GetSplineMeshCount>(typeof(global::UnityEngine.U2D.SpriteShapeRenderer).GetMethod("GetSplineMeshCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-        /// <summary>Delegate for detours applied to `UnityEngine.U2D.SpriteShapeRenderer::GetSplineMeshCount`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int hook_GetSplineMeshCount(orig_GetSplineMeshCount orig, global::UnityEngine.U2D.SpriteShapeRenderer self);
         /// <summary>Add a detour to be applied to `UnityEngine.U2D.SpriteShapeRenderer::GetBounds`.</summary>
         public static event hook_GetBounds GetBounds {
             // GetBounds is looked up with no parameters, the same way as GetSplineMeshCount. The
@@ -75,9 +66,6 @@ namespace On.UnityEngine.U2D {
                 HookEndpointManager.Remove<hook_GetBounds>(typeof(global::UnityEngine.U2D.SpriteShapeRenderer).GetMethod("GetBounds", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-        /// <summary>Delegate for detours applied to `UnityEngine.U2D.SpriteShapeRenderer::GetBounds`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate global::Unity.Collections.NativeArray<global::UnityEngine.Bounds> hook_GetBounds(orig_GetBounds orig, global::UnityEngine.U2D.SpriteShapeRenderer self);
         /// <summary>Add a detour to be applied to `UnityEngine.U2D.SpriteShapeRenderer::GetSegments`.</summary>
         public static event hook_GetSegments GetSegments {
             // typeof(int) must match dataSize exactly. An overload taking another numeric type
@@ -92,9 +80,6 @@ namespace On.UnityEngine.U2D {
                 HookEndpointManager.Remove<hook_GetSegments>(typeof(global::UnityEngine.U2D.SpriteShapeRenderer).GetMethod("GetSegments", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
-        /// <summary>Delegate for detours applied to `UnityEngine.U2D.SpriteShapeRenderer::GetSegments`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate global::Unity.Collections.NativeArray<global::UnityEngine.U2D.SpriteShapeSegment> hook_GetSegments(orig_GetSegments orig, global::UnityEngine.U2D.SpriteShapeRenderer self, int dataSize);
         /// <summary>Add a detour to be applied to `UnityEngine.U2D.SpriteShapeRenderer::GetChannels`.</summary>
         public static event hook_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1 GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1 {
             // GetChannels has several overloads, so each one gets its own event and delegate pair.
@@ -113,9 +98,6 @@ namespace On.UnityEngine.U2D {
                 HookEndpointManager.Remove<hook_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1>(typeof(global::UnityEngine.U2D.SpriteShapeRenderer).GetMethod("GetChannels", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.Collections.NativeArray<ushort>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Vector2>).MakeByRefType() }, null), value);
             }
         }
-        /// <summary>Delegate for detours applied to `UnityEngine.U2D.SpriteShapeRenderer::GetChannels`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1(orig_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1 orig, global::UnityEngine.U2D.SpriteShapeRenderer self, int dataSize, out global::Unity.Collections.NativeArray<ushort> indices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3> vertices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector2> texcoords);
         /// <summary>Add a detour to be applied to `UnityEngine.U2D.SpriteShapeRenderer::GetChannels`.</summary>
         public static event hook_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1 GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1 {
             // In this overload a colors slice of Color32 follows texcoords, making four outs in
@@ -130,9 +112,6 @@ namespace On.UnityEngine.U2D {
                 HookEndpointManager.Remove<hook_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1>(typeof(global::UnityEngine.U2D.SpriteShapeRenderer).GetMethod("GetChannels", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.Collections.NativeArray<ushort>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Vector2>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Color32>).MakeByRefType() }, null), value);
             }
         }
-        /// <summary>Delegate for detours applied to `UnityEngine.U2D.SpriteShapeRenderer::GetChannels`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1(orig_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1 orig, global::UnityEngine.U2D.SpriteShapeRenderer self, int dataSize, out global::Unity.Collections.NativeArray<ushort> indices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3> vertices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector2> texcoords, out global::Unity.Collections.NativeSlice<global::UnityEngine.Color32> colors);
         /// <summary>Add a detour to be applied to `UnityEngine.U2D.SpriteShapeRenderer::GetChannels`.</summary>
         public static event hook_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_1 GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_1 {
             // The trailing _1 tells this overload apart from the Color32 one above. Both have four
@@ -147,9 +126,6 @@ namespace On.UnityEngine.U2D {
                 HookEndpointManager.Remove<hook_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_1>(typeof(global::UnityEngine.U2D.SpriteShapeRenderer).GetMethod("GetChannels", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.Collections.NativeArray<ushort>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Vector2>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Vector4>).MakeByRefType() }, null), value);
             }
         }
-        /// <summary>Delegate for detours applied to `UnityEngine.U2D.SpriteShapeRenderer::GetChannels`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_1(orig_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_1 orig, global::UnityEngine.U2D.SpriteShapeRenderer self, int dataSize, out global::Unity.Collections.NativeArray<ushort> indices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3> vertices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector2> texcoords, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector4> tangents);
         /// <summary>Add a detour to be applied to `UnityEngine.U2D.SpriteShapeRenderer::GetChannels`.</summary>
         public static event hook_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1 GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1 {
             // This overload carries both extra channels: colors, then tangents, five outs in all.
@@ -162,9 +138,6 @@ namespace On.UnityEngine.U2D {
                 HookEndpointManager.Remove<hook_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1>(typeof(global::UnityEngine.U2D.SpriteShapeRenderer).GetMethod("GetChannels", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.Collections.NativeArray<ushort>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Vector2>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Color32>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Vector4>).MakeByRefType() }, null), value);
             }
         }
-        /// <summary>Delegate for detours applied to `UnityEngine.U2D.SpriteShapeRenderer::GetChannels`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1(orig_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1 orig, global::UnityEngine.U2D.SpriteShapeRenderer self, int dataSize, out global::Unity.Collections.NativeArray<ushort> indices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3> vertices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector2> texcoords, out global::Unity.Collections.NativeSlice<global::UnityEngine.Color32> colors, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector4> tangents);
         /// <summary>Add a detour to be applied to `UnityEngine.U2D.SpriteShapeRenderer::GetChannels`.</summary>
         public static event hook_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1_1 GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1_1 {
             // The _1 again separates two overloads with the same count of outs. This one has
@@ -181,9 +154,6 @@ namespace On.UnityEngine.U2D {
                 HookEndpointManager.Remove<hook_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1_1>(typeof(global::UnityEngine.U2D.SpriteShapeRenderer).GetMethod("GetChannels", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.Collections.NativeArray<ushort>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Vector2>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Vector4>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3>).MakeByRefType() }, null), value);
             }
         }
-        /// <summary>Delegate for detours applied to `UnityEngine.U2D.SpriteShapeRenderer::GetChannels`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1_1(orig_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1_1 orig, global::UnityEngine.U2D.SpriteShapeRenderer self, int dataSize, out global::Unity.Collections.NativeArray<ushort> indices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3> vertices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector2> texcoords, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector4> tangents, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3> normals);
         /// <summary>Add a detour to be applied to `UnityEngine.U2D.SpriteShapeRenderer::GetChannels`.</summary>
         public static event hook_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1 GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1 {
             // This is the widest overload, with all six outs: indices, vertices, texcoords,
@@ -197,9 +167,6 @@ namespace On.UnityEngine.U2D {
                 HookEndpointManager.Remove<hook_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1>(typeof(global::UnityEngine.U2D.SpriteShapeRenderer).GetMethod("GetChannels", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.Collections.NativeArray<ushort>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Vector2>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Color32>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Vector4>).MakeByRefType(), typeof(global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3>).MakeByRefType() }, null), value);
             }
         }
-        /// <summary>Delegate for detours applied to `UnityEngine.U2D.SpriteShapeRenderer::GetChannels`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1(orig_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1 orig, global::UnityEngine.U2D.SpriteShapeRenderer self, int dataSize, out global::Unity.Collections.NativeArray<ushort> indices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3> vertices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector2> texcoords, out global::Unity.Collections.NativeSlice<global::UnityEngine.Color32> colors, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector4> tangents, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3> normals);
         /// <summary>Add a detour to be applied to `UnityEngine.U2D.SpriteShapeRenderer::ctor`.</summary>
         public static event hook_ctor ctor {
             // The hook runs in place of the constructor and receives the instance being built as
@@ -216,44 +183,5 @@ namespace On.UnityEngine.U2D {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.U2D.SpriteShapeRenderer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-        /// <summary>Delegate for detours applied to `UnityEngine.U2D.SpriteShapeRenderer::ctor`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.U2D.SpriteShapeRenderer self);
-        /// <summary>Delegate type for the original method `UnityEngine.U2D.SpriteShapeRenderer::Prepare`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_Prepare(global::UnityEngine.U2D.SpriteShapeRenderer self, global::Unity.Jobs.JobHandle handle, global::UnityEngine.U2D.SpriteShapeParameters shapeParams, global::UnityEngine.Sprite[] sprites);
-        /// <summary>Delegate type for the original method `UnityEngine.U2D.SpriteShapeRenderer::SetLocalAABB`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_SetLocalAABB(global::UnityEngine.U2D.SpriteShapeRenderer self, global::UnityEngine.Bounds bounds);
-        /// <summary>Delegate type for the original method `UnityEngine.U2D.SpriteShapeRenderer::GetSplineMeshCount`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int orig_GetSplineMeshCount(global::UnityEngine.U2D.SpriteShapeRenderer self);
-        /// <summary>Delegate type for the original method `UnityEngine.U2D.SpriteShapeRenderer::GetBounds`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate global::Unity.Collections.NativeArray<global::UnityEngine.Bounds> orig_GetBounds(global::UnityEngine.U2D.SpriteShapeRenderer self);
-        /// <summary>Delegate type for the original method `UnityEngine.U2D.SpriteShapeRenderer::GetSegments`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate global::Unity.Collections.NativeArray<global::UnityEngine.U2D.SpriteShapeSegment> orig_GetSegments(global::UnityEngine.U2D.SpriteShapeRenderer self, int dataSize);
-        /// <summary>Delegate type for the original method `UnityEngine.U2D.SpriteShapeRenderer::GetChannels`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1(global::UnityEngine.U2D.SpriteShapeRenderer self, int dataSize, out global::Unity.Collections.NativeArray<ushort> indices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3> vertices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector2> texcoords);
-        /// <summary>Delegate type for the original method `UnityEngine.U2D.SpriteShapeRenderer::GetChannels`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1(global::UnityEngine.U2D.SpriteShapeRenderer self, int dataSize, out global::Unity.Collections.NativeArray<ushort> indices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3> vertices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector2> texcoords, out global::Unity.Collections.NativeSlice<global::UnityEngine.Color32> colors);
-        /// <summary>Delegate type for the original method `UnityEngine.U2D.SpriteShapeRenderer::GetChannels`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_1(global::UnityEngine.U2D.SpriteShapeRenderer self, int dataSize, out global::Unity.Collections.NativeArray<ushort> indices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3> vertices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector2> texcoords, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector4> tangents);
-        /// <summary>Delegate type for the original method `UnityEngine.U2D.SpriteShapeRenderer::GetChannels`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1(global::UnityEngine.U2D.SpriteShapeRenderer self, int dataSize, out global::Unity.Collections.NativeArray<ushort> indices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3> vertices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector2> texcoords, out global::Unity.Collections.NativeSlice<global::UnityEngine.Color32> colors, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector4> tangents);
-        /// <summary>Delegate type for the original method `UnityEngine.U2D.SpriteShapeRenderer::GetChannels`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1_1(global::UnityEngine.U2D.SpriteShapeRenderer self, int dataSize, out global::Unity.Collections.NativeArray<ushort> indices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3> vertices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector2> texcoords, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector4> tangents, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3> normals);
-        /// <summary>Delegate type for the original method `UnityEngine.U2D.SpriteShapeRenderer::GetChannels`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_GetChannels_int_refNativeArray1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1_refNativeSlice1(global::UnityEngine.U2D.SpriteShapeRenderer self, int dataSize, out global::Unity.Collections.NativeArray<ushort> indices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3> vertices, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector2> texcoords, out global::Unity.Collections.NativeSlice<global::UnityEngine.Color32> colors, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector4> tangents, out global::Unity.Collections.NativeSlice<global::UnityEngine.Vector3> normals);
-        /// <summary>Delegate type for the original method `UnityEngine.U2D.SpriteShapeRenderer::ctor`.</summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.U2D.SpriteShapeRenderer self);
     }
 }

@@ -19,7 +19,7 @@ namespace On.UnityEngine.UI {
     /// constructor. Each hook receives the orig delegate first. Calling orig with self runs the
     /// original body, and a hook that never calls it suppresses that body.
     /// </summary>
-    public static class BaseMeshEffect {
+    public static partial class BaseMeshEffect {
         public static event BaseMeshEffect.hook_OnEnable OnEnable {
 			// NonPublic in the flags lets a non-public OnEnable be found. The empty type list
 			// matches only the parameterless overload.
@@ -79,34 +79,5 @@ namespace On.UnityEngine.UI {
 			{
 			}, null), value);
 		}
-        /// <summary>
-        /// Each orig delegate mirrors the target's signature, with the instance as the leading self
-        /// parameter. Each hook delegate prepends orig to that list. The parameter order must
-        /// match, because the hook runs in place of the member.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnable(global::UnityEngine.UI.BaseMeshEffect self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnable(global::On.UnityEngine.UI.BaseMeshEffect.orig_OnEnable orig, global::UnityEngine.UI.BaseMeshEffect self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDisable(global::UnityEngine.UI.BaseMeshEffect self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDisable(global::On.UnityEngine.UI.BaseMeshEffect.orig_OnDisable orig, global::UnityEngine.UI.BaseMeshEffect self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDidApplyAnimationProperties(global::UnityEngine.UI.BaseMeshEffect self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDidApplyAnimationProperties(global::On.UnityEngine.UI.BaseMeshEffect.orig_OnDidApplyAnimationProperties orig, global::UnityEngine.UI.BaseMeshEffect self);
-        /// <summary>
-        /// The mesh follows self. A hook can pass a different Mesh to orig than the one it
-        /// received.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ModifyMesh_Mesh(global::UnityEngine.UI.BaseMeshEffect self, global::UnityEngine.Mesh mesh);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ModifyMesh_Mesh(global::On.UnityEngine.UI.BaseMeshEffect.orig_ModifyMesh_Mesh orig, global::UnityEngine.UI.BaseMeshEffect self, global::UnityEngine.Mesh mesh);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UI.BaseMeshEffect self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.UnityEngine.UI.BaseMeshEffect.orig_ctor orig, global::UnityEngine.UI.BaseMeshEffect self);
     }
 }

@@ -18,7 +18,7 @@ namespace On.UnityEngine.UI {
     /// A detour on the parameterless BaseVertexEffect constructor. Add and Remove wrap the
     /// constructor with a hook instead of rewriting its IL.
     /// </summary>
-    public static class BaseVertexEffect {
+    public static partial class BaseVertexEffect {
         public static event BaseVertexEffect.hook_ctor ctor {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.BaseVertexEffect.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.BaseVertexEffect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 			{
@@ -27,14 +27,6 @@ namespace On.UnityEngine.UI {
 			{
 			}, null), value);
 		}
-        /// <summary>
-        /// A hook receives this delegate and calls it with self to run the constructor.
-        /// EditorBrowsable Never keeps these delegates out of code completion.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UI.BaseVertexEffect self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.UnityEngine.UI.BaseVertexEffect.orig_ctor orig, global::UnityEngine.UI.BaseVertexEffect self);
     }
 }
 namespace IL.UnityEngine.UI {

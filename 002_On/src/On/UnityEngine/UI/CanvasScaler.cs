@@ -4,20 +4,8 @@ namespace On.UnityEngine.UI
     /// Contains methods for manipulating <see cref="global::UnityEngine.UI.CanvasScaler"/><br/>
     /// <b>Do not instantiate this class.</b> It should only contain static methods and events.<br/>
     /// </summary>
-    public static class CanvasScaler
+    public static partial class CanvasScaler
     {
-        /// <summary>
-        /// On hook for <see cref="global::UnityEngine.UI.CanvasScaler.ctor()"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UI.CanvasScaler self);
-        /// <summary>
-        /// Handlers get orig as their first argument. Calling orig(self) runs the original
-        /// parameterless constructor, or the next registered hook. A handler that never calls it
-        /// skips that constructor body for the instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UI.CanvasScaler self);
         /// <summary>
         /// On event for <see cref="global::UnityEngine.UI.CanvasScaler.ctor()"/>.
         /// </summary>
@@ -36,19 +24,6 @@ namespace On.UnityEngine.UI
                 typeof(global::UnityEngine.UI.CanvasScaler).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
                 value);
         }
-
-        /// <summary>
-        /// On hook for <see cref="global::UnityEngine.UI.CanvasScaler.OnEnable()"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnable(global::UnityEngine.UI.CanvasScaler self);
-        /// <summary>
-        /// As with hook_ctor, the handler decides whether and when orig(self) runs. Code placed
-        /// before the call runs ahead of the original OnEnable body, and code after it sees the
-        /// component once that body has finished.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnable(orig_OnEnable orig, global::UnityEngine.UI.CanvasScaler self);
         /// <summary>
         /// On event for <see cref="global::UnityEngine.UI.CanvasScaler.OnEnable()"/>.
         /// </summary>
@@ -66,18 +41,6 @@ namespace On.UnityEngine.UI
                 typeof(global::UnityEngine.UI.CanvasScaler).GetMethod("OnEnable", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
                 value);
         }
-
-        /// <summary>
-        /// On hook for <see cref="global::UnityEngine.UI.CanvasScaler.OnDisable()"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDisable(global::UnityEngine.UI.CanvasScaler self);
-        /// <summary>
-        /// Skipping orig(self) here means the original OnDisable body never runs for that component
-        /// while the hook is attached.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDisable(orig_OnDisable orig, global::UnityEngine.UI.CanvasScaler self);
         /// <summary>
         /// On event for <see cref="global::UnityEngine.UI.CanvasScaler.OnDisable()"/>.
         /// </summary>
@@ -93,18 +56,6 @@ namespace On.UnityEngine.UI
                 typeof(global::UnityEngine.UI.CanvasScaler).GetMethod("OnDisable", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
                 value);
         }
-
-        /// <summary>
-        /// On hook for <see cref="global::UnityEngine.UI.CanvasScaler.Handle()"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Handle(global::UnityEngine.UI.CanvasScaler self);
-        /// <summary>
-        /// A handler wraps the whole original Handle call. Work done after orig(self) returns sees
-        /// whatever state that call left behind.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Handle(orig_Handle orig, global::UnityEngine.UI.CanvasScaler self);
         /// <summary>
         /// On event for <see cref="global::UnityEngine.UI.CanvasScaler.Handle()"/>.
         /// </summary>
@@ -119,18 +70,6 @@ namespace On.UnityEngine.UI
                 typeof(global::UnityEngine.UI.CanvasScaler).GetMethod("Handle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
                 value);
         }
-
-        /// <summary>
-        /// On hook for <see cref="global::UnityEngine.UI.CanvasScaler.HandleWorldCanvas()"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_HandleWorldCanvas(global::UnityEngine.UI.CanvasScaler self);
-        /// <summary>
-        /// The handler can call orig(self) conditionally, so the original body runs only when the
-        /// handler chooses.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_HandleWorldCanvas(orig_HandleWorldCanvas orig, global::UnityEngine.UI.CanvasScaler self);
         /// <summary>
         /// On event for <see cref="global::UnityEngine.UI.CanvasScaler.HandleWorldCanvas()"/>.
         /// </summary>
@@ -145,17 +84,6 @@ namespace On.UnityEngine.UI
                 typeof(global::UnityEngine.UI.CanvasScaler).GetMethod("HandleWorldCanvas", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
                 value);
         }
-
-        /// <summary>
-        /// On hook for <see cref="global::UnityEngine.UI.CanvasScaler.HandleConstantPixelSize()"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_HandleConstantPixelSize(global::UnityEngine.UI.CanvasScaler self);
-        /// <summary>
-        /// Not calling orig(self) skips the original HandleConstantPixelSize body entirely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_HandleConstantPixelSize(orig_HandleConstantPixelSize orig, global::UnityEngine.UI.CanvasScaler self);
         /// <summary>
         /// On event for <see cref="global::UnityEngine.UI.CanvasScaler.HandleConstantPixelSize()"/>.
         /// </summary>
@@ -170,18 +98,6 @@ namespace On.UnityEngine.UI
                 typeof(global::UnityEngine.UI.CanvasScaler).GetMethod("HandleConstantPixelSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
                 value);
         }
-
-        /// <summary>
-        /// On hook for <see cref="global::UnityEngine.UI.CanvasScaler.HandleScaleWithScreenSize()"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_HandleScaleWithScreenSize(global::UnityEngine.UI.CanvasScaler self);
-        /// <summary>
-        /// The handler runs in place of the original. The original's effect on self happens only
-        /// inside orig(self).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_HandleScaleWithScreenSize(orig_HandleScaleWithScreenSize orig, global::UnityEngine.UI.CanvasScaler self);
         /// <summary>
         /// On event for <see cref="global::UnityEngine.UI.CanvasScaler.HandleScaleWithScreenSize()"/>.
         /// </summary>
@@ -196,18 +112,6 @@ namespace On.UnityEngine.UI
                 typeof(global::UnityEngine.UI.CanvasScaler).GetMethod("HandleScaleWithScreenSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
                 value);
         }
-
-        /// <summary>
-        /// On hook for <see cref="global::UnityEngine.UI.CanvasScaler.HandleConstantPhysicalSize()"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_HandleConstantPhysicalSize(global::UnityEngine.UI.CanvasScaler self);
-        /// <summary>
-        /// Code after orig(self) observes the component as the original HandleConstantPhysicalSize
-        /// left it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_HandleConstantPhysicalSize(orig_HandleConstantPhysicalSize orig, global::UnityEngine.UI.CanvasScaler self);
         /// <summary>
         /// On event for <see cref="global::UnityEngine.UI.CanvasScaler.HandleConstantPhysicalSize()"/>.
         /// </summary>
@@ -221,19 +125,6 @@ namespace On.UnityEngine.UI
                 typeof(global::UnityEngine.UI.CanvasScaler).GetMethod("HandleConstantPhysicalSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
                 value);
         }
-
-        /// <summary>
-        /// On hook for <see cref="global::UnityEngine.UI.CanvasScaler.SetScaleFactor(System.Single)"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetScaleFactor(global::UnityEngine.UI.CanvasScaler self, float scaleFactor);
-        /// <summary>
-        /// The scaleFactor value reaches the original only through orig. A handler can pass its own
-        /// value in orig(self, scaleFactor), and the original sees only what the handler passes.
-        /// Not calling orig drops the value altogether.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetScaleFactor(orig_SetScaleFactor orig, global::UnityEngine.UI.CanvasScaler self, float scaleFactor);
         /// <summary>
         /// On event for <see cref="global::UnityEngine.UI.CanvasScaler.SetScaleFactor(System.Single)"/>.
         /// </summary>
@@ -250,18 +141,6 @@ namespace On.UnityEngine.UI
                 typeof(global::UnityEngine.UI.CanvasScaler).GetMethod("SetScaleFactor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null),
                 value);
         }
-
-        /// <summary>
-        /// On hook for <see cref="global::UnityEngine.UI.CanvasScaler.SetReferencePixelsPerUnit(System.Single)"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetReferencePixelsPerUnit(global::UnityEngine.UI.CanvasScaler self, float referencePixelsPerUnit);
-        /// <summary>
-        /// The original receives only the referencePixelsPerUnit the handler forwards through orig.
-        /// Substituting the value before the call changes what the original stores or applies.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetReferencePixelsPerUnit(orig_SetReferencePixelsPerUnit orig, global::UnityEngine.UI.CanvasScaler self, float referencePixelsPerUnit);
         /// <summary>
         /// On event for <see cref="global::UnityEngine.UI.CanvasScaler.SetReferencePixelsPerUnit(System.Single)"/>.
         /// </summary>

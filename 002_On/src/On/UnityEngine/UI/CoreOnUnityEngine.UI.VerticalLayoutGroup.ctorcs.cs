@@ -7,7 +7,7 @@ namespace On.UnityEngine.UI
     /// On-style hooks for Unity's VerticalLayoutGroup, where a handler wraps the original call
     /// rather than editing its instructions.
     /// </summary>
-    public static class VerticalLayoutGroup
+    public static partial class VerticalLayoutGroup
     {
         /// <summary>
         /// Hooks the parameterless instance constructor, which GetConstructor selects through the
@@ -84,48 +84,5 @@ namespace On.UnityEngine.UI
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetLayoutVertical>((MethodBase)typeof(global::UnityEngine.UI.VerticalLayoutGroup).GetMethod("SetLayoutVertical", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate)value);
             }
         }
-
-        /// <summary>
-        /// A hook receives the original as orig plus the instance as self. Calling orig(self) runs
-        /// the original body, and returning without calling it skips Unity's own work for that
-        /// call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UI.VerticalLayoutGroup self);
-
-        /// <summary>
-        /// Signature of the original method with the instance passed explicitly as self, since the
-        /// method takes no other arguments.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void orig_ctor(global::UnityEngine.UI.VerticalLayoutGroup self);
-
-        /// <summary>
-        /// Marked Advanced so editors that honour EditorBrowsable may leave these delegate types
-        /// out of ordinary completion lists.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void hook_CalculateLayoutInputHorizontal(orig_CalculateLayoutInputHorizontal orig, global::UnityEngine.UI.VerticalLayoutGroup self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void orig_CalculateLayoutInputHorizontal(global::UnityEngine.UI.VerticalLayoutGroup self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void hook_CalculateLayoutInputVertical(orig_CalculateLayoutInputVertical orig, global::UnityEngine.UI.VerticalLayoutGroup self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void orig_CalculateLayoutInputVertical(global::UnityEngine.UI.VerticalLayoutGroup self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void hook_SetLayoutHorizontal(orig_SetLayoutHorizontal orig, global::UnityEngine.UI.VerticalLayoutGroup self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void orig_SetLayoutHorizontal(global::UnityEngine.UI.VerticalLayoutGroup self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void hook_SetLayoutVertical(orig_SetLayoutVertical orig, global::UnityEngine.UI.VerticalLayoutGroup self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void orig_SetLayoutVertical(global::UnityEngine.UI.VerticalLayoutGroup self);
     }
 }

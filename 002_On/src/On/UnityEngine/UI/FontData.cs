@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Reflection;
 
 namespace On.UnityEngine.UI {
-  public static class FontData {
+  public static partial class FontData {
     /// <summary>
     /// Subscribing detours the parameterless FontData constructor, public or not. A handler must
     /// call orig(self), or the constructor body never runs.
@@ -19,11 +19,6 @@ namespace On.UnityEngine.UI {
     }
 
     #region Delegate Types
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::UnityEngine.UI.FontData self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UI.FontData self);
 
     #endregion
   }

@@ -7,7 +7,7 @@ namespace On.UnityEngine.UI {
   /// Detours for the static TrackText and UntrackText methods. Each is resolved as the overload
   /// taking exactly one Text.
   /// </summary>
-  public static class FontUpdateTracker {
+  public static partial class FontUpdateTracker {
     /// <summary>
     /// Handlers receive orig and t. If a handler skips orig(t), the tracker's own TrackText does
     /// not run for that text.
@@ -34,19 +34,6 @@ namespace On.UnityEngine.UI {
     }
 
     #region Delegate Types
-
-    /// <summary>
-    /// Hidden from editor completion only. Subscribers still name these types in handler
-    /// signatures.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_TrackText(global::UnityEngine.UI.Text t);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_TrackText(orig_TrackText orig, global::UnityEngine.UI.Text t);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_UntrackText(global::UnityEngine.UI.Text t);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_UntrackText(orig_UntrackText orig, global::UnityEngine.UI.Text t);
 
     #endregion
   }

@@ -3,7 +3,7 @@ namespace On.UnityEngine.UI
     /// <summary>
     /// Helper class for working with generated hooks.
     /// </summary>
-    public static class Selectable
+    public static partial class Selectable
     {
         /// <summary>
         /// Static method, so there is no self; the caller passes the array to fill and gets back an
@@ -310,7 +310,7 @@ namespace On.UnityEngine.UI
     /// <summary>
     /// Helper class for working with generated hooks.
     /// </summary>
-    public static class Shadow
+    public static partial class Shadow
     {
         /// <summary>
         /// verts is a shared List passed by reference; any change a handler makes to it is seen by
@@ -378,13 +378,13 @@ namespace On.UnityEngine.UI
     /// <summary>
     /// Helper class for working with generated hooks.
     /// </summary>
-    public static class Slider
+    public static partial class Slider
     {
         /// <summary>
         /// Each hookable member of the nested SliderEvent type gets its own nested static class, so
         /// its delegates keep separate names from those of the enclosing Slider members.
         /// </summary>
-        public static class SliderEvent
+        public static partial class SliderEvent
         {
             /// <summary>
             /// Constructor hook for SliderEvent; self is typed as the nested event type.
@@ -659,13 +659,13 @@ namespace On.UnityEngine.UI
     /// <summary>
     /// Helper class for working with generated hooks.
     /// </summary>
-    public static class StencilMaterial
+    public static partial class StencilMaterial
     {
         /// <summary>
         /// The MatEntry hooks take self as object, not as a typed entry, so a handler must cast
         /// self itself and cannot rely on compile-time checks for the entry's type.
         /// </summary>
-        public static class MatEntry
+        public static partial class MatEntry
         {
             /// <summary>
             /// Called with only the entry being built; the parameter is typed object, so any member

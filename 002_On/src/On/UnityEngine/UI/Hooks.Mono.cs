@@ -6,13 +6,13 @@ namespace On.UnityEngine.UI
     /// handler receives orig first and decides whether, when and with which arguments to call it.
     /// Leaving orig uncalled skips the built-in behaviour entirely.
     /// </summary>
-    public static class ScrollRect
+    public static partial class ScrollRect
     {
         /// <summary>
         /// Hook shapes for the constructor of the nested ScrollRectEvent type, which is kept apart
         /// from the ScrollRect constructor shapes further down.
         /// </summary>
-        public static class ScrollRectEvent
+        public static partial class ScrollRectEvent
         {
             /// <summary>
             /// Only self is passed, so a handler can act on the event object before or after orig
@@ -257,9 +257,9 @@ namespace On.UnityEngine.UI
     /// Hook and original shapes for the methods of UnityEngine.UI.Scrollbar, arranged the same way
     /// as the ScrollRect shapes above.
     /// </summary>
-    public static class Scrollbar
+    public static partial class Scrollbar
     {
-        public static class ScrollEvent
+        public static partial class ScrollEvent
         {
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(On.UnityEngine.UI.Scrollbar.ScrollEvent.orig_ctor orig, global::UnityEngine.UI.Scrollbar.ScrollEvent self);

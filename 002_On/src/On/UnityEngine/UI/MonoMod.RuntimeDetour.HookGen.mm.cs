@@ -4,7 +4,7 @@ namespace On.UnityEngine.UI {
 	/// original signature and a hook_ delegate that takes that orig_ as its first argument, so a
 	/// replacement can run the original before, after, or not at all.
 	/// </summary>
-	public static class LayoutElement {
+	public static partial class LayoutElement {
 		/// <summary>
 		/// The EditorBrowsable(Never) attribute hides these delegates from IntelliSense. They stay
 		/// public and callable, so removing it changes only what editors suggest.
@@ -51,7 +51,7 @@ namespace On.UnityEngine.UI {
 	/// <summary>
 	/// Hook points for UnityEngine.UI.LayoutGroup, using the same orig_/hook_ pairing as above.
 	/// </summary>
-	public static class LayoutGroup {
+	public static partial class LayoutGroup {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_CalculateLayoutInputHorizontal(global::UnityEngine.UI.LayoutGroup self);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -161,7 +161,7 @@ namespace On.UnityEngine.UI {
 	/// Hook points for UnityEngine.UI.LayoutRebuilder. It mixes instance routines, which have self,
 	/// with static ones, which do not.
 	/// </summary>
-	public static class LayoutRebuilder {
+	public static partial class LayoutRebuilder {
 		/// <summary>
 		/// Equals and GetHashCode are hooked separately. A hook that changes one without the other
 		/// can break equality-based lookups that rely on equal objects having equal hashes.
@@ -225,7 +225,7 @@ namespace On.UnityEngine.UI {
 	/// Hook points for UnityEngine.UI.LayoutUtility. Every routine here is static, so none of the
 	/// delegates has a self parameter.
 	/// </summary>
-	public static class LayoutUtility {
+	public static partial class LayoutUtility {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate float orig_GetFlexibleHeight(global::UnityEngine.RectTransform rect);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -286,7 +286,7 @@ namespace On.UnityEngine.UI {
 	/// <summary>
 	/// Hook points for UnityEngine.UI.Mask, using the same orig_/hook_ pairing.
 	/// </summary>
-	public static class Mask {
+	public static partial class Mask {
 		/// <summary>
 		/// A hook may return a Material other than the one orig returns. Callers then use whatever
 		/// the hook returned.

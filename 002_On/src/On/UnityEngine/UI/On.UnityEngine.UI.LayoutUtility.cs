@@ -13,116 +13,51 @@ using UnityEngine;
 using UnityEngine.UI;
 
 namespace On.UnityEngine.UI {
-    public static class LayoutUtility {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_GetMinSize(orig_GetMinSize orig, RectTransform rect, int axis);
+    public static partial class LayoutUtility {
         public static event hook_GetMinSize GetMinSize {
             add => HookEndpointManager.Add<hook_GetMinSize>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetMinSize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform), typeof(int) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetMinSize>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetMinSize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform), typeof(int) }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_GetPreferredSize(orig_GetPreferredSize orig, RectTransform rect, int axis);
         public static event hook_GetPreferredSize GetPreferredSize {
             add => HookEndpointManager.Add<hook_GetPreferredSize>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetPreferredSize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform), typeof(int) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetPreferredSize>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetPreferredSize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform), typeof(int) }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_GetFlexibleSize(orig_GetFlexibleSize orig, RectTransform rect, int axis);
         public static event hook_GetFlexibleSize GetFlexibleSize {
             add => HookEndpointManager.Add<hook_GetFlexibleSize>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetFlexibleSize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform), typeof(int) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetFlexibleSize>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetFlexibleSize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform), typeof(int) }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_GetMinWidth(orig_GetMinWidth orig, RectTransform rect);
         public static event hook_GetMinWidth GetMinWidth {
             add => HookEndpointManager.Add<hook_GetMinWidth>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetMinWidth", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetMinWidth>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetMinWidth", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform) }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_GetPreferredWidth(orig_GetPreferredWidth orig, RectTransform rect);
         public static event hook_GetPreferredWidth GetPreferredWidth {
             add => HookEndpointManager.Add<hook_GetPreferredWidth>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetPreferredWidth", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetPreferredWidth>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetPreferredWidth", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform) }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_GetFlexibleWidth(orig_GetFlexibleWidth orig, RectTransform rect);
         public static event hook_GetFlexibleWidth GetFlexibleWidth {
             add => HookEndpointManager.Add<hook_GetFlexibleWidth>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetFlexibleWidth", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetFlexibleWidth>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetFlexibleWidth", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform) }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_GetMinHeight(orig_GetMinHeight orig, RectTransform rect);
         public static event hook_GetMinHeight GetMinHeight {
             add => HookEndpointManager.Add<hook_GetMinHeight>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetMinHeight", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetMinHeight>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetMinHeight", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform) }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_GetPreferredHeight(orig_GetPreferredHeight orig, RectTransform rect);
         public static event hook_GetPreferredHeight GetPreferredHeight {
             add => HookEndpointManager.Add<hook_GetPreferredHeight>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetPreferredHeight", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetPreferredHeight>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetPreferredHeight", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform) }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_GetFlexibleHeight(orig_GetFlexibleHeight orig, RectTransform rect);
         public static event hook_GetFlexibleHeight GetFlexibleHeight {
             add => HookEndpointManager.Add<hook_GetFlexibleHeight>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetFlexibleHeight", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetFlexibleHeight>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetFlexibleHeight", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform) }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_GetLayoutProperty_RectTransform_Func2_float(orig_GetLayoutProperty_RectTransform_Func2_float orig, RectTransform rect, Func<ILayoutElement, float> property, float defaultValue);
         public static event hook_GetLayoutProperty_RectTransform_Func2_float GetLayoutProperty_RectTransform_Func2_float {
             add => HookEndpointManager.Add<hook_GetLayoutProperty_RectTransform_Func2_float>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetLayoutProperty", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform), typeof(Func<ILayoutElement, float>), typeof(float) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetLayoutProperty_RectTransform_Func2_float>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetLayoutProperty", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform), typeof(Func<ILayoutElement, float>), typeof(float) }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_GetLayoutProperty_RectTransform_Func2_float_refILayoutElement(orig_GetLayoutProperty_RectTransform_Func2_float_refILayoutElement orig, RectTransform rect, Func<ILayoutElement, float> property, float defaultValue, out ILayoutElement source);
         public static event hook_GetLayoutProperty_RectTransform_Func2_float_refILayoutElement GetLayoutProperty_RectTransform_Func2_float_refILayoutElement {
             add => HookEndpointManager.Add<hook_GetLayoutProperty_RectTransform_Func2_float_refILayoutElement>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetLayoutProperty", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform), typeof(Func<ILayoutElement, float>), typeof(float), typeof(ILayoutElement).MakeByRefType() }, null), value);
             remove => HookEndpointManager.Remove<hook_GetLayoutProperty_RectTransform_Func2_float_refILayoutElement>(typeof(global::UnityEngine.UI.LayoutUtility).GetMethod("GetLayoutProperty", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(RectTransform), typeof(Func<ILayoutElement, float>), typeof(float), typeof(ILayoutElement).MakeByRefType() }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_GetMinSize(RectTransform rect, int axis);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_GetPreferredSize(RectTransform rect, int axis);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_GetFlexibleSize(RectTransform rect, int axis);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_GetMinWidth(RectTransform rect);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_GetPreferredWidth(RectTransform rect);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_GetFlexibleWidth(RectTransform rect);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_GetMinHeight(RectTransform rect);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_GetPreferredHeight(RectTransform rect);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_GetFlexibleHeight(RectTransform rect);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_GetLayoutProperty_RectTransform_Func2_float(RectTransform rect, Func<ILayoutElement, float> property, float defaultValue);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_GetLayoutProperty_RectTransform_Func2_float_refILayoutElement(RectTransform rect, Func<ILayoutElement, float> property, float defaultValue, out ILayoutElement source);
     }
 }
 #pragma warning restore CS0108 // hides inherited member. Use 'new' keyword

@@ -5,7 +5,7 @@ namespace On.UnityEngine.UI {
     /// slider is written as global::UnityEngine.UI.Slider. Without the global:: prefix, the lookups
     /// would either fail to compile or bind to the wrong type.
     /// </summary>
-    public static class Slider {
+    public static partial class Slider {
         /// <summary>
         /// Each event here wraps one instance method of UnityEngine.UI.Slider. Adding a handler
         /// registers it through HookEndpointManager against that method, not against one object.
@@ -284,7 +284,7 @@ namespace On.UnityEngine.UI {
         /// parameterless constructor is hooked independently of the Slider constructor, and it runs
         /// once for each SliderEvent created.
         /// </summary>
-        public static class SliderEvent {
+        public static partial class SliderEvent {
             public static event SliderEvent.hook_ctor ctor {
                 add {
                     // The unqualified hook_ctor here binds to SliderEvent.hook_ctor, the nested
@@ -300,125 +300,6 @@ namespace On.UnityEngine.UI {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.Slider.SliderEvent).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Reflection.CallingConventions.Any, global::System.Type.EmptyTypes, null), value);
                 }
             }
-            /// <summary>
-            /// EditorBrowsable(Never) hides these delegate types from IDE completion only. They
-            /// remain public, and handlers must still match their signatures exactly.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UI.Slider.SliderEvent self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UI.Slider.SliderEvent self);
         }
-        /// <summary>
-        /// Every hook_ delegate takes the matching orig_ delegate first, then self, then the hooked
-        /// method's parameters in declaration order. It returns what the hooked method returns.
-        /// Calling orig continues to the next registered hook or, when none is left, to the Slider
-        /// method itself. Returning without calling orig skips that body entirely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UI.Selectable hook_FindSelectableOnDown(orig_FindSelectableOnDown orig, global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UI.Selectable hook_FindSelectableOnLeft(orig_FindSelectableOnLeft orig, global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UI.Selectable hook_FindSelectableOnRight(orig_FindSelectableOnRight orig, global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UI.Selectable hook_FindSelectableOnUp(orig_FindSelectableOnUp orig, global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GraphicUpdateComplete(orig_GraphicUpdateComplete orig, global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LayoutComplete(orig_LayoutComplete orig, global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDidApplyAnimationProperties(orig_OnDidApplyAnimationProperties orig, global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDisable(orig_OnDisable orig, global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDrag(orig_OnDrag orig, global::UnityEngine.UI.Slider self, global::UnityEngine.EventSystems.PointerEventData eventData);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnable(orig_OnEnable orig, global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnInitializePotentialDrag(orig_OnInitializePotentialDrag orig, global::UnityEngine.UI.Slider self, global::UnityEngine.EventSystems.PointerEventData eventData);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnMove(orig_OnMove orig, global::UnityEngine.UI.Slider self, global::UnityEngine.EventSystems.AxisEventData eventData);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnPointerDown(orig_OnPointerDown orig, global::UnityEngine.UI.Slider self, global::UnityEngine.EventSystems.PointerEventData eventData);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnRectTransformDimensionsChange(orig_OnRectTransformDimensionsChange orig, global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Rebuild(orig_Rebuild orig, global::UnityEngine.UI.Slider self, global::UnityEngine.UI.CanvasUpdate executing);
-        /// <summary>
-        /// input and sendCallback reach the Slider method only through the call to orig. A hook can
-        /// pass different values, but whatever it passes is all that method sees.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Set(orig_Set orig, global::UnityEngine.UI.Slider self, float input, bool sendCallback);
-        /// <summary>
-        /// The slider's own direction handling runs only if orig is called. The direction and
-        /// includeRectLayouts given to orig are the values it acts on, not the ones the caller
-        /// first passed.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetDirection(orig_SetDirection orig, global::UnityEngine.UI.Slider self, global::UnityEngine.UI.Slider.Direction direction, bool includeRectLayouts);
-        /// <summary>
-        /// This endpoint is registered separately from Set, and a hook on one is never attached to
-        /// the other. Code that has to observe value changes must pick which of the two to hook, or
-        /// hook both.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetValueWithoutNotify(orig_SetValueWithoutNotify orig, global::UnityEngine.UI.Slider self, float input);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::UnityEngine.UI.Slider self);
-        /// <summary>
-        /// When the hook is entered, self is allocated but no constructor code has run, so every
-        /// field still holds its default value. Read or adjust slider state only after calling
-        /// orig. Returning without calling orig leaves the object without its initializers and base
-        /// constructor work.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UI.Slider self);
-        /// <summary>
-        /// Each orig_ delegate takes self first because it stands for an instance method called on
-        /// the slider. It must match the hooked method's parameters and return type exactly, and
-        /// stay in step with its hook_ counterpart.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UI.Selectable orig_FindSelectableOnDown(global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UI.Selectable orig_FindSelectableOnLeft(global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UI.Selectable orig_FindSelectableOnRight(global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UI.Selectable orig_FindSelectableOnUp(global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GraphicUpdateComplete(global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LayoutComplete(global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDidApplyAnimationProperties(global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDisable(global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDrag(global::UnityEngine.UI.Slider self, global::UnityEngine.EventSystems.PointerEventData eventData);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnable(global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnInitializePotentialDrag(global::UnityEngine.UI.Slider self, global::UnityEngine.EventSystems.PointerEventData eventData);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnMove(global::UnityEngine.UI.Slider self, global::UnityEngine.EventSystems.AxisEventData eventData);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnPointerDown(global::UnityEngine.UI.Slider self, global::UnityEngine.EventSystems.PointerEventData eventData);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnRectTransformDimensionsChange(global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Rebuild(global::UnityEngine.UI.Slider self, global::UnityEngine.UI.CanvasUpdate executing);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Set(global::UnityEngine.UI.Slider self, float input, bool sendCallback);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetDirection(global::UnityEngine.UI.Slider self, global::UnityEngine.UI.Slider.Direction direction, bool includeRectLayouts);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetValueWithoutNotify(global::UnityEngine.UI.Slider self, float input);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::UnityEngine.UI.Slider self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UI.Slider self);
     }
 }

@@ -21,18 +21,8 @@ namespace On.UnityEngine.UI;
 /// and the instance. Calling orig runs the method together with any other hooks on it, and not
 /// calling it skips the method entirely.
 /// </summary>
-public static class ToggleGroup
+public static partial class ToggleGroup
 {
-	/// <summary>
-	/// These types are hidden from editor completion but stay public because the hook delegates and
-	/// events name them in their signatures. Each orig_ delegate mirrors the target method with the
-	/// instance as its first parameter.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::UnityEngine.UI.ToggleGroup self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UI.ToggleGroup self);
 
 	public static event hook_ctor ctor
 	{
@@ -50,12 +40,6 @@ public static class ToggleGroup
 		}
 	}
 
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_Start(global::UnityEngine.UI.ToggleGroup self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_Start(orig_Start orig, global::UnityEngine.UI.ToggleGroup self);
-
 	public static event hook_Start Start
 	{
 		add
@@ -71,12 +55,6 @@ public static class ToggleGroup
 		}
 	}
 
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_OnEnable(global::UnityEngine.UI.ToggleGroup self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_OnEnable(orig_OnEnable orig, global::UnityEngine.UI.ToggleGroup self);
-
 	public static event hook_OnEnable OnEnable
 	{
 		add
@@ -88,12 +66,6 @@ public static class ToggleGroup
 			HookEndpointManager.Remove<hook_OnEnable>((MethodBase)typeof(global::UnityEngine.UI.ToggleGroup).GetMethod("OnEnable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 	}
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_NotifyToggleOn(global::UnityEngine.UI.ToggleGroup self, global::UnityEngine.UI.Toggle toggle, bool sendCallback);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_NotifyToggleOn(orig_NotifyToggleOn orig, global::UnityEngine.UI.ToggleGroup self, global::UnityEngine.UI.Toggle toggle, bool sendCallback);
 
 	public static event hook_NotifyToggleOn NotifyToggleOn
 	{
@@ -117,12 +89,6 @@ public static class ToggleGroup
 		}
 	}
 
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_UnregisterToggle(global::UnityEngine.UI.ToggleGroup self, global::UnityEngine.UI.Toggle toggle);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_UnregisterToggle(orig_UnregisterToggle orig, global::UnityEngine.UI.ToggleGroup self, global::UnityEngine.UI.Toggle toggle);
-
 	public static event hook_UnregisterToggle UnregisterToggle
 	{
 		add
@@ -137,12 +103,6 @@ public static class ToggleGroup
 		}
 	}
 
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_RegisterToggle(global::UnityEngine.UI.ToggleGroup self, global::UnityEngine.UI.Toggle toggle);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_RegisterToggle(orig_RegisterToggle orig, global::UnityEngine.UI.ToggleGroup self, global::UnityEngine.UI.Toggle toggle);
-
 	public static event hook_RegisterToggle RegisterToggle
 	{
 		add
@@ -156,12 +116,6 @@ public static class ToggleGroup
 		}
 	}
 
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_EnsureValidState(global::UnityEngine.UI.ToggleGroup self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_EnsureValidState(orig_EnsureValidState orig, global::UnityEngine.UI.ToggleGroup self);
-
 	public static event hook_EnsureValidState EnsureValidState
 	{
 		add
@@ -173,12 +127,6 @@ public static class ToggleGroup
 			HookEndpointManager.Remove<hook_EnsureValidState>((MethodBase)typeof(global::UnityEngine.UI.ToggleGroup).GetMethod("EnsureValidState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 	}
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_AnyTogglesOn(global::UnityEngine.UI.ToggleGroup self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_AnyTogglesOn(orig_AnyTogglesOn orig, global::UnityEngine.UI.ToggleGroup self);
 
 	/// <summary>
 	/// The hook must return a bool itself. Returning without calling orig replaces the answer the
@@ -196,12 +144,6 @@ public static class ToggleGroup
 		}
 	}
 
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate IEnumerable<global::UnityEngine.UI.Toggle> orig_ActiveToggles(global::UnityEngine.UI.ToggleGroup self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate IEnumerable<global::UnityEngine.UI.Toggle> hook_ActiveToggles(orig_ActiveToggles orig, global::UnityEngine.UI.ToggleGroup self);
-
 	/// <summary>
 	/// Whatever the hook returns is what callers see. The sequence may be enumerated later, after
 	/// the hook has returned.
@@ -218,12 +160,6 @@ public static class ToggleGroup
 		}
 	}
 
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate global::UnityEngine.UI.Toggle orig_GetFirstActiveToggle(global::UnityEngine.UI.ToggleGroup self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate global::UnityEngine.UI.Toggle hook_GetFirstActiveToggle(orig_GetFirstActiveToggle orig, global::UnityEngine.UI.ToggleGroup self);
-
 	public static event hook_GetFirstActiveToggle GetFirstActiveToggle
 	{
 		add
@@ -235,12 +171,6 @@ public static class ToggleGroup
 			HookEndpointManager.Remove<hook_GetFirstActiveToggle>((MethodBase)typeof(global::UnityEngine.UI.ToggleGroup).GetMethod("GetFirstActiveToggle", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 	}
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_SetAllTogglesOff(global::UnityEngine.UI.ToggleGroup self, bool sendCallback);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_SetAllTogglesOff(orig_SetAllTogglesOff orig, global::UnityEngine.UI.ToggleGroup self, bool sendCallback);
 
 	public static event hook_SetAllTogglesOff SetAllTogglesOff
 	{

@@ -14,7 +14,7 @@ namespace On.UnityEngine.UI
 	/// Hook events for LayoutRebuilder. Each handler receives the original as its first argument,
 	/// and a handler that never calls it replaces the original call entirely.
 	/// </summary>
-	public static class LayoutRebuilder
+	public static partial class LayoutRebuilder
 	{
 		/// <summary>
 		/// Looks up a method by name and exact parameter list, public or not. Passing no parameter
@@ -113,74 +113,6 @@ namespace On.UnityEngine.UI
 			add { HookEndpointManager.Add<hook_ctor>(TargetConstructor(), value); }
 			remove { HookEndpointManager.Remove<hook_ctor>(TargetConstructor(), value); }
 		}
-
-		/// <summary>
-		/// The hook delegates put orig first and then the target's own parameters, with self first
-		/// for instance methods.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_Equals(orig_Equals orig, UILayoutRebuilder self, object obj);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ForceRebuildLayoutImmediate(orig_ForceRebuildLayoutImmediate orig, RectTransform layoutRoot);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int hook_GetHashCode(orig_GetHashCode orig, UILayoutRebuilder self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_GraphicUpdateComplete(orig_GraphicUpdateComplete orig, UILayoutRebuilder self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_IsDestroyed(orig_IsDestroyed orig, UILayoutRebuilder self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_LayoutComplete(orig_LayoutComplete orig, UILayoutRebuilder self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_MarkLayoutForRebuild(orig_MarkLayoutForRebuild orig, RectTransform rect);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Rebuild(orig_Rebuild orig, UILayoutRebuilder self, CanvasUpdate executing);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string hook_ToString(orig_ToString orig, UILayoutRebuilder self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, UILayoutRebuilder self);
-
-		/// <summary>
-		/// The orig delegates mirror the target signatures. Instance methods take the instance as
-		/// an explicit first argument.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_Equals(UILayoutRebuilder self, object obj);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ForceRebuildLayoutImmediate(RectTransform layoutRoot);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int orig_GetHashCode(UILayoutRebuilder self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_GraphicUpdateComplete(UILayoutRebuilder self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_IsDestroyed(UILayoutRebuilder self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_LayoutComplete(UILayoutRebuilder self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_MarkLayoutForRebuild(RectTransform rect);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Rebuild(UILayoutRebuilder self, CanvasUpdate executing);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string orig_ToString(UILayoutRebuilder self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(UILayoutRebuilder self);
 	}
 }
 

@@ -16,22 +16,7 @@ using System.Runtime.CompilerServices;
 /// can run code before, after or around it, and may pass changed arguments. This class holds no
 /// state; every registration is kept by HookEndpointManager against the reflected method.
 /// </summary>
-public static class Selectable {
-    /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.AllSelectablesNoAlloc(global::UnityEngine.UI.Selectable[])"/>.
-    /// </summary>
-    /// <param name="selectables">The <see cref="global::UnityEngine.UI.Selectable"/>s used.</param>
-    /// <returns>The count returned by the original method.</returns>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate int orig_AllSelectablesNoAlloc(global::UnityEngine.UI.Selectable[] selectables);
-    /// <summary>
-    /// Delegate for the <see cref="AllSelectablesNoAlloc"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    /// <param name="selectables">The <see cref="global::UnityEngine.UI.Selectable"/>s used.</param>
-    /// <returns>The count returned by the original method.</returns>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate int hook_AllSelectablesNoAlloc(orig_AllSelectablesNoAlloc orig, global::UnityEngine.UI.Selectable[] selectables);
+public static partial class Selectable {
     /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.AllSelectablesNoAlloc(global::UnityEngine.UI.Selectable[])"/> is called.
     /// </summary>
@@ -46,17 +31,6 @@ public static class Selectable {
         remove => HookEndpointManager.Remove<hook_AllSelectablesNoAlloc>(typeof(global::UnityEngine.UI.Selectable).GetMethod("AllSelectablesNoAlloc", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.UI.Selectable[]) }, null), value);
     }
     /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.Selectable()"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::UnityEngine.UI.Selectable self);
-    /// <summary>
-    /// Delegate for the <see cref="ctor"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UI.Selectable self);
-    /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.Selectable()"/> is called.
     /// </summary>
     public static event hook_ctor ctor {
@@ -66,17 +40,6 @@ public static class Selectable {
         add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.UI.Selectable).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
         remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.UI.Selectable).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
     }
-    /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.Awake()"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Awake(global::UnityEngine.UI.Selectable self);
-    /// <summary>
-    /// Delegate for the <see cref="Awake"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Awake(orig_Awake orig, global::UnityEngine.UI.Selectable self);
     /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.Awake()"/> is called.
     /// </summary>
@@ -89,17 +52,6 @@ public static class Selectable {
         remove => HookEndpointManager.Remove<hook_Awake>(typeof(global::UnityEngine.UI.Selectable).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
     }
     /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.OnCanvasGroupChanged()"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnCanvasGroupChanged(global::UnityEngine.UI.Selectable self);
-    /// <summary>
-    /// Delegate for the <see cref="OnCanvasGroupChanged"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnCanvasGroupChanged(orig_OnCanvasGroupChanged orig, global::UnityEngine.UI.Selectable self);
-    /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.OnCanvasGroupChanged()"/> is called.
     /// </summary>
     public static event hook_OnCanvasGroupChanged OnCanvasGroupChanged {
@@ -108,17 +60,6 @@ public static class Selectable {
         add => HookEndpointManager.Add<hook_OnCanvasGroupChanged>(typeof(global::UnityEngine.UI.Selectable).GetMethod("OnCanvasGroupChanged", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
         remove => HookEndpointManager.Remove<hook_OnCanvasGroupChanged>(typeof(global::UnityEngine.UI.Selectable).GetMethod("OnCanvasGroupChanged", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
     }
-    /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.IsInteractable()"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_IsInteractable(global::UnityEngine.UI.Selectable self);
-    /// <summary>
-    /// Delegate for the <see cref="IsInteractable"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_IsInteractable(orig_IsInteractable orig, global::UnityEngine.UI.Selectable self);
     /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.IsInteractable()"/> is called.
     /// </summary>
@@ -129,17 +70,6 @@ public static class Selectable {
         remove => HookEndpointManager.Remove<hook_IsInteractable>(typeof(global::UnityEngine.UI.Selectable).GetMethod("IsInteractable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
     }
     /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.OnDidApplyAnimationProperties()"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnDidApplyAnimationProperties(global::UnityEngine.UI.Selectable self);
-    /// <summary>
-    /// Delegate for the <see cref="OnDidApplyAnimationProperties"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnDidApplyAnimationProperties(orig_OnDidApplyAnimationProperties orig, global::UnityEngine.UI.Selectable self);
-    /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.OnDidApplyAnimationProperties()"/> is called.
     /// </summary>
     public static event hook_OnDidApplyAnimationProperties OnDidApplyAnimationProperties {
@@ -148,17 +78,6 @@ public static class Selectable {
         add => HookEndpointManager.Add<hook_OnDidApplyAnimationProperties>(typeof(global::UnityEngine.UI.Selectable).GetMethod("OnDidApplyAnimationProperties", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
         remove => HookEndpointManager.Remove<hook_OnDidApplyAnimationProperties>(typeof(global::UnityEngine.UI.Selectable).GetMethod("OnDidApplyAnimationProperties", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
     }
-    /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.OnEnable()"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnEnable(global::UnityEngine.UI.Selectable self);
-    /// <summary>
-    /// Delegate for the <see cref="OnEnable"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnEnable(orig_OnEnable orig, global::UnityEngine.UI.Selectable self);
     /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.OnEnable()"/> is called.
     /// </summary>
@@ -169,17 +88,6 @@ public static class Selectable {
         remove => HookEndpointManager.Remove<hook_OnEnable>(typeof(global::UnityEngine.UI.Selectable).GetMethod("OnEnable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
     }
     /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.OnTransformParentChanged()"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnTransformParentChanged(global::UnityEngine.UI.Selectable self);
-    /// <summary>
-    /// Delegate for the <see cref="OnTransformParentChanged"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnTransformParentChanged(orig_OnTransformParentChanged orig, global::UnityEngine.UI.Selectable self);
-    /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.OnTransformParentChanged()"/> is called.
     /// </summary>
     public static event hook_OnTransformParentChanged OnTransformParentChanged {
@@ -188,17 +96,6 @@ public static class Selectable {
         add => HookEndpointManager.Add<hook_OnTransformParentChanged>(typeof(global::UnityEngine.UI.Selectable).GetMethod("OnTransformParentChanged", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
         remove => HookEndpointManager.Remove<hook_OnTransformParentChanged>(typeof(global::UnityEngine.UI.Selectable).GetMethod("OnTransformParentChanged", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
     }
-    /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.OnDisable()"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnDisable(global::UnityEngine.UI.Selectable self);
-    /// <summary>
-    /// Delegate for the <see cref="OnDisable"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnDisable(orig_OnDisable orig, global::UnityEngine.UI.Selectable self);
     /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.OnDisable()"/> is called.
     /// </summary>
@@ -209,17 +106,6 @@ public static class Selectable {
         remove => HookEndpointManager.Remove<hook_OnDisable>(typeof(global::UnityEngine.UI.Selectable).GetMethod("OnDisable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
     }
     /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.InstantClearState()"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_InstantClearState(global::UnityEngine.UI.Selectable self);
-    /// <summary>
-    /// Delegate for the <see cref="InstantClearState"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_InstantClearState(orig_InstantClearState orig, global::UnityEngine.UI.Selectable self);
-    /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.InstantClearState()"/> is called.
     /// </summary>
     public static event hook_InstantClearState InstantClearState {
@@ -227,17 +113,6 @@ public static class Selectable {
         add => HookEndpointManager.Add<hook_InstantClearState>(typeof(global::UnityEngine.UI.Selectable).GetMethod("InstantClearState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
         remove => HookEndpointManager.Remove<hook_InstantClearState>(typeof(global::UnityEngine.UI.Selectable).GetMethod("InstantClearState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
     }
-    /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.DoStateTransition(UnityEngine.UI.Selectable.SelectionState,System.Boolean)"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_DoStateTransition(global::UnityEngine.UI.Selectable self, int state, bool instant);
-    /// <summary>
-    /// Delegate for the <see cref="DoStateTransition"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_DoStateTransition(orig_DoStateTransition orig, global::UnityEngine.UI.Selectable self, int state, bool instant);
     /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.DoStateTransition(UnityEngine.UI.Selectable.SelectionState,System.Boolean)"/> is called.
     /// </summary>
@@ -253,17 +128,6 @@ public static class Selectable {
         remove => HookEndpointManager.Remove<hook_DoStateTransition>(typeof(global::UnityEngine.UI.Selectable).GetMethod("DoStateTransition", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.UI.Selectable).GetNestedType("SelectionState", BindingFlags.Public | BindingFlags.NonPublic), typeof(bool) }, null), value);
     }
     /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.FindSelectable(UnityEngine.Vector3)"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.UI.Selectable orig_FindSelectable(global::UnityEngine.UI.Selectable self, global::UnityEngine.Vector3 dir);
-    /// <summary>
-    /// Delegate for the <see cref="FindSelectable"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.UI.Selectable hook_FindSelectable(orig_FindSelectable orig, global::UnityEngine.UI.Selectable self, global::UnityEngine.Vector3 dir);
-    /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.FindSelectable(UnityEngine.Vector3)"/> is called.
     /// </summary>
     public static event hook_FindSelectable FindSelectable {
@@ -274,17 +138,6 @@ public static class Selectable {
         remove => HookEndpointManager.Remove<hook_FindSelectable>(typeof(global::UnityEngine.UI.Selectable).GetMethod("FindSelectable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
     }
     /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.FindSelectableOnLeft()"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.UI.Selectable orig_FindSelectableOnLeft(global::UnityEngine.UI.Selectable self);
-    /// <summary>
-    /// Delegate for the <see cref="FindSelectableOnLeft"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.UI.Selectable hook_FindSelectableOnLeft(orig_FindSelectableOnLeft orig, global::UnityEngine.UI.Selectable self);
-    /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.FindSelectableOnLeft()"/> is called.
     /// </summary>
     public static event hook_FindSelectableOnLeft FindSelectableOnLeft {
@@ -293,17 +146,6 @@ public static class Selectable {
         add => HookEndpointManager.Add<hook_FindSelectableOnLeft>(typeof(global::UnityEngine.UI.Selectable).GetMethod("FindSelectableOnLeft", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
         remove => HookEndpointManager.Remove<hook_FindSelectableOnLeft>(typeof(global::UnityEngine.UI.Selectable).GetMethod("FindSelectableOnLeft", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
     }
-    /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.FindSelectableOnRight()"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.UI.Selectable orig_FindSelectableOnRight(global::UnityEngine.UI.Selectable self);
-    /// <summary>
-    /// Delegate for the <see cref="FindSelectableOnRight"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.UI.Selectable hook_FindSelectableOnRight(orig_FindSelectableOnRight orig, global::UnityEngine.UI.Selectable self);
     /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.FindSelectableOnRight()"/> is called.
     /// </summary>
@@ -314,17 +156,6 @@ public static class Selectable {
         remove => HookEndpointManager.Remove<hook_FindSelectableOnRight>(typeof(global::UnityEngine.UI.Selectable).GetMethod("FindSelectableOnRight", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
     }
     /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.FindSelectableOnUp()"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.UI.Selectable orig_FindSelectableOnUp(global::UnityEngine.UI.Selectable self);
-    /// <summary>
-    /// Delegate for the <see cref="FindSelectableOnUp"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.UI.Selectable hook_FindSelectableOnUp(orig_FindSelectableOnUp orig, global::UnityEngine.UI.Selectable self);
-    /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.FindSelectableOnUp()"/> is called.
     /// </summary>
     public static event hook_FindSelectableOnUp FindSelectableOnUp {
@@ -333,17 +164,6 @@ public static class Selectable {
         add => HookEndpointManager.Add<hook_FindSelectableOnUp>(typeof(global::UnityEngine.UI.Selectable).GetMethod("FindSelectableOnUp", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
         remove => HookEndpointManager.Remove<hook_FindSelectableOnUp>(typeof(global::UnityEngine.UI.Selectable).GetMethod("FindSelectableOnUp", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
     }
-    /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.FindSelectableOnDown()"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.UI.Selectable orig_FindSelectableOnDown(global::UnityEngine.UI.Selectable self);
-    /// <summary>
-    /// Delegate for the <see cref="FindSelectableOnDown"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.UI.Selectable hook_FindSelectableOnDown(orig_FindSelectableOnDown orig, global::UnityEngine.UI.Selectable self);
     /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.FindSelectableOnDown()"/> is called.
     /// </summary>
@@ -354,17 +174,6 @@ public static class Selectable {
         remove => HookEndpointManager.Remove<hook_FindSelectableOnDown>(typeof(global::UnityEngine.UI.Selectable).GetMethod("FindSelectableOnDown", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
     }
     /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.OnMove(UnityEngine.EventSystems.AxisEventData)"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnMove(global::UnityEngine.UI.Selectable self, global::UnityEngine.EventSystems.AxisEventData eventData);
-    /// <summary>
-    /// Delegate for the <see cref="OnMove"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnMove(orig_OnMove orig, global::UnityEngine.UI.Selectable self, global::UnityEngine.EventSystems.AxisEventData eventData);
-    /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.OnMove(UnityEngine.EventSystems.AxisEventData)"/> is called.
     /// </summary>
     public static event hook_OnMove OnMove {
@@ -374,17 +183,6 @@ public static class Selectable {
         remove => HookEndpointManager.Remove<hook_OnMove>(typeof(global::UnityEngine.UI.Selectable).GetMethod("OnMove", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.AxisEventData) }, null), value);
     }
     /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.IsHighlighted()"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_IsHighlighted(global::UnityEngine.UI.Selectable self);
-    /// <summary>
-    /// Delegate for the <see cref="IsHighlighted"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_IsHighlighted(orig_IsHighlighted orig, global::UnityEngine.UI.Selectable self);
-    /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.IsHighlighted()"/> is called.
     /// </summary>
     public static event hook_IsHighlighted IsHighlighted {
@@ -393,17 +191,6 @@ public static class Selectable {
         remove => HookEndpointManager.Remove<hook_IsHighlighted>(typeof(global::UnityEngine.UI.Selectable).GetMethod("IsHighlighted", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
     }
     /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.IsPressed()"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_IsPressed(global::UnityEngine.UI.Selectable self);
-    /// <summary>
-    /// Delegate for the <see cref="IsPressed"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_IsPressed(orig_IsPressed orig, global::UnityEngine.UI.Selectable self);
-    /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.IsPressed()"/> is called.
     /// </summary>
     public static event hook_IsPressed IsPressed {
@@ -411,17 +198,6 @@ public static class Selectable {
         add => HookEndpointManager.Add<hook_IsPressed>(typeof(global::UnityEngine.UI.Selectable).GetMethod("IsPressed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
         remove => HookEndpointManager.Remove<hook_IsPressed>(typeof(global::UnityEngine.UI.Selectable).GetMethod("IsPressed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
     }
-    /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.OnPointerDown(UnityEngine.EventSystems.PointerEventData)"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnPointerDown(global::UnityEngine.UI.Selectable self, global::UnityEngine.EventSystems.PointerEventData eventData);
-    /// <summary>
-    /// Delegate for the <see cref="OnPointerDown"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnPointerDown(orig_OnPointerDown orig, global::UnityEngine.UI.Selectable self, global::UnityEngine.EventSystems.PointerEventData eventData);
     /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.OnPointerDown(UnityEngine.EventSystems.PointerEventData)"/> is called.
     /// </summary>
@@ -432,17 +208,6 @@ public static class Selectable {
         remove => HookEndpointManager.Remove<hook_OnPointerDown>(typeof(global::UnityEngine.UI.Selectable).GetMethod("OnPointerDown", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
     }
     /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.OnPointerUp(UnityEngine.EventSystems.PointerEventData)"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnPointerUp(global::UnityEngine.UI.Selectable self, global::UnityEngine.EventSystems.PointerEventData eventData);
-    /// <summary>
-    /// Delegate for the <see cref="OnPointerUp"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnPointerUp(orig_OnPointerUp orig, global::UnityEngine.UI.Selectable self, global::UnityEngine.EventSystems.PointerEventData eventData);
-    /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.OnPointerUp(UnityEngine.EventSystems.PointerEventData)"/> is called.
     /// </summary>
     public static event hook_OnPointerUp OnPointerUp {
@@ -451,17 +216,6 @@ public static class Selectable {
         add => HookEndpointManager.Add<hook_OnPointerUp>(typeof(global::UnityEngine.UI.Selectable).GetMethod("OnPointerUp", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
         remove => HookEndpointManager.Remove<hook_OnPointerUp>(typeof(global::UnityEngine.UI.Selectable).GetMethod("OnPointerUp", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
     }
-    /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.OnPointerEnter(UnityEngine.EventSystems.PointerEventData)"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnPointerEnter(global::UnityEngine.UI.Selectable self, global::UnityEngine.EventSystems.PointerEventData eventData);
-    /// <summary>
-    /// Delegate for the <see cref="OnPointerEnter"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnPointerEnter(orig_OnPointerEnter orig, global::UnityEngine.UI.Selectable self, global::UnityEngine.EventSystems.PointerEventData eventData);
     /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.OnPointerEnter(UnityEngine.EventSystems.PointerEventData)"/> is called.
     /// </summary>
@@ -472,17 +226,6 @@ public static class Selectable {
         remove => HookEndpointManager.Remove<hook_OnPointerEnter>(typeof(global::UnityEngine.UI.Selectable).GetMethod("OnPointerEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
     }
     /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.OnPointerExit(UnityEngine.EventSystems.PointerEventData)"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnPointerExit(global::UnityEngine.UI.Selectable self, global::UnityEngine.EventSystems.PointerEventData eventData);
-    /// <summary>
-    /// Delegate for the <see cref="OnPointerExit"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnPointerExit(orig_OnPointerExit orig, global::UnityEngine.UI.Selectable self, global::UnityEngine.EventSystems.PointerEventData eventData);
-    /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.OnPointerExit(UnityEngine.EventSystems.PointerEventData)"/> is called.
     /// </summary>
     public static event hook_OnPointerExit OnPointerExit {
@@ -491,17 +234,6 @@ public static class Selectable {
         add => HookEndpointManager.Add<hook_OnPointerExit>(typeof(global::UnityEngine.UI.Selectable).GetMethod("OnPointerExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
         remove => HookEndpointManager.Remove<hook_OnPointerExit>(typeof(global::UnityEngine.UI.Selectable).GetMethod("OnPointerExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
     }
-    /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.OnSelect(UnityEngine.EventSystems.BaseEventData)"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnSelect(global::UnityEngine.UI.Selectable self, global::UnityEngine.EventSystems.BaseEventData eventData);
-    /// <summary>
-    /// Delegate for the <see cref="OnSelect"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnSelect(orig_OnSelect orig, global::UnityEngine.UI.Selectable self, global::UnityEngine.EventSystems.BaseEventData eventData);
     /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.OnSelect(UnityEngine.EventSystems.BaseEventData)"/> is called.
     /// </summary>
@@ -512,17 +244,6 @@ public static class Selectable {
         remove => HookEndpointManager.Remove<hook_OnSelect>(typeof(global::UnityEngine.UI.Selectable).GetMethod("OnSelect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
     }
     /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.OnDeselect(UnityEngine.EventSystems.BaseEventData)"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnDeselect(global::UnityEngine.UI.Selectable self, global::UnityEngine.EventSystems.BaseEventData eventData);
-    /// <summary>
-    /// Delegate for the <see cref="OnDeselect"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnDeselect(orig_OnDeselect orig, global::UnityEngine.UI.Selectable self, global::UnityEngine.EventSystems.BaseEventData eventData);
-    /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.OnDeselect(UnityEngine.EventSystems.BaseEventData)"/> is called.
     /// </summary>
     public static event hook_OnDeselect OnDeselect {
@@ -531,17 +252,6 @@ public static class Selectable {
         add => HookEndpointManager.Add<hook_OnDeselect>(typeof(global::UnityEngine.UI.Selectable).GetMethod("OnDeselect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
         remove => HookEndpointManager.Remove<hook_OnDeselect>(typeof(global::UnityEngine.UI.Selectable).GetMethod("OnDeselect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
     }
-    /// <summary>
-    /// Delegate of <see cref="global::UnityEngine.UI.Selectable.Select()"/>.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Select(global::UnityEngine.UI.Selectable self);
-    /// <summary>
-    /// Delegate for the <see cref="Select"/> hook event.
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Select(orig_Select orig, global::UnityEngine.UI.Selectable self);
     /// <summary>
     /// Add code to run when <see cref="global::UnityEngine.UI.Selectable.Select()"/> is called.
     /// </summary>

@@ -4,40 +4,8 @@ namespace On.UnityEngine.UI
     /// On-style hooks for UnityEngine.UI.Shadow. They cover its constructor, ModifyMesh, and the
     /// two methods ApplyShadow and ApplyShadowZeroAlloc.
     /// </summary>
-    public static class Shadow
+    public static partial class Shadow
     {
-        /// <summary>
-        /// ApplyShadowZeroAlloc and ApplyShadow have the same parameter list. Their delegates
-        /// therefore share a shape but are distinct types, and a hook must be attached through the
-        /// event for the method it is meant for.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ApplyShadowZeroAlloc(global::UnityEngine.UI.Shadow self, global::System.Collections.Generic.List<global::UnityEngine.UIVertex> verts, global::UnityEngine.Color32 color, int start, int end, float x, float y);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ApplyShadowZeroAlloc(orig_ApplyShadowZeroAlloc orig, global::UnityEngine.UI.Shadow self, global::System.Collections.Generic.List<global::UnityEngine.UIVertex> verts, global::UnityEngine.Color32 color, int start, int end, float x, float y);
-        /// <summary>
-        /// The hook receives verts, color, start, end, x and y in the original order. It may pass
-        /// altered values to orig, and the original method sees only what the hook passes.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ApplyShadow(global::UnityEngine.UI.Shadow self, global::System.Collections.Generic.List<global::UnityEngine.UIVertex> verts, global::UnityEngine.Color32 color, int start, int end, float x, float y);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ApplyShadow(orig_ApplyShadow orig, global::UnityEngine.UI.Shadow self, global::System.Collections.Generic.List<global::UnityEngine.UIVertex> verts, global::UnityEngine.Color32 color, int start, int end, float x, float y);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ModifyMesh(global::UnityEngine.UI.Shadow self, global::UnityEngine.UI.VertexHelper vh);
-        /// <summary>
-        /// Skipping orig here means the original ModifyMesh body does not run for that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ModifyMesh(orig_ModifyMesh orig, global::UnityEngine.UI.Shadow self, global::UnityEngine.UI.VertexHelper vh);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UI.Shadow self);
-        /// <summary>
-        /// A constructor hook receives the instance being built as self. Calling orig runs the
-        /// original constructor body.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UI.Shadow self);
 
         public static event hook_ctor ctor
         {

@@ -5,7 +5,7 @@ namespace On.UnityEngine.UI {
     /// distinct names. Subscribing installs a hook on the matching method; unsubscribing takes it
     /// out again.
     /// </summary>
-    public static class StencilMaterial {
+    public static partial class StencilMaterial {
         /// <summary>
         /// While a handler is subscribed, calls to Add(Material, int) go through it. The handler
         /// gets orig and may call it, wrap it, or skip it and return its own Material.
@@ -49,77 +49,7 @@ namespace On.UnityEngine.UI {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClearAll>(new global::System.Action(global::UnityEngine.UI.StencilMaterial.ClearAll).Method, value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClearAll>(new global::System.Action(global::UnityEngine.UI.StencilMaterial.ClearAll).Method, value);
         }
-        ///<summary>Allows users to provide their own implementation of the original method <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32)" />, either replacing it entirely,<br/>or running additional code around the original method's execution.</summary>
-        ///<param name="orig">A reference to a delegate which will call the original method, provided by MonoMod.</param>
-        ///<param name="baseMat">The method's <c>baseMat</c> argument.</param>
-        ///<param name="stencilID">The method's <c>stencilID</c> argument.</param>
-        ///<returns>The value which <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32)" /> would normally return.</returns>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Material hook_Add_Material_int(orig_Add_Material_int orig, global::UnityEngine.Material baseMat, global::System.Int32 stencilID);
-        ///<summary>Allows users to provide their own implementation of the original method <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32,UnityEngine.Rendering.StencilOp,UnityEngine.Rendering.CompareFunction,UnityEngine.Rendering.ColorWriteMask)" />, either replacing it entirely,<br/>or running additional code around the original method's execution.</summary>
-        ///<param name="orig">A reference to a delegate which will call the original method, provided by MonoMod.</param>
-        ///<param name="baseMat">The method's <c>baseMat</c> argument.</param>
-        ///<param name="stencilID">The method's <c>stencilID</c> argument.</param>
-        ///<param name="operation">The method's <c>operation</c> argument.</param>
-        ///<param name="compareFunction">The method's <c>compareFunction</c> argument.</param>
-        ///<param name="colorWriteMask">The method's <c>colorWriteMask</c> argument.</param>
-        ///<returns>The value which <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32,UnityEngine.Rendering.StencilOp,UnityEngine.Rendering.CompareFunction,UnityEngine.Rendering.ColorWriteMask)" /> would normally return.</returns>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Material hook_Add_Material_int_StencilOp_CompareFunction_ColorWriteMask(orig_Add_Material_int_StencilOp_CompareFunction_ColorWriteMask orig, global::UnityEngine.Material baseMat, global::System.Int32 stencilID, global::UnityEngine.Rendering.StencilOp operation, global::UnityEngine.Rendering.CompareFunction compareFunction, global::UnityEngine.Rendering.ColorWriteMask colorWriteMask);
-        ///<summary>Allows users to provide their own implementation of the original method <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32,UnityEngine.Rendering.StencilOp,UnityEngine.Rendering.CompareFunction,UnityEngine.Rendering.ColorWriteMask,System.Int32,System.Int32)" />, either replacing it entirely,<br/>or running additional code around the original method's execution.</summary>
-        ///<param name="orig">A reference to a delegate which will call the original method, provided by MonoMod.</param>
-        ///<param name="baseMat">The method's <c>baseMat</c> argument.</param>
-        ///<param name="stencilID">The method's <c>stencilID</c> argument.</param>
-        ///<param name="operation">The method's <c>operation</c> argument.</param>
-        ///<param name="compareFunction">The method's <c>compareFunction</c> argument.</param>
-        ///<param name="colorWriteMask">The method's <c>colorWriteMask</c> argument.</param>
-        ///<param name="readMask">The method's <c>readMask</c> argument.</param>
-        ///<param name="writeMask">The method's <c>writeMask</c> argument.</param>
-        ///<returns>The value which <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32,UnityEngine.Rendering.StencilOp,UnityEngine.Rendering.CompareFunction,UnityEngine.Rendering.ColorWriteMask,System.Int32,System.Int32)" /> would normally return.</returns>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Material hook_Add_Material_int_StencilOp_CompareFunction_ColorWriteMask_int_int(orig_Add_Material_int_StencilOp_CompareFunction_ColorWriteMask_int_int orig, global::UnityEngine.Material baseMat, global::System.Int32 stencilID, global::UnityEngine.Rendering.StencilOp operation, global::UnityEngine.Rendering.CompareFunction compareFunction, global::UnityEngine.Rendering.ColorWriteMask colorWriteMask, global::System.Int32 readMask, global::System.Int32 writeMask);
-        ///<summary>Allows users to provide their own implementation of the original method <see cref="global::UnityEngine.UI.StencilMaterial.Remove(global::UnityEngine.Material)" />, either replacing it entirely,<br/>or running additional code around the original method's execution.</summary>
-        ///<param name="orig">A reference to a delegate which will call the original method, provided by MonoMod.</param>
-        ///<param name="customMat">The method's <c>customMat</c> argument.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Remove(orig_Remove orig, global::UnityEngine.Material customMat);
-        ///<summary>Allows users to provide their own implementation of the original method <see cref="global::UnityEngine.UI.StencilMaterial.ClearAll" />, either replacing it entirely,<br/>or running additional code around the original method's execution.</summary>
-        ///<param name="orig">A reference to a delegate which will call the original method, provided by MonoMod.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClearAll(orig_ClearAll orig);
-        ///<summary>Allows users to call the original implementation of the method <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32)" />.</summary>
-        ///<param name="baseMat">The method's <c>baseMat</c> argument.</param>
-        ///<param name="stencilID">The method's <c>stencilID</c> argument.</param>
-        ///<returns>The value which <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32)" /> would normally return.</returns>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Material orig_Add_Material_int(global::UnityEngine.Material baseMat, global::System.Int32 stencilID);
-        ///<summary>Allows users to call the original implementation of the method <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32,UnityEngine.Rendering.StencilOp,UnityEngine.Rendering.CompareFunction,UnityEngine.Rendering.ColorWriteMask)" />.</summary>
-        ///<param name="baseMat">The method's <c>baseMat</c> argument.</param>
-        ///<param name="stencilID">The method's <c>stencilID</c> argument.</param>
-        ///<param name="operation">The method's <c>operation</c> argument.</param>
-        ///<param name="compareFunction">The method's <c>compareFunction</c> argument.</param>
-        ///<param name="colorWriteMask">The method's <c>colorWriteMask</c> argument.</param>
-        ///<returns>The value which <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32,UnityEngine.Rendering.StencilOp,UnityEngine.Rendering.CompareFunction,UnityEngine.Rendering.ColorWriteMask)" /> would normally return.</returns>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Material orig_Add_Material_int_StencilOp_CompareFunction_ColorWriteMask(global::UnityEngine.Material baseMat, global::System.Int32 stencilID, global::UnityEngine.Rendering.StencilOp operation, global::UnityEngine.Rendering.CompareFunction compareFunction, global::UnityEngine.Rendering.ColorWriteMask colorWriteMask);
-        ///<summary>Allows users to call the original implementation of the method <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32,UnityEngine.Rendering.StencilOp,UnityEngine.Rendering.CompareFunction,UnityEngine.Rendering.ColorWriteMask,System.Int32,System.Int32)" />.</summary>
-        ///<param name="baseMat">The method's <c>baseMat</c> argument.</param>
-        ///<param name="stencilID">The method's <c>stencilID</c> argument.</param>
-        ///<param name="operation">The method's <c>operation</c> argument.</param>
-        ///<param name="compareFunction">The method's <c>compareFunction</c> argument.</param>
-        ///<param name="colorWriteMask">The method's <c>colorWriteMask</c> argument.</param>
-        ///<param name="readMask">The method's <c>readMask</c> argument.</param>
-        ///<param name="writeMask">The method's <c>writeMask</c> argument.</param>
-        ///<returns>The value which <see cref="global::UnityEngine.UI.StencilMaterial.Add(global::UnityEngine.Material,System.Int32,UnityEngine.Rendering.StencilOp,UnityEngine.Rendering.CompareFunction,UnityEngine.Rendering.ColorWriteMask,System.Int32,System.Int32)" /> would normally return.</returns>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Material orig_Add_Material_int_StencilOp_CompareFunction_ColorWriteMask_int_int(global::UnityEngine.Material baseMat, global::System.Int32 stencilID, global::UnityEngine.Rendering.StencilOp operation, global::UnityEngine.Rendering.CompareFunction compareFunction, global::UnityEngine.Rendering.ColorWriteMask colorWriteMask, global::System.Int32 readMask, global::System.Int32 writeMask);
-        ///<summary>Allows users to call the original implementation of the method <see cref="global::UnityEngine.UI.StencilMaterial.Remove(global::UnityEngine.Material)" />.</summary>
-        ///<param name="customMat">The method's <c>customMat</c> argument.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Remove(global::UnityEngine.Material customMat);
-        ///<summary>Allows users to call the original implementation of the method <see cref="global::UnityEngine.UI.StencilMaterial.ClearAll" />.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ClearAll();public static class MatEntry {
+public static partial class MatEntry {
             /// <summary>
             /// MatEntry is nested in StencilMaterial, so its hooks sit in a nested static class of
             /// the same name. Only the parameterless instance constructor is matched, through
@@ -130,13 +60,6 @@ namespace On.UnityEngine.UI {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.UI.StencilMaterial.MatEntry).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.UI.StencilMaterial.MatEntry).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
-            ///<summary>Allows users to provide their own implementation of the original method <see cref="global::UnityEngine.UI.StencilMaterial.MatEntry.MatEntry()" />, either replacing it entirely,<br/>or running additional code around the original method's execution.</summary>
-            ///<param name="orig">A reference to a delegate which will call the original method, provided by MonoMod.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, object self);
-            ///<summary>Allows users to call the original implementation of the method <see cref="global::UnityEngine.UI.StencilMaterial.MatEntry.MatEntry()" />.</summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(object self);
         }
     }
 }

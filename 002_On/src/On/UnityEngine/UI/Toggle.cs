@@ -14,19 +14,7 @@ namespace On.UnityEngine.UI {
     /// original as orig and decides whether to call it, when, and with which arguments. If the
     /// handler never calls orig, the original step does not run.
     /// </summary>
-    public static class Toggle {
-        /// <summary>
-        /// Hidden from editor completion because this delegate type only describes the original
-        /// method's signature for use inside hooks.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UI.Toggle self);
-        /// <summary>
-        /// A hook takes the orig delegate first, followed by the same arguments as the original
-        /// method, starting with the instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UI.Toggle self);
+    public static partial class Toggle {
         /// <summary>
         /// This event has no backing field. Add and remove forward straight to HookEndpointManager,
         /// which holds the subscriptions, so the usual event null checks and invocation do not
@@ -50,12 +38,8 @@ namespace On.UnityEngine.UI {
         /// Mirrors the nested type Toggle.ToggleEvent so that its constructor can be hooked under a
         /// matching path.
         /// </summary>
-        public static class ToggleEvent
+        public static partial class ToggleEvent
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UI.Toggle.ToggleEvent self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UI.Toggle.ToggleEvent self);
             /// <summary>
             /// Uses the same lookup as the outer ctor event, but on ToggleEvent. It is a separate
             /// subscription from the Toggle constructor hook, and the two are added and removed
@@ -70,15 +54,6 @@ namespace On.UnityEngine.UI {
             }
         }
         }
-
-        /// <summary>
-        /// executing tells the hook which canvas update stage is running, so a hook can act on one
-        /// stage and just call orig for the others.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Rebuild(global::UnityEngine.UI.Toggle self, global::UnityEngine.UI.CanvasUpdate executing);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Rebuild(orig_Rebuild orig, global::UnityEngine.UI.Toggle self, global::UnityEngine.UI.CanvasUpdate executing);
         public static event hook_Rebuild Rebuild {
             add {
                 // The parameter list must match Rebuild(CanvasUpdate) exactly, so an overload with
@@ -90,15 +65,6 @@ namespace On.UnityEngine.UI {
                 HookEndpointManager.Remove<hook_Rebuild>(typeof(global::UnityEngine.UI.Toggle).GetMethod("Rebuild", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.UI.CanvasUpdate)}, null), value);
             }
         }
-
-        /// <summary>
-        /// LayoutComplete and GraphicUpdateComplete take no arguments beyond the instance, so the
-        /// parameter array in their lookups is empty.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_LayoutComplete(global::UnityEngine.UI.Toggle self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_LayoutComplete(orig_LayoutComplete orig, global::UnityEngine.UI.Toggle self);
         public static event hook_LayoutComplete LayoutComplete {
             add {
                 HookEndpointManager.Add<hook_LayoutComplete>(typeof(global::UnityEngine.UI.Toggle).GetMethod("LayoutComplete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
@@ -107,11 +73,6 @@ namespace On.UnityEngine.UI {
                 HookEndpointManager.Remove<hook_LayoutComplete>(typeof(global::UnityEngine.UI.Toggle).GetMethod("LayoutComplete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GraphicUpdateComplete(global::UnityEngine.UI.Toggle self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GraphicUpdateComplete(orig_GraphicUpdateComplete orig, global::UnityEngine.UI.Toggle self);
         public static event hook_GraphicUpdateComplete GraphicUpdateComplete {
             add {
                 HookEndpointManager.Add<hook_GraphicUpdateComplete>(typeof(global::UnityEngine.UI.Toggle).GetMethod("GraphicUpdateComplete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
@@ -120,11 +81,6 @@ namespace On.UnityEngine.UI {
                 HookEndpointManager.Remove<hook_GraphicUpdateComplete>(typeof(global::UnityEngine.UI.Toggle).GetMethod("GraphicUpdateComplete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDestroy(global::UnityEngine.UI.Toggle self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::UnityEngine.UI.Toggle self);
         public static event hook_OnDestroy OnDestroy {
             add {
                 HookEndpointManager.Add<hook_OnDestroy>(typeof(global::UnityEngine.UI.Toggle).GetMethod("OnDestroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
@@ -133,15 +89,6 @@ namespace On.UnityEngine.UI {
                 HookEndpointManager.Remove<hook_OnDestroy>(typeof(global::UnityEngine.UI.Toggle).GetMethod("OnDestroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-
-        /// <summary>
-        /// The enable, disable, start and destroy hooks share one shape: the only argument after
-        /// orig is the Toggle instance itself.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnable(global::UnityEngine.UI.Toggle self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnable(orig_OnEnable orig, global::UnityEngine.UI.Toggle self);
         public static event hook_OnEnable OnEnable {
             add {
                 HookEndpointManager.Add<hook_OnEnable>(typeof(global::UnityEngine.UI.Toggle).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
@@ -150,11 +97,6 @@ namespace On.UnityEngine.UI {
                 HookEndpointManager.Remove<hook_OnEnable>(typeof(global::UnityEngine.UI.Toggle).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDisable(global::UnityEngine.UI.Toggle self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDisable(orig_OnDisable orig, global::UnityEngine.UI.Toggle self);
         public static event hook_OnDisable OnDisable {
             add {
                 HookEndpointManager.Add<hook_OnDisable>(typeof(global::UnityEngine.UI.Toggle).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
@@ -163,11 +105,6 @@ namespace On.UnityEngine.UI {
                 HookEndpointManager.Remove<hook_OnDisable>(typeof(global::UnityEngine.UI.Toggle).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDidApplyAnimationProperties(global::UnityEngine.UI.Toggle self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDidApplyAnimationProperties(orig_OnDidApplyAnimationProperties orig, global::UnityEngine.UI.Toggle self);
         public static event hook_OnDidApplyAnimationProperties OnDidApplyAnimationProperties {
             add {
                 HookEndpointManager.Add<hook_OnDidApplyAnimationProperties>(typeof(global::UnityEngine.UI.Toggle).GetMethod("OnDidApplyAnimationProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
@@ -176,15 +113,6 @@ namespace On.UnityEngine.UI {
                 HookEndpointManager.Remove<hook_OnDidApplyAnimationProperties>(typeof(global::UnityEngine.UI.Toggle).GetMethod("OnDidApplyAnimationProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-
-        /// <summary>
-        /// The hook sees the requested state in value and may pass a different one, or the same
-        /// one, to orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetIsOnWithoutNotify(global::UnityEngine.UI.Toggle self, bool value);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetIsOnWithoutNotify(orig_SetIsOnWithoutNotify orig, global::UnityEngine.UI.Toggle self, bool value);
         public static event hook_SetIsOnWithoutNotify SetIsOnWithoutNotify {
             add {
                 HookEndpointManager.Add<hook_SetIsOnWithoutNotify>(typeof(global::UnityEngine.UI.Toggle).GetMethod("SetIsOnWithoutNotify", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(bool)}, null), value);
@@ -193,15 +121,6 @@ namespace On.UnityEngine.UI {
                 HookEndpointManager.Remove<hook_SetIsOnWithoutNotify>(typeof(global::UnityEngine.UI.Toggle).GetMethod("SetIsOnWithoutNotify", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(bool)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Start is looked up as an instance method, like the other life-cycle steps, so Public,
-        /// NonPublic and Instance must all stay in the flags.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Start(global::UnityEngine.UI.Toggle self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Start(orig_Start orig, global::UnityEngine.UI.Toggle self);
         public static event hook_Start Start {
             add {
                 HookEndpointManager.Add<hook_Start>(typeof(global::UnityEngine.UI.Toggle).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
@@ -210,15 +129,6 @@ namespace On.UnityEngine.UI {
                 HookEndpointManager.Remove<hook_Start>(typeof(global::UnityEngine.UI.Toggle).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-
-        /// <summary>
-        /// Resolved by the name OnPointerClick with a single PointerEventData parameter. The hook
-        /// receives the event data and may forward it to orig or withhold the call entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnPointerClick(global::UnityEngine.UI.Toggle self, global::UnityEngine.EventSystems.PointerEventData eventData);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnPointerClick(orig_OnPointerClick orig, global::UnityEngine.UI.Toggle self, global::UnityEngine.EventSystems.PointerEventData eventData);
         public static event hook_OnPointerClick OnPointerClick {
             add {
                 HookEndpointManager.Add<hook_OnPointerClick>(typeof(global::UnityEngine.UI.Toggle).GetMethod("OnPointerClick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.EventSystems.PointerEventData)}, null), value);
@@ -227,15 +137,6 @@ namespace On.UnityEngine.UI {
                 HookEndpointManager.Remove<hook_OnPointerClick>(typeof(global::UnityEngine.UI.Toggle).GetMethod("OnPointerClick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.EventSystems.PointerEventData)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Resolved with a single BaseEventData parameter, so the handler must keep that exact
-        /// signature to be accepted as a hook_OnSubmit.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnSubmit(global::UnityEngine.UI.Toggle self, global::UnityEngine.EventSystems.BaseEventData eventData);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnSubmit(orig_OnSubmit orig, global::UnityEngine.UI.Toggle self, global::UnityEngine.EventSystems.BaseEventData eventData);
         public static event hook_OnSubmit OnSubmit {
             add {
                 HookEndpointManager.Add<hook_OnSubmit>(typeof(global::UnityEngine.UI.Toggle).GetMethod("OnSubmit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.EventSystems.BaseEventData)}, null), value);

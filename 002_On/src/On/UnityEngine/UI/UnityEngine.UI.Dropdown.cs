@@ -13,7 +13,7 @@ namespace On.UnityEngine.UI {
     /// The nested classes reuse the names of Dropdown's nested types, so their hook_ctor and
     /// hook_OnCancel hide the outer ones with the same name.
     /// </summary>
-    public static class Dropdown {
+    public static partial class Dropdown {
         /// <summary>
         /// Subscribing with += detours SetValueWithoutNotify(int); unsubscribing with -= takes the
         /// detour off again. Unity uses this method to change the selected index without raising
@@ -169,7 +169,7 @@ namespace On.UnityEngine.UI {
         /// These hooks attach to members of the nested Dropdown.DropdownItem type. All of its
         /// delegates pass self as MonoBehaviour rather than DropdownItem.
         /// </summary>
-        public static class DropdownItem {
+        public static partial class DropdownItem {
             /// <summary>
             /// Runs when the pointer moves over a list entry; the event data is the
             /// PointerEventData for that move.
@@ -219,7 +219,7 @@ namespace On.UnityEngine.UI {
         /// OptionData has four constructors, and each gets its own event. Hooking one leaves
         /// options built through the other three untouched.
         /// </summary>
-        public static class OptionData {
+        public static partial class OptionData {
             public static event hook_ctor ctor {
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.UI.Dropdown.OptionData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.UI.Dropdown.OptionData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -271,7 +271,7 @@ namespace On.UnityEngine.UI {
         /// <summary>
         /// Only the parameterless OptionDataList constructor is hooked.
         /// </summary>
-        public static class OptionDataList {
+        public static partial class OptionDataList {
             public static event hook_ctor ctor {
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.UI.Dropdown.OptionDataList).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.UI.Dropdown.OptionDataList).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -286,7 +286,7 @@ namespace On.UnityEngine.UI {
         /// Hooks the constructor of Dropdown's nested event type. It runs for each new instance of
         /// that type.
         /// </summary>
-        public static class DropdownEvent {
+        public static partial class DropdownEvent {
             public static event hook_ctor ctor {
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.UI.Dropdown.DropdownEvent).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.UI.Dropdown.DropdownEvent).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);

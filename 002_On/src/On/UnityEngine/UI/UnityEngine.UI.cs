@@ -6,7 +6,7 @@ namespace On.UnityEngine.UI
     /// partner takes the same list with the orig_ delegate placed in front, so a hook can run the
     /// wrapped call, skip it, or change its arguments.
     /// </summary>
-    public static class Text
+    public static partial class Text
     {
         /// <summary>
         /// The attribute hides these types from editor completion lists only. They stay public and
@@ -117,7 +117,7 @@ namespace On.UnityEngine.UI
     /// Holds the delegate pairs for the Toggle component. The nested ToggleEvent class keeps the
     /// hooks for the nested event type apart from Toggle's own members.
     /// </summary>
-    public static class Toggle
+    public static partial class Toggle
     {
         [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )]
         public delegate void orig_GraphicUpdateComplete( global::UnityEngine.UI.Toggle self );
@@ -208,7 +208,7 @@ namespace On.UnityEngine.UI
         /// The nested static class mirrors the nesting of Toggle.ToggleEvent. Only its constructor
         /// has a pair here, and self is typed as the nested event class.
         /// </summary>
-        public static class ToggleEvent
+        public static partial class ToggleEvent
         {
             [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )]
             public delegate void orig_ctor( global::UnityEngine.UI.Toggle.ToggleEvent self );
@@ -222,7 +222,7 @@ namespace On.UnityEngine.UI
     /// Holds the delegate pairs for ToggleGroup. Several members take a Toggle alongside the group,
     /// so the group is always self and the toggle is the second argument.
     /// </summary>
-    public static class ToggleGroup
+    public static partial class ToggleGroup
     {
         /// <summary>
         /// This pair returns an IEnumerable of toggles. A hook may return the sequence from orig,
@@ -312,7 +312,7 @@ namespace On.UnityEngine.UI
     /// built from their parameter type names, with the type names joined by underscores after the
     /// member name.
     /// </summary>
-    public static class VertexHelper
+    public static partial class VertexHelper
     {
         /// <summary>
         /// The three indices are passed as plain ints. A hook can remap or filter them before
@@ -472,7 +472,7 @@ namespace On.UnityEngine.UI
     /// Holds the delegate pairs for VerticalLayoutGroup. All of them are void and take only self,
     /// so a hook changes behaviour only by when it calls orig, or whether it calls it at all.
     /// </summary>
-    public static class VerticalLayoutGroup
+    public static partial class VerticalLayoutGroup
     {
         /// <summary>
         /// A hook here controls the horizontal layout input calculation. If it never calls orig,

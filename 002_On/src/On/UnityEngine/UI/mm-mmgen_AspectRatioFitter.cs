@@ -4,7 +4,7 @@ namespace On.UnityEngine.UI {
     /// hook and -= detaches it. Each accessor resolves its target afresh through reflection rather
     /// than holding a handle.
     /// </summary>
-    public static class AspectRatioFitter {
+    public static partial class AspectRatioFitter {
         /// <summary>
         /// Inside this namespace the bare name UnityEngine resolves to On.UnityEngine. So
         /// UnityEngine.UI.AspectRatioFitter.hook_ctor here names the delegate declared in this
@@ -105,104 +105,6 @@ namespace On.UnityEngine.UI {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UnityEngine.UI.AspectRatioFitter.hook_IsAspectModeValid>(typeof(global::UnityEngine.UI.AspectRatioFitter).GetMethod("IsAspectModeValid", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UnityEngine.UI.AspectRatioFitter.hook_IsAspectModeValid>(typeof(global::UnityEngine.UI.AspectRatioFitter).GetMethod("IsAspectModeValid", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
-
-        /// <summary>
-        /// orig_ctor takes the component as its only parameter because the instance the constructor
-        /// works on is passed explicitly as the first argument. EditorBrowsable(Never) only hides
-        /// these delegates from editor completion. They stay public, since mods name them in their
-        /// handlers.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UI.AspectRatioFitter self);
-        /// <summary>
-        /// A hook gets orig ahead of self. Calling orig(self) runs the constructor, or the next
-        /// hook in line, so code before or after that call runs before or after construction.
-        /// Leaving orig uncalled skips the constructor body, and with it the field initialisers
-        /// compiled into that body.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UI.AspectRatioFitter self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnable(global::UnityEngine.UI.AspectRatioFitter self);
-        /// <summary>
-        /// The same shape as the constructor hook. Code before orig(self) runs before the original
-        /// OnEnable body, and code after it runs once that body has returned.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnable(orig_OnEnable orig, global::UnityEngine.UI.AspectRatioFitter self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Start(global::UnityEngine.UI.AspectRatioFitter self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Start(orig_Start orig, global::UnityEngine.UI.AspectRatioFitter self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDisable(global::UnityEngine.UI.AspectRatioFitter self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDisable(orig_OnDisable orig, global::UnityEngine.UI.AspectRatioFitter self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnTransformParentChanged(global::UnityEngine.UI.AspectRatioFitter self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnTransformParentChanged(orig_OnTransformParentChanged orig, global::UnityEngine.UI.AspectRatioFitter self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::UnityEngine.UI.AspectRatioFitter self);
-        /// <summary>
-        /// Update hooks follow the void pattern. Skipping orig stops the original Update body for
-        /// that call only, not for later ones.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::UnityEngine.UI.AspectRatioFitter self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnRectTransformDimensionsChange(global::UnityEngine.UI.AspectRatioFitter self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnRectTransformDimensionsChange(orig_OnRectTransformDimensionsChange orig, global::UnityEngine.UI.AspectRatioFitter self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetLayoutHorizontal(global::UnityEngine.UI.AspectRatioFitter self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetLayoutHorizontal(orig_SetLayoutHorizontal orig, global::UnityEngine.UI.AspectRatioFitter self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetLayoutVertical(global::UnityEngine.UI.AspectRatioFitter self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetLayoutVertical(orig_SetLayoutVertical orig, global::UnityEngine.UI.AspectRatioFitter self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetDirty(global::UnityEngine.UI.AspectRatioFitter self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetDirty(orig_SetDirty orig, global::UnityEngine.UI.AspectRatioFitter self);
-
-        /// <summary>
-        /// orig_IsComponentValidOnObject returns what the original method decides. A hook that
-        /// wraps it can inspect that value before passing it on or replacing it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsComponentValidOnObject(global::UnityEngine.UI.AspectRatioFitter self);
-        /// <summary>
-        /// The value the hook returns is what callers of IsComponentValidOnObject receive. A hook
-        /// that skips orig still has to return a bool. Returning orig(self) keeps the original
-        /// answer, and returning anything else overrides it for every caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsComponentValidOnObject(orig_IsComponentValidOnObject orig, global::UnityEngine.UI.AspectRatioFitter self);
-
-        /// <summary>
-        /// The orig delegate here returns bool. Calling it yields the result the method would give
-        /// without this hook.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsAspectModeValid(global::UnityEngine.UI.AspectRatioFitter self);
-        /// <summary>
-        /// As with the other bool hook, the returned value replaces the original result. A hook
-        /// that forces this to true or false changes the outcome of every check made through this
-        /// method.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsAspectModeValid(orig_IsAspectModeValid orig, global::UnityEngine.UI.AspectRatioFitter self);
 
     }
 }

@@ -4,15 +4,7 @@ namespace On.UnityEngine.UI {
     /// Each member of this class exposes one Mask member as a static event. Adding a handler
     /// installs a hook around the real method, and removing it uninstalls that hook.
     /// </summary>
-    public static class Mask {
-        /// <summary>
-        /// Hidden from editor completion only. The delegate type stays public and usable as the
-        /// type of orig inside a hook.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UI.Mask self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UI.Mask self);
+    public static partial class Mask {
         public static event hook_ctor ctor {
             // NonPublic is included in the flags so that members which are not public still
             // resolve. Instance excludes any static member of the same name.
@@ -35,15 +27,6 @@ namespace On.UnityEngine.UI {
                 );
             }
         }
-        /// <summary>
-        /// The orig delegate takes only the instance because MaskEnabled is resolved with no
-        /// parameters. A hook must return a bool, usually the value of orig(self) or an override of
-        /// it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_MaskEnabled(global::UnityEngine.UI.Mask self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_MaskEnabled(orig_MaskEnabled orig, global::UnityEngine.UI.Mask self);
         public static event hook_MaskEnabled MaskEnabled {
             add {
                 // The empty type array pins the parameterless MaskEnabled. A signature change in
@@ -60,14 +43,6 @@ namespace On.UnityEngine.UI {
                 );
             }
         }
-        /// <summary>
-        /// The hook shape matches a parameterless void method. Skipping orig suppresses the
-        /// original reaction to the sibling graphic's state change.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnSiblingGraphicEnabledDisabled(global::UnityEngine.UI.Mask self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnSiblingGraphicEnabledDisabled(orig_OnSiblingGraphicEnabledDisabled orig, global::UnityEngine.UI.Mask self);
         public static event hook_OnSiblingGraphicEnabledDisabled OnSiblingGraphicEnabledDisabled {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnSiblingGraphicEnabledDisabled>(
@@ -82,14 +57,6 @@ namespace On.UnityEngine.UI {
                 );
             }
         }
-        /// <summary>
-        /// OnEnable and OnDisable are wrapped separately. Hooking one without the other can leave
-        /// state set up on enable unmatched on disable.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnable(global::UnityEngine.UI.Mask self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnable(orig_OnEnable orig, global::UnityEngine.UI.Mask self);
         public static event hook_OnEnable OnEnable {
             add {
                 // The lookup string must match the member name exactly. Nothing checks it at
@@ -106,14 +73,6 @@ namespace On.UnityEngine.UI {
                 );
             }
         }
-        /// <summary>
-        /// A hook here runs each time the component is disabled. Not calling orig skips the
-        /// original disable handling.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDisable(global::UnityEngine.UI.Mask self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDisable(orig_OnDisable orig, global::UnityEngine.UI.Mask self);
         public static event hook_OnDisable OnDisable {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDisable>(
@@ -128,19 +87,6 @@ namespace On.UnityEngine.UI {
                 );
             }
         }
-        /// <summary>
-        /// The hook receives the screen point and camera unchanged from the caller. The value it
-        /// returns becomes the result of the raycast check, so a hook that never calls orig decides
-        /// it alone.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsRaycastLocationValid(global::UnityEngine.UI.Mask self, global::UnityEngine.Vector2 sp, global::UnityEngine.Camera eventCamera);
-        /// <summary>
-        /// The hook signature is the original signature with orig prepended. The parameter order
-        /// must stay orig, self, sp, eventCamera to match the detoured method.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsRaycastLocationValid(orig_IsRaycastLocationValid orig, global::UnityEngine.UI.Mask self, global::UnityEngine.Vector2 sp, global::UnityEngine.Camera eventCamera);
         public static event hook_IsRaycastLocationValid IsRaycastLocationValid {
             add {
                 // The type array must list Vector2 then Camera, in the declared order. A different
@@ -157,14 +103,6 @@ namespace On.UnityEngine.UI {
                 );
             }
         }
-        /// <summary>
-        /// Whatever material the hook returns is what the caller receives in place of the original
-        /// result. To keep the mask's own change, a hook should pass baseMaterial through orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Material orig_GetModifiedMaterial(global::UnityEngine.UI.Mask self, global::UnityEngine.Material baseMaterial);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Material hook_GetModifiedMaterial(orig_GetModifiedMaterial orig, global::UnityEngine.UI.Mask self, global::UnityEngine.Material baseMaterial);
         public static event hook_GetModifiedMaterial GetModifiedMaterial {
             add {
                 // The single Material entry in the type array pins the one-parameter overload of

@@ -12,59 +12,8 @@ namespace On.UnityEngine.UIElements
     /// hook_ResolveUnityBackgroundScaleMode must assign valid on every path, either directly or by
     /// passing out valid to orig, because C# requires out parameters to be set before returning.
     /// </summary>
-    public static class BackgroundPropertyHelper
+    public static partial class BackgroundPropertyHelper
     {
-        /// <summary>
-        /// Original: <see cref="ConvertScaleModeToBackgroundPosition(ScaleMode)"/>
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.BackgroundPosition hook_ConvertScaleModeToBackgroundPosition(orig_ConvertScaleModeToBackgroundPosition orig, global::UnityEngine.ScaleMode scaleMode);
-
-        /// <summary>
-        /// Original: <see cref="ConvertScaleModeToBackgroundRepeat(ScaleMode)"/>
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.BackgroundRepeat hook_ConvertScaleModeToBackgroundRepeat(orig_ConvertScaleModeToBackgroundRepeat orig, global::UnityEngine.ScaleMode scaleMode);
-
-        /// <summary>
-        /// Original: <see cref="ConvertScaleModeToBackgroundSize(ScaleMode)"/>
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.BackgroundSize hook_ConvertScaleModeToBackgroundSize(orig_ConvertScaleModeToBackgroundSize orig, global::UnityEngine.ScaleMode scaleMode);
-
-        /// <summary>
-        /// Original: <see cref="ResolveUnityBackgroundScaleMode(BackgroundPosition, BackgroundPosition, BackgroundRepeat, BackgroundSize, out bool)"/>
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ScaleMode hook_ResolveUnityBackgroundScaleMode(orig_ResolveUnityBackgroundScaleMode orig, global::UnityEngine.UIElements.BackgroundPosition backgroundPositionX, global::UnityEngine.UIElements.BackgroundPosition backgroundPositionY, global::UnityEngine.UIElements.BackgroundRepeat backgroundRepeat, global::UnityEngine.UIElements.BackgroundSize backgroundSize, out bool valid);
-
-        /// <summary>
-        /// Original: <see cref="ConvertScaleModeToBackgroundPosition(ScaleMode)"/><br />
-        /// Not meant to be used directly.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.BackgroundPosition orig_ConvertScaleModeToBackgroundPosition(global::UnityEngine.ScaleMode scaleMode);
-
-        /// <summary>
-        /// Original: <see cref="ConvertScaleModeToBackgroundRepeat(ScaleMode)"/><br />
-        /// Not meant to be used directly.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.BackgroundRepeat orig_ConvertScaleModeToBackgroundRepeat(global::UnityEngine.ScaleMode scaleMode);
-
-        /// <summary>
-        /// Original: <see cref="ConvertScaleModeToBackgroundSize(ScaleMode)"/><br />
-        /// Not meant to be used directly.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.BackgroundSize orig_ConvertScaleModeToBackgroundSize(global::UnityEngine.ScaleMode scaleMode);
-
-        /// <summary>
-        /// Original: <see cref="ResolveUnityBackgroundScaleMode(BackgroundPosition, BackgroundPosition, BackgroundRepeat, BackgroundSize, out bool)"/><br />
-        /// Not meant to be used directly.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ScaleMode orig_ResolveUnityBackgroundScaleMode(global::UnityEngine.UIElements.BackgroundPosition backgroundPositionX, global::UnityEngine.UIElements.BackgroundPosition backgroundPositionY, global::UnityEngine.UIElements.BackgroundRepeat backgroundRepeat, global::UnityEngine.UIElements.BackgroundSize backgroundSize, out bool valid);
 
         /// <summary>
         /// Unlike the Modify calls used for IL edits, Add takes the typed hook delegate. The

@@ -5,21 +5,8 @@ namespace On.UnityEngine.UIElements
     /// method, chosen by name, binding flags and exact parameter types. Adding attaches the
     /// handler, and removing an equal delegate detaches it.
     /// </summary>
-    public static class Button
+    public static partial class Button
     {
-        /// <summary>
-        /// This type is hidden from completion only. It stays public because hook_ctor and the ctor
-        /// event use it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UIElements.Button self);
-
-        /// <summary>
-        /// Calling orig(self) runs the original constructor. Skipping that call leaves the
-        /// constructor body unrun for the new Button.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.UnityEngine.UIElements.Button.orig_ctor orig, global::UnityEngine.UIElements.Button self);
 
         /// <summary>
         /// This event covers only the parameterless overload. The Action and the
@@ -37,19 +24,6 @@ namespace On.UnityEngine.UIElements
             }
         }
 
-        /// <summary>
-        /// After self, the parameters follow the constructor's order: iconImage, then clickEvent.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Background_Action(global::UnityEngine.UIElements.Button self, global::UnityEngine.UIElements.Background iconImage, global::System.Action clickEvent);
-
-        /// <summary>
-        /// The handler may pass different iconImage or clickEvent values to orig, and the
-        /// constructor then sees those instead of the caller's.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Background_Action(global::On.UnityEngine.UIElements.Button.orig_ctor_Background_Action orig, global::UnityEngine.UIElements.Button self, global::UnityEngine.UIElements.Background iconImage, global::System.Action clickEvent);
-
         public static event global::On.UnityEngine.UIElements.Button.hook_ctor_Background_Action ctor_Background_Action
         {
             add
@@ -63,12 +37,6 @@ namespace On.UnityEngine.UIElements
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UIElements.Button.hook_ctor_Background_Action>(typeof(global::UnityEngine.UIElements.Button).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.UIElements.Background), typeof(global::System.Action) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Action(global::UnityEngine.UIElements.Button self, global::System.Action clickEvent);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Action(global::On.UnityEngine.UIElements.Button.orig_ctor_Action orig, global::UnityEngine.UIElements.Button self, global::System.Action clickEvent);
 
         /// <summary>
         /// This hooks only the single-Action overload. A lookup by { Action } does not match the
@@ -86,20 +54,6 @@ namespace On.UnityEngine.UIElements
             }
         }
 
-        /// <summary>
-        /// The result is the measured size, and width and height each come with their own
-        /// MeasureMode.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector2 orig_DoMeasure(global::UnityEngine.UIElements.Button self, float desiredWidth, global::UnityEngine.UIElements.VisualElement.MeasureMode widthMode, float desiredHeight, global::UnityEngine.UIElements.VisualElement.MeasureMode heightMode);
-
-        /// <summary>
-        /// A handler must return a Vector2, and that value replaces what DoMeasure returns.
-        /// Returning without calling orig drops the original measurement entirely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector2 hook_DoMeasure(global::On.UnityEngine.UIElements.Button.orig_DoMeasure orig, global::UnityEngine.UIElements.Button self, float desiredWidth, global::UnityEngine.UIElements.VisualElement.MeasureMode widthMode, float desiredHeight, global::UnityEngine.UIElements.VisualElement.MeasureMode heightMode);
-
         public static event global::On.UnityEngine.UIElements.Button.hook_DoMeasure DoMeasure
         {
             add
@@ -114,16 +68,8 @@ namespace On.UnityEngine.UIElements
             }
         }
 
-        public static class UxmlSerializedData
+        public static partial class UxmlSerializedData
         {
-            /// <summary>
-            /// Register is static, so neither orig nor the hook takes a self argument.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Register();
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Register(global::On.UnityEngine.UIElements.Button.UxmlSerializedData.orig_Register orig);
 
             public static event global::On.UnityEngine.UIElements.Button.UxmlSerializedData.hook_Register Register
             {
@@ -141,16 +87,6 @@ namespace On.UnityEngine.UIElements
                 }
             }
 
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object orig_CreateInstance(global::UnityEngine.UIElements.Button.UxmlSerializedData self);
-
-            /// <summary>
-            /// CreateInstance returns object, and the handler's return value becomes the method's
-            /// result.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object hook_CreateInstance(global::On.UnityEngine.UIElements.Button.UxmlSerializedData.orig_CreateInstance orig, global::UnityEngine.UIElements.Button.UxmlSerializedData self);
-
             public static event global::On.UnityEngine.UIElements.Button.UxmlSerializedData.hook_CreateInstance CreateInstance
             {
                 add
@@ -162,16 +98,6 @@ namespace On.UnityEngine.UIElements
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UIElements.Button.UxmlSerializedData.hook_CreateInstance>(typeof(global::UnityEngine.UIElements.Button.UxmlSerializedData).GetMethod("CreateInstance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Deserialize(global::UnityEngine.UIElements.Button.UxmlSerializedData self, object obj);
-
-            /// <summary>
-            /// The hook sees obj exactly as the caller passed it, and it may hand something else to
-            /// orig.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Deserialize(global::On.UnityEngine.UIElements.Button.UxmlSerializedData.orig_Deserialize orig, global::UnityEngine.UIElements.Button.UxmlSerializedData self, object obj);
 
             public static event global::On.UnityEngine.UIElements.Button.UxmlSerializedData.hook_Deserialize Deserialize
             {
@@ -186,12 +112,6 @@ namespace On.UnityEngine.UIElements
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UIElements.Button.UxmlSerializedData.hook_Deserialize>(typeof(global::UnityEngine.UIElements.Button.UxmlSerializedData).GetMethod("Deserialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.Button.UxmlSerializedData self);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.UnityEngine.UIElements.Button.UxmlSerializedData.orig_ctor orig, global::UnityEngine.UIElements.Button.UxmlSerializedData self);
 
             public static event global::On.UnityEngine.UIElements.Button.UxmlSerializedData.hook_ctor ctor
             {
@@ -209,13 +129,8 @@ namespace On.UnityEngine.UIElements
         /// <summary>
         /// Only the parameterless UxmlFactory constructor can be hooked here.
         /// </summary>
-        public static class UxmlFactory
+        public static partial class UxmlFactory
         {
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.Button.UxmlFactory self);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.UnityEngine.UIElements.Button.UxmlFactory.orig_ctor orig, global::UnityEngine.UIElements.Button.UxmlFactory self);
 
             public static event global::On.UnityEngine.UIElements.Button.UxmlFactory.hook_ctor ctor
             {
@@ -234,17 +149,8 @@ namespace On.UnityEngine.UIElements
         /// These are hooks for Button.UxmlTraits: its Init method and its parameterless
         /// constructor.
         /// </summary>
-        public static class UxmlTraits
+        public static partial class UxmlTraits
         {
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Init(global::UnityEngine.UIElements.Button.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
-
-            /// <summary>
-            /// Init receives the element, the attribute bag and the creation context. Calling orig
-            /// with them keeps the original Init behaviour.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Init(global::On.UnityEngine.UIElements.Button.UxmlTraits.orig_Init orig, global::UnityEngine.UIElements.Button.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
 
             public static event global::On.UnityEngine.UIElements.Button.UxmlTraits.hook_Init Init
             {
@@ -259,12 +165,6 @@ namespace On.UnityEngine.UIElements
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UIElements.Button.UxmlTraits.hook_Init>(typeof(global::UnityEngine.UIElements.Button.UxmlTraits).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.UIElements.VisualElement), typeof(global::UnityEngine.UIElements.IUxmlAttributes), typeof(global::UnityEngine.UIElements.CreationContext) }, null), value);
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.Button.UxmlTraits self);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.UnityEngine.UIElements.Button.UxmlTraits.orig_ctor orig, global::UnityEngine.UIElements.Button.UxmlTraits self);
 
             public static event global::On.UnityEngine.UIElements.Button.UxmlTraits.hook_ctor ctor
             {

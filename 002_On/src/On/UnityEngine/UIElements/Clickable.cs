@@ -10,27 +10,8 @@ namespace On.UnityEngine.UIElements
     /// <summary>
     /// Generated class containing On-style detour hooks.
     /// </summary>
-    public static class Clickable
+    public static partial class Clickable
     {
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.ctor(System.Action,System.Int64,System.Int64) On-style hook.
-        /// </summary>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="handler">The "handler" argument.</param>
-        /// <param name="delay">The "delay" argument.</param>
-        /// <param name="interval">The "interval" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Action_long_long(global::UnityEngine.UIElements.Clickable self, global::System.Action handler, long delay, long interval);
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.ctor(System.Action,System.Int64,System.Int64) On-style hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method without this hook.</param>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="handler">The "handler" argument.</param>
-        /// <param name="delay">The "delay" argument.</param>
-        /// <param name="interval">The "interval" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Action_long_long(orig_ctor_Action_long_long orig, global::UnityEngine.UIElements.Clickable self, global::System.Action handler, long delay, long interval);
         /// <summary>
         /// Event which allows hooking/detouring the UnityEngine.UIElements.Clickable.ctor(System.Action,System.Int64,System.Int64) method through an On-style event hook.
         /// </summary>
@@ -62,22 +43,6 @@ namespace On.UnityEngine.UIElements
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Action_long_long>(typeof(global::UnityEngine.UIElements.Clickable).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::System.Action),typeof(long),typeof(long)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.ctor(System.Action`1[UnityEngine.UIElements.EventBase]) On-style hook.
-        /// </summary>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="handler">The "handler" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Action1(global::UnityEngine.UIElements.Clickable self, global::System.Action<global::UnityEngine.UIElements.EventBase> handler);
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.ctor(System.Action`1[UnityEngine.UIElements.EventBase]) On-style hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method without this hook.</param>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="handler">The "handler" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Action1(orig_ctor_Action1 orig, global::UnityEngine.UIElements.Clickable self, global::System.Action<global::UnityEngine.UIElements.EventBase> handler);
         /// <summary>
         /// Event which allows hooking/detouring the UnityEngine.UIElements.Clickable.ctor(System.Action`1[UnityEngine.UIElements.EventBase]) method through an On-style event hook.
         /// </summary>
@@ -99,22 +64,6 @@ namespace On.UnityEngine.UIElements
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Action1>(typeof(global::UnityEngine.UIElements.Clickable).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::System.Action<global::UnityEngine.UIElements.EventBase>)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.ctor(System.Action) On-style hook.
-        /// </summary>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="handler">The "handler" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Action(global::UnityEngine.UIElements.Clickable self, global::System.Action handler);
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.ctor(System.Action) On-style hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method without this hook.</param>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="handler">The "handler" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Action(orig_ctor_Action orig, global::UnityEngine.UIElements.Clickable self, global::System.Action handler);
         /// <summary>
         /// Event which allows hooking/detouring the UnityEngine.UIElements.Clickable.ctor(System.Action) method through an On-style event hook.
         /// </summary>
@@ -135,20 +84,6 @@ namespace On.UnityEngine.UIElements
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Action>(typeof(global::UnityEngine.UIElements.Clickable).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::System.Action)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.RegisterCallbacksOnTarget() On-style hook.
-        /// </summary>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RegisterCallbacksOnTarget(global::UnityEngine.UIElements.Clickable self);
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.RegisterCallbacksOnTarget() On-style hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method without this hook.</param>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RegisterCallbacksOnTarget(orig_RegisterCallbacksOnTarget orig, global::UnityEngine.UIElements.Clickable self);
         /// <summary>
         /// Event which allows hooking/detouring the UnityEngine.UIElements.Clickable.RegisterCallbacksOnTarget() method through an On-style event hook.
         /// </summary>
@@ -170,20 +105,6 @@ namespace On.UnityEngine.UIElements
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RegisterCallbacksOnTarget>(typeof(global::UnityEngine.UIElements.Clickable).GetMethod("RegisterCallbacksOnTarget", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.UnregisterCallbacksFromTarget() On-style hook.
-        /// </summary>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UnregisterCallbacksFromTarget(global::UnityEngine.UIElements.Clickable self);
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.UnregisterCallbacksFromTarget() On-style hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method without this hook.</param>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UnregisterCallbacksFromTarget(orig_UnregisterCallbacksFromTarget orig, global::UnityEngine.UIElements.Clickable self);
         /// <summary>
         /// Event which allows hooking/detouring the UnityEngine.UIElements.Clickable.UnregisterCallbacksFromTarget() method through an On-style event hook.
         /// </summary>
@@ -205,22 +126,6 @@ namespace On.UnityEngine.UIElements
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UnregisterCallbacksFromTarget>(typeof(global::UnityEngine.UIElements.Clickable).GetMethod("UnregisterCallbacksFromTarget", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.OnMouseDown(UnityEngine.UIElements.MouseDownEvent) On-style hook.
-        /// </summary>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnMouseDown(global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.MouseDownEvent evt);
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.OnMouseDown(UnityEngine.UIElements.MouseDownEvent) On-style hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method without this hook.</param>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnMouseDown(orig_OnMouseDown orig, global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.MouseDownEvent evt);
         /// <summary>
         /// Event which allows hooking/detouring the UnityEngine.UIElements.Clickable.OnMouseDown(UnityEngine.UIElements.MouseDownEvent) method through an On-style event hook.
         /// </summary>
@@ -241,22 +146,6 @@ namespace On.UnityEngine.UIElements
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnMouseDown>(typeof(global::UnityEngine.UIElements.Clickable).GetMethod("OnMouseDown", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.UIElements.MouseDownEvent)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.OnMouseMove(UnityEngine.UIElements.MouseMoveEvent) On-style hook.
-        /// </summary>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnMouseMove(global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.MouseMoveEvent evt);
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.OnMouseMove(UnityEngine.UIElements.MouseMoveEvent) On-style hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method without this hook.</param>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnMouseMove(orig_OnMouseMove orig, global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.MouseMoveEvent evt);
         /// <summary>
         /// Event which allows hooking/detouring the UnityEngine.UIElements.Clickable.OnMouseMove(UnityEngine.UIElements.MouseMoveEvent) method through an On-style event hook.
         /// </summary>
@@ -276,22 +165,6 @@ namespace On.UnityEngine.UIElements
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnMouseMove>(typeof(global::UnityEngine.UIElements.Clickable).GetMethod("OnMouseMove", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.UIElements.MouseMoveEvent)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.OnMouseUp(UnityEngine.UIElements.MouseUpEvent) On-style hook.
-        /// </summary>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnMouseUp(global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.MouseUpEvent evt);
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.OnMouseUp(UnityEngine.UIElements.MouseUpEvent) On-style hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method without this hook.</param>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnMouseUp(orig_OnMouseUp orig, global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.MouseUpEvent evt);
         /// <summary>
         /// Event which allows hooking/detouring the UnityEngine.UIElements.Clickable.OnMouseUp(UnityEngine.UIElements.MouseUpEvent) method through an On-style event hook.
         /// </summary>
@@ -310,22 +183,6 @@ namespace On.UnityEngine.UIElements
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnMouseUp>(typeof(global::UnityEngine.UIElements.Clickable).GetMethod("OnMouseUp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.UIElements.MouseUpEvent)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.OnPointerDown(UnityEngine.UIElements.PointerDownEvent) On-style hook.
-        /// </summary>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnPointerDown(global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.PointerDownEvent evt);
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.OnPointerDown(UnityEngine.UIElements.PointerDownEvent) On-style hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method without this hook.</param>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnPointerDown(orig_OnPointerDown orig, global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.PointerDownEvent evt);
         /// <summary>
         /// Event which allows hooking/detouring the UnityEngine.UIElements.Clickable.OnPointerDown(UnityEngine.UIElements.PointerDownEvent) method through an On-style event hook.
         /// </summary>
@@ -346,22 +203,6 @@ namespace On.UnityEngine.UIElements
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnPointerDown>(typeof(global::UnityEngine.UIElements.Clickable).GetMethod("OnPointerDown", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.UIElements.PointerDownEvent)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.OnPointerMove(UnityEngine.UIElements.PointerMoveEvent) On-style hook.
-        /// </summary>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnPointerMove(global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.PointerMoveEvent evt);
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.OnPointerMove(UnityEngine.UIElements.PointerMoveEvent) On-style hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method without this hook.</param>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnPointerMove(orig_OnPointerMove orig, global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.PointerMoveEvent evt);
         /// <summary>
         /// Event which allows hooking/detouring the UnityEngine.UIElements.Clickable.OnPointerMove(UnityEngine.UIElements.PointerMoveEvent) method through an On-style event hook.
         /// </summary>
@@ -381,22 +222,6 @@ namespace On.UnityEngine.UIElements
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnPointerMove>(typeof(global::UnityEngine.UIElements.Clickable).GetMethod("OnPointerMove", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.UIElements.PointerMoveEvent)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.OnPointerUp(UnityEngine.UIElements.PointerUpEvent) On-style hook.
-        /// </summary>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnPointerUp(global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.PointerUpEvent evt);
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.OnPointerUp(UnityEngine.UIElements.PointerUpEvent) On-style hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method without this hook.</param>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnPointerUp(orig_OnPointerUp orig, global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.PointerUpEvent evt);
         /// <summary>
         /// Event which allows hooking/detouring the UnityEngine.UIElements.Clickable.OnPointerUp(UnityEngine.UIElements.PointerUpEvent) method through an On-style event hook.
         /// </summary>
@@ -416,22 +241,6 @@ namespace On.UnityEngine.UIElements
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnPointerUp>(typeof(global::UnityEngine.UIElements.Clickable).GetMethod("OnPointerUp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.UIElements.PointerUpEvent)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.Invoke(UnityEngine.UIElements.EventBase) On-style hook.
-        /// </summary>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.EventBase evt);
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.Invoke(UnityEngine.UIElements.EventBase) On-style hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method without this hook.</param>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.EventBase evt);
         /// <summary>
         /// Event which allows hooking/detouring the UnityEngine.UIElements.Clickable.Invoke(UnityEngine.UIElements.EventBase) method through an On-style event hook.
         /// </summary>
@@ -453,24 +262,6 @@ namespace On.UnityEngine.UIElements
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::UnityEngine.UIElements.Clickable).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.UIElements.EventBase)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.SimulateSingleClick(UnityEngine.UIElements.EventBase,System.Int32) On-style hook.
-        /// </summary>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        /// <param name="delayMs">The "delayMs" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SimulateSingleClick(global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.EventBase evt, int delayMs);
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.SimulateSingleClick(UnityEngine.UIElements.EventBase,System.Int32) On-style hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method without this hook.</param>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        /// <param name="delayMs">The "delayMs" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SimulateSingleClick(orig_SimulateSingleClick orig, global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.EventBase evt, int delayMs);
         /// <summary>
         /// Event which allows hooking/detouring the UnityEngine.UIElements.Clickable.SimulateSingleClick(UnityEngine.UIElements.EventBase,System.Int32) method through an On-style event hook.
         /// </summary>
@@ -489,26 +280,6 @@ namespace On.UnityEngine.UIElements
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SimulateSingleClick>(typeof(global::UnityEngine.UIElements.Clickable).GetMethod("SimulateSingleClick", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.UIElements.EventBase),typeof(int)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.ProcessDownEvent(UnityEngine.UIElements.EventBase,UnityEngine.Vector2,System.Int32) On-style hook.
-        /// </summary>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        /// <param name="localPosition">The "localPosition" argument.</param>
-        /// <param name="pointerId">The "pointerId" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ProcessDownEvent(global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.EventBase evt, global::UnityEngine.Vector2 localPosition, int pointerId);
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.ProcessDownEvent(UnityEngine.UIElements.EventBase,UnityEngine.Vector2,System.Int32) On-style hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method without this hook.</param>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        /// <param name="localPosition">The "localPosition" argument.</param>
-        /// <param name="pointerId">The "pointerId" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ProcessDownEvent(orig_ProcessDownEvent orig, global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.EventBase evt, global::UnityEngine.Vector2 localPosition, int pointerId);
         /// <summary>
         /// Event which allows hooking/detouring the UnityEngine.UIElements.Clickable.ProcessDownEvent(UnityEngine.UIElements.EventBase,UnityEngine.Vector2,System.Int32) method through an On-style event hook.
         /// </summary>
@@ -529,24 +300,6 @@ namespace On.UnityEngine.UIElements
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ProcessDownEvent>(typeof(global::UnityEngine.UIElements.Clickable).GetMethod("ProcessDownEvent", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.UIElements.EventBase),typeof(global::UnityEngine.Vector2),typeof(int)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.ProcessMoveEvent(UnityEngine.UIElements.EventBase,UnityEngine.Vector2) On-style hook.
-        /// </summary>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        /// <param name="localPosition">The "localPosition" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ProcessMoveEvent(global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.EventBase evt, global::UnityEngine.Vector2 localPosition);
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.ProcessMoveEvent(UnityEngine.UIElements.EventBase,UnityEngine.Vector2) On-style hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method without this hook.</param>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        /// <param name="localPosition">The "localPosition" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ProcessMoveEvent(orig_ProcessMoveEvent orig, global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.EventBase evt, global::UnityEngine.Vector2 localPosition);
         /// <summary>
         /// Event which allows hooking/detouring the UnityEngine.UIElements.Clickable.ProcessMoveEvent(UnityEngine.UIElements.EventBase,UnityEngine.Vector2) method through an On-style event hook.
         /// </summary>
@@ -566,26 +319,6 @@ namespace On.UnityEngine.UIElements
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ProcessMoveEvent>(typeof(global::UnityEngine.UIElements.Clickable).GetMethod("ProcessMoveEvent", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.UIElements.EventBase),typeof(global::UnityEngine.Vector2)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.ProcessUpEvent(UnityEngine.UIElements.EventBase,UnityEngine.Vector2,System.Int32) On-style hook.
-        /// </summary>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        /// <param name="localPosition">The "localPosition" argument.</param>
-        /// <param name="pointerId">The "pointerId" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ProcessUpEvent(global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.EventBase evt, global::UnityEngine.Vector2 localPosition, int pointerId);
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.ProcessUpEvent(UnityEngine.UIElements.EventBase,UnityEngine.Vector2,System.Int32) On-style hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method without this hook.</param>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        /// <param name="localPosition">The "localPosition" argument.</param>
-        /// <param name="pointerId">The "pointerId" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ProcessUpEvent(orig_ProcessUpEvent orig, global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.EventBase evt, global::UnityEngine.Vector2 localPosition, int pointerId);
         /// <summary>
         /// Event which allows hooking/detouring the UnityEngine.UIElements.Clickable.ProcessUpEvent(UnityEngine.UIElements.EventBase,UnityEngine.Vector2,System.Int32) method through an On-style event hook.
         /// </summary>
@@ -606,24 +339,6 @@ namespace On.UnityEngine.UIElements
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ProcessUpEvent>(typeof(global::UnityEngine.UIElements.Clickable).GetMethod("ProcessUpEvent", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.UIElements.EventBase),typeof(global::UnityEngine.Vector2),typeof(int)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.ProcessCancelEvent(UnityEngine.UIElements.EventBase,System.Int32) On-style hook.
-        /// </summary>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        /// <param name="pointerId">The "pointerId" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ProcessCancelEvent(global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.EventBase evt, int pointerId);
-        /// <summary>
-        /// Delegate type for the UnityEngine.UIElements.Clickable.ProcessCancelEvent(UnityEngine.UIElements.EventBase,System.Int32) On-style hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method without this hook.</param>
-        /// <param name="self">The "self" or "this" instance of the called object.</param>
-        /// <param name="evt">The "evt" argument.</param>
-        /// <param name="pointerId">The "pointerId" argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ProcessCancelEvent(orig_ProcessCancelEvent orig, global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.EventBase evt, int pointerId);
         /// <summary>
         /// Event which allows hooking/detouring the UnityEngine.UIElements.Clickable.ProcessCancelEvent(UnityEngine.UIElements.EventBase,System.Int32) method through an On-style event hook.
         /// </summary>

@@ -6,7 +6,7 @@ namespace On.UnityEngine.UIElements {
     /// through HookEndpointManager. Subscribing installs the hook, and unsubscribing with the same
     /// delegate takes it off.
     /// </summary>
-    public static class Columns
+    public static partial class Columns
     {
         /// <summary>
         /// A handler may return a different bool than orig would, or skip orig entirely. Callers of
@@ -242,7 +242,7 @@ namespace On.UnityEngine.UIElements {
         /// hook_ctor and orig_ctor hide the outer ones of the same name, so inside this class ctor
         /// refers to the serialized-data constructor.
         /// </summary>
-        public static class UxmlSerializedData
+        public static partial class UxmlSerializedData
         {
             public static event hook_Register Register
             {
@@ -303,50 +303,12 @@ namespace On.UnityEngine.UIElements {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.UIElements.Columns.UxmlSerializedData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
                 }
             }
-
-            /// <summary>
-            /// Each hook delegate takes the orig delegate first and then the same arguments as
-            /// orig. Forwarding them in that order runs the original behaviour.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object hook_CreateInstance(orig_CreateInstance orig, global::UnityEngine.UIElements.Columns.UxmlSerializedData self);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Deserialize(orig_Deserialize orig, global::UnityEngine.UIElements.Columns.UxmlSerializedData self, object obj);
-
-            /// <summary>
-            /// This hook has only orig and no self, because Register is static.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Register(orig_Register orig);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Columns.UxmlSerializedData self);
-
-            /// <summary>
-            /// orig_CreateInstance calls the real CreateInstance, or the next handler in the chain,
-            /// with the given self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object orig_CreateInstance(global::UnityEngine.UIElements.Columns.UxmlSerializedData self);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Deserialize(global::UnityEngine.UIElements.Columns.UxmlSerializedData self, object obj);
-
-            /// <summary>
-            /// orig_Register takes no arguments, matching the static, parameterless Register.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Register();
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.Columns.UxmlSerializedData self);
         }
 
         /// <summary>
         /// This class hooks only the parameterless constructor of Columns.UxmlObjectFactory.
         /// </summary>
-        public static class UxmlObjectFactory
+        public static partial class UxmlObjectFactory
         {
             public static event hook_ctor ctor
             {
@@ -359,121 +321,6 @@ namespace On.UnityEngine.UIElements {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.UIElements.Columns.UxmlObjectFactory).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
                 }
             }
-
-            /// <summary>
-            /// Here self is typed object, not Columns.UxmlObjectFactory, so a handler must cast it
-            /// before using factory members.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, object self);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(object self);
         }
-
-        /// <summary>
-        /// The hook_ delegates are attributed EditorBrowsable Never so IntelliSense hides them.
-        /// They stay public because event subscribers must name them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Add(orig_Add orig, global::UnityEngine.UIElements.Columns self, global::UnityEngine.UIElements.Column item);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Clear(orig_Clear orig, global::UnityEngine.UIElements.Columns self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Contains_Column(orig_Contains_Column orig, global::UnityEngine.UIElements.Columns self, global::UnityEngine.UIElements.Column item);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Contains_string(orig_Contains_string orig, global::UnityEngine.UIElements.Columns self, string name);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CopyTo(orig_CopyTo orig, global::UnityEngine.UIElements.Columns self, global::UnityEngine.UIElements.Column[] array, int arrayIndex);
-
-        /// <summary>
-        /// The return type must stay IEnumerator&lt;Column&gt; to match the hooked method's
-        /// signature.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.Generic.IEnumerator<global::UnityEngine.UIElements.Column> hook_GetEnumerator(orig_GetEnumerator orig, global::UnityEngine.UIElements.Columns self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_IndexOf(orig_IndexOf orig, global::UnityEngine.UIElements.Columns self, global::UnityEngine.UIElements.Column column);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Insert(orig_Insert orig, global::UnityEngine.UIElements.Columns self, int index, global::UnityEngine.UIElements.Column column);
-
-        /// <summary>
-        /// hook_IsPrimary must return bool. Returning orig(self, column) keeps the original answer.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsPrimary(orig_IsPrimary orig, global::UnityEngine.UIElements.Columns self, global::UnityEngine.UIElements.Column column);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Remove(orig_Remove orig, global::UnityEngine.UIElements.Columns self, global::UnityEngine.UIElements.Column column);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RemoveAt(orig_RemoveAt orig, global::UnityEngine.UIElements.Columns self, int index);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ReorderDisplay(orig_ReorderDisplay orig, global::UnityEngine.UIElements.Columns self, int from, int to);
-
-        /// <summary>
-        /// If a handler does not call orig, the Columns constructor body is skipped and self keeps
-        /// whatever state it had before that body would have run.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Columns self);
-
-        /// <summary>
-        /// The orig_ delegates mirror the hooked methods with self added first. Calling one runs
-        /// the original, or the next hook in the chain.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Add(global::UnityEngine.UIElements.Columns self, global::UnityEngine.UIElements.Column item);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Clear(global::UnityEngine.UIElements.Columns self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Contains_Column(global::UnityEngine.UIElements.Columns self, global::UnityEngine.UIElements.Column item);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Contains_string(global::UnityEngine.UIElements.Columns self, string name);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CopyTo(global::UnityEngine.UIElements.Columns self, global::UnityEngine.UIElements.Column[] array, int arrayIndex);
-
-        /// <summary>
-        /// orig_GetEnumerator yields the enumerator from the real method, or from the next hook in
-        /// the chain, for self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.Generic.IEnumerator<global::UnityEngine.UIElements.Column> orig_GetEnumerator(global::UnityEngine.UIElements.Columns self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_IndexOf(global::UnityEngine.UIElements.Columns self, global::UnityEngine.UIElements.Column column);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Insert(global::UnityEngine.UIElements.Columns self, int index, global::UnityEngine.UIElements.Column column);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsPrimary(global::UnityEngine.UIElements.Columns self, global::UnityEngine.UIElements.Column column);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Remove(global::UnityEngine.UIElements.Columns self, global::UnityEngine.UIElements.Column column);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RemoveAt(global::UnityEngine.UIElements.Columns self, int index);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ReorderDisplay(global::UnityEngine.UIElements.Columns self, int from, int to);
-
-        /// <summary>
-        /// orig_ctor runs the Columns constructor body on the self that was passed in. Calling it
-        /// more than once runs that body more than once.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UIElements.Columns self);
     }
 }

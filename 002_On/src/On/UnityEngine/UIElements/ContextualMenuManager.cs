@@ -8,29 +8,8 @@ namespace On.UnityEngine.UIElements;
 /// On-style hooks for ContextualMenuManager. DisplayMenu has two overloads, so the event and
 /// delegate names carry the parameter types to keep them apart.
 /// </summary>
-public static class ContextualMenuManager
+public static partial class ContextualMenuManager
 {
-	/// <summary>
-	/// Hidden from completion, but it must stay public because the matching hook delegate takes it
-	/// as its orig parameter.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_DisplayMenu_EventBase_IEventHandler(global::UnityEngine.UIElements.ContextualMenuManager self, global::UnityEngine.UIElements.EventBase triggerEvent, global::UnityEngine.UIElements.IEventHandler target);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_DisplayMenu_EventBase_IEventHandler_DropdownMenu(global::UnityEngine.UIElements.ContextualMenuManager self, global::UnityEngine.UIElements.EventBase triggerEvent, global::UnityEngine.UIElements.IEventHandler target, global::UnityEngine.UIElements.DropdownMenu menu);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::UnityEngine.UIElements.ContextualMenuManager self);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_DisplayMenu_EventBase_IEventHandler(orig_DisplayMenu_EventBase_IEventHandler orig, global::UnityEngine.UIElements.ContextualMenuManager self, global::UnityEngine.UIElements.EventBase triggerEvent, global::UnityEngine.UIElements.IEventHandler target);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_DisplayMenu_EventBase_IEventHandler_DropdownMenu(orig_DisplayMenu_EventBase_IEventHandler_DropdownMenu orig, global::UnityEngine.UIElements.ContextualMenuManager self, global::UnityEngine.UIElements.EventBase triggerEvent, global::UnityEngine.UIElements.IEventHandler target, global::UnityEngine.UIElements.DropdownMenu menu);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.ContextualMenuManager self);
 
 	/// <summary>
 	/// Only the parameter array tells the overloads apart. A lookup by "DisplayMenu" alone would

@@ -115,7 +115,7 @@ namespace On.UnityEngine.UIElements
 		public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.ValidateCommandEvent self);
 
 	}
-	public static class Vector2Field
+	public static partial class Vector2Field
 	{
 		/// <summary>
 		/// The return type is declared as System.ValueType rather than a concrete struct, so the
@@ -149,7 +149,7 @@ namespace On.UnityEngine.UIElements
 		/// Nested static classes follow the nesting of the engine types, so delegates for
 		/// Vector2Field.UxmlFactory live here and not on the outer class.
 		/// </summary>
-		public static class UxmlFactory
+		public static partial class UxmlFactory
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::UnityEngine.UIElements.Vector2Field.UxmlFactory self);
@@ -157,7 +157,7 @@ namespace On.UnityEngine.UIElements
 			public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector2Field.UxmlFactory self);
 
 		}
-		public static class UxmlSerializedData
+		public static partial class UxmlSerializedData
 		{
 			/// <summary>
 			/// CreateInstance returns object, so a replacement result has no compile-time type
@@ -186,7 +186,7 @@ namespace On.UnityEngine.UIElements
 			public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector2Field.UxmlSerializedData self);
 
 		}
-		public static class UxmlTraits
+		public static partial class UxmlTraits
 		{
 			/// <summary>
 			/// Init receives the element being configured, the attribute bag and the creation
@@ -205,7 +205,7 @@ namespace On.UnityEngine.UIElements
 
 		}
 	}
-	public static class Vector2IntField
+	public static partial class Vector2IntField
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::System.ValueType orig_DescribeFields(global::UnityEngine.UIElements.Vector2IntField self);
@@ -221,7 +221,7 @@ namespace On.UnityEngine.UIElements
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor_string(orig_ctor_string orig, global::UnityEngine.UIElements.Vector2IntField self, string label);
 
-		public static class UxmlFactory
+		public static partial class UxmlFactory
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::UnityEngine.UIElements.Vector2IntField.UxmlFactory self);
@@ -229,7 +229,7 @@ namespace On.UnityEngine.UIElements
 			public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector2IntField.UxmlFactory self);
 
 		}
-		public static class UxmlSerializedData
+		public static partial class UxmlSerializedData
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate object orig_CreateInstance(global::UnityEngine.UIElements.Vector2IntField.UxmlSerializedData self);
@@ -247,7 +247,7 @@ namespace On.UnityEngine.UIElements
 			public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector2IntField.UxmlSerializedData self);
 
 		}
-		public static class UxmlTraits
+		public static partial class UxmlTraits
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_Init(global::UnityEngine.UIElements.Vector2IntField.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
@@ -261,7 +261,7 @@ namespace On.UnityEngine.UIElements
 
 		}
 	}
-	public static class Vector3Field
+	public static partial class Vector3Field
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::System.ValueType orig_DescribeFields(global::UnityEngine.UIElements.Vector3Field self);
@@ -277,7 +277,7 @@ namespace On.UnityEngine.UIElements
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor_string(orig_ctor_string orig, global::UnityEngine.UIElements.Vector3Field self, string label);
 
-		public static class UxmlFactory
+		public static partial class UxmlFactory
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::UnityEngine.UIElements.Vector3Field.UxmlFactory self);
@@ -285,7 +285,7 @@ namespace On.UnityEngine.UIElements
 			public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector3Field.UxmlFactory self);
 
 		}
-		public static class UxmlSerializedData
+		public static partial class UxmlSerializedData
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate object orig_CreateInstance(global::UnityEngine.UIElements.Vector3Field.UxmlSerializedData self);
@@ -303,7 +303,7 @@ namespace On.UnityEngine.UIElements
 			public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector3Field.UxmlSerializedData self);
 
 		}
-		public static class UxmlTraits
+		public static partial class UxmlTraits
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_Init(global::UnityEngine.UIElements.Vector3Field.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
@@ -317,7 +317,7 @@ namespace On.UnityEngine.UIElements
 
 		}
 	}
-	public static class Vector3IntField
+	public static partial class Vector3IntField
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::System.ValueType orig_DescribeFields(global::UnityEngine.UIElements.Vector3IntField self);
@@ -333,7 +333,7 @@ namespace On.UnityEngine.UIElements
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor_string(orig_ctor_string orig, global::UnityEngine.UIElements.Vector3IntField self, string label);
 
-		public static class UxmlFactory
+		public static partial class UxmlFactory
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::UnityEngine.UIElements.Vector3IntField.UxmlFactory self);
@@ -341,7 +341,7 @@ namespace On.UnityEngine.UIElements
 			public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector3IntField.UxmlFactory self);
 
 		}
-		public static class UxmlSerializedData
+		public static partial class UxmlSerializedData
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate object orig_CreateInstance(global::UnityEngine.UIElements.Vector3IntField.UxmlSerializedData self);
@@ -359,7 +359,7 @@ namespace On.UnityEngine.UIElements
 			public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector3IntField.UxmlSerializedData self);
 
 		}
-		public static class UxmlTraits
+		public static partial class UxmlTraits
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_Init(global::UnityEngine.UIElements.Vector3IntField.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
@@ -373,7 +373,7 @@ namespace On.UnityEngine.UIElements
 
 		}
 	}
-	public static class Vector4Field
+	public static partial class Vector4Field
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::System.ValueType orig_DescribeFields(global::UnityEngine.UIElements.Vector4Field self);
@@ -389,7 +389,7 @@ namespace On.UnityEngine.UIElements
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor_string(orig_ctor_string orig, global::UnityEngine.UIElements.Vector4Field self, string label);
 
-		public static class UxmlFactory
+		public static partial class UxmlFactory
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::UnityEngine.UIElements.Vector4Field.UxmlFactory self);
@@ -397,7 +397,7 @@ namespace On.UnityEngine.UIElements
 			public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector4Field.UxmlFactory self);
 
 		}
-		public static class UxmlSerializedData
+		public static partial class UxmlSerializedData
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate object orig_CreateInstance(global::UnityEngine.UIElements.Vector4Field.UxmlSerializedData self);
@@ -415,7 +415,7 @@ namespace On.UnityEngine.UIElements
 			public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector4Field.UxmlSerializedData self);
 
 		}
-		public static class UxmlTraits
+		public static partial class UxmlTraits
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_Init(global::UnityEngine.UIElements.Vector4Field.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);

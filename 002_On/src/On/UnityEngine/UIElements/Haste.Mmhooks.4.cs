@@ -11,7 +11,7 @@ namespace On.UnityEngine.UIElements
 	/// Each event adds or removes a detour on the matching member of the UI Toolkit
 	/// RadioButtonGroup. The nested classes mirror its nested types of the same names.
 	/// </summary>
-	public static class RadioButtonGroup
+	public static partial class RadioButtonGroup
 	{
 		public static event hook_ctor ctor
 		{
@@ -89,7 +89,7 @@ namespace On.UnityEngine.UIElements
 			}
 		}
 
-		public static class UxmlSerializedData
+		public static partial class UxmlSerializedData
 		{
 			public static event hook_Register Register
 			{
@@ -174,7 +174,7 @@ namespace On.UnityEngine.UIElements
 			public delegate void orig_ctor(global::UnityEngine.UIElements.RadioButtonGroup.UxmlSerializedData self);
 		}
 
-		public static class UxmlFactory
+		public static partial class UxmlFactory
 		{
 			public static event hook_ctor ctor
 			{
@@ -195,7 +195,7 @@ namespace On.UnityEngine.UIElements
 			public delegate void orig_ctor(global::UnityEngine.UIElements.RadioButtonGroup.UxmlFactory self);
 		}
 
-		public static class UxmlTraits
+		public static partial class UxmlTraits
 		{
 			public static event hook_Init Init
 			{

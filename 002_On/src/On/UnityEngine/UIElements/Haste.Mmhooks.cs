@@ -6,47 +6,12 @@ namespace On.UnityEngine.UIElements
     /// hook that never invokes orig replaces the routine outright, and whatever it returns becomes
     /// the result every caller sees.
     /// </summary>
-    public static class Background
+    public static partial class Background
     {
-        public static class PropertyBag
+        public static partial class PropertyBag
         {
-            public static class RenderTextureProperty
+            public static partial class RenderTextureProperty
             {
-                /// <summary>
-                /// The container is passed by ref because Background is a struct. A getter hook
-                /// reads from the caller's copy, and calling orig with that same ref keeps the read
-                /// on the instance the property bag asked about.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::UnityEngine.RenderTexture hook_GetValue(orig_GetValue orig, global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.RenderTexture> self, ref global::UnityEngine.UIElements.Background container);
-
-                /// <summary>
-                /// The container is a ref to a struct, so a hook must forward that same ref to orig
-                /// for the write to land. Assigning into a local copy of the container would be
-                /// silently discarded when the hook returns.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_SetValue(orig_SetValue orig, global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.RenderTexture> self, ref global::UnityEngine.UIElements.Background container, global::UnityEngine.RenderTexture value);
-
-                /// <summary>
-                /// self is the property object being built. A hook that skips orig leaves that
-                /// property uninitialized for the property bag that owns it.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.RenderTexture> self);
-
-                /// <summary>
-                /// This matches the getter's real signature with no hook argument, and it is what a
-                /// hook calls to reach the original or the next hook in the chain.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::UnityEngine.RenderTexture orig_GetValue(global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.RenderTexture> self, ref global::UnityEngine.UIElements.Background container);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_SetValue(global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.RenderTexture> self, ref global::UnityEngine.UIElements.Background container, global::UnityEngine.RenderTexture value);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.RenderTexture> self);
 
             }
 
@@ -55,193 +20,21 @@ namespace On.UnityEngine.UIElements
             /// as RenderTextureProperty. Only the value type of the Property&lt;Background, T&gt;
             /// differs, so whatever holds for one pair holds for each.
             /// </summary>
-            public static class SpriteProperty
+            public static partial class SpriteProperty
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::UnityEngine.Sprite hook_GetValue(orig_GetValue orig, global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.Sprite> self, ref global::UnityEngine.UIElements.Background container);
-
-                /// <summary>
-                /// A set hook can change value before passing it to orig, or leave the container
-                /// unchanged by not calling orig at all.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_SetValue(orig_SetValue orig, global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.Sprite> self, ref global::UnityEngine.UIElements.Background container, global::UnityEngine.Sprite value);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.Sprite> self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::UnityEngine.Sprite orig_GetValue(global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.Sprite> self, ref global::UnityEngine.UIElements.Background container);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_SetValue(global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.Sprite> self, ref global::UnityEngine.UIElements.Background container, global::UnityEngine.Sprite value);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.Sprite> self);
 
             }
 
-            public static class TextureProperty
+            public static partial class TextureProperty
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::UnityEngine.Texture2D hook_GetValue(orig_GetValue orig, global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.Texture2D> self, ref global::UnityEngine.UIElements.Background container);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_SetValue(orig_SetValue orig, global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.Texture2D> self, ref global::UnityEngine.UIElements.Background container, global::UnityEngine.Texture2D value);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.Texture2D> self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::UnityEngine.Texture2D orig_GetValue(global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.Texture2D> self, ref global::UnityEngine.UIElements.Background container);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_SetValue(global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.Texture2D> self, ref global::UnityEngine.UIElements.Background container, global::UnityEngine.Texture2D value);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.Texture2D> self);
 
             }
 
-            public static class VectorImageProperty
+            public static partial class VectorImageProperty
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::UnityEngine.UIElements.VectorImage hook_GetValue(orig_GetValue orig, global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.UIElements.VectorImage> self, ref global::UnityEngine.UIElements.Background container);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_SetValue(orig_SetValue orig, global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.UIElements.VectorImage> self, ref global::UnityEngine.UIElements.Background container, global::UnityEngine.UIElements.VectorImage value);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.UIElements.VectorImage> self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::UnityEngine.UIElements.VectorImage orig_GetValue(global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.UIElements.VectorImage> self, ref global::UnityEngine.UIElements.Background container);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_SetValue(global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.UIElements.VectorImage> self, ref global::UnityEngine.UIElements.Background container, global::UnityEngine.UIElements.VectorImage value);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.UIElements.VectorImage> self);
             }
-
-            /// <summary>
-            /// This covers the constructor of the bag that registers the per-field properties
-            /// above. If a hook leaves out the orig call, the bag may hold none of those
-            /// properties.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.ContainerPropertyBag<global::UnityEngine.UIElements.Background> self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Unity.Properties.ContainerPropertyBag<global::UnityEngine.UIElements.Background> self);
 
         }
-
-        /// <summary>
-        /// Background is a struct, so self arrives by ref. These hooks can read the instance in
-        /// place, and can also write to it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_Background(orig_Equals_Background orig, ref global::UnityEngine.UIElements.Background self, global::UnityEngine.UIElements.Background other);
-
-        /// <summary>
-        /// The object overload is matched separately from the typed Equals above. To change
-        /// equality for both overloads, a mod has to hook each one.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_object(orig_Equals_object orig, ref global::UnityEngine.UIElements.Background self, object obj);
-
-        /// <summary>
-        /// This receives an untyped object. A hook that replaces orig has to handle values of every
-        /// type the original accepts, including null.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.Background hook_FromObject(orig_FromObject orig, object obj);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.Background hook_FromRenderTexture(orig_FromRenderTexture orig, global::UnityEngine.RenderTexture rt);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.Background hook_FromSprite(orig_FromSprite orig, global::UnityEngine.Sprite s);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.Background hook_FromTexture2D(orig_FromTexture2D orig, global::UnityEngine.Texture2D t);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.Background hook_FromVectorImage(orig_FromVectorImage orig, global::UnityEngine.UIElements.VectorImage vi);
-
-        /// <summary>
-        /// If a mod changes equality through the Equals hooks, it should change this in step.
-        /// Values that compare equal must give the same hash code, or hash-based collections will
-        /// misbehave.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetHashCode(orig_GetHashCode orig, ref global::UnityEngine.UIElements.Background self);
-
-        /// <summary>
-        /// This returns the base UnityEngine.Object type, not a specific image class. A hook may
-        /// return any of the image kinds the FromX factories accept.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Object hook_GetSelectedImage(orig_GetSelectedImage orig, ref global::UnityEngine.UIElements.Background self);
-
-        /// <summary>
-        /// A result from a hook here can disagree with GetSelectedImage unless both are changed
-        /// together.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsEmpty(orig_IsEmpty orig, ref global::UnityEngine.UIElements.Background self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_ToString(orig_ToString orig, ref global::UnityEngine.UIElements.Background self);
-
-        /// <summary>
-        /// This is the struct's Texture2D constructor, hooked on the instance being initialized.
-        /// Fields that neither the hook nor orig assign keep their default values.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::UnityEngine.UIElements.Background self, global::UnityEngine.Texture2D t);
-
-        /// <summary>
-        /// Each orig_ delegate mirrors its hook_ counterpart minus the leading orig parameter. The
-        /// two lists must stay aligned name for name so every hook type can refer to its own orig
-        /// type.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_Background(ref global::UnityEngine.UIElements.Background self, global::UnityEngine.UIElements.Background other);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_object(ref global::UnityEngine.UIElements.Background self, object obj);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.Background orig_FromObject(object obj);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.Background orig_FromRenderTexture(global::UnityEngine.RenderTexture rt);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.Background orig_FromSprite(global::UnityEngine.Sprite s);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.Background orig_FromTexture2D(global::UnityEngine.Texture2D t);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.Background orig_FromVectorImage(global::UnityEngine.UIElements.VectorImage vi);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetHashCode(ref global::UnityEngine.UIElements.Background self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Object orig_GetSelectedImage(ref global::UnityEngine.UIElements.Background self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsEmpty(ref global::UnityEngine.UIElements.Background self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_ToString(ref global::UnityEngine.UIElements.Background self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::UnityEngine.UIElements.Background self, global::UnityEngine.Texture2D t);
 
     }
 
@@ -249,16 +42,16 @@ namespace On.UnityEngine.UIElements
     /// The same hook and orig pairing applies to the BackgroundPosition struct, its property bag
     /// and its constructors.
     /// </summary>
-    public static class BackgroundPosition
+    public static partial class BackgroundPosition
     {
-        public static class PropertyBag
+        public static partial class PropertyBag
         {
 
             /// <summary>
             /// These are the keyword field accessors. The GetValue and SetValue rules about the ref
             /// container, described for Background, apply here as well.
             /// </summary>
-            public static class KeywordProperty
+            public static partial class KeywordProperty
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::UnityEngine.UIElements.BackgroundPositionKeyword hook_GetValue(orig_GetValue orig, global::Unity.Properties.Property<global::UnityEngine.UIElements.BackgroundPosition, global::UnityEngine.UIElements.BackgroundPositionKeyword> self, ref global::UnityEngine.UIElements.BackgroundPosition container);
@@ -284,7 +77,7 @@ namespace On.UnityEngine.UIElements
             /// Offset is typed as Length. Hooks here see the same ref-container semantics as the
             /// keyword property.
             /// </summary>
-            public static class OffsetProperty
+            public static partial class OffsetProperty
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::UnityEngine.UIElements.Length hook_GetValue(orig_GetValue orig, global::Unity.Properties.Property<global::UnityEngine.UIElements.BackgroundPosition, global::UnityEngine.UIElements.Length> self, ref global::UnityEngine.UIElements.BackgroundPosition container);
@@ -378,7 +171,7 @@ namespace On.UnityEngine.UIElements
     /// These hooks sit on static conversion routines, so none of them receives a self argument. The
     /// scale-mode conversions come in three separate parts, for position, repeat and size.
     /// </summary>
-    public static class BackgroundPropertyHelper
+    public static partial class BackgroundPropertyHelper
     {
         /// <summary>
         /// Position, repeat and size are each converted on their own. To remap one ScaleMode

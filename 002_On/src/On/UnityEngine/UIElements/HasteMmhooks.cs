@@ -1,6 +1,6 @@
 namespace On.UnityEngine.UIElements {
 	// UnityEngine.UIElements.MouseManipulator
-	public static class MouseManipulator {
+	public static partial class MouseManipulator {
 		/// <summary>
 		/// Constructors are hooked as instance methods that receive the object being built as self.
 		/// Code in the hook that runs before orig sees the object before the original constructor
@@ -44,7 +44,7 @@ namespace On.UnityEngine.UIElements {
 
 namespace On.UnityEngine.UIElements {
 	// UnityEngine.UIElements.MouseMoveEvent
-	public static class MouseMoveEvent {
+	public static partial class MouseMoveEvent {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::UnityEngine.UIElements.MouseMoveEvent self);
 
@@ -88,7 +88,7 @@ namespace On.UnityEngine.UIElements {
 
 namespace On.UnityEngine.UIElements {
 	// UnityEngine.UIElements.MouseOutEvent
-	public static class MouseOutEvent {
+	public static partial class MouseOutEvent {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::UnityEngine.UIElements.MouseOutEvent self);
 
@@ -121,7 +121,7 @@ namespace On.UnityEngine.UIElements {
 
 namespace On.UnityEngine.UIElements {
 	// UnityEngine.UIElements.MouseOverEvent
-	public static class MouseOverEvent {
+	public static partial class MouseOverEvent {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::UnityEngine.UIElements.MouseOverEvent self);
 
@@ -153,7 +153,7 @@ namespace On.UnityEngine.UIElements {
 
 namespace On.UnityEngine.UIElements {
 	// UnityEngine.UIElements.MouseUpEvent
-	public static class MouseUpEvent {
+	public static partial class MouseUpEvent {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::UnityEngine.UIElements.MouseUpEvent self);
 
@@ -213,7 +213,7 @@ namespace On.UnityEngine.UIElements {
 
 namespace On.UnityEngine.UIElements {
 	// UnityEngine.UIElements.MultiColumnController
-	public static class MultiColumnController {
+	public static partial class MultiColumnController {
 		/// <summary>
 		/// The constructor receives the column set, the sort descriptions and the sorted column
 		/// list as separate arguments. A hook may inspect or swap them before calling orig, but
@@ -319,7 +319,7 @@ namespace On.UnityEngine.UIElements {
 
 namespace On.UnityEngine.UIElements {
 	// UnityEngine.UIElements.MultiColumnListView
-	public static class MultiColumnListView {
+	public static partial class MultiColumnListView {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::UnityEngine.UIElements.MultiColumnListView self);
 
@@ -368,7 +368,7 @@ namespace On.UnityEngine.UIElements {
 		public delegate void hook_SetViewController(orig_SetViewController orig, global::UnityEngine.UIElements.MultiColumnListView self, global::UnityEngine.UIElements.CollectionViewController controller);
 
 		// UnityEngine.UIElements.MultiColumnListView/UxmlFactory
-		public static class UxmlFactory {
+		public static partial class UxmlFactory {
 			/// <summary>
 			/// Nested static classes mirror the nesting of the hooked types. The self parameter is
 			/// typed with the nested type MultiColumnListView.UxmlFactory.
@@ -382,7 +382,7 @@ namespace On.UnityEngine.UIElements {
 		}
 
 		// UnityEngine.UIElements.MultiColumnListView/UxmlSerializedData
-		public static class UxmlSerializedData {
+		public static partial class UxmlSerializedData {
 			/// <summary>
 			/// Register takes no instance, so the target is static and neither delegate of this
 			/// pair has a self parameter. A hook on it runs once per call to Register, and if it
@@ -423,7 +423,7 @@ namespace On.UnityEngine.UIElements {
 		}
 
 		// UnityEngine.UIElements.MultiColumnListView/UxmlTraits
-		public static class UxmlTraits {
+		public static partial class UxmlTraits {
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::UnityEngine.UIElements.MultiColumnListView.UxmlTraits self);
 
@@ -448,7 +448,7 @@ namespace On.UnityEngine.UIElements {
 
 namespace On.UnityEngine.UIElements {
 	// UnityEngine.UIElements.MultiColumnListViewController
-	public static class MultiColumnListViewController {
+	public static partial class MultiColumnListViewController {
 		/// <summary>
 		/// This has the same parameter list as the MultiColumnController constructor. It is still a
 		/// separate target with its own delegate types, because self has a different type.

@@ -9,17 +9,17 @@ namespace On.UnityEngine.UIElements {
     /// that orig_ delegate. The hook decides whether and when to call orig. If it returns without
     /// calling orig, the built-in method body does not run for that call.
     /// </summary>
-    public static class Background {
+    public static partial class Background {
         /// <summary>
         /// One nested class per image kind, each with the same constructor, GetValue and SetValue
         /// shape. A change to one kind's hooks leaves the other kinds alone.
         /// </summary>
-        public static class PropertyBag {
+        public static partial class PropertyBag {
             /// <summary>
             /// self is typed as the generic Property over Background and RenderTexture. The hook
             /// reads and writes values through container, not through self.
             /// </summary>
-            public static class RenderTextureProperty {
+            public static partial class RenderTextureProperty {
                 /// <summary>
                 /// EditorBrowsable Never only hides these delegates from code completion. It does
                 /// not change which method a hook binds to or how it runs.
@@ -40,7 +40,7 @@ namespace On.UnityEngine.UIElements {
             /// <summary>
             /// Same shape as RenderTextureProperty, with Sprite as the value type.
             /// </summary>
-            public static class SpriteProperty {
+            public static partial class SpriteProperty {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.Sprite> self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -57,7 +57,7 @@ namespace On.UnityEngine.UIElements {
             /// <summary>
             /// Same shape as RenderTextureProperty, with Texture2D as the value type.
             /// </summary>
-            public static class TextureProperty {
+            public static partial class TextureProperty {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.Texture2D> self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -74,7 +74,7 @@ namespace On.UnityEngine.UIElements {
             /// <summary>
             /// Same shape as RenderTextureProperty, with VectorImage as the value type.
             /// </summary>
-            public static class VectorImageProperty {
+            public static partial class VectorImageProperty {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.Property<global::UnityEngine.UIElements.Background, global::UnityEngine.UIElements.VectorImage> self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -261,7 +261,7 @@ namespace On.UnityEngine.UIElements {
     /// Hooking one leaves the others on their built-in code, so a change meant for every dispatch
     /// path needs each relevant hook.
     /// </summary>
-    public static class CallbackEventHandler {
+    public static partial class CallbackEventHandler {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ExecuteDefaultAction(orig_ExecuteDefaultAction orig, global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
         /// <summary>
@@ -351,7 +351,7 @@ namespace On.UnityEngine.UIElements {
     /// CanStartDragArgs is a struct, so its constructor hook takes self by ref, like the other
     /// struct constructors here.
     /// </summary>
-    public static class CanStartDragArgs {
+    public static partial class CanStartDragArgs {
         /// <summary>
         /// selectedIds is a plain sequence. If the hook enumerates it and then passes it to orig, a
         /// single-pass sequence is consumed before orig reads it.

@@ -135,7 +135,7 @@ namespace On.UnityEngine.UIElements {
     ///  <summary>
     ///  Structure used to represent rotation transformations on elements.
     ///  </summary>
-    public static class Rotate {
+    public static partial class Rotate {
 
         /// <summary>
         /// Rotate is a value type, so self is passed by ref. The constructor writes into the
@@ -239,7 +239,7 @@ namespace On.UnityEngine.UIElements {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string hook_ToString(orig_ToString orig, ref global::UnityEngine.UIElements.Rotate self);
 
-        public static class PropertyBag {
+        public static partial class PropertyBag {
 
             /// <summary>
             /// The self type is the generic ContainerPropertyBag of Rotate, not the nested class.
@@ -254,7 +254,7 @@ namespace On.UnityEngine.UIElements {
             /// Each nested property class targets one property of the bag. Here that is the angle,
             /// typed Property of Rotate and Angle.
             /// </summary>
-            public static class AngleProperty {
+            public static partial class AngleProperty {
 
                 /// <summary>
                 /// The container is passed by ref. A getter hook can read it without copying, but a
@@ -283,7 +283,7 @@ namespace On.UnityEngine.UIElements {
             /// <summary>
             /// This property reads and writes the axis as a Vector3, separately from the angle.
             /// </summary>
-            public static class AxisProperty {
+            public static partial class AxisProperty {
 
                 /// <summary>
                 /// The returned Vector3 is what property-based readers see as the axis, whatever
@@ -308,7 +308,7 @@ namespace On.UnityEngine.UIElements {
     }
 
     // UnityEngine.UIElements.RuntimePanelUtils
-    public static class RuntimePanelUtils {
+    public static partial class RuntimePanelUtils {
 
         /// <summary>
         /// This is static and takes only the panel. The method's only effect is on that panel, and
@@ -369,7 +369,7 @@ namespace On.UnityEngine.UIElements {
     ///  <summary>
     ///  Structure used to represent scale transformations on elements.
     ///  </summary>
-    public static class Scale {
+    public static partial class Scale {
 
         /// <summary>
         /// Scale has one constructor for Vector3 and another for Vector2. A hook on only this one
@@ -437,7 +437,7 @@ namespace On.UnityEngine.UIElements {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string hook_ToString(orig_ToString orig, ref global::UnityEngine.UIElements.Scale self);
 
-        public static class PropertyBag {
+        public static partial class PropertyBag {
 
             /// <summary>
             /// Here too the self type is the generic ContainerPropertyBag, this time of Scale.
@@ -447,7 +447,7 @@ namespace On.UnityEngine.UIElements {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.ContainerPropertyBag<global::UnityEngine.UIElements.Scale> self);
 
-            public static class ValueProperty {
+            public static partial class ValueProperty {
 
                 /// <summary>
                 /// The container is passed by ref. The returned Vector3 is what property-based

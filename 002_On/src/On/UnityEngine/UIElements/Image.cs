@@ -9,8 +9,8 @@ namespace On.UnityEngine.UIElements {
 	/// <summary>
 	/// Image hooks cover its Uxml nested types, DoMeasure and the constructor.
 	/// </summary>
-	public static class Image {
-		public static class UxmlFactory {
+	public static partial class Image {
+		public static partial class UxmlFactory {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::UnityEngine.UIElements.Image.UxmlFactory self);
 
@@ -22,7 +22,7 @@ namespace On.UnityEngine.UIElements {
 			public delegate void hook_ctor(Image.UxmlFactory.orig_ctor orig, global::UnityEngine.UIElements.Image.UxmlFactory self);
 		}
 
-		public static class UxmlSerializedData {
+		public static partial class UxmlSerializedData {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate object orig_CreateInstance(global::UnityEngine.UIElements.Image.UxmlSerializedData self);
 
@@ -36,7 +36,7 @@ namespace On.UnityEngine.UIElements {
 			public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Image.UxmlSerializedData self);
 		}
 
-		public static class UxmlTraits {
+		public static partial class UxmlTraits {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::UnityEngine.UIElements.Image.UxmlTraits self);
 

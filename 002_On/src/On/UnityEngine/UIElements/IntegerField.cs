@@ -7,69 +7,7 @@ namespace On.UnityEngine.UIElements {
     /// that was passed in, so keep the reference used when subscribing. An inline lambda cannot be
     /// unsubscribed later.
     /// </summary>
-    public static class IntegerField {
-
-        /// <summary>
-        /// The orig delegate has the same parameters as the detoured method, with the instance
-        /// first. Calling it runs the rest of the hook chain down to the original body. A hook that
-        /// never calls orig replaces the drag adjustment completely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ApplyInputDeviceDelta(global::UnityEngine.UIElements.IntegerField self, global::UnityEngine.Vector3 delta, global::UnityEngine.UIElements.DeltaSpeed speed, int startValue);
-        /// <summary>
-        /// The hook receives orig ahead of the original arguments. It can change delta, speed or
-        /// startValue before passing them on, or call orig more than once.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ApplyInputDeviceDelta(orig_ApplyInputDeviceDelta orig, global::UnityEngine.UIElements.IntegerField self, global::UnityEngine.Vector3 delta, global::UnityEngine.UIElements.DeltaSpeed speed, int startValue);
-
-        /// <summary>
-        /// CanTryParse returns a bool that gates parsing of textString. A hook that returns true
-        /// without calling orig lets text reach StringToValue that the original check would have
-        /// turned away.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanTryParse(global::UnityEngine.UIElements.IntegerField self, string textString);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanTryParse(orig_CanTryParse orig, global::UnityEngine.UIElements.IntegerField self, string textString);
-
-        /// <summary>
-        /// StringToValue returns the int that the field stores. Whatever a hook returns replaces
-        /// the parsed result, whether or not orig was called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_StringToValue(global::UnityEngine.UIElements.IntegerField self, string str);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_StringToValue(orig_StringToValue orig, global::UnityEngine.UIElements.IntegerField self, string str);
-
-        /// <summary>
-        /// ValueToString controls the text shown for v. To keep round trips stable, StringToValue
-        /// should read back what this produces.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_ValueToString(global::UnityEngine.UIElements.IntegerField self, int v);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_ValueToString(orig_ValueToString orig, global::UnityEngine.UIElements.IntegerField self, int v);
-
-        /// <summary>
-        /// The ctor delegates share the naming pattern of the other hooks. The suffix lists the
-        /// constructor's parameter types, so ctor_string_int is the (string label, int maxLength)
-        /// overload. orig must be called for the original constructor body to run on self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UIElements.IntegerField self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.IntegerField self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_int(global::UnityEngine.UIElements.IntegerField self, int maxLength);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_int(orig_ctor_int orig, global::UnityEngine.UIElements.IntegerField self, int maxLength);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_int(global::UnityEngine.UIElements.IntegerField self, string label, int maxLength);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_int(orig_ctor_string_int orig, global::UnityEngine.UIElements.IntegerField self, string label, int maxLength);
+    public static partial class IntegerField {
 
         public static event hook_ApplyInputDeviceDelta ApplyInputDeviceDelta {
              // The target is resolved by reflection each time a hook is added or removed. The Type
@@ -128,22 +66,7 @@ namespace On.UnityEngine.UIElements {
         /// The nested classes mirror the nested types of IntegerField, so each hook path follows
         /// the type path of its target.
         /// </summary>
-        public static class UxmlSerializedData {
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object orig_CreateInstance(global::UnityEngine.UIElements.IntegerField.UxmlSerializedData self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object hook_CreateInstance(orig_CreateInstance orig, global::UnityEngine.UIElements.IntegerField.UxmlSerializedData self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Register();
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Register(orig_Register orig);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.IntegerField.UxmlSerializedData self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.IntegerField.UxmlSerializedData self);
+        public static partial class UxmlSerializedData {
 
 
             /// <summary>
@@ -179,12 +102,7 @@ namespace On.UnityEngine.UIElements {
         /// <summary>
         /// UxmlFactory exposes only its parameterless constructor as a hook point.
         /// </summary>
-        public static class UxmlFactory {
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.IntegerField.UxmlFactory self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.IntegerField.UxmlFactory self);
+        public static partial class UxmlFactory {
 
 
             public static event hook_ctor ctor {
@@ -197,12 +115,7 @@ namespace On.UnityEngine.UIElements {
         /// <summary>
         /// UxmlTraits exposes only its parameterless constructor as a hook point.
         /// </summary>
-        public static class UxmlTraits {
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.IntegerField.UxmlTraits self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.IntegerField.UxmlTraits self);
+        public static partial class UxmlTraits {
 
 
             public static event hook_ctor ctor {
@@ -217,30 +130,7 @@ namespace On.UnityEngine.UIElements {
         /// the detoured methods are looked up on IntegerField.IntegerInput. A hook has to cast self
         /// before it can reach IntegerInput members.
         /// </summary>
-        public static class IntegerInput {
-
-            /// <summary>
-            /// The parameters match the outer IntegerField delegate except for the type of self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ApplyInputDeviceDelta(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.Vector3 delta, global::UnityEngine.UIElements.DeltaSpeed speed, int startValue);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ApplyInputDeviceDelta(orig_ApplyInputDeviceDelta orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.Vector3 delta, global::UnityEngine.UIElements.DeltaSpeed speed, int startValue);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_StringToValue(global::UnityEngine.UIElements.VisualElement self, string str);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_StringToValue(orig_StringToValue orig, global::UnityEngine.UIElements.VisualElement self, string str);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string orig_ValueToString(global::UnityEngine.UIElements.VisualElement self, int v);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string hook_ValueToString(orig_ValueToString orig, global::UnityEngine.UIElements.VisualElement self, int v);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.VisualElement self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.VisualElement self);
+        public static partial class IntegerInput {
 
 
             /// <summary>

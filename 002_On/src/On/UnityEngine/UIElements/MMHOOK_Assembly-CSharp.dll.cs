@@ -5,7 +5,7 @@ namespace On.UnityEngine.UIElements
     /// AbstractProgressBar. Unsubscribing detaches it. Each event's add and remove accessors must
     /// stay symmetric.
     /// </summary>
-    public static class AbstractProgressBar
+    public static partial class AbstractProgressBar
     {
         /// <summary>
         /// Runs the hook in place of the parameterless AbstractProgressBar constructor. The hook
@@ -56,7 +56,7 @@ namespace On.UnityEngine.UIElements
         /// Hooks on the nested UxmlSerializedData type of AbstractProgressBar. Its members are
         /// reached through the nested-type name, so the outer global:: path must stay intact.
         /// </summary>
-        public static class UxmlSerializedData
+        public static partial class UxmlSerializedData
         {
             public static event AbstractProgressBar.UxmlSerializedData.hook_Register Register
             {
@@ -105,43 +105,13 @@ namespace On.UnityEngine.UIElements
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<AbstractProgressBar.UxmlSerializedData.hook_ctor>(typeof(global::UnityEngine.UIElements.AbstractProgressBar.UxmlSerializedData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (System.Delegate)value);
                 }
             }
-
-            /// <summary>
-            /// The parameter order is orig, then self, then the original arguments. Call orig(self,
-            /// obj) to run the stock deserialisation, before or after the hook's own work.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Deserialize(AbstractProgressBar.UxmlSerializedData.orig_Deserialize orig, global::UnityEngine.UIElements.AbstractProgressBar.UxmlSerializedData self, object obj);
-
-            /// <summary>
-            /// Register is static, so neither this delegate nor orig_Register takes a self
-            /// parameter.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Register(AbstractProgressBar.UxmlSerializedData.orig_Register orig);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(AbstractProgressBar.UxmlSerializedData.orig_ctor orig, global::UnityEngine.UIElements.AbstractProgressBar.UxmlSerializedData self);
-
-            /// <summary>
-            /// Call orig with the same self to run the original body. Passing another instance runs
-            /// the original on that instance instead.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Deserialize(global::UnityEngine.UIElements.AbstractProgressBar.UxmlSerializedData self, object obj);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Register();
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.AbstractProgressBar.UxmlSerializedData self);
         }
 
         /// <summary>
         /// Hooks on the nested UxmlTraits type, which initialises a progress bar from markup
         /// attributes.
         /// </summary>
-        public static class UxmlTraits
+        public static partial class UxmlTraits
         {
             public static event AbstractProgressBar.UxmlTraits.hook_Init Init
             {
@@ -177,43 +147,7 @@ namespace On.UnityEngine.UIElements
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<AbstractProgressBar.UxmlTraits.hook_ctor>(typeof(global::UnityEngine.UIElements.AbstractProgressBar.UxmlTraits).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), (System.Delegate)value);
                 }
             }
-
-            /// <summary>
-            /// ve is the element being set up and bag holds its markup attributes. Skipping orig
-            /// leaves the element without the original attribute handling.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Init(AbstractProgressBar.UxmlTraits.orig_Init orig, global::UnityEngine.UIElements.AbstractProgressBar.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(AbstractProgressBar.UxmlTraits.orig_ctor orig, global::UnityEngine.UIElements.AbstractProgressBar.UxmlTraits self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Init(global::UnityEngine.UIElements.AbstractProgressBar.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.AbstractProgressBar.UxmlTraits self);
         }
-
-        /// <summary>
-        /// The hook sees the requested value before the original runs. Code placed after orig
-        /// observes the state the original left behind.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetValueWithoutNotify(AbstractProgressBar.orig_SetValueWithoutNotify orig, global::UnityEngine.UIElements.AbstractProgressBar self, float newValue);
-
-        /// <summary>
-        /// Unless orig(self) is called, the constructor body does not run for that instance.
-        /// Calling it first lets the hook work on an initialised object.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(AbstractProgressBar.orig_ctor orig, global::UnityEngine.UIElements.AbstractProgressBar self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetValueWithoutNotify(global::UnityEngine.UIElements.AbstractProgressBar self, float newValue);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UIElements.AbstractProgressBar self);
     }
 
 }

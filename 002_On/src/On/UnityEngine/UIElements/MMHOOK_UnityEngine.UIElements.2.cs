@@ -361,12 +361,12 @@ public static class Column {
 /// to as int indexes. GetEnumerator returns a generic enumerator of Column, which a hook may wrap
 /// or replace with one of the same element type.
 /// </summary>
-public static class Columns {
+public static partial class Columns {
     /// <summary>
     /// As with the Column factory, self is typed as object here, so a hook must cast it before
     /// using factory members.
     /// </summary>
-    public static class UxmlObjectFactory {
+    public static partial class UxmlObjectFactory {
         /// Delegate type for hooks of constructor <see cref="global::UnityEngine.UIElements.Columns.UxmlObjectFactory.UxmlObjectFactory"/>.
         /// <param name="orig">A delegate which calls the original ctor.</param>
         /// <param name="self"><c>this</c></param>
@@ -384,7 +384,7 @@ public static class Columns {
     /// CreateInstance and Deserialize work through object, so the types of values going in and out
     /// are not checked by these signatures.
     /// </summary>
-    public static class UxmlSerializedData {
+    public static partial class UxmlSerializedData {
         /// Delegate type for hooks of <see cref="global::UnityEngine.UIElements.Columns.UxmlSerializedData.CreateInstance"/>.
         /// <param name="orig">A delegate which calls the original method.</param>
         /// <param name="self"><c>this</c></param>
@@ -605,7 +605,7 @@ public static class ContextClickEvent {
 /// _DropdownMenu form takes an extra menu argument after the target. A hook on one overload does
 /// not catch calls made to the other, so covering both needs two hooks.
 /// </summary>
-public static class ContextualMenuManager {
+public static partial class ContextualMenuManager {
     /// Delegate type for hooks of <see cref="global::UnityEngine.UIElements.ContextualMenuManager.DisplayMenu"/>.
     /// <param name="orig">A delegate which calls the original method.</param>
     /// <param name="self"><c>this</c></param>
@@ -651,7 +651,7 @@ public static class ContextualMenuManager {
 /// wrapped action to orig, and whatever it passes is what construction uses. Register and
 /// Unregister are separate hooks, so state set up in one should be undone in the other.
 /// </summary>
-public static class ContextualMenuManipulator {
+public static partial class ContextualMenuManipulator {
     /// Delegate type for hooks of <see cref="global::UnityEngine.UIElements.ContextualMenuManipulator.IsOSXContextualMenuPlatform"/>.
     /// <param name="orig">A delegate which calls the original method.</param>
     /// <param name="self"><c>this</c></param>

@@ -8,7 +8,7 @@ namespace On.UnityEngine.UIElements {
     /// member by reflection on every add and remove, with no caching. The nested static classes
     /// mirror the nested types of the same name.
     /// </summary>
-    public static class MultiColumnListView {
+    public static partial class MultiColumnListView {
         /// <summary>
         /// Non-public members are included so that protected or internal targets still resolve.
         /// Without NonPublic, GetMethod and GetConstructor return null for them.
@@ -84,7 +84,7 @@ namespace On.UnityEngine.UIElements {
                 HookEndpointManager.Remove<MultiColumnListView.hook_CreateVirtualizationController>(typeof(global::UnityEngine.UIElements.MultiColumnListView).GetMethod("CreateVirtualizationController", InstanceFlags, null, new Type[0], null), value);
             }
         }
-        public static class UxmlSerializedData {
+        public static partial class UxmlSerializedData {
             /// <summary>
             /// Register is looked up with StaticFlags because it is static. With InstanceFlags the
             /// lookup would find nothing.
@@ -133,32 +133,11 @@ namespace On.UnityEngine.UIElements {
                     HookEndpointManager.Remove<MultiColumnListView.UxmlSerializedData.hook_ctor>(typeof(global::UnityEngine.UIElements.MultiColumnListView.UxmlSerializedData).GetConstructor(InstanceFlags, null, new Type[0], null), value);
                 }
             }
-            /// <summary>
-            /// Hidden from editor completion but public, because the event types must be nameable
-            /// by hook code. Every hook delegate takes its orig delegate first, then the same
-            /// parameters as the orig.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object hook_CreateInstance(MultiColumnListView.UxmlSerializedData.orig_CreateInstance orig, global::UnityEngine.UIElements.MultiColumnListView.UxmlSerializedData self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Deserialize(MultiColumnListView.UxmlSerializedData.orig_Deserialize orig, global::UnityEngine.UIElements.MultiColumnListView.UxmlSerializedData self, object obj);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Register(MultiColumnListView.UxmlSerializedData.orig_Register orig);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(MultiColumnListView.UxmlSerializedData.orig_ctor orig, global::UnityEngine.UIElements.MultiColumnListView.UxmlSerializedData self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object orig_CreateInstance(global::UnityEngine.UIElements.MultiColumnListView.UxmlSerializedData self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Deserialize(global::UnityEngine.UIElements.MultiColumnListView.UxmlSerializedData self, object obj);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Register();
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.MultiColumnListView.UxmlSerializedData self);
         }
         /// <summary>
         /// Only the factory's parameterless constructor is exposed for hooking.
         /// </summary>
-        public static class UxmlFactory {
+        public static partial class UxmlFactory {
             public static event MultiColumnListView.UxmlFactory.hook_ctor ctor {
                 add {
                     HookEndpointManager.Add<MultiColumnListView.UxmlFactory.hook_ctor>(typeof(global::UnityEngine.UIElements.MultiColumnListView.UxmlFactory).GetConstructor(InstanceFlags, null, new Type[0], null), value);
@@ -167,12 +146,8 @@ namespace On.UnityEngine.UIElements {
                     HookEndpointManager.Remove<MultiColumnListView.UxmlFactory.hook_ctor>(typeof(global::UnityEngine.UIElements.MultiColumnListView.UxmlFactory).GetConstructor(InstanceFlags, null, new Type[0], null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(MultiColumnListView.UxmlFactory.orig_ctor orig, global::UnityEngine.UIElements.MultiColumnListView.UxmlFactory self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.MultiColumnListView.UxmlFactory self);
         }
-        public static class UxmlTraits {
+        public static partial class UxmlTraits {
             /// <summary>
             /// The Type array must list VisualElement, IUxmlAttributes and CreationContext in this
             /// order. Reordering it makes the lookup miss.
@@ -193,42 +168,6 @@ namespace On.UnityEngine.UIElements {
                     HookEndpointManager.Remove<MultiColumnListView.UxmlTraits.hook_ctor>(typeof(global::UnityEngine.UIElements.MultiColumnListView.UxmlTraits).GetConstructor(InstanceFlags, null, new Type[0], null), value);
                 }
             }
-            /// <summary>
-            /// The ve, bag and cc parameters are passed through to orig in the same order. A hook
-            /// may inspect or replace them before the call.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Init(MultiColumnListView.UxmlTraits.orig_Init orig, global::UnityEngine.UIElements.MultiColumnListView.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(MultiColumnListView.UxmlTraits.orig_ctor orig, global::UnityEngine.UIElements.MultiColumnListView.UxmlTraits self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Init(global::UnityEngine.UIElements.MultiColumnListView.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.MultiColumnListView.UxmlTraits self);
         }
-        /// <summary>
-        /// Delegates for the list view's own members follow the nested classes. The hook_ shapes
-        /// are what callers attach; the orig_ shapes are what they call to continue.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.CollectionViewController hook_CreateViewController(MultiColumnListView.orig_CreateViewController orig, global::UnityEngine.UIElements.MultiColumnListView self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CreateVirtualizationController(MultiColumnListView.orig_CreateVirtualizationController orig, global::UnityEngine.UIElements.MultiColumnListView self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetViewController(MultiColumnListView.orig_SetViewController orig, global::UnityEngine.UIElements.MultiColumnListView self, global::UnityEngine.UIElements.CollectionViewController controller);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(MultiColumnListView.orig_ctor orig, global::UnityEngine.UIElements.MultiColumnListView self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Columns(MultiColumnListView.orig_ctor_Columns orig, global::UnityEngine.UIElements.MultiColumnListView self, global::UnityEngine.UIElements.Columns columns);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.CollectionViewController orig_CreateViewController(global::UnityEngine.UIElements.MultiColumnListView self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CreateVirtualizationController(global::UnityEngine.UIElements.MultiColumnListView self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetViewController(global::UnityEngine.UIElements.MultiColumnListView self, global::UnityEngine.UIElements.CollectionViewController controller);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UIElements.MultiColumnListView self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Columns(global::UnityEngine.UIElements.MultiColumnListView self, global::UnityEngine.UIElements.Columns columns);
     }
 }

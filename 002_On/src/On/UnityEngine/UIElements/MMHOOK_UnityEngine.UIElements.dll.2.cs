@@ -10,7 +10,7 @@ namespace On.UnityEngine.UIElements
     /// class, so every engine type is written with global:: to keep the two apart. Each event
     /// resolves its target member by reflection each time a handler is added or removed.
     /// </summary>
-    public static class TabView
+    public static partial class TabView
     {
         /// <summary>
         /// Hooks the public or non-public parameterless instance constructor. A handler receives
@@ -152,7 +152,7 @@ namespace On.UnityEngine.UIElements
         /// Mirrors the engine's nested TabView.UxmlSerializedData type. Only the members below can
         /// be hooked.
         /// </summary>
-        public static class UxmlSerializedData
+        public static partial class UxmlSerializedData
         {
             /// <summary>
             /// Register is the one static target here. It is looked up with BindingFlags.Static
@@ -237,46 +237,12 @@ namespace On.UnityEngine.UIElements
                     }, null), value);
                 }
             }
-
-            /// <summary>
-            /// EditorBrowsable(Never) hides these delegate types from code completion. They are
-            /// still public and usable.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate object hook_CreateInstance(TabView.UxmlSerializedData.orig_CreateInstance orig, global::UnityEngine.UIElements.TabView.UxmlSerializedData self);
-
-            /// <summary>
-            /// The obj parameter is passed to orig exactly as the handler supplies it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Deserialize(TabView.UxmlSerializedData.orig_Deserialize orig, global::UnityEngine.UIElements.TabView.UxmlSerializedData self, object obj);
-
-            /// <summary>
-            /// No self parameter, because the hooked Register is static.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Register(TabView.UxmlSerializedData.orig_Register orig);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(TabView.UxmlSerializedData.orig_ctor orig, global::UnityEngine.UIElements.TabView.UxmlSerializedData self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate object orig_CreateInstance(global::UnityEngine.UIElements.TabView.UxmlSerializedData self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Deserialize(global::UnityEngine.UIElements.TabView.UxmlSerializedData self, object obj);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Register();
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.TabView.UxmlSerializedData self);
         }
 
         /// <summary>
         /// Only the factory's parameterless constructor is exposed for hooking.
         /// </summary>
-        public static class UxmlFactory
+        public static partial class UxmlFactory
         {
             public static event TabView.UxmlFactory.hook_ctor ctor
             {
@@ -293,18 +259,12 @@ namespace On.UnityEngine.UIElements
                     }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(TabView.UxmlFactory.orig_ctor orig, global::UnityEngine.UIElements.TabView.UxmlFactory self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.TabView.UxmlFactory self);
         }
 
         /// <summary>
         /// Mirrors TabView.UxmlTraits. Init and the constructor are the hookable members.
         /// </summary>
-        public static class UxmlTraits
+        public static partial class UxmlTraits
         {
             public static event TabView.UxmlTraits.hook_Init Init
             {
@@ -345,28 +305,13 @@ namespace On.UnityEngine.UIElements
                     }, null), value);
                 }
             }
-
-            /// <summary>
-            /// ve, bag and cc are forwarded to orig unchanged unless the handler substitutes them.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Init(TabView.UxmlTraits.orig_Init orig, global::UnityEngine.UIElements.TabView.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(TabView.UxmlTraits.orig_ctor orig, global::UnityEngine.UIElements.TabView.UxmlTraits self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Init(global::UnityEngine.UIElements.TabView.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.TabView.UxmlTraits self);
         }
 
         /// <summary>
         /// Hooks for the engine's nested TabView.ViewState. Every ViewState delegate takes self as
         /// object rather than a typed parameter, so handlers get the instance untyped.
         /// </summary>
-        public static class ViewState
+        public static partial class ViewState
         {
             /// <summary>
             /// Save takes the TabView whose state is being stored. The lookup depends on that
@@ -467,102 +412,6 @@ namespace On.UnityEngine.UIElements
                     }, null), value);
                 }
             }
-
-            /// <summary>
-            /// self is object here, unlike the TabView delegates, so handler signatures must use
-            /// object in this position to be bindable.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Apply(TabView.ViewState.orig_Apply orig, object self, global::UnityEngine.UIElements.TabView tabView);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnAfterDeserialize(TabView.ViewState.orig_OnAfterDeserialize orig, object self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnBeforeSerialize(TabView.ViewState.orig_OnBeforeSerialize orig, object self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Save(TabView.ViewState.orig_Save orig, object self, global::UnityEngine.UIElements.TabView tabView);
-
-            /// <summary>
-            /// The ViewState constructor hook also gets self as object.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(TabView.ViewState.orig_ctor orig, object self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Apply(object self, global::UnityEngine.UIElements.TabView tabView);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnAfterDeserialize(object self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnBeforeSerialize(object self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Save(object self, global::UnityEngine.UIElements.TabView tabView);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(object self);
         }
-
-        /// <summary>
-        /// Every hook_X delegate takes orig_X first, then the same parameters as orig_X. Calling
-        /// orig runs the engine method, or the next handler in the chain. Not calling it replaces
-        /// the method.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.Tab hook_FindTabByKey(TabView.orig_FindTabByKey orig, global::UnityEngine.UIElements.TabView self, string key);
-
-        /// <summary>
-        /// index is passed straight through. Any range handling on it happens in the engine method
-        /// reached via orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.Tab hook_GetTab(TabView.orig_GetTab orig, global::UnityEngine.UIElements.TabView self, int index);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.VisualElement hook_GetTabHeader(TabView.orig_GetTabHeader orig, global::UnityEngine.UIElements.TabView self, int index);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnViewDataReady(TabView.orig_OnViewDataReady orig, global::UnityEngine.UIElements.TabView self);
-
-        /// <summary>
-        /// from and to are indices into the tab order and are forwarded to orig in the same order.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ReorderTab(TabView.orig_ReorderTab orig, global::UnityEngine.UIElements.TabView self, int from, int to);
-
-        /// <summary>
-        /// The hook for TabView's own parameterless constructor.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(TabView.orig_ctor orig, global::UnityEngine.UIElements.TabView self);
-
-        /// <summary>
-        /// The orig_X delegates match the engine signatures with the instance first as self. Their
-        /// shape must stay in step with the lookups above.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.Tab orig_FindTabByKey(global::UnityEngine.UIElements.TabView self, string key);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.Tab orig_GetTab(global::UnityEngine.UIElements.TabView self, int index);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.VisualElement orig_GetTabHeader(global::UnityEngine.UIElements.TabView self, int index);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnViewDataReady(global::UnityEngine.UIElements.TabView self);
-
-        /// <summary>
-        /// The parameter order is (self, from, to), the same as the Type[] list used for
-        /// ReorderTab.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ReorderTab(global::UnityEngine.UIElements.TabView self, int from, int to);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UIElements.TabView self);
     }
 }

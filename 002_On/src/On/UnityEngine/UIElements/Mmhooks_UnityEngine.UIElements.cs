@@ -62,133 +62,36 @@ namespace On.UnityEngine.UIElements
     /// CanStartManipulation and CanStopManipulation return bool. A hook that returns without
     /// calling orig decides that result for the event it was given.
     /// </summary>
-    public static class MouseManipulator
+    public static partial class MouseManipulator
     {
-        /// <summary>
-        /// EditorBrowsable(Never) only hides these delegates from code completion. It has no effect
-        /// on how they bind or run.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CanStartManipulation(global::UnityEngine.UIElements.MouseManipulator self, IMouseEvent e);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanStartManipulation(orig_CanStartManipulation orig, global::UnityEngine.UIElements.MouseManipulator self, IMouseEvent e);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CanStopManipulation(global::UnityEngine.UIElements.MouseManipulator self, IMouseEvent e);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanStopManipulation(orig_CanStopManipulation orig, global::UnityEngine.UIElements.MouseManipulator self, IMouseEvent e);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UIElements.MouseManipulator self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.MouseManipulator self);
     }
 }
 
 namespace On.UnityEngine.UIElements
 {
-    public static class MouseMoveEvent
+    public static partial class MouseMoveEvent
     {
-        /// <summary>
-        /// The GetPooled overloads are told apart by a suffix that names their parameter types.
-        /// _Event is the overload that takes a UnityEngine.Event. _PointerMoveEvent is the one that
-        /// takes a PointerMoveEvent.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.MouseMoveEvent orig_GetPooled_Event(global::UnityEngine.Event systemEvent);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.MouseMoveEvent hook_GetPooled_Event(orig_GetPooled_Event orig, global::UnityEngine.Event systemEvent);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.MouseMoveEvent orig_GetPooled_PointerMoveEvent(global::UnityEngine.UIElements.PointerMoveEvent pointerEvent);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.MouseMoveEvent hook_GetPooled_PointerMoveEvent(orig_GetPooled_PointerMoveEvent orig, global::UnityEngine.UIElements.PointerMoveEvent pointerEvent);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Init(global::UnityEngine.UIElements.MouseMoveEvent self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Init(orig_Init orig, global::UnityEngine.UIElements.MouseMoveEvent self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UIElements.MouseMoveEvent self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.MouseMoveEvent self);
     }
 }
 
 namespace On.UnityEngine.UIElements
 {
-    public static class MouseOutEvent
+    public static partial class MouseOutEvent
     {
-        /// <summary>
-        /// As with the other Dispatch delegates, panel is typed as object, not IPanel. Cast it
-        /// before use.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Dispatch(global::UnityEngine.UIElements.MouseOutEvent self, object panel);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Dispatch(orig_Dispatch orig, global::UnityEngine.UIElements.MouseOutEvent self, object panel);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PreDispatch(global::UnityEngine.UIElements.MouseOutEvent self, IPanel panel);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PreDispatch(orig_PreDispatch orig, global::UnityEngine.UIElements.MouseOutEvent self, IPanel panel);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UIElements.MouseOutEvent self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.MouseOutEvent self);
     }
 }
 
 namespace On.UnityEngine.UIElements
 {
-    public static class MouseOverEvent
+    public static partial class MouseOverEvent
     {
-        /// <summary>
-        /// panel is typed as object here. PreDispatch below receives it as IPanel.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Dispatch(global::UnityEngine.UIElements.MouseOverEvent self, object panel);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Dispatch(orig_Dispatch orig, global::UnityEngine.UIElements.MouseOverEvent self, object panel);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PreDispatch(global::UnityEngine.UIElements.MouseOverEvent self, IPanel panel);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PreDispatch(orig_PreDispatch orig, global::UnityEngine.UIElements.MouseOverEvent self, IPanel panel);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UIElements.MouseOverEvent self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.MouseOverEvent self);
     }
 }
 
 namespace On.UnityEngine.UIElements
 {
-    public static class MouseUpEvent
+    public static partial class MouseUpEvent
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.MouseUpEvent orig_GetPooled_Event(global::UnityEngine.Event systemEvent);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.MouseUpEvent hook_GetPooled_Event(orig_GetPooled_Event orig, global::UnityEngine.Event systemEvent);
-        /// <summary>
-        /// There are four GetPooled overloads, one per source type: Event, PointerCancelEvent,
-        /// PointerMoveEvent and PointerUpEvent. Each needs its own hook, so hooking one does not
-        /// cover the others.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.MouseUpEvent orig_GetPooled_PointerCancelEvent(global::UnityEngine.UIElements.PointerCancelEvent pointerEvent);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.MouseUpEvent hook_GetPooled_PointerCancelEvent(orig_GetPooled_PointerCancelEvent orig, global::UnityEngine.UIElements.PointerCancelEvent pointerEvent);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.MouseUpEvent orig_GetPooled_PointerMoveEvent(global::UnityEngine.UIElements.PointerMoveEvent pointerEvent);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.MouseUpEvent hook_GetPooled_PointerMoveEvent(orig_GetPooled_PointerMoveEvent orig, global::UnityEngine.UIElements.PointerMoveEvent pointerEvent);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.MouseUpEvent orig_GetPooled_PointerUpEvent(global::UnityEngine.UIElements.PointerUpEvent pointerEvent);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.MouseUpEvent hook_GetPooled_PointerUpEvent(orig_GetPooled_PointerUpEvent orig, global::UnityEngine.UIElements.PointerUpEvent pointerEvent);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Init(global::UnityEngine.UIElements.MouseUpEvent self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Init(orig_Init orig, global::UnityEngine.UIElements.MouseUpEvent self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UIElements.MouseUpEvent self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.MouseUpEvent self);
     }
 }
 

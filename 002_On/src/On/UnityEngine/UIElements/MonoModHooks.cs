@@ -11,8 +11,8 @@ namespace On.UnityEngine.UIElements {
     /// orig_X as its first parameter so a wrapper can call through to the original, change the
     /// arguments or skip it entirely.
     /// </summary>
-    public static class AbstractProgressBar {
-        public static class UxmlSerializedData {
+    public static partial class AbstractProgressBar {
+        public static partial class UxmlSerializedData {
             /// <summary>
             /// Deserialize takes its target as a plain object. A wrapper that casts it should
             /// expect whatever type the caller passes, not only a progress bar.
@@ -46,7 +46,7 @@ namespace On.UnityEngine.UIElements {
         /// Init receives the element being built, the attribute bag and the creation context in
         /// that order. The wrapper must pass them to orig in the same positions.
         /// </summary>
-        public static class UxmlTraits {
+        public static partial class UxmlTraits {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Init(global::UnityEngine.UIElements.AbstractProgressBar.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -82,7 +82,7 @@ namespace On.UnityEngine.UIElements {
     /// Panel variants take the element first and the value second. The PixelGrid variants take the
     /// value, a pixels-per-point scale and an offset.
     /// </summary>
-    public static class AlignmentUtils {
+    public static partial class AlignmentUtils {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float orig_CeilToPanelPixelSize(global::UnityEngine.UIElements.VisualElement ve, float v);
         [EditorBrowsable(EditorBrowsableState.Never)]

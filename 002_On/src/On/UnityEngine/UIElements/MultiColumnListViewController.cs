@@ -10,23 +10,8 @@ namespace On.UnityEngine.UIElements
     /// the same name. A handler receives the engine's implementation as orig and runs in its place,
     /// so the engine's body runs only if the handler calls orig.
     /// </summary>
-    public static class MultiColumnListViewController
+    public static partial class MultiColumnListViewController
     {
-        /// <summary>
-        /// The orig_ delegates take the instance first, because every hooked member is an instance
-        /// member. EditorBrowsable Never keeps these types out of editor completion but leaves them
-        /// usable.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UIElements.MultiColumnListViewController self, global::UnityEngine.UIElements.Columns columns, global::UnityEngine.UIElements.SortColumnDescriptions sortDescriptions, List<global::UnityEngine.UIElements.SortColumnDescription> sortedColumns);
-
-        /// <summary>
-        /// A ctor handler gets the instance before orig has run. Fields the constructor sets still
-        /// hold their defaults until orig returns.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.MultiColumnListViewController self, global::UnityEngine.UIElements.Columns columns, global::UnityEngine.UIElements.SortColumnDescriptions sortDescriptions, List<global::UnityEngine.UIElements.SortColumnDescription> sortedColumns);
 
         /// <summary>
         /// The lookup lists Columns, SortColumnDescriptions and List of SortColumnDescription, in
@@ -63,16 +48,6 @@ namespace On.UnityEngine.UIElements
                 null), value);
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PreRefresh(global::UnityEngine.UIElements.MultiColumnListViewController self);
-
-        /// <summary>
-        /// PreRefresh has no parameters besides the instance, so its lookup uses an empty type
-        /// array to pick that overload.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PreRefresh(orig_PreRefresh orig, global::UnityEngine.UIElements.MultiColumnListViewController self);
-
         /// <summary>
         /// A detour applies to every MultiColumnListViewController instance, so self is the only
         /// way a handler can tell which controller is refreshing.
@@ -97,17 +72,6 @@ namespace On.UnityEngine.UIElements
                 null), value);
         }
 
-        /// <summary>
-        /// The delegate types reusableItem as object, while the lookup uses ReusableCollectionItem.
-        /// A handler must cast the item to reach its members, and whatever it passes to orig
-        /// reaches the engine as that argument.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_InvokeMakeItem(global::UnityEngine.UIElements.MultiColumnListViewController self, object reusableItem);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_InvokeMakeItem(orig_InvokeMakeItem orig, global::UnityEngine.UIElements.MultiColumnListViewController self, object reusableItem);
-
         public static event hook_InvokeMakeItem InvokeMakeItem
         {
             // The lookup must keep ReusableCollectionItem as the parameter type. GetMethod matches
@@ -131,16 +95,6 @@ namespace On.UnityEngine.UIElements
                 },
                 null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_InvokeBindItem(global::UnityEngine.UIElements.MultiColumnListViewController self, object reusableItem, int index);
-
-        /// <summary>
-        /// The object typing of reusableItem applies here too. orig receives whatever index the
-        /// handler passes, not necessarily the one it was given.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_InvokeBindItem(orig_InvokeBindItem orig, global::UnityEngine.UIElements.MultiColumnListViewController self, object reusableItem, int index);
 
         public static event hook_InvokeBindItem InvokeBindItem
         {
@@ -167,16 +121,6 @@ namespace On.UnityEngine.UIElements
                 },
                 null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object orig_GetItemForIndex(global::UnityEngine.UIElements.MultiColumnListViewController self, int index);
-
-        /// <summary>
-        /// Whatever the handler returns becomes the method's result for that index. Returning
-        /// without calling orig skips the engine's own lookup entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object hook_GetItemForIndex(orig_GetItemForIndex orig, global::UnityEngine.UIElements.MultiColumnListViewController self, int index);
 
         /// <summary>
         /// The return type is object, so the hook delegate returns object as well. The hook
@@ -205,16 +149,6 @@ namespace On.UnityEngine.UIElements
                 null), value);
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_GetIndexForId(global::UnityEngine.UIElements.MultiColumnListViewController self, int id);
-
-        /// <summary>
-        /// The int the handler returns replaces the engine's result. A handler that never calls
-        /// orig must supply every value itself.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetIndexForId(orig_GetIndexForId orig, global::UnityEngine.UIElements.MultiColumnListViewController self, int id);
-
         public static event hook_GetIndexForId GetIndexForId
         {
             add => HookEndpointManager.Add<hook_GetIndexForId>(
@@ -236,12 +170,6 @@ namespace On.UnityEngine.UIElements
                 },
                 null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_GetIdForIndex(global::UnityEngine.UIElements.MultiColumnListViewController self, int index);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetIdForIndex(orig_GetIdForIndex orig, global::UnityEngine.UIElements.MultiColumnListViewController self, int index);
 
         public static event hook_GetIdForIndex GetIdForIndex
         {
@@ -267,16 +195,6 @@ namespace On.UnityEngine.UIElements
                 null), value);
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.VisualElement orig_MakeItem(global::UnityEngine.UIElements.MultiColumnListViewController self);
-
-        /// <summary>
-        /// The VisualElement the handler returns is what the engine receives as the new row.
-        /// Returning null passes null on to the engine.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.VisualElement hook_MakeItem(orig_MakeItem orig, global::UnityEngine.UIElements.MultiColumnListViewController self);
-
         public static event hook_MakeItem MakeItem
         {
             add => HookEndpointManager.Add<hook_MakeItem>(
@@ -296,16 +214,6 @@ namespace On.UnityEngine.UIElements
                 },
                 null), value);
         }
-
-        /// <summary>
-        /// BindItem and UnbindItem share the (VisualElement, int) signature, so only the name
-        /// string tells them apart in the lookup.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_BindItem(global::UnityEngine.UIElements.MultiColumnListViewController self, global::UnityEngine.UIElements.VisualElement element, int index);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_BindItem(orig_BindItem orig, global::UnityEngine.UIElements.MultiColumnListViewController self, global::UnityEngine.UIElements.VisualElement element, int index);
 
         public static event hook_BindItem BindItem
         {
@@ -333,12 +241,6 @@ namespace On.UnityEngine.UIElements
                 null), value);
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UnbindItem(global::UnityEngine.UIElements.MultiColumnListViewController self, global::UnityEngine.UIElements.VisualElement element, int index);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UnbindItem(orig_UnbindItem orig, global::UnityEngine.UIElements.MultiColumnListViewController self, global::UnityEngine.UIElements.VisualElement element, int index);
-
         public static event hook_UnbindItem UnbindItem
         {
             add => HookEndpointManager.Add<hook_UnbindItem>(
@@ -363,16 +265,6 @@ namespace On.UnityEngine.UIElements
                 null), value);
         }
 
-        /// <summary>
-        /// The lookup uses the single VisualElement parameter. A handler that skips orig leaves the
-        /// engine's teardown for that element undone.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DestroyItem(global::UnityEngine.UIElements.MultiColumnListViewController self, global::UnityEngine.UIElements.VisualElement element);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DestroyItem(orig_DestroyItem orig, global::UnityEngine.UIElements.MultiColumnListViewController self, global::UnityEngine.UIElements.VisualElement element);
-
         public static event hook_DestroyItem DestroyItem
         {
             add => HookEndpointManager.Add<hook_DestroyItem>(
@@ -395,16 +287,6 @@ namespace On.UnityEngine.UIElements
                 null), value);
         }
 
-        /// <summary>
-        /// PrepareView and Dispose take no parameters, and each lookup resolves only the
-        /// parameterless overload.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PrepareView(global::UnityEngine.UIElements.MultiColumnListViewController self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PrepareView(orig_PrepareView orig, global::UnityEngine.UIElements.MultiColumnListViewController self);
-
         public static event hook_PrepareView PrepareView
         {
             add => HookEndpointManager.Add<hook_PrepareView>(
@@ -424,12 +306,6 @@ namespace On.UnityEngine.UIElements
                 },
                 null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::UnityEngine.UIElements.MultiColumnListViewController self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, global::UnityEngine.UIElements.MultiColumnListViewController self);
 
         /// <summary>
         /// A Dispose handler that skips orig leaves the engine's disposal undone for that instance.

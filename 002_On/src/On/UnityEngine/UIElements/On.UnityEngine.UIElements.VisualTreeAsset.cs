@@ -14,7 +14,7 @@ namespace On.UnityEngine.UIElements;
 /// this static class, and inside the On namespace UnityEngine can resolve to On.UnityEngine, so
 /// Unity types are always written in full with global::.
 /// </summary>
-public static class VisualTreeAsset
+public static partial class VisualTreeAsset
 {
     /// <summary>
     /// Each orig_ delegate mirrors the target member, with the instance passed first as self.
@@ -200,7 +200,7 @@ public static class VisualTreeAsset
     /// <summary>
     /// Nested static classes hold the hooks for nested types, one class per type.
     /// </summary>
-    public static class SlotUsageEntry
+    public static partial class SlotUsageEntry
     {
         /// <summary>
         /// self is passed by ref so the constructor writes into the caller's storage. Pass that
@@ -212,7 +212,7 @@ public static class VisualTreeAsset
         public delegate void hook_ctor(orig_ctor orig, ref ValueType self, string slotName, int assetId);
     }
 
-    public static class UxmlObjectEntry
+    public static partial class UxmlObjectEntry
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(ref ValueType self, int parentId, object uxmlObjectAssets);
@@ -234,7 +234,7 @@ public static class VisualTreeAsset
     /// <summary>
     /// Unlike the struct entries, self here is a plain object, not passed by ref.
     /// </summary>
-    public static class UsingEntryComparer
+    public static partial class UsingEntryComparer
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(object self);
@@ -252,7 +252,7 @@ public static class VisualTreeAsset
 
     }
 
-    public static class AssetEntry
+    public static partial class AssetEntry
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(ref ValueType self, string path, global::System.Type type, global::UnityEngine.Object asset);
@@ -263,7 +263,7 @@ public static class VisualTreeAsset
     /// <summary>
     /// Two constructor overloads, told apart by the parameter-type suffix in each delegate name.
     /// </summary>
-    public static class UsingEntry
+    public static partial class UsingEntry
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor_string_string(ref global::System.ValueType self, string alias, string path);

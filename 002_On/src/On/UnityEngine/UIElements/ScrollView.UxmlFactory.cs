@@ -8,7 +8,7 @@ namespace On.UnityEngine.UIElements
         /// Hooks for the nested ScrollView.UxmlFactory type. They sit in their own class so that
         /// this ctor event does not clash with ScrollView's own ctor event.
         /// </summary>
-        public static class UxmlFactory
+        public static partial class UxmlFactory
         {
             public static event hook_ctor ctor
             {
@@ -24,10 +24,6 @@ namespace On.UnityEngine.UIElements
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.UIElements.ScrollView.UxmlFactory).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.ScrollView.UxmlFactory self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.ScrollView.UxmlFactory self);
         }
     }
 }

@@ -8,7 +8,7 @@ namespace On.UnityEngine.UIElements
         /// Hooks for ScrollView.UxmlSerializedData: one static method, two instance methods and the
         /// parameterless constructor.
         /// </summary>
-        public static class UxmlSerializedData
+        public static partial class UxmlSerializedData
         {
             public static event hook_Register Register
             {
@@ -26,10 +26,6 @@ namespace On.UnityEngine.UIElements
                     HookEndpointManager.Remove<hook_Register>(typeof(global::UnityEngine.UIElements.ScrollView.UxmlSerializedData).GetMethod("Register", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value);
                 }
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Register();
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Register(orig_Register orig);
 
             public static event hook_CreateInstance CreateInstance
             {
@@ -46,10 +42,6 @@ namespace On.UnityEngine.UIElements
                     HookEndpointManager.Remove<hook_CreateInstance>(typeof(global::UnityEngine.UIElements.ScrollView.UxmlSerializedData).GetMethod("CreateInstance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object orig_CreateInstance(global::UnityEngine.UIElements.ScrollView.UxmlSerializedData self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object hook_CreateInstance(orig_CreateInstance orig, global::UnityEngine.UIElements.ScrollView.UxmlSerializedData self);
 
             public static event hook_Deserialize Deserialize
             {
@@ -65,10 +57,6 @@ namespace On.UnityEngine.UIElements
                     HookEndpointManager.Remove<hook_Deserialize>(typeof(global::UnityEngine.UIElements.ScrollView.UxmlSerializedData).GetMethod("Deserialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object)}, null), value);
                 }
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Deserialize(global::UnityEngine.UIElements.ScrollView.UxmlSerializedData self, object obj);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Deserialize(orig_Deserialize orig, global::UnityEngine.UIElements.ScrollView.UxmlSerializedData self, object obj);
 
             public static event hook_ctor ctor
             {
@@ -84,10 +72,6 @@ namespace On.UnityEngine.UIElements
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.UIElements.ScrollView.UxmlSerializedData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.ScrollView.UxmlSerializedData self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.ScrollView.UxmlSerializedData self);
         }
     }
 }

@@ -29,18 +29,6 @@ namespace On.UnityEngine.UIElements
                 HookEndpointManager.Remove<hook_UpdateContentViewTransform>(typeof(global::UnityEngine.UIElements.ScrollView).GetMethod("UpdateContentViewTransform", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// orig takes the instance as an explicit first argument because the hooked method is an
-        /// instance method.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateContentViewTransform(global::UnityEngine.UIElements.ScrollView self);
-        /// <summary>
-        /// A handler receives orig plus the same arguments. It may run code before or after calling
-        /// orig, or not call it at all.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateContentViewTransform(orig_UpdateContentViewTransform orig, global::UnityEngine.UIElements.ScrollView self);
 
         /// <summary>
         /// The single VisualElement entry in the Type array selects the ScrollTo overload that
@@ -58,10 +46,6 @@ namespace On.UnityEngine.UIElements
                 HookEndpointManager.Remove<hook_ScrollTo>(typeof(global::UnityEngine.UIElements.ScrollView).GetMethod("ScrollTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.UIElements.VisualElement)}, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ScrollTo(global::UnityEngine.UIElements.ScrollView self, global::UnityEngine.UIElements.VisualElement child);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ScrollTo(orig_ScrollTo orig, global::UnityEngine.UIElements.ScrollView self, global::UnityEngine.UIElements.VisualElement child);
 
         /// <summary>
         /// GetConstructor with an empty Type array targets the parameterless constructor. A handler
@@ -80,10 +64,6 @@ namespace On.UnityEngine.UIElements
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.UIElements.ScrollView).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UIElements.ScrollView self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.ScrollView self);
 
         /// <summary>
         /// This is a separate event for the constructor taking a ScrollViewMode. Hooking ctor alone
@@ -101,10 +81,6 @@ namespace On.UnityEngine.UIElements
                 HookEndpointManager.Remove<hook_ctor_ScrollViewMode>(typeof(global::UnityEngine.UIElements.ScrollView).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.UIElements.ScrollViewMode)}, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_ScrollViewMode(global::UnityEngine.UIElements.ScrollView self, global::UnityEngine.UIElements.ScrollViewMode scrollViewMode);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_ScrollViewMode(orig_ctor_ScrollViewMode orig, global::UnityEngine.UIElements.ScrollView self, global::UnityEngine.UIElements.ScrollViewMode scrollViewMode);
 
         public static event hook_ApplyScrollInertia ApplyScrollInertia
         {
@@ -118,10 +94,6 @@ namespace On.UnityEngine.UIElements
                 HookEndpointManager.Remove<hook_ApplyScrollInertia>(typeof(global::UnityEngine.UIElements.ScrollView).GetMethod("ApplyScrollInertia", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ApplyScrollInertia(global::UnityEngine.UIElements.ScrollView self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ApplyScrollInertia(orig_ApplyScrollInertia orig, global::UnityEngine.UIElements.ScrollView self);
 
         public static event hook_InitTouchScrolling InitTouchScrolling
         {
@@ -135,10 +107,6 @@ namespace On.UnityEngine.UIElements
                 HookEndpointManager.Remove<hook_InitTouchScrolling>(typeof(global::UnityEngine.UIElements.ScrollView).GetMethod("InitTouchScrolling", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Vector2)}, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_InitTouchScrolling(global::UnityEngine.UIElements.ScrollView self, global::UnityEngine.Vector2 position);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_InitTouchScrolling(orig_InitTouchScrolling orig, global::UnityEngine.UIElements.ScrollView self, global::UnityEngine.Vector2 position);
 
         /// <summary>
         /// Unlike the other hooks in this class, this one returns int. The value a handler returns
@@ -157,10 +125,6 @@ namespace On.UnityEngine.UIElements
                 HookEndpointManager.Remove<hook_ComputeTouchScrolling>(typeof(global::UnityEngine.UIElements.ScrollView).GetMethod("ComputeTouchScrolling", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Vector2)}, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_ComputeTouchScrolling(global::UnityEngine.UIElements.ScrollView self, global::UnityEngine.Vector2 position);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_ComputeTouchScrolling(orig_ComputeTouchScrolling orig, global::UnityEngine.UIElements.ScrollView self, global::UnityEngine.Vector2 position);
 
         /// <summary>
         /// Two bool parameters, in this order. The Type array must list both or the lookup finds
@@ -178,10 +142,6 @@ namespace On.UnityEngine.UIElements
                 HookEndpointManager.Remove<hook_UpdateScrollers>(typeof(global::UnityEngine.UIElements.ScrollView).GetMethod("UpdateScrollers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(bool), typeof(bool)}, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateScrollers(global::UnityEngine.UIElements.ScrollView self, bool displayHorizontal, bool displayVertical);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateScrollers(orig_UpdateScrollers orig, global::UnityEngine.UIElements.ScrollView self, bool displayHorizontal, bool displayVertical);
 
         /// <summary>
         /// The hooked method's parameter is named value. Inside these add and remove accessors,
@@ -199,10 +159,6 @@ namespace On.UnityEngine.UIElements
                 HookEndpointManager.Remove<hook_SetScrollOffsetWithoutNotify>(typeof(global::UnityEngine.UIElements.ScrollView).GetMethod("SetScrollOffsetWithoutNotify", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Vector2)}, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetScrollOffsetWithoutNotify(global::UnityEngine.UIElements.ScrollView self, global::UnityEngine.Vector2 value);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetScrollOffsetWithoutNotify(orig_SetScrollOffsetWithoutNotify orig, global::UnityEngine.UIElements.ScrollView self, global::UnityEngine.Vector2 value);
 
         public static event hook_OnViewDataReady OnViewDataReady
         {
@@ -216,9 +172,5 @@ namespace On.UnityEngine.UIElements
                 HookEndpointManager.Remove<hook_OnViewDataReady>(typeof(global::UnityEngine.UIElements.ScrollView).GetMethod("OnViewDataReady", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnViewDataReady(global::UnityEngine.UIElements.ScrollView self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnViewDataReady(orig_OnViewDataReady orig, global::UnityEngine.UIElements.ScrollView self);
     }
 }

@@ -4,14 +4,6 @@ namespace On.UnityEngine.UIElements
     {
         public static partial class UxmlSerializedData
         {
-            /// <summary>
-            /// The created instance comes back as object. A hook may replace it, or adjust orig's
-            /// result before returning it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object orig_CreateInstance(global::UnityEngine.UIElements.Scroller.UxmlSerializedData self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object hook_CreateInstance(orig_CreateInstance orig, global::UnityEngine.UIElements.Scroller.UxmlSerializedData self);
 
             /// <summary>
             /// Whatever a hook returns is what callers of CreateInstance receive, so returning null

@@ -4,14 +4,6 @@ namespace On.UnityEngine.UIElements
     {
         public static partial class UxmlSerializedData
         {
-            /// <summary>
-            /// obj arrives typed as object. Hooks cast it to the type they expect before touching
-            /// its members.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Deserialize(global::UnityEngine.UIElements.Scroller.UxmlSerializedData self, object obj);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Deserialize(orig_Deserialize orig, global::UnityEngine.UIElements.Scroller.UxmlSerializedData self, object obj);
 
             /// <summary>
             /// Code placed after the call to orig runs once the engine's Deserialize has finished

@@ -4,13 +4,6 @@ namespace On.UnityEngine.UIElements
     {
         public static partial class UxmlSerializedData
         {
-            /// <summary>
-            /// The target is static, so neither delegate carries a self parameter.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Register();
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Register(orig_Register orig);
 
             /// <summary>
             /// Detours the static Register method. Skipping orig means the engine's own Register

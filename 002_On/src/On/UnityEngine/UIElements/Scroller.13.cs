@@ -4,14 +4,6 @@ namespace On.UnityEngine.UIElements
     {
         public static partial class UxmlSerializedData
         {
-            /// <summary>
-            /// This is the parameterless constructor of Scroller.UxmlSerializedData, and orig runs
-            /// its body on self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.Scroller.UxmlSerializedData self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Scroller.UxmlSerializedData self);
 
             /// <summary>
             /// Field initialisers and the constructor body both run inside orig. A hook that reads

@@ -6,12 +6,8 @@ namespace On.UnityEngine.UIElements
         /// Holds the hook for Scroller.UxmlFactory. Only its parameterless constructor is exposed
         /// here.
         /// </summary>
-        public static class UxmlFactory
+        public static partial class UxmlFactory
         {
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.Scroller.UxmlFactory self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Scroller.UxmlFactory self);
 
             /// <summary>
             /// Runs whenever a Scroller.UxmlFactory is constructed. orig must be called for the

@@ -4,14 +4,6 @@ namespace On.UnityEngine.UIElements
     {
         public static partial class UxmlTraits
         {
-            /// <summary>
-            /// ve, bag and cc are passed straight through to orig. A hook may read attributes from
-            /// bag itself, or substitute arguments, before forwarding them.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Init(global::UnityEngine.UIElements.Scroller.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Init(orig_Init orig, global::UnityEngine.UIElements.Scroller.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
 
             /// <summary>
             /// Values a hook applies to ve after calling orig take precedence over what the

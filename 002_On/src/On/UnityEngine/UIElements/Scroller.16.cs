@@ -4,13 +4,6 @@ namespace On.UnityEngine.UIElements
     {
         public static partial class UxmlTraits
         {
-            /// <summary>
-            /// This is the parameterless UxmlTraits constructor, and orig runs its body on self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.Scroller.UxmlTraits self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Scroller.UxmlTraits self);
 
             /// <summary>
             /// Work that depends on the traits' initial state belongs after the call to orig, since

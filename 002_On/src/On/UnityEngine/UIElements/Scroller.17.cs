@@ -2,14 +2,6 @@ namespace On.UnityEngine.UIElements
 {
     public static partial class Scroller
     {
-        /// <summary>
-        /// Hidden from editor completion. This is the parameterless Scroller constructor as handed
-        /// to hooks, and calling it runs that constructor body on self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UIElements.Scroller self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Scroller self);
 
         /// <summary>
         /// Subscribing detours the parameterless constructor. A hook that never calls orig leaves

@@ -2,14 +2,6 @@ namespace On.UnityEngine.UIElements
 {
     public static partial class Scroller
     {
-        /// <summary>
-        /// Matches the four-argument constructor. The order low, high, callback, direction must
-        /// stay aligned with the type array in the accessors.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_float_float_Action1_SliderDirection(global::UnityEngine.UIElements.Scroller self, float lowValue, float highValue, global::System.Action<float> valueChanged, global::UnityEngine.UIElements.SliderDirection direction);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_float_float_Action1_SliderDirection(orig_ctor_float_float_Action1_SliderDirection orig, global::UnityEngine.UIElements.Scroller self, float lowValue, float highValue, global::System.Action<float> valueChanged, global::UnityEngine.UIElements.SliderDirection direction);
 
         /// <summary>
         /// Hooks may change lowValue, highValue, valueChanged or direction before passing them to

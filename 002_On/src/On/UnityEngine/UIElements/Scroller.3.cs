@@ -2,14 +2,6 @@ namespace On.UnityEngine.UIElements
 {
     public static partial class Scroller
     {
-        /// <summary>
-        /// orig runs the engine's Adjust with the given factor. A hook may rescale factor before
-        /// forwarding it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Adjust(global::UnityEngine.UIElements.Scroller self, float factor);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Adjust(orig_Adjust orig, global::UnityEngine.UIElements.Scroller self, float factor);
 
         /// <summary>
         /// Adjust may be non-public on the engine type, so the lookup searches NonPublic as well as

@@ -2,14 +2,6 @@ namespace On.UnityEngine.UIElements
 {
     public static partial class Scroller
     {
-        /// <summary>
-        /// orig takes only self. It is the parameterless ScrollPageUp, not the overload that takes
-        /// a factor.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ScrollPageUp(global::UnityEngine.UIElements.Scroller self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ScrollPageUp(orig_ScrollPageUp orig, global::UnityEngine.UIElements.Scroller self);
 
         /// <summary>
         /// The empty type array selects the parameterless overload. ScrollPageUp_float detours the

@@ -2,14 +2,6 @@ namespace On.UnityEngine.UIElements
 {
     public static partial class Scroller
     {
-        /// <summary>
-        /// This is the parameterless ScrollPageDown. A hook that returns without calling orig
-        /// suppresses the page step entirely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ScrollPageDown(global::UnityEngine.UIElements.Scroller self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ScrollPageDown(orig_ScrollPageDown orig, global::UnityEngine.UIElements.Scroller self);
 
         /// <summary>
         /// The empty parameter list distinguishes this from ScrollPageDown(float), which has its

@@ -2,13 +2,6 @@ namespace On.UnityEngine.UIElements
 {
     public static partial class Scroller
     {
-        /// <summary>
-        /// factor reaches orig unchanged unless the hook alters it before the call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ScrollPageUp_float(global::UnityEngine.UIElements.Scroller self, float factor);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ScrollPageUp_float(orig_ScrollPageUp_float orig, global::UnityEngine.UIElements.Scroller self, float factor);
 
         /// <summary>
         /// Shares the engine method name with ScrollPageUp. Only the single float in the type array

@@ -2,14 +2,6 @@ namespace On.UnityEngine.UIElements
 {
     public static partial class Scroller
     {
-        /// <summary>
-        /// Hooks receive the factor passed to ScrollPageDown(float) and may change it before
-        /// calling orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ScrollPageDown_float(global::UnityEngine.UIElements.Scroller self, float factor);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ScrollPageDown_float(orig_ScrollPageDown_float orig, global::UnityEngine.UIElements.Scroller self, float factor);
 
         /// <summary>
         /// Detours only the float overload of ScrollPageDown. Calls to the parameterless overload

@@ -4,14 +4,6 @@ namespace On.UnityEngine.UIElements
     {
         public static partial class ScrollerSlider
         {
-            /// <summary>
-            /// self is typed as Slider although the target is Scroller.ScrollerSlider. Hook code
-            /// casts it to reach members declared only on ScrollerSlider.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.Slider self, float start, float end, global::UnityEngine.UIElements.SliderDirection direction, float pageSize);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Slider self, float start, float end, global::UnityEngine.UIElements.SliderDirection direction, float pageSize);
 
             /// <summary>
             /// Detours the nested ScrollerSlider constructor taking start, end, direction and

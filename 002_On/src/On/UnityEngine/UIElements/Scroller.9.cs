@@ -4,14 +4,6 @@ namespace On.UnityEngine.UIElements
     {
         public static partial class ScrollerSlider
         {
-            /// <summary>
-            /// A hook's return value replaces the engine's result. A hook that only observes must
-            /// return what orig returned.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate float orig_SliderNormalizeValue(global::UnityEngine.UIElements.Slider self, float currentValue, float lowerValue, float higherValue);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate float hook_SliderNormalizeValue(orig_SliderNormalizeValue orig, global::UnityEngine.UIElements.Slider self, float currentValue, float lowerValue, float higherValue);
 
             /// <summary>
             /// Hooks receive currentValue, lowerValue and higherValue in that order. The type array

@@ -6,12 +6,12 @@ namespace On.UnityEngine.UIElements {
     /// orig delegate first and decides whether and when to run the engine's own code by invoking
     /// it.
     /// </summary>
-    public static class Scroller {
+    public static partial class Scroller {
         /// <summary>
         /// Here the hook types take a Slider as self, not a Scroller, so a handler written for this
         /// class sees the slider instance the scroller owns.
         /// </summary>
-        public static class ScrollerSlider {
+        public static partial class ScrollerSlider {
             /// <summary>
             /// A hook that never calls orig returns its own value in place of the engine's, so any
             /// range or clamping that the engine's normalization applies is skipped as well.
@@ -34,7 +34,7 @@ namespace On.UnityEngine.UIElements {
         /// The hooked factory constructor takes only self; any setup a handler adds should come
         /// after orig so it is not overwritten by the engine's own initialization.
         /// </summary>
-        public static class UxmlFactory {
+        public static partial class UxmlFactory {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Scroller.UxmlFactory self);
 
@@ -45,7 +45,7 @@ namespace On.UnityEngine.UIElements {
         /// CreateInstance returns object, so a handler that swaps the result must still hand back
         /// an instance the caller can use as this element type.
         /// </summary>
-        public static class UxmlSerializedData {
+        public static partial class UxmlSerializedData {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate object hook_CreateInstance(orig_CreateInstance orig, global::UnityEngine.UIElements.Scroller.UxmlSerializedData self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -64,7 +64,7 @@ namespace On.UnityEngine.UIElements {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::UnityEngine.UIElements.Scroller.UxmlSerializedData self);
         }
-        public static class UxmlTraits {
+        public static partial class UxmlTraits {
             /// <summary>
             /// Init reads attribute values from bag into ve; calling orig before a handler's own
             /// work lets the handler see or override the values the engine has just applied.

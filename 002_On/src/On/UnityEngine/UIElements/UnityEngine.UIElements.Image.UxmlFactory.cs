@@ -12,7 +12,7 @@ namespace On.UnityEngine.UIElements
         /// Hooks for the parameterless UxmlFactory constructor. Add and remove must resolve the
         /// same constructor so that a subscribed wrapper can be taken off again.
         /// </summary>
-        public static class UxmlFactory
+        public static partial class UxmlFactory
         {
             public static event hook_ctor ctor
             {
@@ -25,14 +25,6 @@ namespace On.UnityEngine.UIElements
                     HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::UnityEngine.UIElements.Image.UxmlFactory).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), (Delegate)value);
                 }
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.Image.UxmlFactory self);
-            /// <summary>
-            /// Calling orig(self) runs the engine constructor. A hook that skips it leaves the
-            /// factory's own initialization undone.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Image.UxmlFactory self);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace On.UnityEngine.UIElements
         /// Mirrors the nested engine type so its hooks sit under Image.UxmlSerializedData, beside
         /// the outer Image hooks in the partial class.
         /// </summary>
-        public static class UxmlSerializedData
+        public static partial class UxmlSerializedData
         {
             public static event hook_ctor ctor
             {
@@ -25,10 +25,6 @@ namespace On.UnityEngine.UIElements
                     HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::UnityEngine.UIElements.Image.UxmlSerializedData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), (Delegate)value);
                 }
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.Image.UxmlSerializedData self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Image.UxmlSerializedData self);
 
             public static event hook_CreateInstance CreateInstance
             {
@@ -43,14 +39,6 @@ namespace On.UnityEngine.UIElements
                     HookEndpointManager.Remove<hook_CreateInstance>((MethodBase)typeof(global::UnityEngine.UIElements.Image.UxmlSerializedData).GetMethod("CreateInstance", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), (Delegate)value);
                 }
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object orig_CreateInstance(global::UnityEngine.UIElements.Image.UxmlSerializedData self);
-            /// <summary>
-            /// The hook's return value is what callers receive. A hook may return orig(self)
-            /// unchanged, adjust it first, or return a different object.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object hook_CreateInstance(orig_CreateInstance orig, global::UnityEngine.UIElements.Image.UxmlSerializedData self);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace On.UnityEngine.UIElements
         /// Hooks for the parameterless UxmlTraits constructor. The lookup in remove repeats the one
         /// in add, so both must be changed together.
         /// </summary>
-        public static class UxmlTraits
+        public static partial class UxmlTraits
         {
             public static event hook_ctor ctor
             {
@@ -25,14 +25,6 @@ namespace On.UnityEngine.UIElements
                     HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::UnityEngine.UIElements.Image.UxmlTraits).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), (Delegate)value);
                 }
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.Image.UxmlTraits self);
-            /// <summary>
-            /// The hook sees the traits object both before and after orig(self) runs, so it can set
-            /// up state on either side of the original constructor.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Image.UxmlTraits self);
         }
     }
 }

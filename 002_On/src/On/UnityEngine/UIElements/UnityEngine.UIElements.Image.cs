@@ -26,14 +26,6 @@ namespace On.UnityEngine.UIElements
                 HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::UnityEngine.UIElements.Image).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), (Delegate)value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UIElements.Image self);
-        /// <summary>
-        /// A hook receives orig first. If it never calls orig(self), the engine constructor body
-        /// does not run.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Image self);
 
         public static event hook_DoMeasure DoMeasure
         {
@@ -48,9 +40,5 @@ namespace On.UnityEngine.UIElements
                 HookEndpointManager.Remove<hook_DoMeasure>((MethodBase)typeof(global::UnityEngine.UIElements.Image).GetMethod("DoMeasure", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(global::UnityEngine.UIElements.VisualElement.MeasureMode), typeof(float), typeof(global::UnityEngine.UIElements.VisualElement.MeasureMode) }, null), (Delegate)value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Vector2 orig_DoMeasure(global::UnityEngine.UIElements.Image self, float desiredWidth, global::UnityEngine.UIElements.VisualElement.MeasureMode widthMode, float desiredHeight, global::UnityEngine.UIElements.VisualElement.MeasureMode heightMode);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Vector2 hook_DoMeasure(orig_DoMeasure orig, global::UnityEngine.UIElements.Image self, float desiredWidth, global::UnityEngine.UIElements.VisualElement.MeasureMode widthMode, float desiredHeight, global::UnityEngine.UIElements.VisualElement.MeasureMode heightMode);
     }
 }

@@ -7,20 +7,8 @@ namespace On.UnityEngine.UIElements
     /// hook manager, and removing it undoes the detour. Both accessors repeat the same reflection
     /// lookup, so they must name the same member, or removal will not find the registration.
     /// </summary>
-    public static class Label
+    public static partial class Label
     {
-        /// <summary>
-        /// Hidden from code completion. Subscribers use the event, and this delegate only fixes its
-        /// signature.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Label self);
-        /// <summary>
-        /// orig runs the real constructor on self. A handler that never calls it leaves the Label
-        /// without its normal initialisation.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UIElements.Label self);
 
         public static event hook_ctor ctor
         {
@@ -40,15 +28,6 @@ namespace On.UnityEngine.UIElements
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(orig_ctor_string orig, global::UnityEngine.UIElements.Label self, string text);
-        /// <summary>
-        /// The string parameter follows self and must match the constructor's own parameters in
-        /// order and type.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(global::UnityEngine.UIElements.Label self, string text);
-
         public static event hook_ctor_string ctor_string
         {
             add
@@ -63,12 +42,8 @@ namespace On.UnityEngine.UIElements
             }
         }
 
-        public static class UxmlSerializedData
+        public static partial class UxmlSerializedData
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object hook_CreateInstance(orig_CreateInstance orig, global::UnityEngine.UIElements.Label.UxmlSerializedData self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object orig_CreateInstance(global::UnityEngine.UIElements.Label.UxmlSerializedData self);
 
             public static event hook_CreateInstance CreateInstance
             {
@@ -83,11 +58,6 @@ namespace On.UnityEngine.UIElements
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateInstance>(typeof(global::UnityEngine.UIElements.Label.UxmlSerializedData).GetMethod("CreateInstance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Label.UxmlSerializedData self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.Label.UxmlSerializedData self);
 
             public static event hook_ctor ctor
             {
@@ -106,12 +76,8 @@ namespace On.UnityEngine.UIElements
         /// Hooks on a nested type apply to that type's own members, so Label.UxmlFactory's
         /// constructor is a separate target from Label's.
         /// </summary>
-        public static class UxmlFactory
+        public static partial class UxmlFactory
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Label.UxmlFactory self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.Label.UxmlFactory self);
 
             public static event hook_ctor ctor
             {
@@ -126,12 +92,8 @@ namespace On.UnityEngine.UIElements
             }
         }
 
-        public static class UxmlTraits
+        public static partial class UxmlTraits
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Label.UxmlTraits self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.Label.UxmlTraits self);
 
             public static event hook_ctor ctor
             {

@@ -7,7 +7,7 @@ namespace On.UnityEngine.UIElements {
     /// Each event attaches a detour to the UnityEngine.UIElements.Vector4Field member of the same
     /// name. The nested static classes mirror its nested types, and each is hooked separately.
     /// </summary>
-    public static class Vector4Field {
+    public static partial class Vector4Field {
         public static event hook_DescribeFields DescribeFields {
             // The empty Type array selects only the overload with no parameters, so an overload
             // that takes arguments is never matched here.
@@ -27,7 +27,7 @@ namespace On.UnityEngine.UIElements {
             add => HookEndpointManager.Add<hook_ctor_string>(typeof(global::UnityEngine.UIElements.Vector4Field).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_string>(typeof(global::UnityEngine.UIElements.Vector4Field).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string)}, null), value);
         }
-        public static class UxmlSerializedData {
+        public static partial class UxmlSerializedData {
             /// <summary>
             /// Register is static, so the lookup uses BindingFlags.Static and its hook gets no self
             /// argument.
@@ -48,46 +48,16 @@ namespace On.UnityEngine.UIElements {
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.UIElements.Vector4Field.UxmlSerializedData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value);
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.UIElements.Vector4Field.UxmlSerializedData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value);
             }
-            /// <summary>
-            /// EditorBrowsable Never hides these delegates from code completion. They still fix the
-            /// exact signature every handler must have.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object hook_CreateInstance(orig_CreateInstance orig, global::UnityEngine.UIElements.Vector4Field.UxmlSerializedData self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Register(orig_Register orig);
-
-            /// <summary>
-            /// A constructor hook that never calls orig leaves the instance without the original
-            /// constructor's initialisation.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector4Field.UxmlSerializedData self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object orig_CreateInstance(global::UnityEngine.UIElements.Vector4Field.UxmlSerializedData self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Register();
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.Vector4Field.UxmlSerializedData self);
 
         }
-        public static class UxmlFactory {
+        public static partial class UxmlFactory {
             public static event hook_ctor ctor {
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.UIElements.Vector4Field.UxmlFactory).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value);
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.UIElements.Vector4Field.UxmlFactory).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value);
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector4Field.UxmlFactory self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.Vector4Field.UxmlFactory self);
 
         }
-        public static class UxmlTraits {
+        public static partial class UxmlTraits {
             /// <summary>
             /// Init is matched on its three exact parameter types. If the signature differs,
             /// GetMethod returns null.
@@ -100,48 +70,8 @@ namespace On.UnityEngine.UIElements {
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.UIElements.Vector4Field.UxmlTraits).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value);
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.UIElements.Vector4Field.UxmlTraits).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value);
             }
-            /// <summary>
-            /// A handler receives orig first, then the instance, then the original arguments.
-            /// Calling orig runs the original body, and skipping it skips that body entirely.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Init(orig_Init orig, global::UnityEngine.UIElements.Vector4Field.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector4Field.UxmlTraits self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Init(global::UnityEngine.UIElements.Vector4Field.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.Vector4Field.UxmlTraits self);
 
         }
-        /// <summary>
-        /// The return is typed only as ValueType, so a hook should hand back what orig returned or
-        /// a boxed value of that same struct type.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate ValueType hook_DescribeFields(orig_DescribeFields orig, global::UnityEngine.UIElements.Vector4Field self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector4Field self);
-
-        /// <summary>
-        /// The label reaches the original constructor only as the value the hook passes on to orig,
-        /// so a hook can replace it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(orig_ctor_string orig, global::UnityEngine.UIElements.Vector4Field self, string label);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate ValueType orig_DescribeFields(global::UnityEngine.UIElements.Vector4Field self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UIElements.Vector4Field self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(global::UnityEngine.UIElements.Vector4Field self, string label);
 
     }
 }

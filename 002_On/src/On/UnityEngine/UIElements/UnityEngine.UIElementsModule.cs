@@ -4,13 +4,13 @@ namespace On.UnityEngine.UIElements
     /// Hook and original-method delegate types for Button. Each nested static class mirrors a
     /// nested type of the engine class so hooks on those members stay grouped under the same path.
     /// </summary>
-    public static class Button
+    public static partial class Button
     {
         /// <summary>
         /// Delegates for the UxmlFactory constructor. The orig_ and hook_ pair works as with every
         /// other member here: the hook gets the original as its first argument.
         /// </summary>
-        public static class UxmlFactory
+        public static partial class UxmlFactory
         {
             /// <summary>
             /// EditorBrowsableState value 1 is Never, which hides the delegate from editor
@@ -26,7 +26,7 @@ namespace On.UnityEngine.UIElements
         /// <summary>
         /// Delegates for UxmlSerializedData members, including one static member.
         /// </summary>
-        public static class UxmlSerializedData
+        public static partial class UxmlSerializedData
         {
             /// <summary>
             /// The object returned by the hook is the one the caller receives. Returning something
@@ -53,7 +53,7 @@ namespace On.UnityEngine.UIElements
         /// <summary>
         /// Delegates for UxmlTraits, which initialise an element from attributes.
         /// </summary>
-        public static class UxmlTraits
+        public static partial class UxmlTraits
         {
             [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
             public delegate void orig_Init(global::UnityEngine.UIElements.Button.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
@@ -87,92 +87,16 @@ namespace On.UnityEngine.UIElements
     /// Hook types for CallbackEventHandler's event dispatch. The Internal, Disabled and AtTarget
     /// variants each have their own pair, so hooking one does not intercept the others.
     /// </summary>
-    public static class CallbackEventHandler
+    public static partial class CallbackEventHandler
     {
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ExecuteDefaultAction(global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ExecuteDefaultActionAtTarget(global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ExecuteDefaultActionAtTargetInternal(global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ExecuteDefaultActionDisabled(global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ExecuteDefaultActionDisabledAtTarget(global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ExecuteDefaultActionDisabledAtTargetInternal(global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ExecuteDefaultActionDisabledInternal(global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ExecuteDefaultActionInternal(global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_HandleEventBubbleUp(global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_HandleEventBubbleUpDisabled(global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_HandleEventBubbleUpInternal(global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_HandleEventTrickleDown(global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_HandleEventTrickleDownDisabled(global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_HandleEventTrickleDownInternal(global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate bool orig_HasBubbleUpHandlers(global::UnityEngine.UIElements.CallbackEventHandler self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate bool orig_HasTrickleDownHandlers(global::UnityEngine.UIElements.CallbackEventHandler self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_NotifyPropertyChanged(global::UnityEngine.UIElements.CallbackEventHandler self, [global::System.Runtime.InteropServices.In] ref global::UnityEngine.UIElements.BindingId property);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ctor(global::UnityEngine.UIElements.CallbackEventHandler self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ExecuteDefaultAction(CallbackEventHandler.orig_ExecuteDefaultAction orig, global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ExecuteDefaultActionAtTarget(CallbackEventHandler.orig_ExecuteDefaultActionAtTarget orig, global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ExecuteDefaultActionAtTargetInternal(CallbackEventHandler.orig_ExecuteDefaultActionAtTargetInternal orig, global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ExecuteDefaultActionDisabled(CallbackEventHandler.orig_ExecuteDefaultActionDisabled orig, global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ExecuteDefaultActionDisabledAtTarget(CallbackEventHandler.orig_ExecuteDefaultActionDisabledAtTarget orig, global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ExecuteDefaultActionDisabledAtTargetInternal(CallbackEventHandler.orig_ExecuteDefaultActionDisabledAtTargetInternal orig, global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ExecuteDefaultActionDisabledInternal(CallbackEventHandler.orig_ExecuteDefaultActionDisabledInternal orig, global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ExecuteDefaultActionInternal(CallbackEventHandler.orig_ExecuteDefaultActionInternal orig, global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_HandleEventBubbleUp(CallbackEventHandler.orig_HandleEventBubbleUp orig, global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_HandleEventBubbleUpDisabled(CallbackEventHandler.orig_HandleEventBubbleUpDisabled orig, global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_HandleEventBubbleUpInternal(CallbackEventHandler.orig_HandleEventBubbleUpInternal orig, global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_HandleEventTrickleDown(CallbackEventHandler.orig_HandleEventTrickleDown orig, global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_HandleEventTrickleDownDisabled(CallbackEventHandler.orig_HandleEventTrickleDownDisabled orig, global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_HandleEventTrickleDownInternal(CallbackEventHandler.orig_HandleEventTrickleDownInternal orig, global::UnityEngine.UIElements.CallbackEventHandler self, global::UnityEngine.UIElements.EventBase evt);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate bool hook_HasBubbleUpHandlers(CallbackEventHandler.orig_HasBubbleUpHandlers orig, global::UnityEngine.UIElements.CallbackEventHandler self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate bool hook_HasTrickleDownHandlers(CallbackEventHandler.orig_HasTrickleDownHandlers orig, global::UnityEngine.UIElements.CallbackEventHandler self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_NotifyPropertyChanged(CallbackEventHandler.orig_NotifyPropertyChanged orig, global::UnityEngine.UIElements.CallbackEventHandler self, [global::System.Runtime.InteropServices.In] ref global::UnityEngine.UIElements.BindingId property);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ctor(CallbackEventHandler.orig_ctor orig, global::UnityEngine.UIElements.CallbackEventHandler self);
     }
 
     /// <summary>
     /// CanStartDragArgs is a struct, so its constructor writes into storage it receives by
     /// reference.
     /// </summary>
-    public static class CanStartDragArgs
+    public static partial class CanStartDragArgs
     {
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ctor(ref global::UnityEngine.UIElements.CanStartDragArgs self, global::UnityEngine.UIElements.VisualElement draggedElement, int id, global::System.Collections.Generic.IEnumerable<int> selectedIds);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ctor(CanStartDragArgs.orig_ctor orig, ref global::UnityEngine.UIElements.CanStartDragArgs self, global::UnityEngine.UIElements.VisualElement draggedElement, int id, global::System.Collections.Generic.IEnumerable<int> selectedIds);
     }
 
     /// <summary>
@@ -198,7 +122,7 @@ namespace On.UnityEngine.UIElements
     /// Hook types for Clickable, the manipulator that turns pointer and mouse input into click
     /// callbacks.
     /// </summary>
-    public static class Clickable
+    public static partial class Clickable
     {
         [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
         public delegate void orig_Invoke(global::UnityEngine.UIElements.Clickable self, global::UnityEngine.UIElements.EventBase evt);

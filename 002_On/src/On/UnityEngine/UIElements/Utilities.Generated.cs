@@ -54,7 +54,7 @@ namespace On.UnityEngine.UIElements
 	// UnityEngine.UIElements.IntegerField/UnityEngine.UIElements.IntegerInput
 	public static partial class IntegerField
 	{
-		public static class IntegerInput
+		public static partial class IntegerInput
 		{
 			/// <summary>
 			/// self is typed as VisualElement rather than as the nested IntegerInput type, so a
@@ -85,7 +85,7 @@ namespace On.UnityEngine.UIElements
 	// UnityEngine.UIElements.IntegerField/UnityEngine.UIElements.UxmlFactory
 	public static partial class IntegerField
 	{
-		public static class UxmlFactory
+		public static partial class UxmlFactory
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::UnityEngine.UIElements.IntegerField.UxmlFactory self);
@@ -96,7 +96,7 @@ namespace On.UnityEngine.UIElements
 	// UnityEngine.UIElements.IntegerField/UnityEngine.UIElements.UxmlSerializedData
 	public static partial class IntegerField
 	{
-		public static class UxmlSerializedData
+		public static partial class UxmlSerializedData
 		{
 			/// <summary>
 			/// CreateInstance returns object. Whatever the hook returns in place of orig's result
@@ -123,7 +123,7 @@ namespace On.UnityEngine.UIElements
 	// UnityEngine.UIElements.IntegerField/UnityEngine.UIElements.UxmlTraits
 	public static partial class IntegerField
 	{
-		public static class UxmlTraits
+		public static partial class UxmlTraits
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::UnityEngine.UIElements.IntegerField.UxmlTraits self);
@@ -249,7 +249,7 @@ namespace On.UnityEngine.UIElements
 	// UnityEngine.UIElements.Label/UnityEngine.UIElements.UxmlFactory
 	public static partial class Label
 	{
-		public static class UxmlFactory
+		public static partial class UxmlFactory
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::UnityEngine.UIElements.Label.UxmlFactory self);
@@ -260,7 +260,7 @@ namespace On.UnityEngine.UIElements
 	// UnityEngine.UIElements.Label/UnityEngine.UIElements.UxmlSerializedData
 	public static partial class Label
 	{
-		public static class UxmlSerializedData
+		public static partial class UxmlSerializedData
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate object orig_CreateInstance(global::UnityEngine.UIElements.Label.UxmlSerializedData self);
@@ -275,7 +275,7 @@ namespace On.UnityEngine.UIElements
 	// UnityEngine.UIElements.Label/UnityEngine.UIElements.UxmlTraits
 	public static partial class Label
 	{
-		public static class UxmlTraits
+		public static partial class UxmlTraits
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::UnityEngine.UIElements.Label.UxmlTraits self);

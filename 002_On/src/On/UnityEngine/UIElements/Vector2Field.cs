@@ -6,7 +6,7 @@ namespace On.UnityEngine.UIElements {
   /// calls orig skips the original entirely. The delegates below are hidden from code completion by
   /// EditorBrowsable(Never), but they stay usable.
   /// </summary>
-  public static class Vector2Field {
+  public static partial class Vector2Field {
     /// <summary>
     /// hook_DescribeFields returns System.ValueType rather than a concrete struct, so the result
     /// crosses the hook boxed. A handler can hand back whatever orig returns unchanged.
@@ -53,7 +53,7 @@ namespace On.UnityEngine.UIElements {
       }
     }
     ///<summary>Provides serialized data for <see cref="T:UnityEngine.UIElements.Vector2Field"/> UXML serialization.</summary>
-    public static class UxmlSerializedData {
+    public static partial class UxmlSerializedData {
       ///<summary>Register the <see cref="T:UnityEngine.UIElements.Vector2Field"/>'s UXML serialized data description. Normally done implicitly by generated code.</summary>
       public static event hook_Register Register {
         // Register is static, so hook_Register and orig_Register carry no self parameter, and the
@@ -88,21 +88,9 @@ namespace On.UnityEngine.UIElements {
           global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UIElements.Vector2Field.UxmlSerializedData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
       }
-      ///<summary>Describes <see cref="T:UnityEngine.UIElements.Vector2Field.UxmlSerializedData.CreateInstance"/></summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate object hook_CreateInstance(orig_CreateInstance orig, global::UnityEngine.UIElements.Vector2Field.UxmlSerializedData self);
-      ///<summary>Describes <see cref="T:UnityEngine.UIElements.Vector2Field.UxmlSerializedData.Register"/></summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Register(orig_Register orig);
-      ///<summary>Describes <see cref="T:UnityEngine.UIElements.Vector2Field.UxmlSerializedData"/> constructor.</summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector2Field.UxmlSerializedData self);
-      ///<summary>Describes <see cref="T:UnityEngine.UIElements.Vector2Field.UxmlSerializedData.CreateInstance"/></summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate object orig_CreateInstance(global::UnityEngine.UIElements.Vector2Field.UxmlSerializedData self);
-      ///<summary>Describes <see cref="T:UnityEngine.UIElements.Vector2Field.UxmlSerializedData.Register"/></summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Register();
-      ///<summary>Describes <see cref="T:UnityEngine.UIElements.Vector2Field.UxmlSerializedData"/> constructor.</summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::UnityEngine.UIElements.Vector2Field.UxmlSerializedData self);
     }
     ///<summary>Defines <see cref="T:UnityEngine.UIElements.Vector2Field"/> properties that are exposed in a UXML document.</summary>
-    public static class UxmlFactory {
+    public static partial class UxmlFactory {
       ///<summary>Initializes and returns an instance of Vector2Field.</summary>
       public static event hook_ctor ctor {
         add {
@@ -114,13 +102,9 @@ namespace On.UnityEngine.UIElements {
           global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UIElements.Vector2Field.UxmlFactory).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
       }
-      ///<summary>Describes <see cref="T:UnityEngine.UIElements.Vector2Field.UxmlFactory"/> constructor.</summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector2Field.UxmlFactory self);
-      ///<summary>Describes <see cref="T:UnityEngine.UIElements.Vector2Field.UxmlFactory"/> constructor.</summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::UnityEngine.UIElements.Vector2Field.UxmlFactory self);
     }
     ///<summary>Defines <see cref="T:UnityEngine.UIElements.Vector2Field"/> properties used in UXML serialization.</summary>
-    public static class UxmlTraits {
+    public static partial class UxmlTraits {
       ///<summary>Initialize.  Called by generated code.</summary>
       public static event hook_Init Init {
         // hook_Init passes self, then ve, bag and cc in the same order as the type array of the
@@ -143,27 +127,7 @@ namespace On.UnityEngine.UIElements {
           global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UIElements.Vector2Field.UxmlTraits).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
       }
-      ///<summary>Describes <see cref="T:UnityEngine.UIElements.Vector2Field.UxmlTraits.Init"/></summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Init(orig_Init orig, global::UnityEngine.UIElements.Vector2Field.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
-      ///<summary>Describes <see cref="T:UnityEngine.UIElements.Vector2Field.UxmlTraits"/> constructor.</summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector2Field.UxmlTraits self);
-      ///<summary>Describes <see cref="T:UnityEngine.UIElements.Vector2Field.UxmlTraits.Init"/></summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Init(global::UnityEngine.UIElements.Vector2Field.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
-      ///<summary>Describes <see cref="T:UnityEngine.UIElements.Vector2Field.UxmlTraits"/> constructor.</summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::UnityEngine.UIElements.Vector2Field.UxmlTraits self);
     }
-    ///<summary>Describes <see cref="T:UnityEngine.UIElements.Vector2Field.DescribeFields"/></summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.ValueType hook_DescribeFields(orig_DescribeFields orig, global::UnityEngine.UIElements.Vector2Field self);
-    ///<summary>Describes <see cref="T:UnityEngine.UIElements.Vector2Field"/> constructor.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector2Field self);
-    ///<summary>Describes <see cref="T:UnityEngine.UIElements.Vector2Field"/> constructor.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor_string(orig_ctor_string orig, global::UnityEngine.UIElements.Vector2Field self, string label);
-    ///<summary>Describes <see cref="T:UnityEngine.UIElements.Vector2Field.DescribeFields"/></summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.ValueType orig_DescribeFields(global::UnityEngine.UIElements.Vector2Field self);
-    ///<summary>Describes <see cref="T:UnityEngine.UIElements.Vector2Field"/> constructor.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::UnityEngine.UIElements.Vector2Field self);
-    ///<summary>Describes <see cref="T:UnityEngine.UIElements.Vector2Field"/> constructor.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor_string(global::UnityEngine.UIElements.Vector2Field self, string label);
   }
 }
 #pragma warning restore CS0618 // Type or member is obsolete

@@ -3,19 +3,7 @@ namespace On.UnityEngine.UIElements {
     /// Each event wraps a member of the game's Vector3IntField with a detour. A subscriber receives
     /// the original as orig and decides whether and when to run it.
     /// </summary>
-    public static class Vector3IntField {
-        /// <summary>
-        /// Hiding the delegate types from the editor keeps completion lists to the events. They
-        /// stay public because subscribers' lambdas must convert to them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.ValueType hook_DescribeFields(orig_DescribeFields orig, global::UnityEngine.UIElements.Vector3IntField self);
-        /// <summary>
-        /// The orig delegate takes the target's arguments without the leading orig, so a hook keeps
-        /// the original behaviour by forwarding self unchanged.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.ValueType orig_DescribeFields(global::UnityEngine.UIElements.Vector3IntField self);
+    public static partial class Vector3IntField {
         
         /// <summary>
         /// The return is typed as ValueType, so whatever the hook returns is a boxed value. Handing
@@ -37,15 +25,6 @@ namespace On.UnityEngine.UIElements {
             }
         }
         
-        /// <summary>
-        /// For a constructor hook, self is already allocated when the hook runs. If no hook calls
-        /// orig, the constructor body never executes on that object.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector3IntField self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UIElements.Vector3IntField self);
-        
         public static event hook_ctor ctor {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.UIElements.Vector3IntField).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
@@ -56,15 +35,6 @@ namespace On.UnityEngine.UIElements {
 }, null), value);
             }
         }
-        
-        /// <summary>
-        /// The label arrives as its own parameter, so a hook may pass orig a different label from
-        /// the one the caller supplied.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(orig_ctor_string orig, global::UnityEngine.UIElements.Vector3IntField self, string label);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(global::UnityEngine.UIElements.Vector3IntField self, string label);
         
         public static event hook_ctor_string ctor_string {
             add {
@@ -82,15 +52,7 @@ typeof(string)
             }
         }
         
-        public static class UxmlSerializedData {
-            /// <summary>
-            /// Register is static, so neither delegate carries a self parameter and orig takes no
-            /// arguments at all.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Register(orig_Register orig);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Register();
+        public static partial class UxmlSerializedData {
             
             public static event hook_Register Register {
                 add {
@@ -105,15 +67,6 @@ typeof(string)
                 }
             }
             
-            /// <summary>
-            /// The hook may return an object other than the one orig produces, which replaces what
-            /// CreateInstance hands back to its caller.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object hook_CreateInstance(orig_CreateInstance orig, global::UnityEngine.UIElements.Vector3IntField.UxmlSerializedData self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate object orig_CreateInstance(global::UnityEngine.UIElements.Vector3IntField.UxmlSerializedData self);
-            
             public static event hook_CreateInstance CreateInstance {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateInstance>(typeof(global::UnityEngine.UIElements.Vector3IntField.UxmlSerializedData).GetMethod("CreateInstance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
@@ -124,11 +77,6 @@ typeof(string)
 }, null), value);
                 }
             }
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector3IntField.UxmlSerializedData self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.Vector3IntField.UxmlSerializedData self);
             
             public static event hook_ctor ctor {
                 add {
@@ -146,11 +94,7 @@ typeof(string)
         /// Nested classes mirror the game's nested types, so each member's hooks are found under
         /// the same path as the member itself.
         /// </summary>
-        public static class UxmlFactory {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector3IntField.UxmlFactory self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.Vector3IntField.UxmlFactory self);
+        public static partial class UxmlFactory {
             
             public static event hook_ctor ctor {
                 add {
@@ -164,15 +108,7 @@ typeof(string)
             }
         }
         
-        public static class UxmlTraits {
-            /// <summary>
-            /// ve, bag and cc follow Init's parameter order, which the Type array in the lookup
-            /// below repeats, so both must change together.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Init(orig_Init orig, global::UnityEngine.UIElements.Vector3IntField.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Init(global::UnityEngine.UIElements.Vector3IntField.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
+        public static partial class UxmlTraits {
             
             public static event hook_Init Init {
                 add {
@@ -190,15 +126,6 @@ typeof(global::UnityEngine.UIElements.CreationContext)
 }, null), value);
                 }
             }
-            
-            /// <summary>
-            /// Each nested class declares its own hook_ctor and orig_ctor, so the names repeat
-            /// without clashing and only the self type differs.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.Vector3IntField.UxmlTraits self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.UIElements.Vector3IntField.UxmlTraits self);
             
             public static event hook_ctor ctor {
                 add {

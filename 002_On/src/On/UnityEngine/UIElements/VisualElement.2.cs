@@ -17,14 +17,14 @@ namespace On.UnityEngine.UIElements;
 /// written with global::. EditorBrowsable(Never) only hides these delegates from completion lists
 /// and does not stop them being used.
 /// </summary>
-public static class VisualElement
+public static partial class VisualElement
 {
 	/// <summary>
 	/// Every instance delegate here types self as object. A hook therefore has no compile-time
 	/// access to the scheduled item's members. Casting or reflection is needed to inspect it, and
 	/// the value must be passed to orig as received.
 	/// </summary>
-	public static class BaseVisualElementScheduledItem
+	public static partial class BaseVisualElementScheduledItem
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_CanBeActivated(orig_CanBeActivated orig, object self);
@@ -116,7 +116,7 @@ public static class VisualElement
 	/// self and customProperties are both typed as object here. A hook cannot read them without
 	/// reflection.
 	/// </summary>
-	public static class CustomStyleAccess
+	public static partial class CustomStyleAccess
 	{
 		/// <summary>
 		/// dpiScaling is passed through as a float alongside the properties object, and orig
@@ -188,7 +188,7 @@ public static class VisualElement
 		public delegate void orig_ctor(object self);
 	}
 
-	public static class Hierarchy
+	public static partial class Hierarchy
 	{
 		/// <summary>
 		/// Hierarchy members receive self by reference. A hook must hand that same reference on to
@@ -332,7 +332,7 @@ public static class VisualElement
 		public delegate void orig_ctor(ref global::UnityEngine.UIElements.VisualElement.Hierarchy self, global::UnityEngine.UIElements.VisualElement element);
 	}
 
-	public static class SimpleScheduledItem
+	public static partial class SimpleScheduledItem
 	{
 		/// <summary>
 		/// PerformTimerUpdate receives the TimerState for the current tick. A hook that skips orig
@@ -356,7 +356,7 @@ public static class VisualElement
 		public delegate void orig_ctor(object self, global::UnityEngine.UIElements.VisualElement handler, Action updateEvent);
 	}
 
-	public static class TimerStateScheduledItem
+	public static partial class TimerStateScheduledItem
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_PerformTimerUpdate(orig_PerformTimerUpdate orig, object self, TimerState state);
@@ -378,7 +378,7 @@ public static class VisualElement
 	/// <summary>
 	/// The constructor receives self as object and the Type the data is built for.
 	/// </summary>
-	public static class TypeData
+	public static partial class TypeData
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, object self, Type type);
@@ -387,7 +387,7 @@ public static class VisualElement
 		public delegate void orig_ctor(object self, Type type);
 	}
 
-	public static class UxmlFactory
+	public static partial class UxmlFactory
 	{
 		/// <summary>
 		/// Unlike the nested types above, self here is typed as the real UI Toolkit type, so its
@@ -400,7 +400,7 @@ public static class VisualElement
 		public delegate void orig_ctor(global::UnityEngine.UIElements.VisualElement.UxmlFactory self);
 	}
 
-	public static class UxmlSerializedData
+	public static partial class UxmlSerializedData
 	{
 		/// <summary>
 		/// The created instance comes back typed as object. A replacement must return an object the
@@ -446,7 +446,7 @@ public static class VisualElement
 		public delegate void orig_ctor(global::UnityEngine.UIElements.VisualElement.UxmlSerializedData self);
 	}
 
-	public static class UxmlTraits
+	public static partial class UxmlTraits
 	{
 		/// <summary>
 		/// ve is the element being initialised, and bag and cc carry the source attributes and

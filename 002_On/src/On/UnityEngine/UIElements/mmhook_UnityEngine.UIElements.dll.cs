@@ -10,28 +10,7 @@ namespace On.UnityEngine.UIElements {
     /// <summary>
     /// On-detour helper class.
     /// </summary>
-    public static class MultiColumnController {
-        /// <summary>
-        /// Delegate type for the On.UnityEngine.UIElements.MultiColumnController.ctor On-detour.
-        /// </summary>
-        /// <param name="orig">The calling delegate, which represents the unmodified method.</param>
-        /// <param name="self">The instance of type UnityEngine.UIElements.MultiColumnController which contains this method.</param>
-        /// <param name="columns">The parameter columns of type UnityEngine.UIElements.Columns.</param>
-        /// <param name="sortDescriptions">The parameter sortDescriptions of type UnityEngine.UIElements.SortColumnDescriptions.</param>
-        /// <param name="sortedColumns">The parameter sortedColumns of type System.Collections.Generic.List`1<UnityEngine.UIElements.SortColumnDescription>.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.UIElements.MultiColumnController self, global::UnityEngine.UIElements.Columns columns, global::UnityEngine.UIElements.SortColumnDescriptions sortDescriptions, global::System.Collections.Generic.List<global::UnityEngine.UIElements.SortColumnDescription> sortedColumns);
-
-        /// <summary>
-        /// Delegate type for the On.UnityEngine.UIElements.MultiColumnController.ctor On-detour hooks.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the unmodified method.</param>
-        /// <param name="self">The instance of type UnityEngine.UIElements.MultiColumnController which contains this method.</param>
-        /// <param name="columns">The parameter columns of type UnityEngine.UIElements.Columns.</param>
-        /// <param name="sortDescriptions">The parameter sortDescriptions of type UnityEngine.UIElements.SortColumnDescriptions.</param>
-        /// <param name="sortedColumns">The parameter sortedColumns of type System.Collections.Generic.List`1<UnityEngine.UIElements.SortColumnDescription>.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.MultiColumnController self, global::UnityEngine.UIElements.Columns columns, global::UnityEngine.UIElements.SortColumnDescriptions sortDescriptions, global::System.Collections.Generic.List<global::UnityEngine.UIElements.SortColumnDescription> sortedColumns);
+    public static partial class MultiColumnController {
 
         /// <summary>
         /// Add or remove a delegate to invoke in place of UnityEngine.UIElements.MultiColumnController.ctor.
@@ -56,24 +35,6 @@ namespace On.UnityEngine.UIElements {
         }
 
         /// <summary>
-        /// Delegate type for the On.UnityEngine.UIElements.MultiColumnController.MakeItem On-detour.
-        /// </summary>
-        /// <param name="orig">The calling delegate, which represents the unmodified method.</param>
-        /// <param name="self">The instance of type UnityEngine.UIElements.MultiColumnController which contains this method.</param>
-        /// <returns>A value of type UnityEngine.UIElements.VisualElement.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.VisualElement orig_MakeItem(global::UnityEngine.UIElements.MultiColumnController self);
-
-        /// <summary>
-        /// Delegate type for the On.UnityEngine.UIElements.MultiColumnController.MakeItem On-detour hooks.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the unmodified method.</param>
-        /// <param name="self">The instance of type UnityEngine.UIElements.MultiColumnController which contains this method.</param>
-        /// <returns>A value of type UnityEngine.UIElements.VisualElement.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.VisualElement hook_MakeItem(orig_MakeItem orig, global::UnityEngine.UIElements.MultiColumnController self);
-
-        /// <summary>
         /// Add or remove a delegate to invoke in place of UnityEngine.UIElements.MultiColumnController.MakeItem.
         /// Within your hook, you will want to use the orig delegate to invoke the original implementation.
         /// </summary>
@@ -88,26 +49,6 @@ namespace On.UnityEngine.UIElements {
                 HookEndpointManager.Remove<hook_MakeItem>(typeof(global::UnityEngine.UIElements.MultiColumnController).GetMethod("MakeItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the On.UnityEngine.UIElements.MultiColumnController.UnbindItem On-detour.
-        /// </summary>
-        /// <param name="orig">The calling delegate, which represents the unmodified method.</param>
-        /// <param name="self">The instance of type UnityEngine.UIElements.MultiColumnController which contains this method.</param>
-        /// <param name="element">The parameter element of type UnityEngine.UIElements.VisualElement.</param>
-        /// <param name="index">The parameter index of type System.Int32.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UnbindItem(global::UnityEngine.UIElements.MultiColumnController self, global::UnityEngine.UIElements.VisualElement element, int index);
-
-        /// <summary>
-        /// Delegate type for the On.UnityEngine.UIElements.MultiColumnController.UnbindItem On-detour hooks.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the unmodified method.</param>
-        /// <param name="self">The instance of type UnityEngine.UIElements.MultiColumnController which contains this method.</param>
-        /// <param name="element">The parameter element of type UnityEngine.UIElements.VisualElement.</param>
-        /// <param name="index">The parameter index of type System.Int32.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UnbindItem(orig_UnbindItem orig, global::UnityEngine.UIElements.MultiColumnController self, global::UnityEngine.UIElements.VisualElement element, int index);
 
         /// <summary>
         /// Add or remove a delegate to invoke in place of UnityEngine.UIElements.MultiColumnController.UnbindItem.
@@ -126,24 +67,6 @@ namespace On.UnityEngine.UIElements {
         }
 
         /// <summary>
-        /// Delegate type for the On.UnityEngine.UIElements.MultiColumnController.DestroyItem On-detour.
-        /// </summary>
-        /// <param name="orig">The calling delegate, which represents the unmodified method.</param>
-        /// <param name="self">The instance of type UnityEngine.UIElements.MultiColumnController which contains this method.</param>
-        /// <param name="element">The parameter element of type UnityEngine.UIElements.VisualElement.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DestroyItem(global::UnityEngine.UIElements.MultiColumnController self, global::UnityEngine.UIElements.VisualElement element);
-
-        /// <summary>
-        /// Delegate type for the On.UnityEngine.UIElements.MultiColumnController.DestroyItem On-detour hooks.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the unmodified method.</param>
-        /// <param name="self">The instance of type UnityEngine.UIElements.MultiColumnController which contains this method.</param>
-        /// <param name="element">The parameter element of type UnityEngine.UIElements.VisualElement.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DestroyItem(orig_DestroyItem orig, global::UnityEngine.UIElements.MultiColumnController self, global::UnityEngine.UIElements.VisualElement element);
-
-        /// <summary>
         /// Add or remove a delegate to invoke in place of UnityEngine.UIElements.MultiColumnController.DestroyItem.
         /// Within your hook, you will want to use the orig delegate to invoke the original implementation.
         /// </summary>
@@ -157,24 +80,6 @@ namespace On.UnityEngine.UIElements {
                 HookEndpointManager.Remove<hook_DestroyItem>(typeof(global::UnityEngine.UIElements.MultiColumnController).GetMethod("DestroyItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(global::UnityEngine.UIElements.VisualElement)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the On.UnityEngine.UIElements.MultiColumnController.PrepareView On-detour.
-        /// </summary>
-        /// <param name="orig">The calling delegate, which represents the unmodified method.</param>
-        /// <param name="self">The instance of type UnityEngine.UIElements.MultiColumnController which contains this method.</param>
-        /// <param name="collectionView">The parameter collectionView of type UnityEngine.UIElements.BaseVerticalCollectionView.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PrepareView(global::UnityEngine.UIElements.MultiColumnController self, global::UnityEngine.UIElements.BaseVerticalCollectionView collectionView);
-
-        /// <summary>
-        /// Delegate type for the On.UnityEngine.UIElements.MultiColumnController.PrepareView On-detour hooks.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the unmodified method.</param>
-        /// <param name="self">The instance of type UnityEngine.UIElements.MultiColumnController which contains this method.</param>
-        /// <param name="collectionView">The parameter collectionView of type UnityEngine.UIElements.BaseVerticalCollectionView.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PrepareView(orig_PrepareView orig, global::UnityEngine.UIElements.MultiColumnController self, global::UnityEngine.UIElements.BaseVerticalCollectionView collectionView);
 
         /// <summary>
         /// Add or remove a delegate to invoke in place of UnityEngine.UIElements.MultiColumnController.PrepareView.
@@ -193,22 +98,6 @@ namespace On.UnityEngine.UIElements {
         }
 
         /// <summary>
-        /// Delegate type for the On.UnityEngine.UIElements.MultiColumnController.Dispose On-detour.
-        /// </summary>
-        /// <param name="orig">The calling delegate, which represents the unmodified method.</param>
-        /// <param name="self">The instance of type UnityEngine.UIElements.MultiColumnController which contains this method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::UnityEngine.UIElements.MultiColumnController self);
-
-        /// <summary>
-        /// Delegate type for the On.UnityEngine.UIElements.MultiColumnController.Dispose On-detour hooks.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the unmodified method.</param>
-        /// <param name="self">The instance of type UnityEngine.UIElements.MultiColumnController which contains this method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, global::UnityEngine.UIElements.MultiColumnController self);
-
-        /// <summary>
         /// Add or remove a delegate to invoke in place of UnityEngine.UIElements.MultiColumnController.Dispose.
         /// Within your hook, you will want to use the orig delegate to invoke the original implementation.
         /// </summary>
@@ -225,22 +114,6 @@ namespace On.UnityEngine.UIElements {
         }
 
         /// <summary>
-        /// Delegate type for the On.UnityEngine.UIElements.MultiColumnController.UpdateDragger On-detour.
-        /// </summary>
-        /// <param name="orig">The calling delegate, which represents the unmodified method.</param>
-        /// <param name="self">The instance of type UnityEngine.UIElements.MultiColumnController which contains this method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateDragger(global::UnityEngine.UIElements.MultiColumnController self);
-
-        /// <summary>
-        /// Delegate type for the On.UnityEngine.UIElements.MultiColumnController.UpdateDragger On-detour hooks.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the unmodified method.</param>
-        /// <param name="self">The instance of type UnityEngine.UIElements.MultiColumnController which contains this method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateDragger(orig_UpdateDragger orig, global::UnityEngine.UIElements.MultiColumnController self);
-
-        /// <summary>
         /// Add or remove a delegate to invoke in place of UnityEngine.UIElements.MultiColumnController.UpdateDragger.
         /// Within your hook, you will want to use the orig delegate to invoke the original implementation.
         /// </summary>
@@ -254,22 +127,6 @@ namespace On.UnityEngine.UIElements {
                 HookEndpointManager.Remove<hook_UpdateDragger>(typeof(global::UnityEngine.UIElements.MultiColumnController).GetMethod("UpdateDragger", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the On.UnityEngine.UIElements.MultiColumnController.SortIfNeeded On-detour.
-        /// </summary>
-        /// <param name="orig">The calling delegate, which represents the unmodified method.</param>
-        /// <param name="self">The instance of type UnityEngine.UIElements.MultiColumnController which contains this method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SortIfNeeded(global::UnityEngine.UIElements.MultiColumnController self);
-
-        /// <summary>
-        /// Delegate type for the On.UnityEngine.UIElements.MultiColumnController.SortIfNeeded On-detour hooks.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the unmodified method.</param>
-        /// <param name="self">The instance of type UnityEngine.UIElements.MultiColumnController which contains this method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SortIfNeeded(orig_SortIfNeeded orig, global::UnityEngine.UIElements.MultiColumnController self);
 
         /// <summary>
         /// Add or remove a delegate to invoke in place of UnityEngine.UIElements.MultiColumnController.SortIfNeeded.
@@ -289,26 +146,6 @@ namespace On.UnityEngine.UIElements {
         }
 
         /// <summary>
-        /// Delegate type for the On.UnityEngine.UIElements.MultiColumnController.GetSourceIndex On-detour.
-        /// </summary>
-        /// <param name="orig">The calling delegate, which represents the unmodified method.</param>
-        /// <param name="self">The instance of type UnityEngine.UIElements.MultiColumnController which contains this method.</param>
-        /// <param name="sortedIndex">The parameter sortedIndex of type System.Int32.</param>
-        /// <returns>A value of type System.Int32.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_GetSourceIndex(global::UnityEngine.UIElements.MultiColumnController self, int sortedIndex);
-
-        /// <summary>
-        /// Delegate type for the On.UnityEngine.UIElements.MultiColumnController.GetSourceIndex On-detour hooks.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the unmodified method.</param>
-        /// <param name="self">The instance of type UnityEngine.UIElements.MultiColumnController which contains this method.</param>
-        /// <param name="sortedIndex">The parameter sortedIndex of type System.Int32.</param>
-        /// <returns>A value of type System.Int32.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetSourceIndex(orig_GetSourceIndex orig, global::UnityEngine.UIElements.MultiColumnController self, int sortedIndex);
-
-        /// <summary>
         /// Add or remove a delegate to invoke in place of UnityEngine.UIElements.MultiColumnController.GetSourceIndex.
         /// Within your hook, you will want to use the orig delegate to invoke the original implementation.
         /// </summary>
@@ -324,26 +161,6 @@ namespace On.UnityEngine.UIElements {
                 HookEndpointManager.Remove<hook_GetSourceIndex>(typeof(global::UnityEngine.UIElements.MultiColumnController).GetMethod("GetSourceIndex", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(System.Int32)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the On.UnityEngine.UIElements.MultiColumnController.GetSortedIndex On-detour.
-        /// </summary>
-        /// <param name="orig">The calling delegate, which represents the unmodified method.</param>
-        /// <param name="self">The instance of type UnityEngine.UIElements.MultiColumnController which contains this method.</param>
-        /// <param name="sourceIndex">The parameter sourceIndex of type System.Int32.</param>
-        /// <returns>A value of type System.Int32.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_GetSortedIndex(global::UnityEngine.UIElements.MultiColumnController self, int sourceIndex);
-
-        /// <summary>
-        /// Delegate type for the On.UnityEngine.UIElements.MultiColumnController.GetSortedIndex On-detour hooks.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the unmodified method.</param>
-        /// <param name="self">The instance of type UnityEngine.UIElements.MultiColumnController which contains this method.</param>
-        /// <param name="sourceIndex">The parameter sourceIndex of type System.Int32.</param>
-        /// <returns>A value of type System.Int32.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetSortedIndex(orig_GetSortedIndex orig, global::UnityEngine.UIElements.MultiColumnController self, int sourceIndex);
 
         /// <summary>
         /// Add or remove a delegate to invoke in place of UnityEngine.UIElements.MultiColumnController.GetSortedIndex.

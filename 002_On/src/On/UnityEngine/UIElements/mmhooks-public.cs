@@ -5,13 +5,13 @@ namespace On.UnityEngine.UIElements{
 	/// delegate first, then the same arguments as the member, and returns the same type; a hook
 	/// calls orig to run the replaced code, or skips it to suppress that code.
 	/// </summary>
-	public static class Tab
+	public static partial class Tab
 	{
 		/// <summary>
 		/// Nested static classes mirror the nested types of the element, so each hook is found
 		/// under the same path as the member it wraps.
 		/// </summary>
-		public static class UxmlFactory
+		public static partial class UxmlFactory
 		{
 			/// <summary>
 			/// Constructor hooks receive self already allocated; fields set before calling orig may
@@ -24,7 +24,7 @@ namespace On.UnityEngine.UIElements{
 			public delegate void orig_ctor(global::UnityEngine.UIElements.Tab.UxmlFactory self);
 		}
 		
-		public static class UxmlSerializedData
+		public static partial class UxmlSerializedData
 		{
 			/// <summary>
 			/// Whatever object this hook returns is used as the created instance, so a hook that
@@ -56,7 +56,7 @@ namespace On.UnityEngine.UIElements{
 			public delegate void orig_ctor(global::UnityEngine.UIElements.Tab.UxmlSerializedData self);
 		}
 		
-		public static class UxmlTraits
+		public static partial class UxmlTraits
 		{
 			/// <summary>
 			/// ve is the element being initialised from the attribute bag; changes made before orig
@@ -120,9 +120,9 @@ namespace On.UnityEngine.UIElements{
 	/// TabView mirrors the layout of Tab, with hook and orig pairs for its own members plus nested
 	/// ViewState.
 	/// </summary>
-	public static class TabView
+	public static partial class TabView
 	{
-		public static class UxmlFactory
+		public static partial class UxmlFactory
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.UnityEngine.UIElements.TabView.UxmlFactory.orig_ctor orig, global::UnityEngine.UIElements.TabView.UxmlFactory self);
@@ -131,7 +131,7 @@ namespace On.UnityEngine.UIElements{
 			public delegate void orig_ctor(global::UnityEngine.UIElements.TabView.UxmlFactory self);
 		}
 		
-		public static class UxmlSerializedData
+		public static partial class UxmlSerializedData
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate object hook_CreateInstance(global::On.UnityEngine.UIElements.TabView.UxmlSerializedData.orig_CreateInstance orig, global::UnityEngine.UIElements.TabView.UxmlSerializedData self);
@@ -152,7 +152,7 @@ namespace On.UnityEngine.UIElements{
 			public delegate void orig_ctor(global::UnityEngine.UIElements.TabView.UxmlSerializedData self);
 		}
 		
-		public static class UxmlTraits
+		public static partial class UxmlTraits
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_Init(global::On.UnityEngine.UIElements.TabView.UxmlTraits.orig_Init orig, global::UnityEngine.UIElements.TabView.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, global::UnityEngine.UIElements.IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
@@ -165,7 +165,7 @@ namespace On.UnityEngine.UIElements{
 			public delegate void orig_ctor(global::UnityEngine.UIElements.TabView.UxmlTraits self);
 		}
 		
-		public static class ViewState
+		public static partial class ViewState
 		{
 			/// <summary>
 			/// ViewState delegates take self as object rather than a typed reference, so a hook

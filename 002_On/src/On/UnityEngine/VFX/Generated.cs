@@ -5,7 +5,7 @@ namespace On.UnityEngine.VFX {
     /// by the same parameters. A hook that never invokes orig replaces the engine call outright, so
     /// whatever it returns is what the caller receives.
     /// </summary>
-    public static class VFXExpressionValues {
+    public static partial class VFXExpressionValues {
         public static class BindingsMarshaller {
             /// <summary>
             /// The marshaller turns the managed wrapper into a native pointer, and the engine
@@ -87,7 +87,7 @@ namespace On.UnityEngine.VFX {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Internal_GetGradientFromScript(global::UnityEngine.VFX.VFXExpressionValues self, int nameID, global::UnityEngine.Gradient gradient);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Internal_GetGradientFromScript(global::On.UnityEngine.VFX.VFXExpressionValues.orig_Internal_GetGradientFromScript orig, global::UnityEngine.VFX.VFXExpressionValues self, int nameID, global::UnityEngine.Gradient gradient);
     }
-    public static class VFXManager {
+    public static partial class VFXManager {
         /// <summary>
         /// The force flag is forwarded to orig exactly as the hook passes it, so a hook can alter
         /// cleanup behaviour by passing a different value.
@@ -165,7 +165,7 @@ namespace On.UnityEngine.VFX {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_SetRayTracingEnabled(bool enabled);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_SetRayTracingEnabled(global::On.UnityEngine.VFX.VFXManager.orig_SetRayTracingEnabled orig, bool enabled);
     }
-    public static class VFXOutputEventArgs {
+    public static partial class VFXOutputEventArgs {
         /// <summary>
         /// For a struct constructor the instance arrives by ref, so field writes made by the hook
         /// or by orig land on the value being built. Passing a copy instead would leave the caller
@@ -174,7 +174,7 @@ namespace On.UnityEngine.VFX {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(ref global::UnityEngine.VFX.VFXOutputEventArgs self, int nameId, global::UnityEngine.VFX.VFXEventAttribute eventAttribute);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(global::On.UnityEngine.VFX.VFXOutputEventArgs.orig_ctor orig, ref global::UnityEngine.VFX.VFXOutputEventArgs self, int nameId, global::UnityEngine.VFX.VFXEventAttribute eventAttribute);
     }
-    public static class VFXParticleSystemInfo {
+    public static partial class VFXParticleSystemInfo {
         /// <summary>
         /// The instance is passed by ref for the same reason as the other struct constructors.
         /// aliveCount, capacity and sleeping arrive exactly as given; nothing here checks that
@@ -183,7 +183,7 @@ namespace On.UnityEngine.VFX {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(ref global::UnityEngine.VFX.VFXParticleSystemInfo self, uint aliveCount, uint capacity, bool sleeping, global::UnityEngine.Bounds bounds);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(global::On.UnityEngine.VFX.VFXParticleSystemInfo.orig_ctor orig, ref global::UnityEngine.VFX.VFXParticleSystemInfo self, uint aliveCount, uint capacity, bool sleeping, global::UnityEngine.Bounds bounds);
     }
-    public static class VFXRenderer {
+    public static partial class VFXRenderer {
         /// <summary>
         /// For a class constructor self is the object already allocated. A hook that skips orig
         /// leaves whatever initialisation that constructor performs undone on an object the caller
@@ -192,7 +192,7 @@ namespace On.UnityEngine.VFX {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::UnityEngine.VFX.VFXRenderer self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(global::On.UnityEngine.VFX.VFXRenderer.orig_ctor orig, global::UnityEngine.VFX.VFXRenderer self);
     }
-    public static class VFXSpawnerCallbacks {
+    public static partial class VFXSpawnerCallbacks {
         /// <summary>
         /// Same shape as the other class constructor hooks: self already exists, and skipping orig
         /// skips the constructor body.

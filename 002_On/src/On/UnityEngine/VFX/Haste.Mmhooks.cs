@@ -521,7 +521,7 @@ namespace On.UnityEngine.Video
 }
 namespace On.UnityEngine.Windows
 {
-    public static class Input
+    public static partial class Input
     {
         /// <summary>
         /// This overload has no self parameter, because it stands for a static call. A hook that

@@ -8,16 +8,7 @@ namespace On.UnityEngine.VFX {
     /// <summary>
     /// Hooks the constructor of the struct UnityEngine.VFX.VFXOutputEventArgs.
     /// </summary>
-    public static class VFXOutputEventArgs {
-        /// <summary>
-        /// self is passed by ref because the target is a struct and the constructor writes into the
-        /// caller's storage. A hook that skips orig must assign self itself, or the fields stay as
-        /// they were before the call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::UnityEngine.VFX.VFXOutputEventArgs self, System.Int32 nameId, global::UnityEngine.VFX.VFXEventAttribute eventAttribute);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::UnityEngine.VFX.VFXOutputEventArgs self, System.Int32 nameId, global::UnityEngine.VFX.VFXEventAttribute eventAttribute);
+    public static partial class VFXOutputEventArgs {
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static event hook_ctor ctor {

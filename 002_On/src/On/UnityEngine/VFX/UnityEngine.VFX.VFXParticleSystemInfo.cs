@@ -5,16 +5,7 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
  
 namespace On.UnityEngine.VFX {
-    public static class VFXParticleSystemInfo {
-        /// <summary>
-        /// self is by ref because this is a struct; see VFXOutputEventArgs. aliveCount and capacity
-        /// are both UInt32 in that order, so swapping them when forwarding to orig compiles without
-        /// complaint.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::UnityEngine.VFX.VFXParticleSystemInfo self, System.UInt32 aliveCount, System.UInt32 capacity, System.Boolean sleeping, global::UnityEngine.Bounds bounds);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::UnityEngine.VFX.VFXParticleSystemInfo self, System.UInt32 aliveCount, System.UInt32 capacity, System.Boolean sleeping, global::UnityEngine.Bounds bounds);
+    public static partial class VFXParticleSystemInfo {
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static event hook_ctor ctor {

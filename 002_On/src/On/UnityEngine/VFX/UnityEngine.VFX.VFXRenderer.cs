@@ -5,15 +5,7 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
  
 namespace On.UnityEngine.VFX {
-    public static class VFXRenderer {
-        /// <summary>
-        /// The target is a class, so self is a plain reference to the object being built, not a
-        /// ref.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.VFX.VFXRenderer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.VFX.VFXRenderer self);
+    public static partial class VFXRenderer {
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static event hook_ctor ctor {

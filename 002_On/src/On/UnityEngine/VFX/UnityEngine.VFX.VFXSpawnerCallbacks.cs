@@ -5,15 +5,7 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
  
 namespace On.UnityEngine.VFX {
-    public static class VFXSpawnerCallbacks {
-        /// <summary>
-        /// The target is a class constructor. self is the new object, and skipping orig leaves it
-        /// without the original constructor's work.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.VFX.VFXSpawnerCallbacks self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.VFX.VFXSpawnerCallbacks self);
+    public static partial class VFXSpawnerCallbacks {
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static event hook_ctor ctor {

@@ -13,23 +13,7 @@ using MonoMod.RuntimeDetour.HookGen;
 /// delegate first and then the original arguments. It can call through, pass changed arguments, or
 /// not call the original at all.
 /// </summary>
-public static class Input {
-        /// <summary>
-        /// EditorBrowsable Never hides these delegate types from code completion; callers subscribe
-        /// through the events below instead.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ForwardRawInput_IntPtr_IntPtr_uint_IntPtr_uint(global::System.IntPtr rawInputHeaderIndices, global::System.IntPtr rawInputDataIndices, uint indicesCount, global::System.IntPtr rawInputData, uint rawInputDataSize);
-        /// <summary>
-        /// unsafe is required because this overload takes raw uint* and byte* parameters.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void orig_ForwardRawInput_ptrUInt32_ptrUInt32_uint_ptrByte_uint(uint* rawInputHeaderIndices, uint* rawInputDataIndices, uint indicesCount, byte* rawInputData, uint rawInputDataSize);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ForwardRawInput_IntPtr_IntPtr_uint_IntPtr_uint(orig_ForwardRawInput_IntPtr_IntPtr_uint_IntPtr_uint orig, global::System.IntPtr rawInputHeaderIndices, global::System.IntPtr rawInputDataIndices, uint indicesCount, global::System.IntPtr rawInputData, uint rawInputDataSize);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void hook_ForwardRawInput_ptrUInt32_ptrUInt32_uint_ptrByte_uint(orig_ForwardRawInput_ptrUInt32_ptrUInt32_uint_ptrByte_uint orig, uint* rawInputHeaderIndices, uint* rawInputDataIndices, uint indicesCount, byte* rawInputData, uint rawInputDataSize);
+public static partial class Input {
 
         /// <summary>
         /// typeof(IntPtr) in the lookup selects the IntPtr overload. The pointer overload is

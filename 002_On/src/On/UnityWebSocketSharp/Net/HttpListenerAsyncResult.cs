@@ -9,7 +9,7 @@ namespace On.UnityWebSocketSharp.Net
     /// These are detour events. Each handler wraps the whole call and receives orig, which it must
     /// invoke for the original body to run, so a handler that never calls orig replaces that body.
     /// </summary>
-    public static class HttpListenerAsyncResult
+    public static partial class HttpListenerAsyncResult
     {
         private const BindingFlags Flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 

@@ -15,16 +15,7 @@ namespace On.UnityWebSocketSharp.Net {
     /// Hook events for the prefix collection, one per member. Each add detours its target until the
     /// same handler is removed.
     /// </summary>
-    public static class HttpListenerPrefixCollection {
-        /// <summary>
-        /// The instance and listener are typed object here, while the lookup itself uses
-        /// HttpListener. A hook must cast them before use.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(object self, object listener);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, object self, object listener);
+    public static partial class HttpListenerPrefixCollection {
 
         public static event hook_ctor ctor {
             add {
@@ -46,15 +37,6 @@ namespace On.UnityWebSocketSharp.Net {
             }
         }
 
-        /// <summary>
-        /// Add returns nothing. If a hook skips orig, that call leaves the collection untouched.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Add(object self, string uriPrefix);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Add(orig_Add orig, object self, string uriPrefix);
-
         public static event hook_Add Add {
             add {
                 HookEndpointManager.Add<hook_Add>(typeof(global::UnityWebSocketSharp.Net.HttpListenerPrefixCollection).GetMethod("Add", global::System.Reflection.BindingFlags.Public |
@@ -72,15 +54,6 @@ namespace On.UnityWebSocketSharp.Net {
             }
         }
 
-        /// <summary>
-        /// Clear takes no arguments, so its lookup uses an empty type array.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Clear(object self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Clear(orig_Clear orig, object self);
-
         public static event hook_Clear Clear {
             add {
                 HookEndpointManager.Add<hook_Clear>(typeof(global::UnityWebSocketSharp.Net.HttpListenerPrefixCollection).GetMethod("Clear", global::System.Reflection.BindingFlags.Public |
@@ -95,16 +68,6 @@ namespace On.UnityWebSocketSharp.Net {
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// Contains returns bool. A hook must either produce the result itself or pass orig's
-        /// result through.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Contains(object self, string uriPrefix);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Contains(orig_Contains orig, object self, string uriPrefix);
 
         public static event hook_Contains Contains {
             add {
@@ -122,15 +85,6 @@ namespace On.UnityWebSocketSharp.Net {
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// In CopyTo, offset is the index in array where copying starts.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CopyTo(object self, string[] array, int offset);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CopyTo(orig_CopyTo orig, object self, string[] array, int offset);
 
         public static event hook_CopyTo CopyTo {
             add {
@@ -154,17 +108,6 @@ namespace On.UnityWebSocketSharp.Net {
         }
 
         /// <summary>
-        /// This is the generic enumerator. With an empty type array, "GetEnumerator" resolves to
-        /// this public method, because the explicit non-generic implementation has a different
-        /// name.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.Generic.IEnumerator<string> orig_GetEnumerator(object self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.Generic.IEnumerator<string> hook_GetEnumerator(orig_GetEnumerator orig, object self);
-
-        /// <summary>
         /// A hook returning its own enumerator changes what foreach over the collection yields.
         /// </summary>
         public static event hook_GetEnumerator GetEnumerator {
@@ -182,15 +125,6 @@ namespace On.UnityWebSocketSharp.Net {
             }
         }
 
-        /// <summary>
-        /// Remove returns bool. A hook must return it, usually orig's result.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Remove(object self, string uriPrefix);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Remove(orig_Remove orig, object self, string uriPrefix);
-
         public static event hook_Remove Remove {
             add {
                 HookEndpointManager.Add<hook_Remove>(typeof(global::UnityWebSocketSharp.Net.HttpListenerPrefixCollection).GetMethod("Remove", global::System.Reflection.BindingFlags.Public |
@@ -207,15 +141,6 @@ namespace On.UnityWebSocketSharp.Net {
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// This is the non-generic enumerator from the explicit IEnumerable implementation.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.IEnumerator orig_System_Collections_IEnumerable_GetEnumerator(object self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.IEnumerator hook_System_Collections_IEnumerable_GetEnumerator(orig_System_Collections_IEnumerable_GetEnumerator orig, object self);
 
         /// <summary>
         /// The event name uses underscores because an identifier cannot contain the dots of the

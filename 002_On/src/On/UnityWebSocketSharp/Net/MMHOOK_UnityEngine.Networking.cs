@@ -6,7 +6,7 @@ namespace On.UnityWebSocketSharp.Net
 	/// method body entirely, so the original runs only if the hook invokes orig; skipping that call
 	/// suppresses the method's effect.
 	/// </summary>
-	public static class HttpListenerPrefixCollection
+	public static partial class HttpListenerPrefixCollection
 	{
 		/// <summary>
 		/// EditorBrowsableState value 1 is Never, which hides these delegates from IntelliSense.
@@ -80,7 +80,7 @@ namespace On.UnityWebSocketSharp.Net
 	/// keeps the signatures valid even though those types are not visible to callers of this
 	/// assembly.
 	/// </summary>
-	public static class HttpListenerRequest
+	public static partial class HttpListenerRequest
 	{
 		[global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
 		public delegate void orig_AddHeader(object self, string headerField);
@@ -160,7 +160,7 @@ namespace On.UnityWebSocketSharp.Net
 	/// CloseCallback is declared ahead of the other response delegates, but declaration order has
 	/// no effect on hooking; each pair is matched by name and signature.
 	/// </summary>
-	public static class HttpListenerResponse
+	public static partial class HttpListenerResponse
 	{
 		[global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
 		public delegate void orig_CloseCallback(object self);

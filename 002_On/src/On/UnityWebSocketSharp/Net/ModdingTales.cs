@@ -218,7 +218,7 @@ namespace On.UnityWebSocketSharp.Net
     /// Every delegate in this class except the cctor pair is static and has no self parameter.
     /// Hooks here therefore apply to every header collection at once, not to a single instance.
     /// </summary>
-    public static class WebHeaderCollection
+    public static partial class WebHeaderCollection
     {
         /// <summary>
         /// The two IsRestricted overloads are named by their parameter types, _string and
@@ -303,7 +303,7 @@ namespace On.UnityWebSocketSharp.Net.WebSockets
     /// The context class comes in two variants, Http and Tcp. Both expose the same Close and
     /// ToString pairs, and hooks must be installed on each variant separately.
     /// </summary>
-    public static class HttpListenerWebSocketContext
+    public static partial class HttpListenerWebSocketContext
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Close(object self);        
@@ -337,7 +337,7 @@ namespace On.UnityWebSocketSharp.Net.WebSockets
         public delegate void hook_ctor(orig_ctor orig, object self, object context, string protocol);        
         
     }
-    public static class TcpListenerWebSocketContext
+    public static partial class TcpListenerWebSocketContext
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Close(object self);        
@@ -378,7 +378,7 @@ namespace On.UnityWebSocketSharp.Net.WebSockets
     /// Only the constructor of the base context can be hooked here. Each derived context runs it,
     /// so a hook on it fires for both the Http and the Tcp variants.
     /// </summary>
-    public static class WebSocketContext
+    public static partial class WebSocketContext
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(object self);        
@@ -393,7 +393,7 @@ namespace On.UnityWebSocketSharp.Server
     /// The request event arguments are typed as System.EventArgs. A hook gets only the base type
     /// and must cast to reach the members of the arguments themselves.
     /// </summary>
-    public static class HttpRequestEventArgs
+    public static partial class HttpRequestEventArgs
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate byte[] orig_ReadFile(global::System.EventArgs self, string path);        

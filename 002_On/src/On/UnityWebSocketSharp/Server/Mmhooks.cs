@@ -10,7 +10,7 @@ namespace On.UnityWebSocketSharp.Server
     /// One event per hookable routine of the server's HttpRequestEventArgs. The class shares the
     /// target's name so that subscribing code reads like the target type.
     /// </summary>
-    public static class HttpRequestEventArgs
+    public static partial class HttpRequestEventArgs
     {
         private const BindingFlags InstanceFlags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
@@ -121,84 +121,6 @@ namespace On.UnityWebSocketSharp.Server
             add { HookEndpointManager.Add<hook_TryReadFile>(TryReadFileTarget, value); }
             remove { HookEndpointManager.Remove<hook_TryReadFile>(TryReadFileTarget, value); }
         }
-
-        /// <summary>
-        /// Hidden from code completion only; the delegate stays public and usable in handler
-        /// signatures.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate byte[] hook_ReadFile(
-            orig_ReadFile orig,
-            EventArgs self,
-            string path
-        );
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_TryReadFile(
-            orig_TryReadFile orig,
-            EventArgs self,
-            string path,
-            out byte[] contents
-        );
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_createFilePath(
-            orig_createFilePath orig,
-            EventArgs self,
-            string childPath
-        );
-
-        /// <summary>
-        /// Hook parameters follow the target's order: orig first, then the instance as self, then
-        /// the target's own parameters. Here context is typed object, although the constructor is
-        /// looked up with an HttpListenerContext parameter.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(
-            orig_ctor orig,
-            EventArgs self,
-            object context,
-            string documentRootPath
-        );
-
-        /// <summary>
-        /// The target is static, so no self parameter follows orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_tryReadFile(
-            orig_tryReadFile orig,
-            string path,
-            out byte[] contents
-        );
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate byte[] orig_ReadFile(
-            EventArgs self,
-            string path
-        );
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_TryReadFile(
-            EventArgs self,
-            string path,
-            out byte[] contents
-        );
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_createFilePath(
-            EventArgs self,
-            string childPath
-        );
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(
-            EventArgs self,
-            object context,
-            string documentRootPath
-        );
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_tryReadFile(string path, out byte[] contents);
     }
 }
 

@@ -6,7 +6,7 @@ namespace On.WebSocketSharp.Net {
     /// completion lists but can still be used in code.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public static class EndPointListener {
+    public static partial class EndPointListener {
         /// <summary>
         /// The instance is typed object because its type is not reachable from mod code. A hook can
         /// pass it on to orig or inspect it through reflection, but cannot cast it.
@@ -110,7 +110,7 @@ namespace On.WebSocketSharp.Net {
     /// self.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public static class EndPointManager {
+    public static partial class EndPointManager {
         [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
         public delegate void orig_AddListener(global::WebSocketSharp.Net.HttpListener listener);
         [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
@@ -169,7 +169,7 @@ namespace On.WebSocketSharp.Net {
     
     }
     [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public static class HttpBasicIdentity {
+    public static partial class HttpBasicIdentity {
         /// <summary>
         /// Here self is strongly typed because HttpBasicIdentity is public. The password arrives as
         /// a plain string, so a hook that logs its arguments writes it out in clear text.
@@ -181,7 +181,7 @@ namespace On.WebSocketSharp.Net {
     
     }
     [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public static class HttpConnection {
+    public static partial class HttpConnection {
         /// <summary>
         /// Instance methods on HttpConnection take self as object, because the connection type is
         /// not reachable from mod code.
@@ -300,7 +300,7 @@ namespace On.WebSocketSharp.Net {
     
     }
     [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public static class HttpDigestIdentity {
+    public static partial class HttpDigestIdentity {
         /// <summary>
         /// The password and realm arrive as plain strings. The bool a hook returns takes the place
         /// of the validation result.
@@ -312,7 +312,7 @@ namespace On.WebSocketSharp.Net {
     
     }
     [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public static class HttpHeaderInfo {
+    public static partial class HttpHeaderInfo {
         /// <summary>
         /// HttpHeaderInfo instances are passed as object. The response flag selects which rule set
         /// is asked about, so forward it unchanged unless you mean to change that choice.
@@ -338,7 +338,7 @@ namespace On.WebSocketSharp.Net {
     
     }
     [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public static class HttpListener {
+    public static partial class HttpListener {
         /// <summary>
         /// From here on, self is the public HttpListener type, so hooks can call its public members
         /// directly.
@@ -494,7 +494,7 @@ namespace On.WebSocketSharp.Net {
     /// HttpListenerAsyncResult is not reachable from mod code, so every self here is object.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public static class HttpListenerAsyncResult {
+    public static partial class HttpListenerAsyncResult {
         /// <summary>
         /// The _Exception and _HttpListenerContext_bool suffixes name the parameter types of two
         /// Complete overloads. Each pair binds to one overload only.

@@ -4,7 +4,7 @@ namespace On.WebSocketSharp.Net
     /// Response hooks. Method names that differ only in case, such as Close and close_bool, are
     /// distinct targets. The suffix lists parameter types to tell overloads apart.
     /// </summary>
-    public static class HttpListenerResponse
+    public static partial class HttpListenerResponse
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Internal(

@@ -4,7 +4,7 @@ namespace On.WebSocketSharp.Net
     /// self is typed object rather than the async result type. Hooks should pass it to orig
     /// unchanged.
     /// </summary>
-    public static class HttpStreamAsyncResult
+    public static partial class HttpStreamAsyncResult
     {
         /// <summary>
         /// Callback1 and Callback2 have the same signature but are separate targets. Each needs its

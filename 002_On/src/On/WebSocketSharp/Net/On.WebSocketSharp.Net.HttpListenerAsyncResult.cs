@@ -11,35 +11,8 @@ namespace On.WebSocketSharp.Net
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor_object(orig_ctor_object orig, object self, object state);
-		/// <summary>
-		/// Complete_Exception and Complete_HttpListenerContext_bool are Complete overloads, each
-		/// named after its parameter types.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Complete_Exception(orig_Complete_Exception orig, object self, Exception exception);
-		/// <summary>
-		/// completedSynchronously is forwarded to orig; changing it changes the value the result
-		/// reports.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Complete_HttpListenerContext_bool(orig_Complete_HttpListenerContext_bool orig, object self, global::WebSocketSharp.Net.HttpListenerContext context, bool completedSynchronously);
-		/// <summary>
-		/// Lowercase complete is hooked separately from the Complete overloads.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_complete(orig_complete orig, object self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, object self, AsyncCallback callback, object state);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor_object(object self, object state);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Complete_Exception(object self, Exception exception);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Complete_HttpListenerContext_bool(object self, global::WebSocketSharp.Net.HttpListenerContext context, bool completedSynchronously);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_complete(object self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(object self, AsyncCallback callback, object state);
 
 		/// <summary>
 		/// Only the callback-and-state constructor has an event here; hook_ctor_object has none.

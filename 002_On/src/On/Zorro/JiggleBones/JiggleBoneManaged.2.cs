@@ -16,7 +16,7 @@ namespace On.Zorro.JiggleBones
 	/// Hook signatures for Zorro.JiggleBones.JiggleBoneManaged. Some methods share names with
 	/// JiggleBone's, but the two classes need separate hooks.
 	/// </summary>
-	public static class JiggleBoneManaged
+	public static partial class JiggleBoneManaged
 	{
 		/// <summary>
 		/// The matching hook_ParticleSimulation is declared further down. Pairs match by name, not

@@ -13,23 +13,8 @@ namespace On.renrovia.Scripts
 	/// <summary>
 	/// On/orig-callable version interface class for <see cref="global::renrovia.Scripts.PChildBehaviours" />.
 	/// </summary>
-	public static class PChildBehaviours 
+	public static partial class PChildBehaviours 
 	{ 
-
-		/// <summary>
-		/// Delegate type for the <c>Start</c> method.
-		/// </summary>
-		/// <param name="self">The self referencing <see cref="global::renrovia.Scripts.PChildBehaviours" /> instance.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Start(global::renrovia.Scripts.PChildBehaviours self);
-
-		/// <summary>
-		/// Delegate on hook type for the <c>Start</c> method.
-		/// </summary>
-		/// <param name="orig">A delegate that calls the original method.</param>
-		/// <param name="self">The self referencing <see cref="global::renrovia.Scripts.PChildBehaviours" /> instance.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Start(orig_Start orig, global::renrovia.Scripts.PChildBehaviours self);
 
 		/// <summary>
 		/// On-hook for method <see cref="global::renrovia.Scripts.PChildBehaviours.Start" />.
@@ -46,21 +31,6 @@ namespace On.renrovia.Scripts
 		}
 
 		/// <summary>
-		/// Delegate type for the <c>Update</c> method.
-		/// </summary>
-		/// <param name="self">The self referencing <see cref="global::renrovia.Scripts.PChildBehaviours" /> instance.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Update(global::renrovia.Scripts.PChildBehaviours self);
-
-		/// <summary>
-		/// Delegate on hook type for the <c>Update</c> method.
-		/// </summary>
-		/// <param name="orig">A delegate that calls the original method.</param>
-		/// <param name="self">The self referencing <see cref="global::renrovia.Scripts.PChildBehaviours" /> instance.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Update(orig_Update orig, global::renrovia.Scripts.PChildBehaviours self);
-
-		/// <summary>
 		/// On-hook for method <see cref="global::renrovia.Scripts.PChildBehaviours.Update" />.
 		/// </summary>
 		public static event hook_Update Update 
@@ -74,21 +44,6 @@ namespace On.renrovia.Scripts
 		}
 
 		/// <summary>
-		/// Delegate type for the <c>StepUpdate</c> method.
-		/// </summary>
-		/// <param name="self">The self referencing <see cref="global::renrovia.Scripts.PChildBehaviours" /> instance.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_StepUpdate(global::renrovia.Scripts.PChildBehaviours self);
-
-		/// <summary>
-		/// Delegate on hook type for the <c>StepUpdate</c> method.
-		/// </summary>
-		/// <param name="orig">A delegate that calls the original method.</param>
-		/// <param name="self">The self referencing <see cref="global::renrovia.Scripts.PChildBehaviours" /> instance.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_StepUpdate(orig_StepUpdate orig, global::renrovia.Scripts.PChildBehaviours self);
-
-		/// <summary>
 		/// On-hook for method <see cref="global::renrovia.Scripts.PChildBehaviours.StepUpdate" />.
 		/// </summary>
 		public static event hook_StepUpdate StepUpdate 
@@ -98,21 +53,6 @@ namespace On.renrovia.Scripts
 			add => HookEndpointManager.Add<hook_StepUpdate>(typeof(global::renrovia.Scripts.PChildBehaviours).GetMethod("StepUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 			remove => HookEndpointManager.Remove<hook_StepUpdate>(typeof(global::renrovia.Scripts.PChildBehaviours).GetMethod("StepUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 		}
-
-		/// <summary>
-		/// Delegate type for the constructor.
-		/// </summary>
-		/// <param name="self">The self referencing <see cref="global::renrovia.Scripts.PChildBehaviours" /> instance.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::renrovia.Scripts.PChildBehaviours self);
-
-		/// <summary>
-		/// Delegate on hook type for the constructor.
-		/// </summary>
-		/// <param name="orig">A delegate that calls the original constructor.</param>
-		/// <param name="self">The self referencing <see cref="global::renrovia.Scripts.PChildBehaviours" /> instance.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PChildBehaviours self);
 
 		/// <summary>
 		/// On-hook for the constructor of <see cref="global::renrovia.Scripts.PChildBehaviours" />.

@@ -13,23 +13,8 @@ namespace On.renrovia.Scripts
 	/// <summary>
 	/// On/orig-callable version interface class for <see cref="global::renrovia.Scripts.PChildRot" />.
 	/// </summary>
-	public static class PChildRot 
+	public static partial class PChildRot 
 	{ 
-
-		/// <summary>
-		/// Delegate type for the <c>Start</c> method.
-		/// </summary>
-		/// <param name="self">The self referencing <see cref="global::renrovia.Scripts.PChildRot" /> instance.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Start(global::renrovia.Scripts.PChildRot self);
-
-		/// <summary>
-		/// Delegate on hook type for the <c>Start</c> method.
-		/// </summary>
-		/// <param name="orig">A delegate that calls the original method.</param>
-		/// <param name="self">The self referencing <see cref="global::renrovia.Scripts.PChildRot" /> instance.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Start(orig_Start orig, global::renrovia.Scripts.PChildRot self);
 
 		/// <summary>
 		/// On-hook for method <see cref="global::renrovia.Scripts.PChildRot.Start" />.
@@ -44,21 +29,6 @@ namespace On.renrovia.Scripts
 		}
 
 		/// <summary>
-		/// Delegate type for the <c>Update</c> method.
-		/// </summary>
-		/// <param name="self">The self referencing <see cref="global::renrovia.Scripts.PChildRot" /> instance.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Update(global::renrovia.Scripts.PChildRot self);
-
-		/// <summary>
-		/// Delegate on hook type for the <c>Update</c> method.
-		/// </summary>
-		/// <param name="orig">A delegate that calls the original method.</param>
-		/// <param name="self">The self referencing <see cref="global::renrovia.Scripts.PChildRot" /> instance.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Update(orig_Update orig, global::renrovia.Scripts.PChildRot self);
-
-		/// <summary>
 		/// On-hook for method <see cref="global::renrovia.Scripts.PChildRot.Update" />.
 		/// </summary>
 		public static event hook_Update Update 
@@ -69,21 +39,6 @@ namespace On.renrovia.Scripts
 			// Uses the same lookup as the adder so the hook is removed from the same Update.
 			remove => HookEndpointManager.Remove<hook_Update>(typeof(global::renrovia.Scripts.PChildRot).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 		}
-
-		/// <summary>
-		/// Delegate type for the constructor.
-		/// </summary>
-		/// <param name="self">The self referencing <see cref="global::renrovia.Scripts.PChildRot" /> instance.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::renrovia.Scripts.PChildRot self);
-
-		/// <summary>
-		/// Delegate on hook type for the constructor.
-		/// </summary>
-		/// <param name="orig">A delegate that calls the original constructor.</param>
-		/// <param name="self">The self referencing <see cref="global::renrovia.Scripts.PChildRot" /> instance.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PChildRot self);
 
 		/// <summary>
 		/// On-hook for the constructor of <see cref="global::renrovia.Scripts.PChildRot" />.

@@ -13,23 +13,8 @@ namespace On.renrovia.Scripts
 	/// <summary>
 	/// On/orig-callable version interface class for <see cref="global::renrovia.Scripts.PCollision" />.
 	/// </summary>
-	public static class PCollision 
+	public static partial class PCollision 
 	{ 
-
-		/// <summary>
-		/// Delegate type for the constructor.
-		/// </summary>
-		/// <param name="self">The self referencing <see cref="global::renrovia.Scripts.PCollision" /> instance.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::renrovia.Scripts.PCollision self);
-
-		/// <summary>
-		/// Delegate on hook type for the constructor.
-		/// </summary>
-		/// <param name="orig">A delegate that calls the original constructor.</param>
-		/// <param name="self">The self referencing <see cref="global::renrovia.Scripts.PCollision" /> instance.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PCollision self);
 
 		/// <summary>
 		/// On-hook for the constructor of <see cref="global::renrovia.Scripts.PCollision" />.

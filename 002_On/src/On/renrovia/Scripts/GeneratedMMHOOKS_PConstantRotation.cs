@@ -13,23 +13,8 @@ namespace On.renrovia.Scripts
 	/// <summary>
 	/// On/orig-callable version interface class for <see cref="global::renrovia.Scripts.PConstantRotation" />.
 	/// </summary>
-	public static class PConstantRotation 
+	public static partial class PConstantRotation 
 	{ 
-
-		/// <summary>
-		/// Delegate type for the <c>Update</c> method.
-		/// </summary>
-		/// <param name="self">The self referencing <see cref="global::renrovia.Scripts.PConstantRotation" /> instance.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Update(global::renrovia.Scripts.PConstantRotation self);
-
-		/// <summary>
-		/// Delegate on hook type for the <c>Update</c> method.
-		/// </summary>
-		/// <param name="orig">A delegate that calls the original method.</param>
-		/// <param name="self">The self referencing <see cref="global::renrovia.Scripts.PConstantRotation" /> instance.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Update(orig_Update orig, global::renrovia.Scripts.PConstantRotation self);
 
 		/// <summary>
 		/// On-hook for method <see cref="global::renrovia.Scripts.PConstantRotation.Update" />.
@@ -42,21 +27,6 @@ namespace On.renrovia.Scripts
 			// Same lookup as the adder; removal matches only the delegate instance that was added.
 			remove => HookEndpointManager.Remove<hook_Update>(typeof(global::renrovia.Scripts.PConstantRotation).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 		}
-
-		/// <summary>
-		/// Delegate type for the constructor.
-		/// </summary>
-		/// <param name="self">The self referencing <see cref="global::renrovia.Scripts.PConstantRotation" /> instance.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::renrovia.Scripts.PConstantRotation self);
-
-		/// <summary>
-		/// Delegate on hook type for the constructor.
-		/// </summary>
-		/// <param name="orig">A delegate that calls the original constructor.</param>
-		/// <param name="self">The self referencing <see cref="global::renrovia.Scripts.PConstantRotation" /> instance.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PConstantRotation self);
 
 		/// <summary>
 		/// On-hook for the constructor of <see cref="global::renrovia.Scripts.PConstantRotation" />.

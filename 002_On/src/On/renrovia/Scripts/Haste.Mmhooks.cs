@@ -11,21 +11,8 @@ namespace On.renrovia.Scripts
     /// a bare renrovia.Scripts.PCameraLook would bind to this static class rather than to the
     /// component it hooks.
     /// </summary>
-    public static class PCameraLook
+    public static partial class PCameraLook
     {
-        /// <summary>
-        /// EditorBrowsable Never hides these delegate types from editor completion. They stay
-        /// public because handlers must name them in their own signatures.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::renrovia.Scripts.PCameraLook self);
-        /// <summary>
-        /// A handler receives orig first and self second. Calling orig(self) runs the original
-        /// method, or the next hook in the chain. Leaving the call out skips the original body
-        /// entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PCameraLook self);
 
         /// <summary>
         /// Public, NonPublic and Instance together let the lookup reach Awake even when it is
@@ -38,10 +25,6 @@ namespace On.renrovia.Scripts
             // identical body is a different delegate.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>(typeof(global::renrovia.Scripts.PCameraLook).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); 
         }
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::renrovia.Scripts.PCameraLook self);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::renrovia.Scripts.PCameraLook self);
         /// <summary>
         /// Update runs once per frame for every active instance, so any work added in this hook
         /// repeats every frame.
@@ -49,10 +32,6 @@ namespace On.renrovia.Scripts
         public static event hook_Update Update { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::renrovia.Scripts.PCameraLook).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); 
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::renrovia.Scripts.PCameraLook).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); 
         }
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_Generate(global::renrovia.Scripts.PCameraLook self);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_Generate(orig_Generate orig, global::renrovia.Scripts.PCameraLook self);
         /// <summary>
         /// Generate takes no parameters, so the handler can only act on self before or after
         /// calling orig.
@@ -60,10 +39,6 @@ namespace On.renrovia.Scripts
         public static event hook_Generate Generate { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Generate>(typeof(global::renrovia.Scripts.PCameraLook).GetMethod("Generate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); 
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Generate>(typeof(global::renrovia.Scripts.PCameraLook).GetMethod("Generate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); 
         }
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_ClampPitchYaw(global::renrovia.Scripts.PCameraLook self);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ClampPitchYaw(orig_ClampPitchYaw orig, global::renrovia.Scripts.PCameraLook self);
         /// <summary>
         /// A hook here runs around ClampPitchYaw. Skipping orig leaves pitch and yaw as the caller
         /// set them.
@@ -71,14 +46,6 @@ namespace On.renrovia.Scripts
         public static event hook_ClampPitchYaw ClampPitchYaw { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClampPitchYaw>(typeof(global::renrovia.Scripts.PCameraLook).GetMethod("ClampPitchYaw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); 
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClampPitchYaw>(typeof(global::renrovia.Scripts.PCameraLook).GetMethod("ClampPitchYaw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); 
         }
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_PitchJawInput(global::renrovia.Scripts.PCameraLook self, global::UnityEngine.Vector2 mouseDelta);
-        /// <summary>
-        /// mouseDelta is a struct passed by value. A hook therefore changes the input seen by the
-        /// original only by passing a different Vector2 to orig.
-        /// </summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_PitchJawInput(orig_PitchJawInput orig, global::renrovia.Scripts.PCameraLook self, global::UnityEngine.Vector2 mouseDelta);
         /// <summary>
         /// The Type[] must list exactly the parameters of PitchJawInput. GetMethod with this array
         /// matches only an overload taking a single Vector2, and returns null once that parameter
@@ -87,10 +54,6 @@ namespace On.renrovia.Scripts
         public static event hook_PitchJawInput PitchJawInput { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PitchJawInput>(typeof(global::renrovia.Scripts.PCameraLook).GetMethod("PitchJawInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value); 
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PitchJawInput>(typeof(global::renrovia.Scripts.PCameraLook).GetMethod("PitchJawInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector2) }, null), value); 
         }
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_Rotate(global::renrovia.Scripts.PCameraLook self);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_Rotate(orig_Rotate orig, global::renrovia.Scripts.PCameraLook self);
         /// <summary>
         /// Rotate takes no parameters, so any change to its behaviour goes through self or through
         /// the hooks on the methods it calls.
@@ -98,10 +61,6 @@ namespace On.renrovia.Scripts
         public static event hook_Rotate Rotate { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Rotate>(typeof(global::renrovia.Scripts.PCameraLook).GetMethod("Rotate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); 
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Rotate>(typeof(global::renrovia.Scripts.PCameraLook).GetMethod("Rotate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); 
         }
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PCameraLook self);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PCameraLook self);
         /// <summary>
         /// GetConstructor with an empty Type[] picks the parameterless instance constructor. Its
         /// body includes the field initializers and runs before Unity calls Awake on the component.
@@ -159,19 +118,11 @@ namespace On.renrovia.Scripts
     /// The events are static, so one hook covers every PCameraSizeZoom instance, and self tells
     /// them apart inside the handler.
     /// </summary>
-    public static class PCameraSizeZoom
+    public static partial class PCameraSizeZoom
     {
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::renrovia.Scripts.PCameraSizeZoom self);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PCameraSizeZoom self);
         public static event hook_Awake Awake { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>(typeof(global::renrovia.Scripts.PCameraSizeZoom).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); 
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>(typeof(global::renrovia.Scripts.PCameraSizeZoom).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); 
         }
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::renrovia.Scripts.PCameraSizeZoom self);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::renrovia.Scripts.PCameraSizeZoom self);
         /// <summary>
         /// This hook wraps the per-frame Update; the fixed-step work is hooked separately through
         /// PhysStep.
@@ -179,14 +130,6 @@ namespace On.renrovia.Scripts
         public static event hook_Update Update { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::renrovia.Scripts.PCameraSizeZoom).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); 
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::renrovia.Scripts.PCameraSizeZoom).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); 
         }
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_PhysStep(global::renrovia.Scripts.PCameraSizeZoom self, float dt);
-        /// <summary>
-        /// dt reaches the original only through orig, so a hook can scale or replace it before
-        /// calling on. For example, passing dt * 0.5f halves the step the original sees.
-        /// </summary>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_PhysStep(orig_PhysStep orig, global::renrovia.Scripts.PCameraSizeZoom self, float dt);
         /// <summary>
         /// typeof(float) is System.Single, so only a PhysStep(float) overload matches. A double
         /// parameter would make GetMethod return null.
@@ -194,10 +137,6 @@ namespace On.renrovia.Scripts
         public static event hook_PhysStep PhysStep { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PhysStep>(typeof(global::renrovia.Scripts.PCameraSizeZoom).GetMethod("PhysStep", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value); 
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PhysStep>(typeof(global::renrovia.Scripts.PCameraSizeZoom).GetMethod("PhysStep", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value); 
         }
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PCameraSizeZoom self);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PCameraSizeZoom self);
         /// <summary>
         /// As with PCameraLook, this hook wraps only the parameterless constructor, which runs
         /// before Awake.
@@ -242,19 +181,11 @@ namespace On.renrovia.Scripts
     /// <summary>
     /// PCanvas exposes only Awake and the parameterless constructor to On hooks.
     /// </summary>
-    public static class PCanvas
+    public static partial class PCanvas
     {
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::renrovia.Scripts.PCanvas self);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PCanvas self);
         public static event hook_Awake Awake { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>(typeof(global::renrovia.Scripts.PCanvas).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); 
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>(typeof(global::renrovia.Scripts.PCanvas).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); 
         }
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PCanvas self);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PCanvas self);
         /// <summary>
         /// The same delegate instance must be used to remove this hook as to add it.
         /// </summary>

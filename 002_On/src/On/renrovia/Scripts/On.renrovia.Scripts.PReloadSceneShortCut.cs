@@ -6,17 +6,8 @@ namespace On.renrovia.Scripts;
 /// Detour endpoints for the reload shortcut component. A hook receives the orig delegate and the
 /// instance. Calling orig runs the original body, and returning without calling it skips that body.
 /// </summary>
-public static class PReloadSceneShortCut
+public static partial class PReloadSceneShortCut
 {
-    /// <summary>
-    /// This is hidden from IntelliSense because callers only meet it as the first parameter of the
-    /// hook delegate.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Update(global::renrovia.Scripts.PReloadSceneShortCut self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Update(global::On.renrovia.Scripts.PReloadSceneShortCut.orig_Update orig, global::renrovia.Scripts.PReloadSceneShortCut self);
 
     /// <summary>
     /// Add installs the detour on the parameterless Update, public or private, found by reflection.
@@ -30,12 +21,6 @@ public static class PReloadSceneShortCut
             typeof(global::renrovia.Scripts.PReloadSceneShortCut).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ReloadScene(global::renrovia.Scripts.PReloadSceneShortCut self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ReloadScene(global::On.renrovia.Scripts.PReloadSceneShortCut.orig_ReloadScene orig, global::renrovia.Scripts.PReloadSceneShortCut self);
-
     /// <summary>
     /// Hook this instead of Update to act only when ReloadScene itself runs, rather than on every
     /// frame.
@@ -47,12 +32,6 @@ public static class PReloadSceneShortCut
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.renrovia.Scripts.PReloadSceneShortCut.hook_ReloadScene>(
             typeof(global::renrovia.Scripts.PReloadSceneShortCut).GetMethod("ReloadScene", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::renrovia.Scripts.PReloadSceneShortCut self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(global::On.renrovia.Scripts.PReloadSceneShortCut.orig_ctor orig, global::renrovia.Scripts.PReloadSceneShortCut self);
 
     /// <summary>
     /// This hooks the parameterless constructor, which runs once per instance and before Awake.

@@ -7,17 +7,8 @@ namespace On.renrovia.Scripts;
 /// and self, and chooses whether the original body runs before its own code, after it, or not at
 /// all.
 /// </summary>
-public static class PRigVelocityTurner
+public static partial class PRigVelocityTurner
 {
-    /// <summary>
-    /// The orig delegates take only self because every hooked method here is parameterless and
-    /// returns void.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Awake(global::renrovia.Scripts.PRigVelocityTurner self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Awake(global::On.renrovia.Scripts.PRigVelocityTurner.orig_Awake orig, global::renrovia.Scripts.PRigVelocityTurner self);
 
     /// <summary>
     /// Awake runs once per instance, before Start. A hook that skips orig also skips any setup in
@@ -33,12 +24,6 @@ public static class PRigVelocityTurner
             typeof(global::renrovia.Scripts.PRigVelocityTurner).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Start(global::renrovia.Scripts.PRigVelocityTurner self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Start(global::On.renrovia.Scripts.PRigVelocityTurner.orig_Start orig, global::renrovia.Scripts.PRigVelocityTurner self);
-
     public static event global::On.renrovia.Scripts.PRigVelocityTurner.hook_Start Start
     {
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.renrovia.Scripts.PRigVelocityTurner.hook_Start>(
@@ -46,12 +31,6 @@ public static class PRigVelocityTurner
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.renrovia.Scripts.PRigVelocityTurner.hook_Start>(
             typeof(global::renrovia.Scripts.PRigVelocityTurner).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_FixedUpdate(global::renrovia.Scripts.PRigVelocityTurner self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_FixedUpdate(global::On.renrovia.Scripts.PRigVelocityTurner.orig_FixedUpdate orig, global::renrovia.Scripts.PRigVelocityTurner self);
 
     /// <summary>
     /// FixedUpdate is Unity's fixed-timestep callback. The hook runs once per physics step, which
@@ -65,12 +44,6 @@ public static class PRigVelocityTurner
             typeof(global::renrovia.Scripts.PRigVelocityTurner).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnDestroy(global::renrovia.Scripts.PRigVelocityTurner self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnDestroy(global::On.renrovia.Scripts.PRigVelocityTurner.orig_OnDestroy orig, global::renrovia.Scripts.PRigVelocityTurner self);
-
     /// <summary>
     /// Skipping orig here skips the original teardown body. A detour that attached anything to the
     /// instance earlier can release it here.
@@ -82,12 +55,6 @@ public static class PRigVelocityTurner
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.renrovia.Scripts.PRigVelocityTurner.hook_OnDestroy>(
             typeof(global::renrovia.Scripts.PRigVelocityTurner).GetMethod("OnDestroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::renrovia.Scripts.PRigVelocityTurner self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(global::On.renrovia.Scripts.PRigVelocityTurner.orig_ctor orig, global::renrovia.Scripts.PRigVelocityTurner self);
 
     /// <summary>
     /// This hooks the parameterless constructor, which runs once per instance and before Awake.

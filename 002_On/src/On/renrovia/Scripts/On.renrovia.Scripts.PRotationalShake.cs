@@ -6,13 +6,8 @@ namespace On.renrovia.Scripts;
 /// Detour endpoints for the rotational shake component: Awake, Update and the constructor, each
 /// parameterless.
 /// </summary>
-public static class PRotationalShake
+public static partial class PRotationalShake
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Awake(global::renrovia.Scripts.PRotationalShake self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Awake(global::On.renrovia.Scripts.PRotationalShake.orig_Awake orig, global::renrovia.Scripts.PRotationalShake self);
 
     /// <summary>
     /// Awake runs once per instance, before the first Update. Skipping orig skips the original
@@ -27,16 +22,6 @@ public static class PRotationalShake
     }
 
     /// <summary>
-    /// Only self is passed because Update takes no parameters. The hook signature adds orig in
-    /// front of it.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Update(global::renrovia.Scripts.PRotationalShake self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Update(global::On.renrovia.Scripts.PRotationalShake.orig_Update orig, global::renrovia.Scripts.PRotationalShake self);
-
-    /// <summary>
     /// Update runs once per frame. A hook that calls orig and then changes state acts after the
     /// original on that frame. One that returns without calling orig skips the original for that
     /// frame.
@@ -48,12 +33,6 @@ public static class PRotationalShake
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.renrovia.Scripts.PRotationalShake.hook_Update>(
             typeof(global::renrovia.Scripts.PRotationalShake).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::renrovia.Scripts.PRotationalShake self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(global::On.renrovia.Scripts.PRotationalShake.orig_ctor orig, global::renrovia.Scripts.PRotationalShake self);
 
     /// <summary>
     /// The parameterless constructor runs once per instance, before Awake. Hooks here see fields

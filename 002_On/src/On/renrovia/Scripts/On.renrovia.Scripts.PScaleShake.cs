@@ -10,11 +10,7 @@ namespace On.renrovia.Scripts {
   /// On-style hooks for renrovia.Scripts.PScaleShake. Each hook wraps one method and receives the
   /// original as orig, so it can run code before and after the original or replace it.
   /// </summary>
-  public static class PScaleShake {
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Awake(global::renrovia.Scripts.PScaleShake self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PScaleShake self);
+  public static partial class PScaleShake {
     /// <summary>
     /// The method is found by its name string at runtime. Renaming Awake in the game breaks only
     /// when a hook is attached, not at build time. Instance limits the lookup to non-static
@@ -24,20 +20,10 @@ namespace On.renrovia.Scripts {
       add => HookEndpointManager.Add<hook_Awake>(typeof(global::renrovia.Scripts.PScaleShake).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ }, null), value);
       remove => HookEndpointManager.Remove<hook_Awake>(typeof(global::renrovia.Scripts.PScaleShake).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ }, null), value);
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Update(global::renrovia.Scripts.PScaleShake self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Update(orig_Update orig, global::renrovia.Scripts.PScaleShake self);
     public static event hook_Update Update {
       add => HookEndpointManager.Add<hook_Update>(typeof(global::renrovia.Scripts.PScaleShake).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ }, null), value);
       remove => HookEndpointManager.Remove<hook_Update>(typeof(global::renrovia.Scripts.PScaleShake).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ }, null), value);
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_AddForce(global::renrovia.Scripts.PScaleShake self, global::UnityEngine.Vector3 force);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_AddForce(orig_AddForce orig, global::renrovia.Scripts.PScaleShake self, global::UnityEngine.Vector3 force);
     /// <summary>
     /// The Type[] must list exactly typeof(Vector3). If the game method's parameter list changes,
     /// the lookup no longer finds it.
@@ -46,14 +32,6 @@ namespace On.renrovia.Scripts {
       add => HookEndpointManager.Add<hook_AddForce>(typeof(global::renrovia.Scripts.PScaleShake).GetMethod("AddForce", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Vector3) }, null), value);
       remove => HookEndpointManager.Remove<hook_AddForce>(typeof(global::renrovia.Scripts.PScaleShake).GetMethod("AddForce", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Vector3) }, null), value);
     }
-
-    /// <summary>
-    /// The orig and hook signatures mirror the target method, with self first and then f.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_SetTarByFactor(global::renrovia.Scripts.PScaleShake self, float f);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_SetTarByFactor(orig_SetTarByFactor orig, global::renrovia.Scripts.PScaleShake self, float f);
     /// <summary>
     /// The single float parameter has to match exactly, as with AddForce.
     /// </summary>
@@ -61,11 +39,6 @@ namespace On.renrovia.Scripts {
       add => HookEndpointManager.Add<hook_SetTarByFactor>(typeof(global::renrovia.Scripts.PScaleShake).GetMethod("SetTarByFactor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(float) }, null), value);
       remove => HookEndpointManager.Remove<hook_SetTarByFactor>(typeof(global::renrovia.Scripts.PScaleShake).GetMethod("SetTarByFactor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(float) }, null), value);
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::renrovia.Scripts.PScaleShake self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PScaleShake self);
     /// <summary>
     /// Hooks the parameterless instance constructor. GetMethod cannot find constructors, so the
     /// lookup uses GetConstructor.

@@ -10,11 +10,7 @@ namespace On.renrovia.Scripts {
   /// On-style hooks for renrovia.Scripts.PSphereCollision. Each hook receives orig and self, and
   /// decides whether and when the original body runs.
   /// </summary>
-  public static class PSphereCollision {
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Awake(global::renrovia.Scripts.PSphereCollision self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PSphereCollision self);
+  public static partial class PSphereCollision {
     /// <summary>
     /// Unity calls Awake once per instance, so a hook here sees each component's setup once.
     /// </summary>
@@ -22,11 +18,6 @@ namespace On.renrovia.Scripts {
       add => HookEndpointManager.Add<hook_Awake>(typeof(global::renrovia.Scripts.PSphereCollision).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ }, null), value);
       remove => HookEndpointManager.Remove<hook_Awake>(typeof(global::renrovia.Scripts.PSphereCollision).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ }, null), value);
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Update(global::renrovia.Scripts.PSphereCollision self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Update(orig_Update orig, global::renrovia.Scripts.PSphereCollision self);
     /// <summary>
     /// Public and NonPublic are both set so that private Unity message methods still resolve.
     /// Instance keeps static methods with the same name out of the match.
@@ -35,11 +26,6 @@ namespace On.renrovia.Scripts {
       add => HookEndpointManager.Add<hook_Update>(typeof(global::renrovia.Scripts.PSphereCollision).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ }, null), value);
       remove => HookEndpointManager.Remove<hook_Update>(typeof(global::renrovia.Scripts.PSphereCollision).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ }, null), value);
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_LateUpdate(global::renrovia.Scripts.PSphereCollision self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_LateUpdate(orig_LateUpdate orig, global::renrovia.Scripts.PSphereCollision self);
     /// <summary>
     /// Unity runs LateUpdate after every Update of the frame. A hook here therefore sees state
     /// already changed by Update and by any Update hooks.
@@ -48,11 +34,6 @@ namespace On.renrovia.Scripts {
       add => HookEndpointManager.Add<hook_LateUpdate>(typeof(global::renrovia.Scripts.PSphereCollision).GetMethod("LateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ }, null), value);
       remove => HookEndpointManager.Remove<hook_LateUpdate>(typeof(global::renrovia.Scripts.PSphereCollision).GetMethod("LateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ }, null), value);
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_CastCollision(global::renrovia.Scripts.PSphereCollision self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_CastCollision(orig_CastCollision orig, global::renrovia.Scripts.PSphereCollision self);
     /// <summary>
     /// The empty Type[] selects only a parameterless CastCollision. An overload with parameters is
     /// never hooked by this event.
@@ -61,11 +42,6 @@ namespace On.renrovia.Scripts {
       add => HookEndpointManager.Add<hook_CastCollision>(typeof(global::renrovia.Scripts.PSphereCollision).GetMethod("CastCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ }, null), value);
       remove => HookEndpointManager.Remove<hook_CastCollision>(typeof(global::renrovia.Scripts.PSphereCollision).GetMethod("CastCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ }, null), value);
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::renrovia.Scripts.PSphereCollision self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PSphereCollision self);
     /// <summary>
     /// Targets the parameterless instance constructor through GetConstructor. Unity creates
     /// components itself, so this runs whenever the engine constructs one.

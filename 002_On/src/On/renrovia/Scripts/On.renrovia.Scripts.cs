@@ -58,7 +58,7 @@ namespace On.renrovia.Scripts{
     /// must keep the exact parameter list of its orig so the detour signature matches the target
     /// method.
     /// </summary>
-    public static class PCameraLook {
+    public static partial class PCameraLook {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Awake(global::renrovia.Scripts.PCameraLook self);
 
@@ -115,7 +115,7 @@ namespace On.renrovia.Scripts{
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PCameraLook self);
     }
-    public static class PCameraSizeZoom {
+    public static partial class PCameraSizeZoom {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Awake(global::renrovia.Scripts.PCameraSizeZoom self);
 
@@ -148,7 +148,7 @@ namespace On.renrovia.Scripts{
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PCameraSizeZoom self);
     }
-    public static class PCanvas {
+    public static partial class PCanvas {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Awake(global::renrovia.Scripts.PCanvas self);
 
@@ -161,7 +161,7 @@ namespace On.renrovia.Scripts{
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PCanvas self);
     }
-    public static class PCanvasGroupAlphaAnim {
+    public static partial class PCanvasGroupAlphaAnim {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Awake(global::renrovia.Scripts.PCanvasGroupAlphaAnim self);
 
@@ -190,7 +190,7 @@ namespace On.renrovia.Scripts{
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PCanvasGroupAlphaAnim self);
     }
-    public static class PChartCameraMover {
+    public static partial class PChartCameraMover {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Align(global::renrovia.Scripts.PChartCameraMover self);
 
@@ -257,7 +257,7 @@ namespace On.renrovia.Scripts{
         public delegate void hook_Step(orig_Step orig, global::renrovia.Scripts.PChartCameraMover self, float _dt);
 
     }
-    public static class PChildBehaviours {
+    public static partial class PChildBehaviours {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Start(global::renrovia.Scripts.PChildBehaviours self);
 
@@ -286,7 +286,7 @@ namespace On.renrovia.Scripts{
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PChildBehaviours self);
     }
-    public static class PChildRot {
+    public static partial class PChildRot {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Start(global::renrovia.Scripts.PChildRot self);
 
@@ -308,14 +308,14 @@ namespace On.renrovia.Scripts{
     /// <summary>
     /// Only the constructor of PCollision can be hooked through this class.
     /// </summary>
-    public static class PCollision {
+    public static partial class PCollision {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::renrovia.Scripts.PCollision self);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PCollision self);
     }
-    public static class PConstantRotation {
+    public static partial class PConstantRotation {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Update(global::renrovia.Scripts.PConstantRotation self);
 
@@ -328,7 +328,7 @@ namespace On.renrovia.Scripts{
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PConstantRotation self);
     }
-    public static class PConstraintFreezeRot {
+    public static partial class PConstraintFreezeRot {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Awake(global::renrovia.Scripts.PConstraintFreezeRot self);
 
@@ -355,7 +355,7 @@ namespace On.renrovia.Scripts{
     /// Several methods of PDeathDestroy can be hooked on their own: Die, KillMe, Start, Update and
     /// OnDestroy.
     /// </summary>
-    public static class PDeathDestroy {
+    public static partial class PDeathDestroy {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Awake(global::renrovia.Scripts.PDeathDestroy self);
 
@@ -521,7 +521,7 @@ namespace On.renrovia.Scripts{
     /// The Awake, Start, Update and OnDestroy hooks of PEnableHandler can be used together to
     /// observe the component through its whole lifetime.
     /// </summary>
-    public static class PEnableHandler {
+    public static partial class PEnableHandler {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Awake(global::renrovia.Scripts.PEnableHandler self);
 
@@ -556,7 +556,7 @@ namespace On.renrovia.Scripts{
     /// PFlyCam hooks cover only Start, Update and the constructor. There is no Awake hook here to
     /// use for earlier setup.
     /// </summary>
-    public static class PFlyCam {
+    public static partial class PFlyCam {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Start(global::renrovia.Scripts.PFlyCam self);
 

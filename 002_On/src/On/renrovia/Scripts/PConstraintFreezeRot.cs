@@ -12,7 +12,7 @@ namespace On.renrovia.Scripts
     /// <summary>
     /// Patch class for <see cref="global::renrovia.Scripts.PConstraintFreezeRot"/>. Contains On-style hooks.
     /// </summary>
-    public static class PConstraintFreezeRot
+    public static partial class PConstraintFreezeRot
     {
         /// <summary>
         /// Wraps Awake, which Unity calls once when the component is loaded. The empty Type array
@@ -41,42 +41,5 @@ namespace On.renrovia.Scripts
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::renrovia.Scripts.PConstraintFreezeRot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::renrovia.Scripts.PConstraintFreezeRot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
-
-        /// <summary>
-        /// Provides access to the method that has been hooked.
-        /// </summary>
-        /// <param name="self">The <see cref="global::renrovia.Scripts.PConstraintFreezeRot"/> instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::renrovia.Scripts.PConstraintFreezeRot self);
-        /// <summary>
-        /// A handler that never calls orig(self) stops the original Awake from running for that
-        /// instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PConstraintFreezeRot self);
-
-        /// <summary>
-        /// Provides access to the method that has been hooked.
-        /// </summary>
-        /// <param name="self">The <see cref="global::renrovia.Scripts.PConstraintFreezeRot"/> instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_LateUpdate(global::renrovia.Scripts.PConstraintFreezeRot self);
-        /// <summary>
-        /// Hidden from editor completion only; the delegate stays public and usable.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_LateUpdate(orig_LateUpdate orig, global::renrovia.Scripts.PConstraintFreezeRot self);
-
-        /// <summary>
-        /// Provides access to the method that has been hooked.
-        /// </summary>
-        /// <param name="self">The <see cref="global::renrovia.Scripts.PConstraintFreezeRot"/> instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PConstraintFreezeRot self);
-        /// <summary>
-        /// Not calling orig here skips the original constructor body for that instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PConstraintFreezeRot self);
     }
 }

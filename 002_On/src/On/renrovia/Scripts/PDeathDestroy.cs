@@ -12,7 +12,7 @@ namespace On.renrovia.Scripts
     /// <summary>
     /// Patch class for <see cref="global::renrovia.Scripts.PDeathDestroy"/>. Contains On-style hooks.
     /// </summary>
-    public static class PDeathDestroy
+    public static partial class PDeathDestroy
     {
         /// <summary>
         /// Wraps the parameterless instance Awake. Public and non-public members are searched
@@ -84,70 +84,5 @@ namespace On.renrovia.Scripts
         public delegate void orig_AwakeCallback(global::renrovia.Scripts.PDeathDestroy self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AwakeCallback(orig_AwakeCallback orig, global::renrovia.Scripts.PDeathDestroy self);
-        /// <summary>
-        /// Provides access to the method that has been hooked.
-        /// </summary>
-        /// <param name="self">The <see cref="global::renrovia.Scripts.PDeathDestroy"/> instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::renrovia.Scripts.PDeathDestroy self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PDeathDestroy self);
-
-        /// <summary>
-        /// Provides access to the method that has been hooked.
-        /// </summary>
-        /// <param name="self">The <see cref="global::renrovia.Scripts.PDeathDestroy"/> instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Collections.IEnumerator orig_KillMe(global::renrovia.Scripts.PDeathDestroy self);
-        /// <summary>
-        /// A handler must return an IEnumerator itself, and returning orig(self) keeps the original
-        /// sequence. If KillMe is an iterator, code around the orig call runs when the enumerator
-        /// is made, not as it is advanced.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Collections.IEnumerator hook_KillMe(orig_KillMe orig, global::renrovia.Scripts.PDeathDestroy self);
-
-        /// <summary>
-        /// Provides access to the method that has been hooked.
-        /// </summary>
-        /// <param name="self">The <see cref="global::renrovia.Scripts.PDeathDestroy"/> instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDestroy(global::renrovia.Scripts.PDeathDestroy self);
-        /// <summary>
-        /// Calling orig(self) late or not at all changes when, or whether, the original OnDestroy
-        /// work happens.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::renrovia.Scripts.PDeathDestroy self);
-
-        /// <summary>
-        /// Provides access to the method that has been hooked.
-        /// </summary>
-        /// <param name="self">The <see cref="global::renrovia.Scripts.PDeathDestroy"/> instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Start(global::renrovia.Scripts.PDeathDestroy self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Start(orig_Start orig, global::renrovia.Scripts.PDeathDestroy self);
-
-        /// <summary>
-        /// Provides access to the method that has been hooked.
-        /// </summary>
-        /// <param name="self">The <see cref="global::renrovia.Scripts.PDeathDestroy"/> instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::renrovia.Scripts.PDeathDestroy self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::renrovia.Scripts.PDeathDestroy self);
-
-        /// <summary>
-        /// Provides access to the method that has been hooked.
-        /// </summary>
-        /// <param name="self">The <see cref="global::renrovia.Scripts.PDeathDestroy"/> instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PDeathDestroy self);
-        /// <summary>
-        /// Not calling orig skips the original constructor body for that instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PDeathDestroy self);
     }
 }

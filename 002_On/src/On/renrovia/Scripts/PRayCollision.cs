@@ -5,10 +5,8 @@ namespace On.renrovia.Scripts
 	/// bool-returning hit queries and the parameterless constructor. Each hook gets orig and self,
 	/// and not calling orig replaces the original body for that call.
 	/// </summary>
-	public static class PRayCollision
+	public static partial class PRayCollision
 	{
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Awake(global::renrovia.Scripts.PRayCollision self);
 		/// <summary>
 		/// Unity calls Awake before Start on each instance, so hooks on the two fire in that order.
 		/// </summary>
@@ -27,10 +25,6 @@ namespace On.renrovia.Scripts
 				}, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Awake(global::On.renrovia.Scripts.PRayCollision.orig_Awake orig, global::renrovia.Scripts.PRayCollision self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Start(global::renrovia.Scripts.PRayCollision self);
 		public static event global::On.renrovia.Scripts.PRayCollision.hook_Start Start
 		{
 			add
@@ -46,10 +40,6 @@ namespace On.renrovia.Scripts
 				}, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Start(global::On.renrovia.Scripts.PRayCollision.orig_Start orig, global::renrovia.Scripts.PRayCollision self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Update(global::renrovia.Scripts.PRayCollision self);
 		public static event global::On.renrovia.Scripts.PRayCollision.hook_Update Update
 		{
 			add
@@ -65,10 +55,6 @@ namespace On.renrovia.Scripts
 				}, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Update(global::On.renrovia.Scripts.PRayCollision.orig_Update orig, global::renrovia.Scripts.PRayCollision self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_LateUpdate(global::renrovia.Scripts.PRayCollision self);
 		/// <summary>
 		/// Unity runs LateUpdate after every Update of the frame, so a hook here sees state already
 		/// changed by that frame's updates.
@@ -88,15 +74,6 @@ namespace On.renrovia.Scripts
 				}, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_LateUpdate(global::On.renrovia.Scripts.PRayCollision.orig_LateUpdate orig, global::renrovia.Scripts.PRayCollision self);
-		/// <summary>
-		/// The wrapped method reports two results: the bool and the hit written to its out
-		/// parameter. A hook must assign hit on every path before it returns, either by calling
-		/// orig(self, out hit) or by setting hit itself.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_CollidedThisFrame(global::renrovia.Scripts.PRayCollision self, out global::renrovia.Scripts.PRaycastHit hit);
 		public static event global::On.renrovia.Scripts.PRayCollision.hook_CollidedThisFrame CollidedThisFrame
 		{
 			add
@@ -119,18 +96,6 @@ namespace On.renrovia.Scripts
 				}, null), value);
 			}
 		}
-		/// <summary>
-		/// Whatever bool this hook returns is the result callers see. If it differs from what orig
-		/// returned, set hit so that it agrees with the new answer.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_CollidedThisFrame(global::On.renrovia.Scripts.PRayCollision.orig_CollidedThisFrame orig, global::renrovia.Scripts.PRayCollision self, out global::renrovia.Scripts.PRaycastHit hit);
-		/// <summary>
-		/// Same out-parameter rule as CollidedThisFrame. Here the parameter is named hitInfo, which
-		/// matters only to callers that use named arguments.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_CheckFirst(global::renrovia.Scripts.PRayCollision self, out global::renrovia.Scripts.PRaycastHit hitInfo);
 		public static event global::On.renrovia.Scripts.PRayCollision.hook_CheckFirst CheckFirst
 		{
 			add
@@ -148,10 +113,6 @@ namespace On.renrovia.Scripts
 				}, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_CheckFirst(global::On.renrovia.Scripts.PRayCollision.orig_CheckFirst orig, global::renrovia.Scripts.PRayCollision self, out global::renrovia.Scripts.PRaycastHit hitInfo);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_Check(global::renrovia.Scripts.PRayCollision self, out global::renrovia.Scripts.PRaycastHit hitInfo, global::UnityEngine.LayerMask mask);
 		public static event global::On.renrovia.Scripts.PRayCollision.hook_Check Check
 		{
 			add
@@ -174,14 +135,6 @@ namespace On.renrovia.Scripts
 				}, null), value);
 			}
 		}
-		/// <summary>
-		/// LayerMask is a struct passed by value. A hook can therefore pass a different mask to
-		/// orig to change which layers are tested, and the caller's own value is left untouched.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_Check(global::On.renrovia.Scripts.PRayCollision.orig_Check orig, global::renrovia.Scripts.PRayCollision self, out global::renrovia.Scripts.PRaycastHit hitInfo, global::UnityEngine.LayerMask mask);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::renrovia.Scripts.PRayCollision self);
 		public static event global::On.renrovia.Scripts.PRayCollision.hook_ctor ctor
 		{
 			add
@@ -199,7 +152,5 @@ namespace On.renrovia.Scripts
 				}, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(global::On.renrovia.Scripts.PRayCollision.orig_ctor orig, global::renrovia.Scripts.PRayCollision self);
 	}
 }

@@ -12,7 +12,7 @@ namespace On.renrovia.Scripts
 	/// method and receives an orig delegate that runs the original body. The events add and remove
 	/// those handlers through HookEndpointManager.
 	/// </summary>
-	public static class PRayCollisionSelfDestroy
+	public static partial class PRayCollisionSelfDestroy
 	{
 		/// <summary>
 		/// Each add resolves the target by reflection on every call. The flags include public and
@@ -125,65 +125,5 @@ namespace On.renrovia.Scripts
 				HookEndpointManager.Remove<PRayCollisionSelfDestroy.hook_ctor>(typeof(global::renrovia.Scripts.PRayCollisionSelfDestroy).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
-
-		/// <summary>
-		/// The orig delegates take the instance as an explicit first parameter because they stand
-		/// for instance methods called as plain delegates. EditorBrowsable(Never) hides them from
-		/// editor completion, but they remain public and usable.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Awake(global::renrovia.Scripts.PRayCollisionSelfDestroy self);
-
-		/// <summary>
-		/// A hook receives orig plus the same arguments as the target. Not calling orig means the
-		/// original Awake body does not run for that call.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Awake(PRayCollisionSelfDestroy.orig_Awake orig, global::renrovia.Scripts.PRayCollisionSelfDestroy self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Start(global::renrovia.Scripts.PRayCollisionSelfDestroy self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Start(PRayCollisionSelfDestroy.orig_Start orig, global::renrovia.Scripts.PRayCollisionSelfDestroy self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Update(global::renrovia.Scripts.PRayCollisionSelfDestroy self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Update(PRayCollisionSelfDestroy.orig_Update orig, global::renrovia.Scripts.PRayCollisionSelfDestroy self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_OnDestroy(global::renrovia.Scripts.PRayCollisionSelfDestroy self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_OnDestroy(PRayCollisionSelfDestroy.orig_OnDestroy orig, global::renrovia.Scripts.PRayCollisionSelfDestroy self);
-
-		/// <summary>
-		/// The parameter types and bool return here have to mirror the target's
-		/// CheckCriterias(PRaycastHit) signature. The Type array used in the event lookups must
-		/// agree with this delegate.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_CheckCriterias(global::renrovia.Scripts.PRayCollisionSelfDestroy self, global::renrovia.Scripts.PRaycastHit other);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_CheckCriterias(PRayCollisionSelfDestroy.orig_CheckCriterias orig, global::renrovia.Scripts.PRayCollisionSelfDestroy self, global::renrovia.Scripts.PRaycastHit other);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Sepukku(global::renrovia.Scripts.PRayCollisionSelfDestroy self, global::renrovia.Scripts.PRaycastHit obj);
-
-		/// <summary>
-		/// The handler gets the PRaycastHit that the original would receive. Passing a different
-		/// value to orig changes what the original Sepukku acts on.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Sepukku(PRayCollisionSelfDestroy.orig_Sepukku orig, global::renrovia.Scripts.PRayCollisionSelfDestroy self, global::renrovia.Scripts.PRaycastHit obj);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::renrovia.Scripts.PRayCollisionSelfDestroy self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(PRayCollisionSelfDestroy.orig_ctor orig, global::renrovia.Scripts.PRayCollisionSelfDestroy self);
 	}
 }

@@ -11,7 +11,7 @@ namespace On.renrovia.Scripts
 	/// event resolves its target by name and parameter types, then adds or removes a handler
 	/// through HookEndpointManager.
 	/// </summary>
-	public static class PRectEncapsulateChildren
+	public static partial class PRectEncapsulateChildren
 	{
 		/// <summary>
 		/// Every target in this class is a parameterless instance method, so each lookup passes an
@@ -88,47 +88,5 @@ namespace On.renrovia.Scripts
 				HookEndpointManager.Remove<PRectEncapsulateChildren.hook_ctor>(typeof(global::renrovia.Scripts.PRectEncapsulateChildren).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
-
-		/// <summary>
-		/// The delegates are declared in a different order from the events. Order has no effect,
-		/// because each event is bound to its delegate by type.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Awake(global::renrovia.Scripts.PRectEncapsulateChildren self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Awake(PRectEncapsulateChildren.orig_Awake orig, global::renrovia.Scripts.PRectEncapsulateChildren self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Encapuslate(global::renrovia.Scripts.PRectEncapsulateChildren self);
-
-		/// <summary>
-		/// Hook signature: orig first, then the instance. Calling orig(self) runs the original
-		/// Encapuslate, and leaving it out replaces that method for the call.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Encapuslate(PRectEncapsulateChildren.orig_Encapuslate orig, global::renrovia.Scripts.PRectEncapsulateChildren self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_SetLayoutHorizontal(global::renrovia.Scripts.PRectEncapsulateChildren self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_SetLayoutHorizontal(PRectEncapsulateChildren.orig_SetLayoutHorizontal orig, global::renrovia.Scripts.PRectEncapsulateChildren self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_SetLayoutVertical(global::renrovia.Scripts.PRectEncapsulateChildren self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_SetLayoutVertical(PRectEncapsulateChildren.orig_SetLayoutVertical orig, global::renrovia.Scripts.PRectEncapsulateChildren self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::renrovia.Scripts.PRectEncapsulateChildren self);
-
-		/// <summary>
-		/// The ctor hook runs in place of the constructor body. Skipping orig leaves whatever the
-		/// original constructor would have set up undone.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(PRectEncapsulateChildren.orig_ctor orig, global::renrovia.Scripts.PRectEncapsulateChildren self);
 	}
 }

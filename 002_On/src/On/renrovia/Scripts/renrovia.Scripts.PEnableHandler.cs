@@ -9,20 +9,8 @@ namespace On.renrovia.Scripts
     /// Wrapping hooks for PEnableHandler. Each event attaches a handler that runs in place of the
     /// method and decides whether and when to invoke the original.
     /// </summary>
-    public static class PEnableHandler
+    public static partial class PEnableHandler
     {
-        /// <summary>
-        /// Invoking this delegate runs the original method, or the next handler when several are
-        /// attached. It is hidden from editor completion because handlers only receive it and never
-        /// build it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::renrovia.Scripts.PEnableHandler self);
-        /// <summary>
-        /// A handler that never calls orig skips the original Awake entirely for that instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PEnableHandler self);
         
         public static event hook_Awake Awake
         {
@@ -39,10 +27,6 @@ namespace On.renrovia.Scripts
                 HookEndpointManager.Remove<hook_Awake>((MethodBase)typeof(global::renrovia.Scripts.PEnableHandler).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Start(global::renrovia.Scripts.PEnableHandler self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Start(orig_Start orig, global::renrovia.Scripts.PEnableHandler self);
         
         public static event hook_Start Start
         {
@@ -55,10 +39,6 @@ namespace On.renrovia.Scripts
                 HookEndpointManager.Remove<hook_Start>((MethodBase)typeof(global::renrovia.Scripts.PEnableHandler).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::renrovia.Scripts.PEnableHandler self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::renrovia.Scripts.PEnableHandler self);
         
         /// <summary>
         /// Unity calls Update once per frame, so a handler here adds its cost to every frame.
@@ -74,10 +54,6 @@ namespace On.renrovia.Scripts
                 HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::renrovia.Scripts.PEnableHandler).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDestroy(global::renrovia.Scripts.PEnableHandler self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::renrovia.Scripts.PEnableHandler self);
         
         public static event hook_OnDestroy OnDestroy
         {
@@ -90,15 +66,6 @@ namespace On.renrovia.Scripts
                 HookEndpointManager.Remove<hook_OnDestroy>((MethodBase)typeof(global::renrovia.Scripts.PEnableHandler).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// The constructor hook receives the object under construction as self. Field initialisers
-        /// live in the constructor body, so they run only if orig is called.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PEnableHandler self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PEnableHandler self);
         
         public static event hook_ctor ctor
         {

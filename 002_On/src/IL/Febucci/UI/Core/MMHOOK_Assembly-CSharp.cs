@@ -339,7 +339,7 @@ namespace On.Febucci.UI.Core
     /// This class holds the detour-style hook for the typing-state object. A hook added here
     /// replaces the constructor call and receives the original as a delegate.
     /// </summary>
-    public static class TypingInfo
+    public static partial class TypingInfo
     {
         /// <summary>
         /// The constructor found is the parameterless instance constructor, public or not. Adding
@@ -363,21 +363,6 @@ namespace On.Febucci.UI.Core
 
             }
         }
-        
-        /// <summary>
-        /// This delegate calls the original constructor body, or the next hook in the chain, on the
-        /// given instance. It is hidden from editor completion because callers only receive it,
-        /// never construct it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Febucci.UI.Core.TypingInfo self);
-
-        /// <summary>
-        /// This is the signature a constructor hook must have. It takes the original as its first
-        /// argument, followed by the instance being constructed.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Febucci.UI.Core.TypingInfo self);
     }
 
 }

@@ -177,17 +177,8 @@ namespace On.Febucci.UI.Core
 	/// <summary>
 	/// On hook for the WordInfo constructor taking two indices and the text.
 	/// </summary>
-	public static class WordInfo
+	public static partial class WordInfo
 	{
-		/// <summary>
-		/// The constructor receives the instance by ref, so a hook can set fields on self before,
-		/// after or instead of calling orig.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(ref global::Febucci.UI.Core.WordInfo self, int firstCharacterIndex, int lastCharacterIndex, string text);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, ref global::Febucci.UI.Core.WordInfo self, int firstCharacterIndex, int lastCharacterIndex, string text);
 
 		public static event hook_ctor ctor
 		{

@@ -62,7 +62,7 @@ namespace On.Newtonsoft.Json.Serialization {
     /// Detour hooks for JsonPrimitiveContract. Each hook receives an orig delegate and decides
     /// whether, when and with what arguments the original body runs.
     /// </summary>
-    public static class JsonPrimitiveContract {
+    public static partial class JsonPrimitiveContract {
 
         /// <summary>
         /// A hook that never calls orig skips the constructor body entirely, so anything that body
@@ -76,18 +76,6 @@ namespace On.Newtonsoft.Json.Serialization {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Newtonsoft.Json.Serialization.JsonPrimitiveContract).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Type) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.JsonPrimitiveContract self, global::System.Type underlyingType);
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        /// <summary>
-        /// A hook's parameters are the matching orig_ delegate's parameters with orig placed first;
-        /// the signature must line up with the target for the detour to bind.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Serialization.JsonPrimitiveContract self, global::System.Type underlyingType);
 
     }
 
@@ -114,7 +102,7 @@ namespace On.Newtonsoft.Json.Serialization {
     /// <summary>
     /// Detour hooks for JsonProperty methods and its parameterless constructor.
     /// </summary>
-    public static class JsonProperty {
+    public static partial class JsonProperty {
 
         /// <summary>
         /// The value a hook returns is what callers of GetResolvedDefaultValue receive, whether or
@@ -165,29 +153,6 @@ namespace On.Newtonsoft.Json.Serialization {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Newtonsoft.Json.Serialization.JsonProperty).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-        /// <summary>
-        /// Instance methods receive the target object as an explicit first parameter, self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object orig_GetResolvedDefaultValue(global::Newtonsoft.Json.Serialization.JsonProperty self);
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ToString(global::Newtonsoft.Json.Serialization.JsonProperty self);
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_WritePropertyName(global::Newtonsoft.Json.Serialization.JsonProperty self, global::Newtonsoft.Json.JsonWriter writer);
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.JsonProperty self);
-        /// <summary>
-        /// The hook sits in front of the original, so returning without calling orig replaces the
-        /// method's result outright.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object hook_GetResolvedDefaultValue(orig_GetResolvedDefaultValue orig, global::Newtonsoft.Json.Serialization.JsonProperty self);
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ToString(orig_ToString orig, global::Newtonsoft.Json.Serialization.JsonProperty self);
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_WritePropertyName(orig_WritePropertyName orig, global::Newtonsoft.Json.Serialization.JsonProperty self, global::Newtonsoft.Json.JsonWriter writer);
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Serialization.JsonProperty self);
 
     }
 
@@ -243,7 +208,7 @@ namespace On.Newtonsoft.Json.Serialization {
     /// Detour hooks for JsonPropertyCollection lookups, insertion, key selection and its
     /// one-argument constructor.
     /// </summary>
-    public static class JsonPropertyCollection {
+    public static partial class JsonPropertyCollection {
 
         public static event hook_ctor ctor {
             add {
@@ -313,41 +278,6 @@ namespace On.Newtonsoft.Json.Serialization {
                 HookEndpointManager.Remove<hook_GetProperty>(typeof(global::Newtonsoft.Json.Serialization.JsonPropertyCollection).GetMethod("GetProperty", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(global::System.StringComparison) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AddProperty(global::Newtonsoft.Json.Serialization.JsonPropertyCollection self, global::Newtonsoft.Json.Serialization.JsonProperty property);
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.Serialization.JsonProperty orig_GetClosestMatchProperty(global::Newtonsoft.Json.Serialization.JsonPropertyCollection self, string propertyName);
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetKeyForItem(global::Newtonsoft.Json.Serialization.JsonPropertyCollection self, global::Newtonsoft.Json.Serialization.JsonProperty item);
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.Serialization.JsonProperty orig_GetProperty(global::Newtonsoft.Json.Serialization.JsonPropertyCollection self, string propertyName, global::System.StringComparison comparisonType);
-        /// <summary>
-        /// The out item mirrors the target's out parameter, so orig assigns it for the caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_TryGetProperty(global::Newtonsoft.Json.Serialization.JsonPropertyCollection self, string key, out global::Newtonsoft.Json.Serialization.JsonProperty item);
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.JsonPropertyCollection self, global::System.Type type);
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddProperty(orig_AddProperty orig, global::Newtonsoft.Json.Serialization.JsonPropertyCollection self, global::Newtonsoft.Json.Serialization.JsonProperty property);
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.Serialization.JsonProperty hook_GetClosestMatchProperty(orig_GetClosestMatchProperty orig, global::Newtonsoft.Json.Serialization.JsonPropertyCollection self, string propertyName);
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetKeyForItem(orig_GetKeyForItem orig, global::Newtonsoft.Json.Serialization.JsonPropertyCollection self, global::Newtonsoft.Json.Serialization.JsonProperty item);
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.Serialization.JsonProperty hook_GetProperty(orig_GetProperty orig, global::Newtonsoft.Json.Serialization.JsonPropertyCollection self, string propertyName, global::System.StringComparison comparisonType);
-        /// <summary>
-        /// As with any C# out parameter, a hook must assign item on every return path, including
-        /// when it returns false without calling orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_TryGetProperty(orig_TryGetProperty orig, global::Newtonsoft.Json.Serialization.JsonPropertyCollection self, string key, out global::Newtonsoft.Json.Serialization.JsonProperty item);
-        /// <summary>
-        /// Receives the same System.Type argument as the constructor; a hook may pass a different
-        /// one on to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Serialization.JsonPropertyCollection self, global::System.Type type);
 
     }
 }

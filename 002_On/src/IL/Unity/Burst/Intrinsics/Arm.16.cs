@@ -4,12 +4,12 @@ namespace IL.Unity.Burst.Intrinsics {
 	/// IL.Unity.Burst.Intrinsics. There, a bare Unity.Burst would resolve to IL.Unity.Burst instead
 	/// of the Burst library's own namespace.
 	/// </summary>
-	public static class Arm {
+	public static partial class Arm {
 		/// <summary>
 		/// Each event carries the name of the Neon routine it targets. Its Type array picks out
 		/// that routine's parameter list, and both accessors of one event must agree on it.
 		/// </summary>
-		public static class Neon {
+		public static partial class Neon {
 			/// <summary>
 			/// Handlers are ILContext.Manipulator delegates. += hands the delegate to
 			/// HookEndpointManager.Modify for this routine and -= hands it to Unmodify. The cast to

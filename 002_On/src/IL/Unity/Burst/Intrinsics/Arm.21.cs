@@ -16,13 +16,13 @@ namespace IL.Unity.Burst.Intrinsics {
   /// no state. Every hook lives in HookEndpointManager, so two mods subscribing to one event each
   /// reach the same shared registration point.
   /// </summary>
-  public static class Arm {
+  public static partial class Arm {
     /// <summary>
     /// Each event here maps one method name to one rewriter registration. The string literal, not
     /// the event's own name, picks the target. Renaming an event leaves its target unchanged, and a
     /// typo in a literal points both accessors at the wrong method or at none.
     /// </summary>
-    public static class Neon {
+    public static partial class Neon {
       /// <summary>
       /// Subscribing hands the manipulator to HookEndpointManager.Modify for the method that has
       /// this name and takes two v128 arguments. The rewriter is attached at subscription time, not

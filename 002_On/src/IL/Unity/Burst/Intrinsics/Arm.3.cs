@@ -9,14 +9,14 @@ namespace IL.Unity.Burst.Intrinsics {
   /// HookEndpointManager, which holds the attached manipulators and applies them to the target
   /// method.
   /// </summary>
-  public static class Arm {
+  public static partial class Arm {
     /// <summary>
     /// This class is also named Arm.Neon, so the target type is always written with global:: in
     /// front. Inside namespace IL.Unity.Burst.Intrinsics, a bare Unity would bind to IL.Unity and a
     /// bare Arm.Neon to this class, and typeof would then point at this class instead of the math
     /// routines.
     /// </summary>
-    public static class Neon {
+    public static partial class Neon {
       /// <summary>
       /// The event has only add and remove accessors and no backing delegate, so it cannot be
       /// raised or read here; += and -= are the only things callers can do with it. The value is an

@@ -15,14 +15,14 @@ namespace IL.Unity.Burst.Intrinsics
     /// rather than to the engine type. Without the prefix, each lookup would search this wrapper,
     /// which has no method by any of these names.
     /// </summary>
-    public static class Arm
+    public static partial class Arm
     {
         /// <summary>
         /// Every event below uses explicit add and remove accessors with no backing field. No
         /// subscriber list is kept here, and none of the events can be raised from code.
         /// Subscribing twice calls Modify twice.
         /// </summary>
-        public static class Neon
+        public static partial class Neon
         {
             /// <summary>
             /// The quoted name is matched against the engine routine, not against this event.

@@ -8,7 +8,7 @@ namespace IL.Unity.Burst.Intrinsics
     #region IL Hooks
 
     // Namespace: Unity.Burst.Intrinsics
-    public static class Arm
+    public static partial class Arm
     {
         /// <summary>
         /// This class mirrors the nested Unity.Burst.Intrinsics.Arm.Neon class, so each event sits
@@ -17,7 +17,7 @@ namespace IL.Unity.Burst.Intrinsics
         /// global::. Without that prefix, Unity would resolve to IL.Unity and the lookup would
         /// point back into this file.
         /// </summary>
-        public static class Neon
+        public static partial class Neon
         {
             /// <summary>
             /// The custom add and remove accessors have no backing field, so this event keeps no

@@ -11,7 +11,7 @@ namespace IL.Unity.Burst.Intrinsics;
 /// IL.Unity.Burst.Intrinsics.Arm.Neon.X to rewrite the body of Unity.Burst.Intrinsics.Arm.Neon.X.
 /// No event here keeps state of its own; each accessor only forwards to HookEndpointManager.
 /// </summary>
-public static class Arm
+public static partial class Arm
 {
     /// <summary>
     /// Each event resolves its routine by name plus an exact parameter list. Names with the q
@@ -19,7 +19,7 @@ public static class Arm
     /// (v64, v64, int) and vsraq_n_u8 resolves (v128, v128, int). Keep this pairing when adding an
     /// event, or GetMethod will not find the overload.
     /// </summary>
-    public static class Neon
+    public static partial class Neon
     {
         /// <summary>
         /// Static is required because GetMethod with explicit binding flags matches nothing unless

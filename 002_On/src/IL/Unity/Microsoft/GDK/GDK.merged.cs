@@ -26,7 +26,7 @@ namespace On.Unity.Microsoft.GDK {
     /// unqualified Unity resolves to On.Unity, and the bare class name resolves to this class, so
     /// every reference to the real type carries global::.
     /// </summary>
-    public static class CT_SaveGameStorageNoCodePCRoot {
+    public static partial class CT_SaveGameStorageNoCodePCRoot {
 
         /// <summary>
         /// Subscribing wraps RaisePropertyChanged. Every hook added here sees each change
@@ -66,29 +66,6 @@ namespace On.Unity.Microsoft.GDK {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Microsoft.GDK.CT_SaveGameStorageNoCodePCRoot).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{  }, null), value);
             }
         }
-        /// <summary>
-        /// These delegates are hidden from code completion but stay public, because hook code and
-        /// the hook manager name them. The orig delegates list the instance first, the way instance
-        /// methods receive it, and must stay in step with the target's parameters.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RaisePropertyChanged(global::Unity.Microsoft.GDK.CT_SaveGameStorageNoCodePCRoot self, string propertyName);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Microsoft.GDK.CT_SaveGameStorageNoCodePCRoot self);
-
-        /// <summary>
-        /// The hook receives the original as orig and decides whether and when to call it. Passing
-        /// a different propertyName to orig changes what the original sees. Returning without
-        /// calling orig skips the original body for that call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RaisePropertyChanged(orig_RaisePropertyChanged orig, global::Unity.Microsoft.GDK.CT_SaveGameStorageNoCodePCRoot self, string propertyName);
-        /// <summary>
-        /// If the hook never calls orig(self), the original constructor body does not run for that
-        /// instance. The object is still created and handed in as self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Microsoft.GDK.CT_SaveGameStorageNoCodePCRoot self);
     }
 }
 

@@ -25,7 +25,7 @@ namespace On.Unity.Networking.Transport
     /// Detour hooks that wrap calls to ReliableSequencedPipelineStage methods rather than editing
     /// their IL.
     /// </summary>
-    public static class ReliableSequencedPipelineStage
+    public static partial class ReliableSequencedPipelineStage
     {
         public static unsafe event On.Unity.Networking.Transport.ReliableSequencedPipelineStage.hook_StaticInitialize StaticInitialize
         {
@@ -34,21 +34,6 @@ namespace On.Unity.Networking.Transport
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Unity.Networking.Transport.ReliableSequencedPipelineStage.hook_StaticInitialize>((global::System.Reflection.MethodBase)typeof(global::Unity.Networking.Transport.ReliableSequencedPipelineStage).GetMethod("StaticInitialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(byte*), typeof(int), typeof(global::Unity.Networking.Transport.NetworkSettings) }, null), (global::System.Delegate)value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Unity.Networking.Transport.ReliableSequencedPipelineStage.hook_StaticInitialize>((global::System.Reflection.MethodBase)typeof(global::Unity.Networking.Transport.ReliableSequencedPipelineStage).GetMethod("StaticInitialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(byte*), typeof(int), typeof(global::Unity.Networking.Transport.NetworkSettings) }, null), (global::System.Delegate)value);
         }
-
-        /// <summary>
-        /// Calling orig runs the original method or the next hook. A handler that skips it must
-        /// return a NetworkPipelineStage of its own. self is passed by ref, so changes reach the
-        /// stage the call runs on.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate global::Unity.Networking.Transport.NetworkPipelineStage hook_StaticInitialize(orig_StaticInitialize orig, ref global::Unity.Networking.Transport.ReliableSequencedPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, global::Unity.Networking.Transport.NetworkSettings settings);
-
-        /// <summary>
-        /// This is the wrapped signature without orig. It must stay in step with
-        /// hook_StaticInitialize and with the reflected parameter list.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate global::Unity.Networking.Transport.NetworkPipelineStage orig_StaticInitialize(ref global::Unity.Networking.Transport.ReliableSequencedPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, global::Unity.Networking.Transport.NetworkSettings settings);
 
     }
 }

@@ -209,24 +209,8 @@ namespace On.Unity.Services.Core
     /// and decides whether and when to call it. Delegate types live beside the events because the
     /// IL-side class uses them as keys.
     /// </summary>
-    public static class ServicesCreationException
+    public static partial class ServicesCreationException
     {
-
-        /// <summary>
-        /// The orig delegate takes the instance under construction as its first argument, followed
-        /// by the constructor's parameters in declared order.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Services.Core.ServicesCreationException self, string message);
-
-        /// <summary>
-        /// The hook gets orig first and then the same arguments as orig. The parameter list must
-        /// keep matching the constructor, because the delegate type is what the detour is built
-        /// against. EditorBrowsable Never hides these delegate types from completion lists but
-        /// leaves them usable.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Core.ServicesCreationException self, string message);
         /// <summary>
         /// Add and Remove must get the same delegate instance. A new lambda with the same body is a
         /// different instance and removes nothing.
@@ -279,33 +263,8 @@ namespace On.Unity.Services.Core
     /// On-side hooks for the three constructors of this exception: no arguments, a message, and a
     /// message with an inner exception. Each has its own orig and hook delegate pair.
     /// </summary>
-    public static class ServicesInitializationException
+    public static partial class ServicesInitializationException
     {
-
-        /// <summary>
-        /// With no parameters, the orig delegate carries only the instance being constructed.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Services.Core.ServicesInitializationException self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Core.ServicesInitializationException self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(global::Unity.Services.Core.ServicesInitializationException self, string message);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(orig_ctor_string orig, global::Unity.Services.Core.ServicesInitializationException self, string message);
-
-        /// <summary>
-        /// The parameter order follows the constructor: message first, then innerException.
-        /// Swapping them in the delegate would no longer describe the constructor.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_Exception(global::Unity.Services.Core.ServicesInitializationException self, string message, global::System.Exception innerException);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_Exception(orig_ctor_string_Exception orig, global::Unity.Services.Core.ServicesInitializationException self, string message, global::System.Exception innerException);
         /// <summary>
         /// An empty Type array selects only the parameterless constructor, not the string or
         /// string/Exception overloads.
@@ -416,21 +375,8 @@ namespace On.Unity.Services.Core
     /// Hooks the method declared on the IUnityServices interface type. GetMethod on an interface
     /// returns the interface's own declaration, not the method of any class that implements it.
     /// </summary>
-    public static class IUnityServices
+    public static partial class IUnityServices
     {
-
-        /// <summary>
-        /// GetIdentifier returns a string, so orig returns one too. A hook that does not call orig
-        /// must supply the returned value itself.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_GetIdentifier(global::Unity.Services.Core.IUnityServices self);
-
-        /// <summary>
-        /// Whatever this hook returns is the value the caller sees in place of the original result.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetIdentifier(orig_GetIdentifier orig, global::Unity.Services.Core.IUnityServices self);
         public static event hook_GetIdentifier GetIdentifier
         {
             add
@@ -479,27 +425,8 @@ namespace On.Unity.Services.Core
     /// On-side hooks for the two constructors of this exception. Both take an int error code before
     /// the message.
     /// </summary>
-    public static class RequestFailedException
+    public static partial class RequestFailedException
     {
-
-        /// <summary>
-        /// The errorCode parameter is an int, which appears as Int32 in the reflection lookups
-        /// below. Changing its type here without changing those lookups would mismatch the detour.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_int_string(global::Unity.Services.Core.RequestFailedException self, int errorCode, string message);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_int_string(orig_ctor_int_string orig, global::Unity.Services.Core.RequestFailedException self, int errorCode, string message);
-
-        /// <summary>
-        /// This adds innerException after message, following the constructor's parameter order.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_int_string_Exception(global::Unity.Services.Core.RequestFailedException self, int errorCode, string message, global::System.Exception innerException);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_int_string_Exception(orig_ctor_int_string_Exception orig, global::Unity.Services.Core.RequestFailedException self, int errorCode, string message, global::System.Exception innerException);
         public static event hook_ctor_int_string ctor_int_string
         {
             add

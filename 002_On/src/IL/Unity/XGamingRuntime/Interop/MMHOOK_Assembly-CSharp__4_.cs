@@ -75,13 +75,7 @@ namespace On.Unity.XGamingRuntime.Interop {
     /// and EndInvoke members that every delegate type carries. Every construction or call of this
     /// delegate type passes through these hooks, wherever it happens.
     /// </summary>
-    public static unsafe class XblStatisticChangedHandler {
-        /// <summary>
-        /// self comes first because the constructor is an instance member. A hook sees the delegate
-        /// object together with the target and method pointer that orig would store in it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler self, object @object, nint method);
+    public static unsafe partial class XblStatisticChangedHandler {
         public static event global::On.Unity.XGamingRuntime.Interop.XblStatisticChangedHandler.hook_ctor ctor {
             add {
                 // The constructor lookup uses (object, nint), the target-and-method-pointer pair
@@ -93,14 +87,6 @@ namespace On.Unity.XGamingRuntime.Interop {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null).MethodHandle, typeof(global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler).TypeHandle), value);
             }
         }
-        /// <summary>
-        /// EditorBrowsable(Never) keeps these delegate types out of code completion. They exist
-        /// only to give hook and orig their exact signatures.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Unity.XGamingRuntime.Interop.XblStatisticChangedHandler.orig_ctor orig, global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler self, object @object, nint method);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void orig_Invoke(global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler self, global::Unity.XGamingRuntime.Interop.XblStatisticChangeEventArgs statisticChangeEventArgs, void* context);
         public static event global::On.Unity.XGamingRuntime.Interop.XblStatisticChangedHandler.hook_Invoke Invoke {
             add {
                 // Instance is used instead of Static because Invoke belongs to each delegate
@@ -111,19 +97,6 @@ namespace On.Unity.XGamingRuntime.Interop {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.Interop.XblStatisticChangeEventArgs), typeof(void*) }, null).MethodHandle, typeof(global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler).TypeHandle), value);
             }
         }
-        /// <summary>
-        /// orig comes first. Calling orig(self, statisticChangeEventArgs, context) runs the
-        /// delegate's real invocation, and a hook that never calls it suppresses the call. context
-        /// is a raw void* that the hook receives as is.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void hook_Invoke(global::On.Unity.XGamingRuntime.Interop.XblStatisticChangedHandler.orig_Invoke orig, global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler self, global::Unity.XGamingRuntime.Interop.XblStatisticChangeEventArgs statisticChangeEventArgs, void* context);
-        /// <summary>
-        /// BeginInvoke appends AsyncCallback and object to Invoke's parameters, following the
-        /// standard asynchronous delegate pattern. The lookup must list all four in that order.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler self, global::Unity.XGamingRuntime.Interop.XblStatisticChangeEventArgs statisticChangeEventArgs, void* context, global::System.AsyncCallback callback, object @object);
         public static event global::On.Unity.XGamingRuntime.Interop.XblStatisticChangedHandler.hook_BeginInvoke BeginInvoke {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.Interop.XblStatisticChangeEventArgs), typeof(void*), typeof(global::System.AsyncCallback), typeof(object) }, null).MethodHandle, typeof(global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler).TypeHandle), value);
@@ -132,14 +105,6 @@ namespace On.Unity.XGamingRuntime.Interop {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.Interop.XblStatisticChangeEventArgs), typeof(void*), typeof(global::System.AsyncCallback), typeof(object) }, null).MethodHandle, typeof(global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler).TypeHandle), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate global::System.IAsyncResult hook_BeginInvoke(global::On.Unity.XGamingRuntime.Interop.XblStatisticChangedHandler.orig_BeginInvoke orig, global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler self, global::Unity.XGamingRuntime.Interop.XblStatisticChangeEventArgs statisticChangeEventArgs, void* context, global::System.AsyncCallback callback, object @object);
-        /// <summary>
-        /// EndInvoke takes only the IAsyncResult that BeginInvoke produced, so hooks on the two
-        /// members see the same result object.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler self, global::System.IAsyncResult result);
         public static event global::On.Unity.XGamingRuntime.Interop.XblStatisticChangedHandler.hook_EndInvoke EndInvoke {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null).MethodHandle, typeof(global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler).TypeHandle), value);
@@ -148,8 +113,6 @@ namespace On.Unity.XGamingRuntime.Interop {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null).MethodHandle, typeof(global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler).TypeHandle), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(global::On.Unity.XGamingRuntime.Interop.XblStatisticChangedHandler.orig_EndInvoke orig, global::Unity.XGamingRuntime.Interop.XblStatisticChangedHandler self, global::System.IAsyncResult result);
     }
 }
 namespace IL.Unity.XGamingRuntime.Interop {
@@ -202,9 +165,7 @@ namespace On.Unity.XGamingRuntime.Interop {
     /// This class needs no unsafe modifier, because its signatures use only nint, ulong and by-ref
     /// types, not pointers.
     /// </summary>
-    public static class XboxLiveContext {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_XblContextDuplicateHandle(nint xboxLiveContextHandle, out nint duplicatedHandle);
+    public static partial class XboxLiveContext {
         /// <summary>
         /// The hook stands in front of the duplicate-handle call, so a hook can see or replace both
         /// the incoming handle and the handle written back.
@@ -222,15 +183,6 @@ namespace On.Unity.XGamingRuntime.Interop {
             }
         }
         /// <summary>
-        /// Because duplicatedHandle is out, a hook that returns without calling orig must assign it
-        /// itself, or the compiler rejects the hook body. The int that orig returns reaches the
-        /// caller only if the hook passes it on.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_XblContextDuplicateHandle(global::On.Unity.XGamingRuntime.Interop.XboxLiveContext.orig_XblContextDuplicateHandle orig, nint xboxLiveContextHandle, out nint duplicatedHandle);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_XblContextGetUser(nint context, out nint user);
-        /// <summary>
         /// A hook here can see or replace the user handle that is read out of a context handle
         /// before the caller receives it.
         /// </summary>
@@ -243,14 +195,6 @@ namespace On.Unity.XGamingRuntime.Interop {
             }
         }
         /// <summary>
-        /// The same out rule applies to user. A hook that skips orig must both set user and choose
-        /// the int result itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_XblContextGetUser(global::On.Unity.XGamingRuntime.Interop.XboxLiveContext.orig_XblContextGetUser orig, nint context, out nint user);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_XblContextGetXboxUserId(nint context, out ulong xboxUserId);
-        /// <summary>
         /// A hook here can see or replace the ulong id before the caller receives it. The id comes
         /// back through an out parameter, and the int carries the call's result.
         /// </summary>
@@ -262,12 +206,6 @@ namespace On.Unity.XGamingRuntime.Interop {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::Unity.XGamingRuntime.Interop.XboxLiveContext).GetMethod("XblContextGetXboxUserId", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(nint), typeof(ulong).MakeByRefType() }, null).MethodHandle, typeof(global::Unity.XGamingRuntime.Interop.XboxLiveContext).TypeHandle), value);
             }
         }
-        /// <summary>
-        /// The same out rule applies to xboxUserId. A hook that skips orig must assign it a ulong
-        /// and return its own int result.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_XblContextGetXboxUserId(global::On.Unity.XGamingRuntime.Interop.XboxLiveContext.orig_XblContextGetXboxUserId orig, nint context, out ulong xboxUserId);
     }
 }
 namespace IL.Unity.XGamingRuntime.Interop {
@@ -308,13 +246,7 @@ namespace On.Unity.XGamingRuntime.Interop {
     /// <summary>
     /// unsafe is required because the single signature in this class contains sbyte**.
     /// </summary>
-    public static unsafe class XboxLiveGlobal {
-        /// <summary>
-        /// scid is a pointer to a pointer, and the result is written through *scid. A hook that
-        /// bypasses orig has to write through it itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate int orig_XblGetScid(sbyte** scid);
+    public static unsafe partial class XboxLiveGlobal {
         public static event global::On.Unity.XGamingRuntime.Interop.XboxLiveGlobal.hook_XblGetScid XblGetScid {
             add {
                 // The one-entry Type array selects the overload taking sbyte** alone. An overload
@@ -325,11 +257,5 @@ namespace On.Unity.XGamingRuntime.Interop {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(global::System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::Unity.XGamingRuntime.Interop.XboxLiveGlobal).GetMethod("XblGetScid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(sbyte**) }, null).MethodHandle, typeof(global::Unity.XGamingRuntime.Interop.XboxLiveGlobal).TypeHandle), value);
             }
         }
-        /// <summary>
-        /// The hook gets the same raw sbyte** that orig would get. It can call orig and then
-        /// inspect or replace what *scid points at before returning the int result.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate int hook_XblGetScid(global::On.Unity.XGamingRuntime.Interop.XboxLiveGlobal.orig_XblGetScid orig, sbyte** scid);
     }
 }

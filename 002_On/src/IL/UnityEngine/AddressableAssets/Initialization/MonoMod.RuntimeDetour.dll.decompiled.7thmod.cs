@@ -144,13 +144,13 @@ namespace On.UnityEngine.AddressableAssets.Initialization
 	/// On hooks wrap a call rather than edit it. Each attached delegate receives the original as
 	/// orig and decides whether and how to call it.
 	/// </summary>
-	public static class CacheInitialization
+	public static partial class CacheInitialization
 	{
 		/// <summary>
 		/// Hooks in this class see the operation only as AsyncOperationBase&lt;bool&gt;. Code that
 		/// needs CacheInitOp's own members must cast self.
 		/// </summary>
-		public static class CacheInitOp
+		public static partial class CacheInitOp
 		{
 			/// <summary>
 			/// EditorBrowsable Never hides these delegate types from editor completion. They stay

@@ -123,7 +123,7 @@ namespace On.UnityEngine.Apple
     /// orig_ delegate first, then the original parameters, and returns what the original returns.
     /// There is no instance parameter because every target is looked up with BindingFlags.Static.
     /// </summary>
-    public static class FrameCapture
+    public static partial class FrameCapture
     {
         public static event hook_IsDestinationSupported IsDestinationSupported
         {
@@ -201,52 +201,6 @@ namespace On.UnityEngine.Apple
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CaptureNextFrameToFile>(typeof(global::UnityEngine.Apple.FrameCapture).GetMethod("CaptureNextFrameToFile", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
             }
         }
-
-        /// <summary>
-        /// EditorBrowsable Never hides these types from IntelliSense. They normally appear only as
-        /// the first parameter of the matching hook_ delegate.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_BeginCaptureToXcode();
-        /// <summary>
-        /// A hook that never calls orig keeps the original from running. One that calls orig twice
-        /// runs it twice.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_BeginCaptureToXcode(orig_BeginCaptureToXcode orig);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_BeginCaptureToFile(string path);
-        /// <summary>
-        /// The path reaches the hook first. Whatever value the hook passes on is what orig
-        /// receives.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_BeginCaptureToFile(orig_BeginCaptureToFile orig, string path);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EndCapture();
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndCapture(orig_EndCapture orig);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CaptureNextFrameToXcode();
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CaptureNextFrameToXcode(orig_CaptureNextFrameToXcode orig);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CaptureNextFrameToFile(string path);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CaptureNextFrameToFile(orig_CaptureNextFrameToFile orig, string path);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsDestinationSupported(global::UnityEngine.Apple.FrameCaptureDestination dest);
-        /// <summary>
-        /// A hook that returns without calling orig skips the engine's check entirely. The bool the
-        /// hook returns is what the caller receives.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsDestinationSupported(orig_IsDestinationSupported orig, global::UnityEngine.Apple.FrameCaptureDestination dest);
     }
 }
 

@@ -287,7 +287,7 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders
     /// On-style hooks for SceneInstance. Since self is a ref to the struct, the hook and orig act
     /// on the caller's value.
     /// </summary>
-    public static class SceneInstance
+    public static partial class SceneInstance
     {
         public static event hook_ActivateAsync ActivateAsync
         {
@@ -338,33 +338,6 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals>((System.Reflection.MethodBase) typeof(global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(System.Object)}, null), (System.Delegate)value);
             }
         }
-
-        /// <summary>
-        /// Returning without calling orig means the original activation code never runs. The
-        /// AsyncOperation handed back is then whatever the hook supplies, null included.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation hook_ActivateAsync(orig_ActivateAsync orig, ref global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.AsyncOperation orig_ActivateAsync(ref global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance self);
-
-        /// <summary>
-        /// The returned Int32 becomes the hash code used for this scene in every hashed collection
-        /// while the hook is attached.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Int32 hook_GetHashCode(orig_GetHashCode orig, ref global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Int32 orig_GetHashCode(ref global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance self);
-
-        /// <summary>
-        /// obj arrives boxed as object and may be null or of another type. A hook that skips orig
-        /// must return false for those cases itself.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Boolean hook_Equals(orig_Equals orig, ref global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance self, System.Object obj);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_Equals(ref global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance self, System.Object obj);
     }
 
 }

@@ -143,7 +143,7 @@ namespace On.Febucci.UI.Core {
     /// <summary>
     /// On-hooks for methods and constructors in class Febucci.UI.Core.TypewriterCore
     /// </summary>
-    public static class TypewriterCore {
+    public static partial class TypewriterCore {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(
             global::Febucci.UI.Core.TypewriterCore self
@@ -355,7 +355,7 @@ namespace On.Febucci.UI.Core {
     /// <summary>
     /// On-hooks for constructors in type Febucci.UI.Core.TypingInfo
     /// </summary>
-    public static class TypingInfo {
+    public static partial class TypingInfo {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(
             global::Febucci.UI.Core.TypingInfo self
@@ -371,7 +371,7 @@ namespace On.Febucci.UI.Core {
     /// <summary>
     /// On-hooks for methods and constructors in struct Febucci.UI.Core.WordInfo
     /// </summary>
-    public static class WordInfo {
+    public static partial class WordInfo {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(
             ref global::Febucci.UI.Core.WordInfo self,
@@ -701,7 +701,7 @@ namespace On.Febucci.UI.Core.Parsing {
     /// <summary>
     /// On-hooks for methods and constructors in class Febucci.UI.Core.Parsing.RegionBase
     /// </summary>
-    public static class RegionBase {
+    public static partial class RegionBase {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor_string(
             global::Febucci.UI.Core.Parsing.RegionBase self,
@@ -747,7 +747,7 @@ namespace On.Febucci.UI.Core.Parsing {
     /// <summary>
     /// On-hooks for methods and constructors in class Febucci.UI.Core.Parsing.StylesParser
     /// </summary>
-    public static class StylesParser {
+    public static partial class StylesParser {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(
             global::Febucci.UI.Core.Parsing.StylesParser self,

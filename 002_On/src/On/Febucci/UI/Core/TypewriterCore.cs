@@ -15,17 +15,7 @@ namespace On.Febucci.UI.Core {
     /// every reference to the target type is written with global::. Without it, the name Febucci
     /// would resolve to On.Febucci inside this namespace.
     /// </summary>
-    public static class TypewriterCore {
-        /// <summary>
-        /// The orig_ delegate has the target's parameters with the instance added first as self. If
-        /// a parameter here and the Type array in the matching GetMethod call disagree, the event
-        /// no longer describes the method it attaches to. EditorBrowsable only hides these delegate
-        /// types from code completion. They stay public because the event signatures expose them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_StartShowingText(global::Febucci.UI.Core.TypewriterCore self, bool restart);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_StartShowingText(orig_StartShowingText orig, global::Febucci.UI.Core.TypewriterCore self, bool restart);
+    public static partial class TypewriterCore {
         /// <summary>
         /// A handler receives orig and can call it once, several times, or not at all. Skipping it
         /// replaces the method's behaviour for every instance, since the hook is keyed on the
@@ -47,11 +37,6 @@ namespace On.Febucci.UI.Core {
                 HookEndpointManager.Remove<hook_StartShowingText>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("StartShowingText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool)}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ShowText(global::Febucci.UI.Core.TypewriterCore self, string text);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ShowText(orig_ShowText orig, global::Febucci.UI.Core.TypewriterCore self, string text);
         /// <summary>
         /// The hook sees the string before the original receives it. Passing a different string to
         /// orig changes what gets shown. The handler has to deal with null or empty text itself
@@ -65,11 +50,6 @@ namespace On.Febucci.UI.Core {
                 HookEndpointManager.Remove<hook_ShowText>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("ShowText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string)}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SkipTypewriter(global::Febucci.UI.Core.TypewriterCore self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SkipTypewriter(orig_SkipTypewriter orig, global::Febucci.UI.Core.TypewriterCore self);
         public static event hook_SkipTypewriter SkipTypewriter {
             add {
                 HookEndpointManager.Add<hook_SkipTypewriter>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("SkipTypewriter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
@@ -78,11 +58,6 @@ namespace On.Febucci.UI.Core {
                 HookEndpointManager.Remove<hook_SkipTypewriter>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("SkipTypewriter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_GetDeltaTime(global::Febucci.UI.Core.TypewriterCore self, global::Febucci.UI.Core.TypingInfo typingInfo);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_GetDeltaTime(orig_GetDeltaTime orig, global::Febucci.UI.Core.TypewriterCore self, global::Febucci.UI.Core.TypingInfo typingInfo);
         /// <summary>
         /// Whatever float the handler returns is the value the caller uses as this step's time. For
         /// example, returning orig(self, typingInfo) * 2 makes each step count double. Returning 0
@@ -96,11 +71,6 @@ namespace On.Febucci.UI.Core {
                 HookEndpointManager.Remove<hook_GetDeltaTime>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("GetDeltaTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::Febucci.UI.Core.TypingInfo)}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.IEnumerator orig_ShowTextRoutine(global::Febucci.UI.Core.TypewriterCore self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.IEnumerator hook_ShowTextRoutine(orig_ShowTextRoutine orig, global::Febucci.UI.Core.TypewriterCore self);
         /// <summary>
         /// The handler only wraps the call that produces the IEnumerator. If the target is an
         /// iterator method, its body runs later, each time the enumerator is advanced, and not
@@ -115,11 +85,6 @@ namespace On.Febucci.UI.Core {
                 HookEndpointManager.Remove<hook_ShowTextRoutine>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("ShowTextRoutine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_StopShowingText(global::Febucci.UI.Core.TypewriterCore self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_StopShowingText(orig_StopShowingText orig, global::Febucci.UI.Core.TypewriterCore self);
         public static event hook_StopShowingText StopShowingText {
             add {
                 HookEndpointManager.Add<hook_StopShowingText>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("StopShowingText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
@@ -128,11 +93,6 @@ namespace On.Febucci.UI.Core {
                 HookEndpointManager.Remove<hook_StopShowingText>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("StopShowingText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_StartDisappearingText(global::Febucci.UI.Core.TypewriterCore self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_StartDisappearingText(orig_StartDisappearingText orig, global::Febucci.UI.Core.TypewriterCore self);
         public static event hook_StartDisappearingText StartDisappearingText {
             add {
                 HookEndpointManager.Add<hook_StartDisappearingText>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("StartDisappearingText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
@@ -141,11 +101,6 @@ namespace On.Febucci.UI.Core {
                 HookEndpointManager.Remove<hook_StartDisappearingText>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("StartDisappearingText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_StopDisappearingText(global::Febucci.UI.Core.TypewriterCore self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_StopDisappearingText(orig_StopDisappearingText orig, global::Febucci.UI.Core.TypewriterCore self);
         public static event hook_StopDisappearingText StopDisappearingText {
             add {
                 HookEndpointManager.Add<hook_StopDisappearingText>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("StopDisappearingText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
@@ -154,11 +109,6 @@ namespace On.Febucci.UI.Core {
                 HookEndpointManager.Remove<hook_StopDisappearingText>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("StopDisappearingText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_GetWaitDisappearanceTimeOf(global::Febucci.UI.Core.TypewriterCore self, int charIndex);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_GetWaitDisappearanceTimeOf(orig_GetWaitDisappearanceTimeOf orig, global::Febucci.UI.Core.TypewriterCore self, int charIndex);
         /// <summary>
         /// charIndex is passed through unchanged. A handler that calls orig with its own index has
         /// to keep it within the range the original accepts. The float result is used directly as
@@ -172,11 +122,6 @@ namespace On.Febucci.UI.Core {
                 HookEndpointManager.Remove<hook_GetWaitDisappearanceTimeOf>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("GetWaitDisappearanceTimeOf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int)}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int[] orig_ShuffleArray(int[] array);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int[] hook_ShuffleArray(orig_ShuffleArray orig, int[] array);
         /// <summary>
         /// This target is static, which is why the delegates have no self parameter. The lookup
         /// also uses BindingFlags.Static instead of Instance.
@@ -192,11 +137,6 @@ namespace On.Febucci.UI.Core {
                 HookEndpointManager.Remove<hook_ShuffleArray>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("ShuffleArray", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(int[])}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Collections.IEnumerator orig_HideTextRoutine(global::Febucci.UI.Core.TypewriterCore self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Collections.IEnumerator hook_HideTextRoutine(orig_HideTextRoutine orig, global::Febucci.UI.Core.TypewriterCore self);
         /// <summary>
         /// Same timing rule as ShowTextRoutine. Code placed after orig runs before any work done
         /// during enumeration of the returned IEnumerator.
@@ -209,11 +149,6 @@ namespace On.Febucci.UI.Core {
                 HookEndpointManager.Remove<hook_HideTextRoutine>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("HideTextRoutine", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetTypewriterSpeed(global::Febucci.UI.Core.TypewriterCore self, float value);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetTypewriterSpeed(orig_SetTypewriterSpeed orig, global::Febucci.UI.Core.TypewriterCore self, float value);
         /// <summary>
         /// value is the speed the caller asked for. The handler can change it before calling orig,
         /// or drop the call so the speed stays as it was.
@@ -226,11 +161,6 @@ namespace On.Febucci.UI.Core {
                 HookEndpointManager.Remove<hook_SetTypewriterSpeed>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("SetTypewriterSpeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(float)}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_TriggerEventsBeforeAction(global::Febucci.UI.Core.TypewriterCore self, int maxIndex, global::Febucci.UI.Core.Parsing.ActionMarker action);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_TriggerEventsBeforeAction(orig_TriggerEventsBeforeAction orig, global::Febucci.UI.Core.TypewriterCore self, int maxIndex, global::Febucci.UI.Core.Parsing.ActionMarker action);
         /// <summary>
         /// Both the index and the marker must be forwarded to orig. Swapping or changing them
         /// alters which events fire before the action.
@@ -243,11 +173,6 @@ namespace On.Febucci.UI.Core {
                 HookEndpointManager.Remove<hook_TriggerEventsBeforeAction>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("TriggerEventsBeforeAction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int), typeof(global::Febucci.UI.Core.Parsing.ActionMarker)}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_TriggerEventsUntil(global::Febucci.UI.Core.TypewriterCore self, int maxIndex);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_TriggerEventsUntil(orig_TriggerEventsUntil orig, global::Febucci.UI.Core.TypewriterCore self, int maxIndex);
         /// <summary>
         /// maxIndex bounds which events fire. Calling orig with a smaller number fires fewer
         /// events. Calling it with a larger number can fire events early.
@@ -260,11 +185,6 @@ namespace On.Febucci.UI.Core {
                 HookEndpointManager.Remove<hook_TriggerEventsUntil>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("TriggerEventsUntil", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int)}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_TriggerRemainingEvents(global::Febucci.UI.Core.TypewriterCore self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_TriggerRemainingEvents(orig_TriggerRemainingEvents orig, global::Febucci.UI.Core.TypewriterCore self);
         public static event hook_TriggerRemainingEvents TriggerRemainingEvents {
             add {
                 HookEndpointManager.Add<hook_TriggerRemainingEvents>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("TriggerRemainingEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
@@ -273,11 +193,6 @@ namespace On.Febucci.UI.Core {
                 HookEndpointManager.Remove<hook_TriggerRemainingEvents>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("TriggerRemainingEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_TriggerVisibleEvents(global::Febucci.UI.Core.TypewriterCore self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_TriggerVisibleEvents(orig_TriggerVisibleEvents orig, global::Febucci.UI.Core.TypewriterCore self);
         public static event hook_TriggerVisibleEvents TriggerVisibleEvents {
             add {
                 HookEndpointManager.Add<hook_TriggerVisibleEvents>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("TriggerVisibleEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
@@ -286,11 +201,6 @@ namespace On.Febucci.UI.Core {
                 HookEndpointManager.Remove<hook_TriggerVisibleEvents>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("TriggerVisibleEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnable(global::Febucci.UI.Core.TypewriterCore self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnable(orig_OnEnable orig, global::Febucci.UI.Core.TypewriterCore self);
         /// <summary>
         /// Unity calls OnEnable by name. A handler here runs on every enable of every instance,
         /// including the first one after the object is created.
@@ -303,11 +213,6 @@ namespace On.Febucci.UI.Core {
                 HookEndpointManager.Remove<hook_OnEnable>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDisable(global::Febucci.UI.Core.TypewriterCore self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDisable(orig_OnDisable orig, global::Febucci.UI.Core.TypewriterCore self);
         /// <summary>
         /// Unity calls OnDisable by name. If the handler does not call orig, any cleanup the
         /// original does on disable is skipped.
@@ -320,11 +225,6 @@ namespace On.Febucci.UI.Core {
                 HookEndpointManager.Remove<hook_OnDisable>(typeof(global::Febucci.UI.Core.TypewriterCore).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Febucci.UI.Core.TypewriterCore self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Febucci.UI.Core.TypewriterCore self);
         /// <summary>
         /// GetConstructor with an empty Type array selects the parameterless instance constructor.
         /// self is already allocated when the handler runs. Unity serialized fields may not be

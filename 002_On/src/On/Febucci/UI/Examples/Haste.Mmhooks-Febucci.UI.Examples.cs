@@ -101,7 +101,7 @@ namespace On.Febucci.UI.Examples {
     /// Every delegate here types self as MonoBehaviour, not ExampleEvents, so a hook needs a cast
     /// to reach the script's own members.
     /// </summary>
-    public static class ExampleEvents {
+    public static partial class ExampleEvents {
 
         private const global::System.Reflection.BindingFlags Flags = global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance;
 

@@ -4,11 +4,7 @@ namespace On.Graphy.Runtime.UI {
     /// decides whether and when the original body runs. Add and remove look the method up again by
     /// reflection on every call.
     /// </summary>
-    public static class G_SafeArea {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::Graphy.Runtime.UI.G_SafeArea self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::Graphy.Runtime.UI.G_SafeArea self);
+    public static partial class G_SafeArea {
         public static event hook_Awake Awake {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>((global::System.Reflection.MethodBase)typeof(global::Graphy.Runtime.UI.G_SafeArea).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
@@ -17,10 +13,6 @@ namespace On.Graphy.Runtime.UI {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>((global::System.Reflection.MethodBase)typeof(global::Graphy.Runtime.UI.G_SafeArea).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::Graphy.Runtime.UI.G_SafeArea self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::Graphy.Runtime.UI.G_SafeArea self);
         /// <summary>
         /// Unity calls Update every frame while the component is enabled, so whatever this handler
         /// does is paid once per frame.
@@ -33,10 +25,6 @@ namespace On.Graphy.Runtime.UI {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::Graphy.Runtime.UI.G_SafeArea).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Refresh(global::Graphy.Runtime.UI.G_SafeArea self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Refresh(orig_Refresh orig, global::Graphy.Runtime.UI.G_SafeArea self);
         public static event hook_Refresh Refresh {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::Graphy.Runtime.UI.G_SafeArea).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
@@ -45,10 +33,6 @@ namespace On.Graphy.Runtime.UI {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::Graphy.Runtime.UI.G_SafeArea).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ApplySafeArea(global::Graphy.Runtime.UI.G_SafeArea self, global::UnityEngine.Rect r);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ApplySafeArea(orig_ApplySafeArea orig, global::Graphy.Runtime.UI.G_SafeArea self, global::UnityEngine.Rect r);
         public static event hook_ApplySafeArea ApplySafeArea {
             add {
                 // Only the overload taking a single Rect matches; if the game's parameter list
@@ -59,10 +43,6 @@ namespace On.Graphy.Runtime.UI {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplySafeArea>((global::System.Reflection.MethodBase)typeof(global::Graphy.Runtime.UI.G_SafeArea).GetMethod("ApplySafeArea", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Rect) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Graphy.Runtime.UI.G_SafeArea self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Graphy.Runtime.UI.G_SafeArea self);
         public static event hook_ctor ctor {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Graphy.Runtime.UI.G_SafeArea).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);

@@ -16,7 +16,7 @@ namespace On.Landfall.Core.Masks
 	/// On.* classes expose each target method as an event whose handler wraps the call and receives
 	/// orig. Several handlers can be attached to one method.
 	/// </summary>
-	public static class NormalMask
+	public static partial class NormalMask
 	{
 		public static event global::On.Landfall.Core.Masks.NormalMask.hook_Generate Generate
 		{
@@ -111,59 +111,6 @@ namespace On.Landfall.Core.Masks
 				HookEndpointManager.Remove<global::On.Landfall.Core.Masks.NormalMask.hook_ctor>(typeof(global::Landfall.Core.Masks.NormalMask).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
-
-		/// <summary>
-		/// The orig_ delegates describe the wrapped call a hook receives. They are hidden from
-		/// editor completion because callers use them only as the first hook argument.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::Unity.Jobs.JobHandle orig_Generate(global::Landfall.Core.Masks.NormalMask self, global::NeighbouringChunkData unmodifiedHeightmap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
-
-		/// <summary>
-		/// Whatever this returns is the handle the caller holds for the mask work. A hook that
-		/// skips orig should still return a handle, and returning dependsOn unchanged means no new
-		/// work was scheduled.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::Unity.Jobs.JobHandle hook_Generate(global::On.Landfall.Core.Masks.NormalMask.orig_Generate orig, global::Landfall.Core.Masks.NormalMask self, global::NeighbouringChunkData unmodifiedHeightmap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_ShouldAddChunk(global::Landfall.Core.Masks.NormalMask self, global::WorldData world, global::UnityEngine.Transform transform1, global::UnityEngine.Bounds bounds);
-
-		/// <summary>
-		/// The bool returned decides whether the chunk is taken. A hook may answer without calling
-		/// orig, and then orig's tests are never run.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ShouldAddChunk(global::On.Landfall.Core.Masks.NormalMask.orig_ShouldAddChunk orig, global::Landfall.Core.Masks.NormalMask self, global::WorldData world, global::UnityEngine.Transform transform1, global::UnityEngine.Bounds bounds);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_RequiresNormalPrestep(global::Landfall.Core.Masks.NormalMask self);
-
-		/// <summary>
-		/// The bool returned replaces the prestep check for every caller of this instance.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_RequiresNormalPrestep(global::On.Landfall.Core.Masks.NormalMask.orig_RequiresNormalPrestep orig, global::Landfall.Core.Masks.NormalMask self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_RequiresNeighbourData(global::Landfall.Core.Masks.NormalMask self);
-
-		/// <summary>
-		/// The bool returned replaces the neighbour data check for every caller of this instance.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_RequiresNeighbourData(global::On.Landfall.Core.Masks.NormalMask.orig_RequiresNeighbourData orig, global::Landfall.Core.Masks.NormalMask self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Landfall.Core.Masks.NormalMask self);
-
-		/// <summary>
-		/// self is already allocated when the hook runs. Field initialisation and the constructor
-		/// body happen only inside orig, so read fields after calling it.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(global::On.Landfall.Core.Masks.NormalMask.orig_ctor orig, global::Landfall.Core.Masks.NormalMask self);
 	}
 }
 namespace IL.Landfall.Core.Masks
@@ -494,7 +441,7 @@ namespace On
 	/// <summary>
 	/// Hooks on this static class wrap static methods, and their delegates take only orig.
 	/// </summary>
-	public static class __JobReflectionRegistrationOutput__2428783924251910664
+	public static partial class __JobReflectionRegistrationOutput__2428783924251910664
 	{
 		public static event global::On.__JobReflectionRegistrationOutput__2428783924251910664.hook_EarlyInit EarlyInit
 		{
@@ -523,24 +470,6 @@ namespace On
 				HookEndpointManager.Remove<global::On.__JobReflectionRegistrationOutput__2428783924251910664.hook_CreateJobReflectionData>(typeof(global::__JobReflectionRegistrationOutput__2428783924251910664).GetMethod("CreateJobReflectionData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_EarlyInit();
-
-		/// <summary>
-		/// A hook that does not call orig prevents EarlyInit from running at all.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_EarlyInit(global::On.__JobReflectionRegistrationOutput__2428783924251910664.orig_EarlyInit orig);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_CreateJobReflectionData();
-
-		/// <summary>
-		/// A hook that does not call orig prevents CreateJobReflectionData from running at all.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_CreateJobReflectionData(global::On.__JobReflectionRegistrationOutput__2428783924251910664.orig_CreateJobReflectionData orig);
 	}
 }
 namespace IL

@@ -15,25 +15,8 @@ namespace On.Landfall.Core.Masks
     /// orig_ delegate repeats the target's parameters with the instance first as self. Every hook_
     /// delegate puts orig in front of those.
     /// </summary>
-    public static class MaskHeight
+    public static partial class MaskHeight
     {
-        /// <summary>Represents a method that can be used to detour the method <see cref="global::Landfall.Core.Masks.MaskHeight.Generate(global::NeighbouringChunkData, global::ChunkData, global::UnityEngine.Transform, global::Unity.Jobs.JobHandle)"/>.</summary>
-        /// <param name="self">The <c>this</c> instance.</param>
-        /// <param name="unmodifiedMap">The <see cref="global::NeighbouringChunkData"/> for the method to use.</param>
-        /// <param name="chunkData">The <see cref="global::ChunkData"/> for the method to use.</param>
-        /// <param name="transform">The <see cref="global::UnityEngine.Transform"/> for the method to use.</param>
-        /// <param name="dependsOn">The <see cref="global::Unity.Jobs.JobHandle"/> to use for this detour.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate JobHandle orig_Generate(global::Landfall.Core.Masks.MaskHeight self, global::NeighbouringChunkData unmodifiedMap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
-        /// <summary>Represents a method that can be used to detour the method <see cref="global::Landfall.Core.Masks.MaskHeight.Generate(global::NeighbouringChunkData, global::ChunkData, global::UnityEngine.Transform, global::Unity.Jobs.JobHandle)"/>.</summary>
-        /// <param name="orig">A <see langword="delegate"/> that represents the original method. This can be used to call the ostensibly detoured original method.</param>
-        /// <param name="self">The <c>this</c> instance.</param>
-        /// <param name="unmodifiedMap">The <see cref="global::NeighbouringChunkData"/> for the method to use.</param>
-        /// <param name="chunkData">The <see cref="global::ChunkData"/> for the method to use.</param>
-        /// <param name="transform">The <see cref="global::UnityEngine.Transform"/> for the method to use.</param>
-        /// <param name="dependsOn">The <see cref="global::Unity.Jobs.JobHandle"/> to use for this detour.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate JobHandle hook_Generate(orig_Generate orig, global::Landfall.Core.Masks.MaskHeight self, global::NeighbouringChunkData unmodifiedMap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
 
         /// <summary>Add or remove detours for the method <see cref="global::Landfall.Core.Masks.MaskHeight.Generate(global::NeighbouringChunkData, global::ChunkData, global::UnityEngine.Transform, global::Unity.Jobs.JobHandle)"/>.</summary>
         public static event hook_Generate Generate
@@ -59,22 +42,6 @@ namespace On.Landfall.Core.Masks
             }
         }
 
-        /// <summary>Represents a method that can be used to detour the method <see cref="global::Landfall.Core.Masks.MaskHeight.ShouldAddChunk(global::WorldData, global::UnityEngine.Transform, global::UnityEngine.Bounds)"/>.</summary>
-        /// <param name="self">The <c>this</c> instance.</param>
-        /// <param name="world">The <see cref="global::WorldData"/> for the method to use.</param>
-        /// <param name="transform1">The <see cref="global::UnityEngine.Transform"/> for the method to use.</param>
-        /// <param name="bounds">The <see cref="global::UnityEngine.Bounds"/> for the method to use.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_ShouldAddChunk(global::Landfall.Core.Masks.MaskHeight self, global::WorldData world, global::UnityEngine.Transform transform1, global::UnityEngine.Bounds bounds);
-        /// <summary>Represents a method that can be used to detour the method <see cref="global::Landfall.Core.Masks.MaskHeight.ShouldAddChunk(global::WorldData, global::UnityEngine.Transform, global::UnityEngine.Bounds)"/>.</summary>
-        /// <param name="orig">A <see langword="delegate"/> that represents the original method. This can be used to call the ostensibly detoured original method.</param>
-        /// <param name="self">The <c>this</c> instance.</param>
-        /// <param name="world">The <see cref="global::WorldData"/> for the method to use.</param>
-        /// <param name="transform1">The <see cref="global::UnityEngine.Transform"/> for the method to use.</param>
-        /// <param name="bounds">The <see cref="global::UnityEngine.Bounds"/> for the method to use.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_ShouldAddChunk(orig_ShouldAddChunk orig, global::Landfall.Core.Masks.MaskHeight self, global::WorldData world, global::UnityEngine.Transform transform1, global::UnityEngine.Bounds bounds);
-
         /// <summary>Add or remove detours for the method <see cref="global::Landfall.Core.Masks.MaskHeight.ShouldAddChunk(global::WorldData, global::UnityEngine.Transform, global::UnityEngine.Bounds)"/>.</summary>
         public static event hook_ShouldAddChunk ShouldAddChunk
         {
@@ -93,16 +60,6 @@ namespace On.Landfall.Core.Masks
             }
         }
 
-        /// <summary>Represents a method that can be used to detour the method <see cref="global::Landfall.Core.Masks.MaskHeight.RequiresNeighbourData()"/>.</summary>
-        /// <param name="self">The <c>this</c> instance.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_RequiresNeighbourData(global::Landfall.Core.Masks.MaskHeight self);
-        /// <summary>Represents a method that can be used to detour the method <see cref="global::Landfall.Core.Masks.MaskHeight.RequiresNeighbourData()"/>.</summary>
-        /// <param name="orig">A <see langword="delegate"/> that represents the original method. This can be used to call the ostensibly detoured original method.</param>
-        /// <param name="self">The <c>this</c> instance.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_RequiresNeighbourData(orig_RequiresNeighbourData orig, global::Landfall.Core.Masks.MaskHeight self);
-
         /// <summary>Add or remove detours for the method <see cref="global::Landfall.Core.Masks.MaskHeight.RequiresNeighbourData()"/>.</summary>
         public static event hook_RequiresNeighbourData RequiresNeighbourData
         {
@@ -119,16 +76,6 @@ namespace On.Landfall.Core.Masks
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RequiresNeighbourData>(typeof(global::Landfall.Core.Masks.MaskHeight).GetMethod("RequiresNeighbourData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
-
-        /// <summary>Represents a method that can be used to detour the constructor of <see cref="global::Landfall.Core.Masks.MaskHeight"/>.</summary>
-        /// <param name="self">The <c>this</c> instance.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Core.Masks.MaskHeight self);
-        /// <summary>Represents a method that can be used to detour the constructor of <see cref="global::Landfall.Core.Masks.MaskHeight"/>.</summary>
-        /// <param name="orig">A <see langword="delegate"/> that represents the original method. This can be used to call the ostensibly detoured original method.</param>
-        /// <param name="self">The <c>this</c> instance.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Core.Masks.MaskHeight self);
 
         /// <summary>Add or remove detours for the constructor of <see cref="global::Landfall.Core.Masks.MaskHeight"/>.</summary>
         public static event hook_ctor ctor
@@ -242,25 +189,8 @@ namespace On.Landfall.Core.Masks
     /// The delegate types differ in self, so a delegate typed for one class's hook cannot be added
     /// to the other's event. A lambda converts to whichever event it is added to.
     /// </summary>
-    public static class MaskHeightPerlin
+    public static partial class MaskHeightPerlin
     {
-        /// <summary>Represents a method that can be used to detour the method <see cref="global::Landfall.Core.Masks.MaskHeightPerlin.Generate(global::NeighbouringChunkData, global::ChunkData, global::UnityEngine.Transform, global::Unity.Jobs.JobHandle)"/>.</summary>
-        /// <param name="self">The <c>this</c> instance.</param>
-        /// <param name="unmodifiedMap">The <see cref="global::NeighbouringChunkData"/> for the method to use.</param>
-        /// <param name="chunkData">The <see cref="global::ChunkData"/> for the method to use.</param>
-        /// <param name="transform">The <see cref="global::UnityEngine.Transform"/> for the method to use.</param>
-        /// <param name="dependsOn">The <see cref="global::Unity.Jobs.JobHandle"/> to use for this detour.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate JobHandle orig_Generate(global::Landfall.Core.Masks.MaskHeightPerlin self, global::NeighbouringChunkData unmodifiedMap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
-        /// <summary>Represents a method that can be used to detour the method <see cref="global::Landfall.Core.Masks.MaskHeightPerlin.Generate(global::NeighbouringChunkData, global::ChunkData, global::UnityEngine.Transform, global::Unity.Jobs.JobHandle)"/>.</summary>
-        /// <param name="orig">A <see langword="delegate"/> that represents the original method. This can be used to call the ostensibly detoured original method.</param>
-        /// <param name="self">The <c>this</c> instance.</param>
-        /// <param name="unmodifiedMap">The <see cref="global::NeighbouringChunkData"/> for the method to use.</param>
-        /// <param name="chunkData">The <see cref="global::ChunkData"/> for the method to use.</param>
-        /// <param name="transform">The <see cref="global::UnityEngine.Transform"/> for the method to use.</param>
-        /// <param name="dependsOn">The <see cref="global::Unity.Jobs.JobHandle"/> to use for this detour.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate JobHandle hook_Generate(orig_Generate orig, global::Landfall.Core.Masks.MaskHeightPerlin self, global::NeighbouringChunkData unmodifiedMap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
 
         /// <summary>Add or remove detours for the method <see cref="global::Landfall.Core.Masks.MaskHeightPerlin.Generate(global::NeighbouringChunkData, global::ChunkData, global::UnityEngine.Transform, global::Unity.Jobs.JobHandle)"/>.</summary>
         public static event hook_Generate Generate
@@ -281,22 +211,6 @@ namespace On.Landfall.Core.Masks
             }
         }
 
-        /// <summary>Represents a method that can be used to detour the method <see cref="global::Landfall.Core.Masks.MaskHeightPerlin.ShouldAddChunk(global::WorldData, global::UnityEngine.Transform, global::UnityEngine.Bounds)"/>.</summary>
-        /// <param name="self">The <c>this</c> instance.</param>
-        /// <param name="world">The <see cref="global::WorldData"/> for the method to use.</param>
-        /// <param name="transform1">The <see cref="global::UnityEngine.Transform"/> for the method to use.</param>
-        /// <param name="bounds">The <see cref="global::UnityEngine.Bounds"/> for the method to use.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_ShouldAddChunk(global::Landfall.Core.Masks.MaskHeightPerlin self, global::WorldData world, global::UnityEngine.Transform transform1, global::UnityEngine.Bounds bounds);
-        /// <summary>Represents a method that can be used to detour the method <see cref="global::Landfall.Core.Masks.MaskHeightPerlin.ShouldAddChunk(global::WorldData, global::UnityEngine.Transform, global::UnityEngine.Bounds)"/>.</summary>
-        /// <param name="orig">A <see langword="delegate"/> that represents the original method. This can be used to call the ostensibly detoured original method.</param>
-        /// <param name="self">The <c>this</c> instance.</param>
-        /// <param name="world">The <see cref="global::WorldData"/> for the method to use.</param>
-        /// <param name="transform1">The <see cref="global::UnityEngine.Transform"/> for the method to use.</param>
-        /// <param name="bounds">The <see cref="global::UnityEngine.Bounds"/> for the method to use.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_ShouldAddChunk(orig_ShouldAddChunk orig, global::Landfall.Core.Masks.MaskHeightPerlin self, global::WorldData world, global::UnityEngine.Transform transform1, global::UnityEngine.Bounds bounds);
-
         /// <summary>Add or remove detours for the method <see cref="global::Landfall.Core.Masks.MaskHeightPerlin.ShouldAddChunk(global::WorldData, global::UnityEngine.Transform, global::UnityEngine.Bounds)"/>.</summary>
         public static event hook_ShouldAddChunk ShouldAddChunk
         {
@@ -314,16 +228,6 @@ namespace On.Landfall.Core.Masks
             }
         }
 
-        /// <summary>Represents a method that can be used to detour the method <see cref="global::Landfall.Core.Masks.MaskHeightPerlin.RequiresNeighbourData()"/>.</summary>
-        /// <param name="self">The <c>this</c> instance.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_RequiresNeighbourData(global::Landfall.Core.Masks.MaskHeightPerlin self);
-        /// <summary>Represents a method that can be used to detour the method <see cref="global::Landfall.Core.Masks.MaskHeightPerlin.RequiresNeighbourData()"/>.</summary>
-        /// <param name="orig">A <see langword="delegate"/> that represents the original method. This can be used to call the ostensibly detoured original method.</param>
-        /// <param name="self">The <c>this</c> instance.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_RequiresNeighbourData(orig_RequiresNeighbourData orig, global::Landfall.Core.Masks.MaskHeightPerlin self);
-
         /// <summary>Add or remove detours for the method <see cref="global::Landfall.Core.Masks.MaskHeightPerlin.RequiresNeighbourData()"/>.</summary>
         public static event hook_RequiresNeighbourData RequiresNeighbourData
         {
@@ -340,16 +244,6 @@ namespace On.Landfall.Core.Masks
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RequiresNeighbourData>(typeof(global::Landfall.Core.Masks.MaskHeightPerlin).GetMethod("RequiresNeighbourData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
-
-        /// <summary>Represents a method that can be used to detour the constructor of <see cref="global::Landfall.Core.Masks.MaskHeightPerlin"/>.</summary>
-        /// <param name="self">The <c>this</c> instance.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Core.Masks.MaskHeightPerlin self);
-        /// <summary>Represents a method that can be used to detour the constructor of <see cref="global::Landfall.Core.Masks.MaskHeightPerlin"/>.</summary>
-        /// <param name="orig">A <see langword="delegate"/> that represents the original method. This can be used to call the ostensibly detoured original method.</param>
-        /// <param name="self">The <c>this</c> instance.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Core.Masks.MaskHeightPerlin self);
 
         /// <summary>
         /// Add or remove detours for the constructor of MaskHeightPerlin. A handler that does not
@@ -452,25 +346,8 @@ namespace On.Landfall.Core.Masks
     /// Detour events for Landfall.Core.Masks.MaskPerlin, with the same four hook points as the
     /// other mask classes.
     /// </summary>
-    public static class MaskPerlin
+    public static partial class MaskPerlin
     {
-        /// <summary>Represents a method that can be used to detour the method <see cref="global::Landfall.Core.Masks.MaskPerlin.Generate(global::NeighbouringChunkData, global::ChunkData, global::UnityEngine.Transform, global::Unity.Jobs.JobHandle)"/>.</summary>
-        /// <param name="self">The <c>this</c> instance.</param>
-        /// <param name="unmodifiedMap">The <see cref="global::NeighbouringChunkData"/> for the method to use.</param>
-        /// <param name="chunkData">The <see cref="global::ChunkData"/> for the method to use.</param>
-        /// <param name="transform">The <see cref="global::UnityEngine.Transform"/> for the method to use.</param>
-        /// <param name="dependsOn">The <see cref="global::Unity.Jobs.JobHandle"/> to use for this detour.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate JobHandle orig_Generate(global::Landfall.Core.Masks.MaskPerlin self, global::NeighbouringChunkData unmodifiedMap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
-        /// <summary>Represents a method that can be used to detour the method <see cref="global::Landfall.Core.Masks.MaskPerlin.Generate(global::NeighbouringChunkData, global::ChunkData, global::UnityEngine.Transform, global::Unity.Jobs.JobHandle)"/>.</summary>
-        /// <param name="orig">A <see langword="delegate"/> that represents the original method. This can be used to call the ostensibly detoured original method.</param>
-        /// <param name="self">The <c>this</c> instance.</param>
-        /// <param name="unmodifiedMap">The <see cref="global::NeighbouringChunkData"/> for the method to use.</param>
-        /// <param name="chunkData">The <see cref="global::ChunkData"/> for the method to use.</param>
-        /// <param name="transform">The <see cref="global::UnityEngine.Transform"/> for the method to use.</param>
-        /// <param name="dependsOn">The <see cref="global::Unity.Jobs.JobHandle"/> to use for this detour.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate JobHandle hook_Generate(orig_Generate orig, global::Landfall.Core.Masks.MaskPerlin self, global::NeighbouringChunkData unmodifiedMap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
 
         /// <summary>Add or remove detours for the method <see cref="global::Landfall.Core.Masks.MaskPerlin.Generate(global::NeighbouringChunkData, global::ChunkData, global::UnityEngine.Transform, global::Unity.Jobs.JobHandle)"/>.</summary>
         public static event hook_Generate Generate
@@ -492,22 +369,6 @@ namespace On.Landfall.Core.Masks
             }
         }
 
-        /// <summary>Represents a method that can be used to detour the method <see cref="global::Landfall.Core.Masks.MaskPerlin.ShouldAddChunk(global::WorldData, global::UnityEngine.Transform, global::UnityEngine.Bounds)"/>.</summary>
-        /// <param name="self">The <c>this</c> instance.</param>
-        /// <param name="world">The <see cref="global::WorldData"/> for the method to use.</param>
-        /// <param name="transform">The <see cref="global::UnityEngine.Transform"/> for the method to use.</param>
-        /// <param name="bounds">The <see cref="global::UnityEngine.Bounds"/> for the method to use.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_ShouldAddChunk(global::Landfall.Core.Masks.MaskPerlin self, global::WorldData world, global::UnityEngine.Transform transform, global::UnityEngine.Bounds bounds);
-        /// <summary>Represents a method that can be used to detour the method <see cref="global::Landfall.Core.Masks.MaskPerlin.ShouldAddChunk(global::WorldData, global::UnityEngine.Transform, global::UnityEngine.Bounds)"/>.</summary>
-        /// <param name="orig">A <see langword="delegate"/> that represents the original method. This can be used to call the ostensibly detoured original method.</param>
-        /// <param name="self">The <c>this</c> instance.</param>
-        /// <param name="world">The <see cref="global::WorldData"/> for the method to use.</param>
-        /// <param name="transform">The <see cref="global::UnityEngine.Transform"/> for the method to use.</param>
-        /// <param name="bounds">The <see cref="global::UnityEngine.Bounds"/> for the method to use.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_ShouldAddChunk(orig_ShouldAddChunk orig, global::Landfall.Core.Masks.MaskPerlin self, global::WorldData world, global::UnityEngine.Transform transform, global::UnityEngine.Bounds bounds);
-
         /// <summary>Add or remove detours for the method <see cref="global::Landfall.Core.Masks.MaskPerlin.ShouldAddChunk(global::WorldData, global::UnityEngine.Transform, global::UnityEngine.Bounds)"/>.</summary>
         public static event hook_ShouldAddChunk ShouldAddChunk
         {
@@ -525,16 +386,6 @@ namespace On.Landfall.Core.Masks
             }
         }
 
-        /// <summary>Represents a method that can be used to detour the method <see cref="global::Landfall.Core.Masks.MaskPerlin.RequiresNeighbourData()"/>.</summary>
-        /// <param name="self">The <c>this</c> instance.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_RequiresNeighbourData(global::Landfall.Core.Masks.MaskPerlin self);
-        /// <summary>Represents a method that can be used to detour the method <see cref="global::Landfall.Core.Masks.MaskPerlin.RequiresNeighbourData()"/>.</summary>
-        /// <param name="orig">A <see langword="delegate"/> that represents the original method. This can be used to call the ostensibly detoured original method.</param>
-        /// <param name="self">The <c>this</c> instance.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_RequiresNeighbourData(orig_RequiresNeighbourData orig, global::Landfall.Core.Masks.MaskPerlin self);
-
         /// <summary>Add or remove detours for the method <see cref="global::Landfall.Core.Masks.MaskPerlin.RequiresNeighbourData()"/>.</summary>
         public static event hook_RequiresNeighbourData RequiresNeighbourData
         {
@@ -551,16 +402,6 @@ namespace On.Landfall.Core.Masks
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RequiresNeighbourData>(typeof(global::Landfall.Core.Masks.MaskPerlin).GetMethod("RequiresNeighbourData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
-
-        /// <summary>Represents a method that can be used to detour the constructor of <see cref="global::Landfall.Core.Masks.MaskPerlin"/>.</summary>
-        /// <param name="self">The <c>this</c> instance.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Core.Masks.MaskPerlin self);
-        /// <summary>Represents a method that can be used to detour the constructor of <see cref="global::Landfall.Core.Masks.MaskPerlin"/>.</summary>
-        /// <param name="orig">A <see langword="delegate"/> that represents the original method. This can be used to call the ostensibly detoured original method.</param>
-        /// <param name="self">The <c>this</c> instance.</param>
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Core.Masks.MaskPerlin self);
 
         /// <summary>
         /// Add or remove detours for the constructor of MaskPerlin. Skipping orig leaves the

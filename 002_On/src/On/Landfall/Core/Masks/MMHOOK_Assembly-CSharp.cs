@@ -5,7 +5,7 @@ namespace On.Landfall.Core.Masks
     /// bare Landfall.Core.Masks.MaskBox would look for Landfall under On first and find this static
     /// class instead of the game's mask type.
     /// </summary>
-    public static class MaskBox
+    public static partial class MaskBox
     {
         /// <summary>
         /// EditorBrowsable(Never) only hides these delegates from editor completion, and they stay
@@ -85,7 +85,7 @@ namespace On.Landfall.Core.Masks
     /// Only the name differs, and the type and position are the same, so one handler body fits both
     /// once the delegate type is changed.
     /// </summary>
-    public static class MaskHeight
+    public static partial class MaskHeight
     {
         /// <summary>
         /// dependsOn is a handle value, so passing it to orig more than once schedules the target's
@@ -119,7 +119,7 @@ namespace On.Landfall.Core.Masks
     /// The delegate shapes match MaskHeight exactly apart from the self type, so a handler written
     /// for one needs only its delegate type and self parameter changed.
     /// </summary>
-    public static class MaskHeightPerlin
+    public static partial class MaskHeightPerlin
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Unity.Jobs.JobHandle hook_Generate(orig_Generate orig, global::Landfall.Core.Masks.MaskHeightPerlin self, global::NeighbouringChunkData unmodifiedMap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
@@ -150,7 +150,7 @@ namespace On.Landfall.Core.Masks
     /// written against either name bind the same way, since names are not part of the delegate
     /// signature.
     /// </summary>
-    public static class MaskPerlin
+    public static partial class MaskPerlin
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Unity.Jobs.JobHandle hook_Generate(orig_Generate orig, global::Landfall.Core.Masks.MaskPerlin self, global::NeighbouringChunkData unmodifiedMap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
@@ -179,7 +179,7 @@ namespace On.Landfall.Core.Masks
     /// <summary>
     /// The delegate set is the same as MaskPerlin's, with MaskPerlinCurved as the instance type.
     /// </summary>
-    public static class MaskPerlinCurved
+    public static partial class MaskPerlinCurved
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Unity.Jobs.JobHandle hook_Generate(orig_Generate orig, global::Landfall.Core.Masks.MaskPerlinCurved self, global::NeighbouringChunkData unmodifiedMap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
@@ -209,7 +209,7 @@ namespace On.Landfall.Core.Masks
     /// This class declares delegates for Generate, ShouldAddChunk and the constructor only. It
     /// offers no RequiresNeighbourData shape to hook.
     /// </summary>
-    public static class MaskPerlinRadius
+    public static partial class MaskPerlinRadius
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Unity.Jobs.JobHandle hook_Generate(orig_Generate orig, global::Landfall.Core.Masks.MaskPerlinRadius self, global::NeighbouringChunkData unmodifiedMap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
@@ -233,7 +233,7 @@ namespace On.Landfall.Core.Masks
     /// Only Generate and the constructor have delegate shapes here, so chunk selection and
     /// neighbour requirements for this mask cannot be wrapped through this class.
     /// </summary>
-    public static class MaskPerlinRadiusCurved
+    public static partial class MaskPerlinRadiusCurved
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Unity.Jobs.JobHandle hook_Generate(orig_Generate orig, global::Landfall.Core.Masks.MaskPerlinRadiusCurved self, global::NeighbouringChunkData unmodifiedMap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
@@ -247,7 +247,7 @@ namespace On.Landfall.Core.Masks
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Landfall.Core.Masks.MaskPerlinRadiusCurved self);
     }
-    public static class MaskRadius
+    public static partial class MaskRadius
     {
         /// <summary>
         /// Gizmo hooks return void and only draw. Skipping orig removes the target's drawing for
@@ -311,7 +311,7 @@ namespace On.Landfall.Core.Masks
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Landfall.Core.Masks.MaskRadius self);
     }
-    public static class MaskSpline
+    public static partial class MaskSpline
     {
         /// <summary>
         /// Spline Generate uses the same argument list as MaskBox Generate, with the heightmap
@@ -345,7 +345,7 @@ namespace On.Landfall.Core.Masks
     /// Like MaskPerlinRadius, this class declares only Generate, ShouldAddChunk and constructor
     /// delegates.
     /// </summary>
-    public static class MaskVoronoiRadius
+    public static partial class MaskVoronoiRadius
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Unity.Jobs.JobHandle hook_Generate(orig_Generate orig, global::Landfall.Core.Masks.MaskVoronoiRadius self, global::NeighbouringChunkData unmodifiedMap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
@@ -369,7 +369,7 @@ namespace On.Landfall.Core.Masks
     /// Only this class and NormalMask declare a RequiresNormalPrestep shape, so only these two mask
     /// kinds can have that answer intercepted.
     /// </summary>
-    public static class NormalEdgeMask
+    public static partial class NormalEdgeMask
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Unity.Jobs.JobHandle hook_Generate(orig_Generate orig, global::Landfall.Core.Masks.NormalEdgeMask self, global::NeighbouringChunkData unmodifiedHeightmap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
@@ -409,7 +409,7 @@ namespace On.Landfall.Core.Masks
     /// NormalMask offers the same four methods as NormalEdgeMask, but its ShouldAddChunk uses the
     /// name transform1. Only the parameter name differs.
     /// </summary>
-    public static class NormalMask
+    public static partial class NormalMask
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Unity.Jobs.JobHandle hook_Generate(orig_Generate orig, global::Landfall.Core.Masks.NormalMask self, global::NeighbouringChunkData unmodifiedHeightmap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);

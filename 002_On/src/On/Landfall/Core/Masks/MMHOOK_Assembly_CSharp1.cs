@@ -4,62 +4,8 @@ namespace On.Landfall.Core.Masks
     /// Static events here detour MaskBox instance methods for every instance. Targets are written
     /// with global:: because this class has the same name as the type it hooks.
     /// </summary>
-    public static class MaskBox
+    public static partial class MaskBox
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawGizmo(global::Landfall.Core.Masks.MaskBox self, global::UnityEngine.Transform transform);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector2[] orig_GetCorners(global::Landfall.Core.Masks.MaskBox self, global::UnityEngine.Bounds me);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle orig_Generate(global::Landfall.Core.Masks.MaskBox self, global::NeighbouringChunkData unmodifiedHeightmap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_RequiresNeighbourData(global::Landfall.Core.Masks.MaskBox self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ShouldAddChunk(global::Landfall.Core.Masks.MaskBox self, global::WorldData world, global::UnityEngine.Transform transform1, global::UnityEngine.Bounds bounds);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Core.Masks.MaskBox self);
-
-        /// <summary>
-        /// A hook that skips orig suppresses the original gizmo drawing for that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawGizmo(global::On.Landfall.Core.Masks.MaskBox.orig_DrawGizmo orig, global::Landfall.Core.Masks.MaskBox self, global::UnityEngine.Transform transform);
-
-        /// <summary>
-        /// The array the hook returns is what the caller receives. The hook may call orig and then
-        /// edit or replace that array. The Bounds argument is named me.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector2[] hook_GetCorners(global::On.Landfall.Core.Masks.MaskBox.orig_GetCorners orig, global::Landfall.Core.Masks.MaskBox self, global::UnityEngine.Bounds me);
-
-        /// <summary>
-        /// Calling orig with dependsOn passes the incoming dependency on to the original. A hook
-        /// that skips orig must still return a JobHandle of its own.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle hook_Generate(global::On.Landfall.Core.Masks.MaskBox.orig_Generate orig, global::Landfall.Core.Masks.MaskBox self, global::NeighbouringChunkData unmodifiedHeightmap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_RequiresNeighbourData(global::On.Landfall.Core.Masks.MaskBox.orig_RequiresNeighbourData orig, global::Landfall.Core.Masks.MaskBox self);
-
-        /// <summary>
-        /// The bool returned decides for the caller. Returning without calling orig skips the
-        /// original check entirely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ShouldAddChunk(global::On.Landfall.Core.Masks.MaskBox.orig_ShouldAddChunk orig, global::Landfall.Core.Masks.MaskBox self, global::WorldData world, global::UnityEngine.Transform transform1, global::UnityEngine.Bounds bounds);
-
-        /// <summary>
-        /// A hook that never calls orig leaves the MaskBox constructor body unrun, and its fields
-        /// keep their default values.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Landfall.Core.Masks.MaskBox.orig_ctor orig, global::Landfall.Core.Masks.MaskBox self);
 
         public static event global::On.Landfall.Core.Masks.MaskBox.hook_DrawGizmo DrawGizmo
         {

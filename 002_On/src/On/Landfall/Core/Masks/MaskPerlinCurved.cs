@@ -10,19 +10,7 @@ namespace On.Landfall.Core.Masks {
     /// Detour-style hooks for MaskPerlinCurved. Each handler wraps the target method and receives
     /// an orig delegate to call through to it.
     /// </summary>
-    public static class MaskPerlinCurved {
-        /// <summary>
-        /// Hidden from editor completion. These delegate types only serve as signatures for the
-        /// events below.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Jobs.JobHandle orig_Generate(global::Landfall.Core.Masks.MaskPerlinCurved self, NeighbouringChunkData unmodifiedMap, ChunkData chunkData, Transform transform, Unity.Jobs.JobHandle dependsOn);
-        /// <summary>
-        /// A handler that never invokes orig skips the original body, and its return value is what
-        /// the caller receives.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Jobs.JobHandle hook_Generate(orig_Generate orig, global::Landfall.Core.Masks.MaskPerlinCurved self, NeighbouringChunkData unmodifiedMap, ChunkData chunkData, Transform transform, Unity.Jobs.JobHandle dependsOn);
+    public static partial class MaskPerlinCurved {
         /// <summary>
         /// Callers wait on the returned JobHandle. A handler that schedules its own jobs should
         /// depend on dependsOn, or on the handle orig returns, and return a handle covering its
@@ -40,14 +28,6 @@ namespace On.Landfall.Core.Masks {
                 HookEndpointManager.Remove(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(Unity.Jobs.JobHandle) }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ShouldAddChunk(global::Landfall.Core.Masks.MaskPerlinCurved self, WorldData world, Transform transform, Bounds bounds);
-        /// <summary>
-        /// orig gives the original inclusion decision for these bounds, and the handler's bool
-        /// replaces it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ShouldAddChunk(orig_ShouldAddChunk orig, global::Landfall.Core.Masks.MaskPerlinCurved self, WorldData world, Transform transform, Bounds bounds);
         public static event hook_ShouldAddChunk ShouldAddChunk {
             add {
                 HookEndpointManager.Add(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(WorldData), typeof(Transform), typeof(Bounds) }, null), value);
@@ -56,10 +36,6 @@ namespace On.Landfall.Core.Masks {
                 HookEndpointManager.Remove(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(WorldData), typeof(Transform), typeof(Bounds) }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_RequiresNeighbourData(global::Landfall.Core.Masks.MaskPerlinCurved self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_RequiresNeighbourData(orig_RequiresNeighbourData orig, global::Landfall.Core.Masks.MaskPerlinCurved self);
         public static event hook_RequiresNeighbourData RequiresNeighbourData {
             add {
                 HookEndpointManager.Add(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("RequiresNeighbourData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -68,10 +44,6 @@ namespace On.Landfall.Core.Masks {
                 HookEndpointManager.Remove(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("RequiresNeighbourData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Core.Masks.MaskPerlinCurved self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Core.Masks.MaskPerlinCurved self);
         public static event hook_ctor ctor {
             add {
                 HookEndpointManager.Add(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);

@@ -10,15 +10,7 @@ namespace On.Landfall.Core.Masks {
     /// Detour hooks for MaskPerlinRadius, covering Generate, ShouldAddChunk and the parameterless
     /// constructor.
     /// </summary>
-    public static class MaskPerlinRadius {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Jobs.JobHandle orig_Generate(global::Landfall.Core.Masks.MaskPerlinRadius self, NeighbouringChunkData unmodifiedMap, ChunkData chunkData, Transform transform, Unity.Jobs.JobHandle dependsOn);
-        /// <summary>
-        /// self comes first because Generate is an instance method. Pass it to orig unchanged
-        /// unless the call is meant to act on another instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Jobs.JobHandle hook_Generate(orig_Generate orig, global::Landfall.Core.Masks.MaskPerlinRadius self, NeighbouringChunkData unmodifiedMap, ChunkData chunkData, Transform transform, Unity.Jobs.JobHandle dependsOn);
+    public static partial class MaskPerlinRadius {
         public static event hook_Generate Generate {
             add {
                 // Non-public instance methods are searched too. The type array must match the
@@ -31,14 +23,6 @@ namespace On.Landfall.Core.Masks {
                 HookEndpointManager.Remove(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(Unity.Jobs.JobHandle) }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ShouldAddChunk(global::Landfall.Core.Masks.MaskPerlinRadius self, WorldData world, Transform transform, Bounds bounds);
-        /// <summary>
-        /// The handler's bool replaces the original decision. Calling orig first keeps the built-in
-        /// check as a baseline.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ShouldAddChunk(orig_ShouldAddChunk orig, global::Landfall.Core.Masks.MaskPerlinRadius self, WorldData world, Transform transform, Bounds bounds);
         public static event hook_ShouldAddChunk ShouldAddChunk {
             add {
                 HookEndpointManager.Add(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(WorldData), typeof(Transform), typeof(Bounds) }, null), value);
@@ -47,10 +31,6 @@ namespace On.Landfall.Core.Masks {
                 HookEndpointManager.Remove(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(WorldData), typeof(Transform), typeof(Bounds) }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Core.Masks.MaskPerlinRadius self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Core.Masks.MaskPerlinRadius self);
         public static event hook_ctor ctor {
             add {
                 // The Instance flag excludes the static constructor. The empty array selects the

@@ -10,11 +10,7 @@ namespace On.Landfall.Core.Masks {
     /// Detour hooks for MaskPerlinRadiusCurved. Only Generate and the parameterless constructor can
     /// be hooked through this class.
     /// </summary>
-    public static class MaskPerlinRadiusCurved {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Jobs.JobHandle orig_Generate(global::Landfall.Core.Masks.MaskPerlinRadiusCurved self, NeighbouringChunkData unmodifiedMap, ChunkData chunkData, Transform transform, Unity.Jobs.JobHandle dependsOn);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Jobs.JobHandle hook_Generate(orig_Generate orig, global::Landfall.Core.Masks.MaskPerlinRadiusCurved self, NeighbouringChunkData unmodifiedMap, ChunkData chunkData, Transform transform, Unity.Jobs.JobHandle dependsOn);
+    public static partial class MaskPerlinRadiusCurved {
         public static event hook_Generate Generate {
             add {
                 // The parameter list must match Generate exactly, and remove must use the
@@ -25,10 +21,6 @@ namespace On.Landfall.Core.Masks {
                 HookEndpointManager.Remove(typeof(global::Landfall.Core.Masks.MaskPerlinRadiusCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(Unity.Jobs.JobHandle) }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Core.Masks.MaskPerlinRadiusCurved self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Core.Masks.MaskPerlinRadiusCurved self);
         public static event hook_ctor ctor {
             add {
                 // Skipping orig in a constructor hook leaves the instance uninitialised apart from

@@ -14,7 +14,7 @@ namespace On.Landfall.Core.Masks {
     /// Events that detour MaskVoronoiRadius methods. Each handler replaces the call and receives
     /// the original as its first argument, while the IL class of this name edits the body instead.
     /// </summary>
-    public static class MaskVoronoiRadius {
+    public static partial class MaskVoronoiRadius {
         
         /// <summary>
         /// A handler that never invokes orig skips the game's Generate entirely. With several
@@ -66,32 +66,5 @@ namespace On.Landfall.Core.Masks {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Landfall.Core.Masks.MaskVoronoiRadius).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
         }
-        
-        /// <summary>
-        /// The hook shape is the original parameters prefixed by orig and self. Generate returns a
-        /// JobHandle, so a replacement should keep dependsOn in the chain of the handle it returns,
-        /// since Unity job handles express ordering only through such dependencies.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle hook_Generate(orig_Generate orig, global::Landfall.Core.Masks.MaskVoronoiRadius self, global::NeighbouringChunkData unmodifiedMap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ShouldAddChunk(orig_ShouldAddChunk orig, global::Landfall.Core.Masks.MaskVoronoiRadius self, global::WorldData world, global::UnityEngine.Transform transform, global::UnityEngine.Bounds bounds);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Core.Masks.MaskVoronoiRadius self);
-        
-        /// <summary>
-        /// orig delegates take self explicitly in place of the instance receiver. Parameter names
-        /// bind nothing; only order and types must match the game method.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle orig_Generate(global::Landfall.Core.Masks.MaskVoronoiRadius self, global::NeighbouringChunkData unmodifiedMap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ShouldAddChunk(global::Landfall.Core.Masks.MaskVoronoiRadius self, global::WorldData world, global::UnityEngine.Transform transform, global::UnityEngine.Bounds bounds);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Core.Masks.MaskVoronoiRadius self);
     }
 }

@@ -15,7 +15,7 @@ namespace On.Landfall.Core.Masks {
     /// parameterless bool queries. Every add and remove looks up its target again by name, binding
     /// flags and exact parameter types.
     /// </summary>
-    public static class NormalEdgeMask {
+    public static partial class NormalEdgeMask {
         
         /// <summary>
         /// A handler stands in for the whole Generate call. Calling orig runs the next handler or
@@ -93,55 +93,5 @@ namespace On.Landfall.Core.Masks {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Landfall.Core.Masks.NormalEdgeMask).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
         }
-        
-        /// <summary>
-        /// Generate's map argument is named unmodifiedHeightmap here but unmodifiedMap in
-        /// MaskVoronoiRadius. Names play no part in matching; only types and order do. The returned
-        /// JobHandle should still depend on dependsOn.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle hook_Generate(orig_Generate orig, global::Landfall.Core.Masks.NormalEdgeMask self, global::NeighbouringChunkData unmodifiedHeightmap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
-        
-        /// <summary>
-        /// The hook takes orig and self only, because the game method has no parameters.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_RequiresNeighbourData(orig_RequiresNeighbourData orig, global::Landfall.Core.Masks.NormalEdgeMask self);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_RequiresNormalPrestep(orig_RequiresNormalPrestep orig, global::Landfall.Core.Masks.NormalEdgeMask self);
-        
-        /// <summary>
-        /// Bounds is a struct, so the hook works on a copy. Changing it affects only what the hook
-        /// passes on to orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ShouldAddChunk(orig_ShouldAddChunk orig, global::Landfall.Core.Masks.NormalEdgeMask self, global::WorldData world, global::UnityEngine.Transform transform, global::UnityEngine.Bounds bounds);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Landfall.Core.Masks.NormalEdgeMask self);
-        
-        /// <summary>
-        /// orig takes self first, then the game arguments. A hook may alter those arguments before
-        /// passing them on.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle orig_Generate(global::Landfall.Core.Masks.NormalEdgeMask self, global::NeighbouringChunkData unmodifiedHeightmap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_RequiresNeighbourData(global::Landfall.Core.Masks.NormalEdgeMask self);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_RequiresNormalPrestep(global::Landfall.Core.Masks.NormalEdgeMask self);
-        
-        /// <summary>
-        /// The orig for ShouldAddChunk returns the game's decision. A hook may return it unchanged,
-        /// invert it or ignore it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ShouldAddChunk(global::Landfall.Core.Masks.NormalEdgeMask self, global::WorldData world, global::UnityEngine.Transform transform, global::UnityEngine.Bounds bounds);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Core.Masks.NormalEdgeMask self);
     }
 }

@@ -10,14 +10,8 @@ namespace On.Landfall.Core.Masks
     /// behaviour for every instance. Type names carry global:: because inside this namespace a bare
     /// Landfall would bind to On.Landfall.
     /// </summary>
-    public static class MaskRadius
+    public static partial class MaskRadius
     {
-        /// <param name="orig">The original method, calling <c>orig(self, transform)</c> will call the unhooked method</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_GetInnerRadius(global::Landfall.Core.Masks.MaskRadius self, global::UnityEngine.Transform transform);
-        /// <param name="orig">The original method, can be invoked via <c>orig(self, transform)</c></param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_GetInnerRadius(global::On.Landfall.Core.Masks.MaskRadius.orig_GetInnerRadius orig, global::Landfall.Core.Masks.MaskRadius self, global::UnityEngine.Transform transform);
         /// <summary>
         /// Hook for <see cref="M:Landfall.Core.Masks.MaskRadius.GetInnerRadius(UnityEngine.Transform)"/>.
         /// </summary>
@@ -37,13 +31,6 @@ namespace On.Landfall.Core.Masks
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetInnerRadius>(typeof(global::Landfall.Core.Masks.MaskRadius).GetMethod("GetInnerRadius", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Transform) }, null), value);
             }
         }
-        
-        /// <param name="orig">The original method, calling <c>orig(self, transform)</c> will call the unhooked method</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_GetOutrRadius(global::Landfall.Core.Masks.MaskRadius self, global::UnityEngine.Transform transform);
-        /// <param name="orig">The original method, can be invoked via <c>orig(self, transform)</c></param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_GetOutrRadius(global::On.Landfall.Core.Masks.MaskRadius.orig_GetOutrRadius orig, global::Landfall.Core.Masks.MaskRadius self, global::UnityEngine.Transform transform);
         /// <summary>
         /// Hook for <see cref="M:Landfall.Core.Masks.MaskRadius.GetOutrRadius(UnityEngine.Transform)"/>.
         /// </summary>
@@ -63,13 +50,6 @@ namespace On.Landfall.Core.Masks
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetOutrRadius>(typeof(global::Landfall.Core.Masks.MaskRadius).GetMethod("GetOutrRadius", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Transform) }, null), value);
             }
         }
-        
-        /// <param name="orig">The original method, calling <c>orig(self, unmodifiedMap, chunkData, transform, dependsOn)</c> will call the unhooked method</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle orig_Generate(global::Landfall.Core.Masks.MaskRadius self, global::NeighbouringChunkData unmodifiedMap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
-        /// <param name="orig">The original method, can be invoked via <c>orig(self, unmodifiedMap, chunkData, transform, dependsOn)</c></param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle hook_Generate(global::On.Landfall.Core.Masks.MaskRadius.orig_Generate orig, global::Landfall.Core.Masks.MaskRadius self, global::NeighbouringChunkData unmodifiedMap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
         /// <summary>
         /// Hook for <see cref="M:Landfall.Core.Masks.MaskRadius.Generate(NeighbouringChunkData,ChunkData,UnityEngine.Transform,Unity.Jobs.JobHandle)"/>.
         /// </summary>
@@ -90,13 +70,6 @@ namespace On.Landfall.Core.Masks
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Generate>(typeof(global::Landfall.Core.Masks.MaskRadius).GetMethod("Generate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::NeighbouringChunkData), typeof(global::ChunkData), typeof(global::UnityEngine.Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
         }
-        
-        /// <param name="orig">The original method, calling <c>orig(self, world, transform, bounds)</c> will call the unhooked method</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ShouldAddChunk(global::Landfall.Core.Masks.MaskRadius self, global::WorldData world, global::UnityEngine.Transform transform, global::UnityEngine.Bounds bounds);
-        /// <param name="orig">The original method, can be invoked via <c>orig(self, world, transform, bounds)</c></param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ShouldAddChunk(global::On.Landfall.Core.Masks.MaskRadius.orig_ShouldAddChunk orig, global::Landfall.Core.Masks.MaskRadius self, global::WorldData world, global::UnityEngine.Transform transform, global::UnityEngine.Bounds bounds);
         /// <summary>
         /// Hook for <see cref="M:Landfall.Core.Masks.MaskRadius.ShouldAddChunk(WorldData,UnityEngine.Transform,UnityEngine.Bounds)"/>.
         /// </summary>
@@ -115,13 +88,6 @@ namespace On.Landfall.Core.Masks
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShouldAddChunk>(typeof(global::Landfall.Core.Masks.MaskRadius).GetMethod("ShouldAddChunk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::WorldData), typeof(global::UnityEngine.Transform), typeof(global::UnityEngine.Bounds) }, null), value);
             }
         }
-        
-        /// <param name="orig">The original method, calling <c>orig(self, transform)</c> will call the unhooked method</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawGizmo(global::Landfall.Core.Masks.MaskRadius self, global::UnityEngine.Transform transform);
-        /// <param name="orig">The original method, can be invoked via <c>orig(self, transform)</c></param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawGizmo(global::On.Landfall.Core.Masks.MaskRadius.orig_DrawGizmo orig, global::Landfall.Core.Masks.MaskRadius self, global::UnityEngine.Transform transform);
         /// <summary>
         /// Hook for <see cref="M:Landfall.Core.Masks.MaskRadius.DrawGizmo(UnityEngine.Transform)"/>.
         /// </summary>
@@ -138,13 +104,6 @@ namespace On.Landfall.Core.Masks
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawGizmo>(typeof(global::Landfall.Core.Masks.MaskRadius).GetMethod("DrawGizmo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Transform) }, null), value);
             }
         }
-        
-        /// <param name="orig">The original method, calling <c>orig(self)</c> will call the unhooked method</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_RequiresNeighbourData(global::Landfall.Core.Masks.MaskRadius self);
-        /// <param name="orig">The original method, can be invoked via <c>orig(self)</c></param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_RequiresNeighbourData(global::On.Landfall.Core.Masks.MaskRadius.orig_RequiresNeighbourData orig, global::Landfall.Core.Masks.MaskRadius self);
         /// <summary>
         /// Hook for <see cref="M:Landfall.Core.Masks.MaskRadius.RequiresNeighbourData"/>.
         /// </summary>
@@ -163,13 +122,6 @@ namespace On.Landfall.Core.Masks
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RequiresNeighbourData>(typeof(global::Landfall.Core.Masks.MaskRadius).GetMethod("RequiresNeighbourData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-        
-        /// <param name="orig">The original method, calling <c>orig(self)</c> will call the unhooked method</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Core.Masks.MaskRadius self);
-        /// <param name="orig">The original method, can be invoked via <c>orig(self)</c></param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Landfall.Core.Masks.MaskRadius.orig_ctor orig, global::Landfall.Core.Masks.MaskRadius self);
         /// <summary>
         /// Hook for <see cref="M:Landfall.Core.Masks.MaskRadius.#ctor"/>.
         /// </summary>

@@ -9,14 +9,8 @@ namespace On.Landfall.Core.Masks
     /// original arguments, and whatever it returns becomes the method's result. Fully qualified
     /// names avoid binding Landfall to On.Landfall inside this namespace.
     /// </summary>
-    public static class MaskSpline
+    public static partial class MaskSpline
     {
-        /// <param name="orig">The original method, calling <c>orig(self, unmodifiedHeightmap, chunkData, transform, dependsOn)</c> will call the unhooked method</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle orig_Generate(global::Landfall.Core.Masks.MaskSpline self, global::NeighbouringChunkData unmodifiedHeightmap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
-        /// <param name="orig">The original method, can be invoked via <c>orig(self, unmodifiedHeightmap, chunkData, transform, dependsOn)</c></param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle hook_Generate(global::On.Landfall.Core.Masks.MaskSpline.orig_Generate orig, global::Landfall.Core.Masks.MaskSpline self, global::NeighbouringChunkData unmodifiedHeightmap, global::ChunkData chunkData, global::UnityEngine.Transform transform, global::Unity.Jobs.JobHandle dependsOn);
         /// <summary>
         /// Hook for <see cref="M:Landfall.Core.Masks.MaskSpline.Generate(NeighbouringChunkData,ChunkData,UnityEngine.Transform,Unity.Jobs.JobHandle)"/>.
         /// </summary>
@@ -37,13 +31,6 @@ namespace On.Landfall.Core.Masks
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Generate>(typeof(global::Landfall.Core.Masks.MaskSpline).GetMethod("Generate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::NeighbouringChunkData), typeof(global::ChunkData), typeof(global::UnityEngine.Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
         }
-        
-        /// <param name="orig">The original method, calling <c>orig(self, world, transform1, bounds)</c> will call the unhooked method</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ShouldAddChunk(global::Landfall.Core.Masks.MaskSpline self, global::WorldData world, global::UnityEngine.Transform transform1, global::UnityEngine.Bounds bounds);
-        /// <param name="orig">The original method, can be invoked via <c>orig(self, world, transform1, bounds)</c></param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ShouldAddChunk(global::On.Landfall.Core.Masks.MaskSpline.orig_ShouldAddChunk orig, global::Landfall.Core.Masks.MaskSpline self, global::WorldData world, global::UnityEngine.Transform transform1, global::UnityEngine.Bounds bounds);
         /// <summary>
         /// Hook for <see cref="M:Landfall.Core.Masks.MaskSpline.ShouldAddChunk(WorldData,UnityEngine.Transform,UnityEngine.Bounds)"/>.
         /// </summary>
@@ -64,13 +51,6 @@ namespace On.Landfall.Core.Masks
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShouldAddChunk>(typeof(global::Landfall.Core.Masks.MaskSpline).GetMethod("ShouldAddChunk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::WorldData), typeof(global::UnityEngine.Transform), typeof(global::UnityEngine.Bounds) }, null), value);
             }
         }
-        
-        /// <param name="orig">The original method, calling <c>orig(self)</c> will call the unhooked method</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_RequiresNeighbourData(global::Landfall.Core.Masks.MaskSpline self);
-        /// <param name="orig">The original method, can be invoked via <c>orig(self)</c></param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_RequiresNeighbourData(global::On.Landfall.Core.Masks.MaskSpline.orig_RequiresNeighbourData orig, global::Landfall.Core.Masks.MaskSpline self);
         /// <summary>
         /// Hook for <see cref="M:Landfall.Core.Masks.MaskSpline.RequiresNeighbourData"/>.
         /// </summary>
@@ -88,13 +68,6 @@ namespace On.Landfall.Core.Masks
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RequiresNeighbourData>(typeof(global::Landfall.Core.Masks.MaskSpline).GetMethod("RequiresNeighbourData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-        
-        /// <param name="orig">The original method, calling <c>orig(self)</c> will call the unhooked method</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Core.Masks.MaskSpline self);
-        /// <param name="orig">The original method, can be invoked via <c>orig(self)</c></param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Landfall.Core.Masks.MaskSpline.orig_ctor orig, global::Landfall.Core.Masks.MaskSpline self);
         /// <summary>
         /// Hook for <see cref="M:Landfall.Core.Masks.MaskSpline.#ctor"/>.
         /// </summary>

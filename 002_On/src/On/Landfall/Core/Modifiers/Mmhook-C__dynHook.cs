@@ -117,7 +117,7 @@ namespace On.Landfall.Core.Modifiers {
     /// <summary>
     /// Same pairing as above: hook_X wraps the method and orig_X is what it may call.
     /// </summary>
-    public static class WG_PropTransition {
+    public static partial class WG_PropTransition {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_FinishModifier(WG_PropTransition.orig_FinishModifier orig,
             global::Landfall.Core.Modifiers.WG_PropTransition self, global::WorldData worldData);
@@ -199,7 +199,7 @@ namespace On.Landfall.Core.Modifiers {
 }
 
 namespace On.Landfall.Core.Modifiers {
-    public static class WG_TextureHeightmap {
+    public static partial class WG_TextureHeightmap {
         /// <summary>
         /// GenerateMaskable reads from input and writes to output inside the returned job, so
         /// output must not be touched by the hook until that handle has completed.
@@ -231,7 +231,7 @@ namespace On.Landfall.Core.Modifiers {
 }
 
 namespace On.Landfall.Core.Modifiers {
-    public static class WG_UvNoise {
+    public static partial class WG_UvNoise {
         /// <summary>
         /// Same job rule as the texture heightmap: return a handle that covers all work writing to
         /// output.
@@ -262,7 +262,7 @@ namespace On.Landfall.Core.Modifiers {
 }
 
 namespace On.Landfall.Grass {
-    public static class GrassRenderer {
+    public static partial class GrassRenderer {
         /// <summary>
         /// OnDisable is where the renderer's resources are released, so a hook that skips orig
         /// leaks them.
@@ -331,7 +331,7 @@ namespace On.Landfall.Grass {
 }
 
 namespace On.Landfall.Grass {
-    public static class GrassType {
+    public static partial class GrassType {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(GrassType.orig_ctor orig, global::Landfall.Grass.GrassType self);
 
@@ -341,7 +341,7 @@ namespace On.Landfall.Grass {
 }
 
 namespace On.Landfall.Grass {
-    public static class MeshPoint {
+    public static partial class MeshPoint {
         /// <summary>
         /// MeshPoint is a struct built in place through ref self; a hook that skips orig leaves
         /// self uninitialised unless it assigns every field itself.
@@ -359,7 +359,7 @@ namespace On.Landfall.Grass {
     /// The job is a struct and self is passed by ref, so changes a hook makes to its fields reach
     /// the caller's copy; a copy taken inside the hook and then changed does not.
     /// </summary>
-    public static class RandomPointOnMeshJob {
+    public static partial class RandomPointOnMeshJob {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Execute(RandomPointOnMeshJob.orig_Execute orig, ref global::Landfall.Grass.RandomPointOnMeshJob self, int index);
 
@@ -373,7 +373,7 @@ namespace On.Landfall.Grass {
 }
 
 namespace On.Landfall.Grass {
-    public static class RandomPointsOnMesh {
+    public static partial class RandomPointsOnMesh {
         /// <summary>
         /// GetPointsOnMesh has no self because it is static. The returned NativeArray is allocated
         /// with the allocator argument, and whoever receives it must dispose it under that
@@ -399,7 +399,7 @@ namespace On.Landfall.Grass {
 }
 
 namespace On.Landfall.Haste {
-    public static class AbilityBoardRumble {
+    public static partial class AbilityBoardRumble {
         /// <summary>
         /// Priority decides which rumble source wins; a higher or lower value from a hook changes
         /// that order.
@@ -432,7 +432,7 @@ namespace On.Landfall.Haste {
 }
 
 namespace On.Landfall.Haste {
-    public static class AbilityGrappleRumble {
+    public static partial class AbilityGrappleRumble {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int hook_Priority(AbilityGrappleRumble.orig_Priority orig,
             global::Landfall.Haste.AbilityGrappleRumble self);
@@ -478,7 +478,7 @@ namespace On.Landfall.Haste {
     /// Here the orig_ and hook_ pairs for OnListChanged and Predicate sit side by side; the pairing
     /// rule is the same as for the others.
     /// </summary>
-    public static class EndBossSyncer {
+    public static partial class EndBossSyncer {
         /// <summary>
         /// The change event carries one element change of a networked bool list; it fires on every
         /// peer that holds the list.

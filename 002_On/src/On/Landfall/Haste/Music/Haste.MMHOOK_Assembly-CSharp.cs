@@ -8,7 +8,7 @@ namespace On.Landfall.Haste.Music
     /// Mirrors the game's MusicPlaylist type. Adding a handler to an event here attaches a detour
     /// on the matching constructor, and removing it detaches that detour.
     /// </summary>
-    public static class MusicPlaylist
+    public static partial class MusicPlaylist
     {
         public static event On.Landfall.Haste.Music.MusicPlaylist.hook_ctor ctor
         {
@@ -24,48 +24,22 @@ namespace On.Landfall.Haste.Music
         /// Nested to match MusicPlaylistTrack's place inside MusicPlaylist, so the hook's path
         /// follows the game's type path.
         /// </summary>
-        public static class MusicPlaylistTrack
+        public static partial class MusicPlaylistTrack
         {
             public static event On.Landfall.Haste.Music.MusicPlaylist.MusicPlaylistTrack.hook_ctor ctor
             {
                 add { HookEndpointManager.Add<On.Landfall.Haste.Music.MusicPlaylist.MusicPlaylistTrack.hook_ctor>(typeof(global::Landfall.Haste.Music.MusicPlaylist.MusicPlaylistTrack).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); }
                 remove { HookEndpointManager.Remove<On.Landfall.Haste.Music.MusicPlaylist.MusicPlaylistTrack.hook_ctor>(typeof(global::Landfall.Haste.Music.MusicPlaylist.MusicPlaylistTrack).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); }
             }
-
-            /// <summary>
-            /// Hidden from code completion because handlers receive this delegate rather than
-            /// create it.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Landfall.Haste.Music.MusicPlaylist.MusicPlaylistTrack self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.Landfall.Haste.Music.MusicPlaylist.MusicPlaylistTrack.orig_ctor orig, global::Landfall.Haste.Music.MusicPlaylist.MusicPlaylistTrack self);
         }
 
-        public static class TransitionClip
+        public static partial class TransitionClip
         {
             public static event On.Landfall.Haste.Music.MusicPlaylist.TransitionClip.hook_ctor ctor
             {
                 add { HookEndpointManager.Add<On.Landfall.Haste.Music.MusicPlaylist.TransitionClip.hook_ctor>(typeof(global::Landfall.Haste.Music.MusicPlaylist.TransitionClip).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); }
                 remove { HookEndpointManager.Remove<On.Landfall.Haste.Music.MusicPlaylist.TransitionClip.hook_ctor>(typeof(global::Landfall.Haste.Music.MusicPlaylist.TransitionClip).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); }
             }
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Landfall.Haste.Music.MusicPlaylist.TransitionClip self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.Landfall.Haste.Music.MusicPlaylist.TransitionClip.orig_ctor orig, global::Landfall.Haste.Music.MusicPlaylist.TransitionClip self);
         }
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Landfall.Haste.Music.MusicPlaylist self);
-
-        /// <summary>
-        /// The handler runs in place of the constructor. Calling orig with self runs the original
-        /// body; not calling it leaves that body unexecuted for the instance.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.Landfall.Haste.Music.MusicPlaylist.orig_ctor orig, global::Landfall.Haste.Music.MusicPlaylist self);
     }
 }

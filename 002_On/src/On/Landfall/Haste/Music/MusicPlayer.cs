@@ -10,12 +10,12 @@ namespace On.Landfall.Haste.Music {
     /// detaches a detour on the live game method, so a handler affects every MusicPlayer instance,
     /// not one object.
     /// </summary>
-    public static class MusicPlayer {
+    public static partial class MusicPlayer {
         /// <summary>
         /// Nested to match the game's nested MusicTracker type. Its only hook target is the
         /// parameterless constructor.
         /// </summary>
-        public static class MusicTracker {
+        public static partial class MusicTracker {
             // Public event for `System.Void Landfall.Haste.Music.MusicPlayer/MusicTracker::.ctor()`
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Landfall.Haste.Music.MusicPlayer.MusicTracker self);

@@ -13,7 +13,7 @@ namespace On.Landfall.Haste.Steam
     /// in front. A hook replaces the target body: it runs only if the hook calls orig, and the
     /// hook's return value is what callers receive.
     /// </summary>
-    public static class SteamPlatform
+    public static partial class SteamPlatform
     {
         /// <summary>
         /// The hook must return an Awaitable&lt;bool&gt;. Returning orig(self) keeps the original
@@ -299,7 +299,7 @@ namespace On.Landfall.Haste.Steam
         /// Hooks for the nested EventLoopPumper type. Its instance hooks receive self typed as
         /// MonoBehaviour, so members of EventLoopPumper need a cast.
         /// </summary>
-        public static class EventLoopPumper
+        public static partial class EventLoopPumper
         {
             /// <summary>
             /// Do is static: the hook gets only orig, with no instance.

@@ -12,7 +12,7 @@ namespace On.Newtonsoft.Json.Bson
     /// original as orig, which it may call, skip or call with other arguments. The target is looked
     /// up again by reflection on every add and remove.
     /// </summary>
-    public static class BsonBinaryWriter
+    public static partial class BsonBinaryWriter
     {
         /// <summary>
         /// NonPublic is needed because the writer's members are internal. Static is left out, so
@@ -113,84 +113,6 @@ namespace On.Newtonsoft.Json.Bson
             add { HookEndpointManager.Add<hook_CalculateSize_BsonToken>(Method("CalculateSize", TokenType), value); }
             remove { HookEndpointManager.Remove<hook_CalculateSize_BsonToken>(Method("CalculateSize", TokenType), value); }
         }
-
-        /// <summary>
-        /// Instances and tokens are typed object because their classes are internal and cannot be
-        /// named here. A handler must return the int the caller uses, for example orig's result.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_CalculateSizeWithLength(orig_CalculateSizeWithLength orig, object self, int stringByteCount, bool includeSize);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_CalculateSize_BsonToken(orig_CalculateSize_BsonToken orig, object self, object t);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_CalculateSize_int(orig_CalculateSize_int orig, object self, int stringByteCount);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Close(orig_Close orig, object self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Flush(orig_Flush orig, object self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_WriteString(orig_WriteString orig, object self, string s, int byteCount, int? calculatedlengthPrefix);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_WriteToken(orig_WriteToken orig, object self, object t);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_WriteTokenInternal(orig_WriteTokenInternal orig, object self, object t);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_WriteUtf8Bytes(orig_WriteUtf8Bytes orig, object self, string s, int byteCount);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-
-        /// <summary>
-        /// The handler runs while the writer is being constructed, so fields set by the original
-        /// are only present after orig returns.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, object self, BinaryWriter writer);
-
-        /// <summary>
-        /// Each orig delegate mirrors the target's parameters, with the instance added as the first
-        /// argument.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_CalculateSizeWithLength(object self, int stringByteCount, bool includeSize);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_CalculateSize_BsonToken(object self, object t);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_CalculateSize_int(object self, int stringByteCount);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Close(object self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Flush(object self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_WriteString(object self, string s, int byteCount, int? calculatedlengthPrefix);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_WriteToken(object self, object t);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_WriteTokenInternal(object self, object t);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_WriteUtf8Bytes(object self, string s, int byteCount);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(object self, BinaryWriter writer);
     }
 }
 

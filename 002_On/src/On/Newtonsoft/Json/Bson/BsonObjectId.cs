@@ -9,7 +9,7 @@ namespace On.Newtonsoft.Json.Bson
     /// <summary>
     /// This type is public, so self is typed directly instead of being passed as object.
     /// </summary>
-    public static class BsonObjectId
+    public static partial class BsonObjectId
     {
         /// <summary>
         /// Only the instance constructor taking a single byte array matches.
@@ -26,12 +26,6 @@ namespace On.Newtonsoft.Json.Bson
             add { HookEndpointManager.Add<hook_ctor>(Constructor, value); }
             remove { HookEndpointManager.Remove<hook_ctor>(Constructor, value); }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Bson.BsonObjectId self, byte[] value);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Bson.BsonObjectId self, byte[] value);
     }
 }
 

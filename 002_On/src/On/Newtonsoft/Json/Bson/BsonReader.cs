@@ -14,7 +14,7 @@ namespace On.Newtonsoft.Json.Bson {
     /// <summary>
     /// Represents a reader that provides fast, non-cached, forward-only access to serialized Json data.
     /// </summary>
-    public static class BsonReader {
+    public static partial class BsonReader {
 
         /// <summary>
         /// Initializes a new instance of the <see cref="BsonReader"/> class.
@@ -37,18 +37,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_ctor_Stream>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::System.IO.Stream)}, null), value);
             }
         }
-        /// <summary>
-        /// Initializes a new instance of the <see cref="BsonReader"/> class.
-        /// </summary>
-        /// <param name="stream">The stream.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Stream(orig_ctor_Stream orig, global::Newtonsoft.Json.Bson.BsonReader self, global::System.IO.Stream stream);
-        /// <summary>
-        /// Initializes a new instance of the <see cref="BsonReader"/> class.
-        /// </summary>
-        /// <param name="stream">The stream.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Stream(global::Newtonsoft.Json.Bson.BsonReader self, global::System.IO.Stream stream);
 
         /// <summary>
         /// Initializes a new instance of the <see cref="BsonReader"/> class.
@@ -64,18 +52,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_ctor_BinaryReader>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        /// <summary>
-        /// Initializes a new instance of the <see cref="BsonReader"/> class.
-        /// </summary>
-        /// <param name="reader">The reader.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_BinaryReader(orig_ctor_BinaryReader orig, global::Newtonsoft.Json.Bson.BsonReader self, global::System.IO.BinaryReader reader);
-        /// <summary>
-        /// Initializes a new instance of the <see cref="BsonReader"/> class.
-        /// </summary>
-        /// <param name="reader">The reader.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_BinaryReader(global::Newtonsoft.Json.Bson.BsonReader self, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// Initializes a new instance of the <see cref="BsonReader"/> class.
@@ -93,22 +69,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_ctor_Stream_bool_DateTimeKind>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::System.IO.Stream), typeof(bool), typeof(global::System.DateTimeKind)}, null), value);
             }
         }
-        /// <summary>
-        /// Initializes a new instance of the <see cref="BsonReader"/> class.
-        /// </summary>
-        /// <param name="stream">The stream.</param>
-        /// <param name="readRootValueAsArray">if set to <c>true</c> the root object will be read as a JSON array.</param>
-        /// <param name="dateTimeKindHandling">The date time kind handling.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Stream_bool_DateTimeKind(orig_ctor_Stream_bool_DateTimeKind orig, global::Newtonsoft.Json.Bson.BsonReader self, global::System.IO.Stream stream, bool readRootValueAsArray, global::System.DateTimeKind dateTimeKindHandling);
-        /// <summary>
-        /// Initializes a new instance of the <see cref="BsonReader"/> class.
-        /// </summary>
-        /// <param name="stream">The stream.</param>
-        /// <param name="readRootValueAsArray">if set to <c>true</c> the root object will be read as a JSON array.</param>
-        /// <param name="dateTimeKindHandling">The date time kind handling.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Stream_bool_DateTimeKind(global::Newtonsoft.Json.Bson.BsonReader self, global::System.IO.Stream stream, bool readRootValueAsArray, global::System.DateTimeKind dateTimeKindHandling);
 
         /// <summary>
         /// Initializes a new instance of the <see cref="BsonReader"/> class.
@@ -127,22 +87,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_ctor_BinaryReader_bool_DateTimeKind>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::System.IO.BinaryReader), typeof(bool), typeof(global::System.DateTimeKind)}, null), value);
             }
         }
-        /// <summary>
-        /// Initializes a new instance of the <see cref="BsonReader"/> class.
-        /// </summary>
-        /// <param name="reader">The reader.</param>
-        /// <param name="readRootValueAsArray">if set to <c>true</c> the root object will be read as a JSON array.</param>
-        /// <param name="dateTimeKindHandling">The date time kind handling.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_BinaryReader_bool_DateTimeKind(orig_ctor_BinaryReader_bool_DateTimeKind orig, global::Newtonsoft.Json.Bson.BsonReader self, global::System.IO.BinaryReader reader, bool readRootValueAsArray, global::System.DateTimeKind dateTimeKindHandling);
-        /// <summary>
-        /// Initializes a new instance of the <see cref="BsonReader"/> class.
-        /// </summary>
-        /// <param name="reader">The reader.</param>
-        /// <param name="readRootValueAsArray">if set to <c>true</c> the root object will be read as a JSON array.</param>
-        /// <param name="dateTimeKindHandling">The date time kind handling.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_BinaryReader_bool_DateTimeKind(global::Newtonsoft.Json.Bson.BsonReader self, global::System.IO.BinaryReader reader, bool readRootValueAsArray, global::System.DateTimeKind dateTimeKindHandling);
 
         /// <summary>
         /// Reads the element.
@@ -158,16 +102,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_ReadElement>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("ReadElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// Reads the element.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ReadElement(orig_ReadElement orig, global::Newtonsoft.Json.Bson.BsonReader self);
-        /// <summary>
-        /// Reads the element.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ReadElement(global::Newtonsoft.Json.Bson.BsonReader self);
 
         /// <summary>
         /// Reads the next JSON token from the stream.
@@ -182,16 +116,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_Read>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("Read", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// Reads the next JSON token from the stream.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Read(orig_Read orig, global::Newtonsoft.Json.Bson.BsonReader self);
-        /// <summary>
-        /// Reads the next JSON token from the stream.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Read(global::Newtonsoft.Json.Bson.BsonReader self);
 
         /// <summary>
         /// Changes the state to closed.
@@ -207,16 +131,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_Close>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("Close", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// Changes the state to closed.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Close(orig_Close orig, global::Newtonsoft.Json.Bson.BsonReader self);
-        /// <summary>
-        /// Changes the state to closed.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Close(global::Newtonsoft.Json.Bson.BsonReader self);
 
         /// <summary>
         /// Reads the code w scope.
@@ -231,16 +145,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_ReadCodeWScope>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("ReadCodeWScope", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// Reads the code w scope.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ReadCodeWScope(orig_ReadCodeWScope orig, global::Newtonsoft.Json.Bson.BsonReader self);
-        /// <summary>
-        /// Reads the code w scope.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ReadCodeWScope(global::Newtonsoft.Json.Bson.BsonReader self);
 
         /// <summary>
         /// Reads the reference.
@@ -255,16 +159,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_ReadReference>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("ReadReference", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// Reads the reference.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ReadReference(orig_ReadReference orig, global::Newtonsoft.Json.Bson.BsonReader self);
-        /// <summary>
-        /// Reads the reference.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ReadReference(global::Newtonsoft.Json.Bson.BsonReader self);
 
         /// <summary>
         /// Reads the normal.
@@ -279,16 +173,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_ReadNormal>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("ReadNormal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// Reads the normal.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ReadNormal(orig_ReadNormal orig, global::Newtonsoft.Json.Bson.BsonReader self);
-        /// <summary>
-        /// Reads the normal.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ReadNormal(global::Newtonsoft.Json.Bson.BsonReader self);
 
         /// <summary>
         /// Pops the context.
@@ -303,16 +187,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_PopContext>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("PopContext", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// Pops the context.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PopContext(orig_PopContext orig, global::Newtonsoft.Json.Bson.BsonReader self);
-        /// <summary>
-        /// Pops the context.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PopContext(global::Newtonsoft.Json.Bson.BsonReader self);
 
         /// <summary>
         /// Pushes the context.
@@ -329,18 +203,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_PushContext>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("PushContext", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Newtonsoft.Json.Bson.BsonReader.ContainerContext)}, null), value);
             }
         }
-        /// <summary>
-        /// Pushes the context.
-        /// </summary>
-        /// <param name="newContext">The new context.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PushContext(orig_PushContext orig, global::Newtonsoft.Json.Bson.BsonReader self, object newContext);
-        /// <summary>
-        /// Pushes the context.
-        /// </summary>
-        /// <param name="newContext">The new context.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PushContext(global::Newtonsoft.Json.Bson.BsonReader self, object newContext);
 
         /// <summary>
         /// Reads the byte.
@@ -356,16 +218,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_ReadByte>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("ReadByte", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// Reads the byte.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate byte hook_ReadByte(orig_ReadByte orig, global::Newtonsoft.Json.Bson.BsonReader self);
-        /// <summary>
-        /// Reads the byte.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate byte orig_ReadByte(global::Newtonsoft.Json.Bson.BsonReader self);
 
         /// <summary>
         /// Reads the type of the b type.
@@ -383,18 +235,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_ReadType_BsonType>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("ReadType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Newtonsoft.Json.Bson.BsonType)}, null), value);
             }
         }
-        /// <summary>
-        /// Reads the type of the b type.
-        /// </summary>
-        /// <param name="type">The type.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ReadType_BsonType(orig_ReadType_BsonType orig, global::Newtonsoft.Json.Bson.BsonReader self, sbyte type);
-        /// <summary>
-        /// Reads the type of the b type.
-        /// </summary>
-        /// <param name="type">The type.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ReadType_BsonType(global::Newtonsoft.Json.Bson.BsonReader self, sbyte type);
 
         /// <summary>
         /// Reads the binary.
@@ -413,18 +253,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_ReadBinary>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("ReadBinary", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Newtonsoft.Json.Bson.BsonBinaryType).MakeByRefType()}, null), value);
             }
         }
-        /// <summary>
-        /// Reads the binary.
-        /// </summary>
-        /// <param name="binaryType">Type of the binary.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate byte[] hook_ReadBinary(orig_ReadBinary orig, global::Newtonsoft.Json.Bson.BsonReader self, [Out()] byte binaryType);
-        /// <summary>
-        /// Reads the binary.
-        /// </summary>
-        /// <param name="binaryType">Type of the binary.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate byte[] orig_ReadBinary(global::Newtonsoft.Json.Bson.BsonReader self, [Out()] byte binaryType);
 
         /// <summary>
         /// Reads the string.
@@ -439,16 +267,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_ReadString>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("ReadString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// Reads the string.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ReadString(orig_ReadString orig, global::Newtonsoft.Json.Bson.BsonReader self);
-        /// <summary>
-        /// Reads the string.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ReadString(global::Newtonsoft.Json.Bson.BsonReader self);
 
         /// <summary>
         /// Reads the length string.
@@ -463,16 +281,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_ReadLengthString>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("ReadLengthString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// Reads the length string.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ReadLengthString(orig_ReadLengthString orig, global::Newtonsoft.Json.Bson.BsonReader self);
-        /// <summary>
-        /// Reads the length string.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ReadLengthString(global::Newtonsoft.Json.Bson.BsonReader self);
 
         /// <summary>
         /// Gets the string.
@@ -487,16 +295,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_GetString>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("GetString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int)}, null), value);
             }
         }
-        /// <summary>
-        /// Gets the string.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetString(orig_GetString orig, global::Newtonsoft.Json.Bson.BsonReader self, int length);
-        /// <summary>
-        /// Gets the string.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetString(global::Newtonsoft.Json.Bson.BsonReader self, int length);
 
         /// <summary>
         /// Gets the last index of the full character stop.
@@ -512,18 +310,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_GetLastFullCharStop>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("GetLastFullCharStop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int)}, null), value);
             }
         }
-        /// <summary>
-        /// Gets the last index of the full character stop.
-        /// </summary>
-        /// <param name="start">The start.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetLastFullCharStop(orig_GetLastFullCharStop orig, global::Newtonsoft.Json.Bson.BsonReader self, int start);
-        /// <summary>
-        /// Gets the last index of the full character stop.
-        /// </summary>
-        /// <param name="start">The start.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_GetLastFullCharStop(global::Newtonsoft.Json.Bson.BsonReader self, int start);
 
         /// <summary>
         /// Gets the number of bytes in the character sequence starting with the given byte.
@@ -539,18 +325,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_BytesInSequence>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("BytesInSequence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(byte)}, null), value);
             }
         }
-        /// <summary>
-        /// Gets the number of bytes in the character sequence starting with the given byte.
-        /// </summary>
-        /// <param name="b">The b.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_BytesInSequence(orig_BytesInSequence orig, global::Newtonsoft.Json.Bson.BsonReader self, byte b);
-        /// <summary>
-        /// Gets the number of bytes in the character sequence starting with the given byte.
-        /// </summary>
-        /// <param name="b">The b.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_BytesInSequence(global::Newtonsoft.Json.Bson.BsonReader self, byte b);
 
         /// <summary>
         /// Ensures the buffers.
@@ -565,16 +339,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_EnsureBuffers>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("EnsureBuffers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// Ensures the buffers.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EnsureBuffers(orig_EnsureBuffers orig, global::Newtonsoft.Json.Bson.BsonReader self);
-        /// <summary>
-        /// Ensures the buffers.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EnsureBuffers(global::Newtonsoft.Json.Bson.BsonReader self);
 
         /// <summary>
         /// Reads the double.
@@ -589,16 +353,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_ReadDouble>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("ReadDouble", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// Reads the double.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double hook_ReadDouble(orig_ReadDouble orig, global::Newtonsoft.Json.Bson.BsonReader self);
-        /// <summary>
-        /// Reads the double.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double orig_ReadDouble(global::Newtonsoft.Json.Bson.BsonReader self);
 
         /// <summary>
         /// Reads the int32.
@@ -613,16 +367,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_ReadInt32>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("ReadInt32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// Reads the int32.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_ReadInt32(orig_ReadInt32 orig, global::Newtonsoft.Json.Bson.BsonReader self);
-        /// <summary>
-        /// Reads the int32.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_ReadInt32(global::Newtonsoft.Json.Bson.BsonReader self);
 
         /// <summary>
         /// Reads the int64.
@@ -637,16 +381,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_ReadInt64>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("ReadInt64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// Reads the int64.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate long hook_ReadInt64(orig_ReadInt64 orig, global::Newtonsoft.Json.Bson.BsonReader self);
-        /// <summary>
-        /// Reads the int64.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate long orig_ReadInt64(global::Newtonsoft.Json.Bson.BsonReader self);
 
         /// <summary>
         /// Reads the type.
@@ -662,16 +396,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_ReadType>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("ReadType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// Reads the type.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate sbyte hook_ReadType(orig_ReadType orig, global::Newtonsoft.Json.Bson.BsonReader self);
-        /// <summary>
-        /// Reads the type.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate sbyte orig_ReadType(global::Newtonsoft.Json.Bson.BsonReader self);
 
         /// <summary>
         /// Moves the position.
@@ -687,18 +411,6 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_MovePosition>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("MovePosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int)}, null), value);
             }
         }
-        /// <summary>
-        /// Moves the position.
-        /// </summary>
-        /// <param name="count">The count.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_MovePosition(orig_MovePosition orig, global::Newtonsoft.Json.Bson.BsonReader self, int count);
-        /// <summary>
-        /// Moves the position.
-        /// </summary>
-        /// <param name="count">The count.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_MovePosition(global::Newtonsoft.Json.Bson.BsonReader self, int count);
 
         /// <summary>
         /// Reads the bytes.
@@ -714,42 +426,13 @@ namespace On.Newtonsoft.Json.Bson {
                HookEndpointManager.Remove<hook_ReadBytes>(typeof(global::Newtonsoft.Json.Bson.BsonReader).GetMethod("ReadBytes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int)}, null), value);
             }
         }
-        /// <summary>
-        /// Reads the bytes.
-        /// </summary>
-        /// <param name="count">The count.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate byte[] hook_ReadBytes(orig_ReadBytes orig, global::Newtonsoft.Json.Bson.BsonReader self, int count);
-        /// <summary>
-        /// Reads the bytes.
-        /// </summary>
-        /// <param name="count">The count.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate byte[] orig_ReadBytes(global::Newtonsoft.Json.Bson.BsonReader self, int count);
-
-        /// <summary>
-        /// Static constructor.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        /// <summary>
-        /// Static constructor.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
 
         /// <summary>
         /// This mirrors the nested ContainerContext type so its constructor can be hooked under the
         /// matching path. Its self is typed as object throughout, so a handler must cast before
         /// using members.
         /// </summary>
-        public static class ContainerContext {
-            /// <summary>
-            /// Initializes a new instance of the <see cref="T:Newtonsoft.Json.Bson.BsonReader.ContainerContext" /> class.
-            /// </summary>
-            /// <param name="type"></param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(object self, sbyte type);
+        public static partial class ContainerContext {
             /// <summary>
             /// Initializes a new instance of the <see cref="T:Newtonsoft.Json.Bson.BsonReader.ContainerContext" /> class.
             /// </summary>
@@ -765,12 +448,6 @@ namespace On.Newtonsoft.Json.Bson {
                    HookEndpointManager.Remove<hook_ctor>(typeof(global::Newtonsoft.Json.Bson.BsonReader.ContainerContext).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Newtonsoft.Json.Bson.BsonType)}, null), value);
                 }
             }
-            /// <summary>
-            /// Initializes a new instance of the <see cref="T:Newtonsoft.Json.Bson.BsonReader.ContainerContext" /> class.
-            /// </summary>
-            /// <param name="type"></param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, object self, sbyte type);
         }
 
     }

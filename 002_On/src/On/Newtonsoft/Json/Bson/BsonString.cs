@@ -6,19 +6,7 @@ using Mono.Cecil.Cil;
 using OEC = MonoMod.Cil.OpCodeExtensions;
 
 namespace On.Newtonsoft.Json.Bson {
-    public static class BsonString {
-        /// <summary>
-        /// Signature of the original constructor. self is typed object, so handlers must cast it
-        /// before touching instance members.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(object self, object value, bool includeLength);
-        /// <summary>
-        /// Handlers get orig and decide whether and when to call it. If a handler never calls orig,
-        /// the original constructor body never runs.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Newtonsoft.Json.Bson.BsonString.orig_ctor orig, object self, object value, bool includeLength);
+    public static partial class BsonString {
         public static event global::On.Newtonsoft.Json.Bson.BsonString.hook_ctor ctor {
             // Matches the (object, bool) constructor whether it is public or not.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Newtonsoft.Json.Bson.BsonString.hook_ctor>((System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Bson.BsonString).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{

@@ -12,7 +12,7 @@ namespace On.Newtonsoft.Json.Bson {
     /// parameter list. The hook applies to every writer instance, so a handler that should affect
     /// only some writers has to test self itself.
     /// </summary>
-    public static class BsonWriter {
+    public static partial class BsonWriter {
 
 #pragma warning disable CS0618
         /// <summary>

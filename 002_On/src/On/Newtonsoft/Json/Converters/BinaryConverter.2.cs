@@ -5,18 +5,6 @@ namespace On.Newtonsoft.Json.Converters
     /// </summary>
     public static partial class BinaryConverter
     {
-        /// <summary>
-        /// Hook delegate type for Newtonsoft.Json.Converters.BinaryConverter::GetByteArray(System.Object).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate byte[] orig_GetByteArray(global::Newtonsoft.Json.Converters.BinaryConverter
-            self, object value);
-        /// <summary>
-        /// Hook delegate type for Newtonsoft.Json.Converters.BinaryConverter::GetByteArray(System.Object).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate byte[] hook_GetByteArray(orig_GetByteArray orig, global::Newtonsoft.Json.Converters.BinaryConverter
-            self, object value);
         
         /// <summary>
         /// Add a manual hook to Newtonsoft.Json.Converters.BinaryConverter::GetByteArray(System.Object).

@@ -7,16 +7,6 @@ namespace On.Newtonsoft.Json.Converters
     /// </summary>
     public static partial class BinaryConverter
     {
-        /// <summary>
-        /// Hook delegate type for Newtonsoft.Json.Converters.BinaryConverter::EnsureReflectionObject(System.Type).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EnsureReflectionObject(Type t);
-        /// <summary>
-        /// Hook delegate type for Newtonsoft.Json.Converters.BinaryConverter::EnsureReflectionObject(System.Type).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EnsureReflectionObject(orig_EnsureReflectionObject orig, Type t);
         
         /// <summary>
         /// Add a manual hook to Newtonsoft.Json.Converters.BinaryConverter::EnsureReflectionObject(System.Type).

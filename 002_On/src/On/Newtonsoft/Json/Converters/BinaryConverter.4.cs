@@ -7,20 +7,6 @@ namespace On.Newtonsoft.Json.Converters
     /// </summary>
     public static partial class BinaryConverter
     {
-        /// <summary>
-        /// Hook delegate type for Newtonsoft.Json.Converters.BinaryConverter::ReadJson(Newtonsoft.Json.JsonReader,System.Type,System.Object,Newtonsoft.Json.JsonSerializer).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object orig_ReadJson(global::Newtonsoft.Json.Converters.BinaryConverter
-            self, global::Newtonsoft.Json.JsonReader reader, Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer
-            serializer);
-        /// <summary>
-        /// Hook delegate type for Newtonsoft.Json.Converters.BinaryConverter::ReadJson(Newtonsoft.Json.JsonReader,System.Type,System.Object,Newtonsoft.Json.JsonSerializer).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object hook_ReadJson(orig_ReadJson orig, global::Newtonsoft.Json.Converters.BinaryConverter
-            self, global::Newtonsoft.Json.JsonReader reader, Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer
-            serializer);
         
         /// <summary>
         /// Add a manual hook to Newtonsoft.Json.Converters.BinaryConverter::ReadJson(Newtonsoft.Json.JsonReader,System.Type,System.Object,Newtonsoft.Json.JsonSerializer).

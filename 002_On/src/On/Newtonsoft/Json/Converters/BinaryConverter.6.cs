@@ -7,18 +7,6 @@ namespace On.Newtonsoft.Json.Converters
     /// </summary>
     public static partial class BinaryConverter
     {
-        /// <summary>
-        /// Hook delegate type for Newtonsoft.Json.Converters.BinaryConverter::CanConvert(System.Type).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanConvert(global::Newtonsoft.Json.Converters.BinaryConverter
-            self, Type objectType);
-        /// <summary>
-        /// Hook delegate type for Newtonsoft.Json.Converters.BinaryConverter::CanConvert(System.Type).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanConvert(orig_CanConvert orig, global::Newtonsoft.Json.Converters.BinaryConverter
-            self, Type objectType);
         
         /// <summary>
         /// Add a manual hook to Newtonsoft.Json.Converters.BinaryConverter::CanConvert(System.Type).

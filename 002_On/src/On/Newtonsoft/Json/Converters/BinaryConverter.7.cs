@@ -5,18 +5,6 @@ namespace On.Newtonsoft.Json.Converters
     /// </summary>
     public static partial class BinaryConverter
     {
-        /// <summary>
-        /// Hook delegate type for Newtonsoft.Json.Converters.BinaryConverter::.ctor().
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Converters.BinaryConverter
-            self);
-        /// <summary>
-        /// Hook delegate type for Newtonsoft.Json.Converters.BinaryConverter::.ctor().
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Converters.BinaryConverter
-            self);
         
         /// <summary>
         /// Add a manual hook to Newtonsoft.Json.Converters.BinaryConverter::.ctor().

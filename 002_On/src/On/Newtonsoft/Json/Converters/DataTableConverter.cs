@@ -4,7 +4,7 @@ namespace On.Newtonsoft.Json.Converters {
   /// hook receives the orig delegate for that member along with its arguments, and decides whether
   /// and when to call it.
   /// </summary>
-  public static class DataTableConverter {
+  public static partial class DataTableConverter {
 
     public static event hook_WriteJson WriteJson {
       // Public and NonPublic are combined with Instance so that non-public members resolve too.
@@ -62,46 +62,6 @@ namespace On.Newtonsoft.Json.Converters {
       remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Newtonsoft.Json.Converters.DataTableConverter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
       }, null), value);
     }
-
-    /// <summary>
-    /// The attribute hides this delegate from editor completion. Every hook delegate takes its orig
-    /// delegate first, then self for instance members, then the member's parameters in the same
-    /// order as the lookup's Type array.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_CanConvert(orig_CanConvert orig, global::Newtonsoft.Json.Converters.DataTableConverter self, global::System.Type valueType);
-    /// <summary>
-    /// This delegate has no self parameter because CreateRow is static. The reader, table and
-    /// serializer follow in the lookup's order.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_CreateRow(orig_CreateRow orig, global::Newtonsoft.Json.JsonReader reader, global::System.Data.DataTable dt, global::Newtonsoft.Json.JsonSerializer serializer);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.Type hook_GetColumnDataType(orig_GetColumnDataType orig, global::Newtonsoft.Json.JsonReader reader);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate object hook_ReadJson(orig_ReadJson orig, global::Newtonsoft.Json.Converters.DataTableConverter self, global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_WriteJson(orig_WriteJson orig, global::Newtonsoft.Json.Converters.DataTableConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Converters.DataTableConverter self);
-
-    /// <summary>
-    /// Each orig delegate mirrors its hook delegate without the leading orig parameter. Calling it
-    /// from a hook runs the wrapped member with the arguments given, which may differ from the ones
-    /// the hook received.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_CanConvert(global::Newtonsoft.Json.Converters.DataTableConverter self, global::System.Type valueType);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_CreateRow(global::Newtonsoft.Json.JsonReader reader, global::System.Data.DataTable dt, global::Newtonsoft.Json.JsonSerializer serializer);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.Type orig_GetColumnDataType(global::Newtonsoft.Json.JsonReader reader);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate object orig_ReadJson(global::Newtonsoft.Json.Converters.DataTableConverter self, global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_WriteJson(global::Newtonsoft.Json.Converters.DataTableConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Newtonsoft.Json.Converters.DataTableConverter self);
 
   }
 }

@@ -4,7 +4,7 @@ namespace On.Newtonsoft.Json.Converters {
   /// derived converter that overrides CanConvert has its own method body, so this hook runs only
   /// when the base implementation is called.
   /// </summary>
-  public static class DateTimeConverterBase {
+  public static partial class DateTimeConverterBase {
 
     public static event hook_CanConvert CanConvert {
       add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanConvert>(typeof(global::Newtonsoft.Json.Converters.DateTimeConverterBase).GetMethod("CanConvert", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
@@ -22,20 +22,6 @@ namespace On.Newtonsoft.Json.Converters {
       remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Newtonsoft.Json.Converters.DateTimeConverterBase).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
       }, null), value);
     }
-
-    /// <summary>
-    /// The parameter is named objectType here but valueType in DataTableConverter. For the
-    /// delegate, only its position and type matter.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_CanConvert(orig_CanConvert orig, global::Newtonsoft.Json.Converters.DateTimeConverterBase self, global::System.Type objectType);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Converters.DateTimeConverterBase self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_CanConvert(global::Newtonsoft.Json.Converters.DateTimeConverterBase self, global::System.Type objectType);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Newtonsoft.Json.Converters.DateTimeConverterBase self);
 
   }
 }

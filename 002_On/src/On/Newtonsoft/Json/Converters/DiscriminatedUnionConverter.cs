@@ -7,7 +7,7 @@ namespace On.Newtonsoft.Json.Converters {
     /// instance binding, and by its exact parameter types. If the converter's signature changes,
     /// the lookup no longer matches.
     /// </summary>
-    public static class DiscriminatedUnionConverter {
+    public static partial class DiscriminatedUnionConverter {
         /// <summary>
         /// CreateUnionTypeLookup is static, so the lookup uses BindingFlags.Static and the hook
         /// delegate gets no self argument.
@@ -69,7 +69,7 @@ namespace On.Newtonsoft.Json.Converters {
         /// Constructor hooks for the nested Union type, looked up on that type and not on the
         /// converter.
         /// </summary>
-        public static class Union {
+        public static partial class Union {
             /// <summary>
             /// The lookup names FSharpFunction and List&lt;UnionCase&gt;, yet the hook below
             /// receives both as Object.
@@ -78,24 +78,12 @@ namespace On.Newtonsoft.Json.Converters {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Newtonsoft.Json.Converters.DiscriminatedUnionConverter.Union.hook_ctor>(typeof(global::Newtonsoft.Json.Converters.DiscriminatedUnionConverter.Union).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Newtonsoft.Json.Utilities.FSharpFunction), typeof(System.Collections.Generic.List<global::Newtonsoft.Json.Converters.DiscriminatedUnionConverter.UnionCase>) }, null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Newtonsoft.Json.Converters.DiscriminatedUnionConverter.Union.hook_ctor>(typeof(global::Newtonsoft.Json.Converters.DiscriminatedUnionConverter.Union).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Newtonsoft.Json.Utilities.FSharpFunction), typeof(System.Collections.Generic.List<global::Newtonsoft.Json.Converters.DiscriminatedUnionConverter.UnionCase>) }, null), value);
             }
-            /// <summary>
-            /// self, tagReader and cases arrive typed as Object. A hook must cast them itself
-            /// before reading them.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.Newtonsoft.Json.Converters.DiscriminatedUnionConverter.Union.orig_ctor orig, System.Object self, System.Object tagReader, System.Object cases);
-            /// <summary>
-            /// Calling orig runs the constructor body or the next hook. Not calling it skips that
-            /// body for this instance.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(System.Object self, System.Object tagReader, System.Object cases);
         }
 
         /// <summary>
         /// Constructor hooks for the nested UnionCase type.
         /// </summary>
-        public static class UnionCase {
+        public static partial class UnionCase {
             /// <summary>
             /// Tag, name, fields and two FSharpFunction values must stay in this order. The
             /// delegates below mirror it, with both functions widened to Object.
@@ -104,73 +92,6 @@ namespace On.Newtonsoft.Json.Converters {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Newtonsoft.Json.Converters.DiscriminatedUnionConverter.UnionCase.hook_ctor>(typeof(global::Newtonsoft.Json.Converters.DiscriminatedUnionConverter.UnionCase).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.String), typeof(System.Reflection.PropertyInfo[]), typeof(global::Newtonsoft.Json.Utilities.FSharpFunction), typeof(global::Newtonsoft.Json.Utilities.FSharpFunction) }, null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Newtonsoft.Json.Converters.DiscriminatedUnionConverter.UnionCase.hook_ctor>(typeof(global::Newtonsoft.Json.Converters.DiscriminatedUnionConverter.UnionCase).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.String), typeof(System.Reflection.PropertyInfo[]), typeof(global::Newtonsoft.Json.Utilities.FSharpFunction), typeof(global::Newtonsoft.Json.Utilities.FSharpFunction) }, null), value);
             }
-            /// <summary>
-            /// tag, name and fields keep their real types. fieldReader and constructor are Object
-            /// and need a cast.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.Newtonsoft.Json.Converters.DiscriminatedUnionConverter.UnionCase.orig_ctor orig, System.Object self, System.Int32 tag, System.String name, System.Reflection.PropertyInfo[] fields, System.Object fieldReader, System.Object constructor);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(System.Object self, System.Int32 tag, System.String name, System.Reflection.PropertyInfo[] fields, System.Object fieldReader, System.Object constructor);
         }
-        /// <summary>
-        /// Every hook_ delegate takes its matching orig_ first. Calling orig runs the original or
-        /// the next hook in the chain, and skipping it skips that body.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Type hook_CreateUnionTypeLookup(On.Newtonsoft.Json.Converters.DiscriminatedUnionConverter.orig_CreateUnionTypeLookup orig, System.Type t);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Object hook_CreateUnion(On.Newtonsoft.Json.Converters.DiscriminatedUnionConverter.orig_CreateUnion orig, System.Type t);
-
-        /// <summary>
-        /// Returns void, so a WriteJson hook changes output only through writer or through the
-        /// arguments it passes to orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_WriteJson(On.Newtonsoft.Json.Converters.DiscriminatedUnionConverter.orig_WriteJson orig, global::Newtonsoft.Json.Converters.DiscriminatedUnionConverter self, global::Newtonsoft.Json.JsonWriter writer, System.Object value, global::Newtonsoft.Json.JsonSerializer serializer);
-
-        /// <summary>
-        /// Whatever this hook returns is what the caller gets in place of the original result.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Object hook_ReadJson(On.Newtonsoft.Json.Converters.DiscriminatedUnionConverter.orig_ReadJson orig, global::Newtonsoft.Json.Converters.DiscriminatedUnionConverter self, global::Newtonsoft.Json.JsonReader reader, System.Type objectType, System.Object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Boolean hook_CanConvert(On.Newtonsoft.Json.Converters.DiscriminatedUnionConverter.orig_CanConvert orig, global::Newtonsoft.Json.Converters.DiscriminatedUnionConverter self, System.Type objectType);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(On.Newtonsoft.Json.Converters.DiscriminatedUnionConverter.orig_cctor orig);
-
-        /// <summary>
-        /// self is already allocated when the hook runs. orig performs the constructor body on it.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.Newtonsoft.Json.Converters.DiscriminatedUnionConverter.orig_ctor orig, global::Newtonsoft.Json.Converters.DiscriminatedUnionConverter self);
-
-        /// <summary>
-        /// orig_ delegates carry the original parameters unchanged. Instance methods get the
-        /// converter first, while static ones get no self.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Type orig_CreateUnionTypeLookup(System.Type t);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Object orig_CreateUnion(System.Type t);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_WriteJson(global::Newtonsoft.Json.Converters.DiscriminatedUnionConverter self, global::Newtonsoft.Json.JsonWriter writer, System.Object value, global::Newtonsoft.Json.JsonSerializer serializer);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Object orig_ReadJson(global::Newtonsoft.Json.Converters.DiscriminatedUnionConverter self, global::Newtonsoft.Json.JsonReader reader, System.Type objectType, System.Object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_CanConvert(global::Newtonsoft.Json.Converters.DiscriminatedUnionConverter self, System.Type objectType);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Converters.DiscriminatedUnionConverter self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
     }
 }

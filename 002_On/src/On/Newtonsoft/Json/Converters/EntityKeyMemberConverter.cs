@@ -18,21 +18,8 @@ namespace On.Newtonsoft.Json.Converters
 	/// type, so every reference to the real converter carries global:: to avoid resolving into this
 	/// On namespace.
 	/// </summary>
-	public static class EntityKeyMemberConverter
+	public static partial class EntityKeyMemberConverter
 	{
-		/// <summary>
-		/// Mirrors the original WriteJson with the instance passed explicitly as self. Calling it
-		/// runs the original body, or the next hook in the chain.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_WriteJson(global::Newtonsoft.Json.Converters.EntityKeyMemberConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
-
-		/// <summary>
-		/// A handler gets orig first and decides whether to call it. Returning without calling it
-		/// means nothing from the original is written.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_WriteJson(EntityKeyMemberConverter.orig_WriteJson orig, global::Newtonsoft.Json.Converters.EntityKeyMemberConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
 
 		/// <summary>
 		/// Subscribing attaches the handler to the original method, and unsubscribing detaches it.
@@ -67,15 +54,6 @@ namespace On.Newtonsoft.Json.Converters
 		}
 
 		/// <summary>
-		/// ReadAndAssertProperty is static, so there is no self parameter here.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ReadAndAssertProperty(global::Newtonsoft.Json.JsonReader reader, string propertyName);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ReadAndAssertProperty(EntityKeyMemberConverter.orig_ReadAndAssertProperty orig, global::Newtonsoft.Json.JsonReader reader, string propertyName);
-
-		/// <summary>
 		/// The lookup uses BindingFlags.Static; with Instance it would not find this method.
 		/// </summary>
 		public static event EntityKeyMemberConverter.hook_ReadAndAssertProperty ReadAndAssertProperty
@@ -97,19 +75,6 @@ namespace On.Newtonsoft.Json.Converters
 				}, null), value);
 			}
 		}
-
-		/// <summary>
-		/// The object returned here is what ReadJson produces for the caller.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate object orig_ReadJson(global::Newtonsoft.Json.Converters.EntityKeyMemberConverter self, global::Newtonsoft.Json.JsonReader reader, Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
-
-		/// <summary>
-		/// Whatever the handler returns replaces the original's result, whether or not orig was
-		/// called.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate object hook_ReadJson(EntityKeyMemberConverter.orig_ReadJson orig, global::Newtonsoft.Json.Converters.EntityKeyMemberConverter self, global::Newtonsoft.Json.JsonReader reader, Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
 
 		public static event EntityKeyMemberConverter.hook_ReadJson ReadJson
 		{
@@ -135,16 +100,6 @@ namespace On.Newtonsoft.Json.Converters
 			}
 		}
 
-		/// <summary>
-		/// EnsureReflectionObject is static and takes only the object type, so there is no self
-		/// parameter.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_EnsureReflectionObject(Type objectType);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_EnsureReflectionObject(EntityKeyMemberConverter.orig_EnsureReflectionObject orig, Type objectType);
-
 		public static event EntityKeyMemberConverter.hook_EnsureReflectionObject EnsureReflectionObject
 		{
 			add
@@ -165,16 +120,6 @@ namespace On.Newtonsoft.Json.Converters
 			}
 		}
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_CanConvert(global::Newtonsoft.Json.Converters.EntityKeyMemberConverter self, Type objectType);
-
-		/// <summary>
-		/// The bool returned here decides whether the serializer uses this converter for the type,
-		/// so returning false without calling orig turns the converter off for that type.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_CanConvert(EntityKeyMemberConverter.orig_CanConvert orig, global::Newtonsoft.Json.Converters.EntityKeyMemberConverter self, Type objectType);
-
 		public static event EntityKeyMemberConverter.hook_CanConvert CanConvert
 		{
 			add
@@ -192,19 +137,6 @@ namespace On.Newtonsoft.Json.Converters
 				}, null), value);
 			}
 		}
-
-		/// <summary>
-		/// The constructor is treated as an instance method returning void, with the new object as
-		/// self.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Newtonsoft.Json.Converters.EntityKeyMemberConverter self);
-
-		/// <summary>
-		/// If the handler skips orig, the constructor body does not run on self.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(EntityKeyMemberConverter.orig_ctor orig, global::Newtonsoft.Json.Converters.EntityKeyMemberConverter self);
 
 		public static event EntityKeyMemberConverter.hook_ctor ctor
 		{

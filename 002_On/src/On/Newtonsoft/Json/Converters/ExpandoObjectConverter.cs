@@ -17,20 +17,8 @@ namespace On.Newtonsoft.Json.Converters
 	/// Hook points for the Newtonsoft ExpandoObjectConverter. The class name matches the target, so
 	/// the real type is always referenced through global::.
 	/// </summary>
-	public static class ExpandoObjectConverter
+	public static partial class ExpandoObjectConverter
 	{
-		/// <summary>
-		/// The instance is passed as self because WriteJson is an instance method.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_WriteJson(global::Newtonsoft.Json.Converters.ExpandoObjectConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
-
-		/// <summary>
-		/// The handler receives orig first. Output is written only if it calls orig, or if it
-		/// writes to writer itself.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_WriteJson(ExpandoObjectConverter.orig_WriteJson orig, global::Newtonsoft.Json.Converters.ExpandoObjectConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
 
 		/// <summary>
 		/// Each add looks up WriteJson by reflection with exact parameter types; remove must use
@@ -58,15 +46,6 @@ namespace On.Newtonsoft.Json.Converters
 			}
 		}
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate object orig_ReadJson(global::Newtonsoft.Json.Converters.ExpandoObjectConverter self, global::Newtonsoft.Json.JsonReader reader, Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
-
-		/// <summary>
-		/// The handler's return value replaces the object ReadJson would have produced.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate object hook_ReadJson(ExpandoObjectConverter.orig_ReadJson orig, global::Newtonsoft.Json.Converters.ExpandoObjectConverter self, global::Newtonsoft.Json.JsonReader reader, Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
-
 		public static event ExpandoObjectConverter.hook_ReadJson ReadJson
 		{
 			add
@@ -92,16 +71,6 @@ namespace On.Newtonsoft.Json.Converters
 		}
 
 		/// <summary>
-		/// ReadValue, ReadList and ReadObject are instance methods that take only the reader, so
-		/// their delegates carry self and reader alone.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate object orig_ReadValue(global::Newtonsoft.Json.Converters.ExpandoObjectConverter self, global::Newtonsoft.Json.JsonReader reader);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate object hook_ReadValue(ExpandoObjectConverter.orig_ReadValue orig, global::Newtonsoft.Json.Converters.ExpandoObjectConverter self, global::Newtonsoft.Json.JsonReader reader);
-
-		/// <summary>
 		/// The lookup includes NonPublic so that it finds ReadValue whatever its access.
 		/// </summary>
 		public static event ExpandoObjectConverter.hook_ReadValue ReadValue
@@ -122,15 +91,6 @@ namespace On.Newtonsoft.Json.Converters
 			}
 		}
 
-		/// <summary>
-		/// The object returned here stands in for the value ReadList would have produced.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate object orig_ReadList(global::Newtonsoft.Json.Converters.ExpandoObjectConverter self, global::Newtonsoft.Json.JsonReader reader);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate object hook_ReadList(ExpandoObjectConverter.orig_ReadList orig, global::Newtonsoft.Json.Converters.ExpandoObjectConverter self, global::Newtonsoft.Json.JsonReader reader);
-
 		public static event ExpandoObjectConverter.hook_ReadList ReadList
 		{
 			add
@@ -148,15 +108,6 @@ namespace On.Newtonsoft.Json.Converters
 				}, null), value);
 			}
 		}
-
-		/// <summary>
-		/// The object returned here stands in for the value ReadObject would have produced.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate object orig_ReadObject(global::Newtonsoft.Json.Converters.ExpandoObjectConverter self, global::Newtonsoft.Json.JsonReader reader);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate object hook_ReadObject(ExpandoObjectConverter.orig_ReadObject orig, global::Newtonsoft.Json.Converters.ExpandoObjectConverter self, global::Newtonsoft.Json.JsonReader reader);
 
 		public static event ExpandoObjectConverter.hook_ReadObject ReadObject
 		{
@@ -176,16 +127,6 @@ namespace On.Newtonsoft.Json.Converters
 			}
 		}
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_CanConvert(global::Newtonsoft.Json.Converters.ExpandoObjectConverter self, Type objectType);
-
-		/// <summary>
-		/// The bool returned decides whether the serializer picks this converter for objectType;
-		/// returning without calling orig overrides that choice.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_CanConvert(ExpandoObjectConverter.orig_CanConvert orig, global::Newtonsoft.Json.Converters.ExpandoObjectConverter self, Type objectType);
-
 		public static event ExpandoObjectConverter.hook_CanConvert CanConvert
 		{
 			add
@@ -203,18 +144,6 @@ namespace On.Newtonsoft.Json.Converters
 				}, null), value);
 			}
 		}
-
-		/// <summary>
-		/// The constructor is expressed as a void method that receives the new instance as self.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Newtonsoft.Json.Converters.ExpandoObjectConverter self);
-
-		/// <summary>
-		/// If the handler does not call orig, the constructor body never runs on self.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(ExpandoObjectConverter.orig_ctor orig, global::Newtonsoft.Json.Converters.ExpandoObjectConverter self);
 
 		public static event ExpandoObjectConverter.hook_ctor ctor
 		{

@@ -11,7 +11,7 @@ namespace On.Newtonsoft.Json.Converters
     /// replaced routine or skip it. Changing a parameter list so it no longer matches the target
     /// member makes the detour fail to bind.
     /// </summary>
-    public static class DataTableConverter
+    public static partial class DataTableConverter
     {
         /// <summary>
         /// EditorBrowsable Never hides the delegate from code completion only. It stays public and
@@ -54,7 +54,7 @@ namespace On.Newtonsoft.Json.Converters
     /// Only CanConvert and the constructor are mirrored for this base type. ReadJson and WriteJson
     /// hooks must target the concrete date converters below.
     /// </summary>
-    public static class DateTimeConverterBase
+    public static partial class DateTimeConverterBase
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_CanConvert(global::Newtonsoft.Json.Converters.DateTimeConverterBase self, global::System.Type objectType);
@@ -73,9 +73,9 @@ namespace On.Newtonsoft.Json.Converters
     /// Nested static classes mirror nested types of the converter. Their members use object
     /// wherever the real type is not nameable from outside the library, so hooks must cast.
     /// </summary>
-    public static class DiscriminatedUnionConverter
+    public static partial class DiscriminatedUnionConverter
     {
-        public static class Union
+        public static partial class Union
         {
             /// <summary>
             /// self, tagReader and cases are all typed object because their real types are not
@@ -87,7 +87,7 @@ namespace On.Newtonsoft.Json.Converters
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, object self, object tagReader, object cases);
         }
-        public static class UnionCase
+        public static partial class UnionCase
         {
             /// <summary>
             /// tag, name and fields are the only strongly typed members. fieldReader and
@@ -148,7 +148,7 @@ namespace On.Newtonsoft.Json.Converters
     /// The static helpers below take a Type or a reader, not the converter, so hooking them affects
     /// every caller of those helpers.
     /// </summary>
-    public static class EntityKeyMemberConverter
+    public static partial class EntityKeyMemberConverter
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_CanConvert(global::Newtonsoft.Json.Converters.EntityKeyMemberConverter self, global::System.Type objectType);
@@ -187,7 +187,7 @@ namespace On.Newtonsoft.Json.Converters
     /// ReadList, ReadObject and ReadValue are instance routines taking only a reader. Hooks on them
     /// run for nested values as well as the root, as far as the target recurses through them.
     /// </summary>
-    public static class ExpandoObjectConverter
+    public static partial class ExpandoObjectConverter
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_CanConvert(global::Newtonsoft.Json.Converters.ExpandoObjectConverter self, global::System.Type objectType);
@@ -230,7 +230,7 @@ namespace On.Newtonsoft.Json.Converters
     /// Only ReadJson, WriteJson and the constructor are mirrored. CanConvert for this converter
     /// comes from DateTimeConverterBase, so hook it there.
     /// </summary>
-    public static class IsoDateTimeConverter
+    public static partial class IsoDateTimeConverter
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate object orig_ReadJson(global::Newtonsoft.Json.Converters.IsoDateTimeConverter self, global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
@@ -249,7 +249,7 @@ namespace On.Newtonsoft.Json.Converters
     /// As with IsoDateTimeConverter, type selection is inherited, and only reading, writing and
     /// construction can be hooked here.
     /// </summary>
-    public static class JavaScriptDateTimeConverter
+    public static partial class JavaScriptDateTimeConverter
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate object orig_ReadJson(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter self, global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
@@ -264,7 +264,7 @@ namespace On.Newtonsoft.Json.Converters
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter self);
     }
-    public static class KeyValuePairConverter
+    public static partial class KeyValuePairConverter
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_CanConvert(global::Newtonsoft.Json.Converters.KeyValuePairConverter self, global::System.Type objectType);
@@ -303,7 +303,7 @@ namespace On.Newtonsoft.Json.Converters
     /// The converter has two WriteJson overloads, so the delegate names carry the parameter types
     /// to keep them apart. Each pair must be attached to the overload its suffix names.
     /// </summary>
-    public static class RegexConverter
+    public static partial class RegexConverter
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_CanConvert(global::Newtonsoft.Json.Converters.RegexConverter self, global::System.Type objectType);

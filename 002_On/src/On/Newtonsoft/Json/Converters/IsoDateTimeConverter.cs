@@ -12,20 +12,9 @@ namespace On.Newtonsoft.Json.Converters {
     /// Detour hooks for IsoDateTimeConverter. A subscriber wraps the whole call and receives orig
     /// to call through. It then decides which arguments go in and what comes back.
     /// </summary>
-    public static class IsoDateTimeConverter {
+    public static partial class IsoDateTimeConverter {
+
         #pragma warning disable CS1591
-        /// <summary>
-        /// This is the shape of the wrapped method, with the instance passed first as self.
-        /// Invoking it runs the next hook in the chain, and in the end the library code.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object orig_ReadJson(global::Newtonsoft.Json.Converters.IsoDateTimeConverter self, global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
-        /// <summary>
-        /// Whatever a hook returns becomes the result of ReadJson. A hook that never calls orig
-        /// must therefore produce the value itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object hook_ReadJson(orig_ReadJson orig, global::Newtonsoft.Json.Converters.IsoDateTimeConverter self, global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
 
         /// <summary>
         /// Hooks ReadJson(JsonReader, Type, object, JsonSerializer). The type array has to keep
@@ -55,19 +44,6 @@ namespace On.Newtonsoft.Json.Converters {
         }
 
         /// <summary>
-        /// WriteJson returns nothing. A hook can change the output only by writing to writer
-        /// itself, by changing the arguments it hands to orig, or by not calling orig at all.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_WriteJson(global::Newtonsoft.Json.Converters.IsoDateTimeConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
-        /// <summary>
-        /// EditorBrowsable(Never) keeps these delegate types out of code completion. They stay
-        /// public because subscriber lambdas must match their signatures.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_WriteJson(orig_WriteJson orig, global::Newtonsoft.Json.Converters.IsoDateTimeConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
-
-        /// <summary>
         /// Wraps the instance WriteJson(JsonWriter, object, JsonSerializer).
         /// </summary>
         public static event hook_WriteJson WriteJson {
@@ -88,15 +64,6 @@ namespace On.Newtonsoft.Json.Converters {
                 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
         }
-
-        /// <summary>
-        /// The constructor takes nothing but self. Code a hook runs after calling orig sees the
-        /// instance once the constructor body has finished.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Converters.IsoDateTimeConverter self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Converters.IsoDateTimeConverter self);
 
         /// <summary>
         /// Type.EmptyTypes restricts this event to the parameterless instance constructor.

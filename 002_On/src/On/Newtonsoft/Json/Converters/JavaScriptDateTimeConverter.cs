@@ -12,20 +12,9 @@ namespace On.Newtonsoft.Json.Converters {
     /// Detour hooks for JavaScriptDateTimeConverter. Each event installs a wrapper that decides
     /// whether, when and with what arguments the hooked method runs.
     /// </summary>
-    public static class JavaScriptDateTimeConverter {
+    public static partial class JavaScriptDateTimeConverter {
+
         #pragma warning disable CS1591
-        /// <summary>
-        /// Calling orig passes control onward, either to a hook added earlier or to the library
-        /// method. Self is the converter instance the call was made on.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object orig_ReadJson(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter self, global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
-        /// <summary>
-        /// The returned object replaces the ReadJson result. Returning without calling orig skips
-        /// the library read entirely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object hook_ReadJson(orig_ReadJson orig, global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter self, global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
 
         /// <summary>
         /// The lookup matches ReadJson by name plus the exact sequence JsonReader, Type, object,
@@ -57,19 +46,6 @@ namespace On.Newtonsoft.Json.Converters {
         }
 
         /// <summary>
-        /// Has no return value. Whatever ends up in the output is whatever reaches writer during
-        /// the call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_WriteJson(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
-        /// <summary>
-        /// A hook may write its own tokens before or after orig, or replace the write completely by
-        /// not calling orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_WriteJson(orig_WriteJson orig, global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
-
-        /// <summary>
         /// Wraps WriteJson(JsonWriter, object, JsonSerializer) on the instance.
         /// </summary>
         public static event hook_WriteJson WriteJson {
@@ -91,17 +67,6 @@ namespace On.Newtonsoft.Json.Converters {
                 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
         }
-
-        /// <summary>
-        /// Self is the only argument, because the hooked constructor takes no parameters.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter self);
-        /// <summary>
-        /// A hook that skips orig leaves the constructor body unrun for that instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter self);
 
         /// <summary>
         /// Type.EmptyTypes limits this to the parameterless instance constructor.

@@ -16,29 +16,8 @@ namespace On.Newtonsoft.Json.Converters
     /// <summary>
     /// On hooks for Newtonsoft.Json.Converters.RegexConverter.
     /// </summary>
-    public static class RegexConverter
+    public static partial class RegexConverter
     {
-        /// <summary>
-        /// A delegate type for hooking [Newtonsoft.Json.Converters.RegexConverter] Newtonsoft.Json.Converters.RegexConverter::WriteJson(Newtonsoft.Json.JsonWriter,System.Object,Newtonsoft.Json.JsonSerializer).
-        /// </summary>
-        /// <param name="orig">The hooked method.</param>
-        /// <param name="self">The hooked object.</param>
-        /// <param name="writer">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::WriteJson(Newtonsoft.Json.JsonWriter,System.Object,Newtonsoft.Json.JsonSerializer)'s writer argument.</param>
-        /// <param name="value">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::WriteJson(Newtonsoft.Json.JsonWriter,System.Object,Newtonsoft.Json.JsonSerializer)'s value argument.</param>
-        /// <param name="serializer">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::WriteJson(Newtonsoft.Json.JsonWriter,System.Object,Newtonsoft.Json.JsonSerializer)'s serializer argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_WriteJson_JsonWriter_object_JsonSerializer(global::Newtonsoft.Json.Converters.RegexConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
-
-        /// <summary>
-        /// A delegate type for detouring [Newtonsoft.Json.Converters.RegexConverter] Newtonsoft.Json.Converters.RegexConverter::WriteJson(Newtonsoft.Json.JsonWriter,System.Object,Newtonsoft.Json.JsonSerializer).
-        /// </summary>
-        /// <param name="orig">A delegate that calls the original method.</param>
-        /// <param name="self">The hooked object.</param>
-        /// <param name="writer">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::WriteJson(Newtonsoft.Json.JsonWriter,System.Object,Newtonsoft.Json.JsonSerializer)'s writer argument.</param>
-        /// <param name="value">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::WriteJson(Newtonsoft.Json.JsonWriter,System.Object,Newtonsoft.Json.JsonSerializer)'s value argument.</param>
-        /// <param name="serializer">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::WriteJson(Newtonsoft.Json.JsonWriter,System.Object,Newtonsoft.Json.JsonSerializer)'s serializer argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_WriteJson_JsonWriter_object_JsonSerializer(orig_WriteJson_JsonWriter_object_JsonSerializer orig, global::Newtonsoft.Json.Converters.RegexConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
 
         /// <summary>
         /// Hook into callvirt Void WriteJson(Newtonsoft.Json.JsonWriter, System.Object, Newtonsoft.Json.JsonSerializer)() in [Newtonsoft.Json] Newtonsoft.Json.Converters.RegexConverter.
@@ -67,28 +46,6 @@ namespace On.Newtonsoft.Json.Converters
         }
 
         /// <summary>
-        /// A delegate type for hooking [Newtonsoft.Json.Converters.RegexConverter] Newtonsoft.Json.Converters.RegexConverter::HasFlag(System.Text.RegularExpressions.RegexOptions,System.Text.RegularExpressions.RegexOptions).
-        /// </summary>
-        /// <param name="orig">The hooked method.</param>
-        /// <param name="self">The hooked object.</param>
-        /// <param name="options">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::HasFlag(System.Text.RegularExpressions.RegexOptions,System.Text.RegularExpressions.RegexOptions)'s options argument.</param>
-        /// <param name="flag">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::HasFlag(System.Text.RegularExpressions.RegexOptions,System.Text.RegularExpressions.RegexOptions)'s flag argument.</param>
-        /// <returns>The hooked method's return value.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_HasFlag(global::Newtonsoft.Json.Converters.RegexConverter self, global::System.Text.RegularExpressions.RegexOptions options, global::System.Text.RegularExpressions.RegexOptions flag);
-
-        /// <summary>
-        /// A delegate type for detouring [Newtonsoft.Json.Converters.RegexConverter] Newtonsoft.Json.Converters.RegexConverter::HasFlag(System.Text.RegularExpressions.RegexOptions,System.Text.RegularExpressions.RegexOptions).
-        /// </summary>
-        /// <param name="orig">A delegate that calls the original method.</param>
-        /// <param name="self">The hooked object.</param>
-        /// <param name="options">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::HasFlag(System.Text.RegularExpressions.RegexOptions,System.Text.RegularExpressions.RegexOptions)'s options argument.</param>
-        /// <param name="flag">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::HasFlag(System.Text.RegularExpressions.RegexOptions,System.Text.RegularExpressions.RegexOptions)'s flag argument.</param>
-        /// <returns>The hooked method's return value.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_HasFlag(orig_HasFlag orig, global::Newtonsoft.Json.Converters.RegexConverter self, global::System.Text.RegularExpressions.RegexOptions options, global::System.Text.RegularExpressions.RegexOptions flag);
-
-        /// <summary>
         /// Hook into callvirt Boolean HasFlag(System.Text.RegularExpressions.RegexOptions, System.Text.RegularExpressions.RegexOptions)() in [Newtonsoft.Json] Newtonsoft.Json.Converters.RegexConverter.
         /// </summary>
         public static event hook_HasFlag HasFlag
@@ -111,26 +68,6 @@ namespace On.Newtonsoft.Json.Converters
         }
 
         /// <summary>
-        /// A delegate type for hooking [Newtonsoft.Json.Converters.RegexConverter] Newtonsoft.Json.Converters.RegexConverter::WriteBson(Newtonsoft.Json.Bson.BsonWriter,System.Text.RegularExpressions.Regex).
-        /// </summary>
-        /// <param name="orig">The hooked method.</param>
-        /// <param name="self">The hooked object.</param>
-        /// <param name="writer">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::WriteBson(Newtonsoft.Json.Bson.BsonWriter,System.Text.RegularExpressions.Regex)'s writer argument.</param>
-        /// <param name="regex">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::WriteBson(Newtonsoft.Json.Bson.BsonWriter,System.Text.RegularExpressions.Regex)'s regex argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_WriteBson(global::Newtonsoft.Json.Converters.RegexConverter self, global::Newtonsoft.Json.Bson.BsonWriter writer, global::System.Text.RegularExpressions.Regex regex);
-
-        /// <summary>
-        /// A delegate type for detouring [Newtonsoft.Json.Converters.RegexConverter] Newtonsoft.Json.Converters.RegexConverter::WriteBson(Newtonsoft.Json.Bson.BsonWriter,System.Text.RegularExpressions.Regex).
-        /// </summary>
-        /// <param name="orig">A delegate that calls the original method.</param>
-        /// <param name="self">The hooked object.</param>
-        /// <param name="writer">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::WriteBson(Newtonsoft.Json.Bson.BsonWriter,System.Text.RegularExpressions.Regex)'s writer argument.</param>
-        /// <param name="regex">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::WriteBson(Newtonsoft.Json.Bson.BsonWriter,System.Text.RegularExpressions.Regex)'s regex argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_WriteBson(orig_WriteBson orig, global::Newtonsoft.Json.Converters.RegexConverter self, global::Newtonsoft.Json.Bson.BsonWriter writer, global::System.Text.RegularExpressions.Regex regex);
-
-        /// <summary>
         /// Hook into callvirt Void WriteBson(Newtonsoft.Json.Bson.BsonWriter, System.Text.RegularExpressions.Regex)() in [Newtonsoft.Json] Newtonsoft.Json.Converters.RegexConverter.
         /// </summary>
         public static event hook_WriteBson WriteBson
@@ -150,28 +87,6 @@ namespace On.Newtonsoft.Json.Converters
                 HookEndpointManager.Remove<hook_WriteBson>(typeof(global::Newtonsoft.Json.Converters.RegexConverter).GetMethod("WriteBson", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Bson.BsonWriter), typeof(global::System.Text.RegularExpressions.Regex) }, null), value);
             }
         }
-
-        /// <summary>
-        /// A delegate type for hooking [Newtonsoft.Json.Converters.RegexConverter] Newtonsoft.Json.Converters.RegexConverter::WriteJson(Newtonsoft.Json.JsonWriter,System.Text.RegularExpressions.Regex,Newtonsoft.Json.JsonSerializer).
-        /// </summary>
-        /// <param name="orig">The hooked method.</param>
-        /// <param name="self">The hooked object.</param>
-        /// <param name="writer">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::WriteJson(Newtonsoft.Json.JsonWriter,System.Text.RegularExpressions.Regex,Newtonsoft.Json.JsonSerializer)'s writer argument.</param>
-        /// <param name="regex">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::WriteJson(Newtonsoft.Json.JsonWriter,System.Text.RegularExpressions.Regex,Newtonsoft.Json.JsonSerializer)'s regex argument.</param>
-        /// <param name="serializer">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::WriteJson(Newtonsoft.Json.JsonWriter,System.Text.RegularExpressions.Regex,Newtonsoft.Json.JsonSerializer)'s serializer argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_WriteJson_JsonWriter_Regex_JsonSerializer(global::Newtonsoft.Json.Converters.RegexConverter self, global::Newtonsoft.Json.JsonWriter writer, global::System.Text.RegularExpressions.Regex regex, global::Newtonsoft.Json.JsonSerializer serializer);
-
-        /// <summary>
-        /// A delegate type for detouring [Newtonsoft.Json.Converters.RegexConverter] Newtonsoft.Json.Converters.RegexConverter::WriteJson(Newtonsoft.Json.JsonWriter,System.Text.RegularExpressions.Regex,Newtonsoft.Json.JsonSerializer).
-        /// </summary>
-        /// <param name="orig">A delegate that calls the original method.</param>
-        /// <param name="self">The hooked object.</param>
-        /// <param name="writer">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::WriteJson(Newtonsoft.Json.JsonWriter,System.Text.RegularExpressions.Regex,Newtonsoft.Json.JsonSerializer)'s writer argument.</param>
-        /// <param name="regex">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::WriteJson(Newtonsoft.Json.JsonWriter,System.Text.RegularExpressions.Regex,Newtonsoft.Json.JsonSerializer)'s regex argument.</param>
-        /// <param name="serializer">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::WriteJson(Newtonsoft.Json.JsonWriter,System.Text.RegularExpressions.Regex,Newtonsoft.Json.JsonSerializer)'s serializer argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_WriteJson_JsonWriter_Regex_JsonSerializer(orig_WriteJson_JsonWriter_Regex_JsonSerializer orig, global::Newtonsoft.Json.Converters.RegexConverter self, global::Newtonsoft.Json.JsonWriter writer, global::System.Text.RegularExpressions.Regex regex, global::Newtonsoft.Json.JsonSerializer serializer);
 
         /// <summary>
         /// Hook into callvirt Void WriteJson(Newtonsoft.Json.JsonWriter, System.Text.RegularExpressions.Regex, Newtonsoft.Json.JsonSerializer)() in [Newtonsoft.Json] Newtonsoft.Json.Converters.RegexConverter.
@@ -197,30 +112,6 @@ namespace On.Newtonsoft.Json.Converters
         }
 
         /// <summary>
-        /// A delegate type for hooking [Newtonsoft.Json.Converters.RegexConverter] Newtonsoft.Json.Converters.RegexConverter::ReadJson(Newtonsoft.Json.JsonReader,System.Type,System.Object,Newtonsoft.Json.JsonSerializer).
-        /// </summary>
-        /// <param name="orig">The hooked method.</param>
-        /// <param name="self">The hooked object.</param>
-        /// <param name="reader">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::ReadJson(Newtonsoft.Json.JsonReader,System.Type,System.Object,Newtonsoft.Json.JsonSerializer)'s reader argument.</param>
-        /// <param name="objectType">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::ReadJson(Newtonsoft.Json.JsonReader,System.Type,System.Object,Newtonsoft.Json.JsonSerializer)'s objectType argument.</param>
-        /// <param name="existingValue">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::ReadJson(Newtonsoft.Json.JsonReader,System.Type,System.Object,Newtonsoft.Json.JsonSerializer)'s existingValue argument.</param>
-        /// <param name="serializer">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::ReadJson(Newtonsoft.Json.JsonReader,System.Type,System.Object,Newtonsoft.Json.JsonSerializer)'s serializer argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object orig_ReadJson(global::Newtonsoft.Json.Converters.RegexConverter self, global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
-
-        /// <summary>
-        /// A delegate type for detouring [Newtonsoft.Json.Converters.RegexConverter] Newtonsoft.Json.Converters.RegexConverter::ReadJson(Newtonsoft.Json.JsonReader,System.Type,System.Object,Newtonsoft.Json.JsonSerializer).
-        /// </summary>
-        /// <param name="orig">A delegate that calls the original method.</param>
-        /// <param name="self">The hooked object.</param>
-        /// <param name="reader">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::ReadJson(Newtonsoft.Json.JsonReader,System.Type,System.Object,Newtonsoft.Json.JsonSerializer)'s reader argument.</param>
-        /// <param name="objectType">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::ReadJson(Newtonsoft.Json.JsonReader,System.Type,System.Object,Newtonsoft.Json.JsonSerializer)'s objectType argument.</param>
-        /// <param name="existingValue">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::ReadJson(Newtonsoft.Json.JsonReader,System.Type,System.Object,Newtonsoft.Json.JsonSerializer)'s existingValue argument.</param>
-        /// <param name="serializer">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::ReadJson(Newtonsoft.Json.JsonReader,System.Type,System.Object,Newtonsoft.Json.JsonSerializer)'s serializer argument.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object hook_ReadJson(orig_ReadJson orig, global::Newtonsoft.Json.Converters.RegexConverter self, global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
-
-        /// <summary>
         /// Hook into callvirt System.Object ReadJson(Newtonsoft.Json.JsonReader, System.Type, System.Object, Newtonsoft.Json.JsonSerializer)() in [Newtonsoft.Json] Newtonsoft.Json.Converters.RegexConverter.
         /// </summary>
         public static event hook_ReadJson ReadJson
@@ -241,26 +132,6 @@ namespace On.Newtonsoft.Json.Converters
                 HookEndpointManager.Remove<hook_ReadJson>(typeof(global::Newtonsoft.Json.Converters.RegexConverter).GetMethod("ReadJson", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.JsonReader), typeof(global::System.Type), typeof(object), typeof(global::Newtonsoft.Json.JsonSerializer) }, null), value);
             }
         }
-
-        /// <summary>
-        /// A delegate type for hooking [Newtonsoft.Json.Converters.RegexConverter] Newtonsoft.Json.Converters.RegexConverter::ReadRegexString(Newtonsoft.Json.JsonReader).
-        /// </summary>
-        /// <param name="orig">The hooked method.</param>
-        /// <param name="self">The hooked object.</param>
-        /// <param name="reader">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::ReadRegexString(Newtonsoft.Json.JsonReader)'s reader argument.</param>
-        /// <returns>The hooked method's return value.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object orig_ReadRegexString(global::Newtonsoft.Json.Converters.RegexConverter self, global::Newtonsoft.Json.JsonReader reader);
-
-        /// <summary>
-        /// A delegate type for detouring [Newtonsoft.Json.Converters.RegexConverter] Newtonsoft.Json.Converters.RegexConverter::ReadRegexString(Newtonsoft.Json.JsonReader).
-        /// </summary>
-        /// <param name="orig">A delegate that calls the original method.</param>
-        /// <param name="self">The hooked object.</param>
-        /// <param name="reader">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::ReadRegexString(Newtonsoft.Json.JsonReader)'s reader argument.</param>
-        /// <returns>The hooked method's return value.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object hook_ReadRegexString(orig_ReadRegexString orig, global::Newtonsoft.Json.Converters.RegexConverter self, global::Newtonsoft.Json.JsonReader reader);
 
         /// <summary>
         /// Hook into callvirt System.Object ReadRegexString(Newtonsoft.Json.JsonReader)() in [Newtonsoft.Json] Newtonsoft.Json.Converters.RegexConverter.
@@ -285,28 +156,6 @@ namespace On.Newtonsoft.Json.Converters
         }
 
         /// <summary>
-        /// A delegate type for hooking [Newtonsoft.Json.Converters.RegexConverter] Newtonsoft.Json.Converters.RegexConverter::ReadRegexObject(Newtonsoft.Json.JsonReader,Newtonsoft.Json.JsonSerializer).
-        /// </summary>
-        /// <param name="orig">The hooked method.</param>
-        /// <param name="self">The hooked object.</param>
-        /// <param name="reader">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::ReadRegexObject(Newtonsoft.Json.JsonReader,Newtonsoft.Json.JsonSerializer)'s reader argument.</param>
-        /// <param name="serializer">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::ReadRegexObject(Newtonsoft.Json.JsonReader,Newtonsoft.Json.JsonSerializer)'s serializer argument.</param>
-        /// <returns>The hooked method's return value.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::System.Text.RegularExpressions.Regex orig_ReadRegexObject(global::Newtonsoft.Json.Converters.RegexConverter self, global::Newtonsoft.Json.JsonReader reader, global::Newtonsoft.Json.JsonSerializer serializer);
-
-        /// <summary>
-        /// A delegate type for detouring [Newtonsoft.Json.Converters.RegexConverter] Newtonsoft.Json.Converters.RegexConverter::ReadRegexObject(Newtonsoft.Json.JsonReader,Newtonsoft.Json.JsonSerializer).
-        /// </summary>
-        /// <param name="orig">A delegate that calls the original method.</param>
-        /// <param name="self">The hooked object.</param>
-        /// <param name="reader">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::ReadRegexObject(Newtonsoft.Json.JsonReader,Newtonsoft.Json.JsonSerializer)'s reader argument.</param>
-        /// <param name="serializer">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::ReadRegexObject(Newtonsoft.Json.JsonReader,Newtonsoft.Json.JsonSerializer)'s serializer argument.</param>
-        /// <returns>The hooked method's return value.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::System.Text.RegularExpressions.Regex hook_ReadRegexObject(orig_ReadRegexObject orig, global::Newtonsoft.Json.Converters.RegexConverter self, global::Newtonsoft.Json.JsonReader reader, global::Newtonsoft.Json.JsonSerializer serializer);
-
-        /// <summary>
         /// Hook into callvirt System.Text.RegularExpressions.Regex ReadRegexObject(Newtonsoft.Json.JsonReader, Newtonsoft.Json.JsonSerializer)() in [Newtonsoft.Json] Newtonsoft.Json.Converters.RegexConverter.
         /// </summary>
         public static event hook_ReadRegexObject ReadRegexObject
@@ -325,26 +174,6 @@ namespace On.Newtonsoft.Json.Converters
                 HookEndpointManager.Remove<hook_ReadRegexObject>(typeof(global::Newtonsoft.Json.Converters.RegexConverter).GetMethod("ReadRegexObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.JsonReader), typeof(global::Newtonsoft.Json.JsonSerializer) }, null), value);
             }
         }
-
-        /// <summary>
-        /// A delegate type for hooking [Newtonsoft.Json.Converters.RegexConverter] Newtonsoft.Json.Converters.RegexConverter::CanConvert(System.Type).
-        /// </summary>
-        /// <param name="orig">The hooked method.</param>
-        /// <param name="self">The hooked object.</param>
-        /// <param name="objectType">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::CanConvert(System.Type)'s objectType argument.</param>
-        /// <returns>The hooked method's return value.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CanConvert(global::Newtonsoft.Json.Converters.RegexConverter self, global::System.Type objectType);
-
-        /// <summary>
-        /// A delegate type for detouring [Newtonsoft.Json.Converters.RegexConverter] Newtonsoft.Json.Converters.RegexConverter::CanConvert(System.Type).
-        /// </summary>
-        /// <param name="orig">A delegate that calls the original method.</param>
-        /// <param name="self">The hooked object.</param>
-        /// <param name="objectType">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::CanConvert(System.Type)'s objectType argument.</param>
-        /// <returns>The hooked method's return value.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanConvert(orig_CanConvert orig, global::Newtonsoft.Json.Converters.RegexConverter self, global::System.Type objectType);
 
         /// <summary>
         /// Hook into callvirt Boolean CanConvert(System.Type)() in [Newtonsoft.Json] Newtonsoft.Json.Converters.RegexConverter.
@@ -369,26 +198,6 @@ namespace On.Newtonsoft.Json.Converters
         }
 
         /// <summary>
-        /// A delegate type for hooking [Newtonsoft.Json.Converters.RegexConverter] Newtonsoft.Json.Converters.RegexConverter::IsRegex(System.Type).
-        /// </summary>
-        /// <param name="orig">The hooked method.</param>
-        /// <param name="self">The hooked object.</param>
-        /// <param name="objectType">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::IsRegex(System.Type)'s objectType argument.</param>
-        /// <returns>The hooked method's return value.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsRegex(global::Newtonsoft.Json.Converters.RegexConverter self, global::System.Type objectType);
-
-        /// <summary>
-        /// A delegate type for detouring [Newtonsoft.Json.Converters.RegexConverter] Newtonsoft.Json.Converters.RegexConverter::IsRegex(System.Type).
-        /// </summary>
-        /// <param name="orig">A delegate that calls the original method.</param>
-        /// <param name="self">The hooked object.</param>
-        /// <param name="objectType">The hooked argument that corresponds to Newtonsoft.Json.Converters.RegexConverter::IsRegex(System.Type)'s objectType argument.</param>
-        /// <returns>The hooked method's return value.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsRegex(orig_IsRegex orig, global::Newtonsoft.Json.Converters.RegexConverter self, global::System.Type objectType);
-
-        /// <summary>
         /// Hook into callvirt Boolean IsRegex(System.Type)() in [Newtonsoft.Json] Newtonsoft.Json.Converters.RegexConverter.
         /// </summary>
         public static event hook_IsRegex IsRegex
@@ -408,22 +217,6 @@ namespace On.Newtonsoft.Json.Converters
                 HookEndpointManager.Remove<hook_IsRegex>(typeof(global::Newtonsoft.Json.Converters.RegexConverter).GetMethod("IsRegex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Type) }, null), value);
             }
         }
-
-        /// <summary>
-        /// A delegate type for hooking [Newtonsoft.Json.Converters.RegexConverter] Newtonsoft.Json.Converters.RegexConverter::.ctor().
-        /// </summary>
-        /// <param name="orig">The hooked method.</param>
-        /// <param name="self">The hooked object.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Converters.RegexConverter self);
-
-        /// <summary>
-        /// A delegate type for detouring [Newtonsoft.Json.Converters.RegexConverter] Newtonsoft.Json.Converters.RegexConverter::.ctor().
-        /// </summary>
-        /// <param name="orig">A delegate that calls the original method.</param>
-        /// <param name="self">The hooked object.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Converters.RegexConverter self);
 
         /// <summary>
         /// Hook into newobj Void .ctor()() in [Newtonsoft.Json] Newtonsoft.Json.Converters.RegexConverter.

@@ -12,22 +12,8 @@ namespace On.Newtonsoft.Json.Converters
     /// Each event wraps one BsonObjectIdConverter member. A handler runs in place of the member on
     /// every call and decides whether and when the original body runs.
     /// </summary>
-    public static class BsonObjectIdConverter
+    public static partial class BsonObjectIdConverter
     {
-        /// <summary>
-        /// The orig_ delegates mirror the target's signature, with the converter instance as the
-        /// first argument. EditorBrowsable(Never) keeps them out of code-completion lists, but they
-        /// are still public.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanConvert(global::Newtonsoft.Json.Converters.BsonObjectIdConverter self, global::System.Type objectType);
-        /// <summary>
-        /// The handler gets orig first. Calling orig(self, objectType) runs the original check.
-        /// Whatever bool the handler returns becomes the result of CanConvert, so skipping orig
-        /// replaces the check entirely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanConvert(orig_CanConvert orig, global::Newtonsoft.Json.Converters.BsonObjectIdConverter self, global::System.Type objectType);
         public static event hook_CanConvert CanConvert
         {
             add
@@ -44,10 +30,6 @@ namespace On.Newtonsoft.Json.Converters
                 HookEndpointManager.Remove<hook_CanConvert>(typeof(global::Newtonsoft.Json.Converters.BsonObjectIdConverter).GetMethod("CanConvert", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Type) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object orig_ReadJson(global::Newtonsoft.Json.Converters.BsonObjectIdConverter self, global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object hook_ReadJson(orig_ReadJson orig, global::Newtonsoft.Json.Converters.BsonObjectIdConverter self, global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
         public static event hook_ReadJson ReadJson
         {
             add
@@ -60,15 +42,6 @@ namespace On.Newtonsoft.Json.Converters
                 HookEndpointManager.Remove<hook_ReadJson>(typeof(global::Newtonsoft.Json.Converters.BsonObjectIdConverter).GetMethod("ReadJson", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Newtonsoft.Json.JsonReader), typeof(global::System.Type), typeof(System.Object), typeof(global::Newtonsoft.Json.JsonSerializer) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_WriteJson(global::Newtonsoft.Json.Converters.BsonObjectIdConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
-        /// <summary>
-        /// The handler has to call orig for the original write to happen at all. Returning without
-        /// calling it skips that body. Passing a different value to orig changes what the original
-        /// writes.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_WriteJson(orig_WriteJson orig, global::Newtonsoft.Json.Converters.BsonObjectIdConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
         public static event hook_WriteJson WriteJson
         {
             add
@@ -81,14 +54,6 @@ namespace On.Newtonsoft.Json.Converters
                 HookEndpointManager.Remove<hook_WriteJson>(typeof(global::Newtonsoft.Json.Converters.BsonObjectIdConverter).GetMethod("WriteJson", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Newtonsoft.Json.JsonWriter), typeof(System.Object), typeof(global::Newtonsoft.Json.JsonSerializer) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Converters.BsonObjectIdConverter self);
-        /// <summary>
-        /// The constructor hook receives the instance under construction as self, and orig runs the
-        /// constructor body on it. The empty Type array selects only the parameterless constructor.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Converters.BsonObjectIdConverter self);
         public static event hook_ctor ctor
         {
             add

@@ -12,17 +12,8 @@ namespace On.Newtonsoft.Json.Converters
     /// Each event runs a handler in place of one DataSetConverter member. The handler receives the
     /// original as orig and chooses whether to call it.
     /// </summary>
-    public static class DataSetConverter
+    public static partial class DataSetConverter
     {
-        /// <summary>
-        /// The parameter name valueType differs from the objectType used by the other converters'
-        /// hooks. Delegate parameter names do not affect which method is hooked; only the types
-        /// listed in GetMethod do.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanConvert(global::Newtonsoft.Json.Converters.DataSetConverter self, global::System.Type valueType);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanConvert(orig_CanConvert orig, global::Newtonsoft.Json.Converters.DataSetConverter self, global::System.Type valueType);
         public static event hook_CanConvert CanConvert
         {
             add
@@ -38,14 +29,6 @@ namespace On.Newtonsoft.Json.Converters
                 HookEndpointManager.Remove<hook_CanConvert>(typeof(global::Newtonsoft.Json.Converters.DataSetConverter).GetMethod("CanConvert", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Type) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object orig_ReadJson(global::Newtonsoft.Json.Converters.DataSetConverter self, global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
-        /// <summary>
-        /// The object the handler returns becomes ReadJson's result, whether or not orig was
-        /// called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object hook_ReadJson(orig_ReadJson orig, global::Newtonsoft.Json.Converters.DataSetConverter self, global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
         public static event hook_ReadJson ReadJson
         {
             add
@@ -58,14 +41,6 @@ namespace On.Newtonsoft.Json.Converters
                 HookEndpointManager.Remove<hook_ReadJson>(typeof(global::Newtonsoft.Json.Converters.DataSetConverter).GetMethod("ReadJson", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Newtonsoft.Json.JsonReader), typeof(global::System.Type), typeof(System.Object), typeof(global::Newtonsoft.Json.JsonSerializer) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_WriteJson(global::Newtonsoft.Json.Converters.DataSetConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
-        /// <summary>
-        /// The value arrives typed as object, so a handler that inspects it has to cast. Passing a
-        /// different object to orig changes what the original body writes.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_WriteJson(orig_WriteJson orig, global::Newtonsoft.Json.Converters.DataSetConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
         public static event hook_WriteJson WriteJson
         {
             add
@@ -80,10 +55,6 @@ namespace On.Newtonsoft.Json.Converters
                 HookEndpointManager.Remove<hook_WriteJson>(typeof(global::Newtonsoft.Json.Converters.DataSetConverter).GetMethod("WriteJson", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Newtonsoft.Json.JsonWriter), typeof(System.Object), typeof(global::Newtonsoft.Json.JsonSerializer) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Converters.DataSetConverter self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Converters.DataSetConverter self);
         public static event hook_ctor ctor
         {
             add

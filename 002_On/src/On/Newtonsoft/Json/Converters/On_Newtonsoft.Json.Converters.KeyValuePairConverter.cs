@@ -4,31 +4,7 @@ namespace On.Newtonsoft.Json.Converters {
     /// add and remove. The name and parameter-type list in each lookup must match the converter's
     /// declared signature exactly, or GetMethod and GetConstructor return null.
     /// </summary>
-    public static class KeyValuePairConverter {
-        /// <summary>
-        /// EditorBrowsable(Never) only hides these delegate types from IntelliSense. They must stay
-        /// public because the public events below use them. An orig delegate takes the target's
-        /// arguments, with the instance first for instance methods.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanConvert(global::Newtonsoft.Json.Converters.KeyValuePairConverter self, global::System.Type objectType);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object orig_InitializeReflectionObject(global::System.Type t);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object orig_ReadJson(global::Newtonsoft.Json.Converters.KeyValuePairConverter self, global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_WriteJson(global::Newtonsoft.Json.Converters.KeyValuePairConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Converters.KeyValuePairConverter self);
-        /// <summary>
-        /// A hook handler receives orig first. Calling orig runs the original method, or the next
-        /// hook in the chain; not calling it skips that call entirely. The bool the handler returns
-        /// replaces the converter's answer.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanConvert(global::On.Newtonsoft.Json.Converters.KeyValuePairConverter.orig_CanConvert orig, global::Newtonsoft.Json.Converters.KeyValuePairConverter self, global::System.Type objectType);
+    public static partial class KeyValuePairConverter {
         /// <summary>
         /// Subscribing attaches a detour to the live method, and unsubscribing with the same
         /// delegate instance detaches it. Passing a fresh lambda to remove gives a different
@@ -48,11 +24,6 @@ namespace On.Newtonsoft.Json.Converters {
                                 typeof(global::System.Type)}, null), (global::System.Delegate)value);
             }
         }
-        /// <summary>
-        /// InitializeReflectionObject is static, so its delegates carry no self parameter.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object hook_InitializeReflectionObject(global::On.Newtonsoft.Json.Converters.KeyValuePairConverter.orig_InitializeReflectionObject orig, global::System.Type t);
         public static event global::On.Newtonsoft.Json.Converters.KeyValuePairConverter.hook_InitializeReflectionObject InitializeReflectionObject {
             add {
                 // Static here instead of Instance; with Instance this lookup would find no method.
@@ -64,12 +35,6 @@ namespace On.Newtonsoft.Json.Converters {
                                 typeof(global::System.Type)}, null), (global::System.Delegate)value);
             }
         }
-        /// <summary>
-        /// The object a ReadJson handler returns becomes the deserialized value seen by the
-        /// serializer.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object hook_ReadJson(global::On.Newtonsoft.Json.Converters.KeyValuePairConverter.orig_ReadJson orig, global::Newtonsoft.Json.Converters.KeyValuePairConverter self, global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
         public static event global::On.Newtonsoft.Json.Converters.KeyValuePairConverter.hook_ReadJson ReadJson {
             add {
                 // The four parameter types are in declaration order. Reordering or dropping one
@@ -88,8 +53,6 @@ namespace On.Newtonsoft.Json.Converters {
                                 typeof(global::Newtonsoft.Json.JsonSerializer)}, null), (global::System.Delegate)value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_WriteJson(global::On.Newtonsoft.Json.Converters.KeyValuePairConverter.orig_WriteJson orig, global::Newtonsoft.Json.Converters.KeyValuePairConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
         public static event global::On.Newtonsoft.Json.Converters.KeyValuePairConverter.hook_WriteJson WriteJson {
             add {
                 // The three parameter types are writer, value and serializer, in that order.
@@ -105,14 +68,6 @@ namespace On.Newtonsoft.Json.Converters {
                                 typeof(global::Newtonsoft.Json.JsonSerializer)}, null), (global::System.Delegate)value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(global::On.Newtonsoft.Json.Converters.KeyValuePairConverter.orig_cctor orig);
-        /// <summary>
-        /// A ctor hook gets the already-allocated instance as self. If the handler skips orig, the
-        /// converter's constructor body never runs for that instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Newtonsoft.Json.Converters.KeyValuePairConverter.orig_ctor orig, global::Newtonsoft.Json.Converters.KeyValuePairConverter self);
         public static event global::On.Newtonsoft.Json.Converters.KeyValuePairConverter.hook_ctor ctor {
             add {
                 // An empty Type array selects the parameterless constructor. The Instance flag

@@ -34,11 +34,6 @@ namespace On.Newtonsoft.Json.Linq
         {
             return typeof(global::Newtonsoft.Json.Linq.JContainer).GetConstructor(InstanceFlags, null, types, null);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Linq.JContainer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Linq.JContainer self);
         /// <summary>
         /// Every add and remove resolves the target again. A handler is removed only by passing the
         /// same delegate instance that was added.
@@ -48,11 +43,6 @@ namespace On.Newtonsoft.Json.Linq
             add => HookEndpointManager.Add<hook_ctor>(GetConstructorInfo(), value);
             remove => HookEndpointManager.Remove<hook_ctor>(GetConstructorInfo(), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_JContainer_JsonCloneSettings(global::Newtonsoft.Json.Linq.JContainer self, global::Newtonsoft.Json.Linq.JContainer other, global::Newtonsoft.Json.Linq.JsonCloneSettings settings);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_JContainer_JsonCloneSettings(orig_ctor_JContainer_JsonCloneSettings orig, global::Newtonsoft.Json.Linq.JContainer self, global::Newtonsoft.Json.Linq.JContainer other, global::Newtonsoft.Json.Linq.JsonCloneSettings settings);
         public static event hook_ctor_JContainer_JsonCloneSettings ctor_JContainer_JsonCloneSettings
         {
             add => HookEndpointManager.Add<hook_ctor_JContainer_JsonCloneSettings>(GetConstructorInfo(typeof(global::Newtonsoft.Json.Linq.JContainer), typeof(global::Newtonsoft.Json.Linq.JsonCloneSettings)), value);

@@ -9,7 +9,7 @@ namespace On.Newtonsoft.Json.Linq
     /// and whatever the handler returns becomes the result. The pairs must stay in step: changing a
     /// parameter list on one side and not the other breaks every handler written against that name.
     /// </summary>
-    public static class JContainer
+    public static partial class JContainer
     {
         /// <summary>
         /// The EditorBrowsable Never attribute hides these delegate types from IntelliSense

@@ -14,10 +14,10 @@ using System.ComponentModel;
 
 namespace On.Newtonsoft.Json.Linq{
     ///<summary>On-hook for <see cref="global::Newtonsoft.Json.Linq.JProperty."></summary>
-    public static class JProperty{
+    public static partial class JProperty{
 
         ///<summary>On-hook for <see cref="global::Newtonsoft.Json.Linq.JProperty.JPropertyList."></summary>
-        public static class JPropertyList{
+        public static partial class JPropertyList{
 
             ///<summary>On-hook for <see cref="global::Newtonsoft.Json.Linq.JProperty.JPropertyList.GetEnumerator()"></summary>
             public static event hook_GetEnumerator GetEnumerator{

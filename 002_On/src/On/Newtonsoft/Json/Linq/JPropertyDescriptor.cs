@@ -6,33 +6,7 @@ namespace On.Newtonsoft.Json.Linq {
   /// type. That is why every reference uses the global:: prefix, and removing it would break the
   /// build.
   /// </summary>
-  public static class JPropertyDescriptor {
-    /// <summary>
-    /// Each orig_ delegate matches the hooked method's signature. For instance methods, the target
-    /// object is passed first as self. A hook calls orig to run the original body, or skips that
-    /// call to replace it outright.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_CanResetValue(global::Newtonsoft.Json.Linq.JPropertyDescriptor self, object component);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Newtonsoft.Json.Linq.JObject orig_CastInstance(object instance);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate object orig_GetValue(global::Newtonsoft.Json.Linq.JPropertyDescriptor self, object component);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ResetValue(global::Newtonsoft.Json.Linq.JPropertyDescriptor self, object component);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_SetValue(global::Newtonsoft.Json.Linq.JPropertyDescriptor self, object component, object value);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_ShouldSerializeValue(global::Newtonsoft.Json.Linq.JPropertyDescriptor self, object component);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Newtonsoft.Json.Linq.JPropertyDescriptor self, string name);
-
-    /// <summary>
-    /// EditorBrowsable(Never) only hides these delegate types from IntelliSense. They stay public
-    /// because a handler's signature must name them.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Linq.JPropertyDescriptor self, string name);
+  public static partial class JPropertyDescriptor {
     /// <summary>
     /// Adding a handler installs a detour on the string constructor, and removing it uninstalls
     /// that detour. The handler runs during construction and receives the constructor argument as
@@ -50,13 +24,6 @@ namespace On.Newtonsoft.Json.Linq {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
       }
     }
-
-    /// <summary>
-    /// CastInstance is static, so neither the orig nor the hook delegate has a self parameter.
-    /// instance is the only argument.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Newtonsoft.Json.Linq.JObject hook_CastInstance(orig_CastInstance orig, object instance);
     /// <summary>
     /// Unlike every other member here, this lookup uses BindingFlags.Static. Swapping in Instance
     /// would stop the method from resolving.
@@ -71,9 +38,6 @@ namespace On.Newtonsoft.Json.Linq {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CastInstance>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("CastInstance", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object) }, null), value);
       }
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_CanResetValue(orig_CanResetValue orig, global::Newtonsoft.Json.Linq.JPropertyDescriptor self, object component);
     /// <summary>
     /// The hook's bool result replaces the original answer, unless the handler returns orig(self,
     /// component) unchanged.
@@ -86,9 +50,6 @@ namespace On.Newtonsoft.Json.Linq {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanResetValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("CanResetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
       }
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate object hook_GetValue(orig_GetValue orig, global::Newtonsoft.Json.Linq.JPropertyDescriptor self, object component);
     /// <summary>
     /// The object returned by the handler is what callers receive as the property value. orig gives
     /// the value the original method would produce.
@@ -101,9 +62,6 @@ namespace On.Newtonsoft.Json.Linq {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("GetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
       }
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ResetValue(orig_ResetValue orig, global::Newtonsoft.Json.Linq.JPropertyDescriptor self, object component);
     /// <summary>
     /// ResetValue returns nothing, so a handler that does not call orig suppresses the reset
     /// entirely.
@@ -116,13 +74,6 @@ namespace On.Newtonsoft.Json.Linq {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("ResetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
       }
     }
-
-    /// <summary>
-    /// SetValue passes both component and value through. Calling orig with a different value
-    /// changes what gets stored.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_SetValue(orig_SetValue orig, global::Newtonsoft.Json.Linq.JPropertyDescriptor self, object component, object value);
     public static event hook_SetValue SetValue {
       add {
         // SetValue takes two parameters, so the Type[] lists typeof(object) twice, in order. With
@@ -133,9 +84,6 @@ namespace On.Newtonsoft.Json.Linq {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetValue>(typeof(global::Newtonsoft.Json.Linq.JPropertyDescriptor).GetMethod("SetValue", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(object) }, null), value);
       }
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_ShouldSerializeValue(orig_ShouldSerializeValue orig, global::Newtonsoft.Json.Linq.JPropertyDescriptor self, object component);
     /// <summary>
     /// The bool returned here is the answer given whenever ShouldSerializeValue is called on the
     /// descriptor.

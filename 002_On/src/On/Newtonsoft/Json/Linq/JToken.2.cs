@@ -6,7 +6,7 @@ namespace On.Newtonsoft.Json.Linq {
     /// when and with which arguments to call it. A handler that never calls it replaces the
     /// member's body, and its return value becomes the member's result.
     /// </summary>
-    public static class JToken {
+    public static partial class JToken {
         /// <summary>
         /// WriteToAsync is overloaded, so the event name carries the parameter list to tell the
         /// overloads apart. This overload takes the cancellation token before the converter array,
@@ -725,7 +725,7 @@ namespace On.Newtonsoft.Json.Linq {
         /// GetNestedType, not through typeof, so nothing here needs compile-time access to it. Its
         /// members follow the same add/remove pattern as the outer class.
         /// </summary>
-        public static class LineInfoAnnotation {
+        public static partial class LineInfoAnnotation {
             /// <summary>
             /// The event type is written as LineInfoAnnotation.hook_ctor to pick the nested
             /// delegate, which takes self as object, over the outer hook_ctor, which takes a

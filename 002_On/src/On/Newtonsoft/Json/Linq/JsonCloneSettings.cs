@@ -4,21 +4,8 @@ namespace On.Newtonsoft.Json.Linq
     /// On hooks for JsonCloneSettings. A hook replaces the constructor call and decides whether and
     /// when the original runs.
     /// </summary>
-    public static class JsonCloneSettings
+    public static partial class JsonCloneSettings
     {
-        /// <summary>
-        /// EditorBrowsable Never hides the delegate from IntelliSense lists. It stays public and
-        /// usable.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-        /// <summary>
-        /// hook_cctor takes orig with no instance, matching a static constructor, which has no
-        /// self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
 
         public static event hook_ctor ctor
         {
@@ -33,16 +20,6 @@ namespace On.Newtonsoft.Json.Linq
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Linq.JsonCloneSettings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Linq.JsonCloneSettings self);
-
-        /// <summary>
-        /// Calling orig(self) runs the original constructor on the already allocated object. A hook
-        /// that never calls it leaves that body unrun.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Linq.JsonCloneSettings self);
 
     }
 }

@@ -4,20 +4,8 @@ namespace On.Newtonsoft.Json.Linq
     /// On hook on the JsonLoadSettings parameterless constructor. The hook runs in place of the
     /// original.
     /// </summary>
-    public static class JsonLoadSettings
+    public static partial class JsonLoadSettings
     {
-        /// <summary>
-        /// Hidden from IntelliSense but still public. Its shape must match the constructor: no
-        /// arguments besides self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Linq.JsonLoadSettings self);
-
-        /// <summary>
-        /// The hook gets orig and self. Skipping orig(self) skips the original constructor body.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Linq.JsonLoadSettings self);
 
         public static event hook_ctor ctor
         {

@@ -4,17 +4,8 @@ namespace On.Newtonsoft.Json.Linq
     /// On hook on the JsonMergeSettings parameterless constructor. The hook decides whether orig
     /// runs.
     /// </summary>
-    public static class JsonMergeSettings
+    public static partial class JsonMergeSettings
     {
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Linq.JsonMergeSettings self);
-
-        /// <summary>
-        /// orig(self) runs the original constructor on an already allocated instance. Code after it
-        /// sees the constructed values.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Linq.JsonMergeSettings self);
 
         public static event hook_ctor ctor
         {

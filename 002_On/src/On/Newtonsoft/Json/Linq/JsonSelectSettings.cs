@@ -4,17 +4,8 @@ namespace On.Newtonsoft.Json.Linq
     /// On hook on the JsonSelectSettings parameterless constructor. The hook runs in place of the
     /// original.
     /// </summary>
-    public static class JsonSelectSettings
+    public static partial class JsonSelectSettings
     {
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Linq.JsonSelectSettings self);
-
-        /// <summary>
-        /// Skipping orig(self) skips the original constructor body. Calling it first lets the hook
-        /// adjust the built object.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Linq.JsonSelectSettings self);
 
         public static event hook_ctor ctor
         {

@@ -7,7 +7,7 @@ namespace On.Newtonsoft.Json.Linq
     /// argument. Calling orig runs the hooked routine, and not calling it skips that routine
     /// entirely. The remaining parameters and the return type of hook_X must match orig_X exactly.
     /// </summary>
-    public static class JsonCloneSettings
+    public static partial class JsonCloneSettings
     {
         /// <summary>
         /// A hook for a static constructor gets no instance argument. It runs at most once per type
@@ -44,7 +44,7 @@ namespace On.Newtonsoft.Json.Linq
     /// Only an instance constructor hook is exposed here. The delegate declares no static
     /// constructor pair for this type.
     /// </summary>
-    public static class JsonLoadSettings
+    public static partial class JsonLoadSettings
     {
         /// <summary>
         /// Calling orig first and then changing self lets a hook alter the defaults every new
@@ -67,7 +67,7 @@ namespace On.Newtonsoft.Json.Linq
     /// This follows the same ctor pattern as the other settings types. Defaults changed here affect
     /// every merge that constructs these settings.
     /// </summary>
-    public static class JsonMergeSettings
+    public static partial class JsonMergeSettings
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Linq.JsonMergeSettings self);
@@ -86,7 +86,7 @@ namespace On.Newtonsoft.Json.Linq
     /// These settings are passed into most of the filter and expression hooks below. Changing
     /// defaults here therefore reaches all path evaluations that build a fresh instance.
     /// </summary>
-    public static class JsonSelectSettings
+    public static partial class JsonSelectSettings
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Linq.JsonSelectSettings self);
@@ -105,7 +105,7 @@ namespace On.Newtonsoft.Json.Linq.JsonPath
     /// The filter instance is typed as object throughout. Hooks can reach its members only through
     /// casts or reflection.
     /// </summary>
-    public static class ArrayIndexFilter
+    public static partial class ArrayIndexFilter
     {
         /// <summary>
         /// The returned sequence may be produced lazily. Enumerating the result of orig inside the
@@ -139,7 +139,7 @@ namespace On.Newtonsoft.Json.Linq.JsonPath
     /// The index list is received by the constructor. Editing the list before calling orig changes
     /// which indexes the filter is built with.
     /// </summary>
-    public static class ArrayMultipleIndexFilter
+    public static partial class ArrayMultipleIndexFilter
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> hook_ExecuteFilter(orig_ExecuteFilter orig, object self, global::Newtonsoft.Json.Linq.JToken root, global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> current, global::Newtonsoft.Json.Linq.JsonSelectSettings settings);
@@ -168,7 +168,7 @@ namespace On.Newtonsoft.Json.Linq.JsonPath
     /// A slice filter exposes its bounds check separately, so bounds can be hooked without
     /// replacing the whole filter.
     /// </summary>
-    public static class ArraySliceFilter
+    public static partial class ArraySliceFilter
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> hook_ExecuteFilter(orig_ExecuteFilter orig, object self, global::Newtonsoft.Json.Linq.JToken root, global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> current, global::Newtonsoft.Json.Linq.JsonSelectSettings settings);
@@ -207,7 +207,7 @@ namespace On.Newtonsoft.Json.Linq.JsonPath
     /// Three of these pairs have no self parameter, which means the hooked routines are static.
     /// Hooks for them see only the values being compared.
     /// </summary>
-    public static class BooleanQueryExpression
+    public static partial class BooleanQueryExpression
     {
         /// <summary>
         /// Strict matching and string-coercing matching are separate routines. Hooking one leaves
@@ -286,7 +286,7 @@ namespace On.Newtonsoft.Json.Linq.JsonPath
     /// A composite expression combines child expressions under one operator. Hooking IsMatch here
     /// affects the combined result, not the individual children.
     /// </summary>
-    public static class CompositeExpression
+    public static partial class CompositeExpression
     {
         /// <summary>
         /// Returning without calling orig bypasses evaluation of every child expression of this
@@ -317,7 +317,7 @@ namespace On.Newtonsoft.Json.Linq.JsonPath
     /// <summary>
     /// A single-name field filter. The name is fixed at construction.
     /// </summary>
-    public static class FieldFilter
+    public static partial class FieldFilter
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> hook_ExecuteFilter(orig_ExecuteFilter orig, object self, global::Newtonsoft.Json.Linq.JToken root, global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> current, global::Newtonsoft.Json.Linq.JsonSelectSettings settings);
@@ -346,7 +346,7 @@ namespace On.Newtonsoft.Json.Linq.JsonPath
     /// Same as the single-field filter, except the names arrive as a shared List&lt;string&gt;.
     /// Mutations to it are visible to orig.
     /// </summary>
-    public static class FieldMultipleFilter
+    public static partial class FieldMultipleFilter
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> hook_ExecuteFilter(orig_ExecuteFilter orig, object self, global::Newtonsoft.Json.Linq.JToken root, global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> current, global::Newtonsoft.Json.Linq.JsonSelectSettings settings);
@@ -571,7 +571,7 @@ namespace On.Newtonsoft.Json.Linq.JsonPath
     /// Two static helpers shared by filters are hooked here. Changing them affects every filter
     /// that uses them.
     /// </summary>
-    public static class PathFilter
+    public static partial class PathFilter
     {
         /// <summary>
         /// originalParent bounds the scan. A replacement that ignores it can walk beyond the
@@ -610,7 +610,7 @@ namespace On.Newtonsoft.Json.Linq.JsonPath
     /// Only the two-argument IsMatch overload is exposed, so overloads that also take settings are
     /// not reached by this hook.
     /// </summary>
-    public static class QueryExpression
+    public static partial class QueryExpression
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_IsMatch_JToken_JToken(orig_IsMatch_JToken_JToken orig, object self, global::Newtonsoft.Json.Linq.JToken root, global::Newtonsoft.Json.Linq.JToken t);
@@ -635,7 +635,7 @@ namespace On.Newtonsoft.Json.Linq.JsonPath
     /// A query filter tests direct children, while the scan variant below searches descendants. The
     /// two are hooked independently.
     /// </summary>
-    public static class QueryFilter
+    public static partial class QueryFilter
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> hook_ExecuteFilter(orig_ExecuteFilter orig, object self, global::Newtonsoft.Json.Linq.JToken root, global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> current, global::Newtonsoft.Json.Linq.JsonSelectSettings settings);
@@ -664,7 +664,7 @@ namespace On.Newtonsoft.Json.Linq.JsonPath
     /// The scan variant can visit many tokens per call. Work added in this hook scales with the
     /// size of the searched subtree.
     /// </summary>
-    public static class QueryScanFilter
+    public static partial class QueryScanFilter
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> hook_ExecuteFilter(orig_ExecuteFilter orig, object self, global::Newtonsoft.Json.Linq.JToken root, global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> current, global::Newtonsoft.Json.Linq.JsonSelectSettings settings);

@@ -9,7 +9,7 @@ namespace On.Newtonsoft.Json.Serialization
     /// For the same reason, each orig and hook delegate below takes the instance as an explicit
     /// self parameter.
     /// </summary>
-    public static class CamelCaseNamingStrategy
+    public static partial class CamelCaseNamingStrategy
     {
         /// <summary>
         /// Constructor overloads are told apart by a suffix of parameter types. This one matches
@@ -114,39 +114,5 @@ namespace On.Newtonsoft.Json.Serialization
                     },
                     null), value);
         }
-
-        /// <summary>
-        /// Constructor hooks receive self already allocated, and orig runs the constructor body on
-        /// it. State set by that body exists only after orig returns.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.CamelCaseNamingStrategy self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Serialization.CamelCaseNamingStrategy self);
-
-        /// <summary>
-        /// The parameter order here must match the two-bool constructor found by ctor_bool_bool.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_bool_bool(global::Newtonsoft.Json.Serialization.CamelCaseNamingStrategy self, global::System.Boolean processDictionaryKeys, global::System.Boolean overrideSpecifiedNames);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_bool_bool(orig_ctor_bool_bool orig, global::Newtonsoft.Json.Serialization.CamelCaseNamingStrategy self, global::System.Boolean processDictionaryKeys, global::System.Boolean overrideSpecifiedNames);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_bool_bool_bool(global::Newtonsoft.Json.Serialization.CamelCaseNamingStrategy self, global::System.Boolean processDictionaryKeys, global::System.Boolean overrideSpecifiedNames, global::System.Boolean processExtensionDataNames);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_bool_bool_bool(orig_ctor_bool_bool_bool orig, global::Newtonsoft.Json.Serialization.CamelCaseNamingStrategy self, global::System.Boolean processDictionaryKeys, global::System.Boolean overrideSpecifiedNames, global::System.Boolean processExtensionDataNames);
-
-        /// <summary>
-        /// Returns the resolved name. The hook delegate below must return a string as well.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.String orig_ResolvePropertyName(global::Newtonsoft.Json.Serialization.CamelCaseNamingStrategy self, global::System.String name);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.String hook_ResolvePropertyName(orig_ResolvePropertyName orig, global::Newtonsoft.Json.Serialization.CamelCaseNamingStrategy self, global::System.String name);
     }
 }

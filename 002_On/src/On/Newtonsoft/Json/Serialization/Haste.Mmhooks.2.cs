@@ -12,7 +12,7 @@ namespace On.Newtonsoft.Json.Serialization {
     /// arguments; hook takes orig first, then the same list. Calling orig inside the hook runs the
     /// replaced behaviour; not calling it replaces it completely.
     /// </summary>
-    public static class JsonSerializerProxy {
+    public static partial class JsonSerializerProxy {
         /// <summary>
         /// Hidden from editor completion only; the type is still public and usable.
         /// </summary>
@@ -54,13 +54,13 @@ namespace On.Newtonsoft.Json.Serialization {
     /// <summary>
     /// Only the constructor is hookable here; underlyingType is the type the contract describes.
     /// </summary>
-    public static class JsonStringContract {
+    public static partial class JsonStringContract {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.JsonStringContract self, global::System.Type underlyingType);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Serialization.JsonStringContract self, global::System.Type underlyingType);
     }
-    public static class JsonTypeReflector {
+    public static partial class JsonTypeReflector {
         /// <summary>
         /// A static constructor takes no instance, so orig has no parameters; the runtime runs it
         /// at most once per type, and a hook that does not call orig leaves the static state at its
@@ -161,7 +161,7 @@ namespace On.Newtonsoft.Json.Serialization {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_IsSerializable(orig_IsSerializable orig, object provider);
     }
-    public static class KebabCaseNamingStrategy {
+    public static partial class KebabCaseNamingStrategy {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.KebabCaseNamingStrategy self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -195,7 +195,7 @@ namespace On.Newtonsoft.Json.Serialization {
 #pragma warning restore CS1998
 #pragma warning disable CS1998
 namespace On.Newtonsoft.Json.Serialization {
-    public static class MemoryTraceWriter {
+    public static partial class MemoryTraceWriter {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.MemoryTraceWriter self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -227,7 +227,7 @@ namespace On.Newtonsoft.Json.Serialization {
     /// Hooks on the base class apply to every naming strategy instance that runs these base
     /// members.
     /// </summary>
-    public static class NamingStrategy {
+    public static partial class NamingStrategy {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.NamingStrategy self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -281,13 +281,13 @@ namespace On.Newtonsoft.Json.Serialization {
     /// <summary>
     /// Only the parameterless constructor is exposed for hooking.
     /// </summary>
-    public static class OnErrorAttribute {
+    public static partial class OnErrorAttribute {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.OnErrorAttribute self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Serialization.OnErrorAttribute self);
     }
-    public static class ReflectionAttributeProvider {
+    public static partial class ReflectionAttributeProvider {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.ReflectionAttributeProvider self, object attributeProvider);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -307,7 +307,7 @@ namespace On.Newtonsoft.Json.Serialization {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.IList<global::System.Attribute> hook_GetAttributes_bool(orig_GetAttributes_bool orig, global::Newtonsoft.Json.Serialization.ReflectionAttributeProvider self, bool inherit);
     }
-    public static class ReflectionValueProvider {
+    public static partial class ReflectionValueProvider {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.ReflectionValueProvider self, global::System.Reflection.MemberInfo memberInfo);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -331,7 +331,7 @@ namespace On.Newtonsoft.Json.Serialization {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_SetValue(orig_SetValue orig, global::Newtonsoft.Json.Serialization.ReflectionValueProvider self, object target, object value);
     }
-    public static class SerializationBinderAdapter {
+    public static partial class SerializationBinderAdapter {
         /// <summary>
         /// The adapter instance arrives as object rather than as its own type, so a hook can only
         /// pass it through to orig or reach its members by reflection.
@@ -364,7 +364,7 @@ namespace On.Newtonsoft.Json.Serialization {
 #pragma warning restore CS1998
 #pragma warning disable CS1998
 namespace On.Newtonsoft.Json.Serialization {
-    public static class SerializationCallback {
+    public static partial class SerializationCallback {
         /// <summary>
         /// BeginInvoke and EndInvoke follow the standard asynchronous delegate pattern; the
         /// IAsyncResult returned here is what EndInvoke later receives, so a hook that replaces one
@@ -399,7 +399,7 @@ namespace On.Newtonsoft.Json.Serialization {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Invoke(orig_Invoke orig, global::Newtonsoft.Json.Serialization.SerializationCallback self, object o, global::System.Runtime.Serialization.StreamingContext context);
     }
-    public static class SerializationErrorCallback {
+    public static partial class SerializationErrorCallback {
         /// <summary>
         /// Same Begin/End pairing as SerializationCallback, with the extra ErrorContext passed
         /// before the callback and state object.

@@ -305,12 +305,8 @@ namespace On.Newtonsoft.Json.Serialization
 	/// Invoke, BeginInvoke and EndInvoke methods that every delegate type has. An Invoke hook sees
 	/// calls made through the delegate instances themselves.
 	/// </summary>
-	public static class SerializationCallback
+	public static partial class SerializationCallback
 	{
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.SerializationCallback self, object @object, System.IntPtr method);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Serialization.SerializationCallback self, object @object, System.IntPtr method);
 		public static event hook_ctor ctor
 		{
 			add
@@ -323,14 +319,6 @@ namespace On.Newtonsoft.Json.Serialization
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Newtonsoft.Json.Serialization.SerializationCallback).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] {typeof(System.Object),typeof(System.IntPtr)}, null), value);
 			}
 		}
-		/// <summary>
-		/// o is the object being serialized or deserialized, and context is the StreamingContext
-		/// passed through. A hook that does not call orig suppresses the callback.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Invoke(global::Newtonsoft.Json.Serialization.SerializationCallback self, object o, global::System.Runtime.Serialization.StreamingContext context);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Invoke(orig_Invoke orig, global::Newtonsoft.Json.Serialization.SerializationCallback self, object o, global::System.Runtime.Serialization.StreamingContext context);
 		public static event hook_Invoke Invoke
 		{
 			add
@@ -343,10 +331,6 @@ namespace On.Newtonsoft.Json.Serialization
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>((MethodBase)typeof(global::Newtonsoft.Json.Serialization.SerializationCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] {typeof(System.Object),typeof(System.Runtime.Serialization.StreamingContext)}, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate System.IAsyncResult orig_BeginInvoke(global::Newtonsoft.Json.Serialization.SerializationCallback self, object o, global::System.Runtime.Serialization.StreamingContext context, System.AsyncCallback callback, object @object);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Newtonsoft.Json.Serialization.SerializationCallback self, object o, global::System.Runtime.Serialization.StreamingContext context, System.AsyncCallback callback, object @object);
 		public static event hook_BeginInvoke BeginInvoke
 		{
 			add
@@ -359,13 +343,6 @@ namespace On.Newtonsoft.Json.Serialization
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase)typeof(global::Newtonsoft.Json.Serialization.SerializationCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] {typeof(System.Object),typeof(System.Runtime.Serialization.StreamingContext),typeof(System.AsyncCallback),typeof(System.Object)}, null), value);
 			}
 		}
-		/// <summary>
-		/// result must be the IAsyncResult returned by the matching BeginInvoke call.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_EndInvoke(global::Newtonsoft.Json.Serialization.SerializationCallback self, System.IAsyncResult result);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Newtonsoft.Json.Serialization.SerializationCallback self, System.IAsyncResult result);
 		public static event hook_EndInvoke EndInvoke
 		{
 			add

@@ -2,7 +2,7 @@ namespace On.Newtonsoft.Json.Serialization {
 	/// <summary>
 	/// Provides access to the methods within the class and to on-call hooks for <see cref="global::Newtonsoft.Json.Serialization.CamelCaseNamingStrategy">CamelCaseNamingStrategy</see>.
 	/// </summary>
-	public static class CamelCaseNamingStrategy {
+	public static partial class CamelCaseNamingStrategy {
 		/// <summary>
 		/// Represents the method called when creating an on-call hook for <see cref="global::Newtonsoft.Json.Serialization.CamelCaseNamingStrategy.ResolvePropertyName(global::System.String)">CamelCaseNamingStrategy.ResolvePropertyName</see>.
 		/// </summary>

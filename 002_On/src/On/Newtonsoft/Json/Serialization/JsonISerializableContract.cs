@@ -8,21 +8,8 @@ namespace On.Newtonsoft.Json.Serialization
 	/// On-level hooks for JsonISerializableContract. A handler wraps the constructor and receives
 	/// the original as orig.
 	/// </summary>
-	public static class JsonISerializableContract
+	public static partial class JsonISerializableContract
 	{
-		/// <summary>
-		/// Matches the original constructor's shape with self first. It is hidden from IntelliSense
-		/// because handlers receive it only as the orig argument.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.JsonISerializableContract self, global::System.Type underlyingType);
-
-		/// <summary>
-		/// The original constructor body runs only if the handler invokes orig(self,
-		/// underlyingType). The handler may pass a different underlyingType.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Serialization.JsonISerializableContract self, global::System.Type underlyingType);
 
 		public static event hook_ctor ctor
 		{

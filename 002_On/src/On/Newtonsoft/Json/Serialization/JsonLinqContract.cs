@@ -7,17 +7,8 @@ namespace On.Newtonsoft.Json.Serialization
 	/// <summary>
 	/// On-level hooks for the JsonLinqContract constructor, which takes only the underlying type.
 	/// </summary>
-	public static class JsonLinqContract
+	public static partial class JsonLinqContract
 	{
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.JsonLinqContract self, global::System.Type underlyingType);
-
-		/// <summary>
-		/// The handler receives orig, the contract under construction, and underlyingType. The
-		/// original body runs only when the handler calls orig.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Serialization.JsonLinqContract self, global::System.Type underlyingType);
 
 		public static event hook_ctor ctor
 		{

@@ -9,49 +9,7 @@ namespace On.Newtonsoft.Json.Serialization {
     /// delegate with a hook_ delegate that takes that trampoline as its first parameter. The
     /// handler therefore decides whether the original body runs, and when.
     /// </summary>
-    public static class JsonSerializerProxy {
-        /// <summary>Represents a trampoline for <see cref="global::Newtonsoft.Json.Serialization.JsonSerializerProxy.GetInternalSerializer"/>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object orig_GetInternalSerializer(global::Newtonsoft.Json.JsonSerializer self);
-        /// <summary>Represents a hook which replaces <see cref="global::Newtonsoft.Json.Serialization.JsonSerializerProxy.GetInternalSerializer"/>.</summary>
-        /// <param name="orig">The trampoline which calls the original method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object hook_GetInternalSerializer(orig_GetInternalSerializer orig, global::Newtonsoft.Json.JsonSerializer self);
-        /// <summary>Represents a trampoline for <see cref="global::Newtonsoft.Json.Serialization.JsonSerializerProxy.JsonSerializerProxy(JsonSerializerInternalReader)"/>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_JsonSerializerInternalReader(global::Newtonsoft.Json.JsonSerializer self, object serializerReader);
-        /// <summary>Represents a hook which replaces <see cref="global::Newtonsoft.Json.Serialization.JsonSerializerProxy.JsonSerializerProxy(JsonSerializerInternalReader)"/>.</summary>
-        /// <param name="orig">The trampoline which calls the original method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_JsonSerializerInternalReader(orig_ctor_JsonSerializerInternalReader orig, global::Newtonsoft.Json.JsonSerializer self, object serializerReader);
-        /// <summary>Represents a trampoline for <see cref="global::Newtonsoft.Json.Serialization.JsonSerializerProxy.JsonSerializerProxy(JsonSerializerInternalWriter)"/>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_JsonSerializerInternalWriter(global::Newtonsoft.Json.JsonSerializer self, object serializerWriter);
-        /// <summary>Represents a hook which replaces <see cref="global::Newtonsoft.Json.Serialization.JsonSerializerProxy.JsonSerializerProxy(JsonSerializerInternalWriter)"/>.</summary>
-        /// <param name="orig">The trampoline which calls the original method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_JsonSerializerInternalWriter(orig_ctor_JsonSerializerInternalWriter orig, global::Newtonsoft.Json.JsonSerializer self, object serializerWriter);
-        /// <summary>Represents a trampoline for <see cref="global::Newtonsoft.Json.Serialization.JsonSerializerProxy.DeserializeInternal"/>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object orig_DeserializeInternal(global::Newtonsoft.Json.JsonSerializer self, JsonReader reader, Type objectType);
-        /// <summary>Represents a hook which replaces <see cref="global::Newtonsoft.Json.Serialization.JsonSerializerProxy.DeserializeInternal"/>.</summary>
-        /// <param name="orig">The trampoline which calls the original method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object hook_DeserializeInternal(orig_DeserializeInternal orig, global::Newtonsoft.Json.JsonSerializer self, JsonReader reader, Type objectType);
-        /// <summary>Represents a trampoline for <see cref="global::Newtonsoft.Json.Serialization.JsonSerializerProxy.PopulateInternal"/>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PopulateInternal(global::Newtonsoft.Json.JsonSerializer self, JsonReader reader, object target);
-        /// <summary>Represents a hook which replaces <see cref="global::Newtonsoft.Json.Serialization.JsonSerializerProxy.PopulateInternal"/>.</summary>
-        /// <param name="orig">The trampoline which calls the original method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PopulateInternal(orig_PopulateInternal orig, global::Newtonsoft.Json.JsonSerializer self, JsonReader reader, object target);
-        /// <summary>Represents a trampoline for <see cref="global::Newtonsoft.Json.Serialization.JsonSerializerProxy.SerializeInternal"/>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SerializeInternal(global::Newtonsoft.Json.JsonSerializer self, JsonWriter jsonWriter, object value, Type rootType);
-        /// <summary>Represents a hook which replaces <see cref="global::Newtonsoft.Json.Serialization.JsonSerializerProxy.SerializeInternal"/>.</summary>
-        /// <param name="orig">The trampoline which calls the original method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SerializeInternal(orig_SerializeInternal orig, global::Newtonsoft.Json.JsonSerializer self, JsonWriter jsonWriter, object value, Type rootType);
+    public static partial class JsonSerializerProxy {
 
         /// <summary>
         /// The object a handler returns is what the caller receives. A handler that only wraps the

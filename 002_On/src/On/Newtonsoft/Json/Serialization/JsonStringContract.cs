@@ -5,14 +5,7 @@ namespace On.Newtonsoft.Json.Serialization {
     /// <summary>
     /// Event hook for the string contract constructor that takes the underlying Type.
     /// </summary>
-    public static class JsonStringContract {
-        /// <summary>Represents a trampoline for <see cref="global::Newtonsoft.Json.Serialization.JsonStringContract.JsonStringContract(Type)"/>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.JsonStringContract self, Type underlyingType);
-        /// <summary>Represents a hook which replaces <see cref="global::Newtonsoft.Json.Serialization.JsonStringContract.JsonStringContract(Type)"/>.</summary>
-        /// <param name="orig">The trampoline which calls the original method.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Serialization.JsonStringContract self, Type underlyingType);
+    public static partial class JsonStringContract {
 
         /// <summary>
         /// self is allocated before the handler runs. Its constructor body runs only if the handler

@@ -11,7 +11,7 @@ namespace On.Newtonsoft.Json.Serialization {
     /// the same-named static method. Every add or remove resolves the target again through
     /// reflection.
     /// </summary>
-    public static class JsonTypeReflector {
+    public static partial class JsonTypeReflector {
 
         private static MethodBase Target(string name, params Type[] parameterTypes) {
             // The global:: prefix is required: inside this namespace a bare JsonTypeReflector
@@ -88,84 +88,6 @@ namespace On.Newtonsoft.Json.Serialization {
             add { HookEndpointManager.Add<JsonTypeReflector.hook_IsSerializable>(Target("IsSerializable", typeof(object)), value); }
             remove { HookEndpointManager.Remove<JsonTypeReflector.hook_IsSerializable>(Target("IsSerializable", typeof(object)), value); }
         }
-
-        // Delegate types
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanTypeDescriptorConvertString(JsonTypeReflector.orig_CanTypeDescriptorConvertString orig, Type type, out TypeConverter typeConverter);
-        /// <summary>
-        /// Each hook_ delegate takes the matching orig_ delegate first, then the target's
-        /// parameters in the same order. It returns the target's return type. Calling orig runs the
-        /// replaced behaviour; not calling it skips that behaviour entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DataContractAttribute hook_GetDataContractAttribute(JsonTypeReflector.orig_GetDataContractAttribute orig, Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DataMemberAttribute hook_GetDataMemberAttribute(JsonTypeReflector.orig_GetDataMemberAttribute orig, MemberInfo memberInfo);
-        /// <summary>
-        /// The hook's return value becomes the member serialization mode for objectType, whether or
-        /// not orig was consulted.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate MemberSerialization hook_GetObjectMemberSerialization(JsonTypeReflector.orig_GetObjectMemberSerialization orig, Type objectType, bool ignoreSerializableAttribute);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.JsonConverter hook_GetJsonConverter(JsonTypeReflector.orig_GetJsonConverter orig, Object attributeProvider);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.JsonConverter hook_CreateJsonConverterInstance(JsonTypeReflector.orig_CreateJsonConverterInstance orig, Type converterType, Object[] args);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.Serialization.NamingStrategy hook_CreateNamingStrategyInstance(JsonTypeReflector.orig_CreateNamingStrategyInstance orig, Type namingStrategyType, Object[] args);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.Serialization.NamingStrategy hook_GetContainerNamingStrategy(JsonTypeReflector.orig_GetContainerNamingStrategy orig, global::Newtonsoft.Json.JsonContainerAttribute containerAttribute);
-        /// <summary>
-        /// The returned Func receives the constructor arguments as object[] and yields the created
-        /// object. A hook may return its own factory instead of orig's.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Func<Object[], Object> hook_GetCreator(JsonTypeReflector.orig_GetCreator orig, Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Type hook_GetAssociatedMetadataType(JsonTypeReflector.orig_GetAssociatedMetadataType orig, Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Type hook_GetAssociateMetadataTypeFromAttribute(JsonTypeReflector.orig_GetAssociateMetadataTypeFromAttribute orig, Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsNonSerializable(JsonTypeReflector.orig_IsNonSerializable orig, Object provider);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsSerializable(JsonTypeReflector.orig_IsSerializable orig, Object provider);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(JsonTypeReflector.orig_cctor orig);
-
-        // Original delegate types
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CanTypeDescriptorConvertString(Type type, out TypeConverter typeConverter);
-        /// <summary>
-        /// These orig_ delegates mirror the target signatures exactly, including the out parameter
-        /// on the first. Any change to a parameter type or order here must match the target and its
-        /// hook_ counterpart.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DataContractAttribute orig_GetDataContractAttribute(Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DataMemberAttribute orig_GetDataMemberAttribute(MemberInfo memberInfo);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate MemberSerialization orig_GetObjectMemberSerialization(Type objectType, bool ignoreSerializableAttribute);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.JsonConverter orig_GetJsonConverter(Object attributeProvider);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.JsonConverter orig_CreateJsonConverterInstance(Type converterType, Object[] args);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.Serialization.NamingStrategy orig_CreateNamingStrategyInstance(Type namingStrategyType, Object[] args);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.Serialization.NamingStrategy orig_GetContainerNamingStrategy(global::Newtonsoft.Json.JsonContainerAttribute containerAttribute);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Func<Object[], Object> orig_GetCreator(Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Type orig_GetAssociatedMetadataType(Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Type orig_GetAssociateMetadataTypeFromAttribute(Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsNonSerializable(Object provider);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsSerializable(Object provider);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
 
         }
 }

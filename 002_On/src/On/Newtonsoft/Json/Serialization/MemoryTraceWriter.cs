@@ -14,19 +14,8 @@ namespace On.Newtonsoft.Json.Serialization
 	/// A hook that never calls orig skips the original body, and whatever the hook returns becomes
 	/// the method's result.
 	/// </summary>
-	public static class MemoryTraceWriter
+	public static partial class MemoryTraceWriter
 	{
-		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.MemoryTraceWriter.MemoryTraceWriter()"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.MemoryTraceWriter self);
-		
-		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.MemoryTraceWriter.MemoryTraceWriter()"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Serialization.MemoryTraceWriter self);
 		
 		/// <summary>
 		/// Adds a hook to <see cref="global::Newtonsoft.Json.Serialization.MemoryTraceWriter.MemoryTraceWriter()"/>.
@@ -43,18 +32,6 @@ namespace On.Newtonsoft.Json.Serialization
 		}
 		
 		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.MemoryTraceWriter.Trace(global::System.Diagnostics.TraceLevel, string, global::System.Exception)"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Trace(global::Newtonsoft.Json.Serialization.MemoryTraceWriter self, global::System.Diagnostics.TraceLevel level, string message, global::System.Exception ex);
-		
-		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.MemoryTraceWriter.Trace(global::System.Diagnostics.TraceLevel, string, global::System.Exception)"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Trace(orig_Trace orig, global::Newtonsoft.Json.Serialization.MemoryTraceWriter self, global::System.Diagnostics.TraceLevel level, string message, global::System.Exception ex);
-		
-		/// <summary>
 		/// Adds a hook to <see cref="global::Newtonsoft.Json.Serialization.MemoryTraceWriter.Trace(global::System.Diagnostics.TraceLevel, string, global::System.Exception)"/>.
 		/// </summary>
 		public static event hook_Trace Trace
@@ -67,18 +44,6 @@ namespace On.Newtonsoft.Json.Serialization
 		}
 		
 		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.MemoryTraceWriter.GetTraceMessages"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::System.Collections.Generic.IEnumerable<string> orig_GetTraceMessages(global::Newtonsoft.Json.Serialization.MemoryTraceWriter self);
-		
-		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.MemoryTraceWriter.GetTraceMessages"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::System.Collections.Generic.IEnumerable<string> hook_GetTraceMessages(orig_GetTraceMessages orig, global::Newtonsoft.Json.Serialization.MemoryTraceWriter self);
-		
-		/// <summary>
 		/// Adds a hook to <see cref="global::Newtonsoft.Json.Serialization.MemoryTraceWriter.GetTraceMessages"/>.
 		/// </summary>
 		public static event hook_GetTraceMessages GetTraceMessages
@@ -88,18 +53,6 @@ namespace On.Newtonsoft.Json.Serialization
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTraceMessages>(typeof(global::Newtonsoft.Json.Serialization.MemoryTraceWriter).GetMethod("GetTraceMessages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetTraceMessages>(typeof(global::Newtonsoft.Json.Serialization.MemoryTraceWriter).GetMethod("GetTraceMessages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
-		
-		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.MemoryTraceWriter.ToString"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string orig_ToString(global::Newtonsoft.Json.Serialization.MemoryTraceWriter self);
-		
-		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.MemoryTraceWriter.ToString"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string hook_ToString(orig_ToString orig, global::Newtonsoft.Json.Serialization.MemoryTraceWriter self);
 		
 		/// <summary>
 		/// Adds a hook to <see cref="global::Newtonsoft.Json.Serialization.MemoryTraceWriter.ToString"/>.

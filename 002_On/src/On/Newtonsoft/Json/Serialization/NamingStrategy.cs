@@ -10,19 +10,8 @@ namespace On.Newtonsoft.Json.Serialization
 	/// declaration. A subclass override that does not call base never passes through the hook. Each
 	/// event's add and remove must use the same lookup and the same delegate instance.
 	/// </summary>
-	public static class NamingStrategy
+	public static partial class NamingStrategy
 	{
-		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.NamingStrategy()"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.NamingStrategy self);
-		
-		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.NamingStrategy()"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Serialization.NamingStrategy self);
 		
 		/// <summary>
 		/// Adds a hook to <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.NamingStrategy()"/>.
@@ -38,18 +27,6 @@ namespace On.Newtonsoft.Json.Serialization
 		}
 		
 		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.GetPropertyName(string, bool)"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string orig_GetPropertyName(global::Newtonsoft.Json.Serialization.NamingStrategy self, string name, bool hasSpecifiedName);
-		
-		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.GetPropertyName(string, bool)"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string hook_GetPropertyName(orig_GetPropertyName orig, global::Newtonsoft.Json.Serialization.NamingStrategy self, string name, bool hasSpecifiedName);
-		
-		/// <summary>
 		/// Adds a hook to <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.GetPropertyName(string, bool)"/>.
 		/// </summary>
 		public static event hook_GetPropertyName GetPropertyName
@@ -60,18 +37,6 @@ namespace On.Newtonsoft.Json.Serialization
 			// This must mirror the add lookup.
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPropertyName>(typeof(global::Newtonsoft.Json.Serialization.NamingStrategy).GetMethod("GetPropertyName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
 		}
-		
-		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.GetExtensionDataName(string)"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string orig_GetExtensionDataName(global::Newtonsoft.Json.Serialization.NamingStrategy self, string name);
-		
-		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.GetExtensionDataName(string)"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string hook_GetExtensionDataName(orig_GetExtensionDataName orig, global::Newtonsoft.Json.Serialization.NamingStrategy self, string name);
 		
 		/// <summary>
 		/// Adds a hook to <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.GetExtensionDataName(string)"/>.
@@ -86,18 +51,6 @@ namespace On.Newtonsoft.Json.Serialization
 		}
 		
 		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.GetDictionaryKey(string)"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string orig_GetDictionaryKey(global::Newtonsoft.Json.Serialization.NamingStrategy self, string key);
-		
-		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.GetDictionaryKey(string)"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string hook_GetDictionaryKey(orig_GetDictionaryKey orig, global::Newtonsoft.Json.Serialization.NamingStrategy self, string key);
-		
-		/// <summary>
 		/// Adds a hook to <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.GetDictionaryKey(string)"/>.
 		/// </summary>
 		public static event hook_GetDictionaryKey GetDictionaryKey
@@ -108,18 +61,6 @@ namespace On.Newtonsoft.Json.Serialization
 			// This must mirror the add lookup.
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetDictionaryKey>(typeof(global::Newtonsoft.Json.Serialization.NamingStrategy).GetMethod("GetDictionaryKey", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
 		}
-		
-		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.GetHashCode"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int orig_GetHashCode(global::Newtonsoft.Json.Serialization.NamingStrategy self);
-		
-		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.GetHashCode"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int hook_GetHashCode(orig_GetHashCode orig, global::Newtonsoft.Json.Serialization.NamingStrategy self);
 		
 		/// <summary>
 		/// Adds a hook to <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.GetHashCode"/>.
@@ -136,18 +77,6 @@ namespace On.Newtonsoft.Json.Serialization
 		}
 		
 		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.Equals(object)"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_Equals_object(global::Newtonsoft.Json.Serialization.NamingStrategy self, object obj);
-		
-		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.Equals(object)"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_Equals_object(orig_Equals_object orig, global::Newtonsoft.Json.Serialization.NamingStrategy self, object obj);
-		
-		/// <summary>
 		/// Adds a hook to <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.Equals(object)"/>.
 		/// </summary>
 		public static event hook_Equals_object Equals_object
@@ -159,18 +88,6 @@ namespace On.Newtonsoft.Json.Serialization
 			// This must mirror the add lookup.
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_object>(typeof(global::Newtonsoft.Json.Serialization.NamingStrategy).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object) }, null), value);
 		}
-		
-		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.Equals(global::Newtonsoft.Json.Serialization.NamingStrategy)"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_Equals_NamingStrategy(global::Newtonsoft.Json.Serialization.NamingStrategy self, global::Newtonsoft.Json.Serialization.NamingStrategy other);
-		
-		/// <summary>
-		/// Creates a Hook for <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.Equals(global::Newtonsoft.Json.Serialization.NamingStrategy)"/>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_Equals_NamingStrategy(orig_Equals_NamingStrategy orig, global::Newtonsoft.Json.Serialization.NamingStrategy self, global::Newtonsoft.Json.Serialization.NamingStrategy other);
 		
 		/// <summary>
 		/// Adds a hook to <see cref="global::Newtonsoft.Json.Serialization.NamingStrategy.Equals(global::Newtonsoft.Json.Serialization.NamingStrategy)"/>.

@@ -6,15 +6,7 @@ namespace On.Newtonsoft.Json.Serialization {
     /// instance always arrives as object, so handlers get no typed access to the converter through
     /// these delegates.
     /// </summary>
-    public static class JsonFormatterConverter {
-        /// <summary>
-        /// Hidden from editor completion so mod code reaches for the event and the hook delegate.
-        /// The orig delegate exists only to be handed into a handler.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object orig_Convert_object_Type(object self, object value, global::System.Type type);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object hook_Convert_object_Type(JsonFormatterConverter.orig_Convert_object_Type orig, object self, object value, global::System.Type type);
+    public static partial class JsonFormatterConverter {
         /// <summary>
         /// A handler on this event runs in place of Convert(object, Type), and the original runs
         /// only if the handler invokes orig. Detach with the same delegate instance that was
@@ -36,14 +28,6 @@ namespace On.Newtonsoft.Json.Serialization {
                             typeof(global::Newtonsoft.Json.Serialization.JsonFormatterConverter).GetMethod("Convert", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.Type) }, null), value);
             }
         }
-        /// <summary>
-        /// Same shape as the Convert_object_Type hook, but for the TypeCode overload. The event
-        /// names carry the parameter type because both underlying methods share the name Convert.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object orig_Convert_object_TypeCode(object self, object value, global::System.TypeCode typeCode);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object hook_Convert_object_TypeCode(JsonFormatterConverter.orig_Convert_object_TypeCode orig, object self, object value, global::System.TypeCode typeCode);
         public static event On.Newtonsoft.Json.Serialization.JsonFormatterConverter.hook_Convert_object_TypeCode Convert_object_TypeCode {
             add {
                 // typeof(TypeCode) in the parameter array is the only thing that separates this
@@ -58,15 +42,6 @@ namespace On.Newtonsoft.Json.Serialization {
                             typeof(global::Newtonsoft.Json.Serialization.JsonFormatterConverter).GetMethod("Convert", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.TypeCode) }, null), value);
             }
         }
-        /// <summary>
-        /// ToBoolean and each primitive conversion after it take one object value and return that
-        /// primitive. A handler must hand back a value of exactly that type, because the hook
-        /// delegate's return type matches the original's.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ToBoolean(object self, object value);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ToBoolean(JsonFormatterConverter.orig_ToBoolean orig, object self, object value);
         public static event On.Newtonsoft.Json.Serialization.JsonFormatterConverter.hook_ToBoolean ToBoolean {
             add {
                 // The one-element parameter array matches only the instance ToBoolean(object); any
@@ -79,10 +54,6 @@ namespace On.Newtonsoft.Json.Serialization {
                             typeof(global::Newtonsoft.Json.Serialization.JsonFormatterConverter).GetMethod("ToBoolean", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate byte orig_ToByte(object self, object value);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate byte hook_ToByte(JsonFormatterConverter.orig_ToByte orig, object self, object value);
         public static event On.Newtonsoft.Json.Serialization.JsonFormatterConverter.hook_ToByte ToByte {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Newtonsoft.Json.Serialization.JsonFormatterConverter.hook_ToByte>(
@@ -93,10 +64,6 @@ namespace On.Newtonsoft.Json.Serialization {
                             typeof(global::Newtonsoft.Json.Serialization.JsonFormatterConverter).GetMethod("ToByte", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate char orig_ToChar(object self, object value);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate char hook_ToChar(JsonFormatterConverter.orig_ToChar orig, object self, object value);
         /// <summary>
         /// Handlers return a char, so a value that has no single-character form must be dealt with
         /// inside the handler or passed on to orig.
@@ -111,10 +78,6 @@ namespace On.Newtonsoft.Json.Serialization {
                             typeof(global::Newtonsoft.Json.Serialization.JsonFormatterConverter).GetMethod("ToChar", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.DateTime orig_ToDateTime(object self, object value);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.DateTime hook_ToDateTime(JsonFormatterConverter.orig_ToDateTime orig, object self, object value);
         /// <summary>
         /// The handler's result replaces the original DateTime outright; if a handler adjusts the
         /// value orig returns, it should keep that value's Kind.
@@ -129,10 +92,6 @@ namespace On.Newtonsoft.Json.Serialization {
                             typeof(global::Newtonsoft.Json.Serialization.JsonFormatterConverter).GetMethod("ToDateTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate decimal orig_ToDecimal(object self, object value);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate decimal hook_ToDecimal(JsonFormatterConverter.orig_ToDecimal orig, object self, object value);
         /// <summary>
         /// Decimal, Double and Single conversions are separate hook points, so intercepting one
         /// numeric type leaves the others running the original code.
@@ -147,10 +106,6 @@ namespace On.Newtonsoft.Json.Serialization {
                             typeof(global::Newtonsoft.Json.Serialization.JsonFormatterConverter).GetMethod("ToDecimal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate double orig_ToDouble(object self, object value);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate double hook_ToDouble(JsonFormatterConverter.orig_ToDouble orig, object self, object value);
         public static event On.Newtonsoft.Json.Serialization.JsonFormatterConverter.hook_ToDouble ToDouble {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Newtonsoft.Json.Serialization.JsonFormatterConverter.hook_ToDouble>(
@@ -161,10 +116,6 @@ namespace On.Newtonsoft.Json.Serialization {
                             typeof(global::Newtonsoft.Json.Serialization.JsonFormatterConverter).GetMethod("ToDouble", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate short orig_ToInt16(object self, object value);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate short hook_ToInt16(JsonFormatterConverter.orig_ToInt16 orig, object self, object value);
         /// <summary>
         /// The signed and unsigned integer widths each have their own event. A handler covering
         /// every integer conversion has to be attached to each of them.
@@ -179,10 +130,6 @@ namespace On.Newtonsoft.Json.Serialization {
                             typeof(global::Newtonsoft.Json.Serialization.JsonFormatterConverter).GetMethod("ToInt16", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_ToInt32(object self, object value);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_ToInt32(JsonFormatterConverter.orig_ToInt32 orig, object self, object value);
         public static event On.Newtonsoft.Json.Serialization.JsonFormatterConverter.hook_ToInt32 ToInt32 {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Newtonsoft.Json.Serialization.JsonFormatterConverter.hook_ToInt32>(
@@ -193,10 +140,6 @@ namespace On.Newtonsoft.Json.Serialization {
                             typeof(global::Newtonsoft.Json.Serialization.JsonFormatterConverter).GetMethod("ToInt32", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate long orig_ToInt64(object self, object value);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate long hook_ToInt64(JsonFormatterConverter.orig_ToInt64 orig, object self, object value);
         public static event On.Newtonsoft.Json.Serialization.JsonFormatterConverter.hook_ToInt64 ToInt64 {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Newtonsoft.Json.Serialization.JsonFormatterConverter.hook_ToInt64>(
@@ -207,10 +150,6 @@ namespace On.Newtonsoft.Json.Serialization {
                             typeof(global::Newtonsoft.Json.Serialization.JsonFormatterConverter).GetMethod("ToInt64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate sbyte orig_ToSByte(object self, object value);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate sbyte hook_ToSByte(JsonFormatterConverter.orig_ToSByte orig, object self, object value);
         public static event On.Newtonsoft.Json.Serialization.JsonFormatterConverter.hook_ToSByte ToSByte {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Newtonsoft.Json.Serialization.JsonFormatterConverter.hook_ToSByte>(
@@ -221,10 +160,6 @@ namespace On.Newtonsoft.Json.Serialization {
                             typeof(global::Newtonsoft.Json.Serialization.JsonFormatterConverter).GetMethod("ToSByte", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_ToSingle(object self, object value);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_ToSingle(JsonFormatterConverter.orig_ToSingle orig, object self, object value);
         public static event On.Newtonsoft.Json.Serialization.JsonFormatterConverter.hook_ToSingle ToSingle {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Newtonsoft.Json.Serialization.JsonFormatterConverter.hook_ToSingle>(
@@ -235,10 +170,6 @@ namespace On.Newtonsoft.Json.Serialization {
                             typeof(global::Newtonsoft.Json.Serialization.JsonFormatterConverter).GetMethod("ToSingle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_ToString(object self, object value);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_ToString(JsonFormatterConverter.orig_ToString orig, object self, object value);
         /// <summary>
         /// This static event is named ToString and targets the converter's ToString(object), not
         /// the parameterless Object.ToString. The one-element object parameter array is what
@@ -256,10 +187,6 @@ namespace On.Newtonsoft.Json.Serialization {
                             typeof(global::Newtonsoft.Json.Serialization.JsonFormatterConverter).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate ushort orig_ToUInt16(object self, object value);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate ushort hook_ToUInt16(JsonFormatterConverter.orig_ToUInt16 orig, object self, object value);
         public static event On.Newtonsoft.Json.Serialization.JsonFormatterConverter.hook_ToUInt16 ToUInt16 {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Newtonsoft.Json.Serialization.JsonFormatterConverter.hook_ToUInt16>(
@@ -270,10 +197,6 @@ namespace On.Newtonsoft.Json.Serialization {
                             typeof(global::Newtonsoft.Json.Serialization.JsonFormatterConverter).GetMethod("ToUInt16", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate uint orig_ToUInt32(object self, object value);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate uint hook_ToUInt32(JsonFormatterConverter.orig_ToUInt32 orig, object self, object value);
         public static event On.Newtonsoft.Json.Serialization.JsonFormatterConverter.hook_ToUInt32 ToUInt32 {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Newtonsoft.Json.Serialization.JsonFormatterConverter.hook_ToUInt32>(
@@ -284,10 +207,6 @@ namespace On.Newtonsoft.Json.Serialization {
                             typeof(global::Newtonsoft.Json.Serialization.JsonFormatterConverter).GetMethod("ToUInt32", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate ulong orig_ToUInt64(object self, object value);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate ulong hook_ToUInt64(JsonFormatterConverter.orig_ToUInt64 orig, object self, object value);
         public static event On.Newtonsoft.Json.Serialization.JsonFormatterConverter.hook_ToUInt64 ToUInt64 {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Newtonsoft.Json.Serialization.JsonFormatterConverter.hook_ToUInt64>(
@@ -298,18 +217,6 @@ namespace On.Newtonsoft.Json.Serialization {
                             typeof(global::Newtonsoft.Json.Serialization.JsonFormatterConverter).GetMethod("ToUInt64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
             }
         }
-        /// <summary>
-        /// Returns void: calling orig runs the original constructor body on self, and skipping it
-        /// leaves that body unrun for the instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(object self, object reader, global::Newtonsoft.Json.Serialization.JsonISerializableContract contract, global::Newtonsoft.Json.Serialization.JsonProperty member);
-        /// <summary>
-        /// self is the instance under construction. Whatever the constructor assigns is in place
-        /// only after orig has run, so work that reads the instance belongs after the orig call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(JsonFormatterConverter.orig_ctor orig, object self, object reader, global::Newtonsoft.Json.Serialization.JsonISerializableContract contract, global::Newtonsoft.Json.Serialization.JsonProperty member);
         /// <summary>
         /// Hooks construction of every converter instance; a handler attached here affects each one
         /// created while it stays attached.

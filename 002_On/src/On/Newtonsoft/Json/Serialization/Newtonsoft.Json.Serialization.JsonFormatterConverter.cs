@@ -4,7 +4,7 @@ namespace On.Newtonsoft.Json.Serialization {
     /// is typed as object: a hook receives the converter itself as self and the value to convert as
     /// value, and any cast on self must match the runtime type exactly.
     /// </summary>
-    public static class JsonFormatterConverter {
+    public static partial class JsonFormatterConverter {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate object orig_Convert_object_Type(object self, object value, global::System.Type type);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -82,7 +82,7 @@ namespace On.Newtonsoft.Json.Serialization {
     /// <summary>
     /// Hooks for the constructor that builds a contract for the given underlying type.
     /// </summary>
-    public static class JsonISerializableContract {
+    public static partial class JsonISerializableContract {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.JsonISerializableContract self, global::System.Type underlyingType);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -92,7 +92,7 @@ namespace On.Newtonsoft.Json.Serialization {
     /// <summary>
     /// Hooks for the constructor that builds a contract for the given underlying type.
     /// </summary>
-    public static class JsonLinqContract {
+    public static partial class JsonLinqContract {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.JsonLinqContract self, global::System.Type underlyingType);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -104,7 +104,7 @@ namespace On.Newtonsoft.Json.Serialization {
     /// the rest of deserialization can use for this contract; a null or mismatched result is passed
     /// on as it is.
     /// </summary>
-    public static class JsonObjectContract {
+    public static partial class JsonObjectContract {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate object orig_GetUninitializedObject(global::Newtonsoft.Json.Serialization.JsonObjectContract self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -115,7 +115,7 @@ namespace On.Newtonsoft.Json.Serialization {
         public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Serialization.JsonObjectContract self, global::System.Type underlyingType);
     }
 
-    public static class JsonPrimitiveContract {
+    public static partial class JsonPrimitiveContract {
         /// <summary>
         /// The delegates for the static constructor take no self because there is no instance. A
         /// hook on it runs at most once per type initialization, so hooking it after the type has
@@ -135,7 +135,7 @@ namespace On.Newtonsoft.Json.Serialization {
     /// Hooks on per-property members. WritePropertyName receives the writer, so a hook that calls
     /// orig and also writes a name itself emits the name twice into the JSON output.
     /// </summary>
-    public static class JsonProperty {
+    public static partial class JsonProperty {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate object orig_GetResolvedDefaultValue(global::Newtonsoft.Json.Serialization.JsonProperty self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -159,7 +159,7 @@ namespace On.Newtonsoft.Json.Serialization {
     /// depend on one key for each property, so a hook that changes the key returned by
     /// GetKeyForItem must stay consistent with what AddProperty stored, or later lookups miss.
     /// </summary>
-    public static class JsonPropertyCollection {
+    public static partial class JsonPropertyCollection {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddProperty(global::Newtonsoft.Json.Serialization.JsonPropertyCollection self, global::Newtonsoft.Json.Serialization.JsonProperty property);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -190,7 +190,7 @@ namespace On.Newtonsoft.Json.Serialization {
     /// Hooks on the shared serializer base, whose type is not public, so self is object. These
     /// members manage the error context that error callbacks see.
     /// </summary>
-    public static class JsonSerializerInternalBase {
+    public static partial class JsonSerializerInternalBase {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ClearErrorContext(object self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -217,7 +217,7 @@ namespace On.Newtonsoft.Json.Serialization {
         /// consistent: two objects judged equal must get the same hash, or hash lookups that use
         /// this comparer will fail.
         /// </summary>
-        public static class ReferenceEqualsEqualityComparer {
+        public static partial class ReferenceEqualsEqualityComparer {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(object self);
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

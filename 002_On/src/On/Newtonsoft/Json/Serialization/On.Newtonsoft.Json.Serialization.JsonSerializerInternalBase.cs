@@ -10,25 +10,11 @@ using Newtonsoft.Json;
 namespace On.Newtonsoft.Json.Serialization
 {
     /// <summary>Provides methods for hooking <see cref="T:Newtonsoft.Json.Serialization.JsonSerializerInternalBase" />.</summary>
-    public static class JsonSerializerInternalBase
+    public static partial class JsonSerializerInternalBase
     {
         /// <summary>Provides methods for hooking <see cref="T:Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ReferenceEqualsEqualityComparer" />.</summary>
-        public static class ReferenceEqualsEqualityComparer
+        public static partial class ReferenceEqualsEqualityComparer
         {
-            /// <summary>The delegate type used for the <see cref="E:On.Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ReferenceEqualsEqualityComparer.ComparerEquals" /> hook event.</summary>
-            /// <param name="self">The <see cref="T:Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ReferenceEqualsEqualityComparer" /> instance the method is called on.</param>
-            /// <param name="x">The method parameter.</param>
-            /// <param name="y">The method parameter.</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Equals(object self, object x, object y);
-
-            /// <summary>The delegate type used for the <see cref="E:On.Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ReferenceEqualsEqualityComparer.ComparerEquals" /> hook event.</summary>
-            /// <param name="orig">A delegate which calls the original method.</param>
-            /// <param name="self">The <see cref="T:Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ReferenceEqualsEqualityComparer" /> instance the method is called on.</param>
-            /// <param name="x">The method parameter.</param>
-            /// <param name="y">The method parameter.</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Equals(orig_Equals orig, object self, object x, object y);
 
             /// <summary>Raised when <see cref="M:Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ReferenceEqualsEqualityComparer.System#Collections#Generic#IEqualityComparer{System#Object}#Equals(System.Object,System.Object)" /> is invoked.</summary>
             public static event hook_Equals ComparerEquals
@@ -59,19 +45,6 @@ namespace On.Newtonsoft.Json.Serialization
                 }
             }
 
-            /// <summary>The delegate type used for the <see cref="E:On.Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ReferenceEqualsEqualityComparer.ComparerGetHashCode" /> hook event.</summary>
-            /// <param name="self">The <see cref="T:Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ReferenceEqualsEqualityComparer" /> instance the method is called on.</param>
-            /// <param name="obj">The method parameter.</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int orig_GetHashCode(object self, object obj);
-
-            /// <summary>The delegate type used for the <see cref="E:On.Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ReferenceEqualsEqualityComparer.ComparerGetHashCode" /> hook event.</summary>
-            /// <param name="orig">A delegate which calls the original method.</param>
-            /// <param name="self">The <see cref="T:Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ReferenceEqualsEqualityComparer" /> instance the method is called on.</param>
-            /// <param name="obj">The method parameter.</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int hook_GetHashCode(orig_GetHashCode orig, object self, object obj);
-
             /// <summary>Raised when <see cref="M:Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ReferenceEqualsEqualityComparer.System#Collections#Generic#IEqualityComparer{System#Object}#GetHashCode(System.Object)" /> is invoked.</summary>
             public static event hook_GetHashCode ComparerGetHashCode
             {
@@ -91,17 +64,6 @@ namespace On.Newtonsoft.Json.Serialization
                 }
             }
 
-            /// <summary>The delegate type used for the <see cref="E:On.Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ReferenceEqualsEqualityComparer.ctor" /> hook event.</summary>
-            /// <param name="self">The <see cref="T:Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ReferenceEqualsEqualityComparer" /> instance the constructor was called on.</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(object self);
-
-            /// <summary>The delegate type used for the <see cref="E:On.Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ReferenceEqualsEqualityComparer.ctor" /> hook event.</summary>
-            /// <param name="orig">A delegate which calls the original method.</param>
-            /// <param name="self">The <see cref="T:Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ReferenceEqualsEqualityComparer" /> instance the constructor was called on.</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, object self);
-
             /// <summary>Raised when <see cref="M:Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ReferenceEqualsEqualityComparer.#ctor" /> is invoked.</summary>
             public static event hook_ctor ctor
             {
@@ -119,19 +81,6 @@ namespace On.Newtonsoft.Json.Serialization
                 }
             }
         }
-
-        /// <summary>The delegate type used for the <see cref="E:On.Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ctor" /> hook event.</summary>
-        /// <param name="self">The <see cref="T:Newtonsoft.Json.Serialization.JsonSerializerInternalBase" /> instance the constructor was called on.</param>
-        /// <param name="serializer">The method parameter.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(object self, global::Newtonsoft.Json.JsonSerializer serializer);
-
-        /// <summary>The delegate type used for the <see cref="E:On.Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ctor" /> hook event.</summary>
-        /// <param name="orig">A delegate which calls the original method.</param>
-        /// <param name="self">The <see cref="T:Newtonsoft.Json.Serialization.JsonSerializerInternalBase" /> instance the constructor was called on.</param>
-        /// <param name="serializer">The method parameter.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, object self, global::Newtonsoft.Json.JsonSerializer serializer);
 
         /// <summary>Raised when <see cref="M:Newtonsoft.Json.Serialization.JsonSerializerInternalBase.#ctor(Newtonsoft.Json.JsonSerializer)" /> is invoked.</summary>
         public static event hook_ctor ctor
@@ -151,21 +100,6 @@ namespace On.Newtonsoft.Json.Serialization
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerInternalBase).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Newtonsoft.Json.JsonSerializer) }, null), (Delegate)value);
             }
         }
-
-        /// <summary>The delegate type used for the <see cref="E:On.Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ResolvedNullValueHandling" /> hook event.</summary>
-        /// <param name="self">The <see cref="T:Newtonsoft.Json.Serialization.JsonSerializerInternalBase" /> instance the method is called on.</param>
-        /// <param name="containerContract">The method parameter.</param>
-        /// <param name="property">The method parameter.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.NullValueHandling orig_ResolvedNullValueHandling(object self, global::Newtonsoft.Json.Serialization.JsonObjectContract containerContract, global::Newtonsoft.Json.Serialization.JsonProperty property);
-
-        /// <summary>The delegate type used for the <see cref="E:On.Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ResolvedNullValueHandling" /> hook event.</summary>
-        /// <param name="orig">A delegate which calls the original method.</param>
-        /// <param name="self">The <see cref="T:Newtonsoft.Json.Serialization.JsonSerializerInternalBase" /> instance the method is called on.</param>
-        /// <param name="containerContract">The method parameter.</param>
-        /// <param name="property">The method parameter.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.NullValueHandling hook_ResolvedNullValueHandling(orig_ResolvedNullValueHandling orig, object self, global::Newtonsoft.Json.Serialization.JsonObjectContract containerContract, global::Newtonsoft.Json.Serialization.JsonProperty property);
 
         /// <summary>Raised when <see cref="M:Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ResolvedNullValueHandling(Newtonsoft.Json.Serialization.JsonObjectContract,Newtonsoft.Json.Serialization.JsonProperty)" /> is invoked.</summary>
         public static event hook_ResolvedNullValueHandling ResolvedNullValueHandling
@@ -192,25 +126,6 @@ namespace On.Newtonsoft.Json.Serialization
                 }, null), (Delegate)value);
             }
         }
-
-        /// <summary>The delegate type used for the <see cref="E:On.Newtonsoft.Json.Serialization.JsonSerializerInternalBase.GetErrorContext" /> hook event.</summary>
-        /// <param name="self">The <see cref="T:Newtonsoft.Json.Serialization.JsonSerializerInternalBase" /> instance the method is called on.</param>
-        /// <param name="currentObject">The method parameter.</param>
-        /// <param name="member">The method parameter.</param>
-        /// <param name="path">The method parameter.</param>
-        /// <param name="error">The method parameter.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.Serialization.ErrorContext orig_GetErrorContext(object self, object currentObject, object member, string path, Exception error);
-
-        /// <summary>The delegate type used for the <see cref="E:On.Newtonsoft.Json.Serialization.JsonSerializerInternalBase.GetErrorContext" /> hook event.</summary>
-        /// <param name="orig">A delegate which calls the original method.</param>
-        /// <param name="self">The <see cref="T:Newtonsoft.Json.Serialization.JsonSerializerInternalBase" /> instance the method is called on.</param>
-        /// <param name="currentObject">The method parameter.</param>
-        /// <param name="member">The method parameter.</param>
-        /// <param name="path">The method parameter.</param>
-        /// <param name="error">The method parameter.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.Serialization.ErrorContext hook_GetErrorContext(orig_GetErrorContext orig, object self, object currentObject, object member, string path, Exception error);
 
         /// <summary>Raised when <see cref="M:Newtonsoft.Json.Serialization.JsonSerializerInternalBase.GetErrorContext(System.Object,System.Object,System.String,System.Exception)" /> is invoked.</summary>
         public static event hook_GetErrorContext GetErrorContext
@@ -243,17 +158,6 @@ namespace On.Newtonsoft.Json.Serialization
             }
         }
 
-        /// <summary>The delegate type used for the <see cref="E:On.Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ClearErrorContext" /> hook event.</summary>
-        /// <param name="self">The <see cref="T:Newtonsoft.Json.Serialization.JsonSerializerInternalBase" /> instance the method is called on.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ClearErrorContext(object self);
-
-        /// <summary>The delegate type used for the <see cref="E:On.Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ClearErrorContext" /> hook event.</summary>
-        /// <param name="orig">A delegate which calls the original method.</param>
-        /// <param name="self">The <see cref="T:Newtonsoft.Json.Serialization.JsonSerializerInternalBase" /> instance the method is called on.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ClearErrorContext(orig_ClearErrorContext orig, object self);
-
         /// <summary>Raised when <see cref="M:Newtonsoft.Json.Serialization.JsonSerializerInternalBase.ClearErrorContext" /> is invoked.</summary>
         public static event hook_ClearErrorContext ClearErrorContext
         {
@@ -269,29 +173,6 @@ namespace On.Newtonsoft.Json.Serialization
                 HookEndpointManager.Remove<hook_ClearErrorContext>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerInternalBase).GetMethod("ClearErrorContext", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
             }
         }
-
-        /// <summary>The delegate type used for the <see cref="E:On.Newtonsoft.Json.Serialization.JsonSerializerInternalBase.IsErrorHandled" /> hook event.</summary>
-        /// <param name="self">The <see cref="T:Newtonsoft.Json.Serialization.JsonSerializerInternalBase" /> instance the method is called on.</param>
-        /// <param name="currentObject">The method parameter.</param>
-        /// <param name="contract">The method parameter.</param>
-        /// <param name="keyValue">The method parameter.</param>
-        /// <param name="lineInfo">The method parameter.</param>
-        /// <param name="path">The method parameter.</param>
-        /// <param name="ex">The method parameter.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsErrorHandled(object self, object currentObject, global::Newtonsoft.Json.Serialization.JsonContract contract, object keyValue, global::Newtonsoft.Json.IJsonLineInfo lineInfo, string path, Exception ex);
-
-        /// <summary>The delegate type used for the <see cref="E:On.Newtonsoft.Json.Serialization.JsonSerializerInternalBase.IsErrorHandled" /> hook event.</summary>
-        /// <param name="orig">A delegate which calls the original method.</param>
-        /// <param name="self">The <see cref="T:Newtonsoft.Json.Serialization.JsonSerializerInternalBase" /> instance the method is called on.</param>
-        /// <param name="currentObject">The method parameter.</param>
-        /// <param name="contract">The method parameter.</param>
-        /// <param name="keyValue">The method parameter.</param>
-        /// <param name="lineInfo">The method parameter.</param>
-        /// <param name="path">The method parameter.</param>
-        /// <param name="ex">The method parameter.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsErrorHandled(orig_IsErrorHandled orig, object self, object currentObject, global::Newtonsoft.Json.Serialization.JsonContract contract, object keyValue, global::Newtonsoft.Json.IJsonLineInfo lineInfo, string path, Exception ex);
 
         /// <summary>Raised when <see cref="M:Newtonsoft.Json.Serialization.JsonSerializerInternalBase.IsErrorHandled(System.Object,Newtonsoft.Json.Serialization.JsonContract,System.Object,Newtonsoft.Json.IJsonLineInfo,System.String,System.Exception)" /> is invoked.</summary>
         public static event hook_IsErrorHandled IsErrorHandled

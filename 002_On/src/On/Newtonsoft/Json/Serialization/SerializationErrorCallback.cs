@@ -5,7 +5,7 @@ namespace On.Newtonsoft.Json.Serialization {
     /// and the BeginInvoke/EndInvoke pair. Subscribing to an event installs a detour on that
     /// member, and unsubscribing takes it off again.
     /// </summary>
-    public static class SerializationErrorCallback {
+    public static partial class SerializationErrorCallback {
         /// <summary>
         /// A delegate constructor takes the target object and a native pointer to the bound method,
         /// so the lookup asks for exactly (object, IntPtr).
@@ -42,36 +42,5 @@ namespace On.Newtonsoft.Json.Serialization {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::Newtonsoft.Json.Serialization.SerializationErrorCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::Newtonsoft.Json.Serialization.SerializationErrorCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
         }
-
-        /// <summary>
-        /// An orig_* delegate calls on to the next handler or to the original member, and self is
-        /// the delegate instance being invoked. EditorBrowsable(Never) hides these types from
-        /// IntelliSense, but they stay public and usable.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult orig_BeginInvoke(global::Newtonsoft.Json.Serialization.SerializationErrorCallback self, object o, global::System.Runtime.Serialization.StreamingContext context, global::Newtonsoft.Json.Serialization.ErrorContext errorContext, global::System.AsyncCallback callback, object @object);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::Newtonsoft.Json.Serialization.SerializationErrorCallback self, global::System.IAsyncResult result);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::Newtonsoft.Json.Serialization.SerializationErrorCallback self, object o, global::System.Runtime.Serialization.StreamingContext context, global::Newtonsoft.Json.Serialization.ErrorContext errorContext);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Serialization.SerializationErrorCallback self, object @object, System.IntPtr method);
-
-        /// <summary>
-        /// A hook_* delegate receives orig first, then self and the original arguments. This
-        /// handler must return an IAsyncResult, because EndInvoke later receives it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Newtonsoft.Json.Serialization.SerializationErrorCallback self, object o, global::System.Runtime.Serialization.StreamingContext context, global::Newtonsoft.Json.Serialization.ErrorContext errorContext, global::System.AsyncCallback callback, object @object);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Newtonsoft.Json.Serialization.SerializationErrorCallback self, global::System.IAsyncResult result);
-        /// <summary>
-        /// A handler that returns without calling orig stops the original Invoke from running for
-        /// that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::Newtonsoft.Json.Serialization.SerializationErrorCallback self, object o, global::System.Runtime.Serialization.StreamingContext context, global::Newtonsoft.Json.Serialization.ErrorContext errorContext);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Serialization.SerializationErrorCallback self, object @object, System.IntPtr method);
     }
 }

@@ -7,7 +7,7 @@ namespace On.Newtonsoft.Json.Utilities {
     /// Every routine in this type takes the pool as a parameter. Buffers handed back through
     /// ReturnBuffer should come from the same pool.
     /// </summary>
-    public static class BufferUtils {
+    public static partial class BufferUtils {
         /// <summary>
         /// A hook may return either the passed buffer or a different array. Callers must use the
         /// returned array.

@@ -7,7 +7,7 @@ namespace On.Newtonsoft.Json.Utilities
 	/// ReflectionObject instance as the object self, so a hook has to cast it before using it as
 	/// that type.
 	/// </summary>
-	public static class ReflectionObject
+	public static partial class ReflectionObject
 	{
 		// Type: Newtonsoft.Json.Utilities.ReflectionObject
 		// EventType: On.Newtonsoft.Json.Utilities.ReflectionObject+hook_ctor
@@ -22,14 +22,6 @@ namespace On.Newtonsoft.Json.Utilities
 			// Keep the delegate that was added and pass that same one here.
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Newtonsoft.Json.Serialization.ObjectConstructor<object>) }, null), value);
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(object self, global::Newtonsoft.Json.Serialization.ObjectConstructor<object> creator);
-		/// <summary>
-		/// A hook that never calls orig means the original constructor body never runs for that
-		/// instance.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, object self, global::Newtonsoft.Json.Serialization.ObjectConstructor<object> creator);
 
 		// Type: Newtonsoft.Json.Utilities.ReflectionObject
 		// EventType: On.Newtonsoft.Json.Utilities.ReflectionObject+hook_GetValue
@@ -41,14 +33,6 @@ namespace On.Newtonsoft.Json.Utilities
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetValue>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("GetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(string) }, null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetValue>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("GetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(string) }, null), value);
 		}
-		/// <summary>
-		/// Whatever the hook returns replaces the original result for the caller. To keep the
-		/// normal read, return what orig gives back.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate object orig_GetValue(object self, object target, string member);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate object hook_GetValue(orig_GetValue orig, object self, object target, string member);
 
 		// Type: Newtonsoft.Json.Utilities.ReflectionObject
 		// EventType: On.Newtonsoft.Json.Utilities.ReflectionObject+hook_SetValue
@@ -58,15 +42,6 @@ namespace On.Newtonsoft.Json.Utilities
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetValue>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("SetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(string), typeof(object) }, null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetValue>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("SetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(string), typeof(object) }, null), value);
 		}
-		/// <summary>
-		/// In this delegate, value is the value being written, and a hook may change it before
-		/// passing it to orig. Inside the event accessors, value is instead the hook delegate being
-		/// added or removed.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_SetValue(object self, object target, string member, object value);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_SetValue(orig_SetValue orig, object self, object target, string member, object value);
 
 		// Type: Newtonsoft.Json.Utilities.ReflectionObject
 		// EventType: On.Newtonsoft.Json.Utilities.ReflectionObject+hook_GetType
@@ -78,13 +53,6 @@ namespace On.Newtonsoft.Json.Utilities
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetType>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("GetType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetType>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("GetType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
 		}
-		/// <summary>
-		/// The hook's return is the Type reported for the named member.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Type orig_GetType(object self, string member);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Type hook_GetType(orig_GetType orig, object self, string member);
 
 		// Type: Newtonsoft.Json.Utilities.ReflectionObject
 		// EventType: On.Newtonsoft.Json.Utilities.ReflectionObject+hook_Create_Type_StringArray
@@ -97,10 +65,6 @@ namespace On.Newtonsoft.Json.Utilities
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Create_Type_StringArray>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Type), typeof(string[]) }, null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Create_Type_StringArray>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Type), typeof(string[]) }, null), value);
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate object orig_Create_Type_StringArray(global::System.Type t, string[] memberNames);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate object hook_Create_Type_StringArray(orig_Create_Type_StringArray orig, global::System.Type t, string[] memberNames);
 
 		// Type: Newtonsoft.Json.Utilities.ReflectionObject
 		// EventType: On.Newtonsoft.Json.Utilities.ReflectionObject+hook_Create_Type_MethodBase_StringArray
@@ -112,14 +76,6 @@ namespace On.Newtonsoft.Json.Utilities
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Create_Type_MethodBase_StringArray>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Type), typeof(global::System.Reflection.MethodBase), typeof(string[]) }, null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Create_Type_MethodBase_StringArray>(typeof(global::Newtonsoft.Json.Utilities.ReflectionObject).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Type), typeof(global::System.Reflection.MethodBase), typeof(string[]) }, null), value);
 		}
-		/// <summary>
-		/// creator is a MethodBase here, unlike the ObjectConstructor&lt;object&gt; creator taken
-		/// by the constructor.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate object orig_Create_Type_MethodBase_StringArray(global::System.Type t, global::System.Reflection.MethodBase creator, string[] memberNames);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate object hook_Create_Type_MethodBase_StringArray(orig_Create_Type_MethodBase_StringArray orig, global::System.Type t, global::System.Reflection.MethodBase creator, string[] memberNames);
 	}
 }
 namespace IL.Newtonsoft.Json.Utilities

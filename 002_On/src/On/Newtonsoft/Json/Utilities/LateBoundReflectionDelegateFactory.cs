@@ -4,32 +4,7 @@ namespace On.Newtonsoft.Json.Utilities;
 /// original method as orig and decides whether and when to call it. A hook that never calls orig
 /// replaces the original body entirely.
 /// </summary>
-public static class LateBoundReflectionDelegateFactory {
-                                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                                public delegate void orig_cctor();
-
-                                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                                public delegate void hook_cctor(orig_cctor orig);
-
-                                /// <summary>
-                                /// Instance targets pass their receiver as a plain object, so a
-                                /// hook must cast self before using any members.
-                                /// </summary>
-                                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                                public delegate void orig_ctor(object self);
-
-                                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                                public delegate void hook_ctor(orig_ctor orig, object self);
-
-                                /// <summary>
-                                /// The caller gets whatever constructor delegate the hook returns.
-                                /// A hook that skips orig must build and return its own.
-                                /// </summary>
-                                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                                public delegate global::Newtonsoft.Json.Serialization.ObjectConstructor<object> orig_CreateParameterizedConstructor(object self, global::System.Reflection.MethodBase method);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Newtonsoft.Json.Serialization.ObjectConstructor<object> hook_CreateParameterizedConstructor(orig_CreateParameterizedConstructor orig, object self, global::System.Reflection.MethodBase method);
+public static partial class LateBoundReflectionDelegateFactory {
 
 
         /// <summary>

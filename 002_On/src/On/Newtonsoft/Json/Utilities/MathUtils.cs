@@ -3,68 +3,7 @@ namespace On.Newtonsoft.Json.Utilities;
 /// Wrapping hooks for the JSON library's static MathUtils helpers. Static targets have no self
 /// parameter, so each orig takes exactly the helper's own arguments.
 /// </summary>
-public static class MathUtils {
-                                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                                public delegate int orig_IntLength(global::System.UInt64 i);
-
-                                /// <summary>
-                                /// i covers the full unsigned 64-bit range. A hook may receive 0 or
-                                /// 18446744073709551615 and anything in between.
-                                /// </summary>
-                                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                                public delegate int hook_IntLength(orig_IntLength orig, global::System.UInt64 i);
-
-                                /// <summary>
-                                /// n is a signed Int32, so the type admits negative values as well
-                                /// as positive ones.
-                                /// </summary>
-                                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                                public delegate global::System.Char orig_IntToHex(global::System.Int32 n);
-
-                                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                                public delegate global::System.Char hook_IntToHex(orig_IntToHex orig, global::System.Int32 n);
-
-                                /// <summary>
-                                /// Both arguments and the result are Nullable&lt;int&gt;. A hook
-                                /// must handle either argument being null and may itself return
-                                /// null.
-                                /// </summary>
-                                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                                public delegate global::System.Nullable<global::System.Int32> orig_Min(global::System.Nullable<global::System.Int32> val1, global::System.Nullable<global::System.Int32> val2);
-
-                                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                                public delegate global::System.Nullable<global::System.Int32> hook_Min(orig_Min orig, global::System.Nullable<global::System.Int32> val1, global::System.Nullable<global::System.Int32> val2);
-
-                                /// <summary>
-                                /// The suffix separates the two Max overloads. This one takes
-                                /// Nullable&lt;int&gt;, and the form ending in _1 takes
-                                /// Nullable&lt;double&gt;.
-                                /// </summary>
-                                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                                public delegate global::System.Nullable<global::System.Int32> orig_Max_Nullable1_Nullable1(global::System.Nullable<global::System.Int32> val1, global::System.Nullable<global::System.Int32> val2);
-
-                                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                                public delegate global::System.Nullable<global::System.Int32> hook_Max_Nullable1_Nullable1(orig_Max_Nullable1_Nullable1 orig, global::System.Nullable<global::System.Int32> val1, global::System.Nullable<global::System.Int32> val2);
-
-                                /// <summary>
-                                /// Besides null, the Nullable&lt;double&gt; arguments can hold NaN
-                                /// or either infinity, which a hook comparing them has to expect.
-                                /// </summary>
-                                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                                public delegate global::System.Nullable<global::System.Double> orig_Max_Nullable1_Nullable1_1(global::System.Nullable<global::System.Double> val1, global::System.Nullable<global::System.Double> val2);
-
-                                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                                public delegate global::System.Nullable<global::System.Double> hook_Max_Nullable1_Nullable1_1(orig_Max_Nullable1_Nullable1_1 orig, global::System.Nullable<global::System.Double> val1, global::System.Nullable<global::System.Double> val2);
-
-                                /// <summary>
-                                /// Both arguments are plain doubles, not nullables, so no null ever
-                                /// reaches this hook.
-                                /// </summary>
-                                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                                public delegate global::System.Boolean orig_ApproxEquals(global::System.Double d1, global::System.Double d2);
-
-                                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                                public delegate global::System.Boolean hook_ApproxEquals(orig_ApproxEquals orig, global::System.Double d1, global::System.Double d2);
+public static partial class MathUtils {
 
 
         /// <summary>

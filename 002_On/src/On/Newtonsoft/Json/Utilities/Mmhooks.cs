@@ -162,15 +162,9 @@ namespace On.Newtonsoft.Json.Utilities
 	/// <summary>
 	/// Every event here targets an instance member, so the binder being hooked arrives as self.
 	/// </summary>
-	public static class NoThrowGetBinderMember
+	public static partial class NoThrowGetBinderMember
 	{
 		private static readonly Type TargetType = typeof(global::Newtonsoft.Json.JsonConvert).Assembly.GetType("Newtonsoft.Json.Utilities.NoThrowGetBinderMember");
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::System.Dynamic.GetMemberBinder self, global::System.Dynamic.GetMemberBinder innerBinder);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::System.Dynamic.GetMemberBinder self, global::System.Dynamic.GetMemberBinder innerBinder);
 
 		public static event hook_ctor ctor
 		{
@@ -186,12 +180,6 @@ namespace On.Newtonsoft.Json.Utilities
 				HookEndpointManager.Remove<hook_ctor>(TargetType.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Dynamic.GetMemberBinder) }, null), value);
 			}
 		}
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Dynamic.DynamicMetaObject orig_FallbackGetMember(global::System.Dynamic.GetMemberBinder self, global::System.Dynamic.DynamicMetaObject target, global::System.Dynamic.DynamicMetaObject errorSuggestion);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Dynamic.DynamicMetaObject hook_FallbackGetMember(orig_FallbackGetMember orig, global::System.Dynamic.GetMemberBinder self, global::System.Dynamic.DynamicMetaObject target, global::System.Dynamic.DynamicMetaObject errorSuggestion);
 
 		public static event hook_FallbackGetMember FallbackGetMember
 		{
@@ -213,15 +201,9 @@ namespace On.Newtonsoft.Json.Utilities
 	/// This is the set-side mirror of NoThrowGetBinderMember, with the same rules for self and
 	/// parameter lists.
 	/// </summary>
-	public static class NoThrowSetBinderMember
+	public static partial class NoThrowSetBinderMember
 	{
 		private static readonly Type TargetType = typeof(global::Newtonsoft.Json.JsonConvert).Assembly.GetType("Newtonsoft.Json.Utilities.NoThrowSetBinderMember");
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::System.Dynamic.SetMemberBinder self, global::System.Dynamic.SetMemberBinder innerBinder);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::System.Dynamic.SetMemberBinder self, global::System.Dynamic.SetMemberBinder innerBinder);
 
 		public static event hook_ctor ctor
 		{
@@ -234,12 +216,6 @@ namespace On.Newtonsoft.Json.Utilities
 				HookEndpointManager.Remove<hook_ctor>(TargetType.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Dynamic.SetMemberBinder) }, null), value);
 			}
 		}
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Dynamic.DynamicMetaObject orig_FallbackSetMember(global::System.Dynamic.SetMemberBinder self, global::System.Dynamic.DynamicMetaObject target, global::System.Dynamic.DynamicMetaObject value, global::System.Dynamic.DynamicMetaObject errorSuggestion);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Dynamic.DynamicMetaObject hook_FallbackSetMember(orig_FallbackSetMember orig, global::System.Dynamic.SetMemberBinder self, global::System.Dynamic.DynamicMetaObject target, global::System.Dynamic.DynamicMetaObject value, global::System.Dynamic.DynamicMetaObject errorSuggestion);
 
 		public static event hook_FallbackSetMember FallbackSetMember
 		{

@@ -14,21 +14,8 @@ namespace On.Newtonsoft.Json.Utilities
     /// hooked static method. It is hidden from editor completion so it does not crowd the real API.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static class TypeExtensions
+    public static partial class TypeExtensions
     {
-        /// <summary>
-        /// orig_ delegates have exactly the target method's signature. The handler receives an
-        /// instance it can invoke to run the original method, or the next hook in the chain.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate MethodInfo orig_Method(System.Delegate d);
-        /// <summary>
-        /// hook_ delegates take orig first, then the original arguments. The value the handler
-        /// returns is what callers of the hooked method see. If orig is never called, the original
-        /// method's logic does not run for that call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate MethodInfo hook_Method(orig_Method orig, System.Delegate d);
         /// <summary>
         /// Subscribing with += installs the handler on the method resolved below; -= takes it out.
         /// There is no backing field: all state is kept by HookEndpointManager, keyed by the method
@@ -46,11 +33,6 @@ namespace On.Newtonsoft.Json.Utilities
             // handler if it will ever be unsubscribed.
             remove => HookEndpointManager.Remove<hook_Method>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"Method", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Delegate), }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate MemberTypes orig_MemberType(System.Reflection.MemberInfo memberInfo);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate MemberTypes hook_MemberType(orig_MemberType orig, System.Reflection.MemberInfo memberInfo);
         public static event hook_MemberType MemberType
         {
             // BindingFlags include NonPublic as well as Public and Static, so the lookup still
@@ -59,11 +41,6 @@ namespace On.Newtonsoft.Json.Utilities
             add => HookEndpointManager.Add<hook_MemberType>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"MemberType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Reflection.MemberInfo), }, null), value);
             remove => HookEndpointManager.Remove<hook_MemberType>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"MemberType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Reflection.MemberInfo), }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ContainsGenericParameters(System.Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ContainsGenericParameters(orig_ContainsGenericParameters orig, System.Type type);
         public static event hook_ContainsGenericParameters ContainsGenericParameters
         {
             // Each lookup pins the single System.Type parameter. If another overload of this name
@@ -71,145 +48,66 @@ namespace On.Newtonsoft.Json.Utilities
             add => HookEndpointManager.Add<hook_ContainsGenericParameters>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"ContainsGenericParameters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
             remove => HookEndpointManager.Remove<hook_ContainsGenericParameters>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"ContainsGenericParameters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsInterface(System.Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsInterface(orig_IsInterface orig, System.Type type);
         public static event hook_IsInterface IsInterface
         {
             add => HookEndpointManager.Add<hook_IsInterface>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"IsInterface", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
             remove => HookEndpointManager.Remove<hook_IsInterface>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"IsInterface", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsGenericType(System.Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsGenericType(orig_IsGenericType orig, System.Type type);
         public static event hook_IsGenericType IsGenericType
         {
             add => HookEndpointManager.Add<hook_IsGenericType>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"IsGenericType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
             remove => HookEndpointManager.Remove<hook_IsGenericType>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"IsGenericType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsGenericTypeDefinition(System.Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsGenericTypeDefinition(orig_IsGenericTypeDefinition orig, System.Type type);
         public static event hook_IsGenericTypeDefinition IsGenericTypeDefinition
         {
             add => HookEndpointManager.Add<hook_IsGenericTypeDefinition>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"IsGenericTypeDefinition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
             remove => HookEndpointManager.Remove<hook_IsGenericTypeDefinition>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"IsGenericTypeDefinition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
         }
-
-        /// <summary>
-        /// The parameter and return types use System.Type in full. The same applies to
-        /// System.Delegate and System.Reflection.MemberInfo elsewhere. This keeps them from being
-        /// read as a member of this class, since several events here share names with reflection
-        /// members.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Type orig_BaseType(System.Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Type hook_BaseType(orig_BaseType orig, System.Type type);
         public static event hook_BaseType BaseType
         {
             add => HookEndpointManager.Add<hook_BaseType>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"BaseType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
             remove => HookEndpointManager.Remove<hook_BaseType>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"BaseType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
         }
-
-        /// <summary>
-        /// System.Reflection.Assembly is written in full because this class declares an event named
-        /// Assembly. Inside the class, the bare name would refer to that event, not the type.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Reflection.Assembly orig_Assembly(System.Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Reflection.Assembly hook_Assembly(orig_Assembly orig, System.Type type);
         public static event hook_Assembly Assembly
         {
             add => HookEndpointManager.Add<hook_Assembly>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"Assembly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
             remove => HookEndpointManager.Remove<hook_Assembly>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"Assembly", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsEnum(System.Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsEnum(orig_IsEnum orig, System.Type type);
         public static event hook_IsEnum IsEnum
         {
             add => HookEndpointManager.Add<hook_IsEnum>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"IsEnum", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
             remove => HookEndpointManager.Remove<hook_IsEnum>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"IsEnum", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsClass(System.Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsClass(orig_IsClass orig, System.Type type);
         public static event hook_IsClass IsClass
         {
             add => HookEndpointManager.Add<hook_IsClass>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"IsClass", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
             remove => HookEndpointManager.Remove<hook_IsClass>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"IsClass", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsSealed(System.Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsSealed(orig_IsSealed orig, System.Type type);
         public static event hook_IsSealed IsSealed
         {
             add => HookEndpointManager.Add<hook_IsSealed>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"IsSealed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
             remove => HookEndpointManager.Remove<hook_IsSealed>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"IsSealed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsAbstract(System.Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsAbstract(orig_IsAbstract orig, System.Type type);
         public static event hook_IsAbstract IsAbstract
         {
             add => HookEndpointManager.Add<hook_IsAbstract>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"IsAbstract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
             remove => HookEndpointManager.Remove<hook_IsAbstract>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"IsAbstract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsVisible(System.Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsVisible(orig_IsVisible orig, System.Type type);
         public static event hook_IsVisible IsVisible
         {
             add => HookEndpointManager.Add<hook_IsVisible>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"IsVisible", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
             remove => HookEndpointManager.Remove<hook_IsVisible>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"IsVisible", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsValueType(System.Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsValueType(orig_IsValueType orig, System.Type type);
         public static event hook_IsValueType IsValueType
         {
             add => HookEndpointManager.Add<hook_IsValueType>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"IsValueType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
             remove => HookEndpointManager.Remove<hook_IsValueType>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"IsValueType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsPrimitive(System.Type type);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsPrimitive(orig_IsPrimitive orig, System.Type type);
         public static event hook_IsPrimitive IsPrimitive
         {
             add => HookEndpointManager.Add<hook_IsPrimitive>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"IsPrimitive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
             remove => HookEndpointManager.Remove<hook_IsPrimitive>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"IsPrimitive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), }, null), value);
         }
-
-        /// <summary>
-        /// A handler for this hook must assign match on every return path, as C# requires for out
-        /// parameters. Calling orig with the same out argument satisfies that.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_AssignableToTypeName_Type_string_bool_refType(System.Type type, string fullTypeName, bool searchInterfaces, out System.Type match);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_AssignableToTypeName_Type_string_bool_refType(orig_AssignableToTypeName_Type_string_bool_refType orig, System.Type type, string fullTypeName, bool searchInterfaces, out System.Type match);
         /// <summary>
         /// Two AssignableToTypeName overloads are hooked, and an event name cannot be overloaded.
         /// The parameter list is therefore spelled into the name, with refType marking the out
@@ -223,11 +121,6 @@ namespace On.Newtonsoft.Json.Utilities
             add => HookEndpointManager.Add<hook_AssignableToTypeName_Type_string_bool_refType>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"AssignableToTypeName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), typeof(string), typeof(bool), typeof(System.Type).MakeByRefType(), }, null), value);
             remove => HookEndpointManager.Remove<hook_AssignableToTypeName_Type_string_bool_refType>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"AssignableToTypeName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), typeof(string), typeof(bool), typeof(System.Type).MakeByRefType(), }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_AssignableToTypeName_Type_string_bool(System.Type type, string fullTypeName, bool searchInterfaces);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_AssignableToTypeName_Type_string_bool(orig_AssignableToTypeName_Type_string_bool orig, System.Type type, string fullTypeName, bool searchInterfaces);
         /// <summary>
         /// This is the three-parameter AssignableToTypeName. The parameter array is what separates
         /// it from the out overload above; both share the same method name.
@@ -237,11 +130,6 @@ namespace On.Newtonsoft.Json.Utilities
             add => HookEndpointManager.Add<hook_AssignableToTypeName_Type_string_bool>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"AssignableToTypeName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), typeof(string), typeof(bool), }, null), value);
             remove => HookEndpointManager.Remove<hook_AssignableToTypeName_Type_string_bool>(typeof(global::Newtonsoft.Json.Utilities.TypeExtensions).GetMethod(@"AssignableToTypeName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(System.Type), typeof(string), typeof(bool), }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ImplementInterface(System.Type type, System.Type interfaceType);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ImplementInterface(orig_ImplementInterface orig, System.Type type, System.Type interfaceType);
         /// <summary>
         /// ImplementInterface takes two System.Type arguments, in the order type then
         /// interfaceType. Both the delegate signatures and the parameter array must keep this

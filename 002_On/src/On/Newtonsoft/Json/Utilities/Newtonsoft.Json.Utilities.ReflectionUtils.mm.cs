@@ -7,7 +7,7 @@ namespace On.Newtonsoft.Json.Utilities
     /// hook_ delegate that adds that orig_ delegate in front, and a static event whose accessors
     /// look up the target by reflection and pass the hook to HookEndpointManager.
     /// </summary>
-    public static class ReflectionUtils
+    public static partial class ReflectionUtils
     {
         /// <summary>
         /// Signature of the unpatched IsVirtual as a hook sees it. Calling the orig argument runs

@@ -7,13 +7,6 @@ namespace On.Newtonsoft.Json.Utilities;
 public static partial class BufferUtils
 {
     /// <summary>
-    /// A hook that does not call orig keeps the buffer from reaching the original return logic.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ReturnBuffer(orig_ReturnBuffer orig, global::Newtonsoft.Json.IArrayPool<char> bufferPool, char[] buffer);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ReturnBuffer(global::Newtonsoft.Json.IArrayPool<char> bufferPool, char[] buffer);
-    /// <summary>
     /// The lookup uses char[] as the second parameter type, and the element type must match for the
     /// method to be found.
     /// </summary>

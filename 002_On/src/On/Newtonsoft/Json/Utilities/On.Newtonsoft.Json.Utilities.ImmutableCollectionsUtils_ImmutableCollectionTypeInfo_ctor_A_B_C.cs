@@ -9,14 +9,6 @@ public static partial class ImmutableCollectionsUtils
     public static partial class ImmutableCollectionTypeInfo
     {
         /// <summary>
-        /// self is passed as object, so a hook needs a cast to reach the instance. The three
-        /// strings are the contract, created and builder type names.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, object self, string contractTypeName, string createdTypeName, string builderTypeName);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(object self, string contractTypeName, string createdTypeName, string builderTypeName);
-        /// <summary>
         /// Matches the instance constructor taking three strings. Instance in the flags keeps the
         /// static constructor out of the lookup.
         /// </summary>

@@ -7,15 +7,6 @@ namespace On.Newtonsoft.Json.Utilities;
 public static partial class ImmutableCollectionsUtils
 {
     /// <summary>
-    /// Same shape as the array hook, but with separate key and value item types. The hook must
-    /// assign createdType and parameterizedCreator before returning, whether it calls orig or
-    /// returns false itself.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_TryBuildImmutableForDictionaryContract(orig_TryBuildImmutableForDictionaryContract orig, global::System.Type underlyingType, global::System.Type keyItemType, global::System.Type valueItemType, out global::System.Type createdType, out global::Newtonsoft.Json.Serialization.ObjectConstructor<global::System.Object> parameterizedCreator);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_TryBuildImmutableForDictionaryContract(global::System.Type underlyingType, global::System.Type keyItemType, global::System.Type valueItemType, out global::System.Type createdType, out global::Newtonsoft.Json.Serialization.ObjectConstructor<global::System.Object> parameterizedCreator);
-    /// <summary>
     /// Both out parameters are listed with MakeByRefType; without it, GetMethod finds no method
     /// with this signature. Remove repeats the identical lookup.
     /// </summary>

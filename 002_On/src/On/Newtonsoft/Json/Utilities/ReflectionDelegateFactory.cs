@@ -22,7 +22,7 @@ namespace On.Newtonsoft.Json.Utilities
     /// Hooks the parameterless constructor of the library's ReflectionDelegateFactory. EmptyTypes
     /// and the Instance flag mean no other constructor overload is ever targeted.
     /// </summary>
-    public static class ReflectionDelegateFactory
+    public static partial class ReflectionDelegateFactory
     {
         private static global::System.Reflection.MethodBase GetTarget()
         {
@@ -32,15 +32,6 @@ namespace On.Newtonsoft.Json.Utilities
                 global::System.Type.EmptyTypes,
                 null);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(object self);
-        /// <summary>
-        /// self is the instance being constructed, typed as object. Calling orig(self) runs the
-        /// original constructor body on it, and skipping orig leaves that body unrun.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, object self);
         public static event hook_ctor ctor
         {
             add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(GetTarget(), value); }

@@ -16,7 +16,7 @@ namespace On.Newtonsoft.Json.Utilities
     /// Detours only the parameterless instance constructor of the library's ReflectionMember class.
     /// Because GetTarget passes EmptyTypes, constructors that take arguments are never reached.
     /// </summary>
-    public static class ReflectionMember
+    public static partial class ReflectionMember
     {
         private static global::System.Reflection.MethodBase GetTarget()
         {
@@ -26,15 +26,6 @@ namespace On.Newtonsoft.Json.Utilities
                 global::System.Type.EmptyTypes,
                 null);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(object self);
-        /// <summary>
-        /// The hook receives the new instance as object. The original constructor body runs only if
-        /// the hook calls orig with it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, object self);
         public static event hook_ctor ctor
         {
             add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(GetTarget(), value); }

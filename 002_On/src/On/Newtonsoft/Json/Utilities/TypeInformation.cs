@@ -12,7 +12,7 @@ namespace On.Newtonsoft.Json.Utilities
     /// Detour hooks for the TypeInformation constructor. A hook replaces the call and decides
     /// whether the original body runs.
     /// </summary>
-    public static class TypeInformation
+    public static partial class TypeInformation
     {
         public static event global::On.Newtonsoft.Json.Utilities.TypeInformation.hook_ctor ctor
         {
@@ -29,18 +29,5 @@ namespace On.Newtonsoft.Json.Utilities
 	typeof(global::Newtonsoft.Json.Utilities.PrimitiveTypeCode)
 }, null), value);
         }
-        
-        /// <summary>
-        /// self is the instance being constructed. typeCode carries the PrimitiveTypeCode argument
-        /// as an int, so cast it back before comparing it with enum members.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(object self, global::System.Type type, int typeCode);
-        /// <summary>
-        /// Calling orig runs the original constructor with the arguments given, and a hook may
-        /// change them first. If a hook returns without calling orig, the original body never runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Newtonsoft.Json.Utilities.TypeInformation.orig_ctor orig, object self, global::System.Type type, int typeCode);
     }
 }

@@ -8,7 +8,7 @@ namespace On.Newtonsoft.Json.Utilities
     /// decides whether, and with which arguments, the original runs. A hook that never calls orig
     /// skips the original body entirely.
     /// </summary>
-    public static class ValidationUtils
+    public static partial class ValidationUtils
     {
         public static event hook_ArgumentNotNull ArgumentNotNull
         {
@@ -33,19 +33,5 @@ namespace On.Newtonsoft.Json.Utilities
                     },
                     null), value);
         }
-
-        /// <summary>
-        /// The orig delegate has no self parameter because the target is static.
-        /// EditorBrowsable(Never) hides it from completion lists, but it remains public.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ArgumentNotNull(object value, string parameterName);
-
-        /// <summary>
-        /// The hook signature is orig first, followed by the target's own parameters in their
-        /// declared order.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ArgumentNotNull(orig_ArgumentNotNull orig, object value, string parameterName);
     }
 }

@@ -112,7 +112,7 @@ namespace On.Newtonsoft.Json.Utilities
     /// These are static extension routines, so they take no ref self. The struct arrives by value
     /// as s, and changes a hook makes to s are not seen by the caller.
     /// </summary>
-    public static class StringReferenceExtensions
+    public static partial class StringReferenceExtensions
     {
         /// <summary>
         /// The search covers only the window given by startIndex and length.
@@ -140,7 +140,7 @@ namespace On.Newtonsoft.Json.Utilities
     /// Every routine here is static. There is no self, and each hook sees only the routine's own
     /// arguments.
     /// </summary>
-    public static class StringUtils
+    public static partial class StringUtils
     {
         /// <summary>
         /// The two surrogate tests are hooked separately. A hook on one does not change the other.
@@ -289,7 +289,7 @@ namespace On.Newtonsoft.Json.Utilities
 
 namespace On.Newtonsoft.Json.Utilities
 {
-    public static class ValidationUtils
+    public static partial class ValidationUtils
     {
         /// <summary>
         /// The result is void, so a hook acts only by calling orig, skipping it, or throwing.
@@ -307,7 +307,7 @@ namespace On.Newtonsoft.Json.Utilities
     /// Each routine takes the Type or member it asks about as its first argument. None of them has
     /// a self instance.
     /// </summary>
-    public static class TypeExtensions
+    public static partial class TypeExtensions
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Type orig_BaseType(global::System.Type type);
@@ -417,7 +417,7 @@ namespace On.Newtonsoft.Json.Utilities
     /// self is typed as object here and not as a ref ValueType, so the instance is passed as a
     /// plain reference.
     /// </summary>
-    public static class TypeInformation
+    public static partial class TypeInformation
     {
         /// <summary>
         /// typeCode is passed as an Int32 value.
@@ -435,7 +435,7 @@ namespace On.PropTransitionJobs
     /// self is passed by ref, so a hook that writes to it changes the job instance that called
     /// Execute.
     /// </summary>
-    public static class ApplyPropTransitionJob
+    public static partial class ApplyPropTransitionJob
     {
         /// <summary>
         /// Execute runs once for each index it is given. A hook runs on every one of those calls.
@@ -452,7 +452,7 @@ namespace On.PropTransitionJobs
     /// <summary>
     /// This type has its own Execute target. A hook on ApplyPropTransitionJob does not reach it.
     /// </summary>
-    public static class ApplyPropTransitionJobNEW
+    public static partial class ApplyPropTransitionJobNEW
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Execute(ref global::PropTransitionJobs.ApplyPropTransitionJobNEW self, global::System.Int32 index);
@@ -476,7 +476,7 @@ namespace On.PropTransitionJobs
     /// Execute has the same per-index form as the other jobs in this namespace. A hook on it does
     /// not reach the other jobs.
     /// </summary>
-    public static class GetRaycastDataPropTransitionJob
+    public static partial class GetRaycastDataPropTransitionJob
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Execute(ref global::PropTransitionJobs.GetRaycastDataPropTransitionJob self, global::System.Int32 index);
@@ -491,7 +491,7 @@ namespace On.SCPE
     /// This is a class, so self is an ordinary reference. A hook changes the instance through self
     /// without needing ref.
     /// </summary>
-    public static class AmbientOcclusion2D
+    public static partial class AmbientOcclusion2D
     {
         /// <summary>
         /// The hook runs in place of the constructor. If it skips orig, the fields keep their
@@ -530,7 +530,7 @@ namespace On.SCPE
     /// <summary>
     /// The renderer's Init, Render and Release are separate targets, and each needs its own hook.
     /// </summary>
-    public static class AmbientOcclusion2DRenderer
+    public static partial class AmbientOcclusion2DRenderer
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::SCPE.AmbientOcclusion2DRenderer self);

@@ -16,54 +16,7 @@ namespace On.Newtonsoft.Json.Utilities {
     /// Detour events for the library's FSharpUtils. Delegates for static targets have no self.
     /// Delegates for instance targets take the instance as object, in the first place after orig.
     /// </summary>
-    public static class FSharpUtils {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(object self, Assembly fsharpCoreAssembly);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, object self, global::System.Reflection.Assembly fsharpCoreAssembly);
-        /// <summary>
-        /// EnsureInitialized is static, so neither delegate has a self argument. Adding one would
-        /// break the signature match with the target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EnsureInitialized(Assembly fsharpCoreAssembly);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EnsureInitialized(orig_EnsureInitialized orig, global::System.Reflection.Assembly fsharpCoreAssembly);
-        /// <summary>
-        /// The parameter order (type, methodName, bindingFlags) must mirror both the target and the
-        /// Type array in the lookup.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate MethodInfo orig_GetMethodWithNonPublicFallback(Type type, string methodName, BindingFlags bindingFlags);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate MethodInfo hook_GetMethodWithNonPublicFallback(orig_GetMethodWithNonPublicFallback orig, Type type, string methodName, BindingFlags bindingFlags);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate MulticastDelegate orig_CreateFSharpFuncCall(Type type, string methodName);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate MulticastDelegate hook_CreateFSharpFuncCall(orig_CreateFSharpFuncCall orig, Type type, string methodName);
-        /// <summary>
-        /// CreateSeq and CreateMap are instance methods that return an
-        /// ObjectConstructor&lt;object&gt;. A replacing hook must return a constructor itself,
-        /// because the caller gets whatever the hook returns.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ObjectConstructor<object> orig_CreateSeq(object self, Type t);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate ObjectConstructor<object> hook_CreateSeq(
-            orig_CreateSeq orig, object self, Type t);
-        /// <summary>
-        /// keyType comes before valueType, matching the two-Type lookup in the CreateMap event. The
-        /// compiler cannot catch a swap, since both parameters are Type.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ObjectConstructor<object> orig_CreateMap(object self,
-            Type keyType, Type valueType);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate ObjectConstructor<object> hook_CreateMap(orig_CreateMap orig, object self, global::System.Type keyType, global::System.Type valueType);
+    public static partial class FSharpUtils {
         /// <summary>
         /// Looks up the instance constructor that takes a single Assembly. Add and remove repeat
         /// the same lookup, so removal targets the method the handler was added to.

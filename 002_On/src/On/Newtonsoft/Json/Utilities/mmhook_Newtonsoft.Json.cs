@@ -1,18 +1,5 @@
 namespace On.Newtonsoft.Json.Utilities {
-    public static class StringReferenceExtensions {
-        /// <summary>
-        /// The first parameter is typed ValueType because the hooked helper takes a
-        /// StringReference, which reaches the handler boxed. A handler must unbox it to read it.
-        /// The attribute only hides the delegate from editor completion.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_IndexOf(global::System.ValueType s, char c, int startIndex, int length);
-        /// <summary>
-        /// A handler receives the original as orig. Calling it runs the helper, or the next
-        /// attached handler. Not calling it replaces the call entirely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_IndexOf(StringReferenceExtensions.orig_IndexOf orig, global::System.ValueType s, char c, int startIndex, int length);
+    public static partial class StringReferenceExtensions {
         /// <summary>
         /// The type list passed to GetMethod selects exactly the overload taking StringReference,
         /// char, int, int. If the helper's signature changes, this lookup stops matching.
@@ -31,14 +18,6 @@ namespace On.Newtonsoft.Json.Utilities {
                     value);
             }
         }
-
-        /// <summary>
-        /// As with IndexOf, s holds a boxed StringReference.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_StartsWith(global::System.ValueType s, string text);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_StartsWith(StringReferenceExtensions.orig_StartsWith orig, global::System.ValueType s, string text);
         /// <summary>
         /// Combining Public, NonPublic and Static lets the lookup find the helper whatever its
         /// visibility.
@@ -56,14 +35,6 @@ namespace On.Newtonsoft.Json.Utilities {
                     value);
             }
         }
-
-        /// <summary>
-        /// s holds a boxed StringReference here too.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_EndsWith(global::System.ValueType s, string text);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_EndsWith(StringReferenceExtensions.orig_EndsWith orig, global::System.ValueType s, string text);
         public static event StringReferenceExtensions.hook_EndsWith EndsWith {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndsWith>(

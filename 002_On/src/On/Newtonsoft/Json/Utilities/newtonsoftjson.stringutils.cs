@@ -13,7 +13,7 @@ namespace On.Newtonsoft.Json.Utilities
     /// Overloaded routines get the parameter types appended to the event name so the names stay
     /// unique.
     /// </summary>
-    public static class StringUtils
+    public static partial class StringUtils
     {
         /// <summary>
         /// The helper class is internal, so it is looked up by name in the assembly that holds
@@ -29,115 +29,6 @@ namespace On.Newtonsoft.Json.Utilities
             // matches, so a renamed or re-typed routine shows up as a null target here.
             return TargetType.GetMethod(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, parameterTypes, null);
         }
-
-        /// <summary>
-        /// Each orig_ delegate must match its target's parameter list and return type exactly, with
-        /// no instance parameter because the targets are static. A mismatch breaks the hook when it
-        /// is attached.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_FormatWith_string_IFormatProvider_object(string format, IFormatProvider provider, object arg0);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_FormatWith_string_IFormatProvider_object_object(string format, IFormatProvider provider, object arg0, object arg1);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_FormatWith_string_IFormatProvider_object_object_object(string format, IFormatProvider provider, object arg0, object arg1, object arg2);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_FormatWith_string_IFormatProvider_object_object_object_object(string format, IFormatProvider provider, object arg0, object arg1, object arg2, object arg3);
-        /// <summary>
-        /// This covers the overload that takes an object array, not a params expansion of the
-        /// fixed-arity ones. It only matches typeof(object[]).
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_FormatWith_string_IFormatProvider_ObjectArray(string format, IFormatProvider provider, object[] args);
-
-        /// <summary>
-        /// The orig_ delegates are hidden from editor completion, as are the hook_ delegates. They
-        /// remain public because the event signatures expose them.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsNullOrEmpty(string value);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsWhiteSpace(string s);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate StringWriter orig_CreateStringWriter(int capacity);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ToCharAsUnicode(char c, char[] buffer);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ToCamelCase(string s);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate char orig_ToLower(char c);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ToSnakeCase(string s);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ToKebabCase(string s);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ToSeparatedCase(string s, char separator);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsHighSurrogate(char c);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsLowSurrogate(char c);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_IndexOf(string s, char c);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_Replace(string s, string oldValue, string newValue);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_StartsWith(string source, char value);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_EndsWith(string source, char value);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_Trim(string s, int start, int length);
-
-        /// <summary>
-        /// Each hook_ delegate takes the matching orig_ delegate first, then the target's own
-        /// parameters. If a hook never calls orig, the library routine does not run for that call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsNullOrEmpty(orig_IsNullOrEmpty orig, string value);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_FormatWith_string_IFormatProvider_object(orig_FormatWith_string_IFormatProvider_object orig, string format, IFormatProvider provider, object arg0);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_FormatWith_string_IFormatProvider_object_object(orig_FormatWith_string_IFormatProvider_object_object orig, string format, IFormatProvider provider, object arg0, object arg1);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_FormatWith_string_IFormatProvider_object_object_object(orig_FormatWith_string_IFormatProvider_object_object_object orig, string format, IFormatProvider provider, object arg0, object arg1, object arg2);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_FormatWith_string_IFormatProvider_object_object_object_object(orig_FormatWith_string_IFormatProvider_object_object_object_object orig, string format, IFormatProvider provider, object arg0, object arg1, object arg2, object arg3);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_FormatWith_string_IFormatProvider_ObjectArray(orig_FormatWith_string_IFormatProvider_ObjectArray orig, string format, IFormatProvider provider, object[] args);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsWhiteSpace(orig_IsWhiteSpace orig, string s);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate StringWriter hook_CreateStringWriter(orig_CreateStringWriter orig, int capacity);
-        /// <summary>
-        /// The hook gets the caller's own buffer array, so writes made before or after orig are
-        /// seen by the caller.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ToCharAsUnicode(orig_ToCharAsUnicode orig, char c, char[] buffer);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ToCamelCase(orig_ToCamelCase orig, string s);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate char hook_ToLower(orig_ToLower orig, char c);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ToSnakeCase(orig_ToSnakeCase orig, string s);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ToKebabCase(orig_ToKebabCase orig, string s);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ToSeparatedCase(orig_ToSeparatedCase orig, string s, char separator);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsHighSurrogate(orig_IsHighSurrogate orig, char c);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsLowSurrogate(orig_IsLowSurrogate orig, char c);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_IndexOf(orig_IndexOf orig, string s, char c);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_Replace(orig_Replace orig, string s, string oldValue, string newValue);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_StartsWith(orig_StartsWith orig, string source, char value);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_EndsWith(orig_EndsWith orig, string source, char value);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_Trim(orig_Trim orig, string s, int start, int length);
 
         /// <summary>
         /// There is no backing field. Adding a handler installs a detour through

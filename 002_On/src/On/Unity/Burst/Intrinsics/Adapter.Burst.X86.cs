@@ -30,7 +30,7 @@ namespace On.Unity.Burst.Intrinsics
         /// This class is not partial, unlike its siblings. It holds only the constructor and
         /// Dispose signatures of the scope type.
         /// </summary>
-        public static class RoundingScope
+        public static partial class RoundingScope
         {
             /// <summary>
             /// The scope's own struct type does not appear in these signatures, so the instance is
@@ -68,48 +68,14 @@ namespace On.Unity.Burst.Intrinsics
 
         public static partial class Sse
         {
-            /// <summary>
-            /// The four ints arrive in d, c, b, a order, highest field first. A hook that forwards
-            /// them to orig must keep that order, or the packed selector changes.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_SHUFFLE(int d, int c, int b, int a);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate int hook_SHUFFLE(orig_SHUFFLE orig, int d, int c, int b, int a);
-
-        
-            /// <summary>
-            /// All four rows are ref parameters, and the transpose happens in place. A hook that
-            /// returns without calling orig leaves the caller's rows exactly as passed.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_TRANSPOSE4_PS(ref global::Unity.Burst.Intrinsics.v128 row0, ref global::Unity.Burst.Intrinsics.v128 row1, ref global::Unity.Burst.Intrinsics.v128 row2, ref global::Unity.Burst.Intrinsics.v128 row3);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_TRANSPOSE4_PS(orig_TRANSPOSE4_PS orig, ref global::Unity.Burst.Intrinsics.v128 row0, ref global::Unity.Burst.Intrinsics.v128 row1, ref global::Unity.Burst.Intrinsics.v128 row2, ref global::Unity.Burst.Intrinsics.v128 row3);
-        
-        
-            /// <summary>
-            /// The _ps forms act on all four single-precision lanes of the v128.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_add_ps(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::Unity.Burst.Intrinsics.v128 hook_add_ps(orig_add_ps orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-        
-        
-            /// <summary>
-            /// The _ss forms compute only the lowest lane from a and b and carry the upper three
-            /// lanes of a through unchanged. A replacement hook must preserve those upper lanes to
-            /// behave the same.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_add_ss(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::Unity.Burst.Intrinsics.v128 hook_add_ss(orig_add_ss orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-        
-        
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_and_ps(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::Unity.Burst.Intrinsics.v128 hook_and_ps(orig_and_ps orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
         
@@ -224,146 +190,6 @@ namespace On.Unity.Burst.Intrinsics
             public delegate long hook_cvttss_si64(orig_cvttss_si64 orig, global::Unity.Burst.Intrinsics.v128 a);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::Unity.Burst.Intrinsics.v128 hook_div_ps(orig_div_ps orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_div_ss(orig_div_ss orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            /// <summary>
-            /// load_ps is the aligned load and expects ptr on a 16-byte boundary. loadu_ps accepts
-            /// any address. A hook must not read through ptr beyond the 16 bytes the original
-            /// touches.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_load_ps(orig_load_ps orig, void* ptr);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_loadu_ps(orig_loadu_ps orig, void* ptr);
-            /// <summary>
-            /// These unaligned loads read only 2 or 8 bytes from mem_addr. A hook that reads a full
-            /// 16 bytes can run past the end of the caller's buffer.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_loadu_si16(orig_loadu_si16 orig, void* mem_addr);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_loadu_si64(orig_loadu_si64 orig, void* mem_addr);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_max_ps(orig_max_ps orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_max_ss(orig_max_ss orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_min_ps(orig_min_ps orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_min_ss(orig_min_ss orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            /// <summary>
-            /// move_ss takes the low lane from b and the upper three lanes from a. Swapping the
-            /// arguments when forwarding changes the result.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_move_ss(orig_move_ss orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_movehl_ps(orig_movehl_ps orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_movelh_ps(orig_movelh_ps orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            /// <summary>
-            /// Returns a 4-bit int with one sign bit per lane, lane 0 in bit 0. For example, lanes
-            /// (-1, 2, -3, 4) give 0b0101 = 5.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_movemask_ps(orig_movemask_ps orig, global::Unity.Burst.Intrinsics.v128 a);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_mul_ps(orig_mul_ps orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_mul_ss(orig_mul_ss orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_or_ps(orig_or_ps orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            /// <summary>
-            /// rcp and rsqrt are approximations, not exact results. A hook that swaps in exact math
-            /// changes results slightly, so comparisons against values from the original may not
-            /// match bit for bit.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_rcp_ps(orig_rcp_ps orig, global::Unity.Burst.Intrinsics.v128 a);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_rcp_ss(orig_rcp_ss orig, global::Unity.Burst.Intrinsics.v128 a);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_rsqrt_ps(orig_rsqrt_ps orig, global::Unity.Burst.Intrinsics.v128 a);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_rsqrt_ss(orig_rsqrt_ss orig, global::Unity.Burst.Intrinsics.v128 a);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_set1_ps(orig_set1_ps orig, float a);
-            /// <summary>
-            /// set_ps takes its arguments highest lane first: e0 lands in lane 0. setr_ps below
-            /// uses the same parameter names, but the engine fills the lanes in reverse. A hook
-            /// must not treat the two as interchangeable.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_set_ps(orig_set_ps orig, float e3, float e2, float e1, float e0);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_set_ps1(orig_set_ps1 orig, float a);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_set_ss(orig_set_ss orig, float a);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_setr_ps(orig_setr_ps orig, float e3, float e2, float e1, float e0);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_setzero_ps(orig_setzero_ps orig);
-            /// <summary>
-            /// imm8 selects two lanes from a for the low half and two lanes from b for the high
-            /// half. It is normally a compile-time constant, so a hook should pass it through
-            /// unchanged.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_shuffle_ps(orig_shuffle_ps orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, int imm8);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_sqrt_ps(orig_sqrt_ps orig, global::Unity.Burst.Intrinsics.v128 a);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_sqrt_ss(orig_sqrt_ss orig, global::Unity.Burst.Intrinsics.v128 a);
-            /// <summary>
-            /// store_ps requires a 16-byte-aligned ptr, while storeu_ps does not. Both write
-            /// exactly 16 bytes.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void hook_store_ps(orig_store_ps orig, void* ptr, global::Unity.Burst.Intrinsics.v128 val);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void hook_storeu_ps(orig_storeu_ps orig, void* ptr, global::Unity.Burst.Intrinsics.v128 val);
-            /// <summary>
-            /// These stores write only the low 2 or 8 bytes of a. A hook that writes more bytes
-            /// overwrites the caller's memory next to the target.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void hook_storeu_si16(orig_storeu_si16 orig, void* mem_addr, global::Unity.Burst.Intrinsics.v128 a);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void hook_storeu_si64(orig_storeu_si64 orig, void* mem_addr, global::Unity.Burst.Intrinsics.v128 a);
-            /// <summary>
-            /// stream_ps is a non-temporal store and requires an aligned address. A hook that
-            /// replaces it with an ordinary store gets the same values but different cache
-            /// behaviour.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void hook_stream_ps(orig_stream_ps orig, void* mem_addr, global::Unity.Burst.Intrinsics.v128 a);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_sub_ps(orig_sub_ps orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_sub_ss(orig_sub_ss orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_ucomieq_ss(orig_ucomieq_ss orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_ucomige_ss(orig_ucomige_ss orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_ucomigt_ss(orig_ucomigt_ss orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_ucomile_ss(orig_ucomile_ss orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_ucomilt_ss(orig_ucomilt_ss orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_ucomineq_ss(orig_ucomineq_ss orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            /// <summary>
-            /// unpackhi interleaves the upper two lanes of a and b; unpacklo interleaves the lower
-            /// two. For example, a=(a0,a1,a2,a3) and b=(b0,b1,b2,b3) give (a2,b2,a3,b3) for hi and
-            /// (a0,b0,a1,b1) for lo.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_unpackhi_ps(orig_unpackhi_ps orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_unpacklo_ps(orig_unpacklo_ps orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_xor_ps(orig_xor_ps orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
 
         }
         

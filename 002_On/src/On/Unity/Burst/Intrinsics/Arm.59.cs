@@ -122,60 +122,6 @@ namespace On.Unity.Burst.Intrinsics
 			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v128 orig_vqrshrun_high_n_s16(v64 a0, v128 a1, int a2);
 			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v128 orig_vqrshrun_high_n_s32(v64 a0, v128 a1, int a2);
 			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v128 orig_vqrshrun_high_n_s64(v64 a0, v128 a1, int a2);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v64 orig_vqrshrun_n_s16(v128 a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v64 orig_vqrshrun_n_s32(v128 a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v64 orig_vqrshrun_n_s64(v128 a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate uint orig_vqrshrund_n_s64(long a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate byte orig_vqrshrunh_n_s16(short a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate ushort orig_vqrshruns_n_s32(int a0, int a1);
-			/// <summary>
-			/// The immediate left shift runs from 0 to one less than the lane width, and lanes that
-			/// overflow saturate instead of wrapping.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v64 orig_vqshl_n_s16(v64 a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v64 orig_vqshl_n_s32(v64 a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v64 orig_vqshl_n_s64(v64 a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v64 orig_vqshl_n_s8(v64 a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v64 orig_vqshl_n_u16(v64 a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v64 orig_vqshl_n_u32(v64 a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v64 orig_vqshl_n_u64(v64 a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v64 orig_vqshl_n_u8(v64 a0, int a1);
-			/// <summary>
-			/// Unlike the vqrshl forms, a negative per-lane count in a1 shifts right with
-			/// truncation rather than rounding.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v64 orig_vqshl_s16(v64 a0, v64 a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v64 orig_vqshl_s32(v64 a0, v64 a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v64 orig_vqshl_s64(v64 a0, v64 a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v64 orig_vqshl_s8(v64 a0, v64 a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v64 orig_vqshl_u16(v64 a0, v64 a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v64 orig_vqshl_u32(v64 a0, v64 a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v64 orig_vqshl_u64(v64 a0, v64 a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v64 orig_vqshl_u8(v64 a0, v64 a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate sbyte orig_vqshlb_n_s8(sbyte a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate byte orig_vqshlb_n_u8(byte a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate sbyte orig_vqshlb_s8(sbyte a0, sbyte a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate byte orig_vqshlb_u8(byte a0, sbyte a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate long orig_vqshld_n_s64(long a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate ulong orig_vqshld_n_u64(ulong a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate long orig_vqshld_s64(long a0, long a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate ulong orig_vqshld_u64(ulong a0, long a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate short orig_vqshlh_n_s16(short a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate ushort orig_vqshlh_n_u16(ushort a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate short orig_vqshlh_s16(short a0, short a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate ushort orig_vqshlh_u16(ushort a0, short a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v128 orig_vqshlq_n_s16(v128 a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v128 orig_vqshlq_n_s32(v128 a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v128 orig_vqshlq_n_s64(v128 a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v128 orig_vqshlq_n_s8(v128 a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v128 orig_vqshlq_n_u16(v128 a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v128 orig_vqshlq_n_u32(v128 a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v128 orig_vqshlq_n_u64(v128 a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v128 orig_vqshlq_n_u8(v128 a0, int a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v128 orig_vqshlq_s16(v128 a0, v128 a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v128 orig_vqshlq_s32(v128 a0, v128 a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v128 orig_vqshlq_s64(v128 a0, v128 a1);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate v128 orig_vqshlq_s8(v128 a0, v128 a1);
 		}
 	}
 }

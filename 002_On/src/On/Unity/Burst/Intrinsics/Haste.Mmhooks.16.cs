@@ -5,20 +5,6 @@ namespace On.Unity.Burst.Intrinsics
 	{
 		public static partial class Avx2
 		{
-			/// <summary>
-			/// The return type and parameters must match the target routine in both type and order,
-			/// because hooks receive the original routine through this delegate type.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_mulhrs_epi16(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
-
-			/// <summary>
-			/// The hook takes the original routine first and then the target's own arguments, so it
-			/// has three parameters where orig_mm256_mulhrs_epi16 has two. Calling orig with a and
-			/// b gives the unaltered result. Returning without calling it replaces the computation.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_mulhrs_epi16(orig_mm256_mulhrs_epi16 orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
 
 			/// <summary>
 			/// Subscribing with += attaches a hook to
@@ -56,16 +42,6 @@ namespace On.Unity.Burst.Intrinsics
 			}
 
 			/// <summary>
-			/// This has the same two-v256 shape as orig_mm256_mulhrs_epi16. Each target still gets
-			/// its own delegate type so that every event is typed to one routine only.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_sad_epu8(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_sad_epu8(orig_mm256_sad_epu8 orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
-
-			/// <summary>
 			/// Each += adds one hook to mm256_sad_epu8 through its own lookup. Hooks on
 			/// mm256_mulhrs_epi16 are looked up separately and are not affected.
 			/// </summary>
@@ -91,20 +67,6 @@ namespace On.Unity.Burst.Intrinsics
 				}
 			}
 
-			/// <summary>
-			/// The third parameter, imm8, is an int, so the lookups below need a three-entry type
-			/// array instead of the two entries used by mm256_sad_epu8.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_mpsadbw_epu8(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, int imm8);
-
-			/// <summary>
-			/// This hook has four parameters: orig plus the three target arguments. The type array
-			/// below has three entries because orig is not part of the target's signature.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_mpsadbw_epu8(orig_mm256_mpsadbw_epu8 orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, int imm8);
-
 			public static event hook_mm256_mpsadbw_epu8 mm256_mpsadbw_epu8
 			{
 				add
@@ -129,12 +91,6 @@ namespace On.Unity.Burst.Intrinsics
 					}, null), value);
 				}
 			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_slli_si256(global::Unity.Burst.Intrinsics.v256 a, int imm8);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_slli_si256(orig_mm256_slli_si256 orig, global::Unity.Burst.Intrinsics.v256 a, int imm8);
 
 			/// <summary>
 			/// imm8 reaches the hook as an ordinary int argument. A hook can therefore pass a
@@ -162,16 +118,6 @@ namespace On.Unity.Burst.Intrinsics
 				}
 			}
 
-			/// <summary>
-			/// This has the same v256, int shape as orig_mm256_slli_si256, so only the name string
-			/// below tells the two lookups apart.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_bslli_epi128(global::Unity.Burst.Intrinsics.v256 a, int imm8);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_bslli_epi128(orig_mm256_bslli_epi128 orig, global::Unity.Burst.Intrinsics.v256 a, int imm8);
-
 			public static event hook_mm256_bslli_epi128 mm256_bslli_epi128
 			{
 				add
@@ -193,16 +139,6 @@ namespace On.Unity.Burst.Intrinsics
 					}, null), value);
 				}
 			}
-
-			/// <summary>
-			/// This has the same v256, int shape as the left-shift targets above. The hook and orig
-			/// types are still kept separate per routine.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_srli_si256(global::Unity.Burst.Intrinsics.v256 a, int imm8);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_srli_si256(orig_mm256_srli_si256 orig, global::Unity.Burst.Intrinsics.v256 a, int imm8);
 
 			public static event hook_mm256_srli_si256 mm256_srli_si256
 			{
@@ -226,16 +162,6 @@ namespace On.Unity.Burst.Intrinsics
 				}
 			}
 
-			/// <summary>
-			/// This has the same v256, int shape as orig_mm256_srli_si256, and it is told apart
-			/// from it only by name.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_bsrli_epi128(global::Unity.Burst.Intrinsics.v256 a, int imm8);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_bsrli_epi128(orig_mm256_bsrli_epi128 orig, global::Unity.Burst.Intrinsics.v256 a, int imm8);
-
 			public static event hook_mm256_bsrli_epi128 mm256_bsrli_epi128
 			{
 				add
@@ -257,16 +183,6 @@ namespace On.Unity.Burst.Intrinsics
 					}, null), value);
 				}
 			}
-
-			/// <summary>
-			/// count is a v128 here, not an int. That separates this target from mm256_slli_epi16,
-			/// whose second parameter is int imm8.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_sll_epi16(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v128 count);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_sll_epi16(orig_mm256_sll_epi16 orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v128 count);
 
 			public static event hook_mm256_sll_epi16 mm256_sll_epi16
 			{
@@ -290,16 +206,6 @@ namespace On.Unity.Burst.Intrinsics
 				}
 			}
 
-			/// <summary>
-			/// This has the same v256, v128 shape as orig_mm256_sll_epi16. The lane-width suffix in
-			/// the name is the only difference.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_sll_epi32(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v128 count);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_sll_epi32(orig_mm256_sll_epi32 orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v128 count);
-
 			public static event hook_mm256_sll_epi32 mm256_sll_epi32
 			{
 				add
@@ -321,15 +227,6 @@ namespace On.Unity.Burst.Intrinsics
 					}, null), value);
 				}
 			}
-
-			/// <summary>
-			/// This has a v256 value and a v128 count, like the other sll targets.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_sll_epi64(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v128 count);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_sll_epi64(orig_mm256_sll_epi64 orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v128 count);
 
 			public static event hook_mm256_sll_epi64 mm256_sll_epi64
 			{
@@ -353,16 +250,6 @@ namespace On.Unity.Burst.Intrinsics
 				}
 			}
 
-			/// <summary>
-			/// imm8 is an int here, unlike the v128 count of orig_mm256_sll_epi16, so the two are
-			/// looked up with different type lists.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_slli_epi16(global::Unity.Burst.Intrinsics.v256 a, int imm8);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_slli_epi16(orig_mm256_slli_epi16 orig, global::Unity.Burst.Intrinsics.v256 a, int imm8);
-
 			public static event hook_mm256_slli_epi16 mm256_slli_epi16
 			{
 				add
@@ -385,15 +272,6 @@ namespace On.Unity.Burst.Intrinsics
 				}
 			}
 
-			/// <summary>
-			/// This has the same v256, int shape as orig_mm256_slli_epi16.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_slli_epi32(global::Unity.Burst.Intrinsics.v256 a, int imm8);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_slli_epi32(orig_mm256_slli_epi32 orig, global::Unity.Burst.Intrinsics.v256 a, int imm8);
-
 			public static event hook_mm256_slli_epi32 mm256_slli_epi32
 			{
 				add
@@ -414,16 +292,6 @@ namespace On.Unity.Burst.Intrinsics
 				}
 			}
 
-			/// <summary>
-			/// This has the same v256, int shape as the other slli targets, with a separate
-			/// delegate type for this routine.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_slli_epi64(global::Unity.Burst.Intrinsics.v256 a, int imm8);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_slli_epi64(orig_mm256_slli_epi64 orig, global::Unity.Burst.Intrinsics.v256 a, int imm8);
-
 			public static event hook_mm256_slli_epi64 mm256_slli_epi64
 			{
 				add
@@ -443,16 +311,6 @@ namespace On.Unity.Burst.Intrinsics
 					}, null), value);
 				}
 			}
-
-			/// <summary>
-			/// count is a full v256 here. This is the third count form, after the v128 of
-			/// mm256_sll_epi32 and the int of mm256_slli_epi32.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_sllv_epi32(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 count);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_sllv_epi32(orig_mm256_sllv_epi32 orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 count);
 
 			public static event hook_mm256_sllv_epi32 mm256_sllv_epi32
 			{
@@ -476,15 +334,6 @@ namespace On.Unity.Burst.Intrinsics
 				}
 			}
 
-			/// <summary>
-			/// This has a v256 value and a v256 count, like orig_mm256_sllv_epi32.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_sllv_epi64(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 count);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_sllv_epi64(orig_mm256_sllv_epi64 orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 count);
-
 			public static event hook_mm256_sllv_epi64 mm256_sllv_epi64
 			{
 				add
@@ -504,16 +353,6 @@ namespace On.Unity.Burst.Intrinsics
 					}, null), value);
 				}
 			}
-
-			/// <summary>
-			/// This routine takes and returns v128, not v256, even though it is declared in Avx2.
-			/// The delegates and the type list below all use v128.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 orig_sllv_epi32(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 count);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 hook_sllv_epi32(orig_sllv_epi32 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 count);
 
 			/// <summary>
 			/// The event name has no mm256_ prefix because it repeats the target method's name
@@ -541,15 +380,6 @@ namespace On.Unity.Burst.Intrinsics
 				}
 			}
 
-			/// <summary>
-			/// This takes and returns v128, like orig_sllv_epi32.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 orig_sllv_epi64(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 count);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 hook_sllv_epi64(orig_sllv_epi64 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 count);
-
 			public static event hook_sllv_epi64 sllv_epi64
 			{
 				add
@@ -571,15 +401,6 @@ namespace On.Unity.Burst.Intrinsics
 					}, null), value);
 				}
 			}
-
-			/// <summary>
-			/// This takes a v256 value and a v128 count, the same shape as the sll and srl targets.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_sra_epi16(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v128 count);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_sra_epi16(orig_mm256_sra_epi16 orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v128 count);
 
 			public static event hook_mm256_sra_epi16 mm256_sra_epi16
 			{
@@ -603,15 +424,6 @@ namespace On.Unity.Burst.Intrinsics
 				}
 			}
 
-			/// <summary>
-			/// This has the same v256, v128 shape as orig_mm256_sra_epi16.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_sra_epi32(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v128 count);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_sra_epi32(orig_mm256_sra_epi32 orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v128 count);
-
 			public static event hook_mm256_sra_epi32 mm256_sra_epi32
 			{
 				add
@@ -631,15 +443,6 @@ namespace On.Unity.Burst.Intrinsics
 					}, null), value);
 				}
 			}
-
-			/// <summary>
-			/// imm8 is an int, unlike the v128 count in orig_mm256_sra_epi16.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_srai_epi16(global::Unity.Burst.Intrinsics.v256 a, int imm8);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_srai_epi16(orig_mm256_srai_epi16 orig, global::Unity.Burst.Intrinsics.v256 a, int imm8);
 
 			public static event hook_mm256_srai_epi16 mm256_srai_epi16
 			{
@@ -661,15 +464,6 @@ namespace On.Unity.Burst.Intrinsics
 				}
 			}
 
-			/// <summary>
-			/// This has the same v256, int shape as orig_mm256_srai_epi16.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_srai_epi32(global::Unity.Burst.Intrinsics.v256 a, int imm8);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_srai_epi32(orig_mm256_srai_epi32 orig, global::Unity.Burst.Intrinsics.v256 a, int imm8);
-
 			public static event hook_mm256_srai_epi32 mm256_srai_epi32
 			{
 				add
@@ -690,16 +484,6 @@ namespace On.Unity.Burst.Intrinsics
 				}
 			}
 
-			/// <summary>
-			/// count is a v256 here, unlike the v128 count of mm256_sra_epi32 and the int of
-			/// mm256_srai_epi32.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_srav_epi32(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 count);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_srav_epi32(orig_mm256_srav_epi32 orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 count);
-
 			public static event hook_mm256_srav_epi32 mm256_srav_epi32
 			{
 				add
@@ -719,15 +503,6 @@ namespace On.Unity.Burst.Intrinsics
 					}, null), value);
 				}
 			}
-
-			/// <summary>
-			/// This takes and returns v128. Its name has no mm256_ prefix, like sllv_epi32.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 orig_srav_epi32(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 count);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 hook_srav_epi32(orig_srav_epi32 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 count);
 
 			public static event hook_srav_epi32 srav_epi32
 			{
@@ -751,15 +526,6 @@ namespace On.Unity.Burst.Intrinsics
 				}
 			}
 
-			/// <summary>
-			/// This takes a v256 value and a v128 count, the same shape as orig_mm256_sll_epi16.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_srl_epi16(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v128 count);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_srl_epi16(orig_mm256_srl_epi16 orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v128 count);
-
 			public static event hook_mm256_srl_epi16 mm256_srl_epi16
 			{
 				add
@@ -779,15 +545,6 @@ namespace On.Unity.Burst.Intrinsics
 					}, null), value);
 				}
 			}
-
-			/// <summary>
-			/// This has the same v256, v128 shape as orig_mm256_srl_epi16.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_srl_epi32(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v128 count);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_srl_epi32(orig_mm256_srl_epi32 orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v128 count);
 
 			public static event hook_mm256_srl_epi32 mm256_srl_epi32
 			{

@@ -29,17 +29,6 @@ namespace On.Unity.Burst.Intrinsics
                 // subscribed, or nothing is detached.
                 remove => HookEndpointManager.Remove<hook_vcgtd_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtd_u64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(ulong), typeof(ulong) }, null), value);
             }
-            /// <summary>
-            /// This mirrors the target exactly: same return type, and the same parameters in the
-            /// same order. A hook calls it to run the original method, or the next hook attached to
-            /// it.
-            /// </summary>
-            public delegate bool orig_vcgtd_u64(ulong a, ulong b);
-            /// <summary>
-            /// A hook receives orig first, then the original arguments. Callers get whatever the
-            /// hook returns, so a hook that never calls orig replaces the comparison entirely.
-            /// </summary>
-            public delegate bool hook_vcgtd_u64(orig_vcgtd_u64 orig, ulong a, ulong b);
             
             /// <summary>
             /// This is the single-precision scalar form: two floats in, a bool out rather than a
@@ -51,8 +40,6 @@ namespace On.Unity.Burst.Intrinsics
                 add => HookEndpointManager.Add<hook_vcgts_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgts_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(float), typeof(float) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcgts_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgts_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(float), typeof(float) }, null), value);
             }
-            public delegate bool orig_vcgts_f32(float a, float b);
-            public delegate bool hook_vcgts_f32(orig_vcgts_f32 orig, float a, float b);
             
             /// <summary>
             /// This is the double-precision scalar form. The parameter list is two doubles, and the
@@ -63,8 +50,6 @@ namespace On.Unity.Burst.Intrinsics
                 add => HookEndpointManager.Add<hook_vcgtd_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtd_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(double), typeof(double) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcgtd_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtd_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(double), typeof(double) }, null), value);
             }
-            public delegate bool orig_vcgtd_f64(double a, double b);
-            public delegate bool hook_vcgtd_f64(orig_vcgtd_f64 orig, double a, double b);
             
             /// <summary>
             /// Names without q take and return v64, and names with q use v128. Here the list holds
@@ -76,12 +61,6 @@ namespace On.Unity.Burst.Intrinsics
                 add => HookEndpointManager.Add<hook_vcgtz_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtz_s8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcgtz_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtz_s8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
             }
-            /// <summary>
-            /// The hook must return a v64 too. The compare-with-zero forms take only the one
-            /// operand, so orig has a single argument.
-            /// </summary>
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vcgtz_s8(global::Unity.Burst.Intrinsics.v64 a);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vcgtz_s8(orig_vcgtz_s8 orig, global::Unity.Burst.Intrinsics.v64 a);
             
             /// <summary>
             /// This is the 128-bit counterpart of vcgtz_s8. Its type list and both delegates use
@@ -92,40 +71,30 @@ namespace On.Unity.Burst.Intrinsics
                 add => HookEndpointManager.Add<hook_vcgtzq_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtzq_s8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcgtzq_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtzq_s8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vcgtzq_s8(global::Unity.Burst.Intrinsics.v128 a);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vcgtzq_s8(orig_vcgtzq_s8 orig, global::Unity.Burst.Intrinsics.v128 a);
             
             public static event hook_vcgtz_s16 vcgtz_s16
             {
                 add => HookEndpointManager.Add<hook_vcgtz_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtz_s16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcgtz_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtz_s16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
             }
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vcgtz_s16(global::Unity.Burst.Intrinsics.v64 a);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vcgtz_s16(orig_vcgtz_s16 orig, global::Unity.Burst.Intrinsics.v64 a);
             
             public static event hook_vcgtzq_s16 vcgtzq_s16
             {
                 add => HookEndpointManager.Add<hook_vcgtzq_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtzq_s16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcgtzq_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtzq_s16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vcgtzq_s16(global::Unity.Burst.Intrinsics.v128 a);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vcgtzq_s16(orig_vcgtzq_s16 orig, global::Unity.Burst.Intrinsics.v128 a);
             
             public static event hook_vcgtz_s32 vcgtz_s32
             {
                 add => HookEndpointManager.Add<hook_vcgtz_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtz_s32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcgtz_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtz_s32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
             }
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vcgtz_s32(global::Unity.Burst.Intrinsics.v64 a);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vcgtz_s32(orig_vcgtz_s32 orig, global::Unity.Burst.Intrinsics.v64 a);
             
             public static event hook_vcgtzq_s32 vcgtzq_s32
             {
                 add => HookEndpointManager.Add<hook_vcgtzq_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtzq_s32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcgtzq_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtzq_s32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vcgtzq_s32(global::Unity.Burst.Intrinsics.v128 a);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vcgtzq_s32(orig_vcgtzq_s32 orig, global::Unity.Burst.Intrinsics.v128 a);
             
             /// <summary>
             /// vcgtz_s64 and vcgtzd_s64 differ by one letter. This one takes and returns a v64,
@@ -137,8 +106,6 @@ namespace On.Unity.Burst.Intrinsics
                 add => HookEndpointManager.Add<hook_vcgtz_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtz_s64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcgtz_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtz_s64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
             }
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vcgtz_s64(global::Unity.Burst.Intrinsics.v64 a);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vcgtz_s64(orig_vcgtz_s64 orig, global::Unity.Burst.Intrinsics.v64 a);
             
             /// <summary>
             /// The q suffix again means v128 for the argument, the return value and the orig
@@ -149,40 +116,30 @@ namespace On.Unity.Burst.Intrinsics
                 add => HookEndpointManager.Add<hook_vcgtzq_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtzq_s64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcgtzq_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtzq_s64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vcgtzq_s64(global::Unity.Burst.Intrinsics.v128 a);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vcgtzq_s64(orig_vcgtzq_s64 orig, global::Unity.Burst.Intrinsics.v128 a);
             
             public static event hook_vcgtz_f32 vcgtz_f32
             {
                 add => HookEndpointManager.Add<hook_vcgtz_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtz_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcgtz_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtz_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
             }
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vcgtz_f32(global::Unity.Burst.Intrinsics.v64 a);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vcgtz_f32(orig_vcgtz_f32 orig, global::Unity.Burst.Intrinsics.v64 a);
             
             public static event hook_vcgtzq_f32 vcgtzq_f32
             {
                 add => HookEndpointManager.Add<hook_vcgtzq_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtzq_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcgtzq_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtzq_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vcgtzq_f32(global::Unity.Burst.Intrinsics.v128 a);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vcgtzq_f32(orig_vcgtzq_f32 orig, global::Unity.Burst.Intrinsics.v128 a);
             
             public static event hook_vcgtz_f64 vcgtz_f64
             {
                 add => HookEndpointManager.Add<hook_vcgtz_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtz_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcgtz_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtz_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
             }
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vcgtz_f64(global::Unity.Burst.Intrinsics.v64 a);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vcgtz_f64(orig_vcgtz_f64 orig, global::Unity.Burst.Intrinsics.v64 a);
             
             public static event hook_vcgtzq_f64 vcgtzq_f64
             {
                 add => HookEndpointManager.Add<hook_vcgtzq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtzq_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcgtzq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtzq_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vcgtzq_f64(global::Unity.Burst.Intrinsics.v128 a);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vcgtzq_f64(orig_vcgtzq_f64 orig, global::Unity.Burst.Intrinsics.v128 a);
             
             /// <summary>
             /// The d suffix marks a 64-bit scalar: one long in, bool out. A hook here sees a plain
@@ -193,8 +150,6 @@ namespace On.Unity.Burst.Intrinsics
                 add => HookEndpointManager.Add<hook_vcgtzd_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtzd_s64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(long) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcgtzd_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtzd_s64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(long) }, null), value);
             }
-            public delegate bool orig_vcgtzd_s64(long a);
-            public delegate bool hook_vcgtzd_s64(orig_vcgtzd_s64 orig, long a);
             
             /// <summary>
             /// The s suffix marks a 32-bit float scalar: one float in, bool out.
@@ -204,8 +159,6 @@ namespace On.Unity.Burst.Intrinsics
                 add => HookEndpointManager.Add<hook_vcgtzs_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtzs_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(float) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcgtzs_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtzs_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(float) }, null), value);
             }
-            public delegate bool orig_vcgtzs_f32(float a);
-            public delegate bool hook_vcgtzs_f32(orig_vcgtzs_f32 orig, float a);
             
             /// <summary>
             /// This is the double scalar compare with zero: one double in, bool out.
@@ -215,8 +168,6 @@ namespace On.Unity.Burst.Intrinsics
                 add => HookEndpointManager.Add<hook_vcgtzd_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtzd_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(double) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcgtzd_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcgtzd_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(double) }, null), value);
             }
-            public delegate bool orig_vcgtzd_f64(double a);
-            public delegate bool hook_vcgtzd_f64(orig_vcgtzd_f64 orig, double a);
             
             /// <summary>
             /// The less-than forms take two operands of equal width, a then b. A hook must pass
@@ -228,8 +179,6 @@ namespace On.Unity.Burst.Intrinsics
                 add => HookEndpointManager.Add<hook_vclt_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vclt_s64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vclt_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vclt_s64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
             }
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vclt_s64(global::Unity.Burst.Intrinsics.v64 a, global::Unity.Burst.Intrinsics.v64 b);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vclt_s64(orig_vclt_s64 orig, global::Unity.Burst.Intrinsics.v64 a, global::Unity.Burst.Intrinsics.v64 b);
             
             /// <summary>
             /// This is the 128-bit counterpart of vclt_s64, with both operands and the result in
@@ -240,8 +189,6 @@ namespace On.Unity.Burst.Intrinsics
                 add => HookEndpointManager.Add<hook_vcltq_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcltq_s64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcltq_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcltq_s64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vcltq_s64(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vcltq_s64(orig_vcltq_s64 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
             
             /// <summary>
             /// The signed and unsigned forms have separate names, so a hook on vclt_s64 never sees
@@ -252,16 +199,12 @@ namespace On.Unity.Burst.Intrinsics
                 add => HookEndpointManager.Add<hook_vclt_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vclt_u64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vclt_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vclt_u64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
             }
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vclt_u64(global::Unity.Burst.Intrinsics.v64 a, global::Unity.Burst.Intrinsics.v64 b);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vclt_u64(orig_vclt_u64 orig, global::Unity.Burst.Intrinsics.v64 a, global::Unity.Burst.Intrinsics.v64 b);
             
             public static event hook_vcltq_u64 vcltq_u64
             {
                 add => HookEndpointManager.Add<hook_vcltq_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcltq_u64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcltq_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcltq_u64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vcltq_u64(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vcltq_u64(orig_vcltq_u64 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
             
             /// <summary>
             /// The double-precision vector forms follow the same v64 and v128 split as the integer
@@ -272,16 +215,12 @@ namespace On.Unity.Burst.Intrinsics
                 add => HookEndpointManager.Add<hook_vclt_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vclt_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vclt_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vclt_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
             }
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vclt_f64(global::Unity.Burst.Intrinsics.v64 a, global::Unity.Burst.Intrinsics.v64 b);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vclt_f64(orig_vclt_f64 orig, global::Unity.Burst.Intrinsics.v64 a, global::Unity.Burst.Intrinsics.v64 b);
             
             public static event hook_vcltq_f64 vcltq_f64
             {
                 add => HookEndpointManager.Add<hook_vcltq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcltq_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcltq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcltq_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vcltq_f64(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vcltq_f64(orig_vcltq_f64 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
             
             /// <summary>
             /// This is the scalar signed form: two longs in, bool out.
@@ -291,8 +230,6 @@ namespace On.Unity.Burst.Intrinsics
                 add => HookEndpointManager.Add<hook_vcltd_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcltd_s64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(long), typeof(long) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcltd_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcltd_s64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(long), typeof(long) }, null), value);
             }
-            public delegate bool orig_vcltd_s64(long a, long b);
-            public delegate bool hook_vcltd_s64(orig_vcltd_s64 orig, long a, long b);
             
             /// <summary>
             /// The unsigned scalar form reads the same 64 bits differently. As long, -1 is less
@@ -304,8 +241,6 @@ namespace On.Unity.Burst.Intrinsics
                 add => HookEndpointManager.Add<hook_vcltd_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcltd_u64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(ulong), typeof(ulong) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vcltd_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcltd_u64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(ulong), typeof(ulong) }, null), value);
             }
-            public delegate bool orig_vcltd_u64(ulong a, ulong b);
-            public delegate bool hook_vcltd_u64(orig_vcltd_u64 orig, ulong a, ulong b);
             
             /// <summary>
             /// This is the scalar float less-than form: two floats in, a bool out, with the operand
@@ -316,8 +251,6 @@ namespace On.Unity.Burst.Intrinsics
                 add => HookEndpointManager.Add<hook_vclts_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vclts_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(float), typeof(float) }, null), value);
                 remove => HookEndpointManager.Remove<hook_vclts_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vclts_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(float), typeof(float) }, null), value);
             }
-            public delegate bool orig_vclts_f32(float a, float b);
-            public delegate bool hook_vclts_f32(orig_vclts_f32 orig, float a, float b);
         }
     }
 

@@ -46,7 +46,7 @@ namespace On.Unity.Burst.Intrinsics
 		/// <summary>
 		/// Unlike Sse4_2 this class is not partial, so all of its delegates must be declared here.
 		/// </summary>
-		public static class Ssse3
+		public static partial class Ssse3
 		{
 			/// <summary>
 			/// Every hook delegate takes the matching orig delegate first, then the original
@@ -119,7 +119,7 @@ namespace On.Unity.Burst.Intrinsics
 	/// This class mirrors the v128 struct name inside the hook namespace, so the vector type itself
 	/// is referred to through the V128 alias to avoid the name clash.
 	/// </summary>
-	public static class v128
+	public static partial class v128
 	{
 		/// <summary>
 		/// A constructor hook gets the vector as ref self because the struct is built in place; if

@@ -194,7 +194,7 @@ namespace On.Unity.Burst.Intrinsics {
     /// are scaled down so each multi-lane overload still fills 64 bits. There is no overload here
     /// that takes two smaller halves.
     /// </summary>
-    public static class v64
+    public static partial class v64
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor_byte(orig_ctor_byte orig, ref global::Unity.Burst.Intrinsics.v64 self, byte b);

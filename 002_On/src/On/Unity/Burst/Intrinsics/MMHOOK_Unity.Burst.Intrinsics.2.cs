@@ -120,7 +120,7 @@ namespace On.Unity.Burst.Intrinsics {
         /// Half-precision conversions. The 128-bit forms take and return v128; the mm256 forms
         /// widen to or narrow from v256.
         /// </summary>
-        public static class F16C {
+        public static partial class F16C {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate v128 orig_cvtph_ps(v128 a);
 
@@ -162,7 +162,7 @@ namespace On.Unity.Burst.Intrinsics {
         /// Fused multiply-add routines. The three operands are in the same order in each
         /// orig_/hook_ pair, and the 128-bit and 256-bit forms are kept apart by v128 versus v256.
         /// </summary>
-        public static class Fma {
+        public static partial class Fma {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate v128 orig_fmadd_pd(v128 a, v128 b, v128 c);
 

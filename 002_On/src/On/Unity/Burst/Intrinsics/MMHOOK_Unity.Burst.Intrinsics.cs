@@ -332,7 +332,7 @@ namespace On.Unity.Burst.Intrinsics
 		/// Declared without partial, unlike Avx2 and Bmi2, so every Bmi1 delegate has to live in
 		/// this single declaration.
 		/// </summary>
-		public static class Bmi1
+		public static partial class Bmi1
 		{
 			/// <summary>
 			/// Hook delegates take the original as their first argument and then the routine's own

@@ -339,244 +339,85 @@ namespace On.Unity.Burst.Intrinsics {
             #region vaddhn_high_u16
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddhn_high_u16(orig_vaddhn_high_u16 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
+
             #endregion // vaddhn_high_u16
-
             #region vaddhn_high_u32
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddhn_high_u32(orig_vaddhn_high_u32 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
             #endregion // vaddhn_high_u32
-
             #region vaddhn_high_u64
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddhn_high_u64(orig_vaddhn_high_u64 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
             #endregion // vaddhn_high_u64
-
             #region vaddhn_s16
-            /// <summary>
-            /// Each 16-bit lane sum of a0 and a1 keeps only its upper byte, so two v128 inputs
-            /// yield one v64. For example, 0x1234 + 0x0100 = 0x1334 gives the lane value 0x13. Any
-            /// carry out of the full lane width is lost, not saturated.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vaddhn_s16(orig_vaddhn_s16 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             #endregion // vaddhn_s16
-
             #region vaddhn_s32
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vaddhn_s32(orig_vaddhn_s32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             #endregion // vaddhn_s32
-
             #region vaddhn_s64
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vaddhn_s64(orig_vaddhn_s64 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             #endregion // vaddhn_s64
-
             #region vaddhn_u16
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vaddhn_u16(orig_vaddhn_u16 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             #endregion // vaddhn_u16
-
             #region vaddhn_u32
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vaddhn_u32(orig_vaddhn_u32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             #endregion // vaddhn_u32
-
             #region vaddhn_u64
-            /// <summary>
-            /// For 64-bit lanes, the kept part is the upper 32 bits of each sum. There are two
-            /// lanes per v128, so the result is two 32-bit values packed into the v64.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vaddhn_u64(orig_vaddhn_u64 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             #endregion // vaddhn_u64
-
             #region vaddl_high_s16
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddl_high_s16(orig_vaddl_high_s16 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             #endregion // vaddl_high_s16
-
             #region vaddl_high_s32
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddl_high_s32(orig_vaddl_high_s32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             #endregion // vaddl_high_s32
-
             #region vaddl_high_s8
-            /// <summary>
-            /// As with the other _high forms, only the upper halves of a0 and a1 are added. Each
-            /// sum is widened so that, for example, 127 + 127 = 254 survives in a 16-bit lane.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddl_high_s8(orig_vaddl_high_s8 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             #endregion // vaddl_high_s8
-
             #region vaddl_high_u16
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddl_high_u16(orig_vaddl_high_u16 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             #endregion // vaddl_high_u16
-
             #region vaddl_high_u32
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddl_high_u32(orig_vaddl_high_u32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             #endregion // vaddl_high_u32
-
             #region vaddl_high_u8
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddl_high_u8(orig_vaddl_high_u8 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             #endregion // vaddl_high_u8
-
             #region vaddl_s16
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddl_s16(orig_vaddl_s16 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
             #endregion // vaddl_s16
-
             #region vaddl_s32
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddl_s32(orig_vaddl_s32 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
             #endregion // vaddl_s32
-
             #region vaddl_s8
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddl_s8(orig_vaddl_s8 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
             #endregion // vaddl_s8
-
             #region vaddl_u16
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddl_u16(orig_vaddl_u16 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
             #endregion // vaddl_u16
-
             #region vaddl_u32
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddl_u32(orig_vaddl_u32 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
             #endregion // vaddl_u32
-
             #region vaddl_u8
-            /// <summary>
-            /// The sums are widened to 16 bits per lane, so 200 + 100 = 300 is kept instead of
-            /// wrapping to 44.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddl_u8(orig_vaddl_u8 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
             #endregion // vaddl_u8
-
             #region vaddlv_s16
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int hook_vaddlv_s16(orig_vaddlv_s16 orig, global::Unity.Burst.Intrinsics.v64 a0);
             #endregion // vaddlv_s16
-
             #region vaddlv_s32
-            /// <summary>
-            /// This sums the two signed 32-bit lanes of the v64 into a long. For example,
-            /// int.MaxValue + int.MaxValue = 4294967294 only fits because the result is widened.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate long hook_vaddlv_s32(orig_vaddlv_s32 orig, global::Unity.Burst.Intrinsics.v64 a0);
             #endregion // vaddlv_s32
-
             #region vaddlv_s8
-            /// <summary>
-            /// The return type is short, not sbyte, because all eight signed byte lanes of the v64
-            /// are summed before narrowing. The worst cases are 8 × 127 = 1016 and 8 × -128 =
-            /// -1024, both well inside short, so a replacement hook can return the exact sum
-            /// without wrapping.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate short hook_vaddlv_s8(orig_vaddlv_s8 orig, global::Unity.Burst.Intrinsics.v64 a0);
             #endregion // vaddlv_s8
-
             #region vaddlv_u16
-            /// <summary>
-            /// This sums four unsigned 16-bit lanes into a uint. The maximum is 4 × 65535 = 262140,
-            /// which already exceeds ushort, so a hook must not narrow the result to the lane type.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate uint hook_vaddlv_u16(orig_vaddlv_u16 orig, global::Unity.Burst.Intrinsics.v64 a0);
             #endregion // vaddlv_u16
-
             #region vaddlv_u32
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate ulong hook_vaddlv_u32(orig_vaddlv_u32 orig, global::Unity.Burst.Intrinsics.v64 a0);
             #endregion // vaddlv_u32
-
             #region vaddlv_u8
-            /// <summary>
-            /// This sums eight unsigned byte lanes into a ushort. The maximum is 8 × 255 = 2040.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate ushort hook_vaddlv_u8(orig_vaddlv_u8 orig, global::Unity.Burst.Intrinsics.v64 a0);
             #endregion // vaddlv_u8
-
             #region vaddlvq_s16
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int hook_vaddlvq_s16(orig_vaddlvq_s16 orig, global::Unity.Burst.Intrinsics.v128 a0);
             #endregion // vaddlvq_s16
-
             #region vaddlvq_s32
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate long hook_vaddlvq_s32(orig_vaddlvq_s32 orig, global::Unity.Burst.Intrinsics.v128 a0);
             #endregion // vaddlvq_s32
-
             #region vaddlvq_s8
-            /// <summary>
-            /// This sums all sixteen signed byte lanes of the v128 into a short. The bounds are 16
-            /// × 127 = 2032 and 16 × -128 = -2048, so the result never overflows.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate short hook_vaddlvq_s8(orig_vaddlvq_s8 orig, global::Unity.Burst.Intrinsics.v128 a0);
             #endregion // vaddlvq_s8
-
             #region vaddlvq_u16
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate uint hook_vaddlvq_u16(orig_vaddlvq_u16 orig, global::Unity.Burst.Intrinsics.v128 a0);
             #endregion // vaddlvq_u16
-
             #region vaddlvq_u32
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate ulong hook_vaddlvq_u32(orig_vaddlvq_u32 orig, global::Unity.Burst.Intrinsics.v128 a0);
             #endregion // vaddlvq_u32
-
             #region vaddlvq_u8
-            /// <summary>
-            /// This is the 16-lane form of the unsigned byte sum. The largest result is 16 × 255 =
-            /// 4080, so ushort always holds it. A hook that accumulates in byte would wrap after
-            /// the second lane of 255 (255 + 255 = 510).
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate ushort hook_vaddlvq_u8(orig_vaddlvq_u8 orig, global::Unity.Burst.Intrinsics.v128 a0);
             #endregion // vaddlvq_u8
-
             #region vaddq_f32
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddq_f32(orig_vaddq_f32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             #endregion // vaddq_f32
-
             #region vaddq_f64
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddq_f64(orig_vaddq_f64 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             #endregion // vaddq_f64
-
             #region vaddq_s16
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddq_s16(orig_vaddq_s16 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             #endregion // vaddq_s16
-
             #region vaddq_s32
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddq_s32(orig_vaddq_s32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             #endregion // vaddq_s32
-
             #region vaddq_s64
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddq_s64(orig_vaddq_s64 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             #endregion // vaddq_s64
-
             #region vaddq_s8
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddq_s8(orig_vaddq_s8 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             #endregion // vaddq_s8
-
             #region vaddq_u16
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vaddq_u16(orig_vaddq_u16 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             #endregion // vaddq_u16
         }
     }

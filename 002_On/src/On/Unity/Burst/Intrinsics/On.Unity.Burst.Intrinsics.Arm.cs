@@ -356,12 +356,5 @@ public static partial class Arm
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate v128 hook_vmull_high_n_u32(orig_vmull_high_n_u32 orig, v128 a0, uint a1);
-
-        /// <summary>
-        /// Both operands and the result are v128, so nothing in the type system stops a hook from
-        /// handing orig its arguments in the wrong order.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v128 hook_vmull_high_s16(orig_vmull_high_s16 orig, v128 a0, v128 a1);
     }
 }

@@ -8,28 +8,6 @@ namespace On.Unity.Burst.Intrinsics {
         
         public static partial class Popcnt {
             
-            /// <summary>
-            /// Same signature as the target popcnt_u32, so invoking an instance runs the original
-            /// bit count; for example 0b1011 gives 3.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.Int32 orig_popcnt_u32(uint v);
-            
-            /// <summary>
-            /// A replacement receives the original first and decides whether to call it, and with
-            /// which argument.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.Int32 hook_popcnt_u32(orig_popcnt_u32 orig, uint v);
-            
-            /// <summary>Popcnt.popcnt_u64(UInt64)</summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.Int32 orig_popcnt_u64(ulong v);
-            
-            /// <summary>Popcnt.popcnt_u64(UInt64)</summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.Int32 hook_popcnt_u64(orig_popcnt_u64 orig, ulong v);
-            
             /// <summary>Popcnt.popcnt_u64(UInt64)</summary>
             public static event hook_popcnt_u64 popcnt_u64 {
                 add {

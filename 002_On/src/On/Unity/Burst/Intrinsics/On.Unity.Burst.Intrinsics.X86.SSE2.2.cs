@@ -249,30 +249,6 @@ namespace On.Unity.Burst.Intrinsics
             public delegate v128 orig_cmpgt_sd(v128 a, v128 b);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate v128 orig_cmple_pd(v128 a, v128 b);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_cmple_sd(v128 a, v128 b);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_cmplt_epi16(v128 a, v128 b);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_cmplt_epi32(v128 a, v128 b);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_cmplt_epi8(v128 a, v128 b);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_cmplt_pd(v128 a, v128 b);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_cmplt_sd(v128 a, v128 b);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_cmpneq_pd(v128 a, v128 b);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_cmpneq_sd(v128 a, v128 b);
-            /// <summary>
-            /// cmpnge differs from cmplt when a lane holds NaN: cmpnge is true for unordered lanes,
-            /// while cmplt is false.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_cmpnge_pd(v128 a, v128 b);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_cmpnge_sd(v128 a, v128 b);
         }
     }
 }

@@ -16,7 +16,7 @@ namespace On.Unity.Burst.Intrinsics {
         /// Each event below attaches a handler to one Bmi2 routine through HookEndpointManager.
         /// Adding installs the detour and removing detaches that handler.
         /// </summary>
-        public static class Bmi2 {
+        public static partial class Bmi2 {
 
             // hook_bzhi_u32
             public static event hook_bzhi_u32 bzhi_u32 {
@@ -81,80 +81,13 @@ namespace On.Unity.Burst.Intrinsics {
                 add => HookEndpointManager.Add<hook_pext_u64>(typeof(global::Unity.Burst.Intrinsics.X86.Bmi2).GetMethod("pext_u64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(ulong), typeof(ulong) }, null), value);
                 remove => HookEndpointManager.Remove<hook_pext_u64>(typeof(global::Unity.Burst.Intrinsics.X86.Bmi2).GetMethod("pext_u64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(ulong), typeof(ulong) }, null), value);
             }
-
-
-            /// <summary>
-            /// Hook delegates take the original routine as their first argument. A handler that
-            /// never invokes orig fully replaces the call; one that does can adjust the arguments
-            /// or the result around it.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate uint hook_bzhi_u32(orig_bzhi_u32 orig, uint a, uint index);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate ulong hook_bzhi_u64(orig_bzhi_u64 orig, ulong a, ulong index);
-
-            /// <summary>
-            /// Because hi is an out parameter, a handler must assign it on every path, even when it
-            /// never calls orig. Otherwise the handler does not compile.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate uint hook_mulx_u32(orig_mulx_u32 orig, uint a, uint b, out uint hi);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate ulong hook_mulx_u64(orig_mulx_u64 orig, ulong a, ulong b, out ulong hi);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate uint hook_pdep_u32(orig_pdep_u32 orig, uint a, uint mask);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate ulong hook_pdep_u64(orig_pdep_u64 orig, ulong a, ulong mask);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate uint hook_pext_u32(orig_pext_u32 orig, uint a, uint mask);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate ulong hook_pext_u64(orig_pext_u64 orig, ulong a, ulong mask);
-
-
-            /// <summary>
-            /// bzhi clears every bit at and above index. For example, bzhi_u32(0xFF, 4) yields
-            /// 0x0F.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate uint orig_bzhi_u32(uint a, uint index);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate ulong orig_bzhi_u64(ulong a, ulong index);
-
-            /// <summary>
-            /// The return value is the low half of the full product and hi receives the high half.
-            /// For example, 0x10000 * 0x10000 = 2^32 returns 0 and sets hi to 1.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate uint orig_mulx_u32(uint a, uint b, out uint hi);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate ulong orig_mulx_u64(ulong a, ulong b, out ulong hi);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate uint orig_pdep_u32(uint a, uint mask);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate ulong orig_pdep_u64(ulong a, ulong mask);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate uint orig_pext_u32(uint a, uint mask);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate ulong orig_pext_u64(ulong a, ulong mask);
         }
 
         /// <summary>
         /// Unlike the static groups, these hooks target members of a value type, so every delegate
         /// carries the instance as a ref parameter.
         /// </summary>
-        public static class RoundingScope {
+        public static partial class RoundingScope {
 
             // hook_Dispose
             public static event hook_Dispose Dispose {
@@ -171,35 +104,13 @@ namespace On.Unity.Burst.Intrinsics {
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.Burst.Intrinsics.X86.RoundingScope).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.X86.MXCSRBits) }, null), value);
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Burst.Intrinsics.X86.RoundingScope).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.X86.MXCSRBits) }, null), value);
             }
-
-
-            /// <summary>
-            /// The target is a struct instance method, so the receiver is passed as ref ValueType.
-            /// Changes a handler makes through self land on the instance being disposed.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Dispose(orig_Dispose orig, ref ValueType self);
-
-            /// <summary>
-            /// Constructor hooks receive the struct being initialised as self. Skipping orig leaves
-            /// the scope's own initialisation undone.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, ref ValueType self, global::Unity.Burst.Intrinsics.X86.MXCSRBits roundingMode);
-
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Dispose(ref ValueType self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ref ValueType self, global::Unity.Burst.Intrinsics.X86.MXCSRBits roundingMode);
         }
 
         /// <summary>
         /// These hooks cover half-float conversions in both directions, at 128-bit and 256-bit
         /// widths.
         /// </summary>
-        public static class F16C {
+        public static partial class F16C {
 
             // hook_cvtph_ps
             public static event hook_cvtph_ps cvtph_ps {
@@ -228,36 +139,6 @@ namespace On.Unity.Burst.Intrinsics {
                 add => HookEndpointManager.Add<hook_mm256_cvtps_ph>(typeof(global::Unity.Burst.Intrinsics.X86.F16C).GetMethod("mm256_cvtps_ph", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(int) }, null), value);
                 remove => HookEndpointManager.Remove<hook_mm256_cvtps_ph>(typeof(global::Unity.Burst.Intrinsics.X86.F16C).GetMethod("mm256_cvtps_ph", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(int) }, null), value);
             }
-
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cvtph_ps(orig_cvtph_ps orig, v128 a);
-
-            /// <summary>
-            /// rounding is passed through unchanged to orig as the conversion's rounding control. A
-            /// handler that replaces the call takes over honouring it.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cvtps_ph(orig_cvtps_ph orig, v128 a, int rounding);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v256 hook_mm256_cvtph_ps(orig_mm256_cvtph_ps orig, v128 a);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_mm256_cvtps_ph(orig_mm256_cvtps_ph orig, v256 a, int rounding);
-
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 orig_cvtph_ps(v128 a);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 orig_cvtps_ph(v128 a, int rounding);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_cvtph_ps(v128 a);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 orig_mm256_cvtps_ph(v256 a, int rounding);
         }
 
         public static partial class Fma {

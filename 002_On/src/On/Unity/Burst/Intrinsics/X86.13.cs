@@ -6,167 +6,6 @@ namespace On.Unity.Burst.Intrinsics {
     using global::Unity.Burst.Intrinsics;
     public static partial class X86 {
         public static partial class Sse {
-            /// <summary>
-            /// Every hook delegate takes the original routine as its first argument. Calling orig
-            /// passes control on down the chain, and returning without calling it replaces the
-            /// routine entirely. EditorBrowsable only hides the type from code completion; it stays
-            /// public and usable.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_add_ps(orig_add_ps orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_add_ss(orig_add_ss orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_and_ps(orig_and_ps orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_andnot_ps(orig_andnot_ps orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpeq_ps(orig_cmpeq_ps orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpeq_ss(orig_cmpeq_ss orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpge_ps(orig_cmpge_ps orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpge_ss(orig_cmpge_ss orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpgt_ps(orig_cmpgt_ps orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpgt_ss(orig_cmpgt_ss orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmple_ps(orig_cmple_ps orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmple_ss(orig_cmple_ss orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmplt_ps(orig_cmplt_ps orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmplt_ss(orig_cmplt_ss orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpneq_ps(orig_cmpneq_ps orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpneq_ss(orig_cmpneq_ss orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpnge_ps(orig_cmpnge_ps orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpnge_ss(orig_cmpnge_ss orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpngt_ps(orig_cmpngt_ps orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpngt_ss(orig_cmpngt_ss orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpnle_ps(orig_cmpnle_ps orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpnle_ss(orig_cmpnle_ss orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpnlt_ps(orig_cmpnlt_ps orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpnlt_ss(orig_cmpnlt_ss orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpord_ps(orig_cmpord_ps orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpord_ss(orig_cmpord_ss orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpunord_ps(orig_cmpunord_ps orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpunord_ss(orig_cmpunord_ss orig, v128 a, v128 b);
-            
-            /// <summary>
-            /// The comi comparisons return an int, not a lane mask in a v128. A handler must
-            /// therefore return a scalar result of the same kind that orig returns.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_comieq_ss(orig_comieq_ss orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_comige_ss(orig_comige_ss orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_comigt_ss(orig_comigt_ss orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_comile_ss(orig_comile_ss orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_comilt_ss(orig_comilt_ss orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_comineq_ss(orig_comineq_ss orig, v128 a, v128 b);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_cvt_ss2si(orig_cvt_ss2si orig, v128 a);
-            
-            /// <summary>
-            /// The integer operand comes second, after the vector. A handler that builds its own
-            /// result must still return a full v128, not just the converted lane.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cvtsi32_ss(orig_cvtsi32_ss orig, v128 a, int b);
-            
-            /// <summary>
-            /// This takes a long where the 32-bit variant takes an int. The two are separate
-            /// methods and need separate handlers.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_cvtsi64_ss(orig_cvtsi64_ss orig, v128 a, long b);
-            
-            /// <summary>
-            /// This returns a plain float, so a handler's return value goes straight to the caller
-            /// as a scalar.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate float hook_cvtss_f32(orig_cvtss_f32 orig, v128 a);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_cvtss_si32(orig_cvtss_si32 orig, v128 a);
-            
-            /// <summary>
-            /// The 64-bit conversions return long. A handler must not narrow the value to int
-            /// before returning it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate long hook_cvtss_si64(orig_cvtss_si64 orig, v128 a);
-            
-            /// <summary>
-            /// The truncating conversions have their own hooks, apart from the rounding ones above.
-            /// Hooking one family leaves calls to the other untouched.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_cvtt_ss2si(orig_cvtt_ss2si orig, v128 a);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_cvttss_si32(orig_cvttss_si32 orig, v128 a);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate long hook_cvttss_si64(orig_cvttss_si64 orig, v128 a);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_div_ps(orig_div_ps orig, v128 a, v128 b);
             
             /// <summary>
             /// Each event resolves its target method every time a handler is added or removed.
@@ -188,14 +27,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_move_ss>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("move_ss", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(v128), typeof(v128)}, null), value);
                 }
             }
-            
-            /// <summary>
-            /// The arguments arrive in the order d, c, b, a, which is the reverse of their
-            /// alphabetical order. A handler that forwards to orig must pass them in this same
-            /// order, or the selectors get mixed up.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_SHUFFLE(orig_SHUFFLE orig, int d, int c, int b, int a);
             /// <summary>
             /// All four parameters are int, so the type array lists typeof(int) four times. Its
             /// length has to stay four to match this signature.
@@ -274,14 +105,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_movemask_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("movemask_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(v128)}, null), value);
                 }
             }
-            
-            /// <summary>
-            /// The routine returns nothing, so its results reach the caller only through the four
-            /// ref rows. A handler that skips orig must write the rows itself, or the caller sees
-            /// whatever values the handler leaves in them.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_TRANSPOSE4_PS(orig_TRANSPOSE4_PS orig, ref v128 row0, ref v128 row1, ref v128 row2, ref v128 row3);
             public static event hook_TRANSPOSE4_PS TRANSPOSE4_PS {
                 add {
                     // The four by-ref parameters must be described with MakeByRefType, because

@@ -385,55 +385,5 @@ public static partial class X86
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Unity.Burst.Intrinsics.v128 hook_set_epi64x(orig_set_epi64x orig, Int64 e1, Int64 e0);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Burst.Intrinsics.v128 hook_set_epi8(orig_set_epi8 orig, sbyte e15_, sbyte e14_, sbyte e13_, sbyte e12_, sbyte e11_, sbyte e10_, sbyte e9_, sbyte e8_, sbyte e7_, sbyte e6_, sbyte e5_, sbyte e4_, sbyte e3_, sbyte e2_, sbyte e1_, sbyte e0_);
-
-        /// <summary>
-        /// e0 becomes the low lane and e1 the high lane.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Burst.Intrinsics.v128 hook_set_pd(orig_set_pd orig, double e1, double e0);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Burst.Intrinsics.v128 hook_set_pd1(orig_set_pd1 orig, double a);
-
-        /// <summary>
-        /// a fills the low double and the upper double is zero.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Burst.Intrinsics.v128 hook_set_sd(orig_set_sd orig, double a);
-
-        /// <summary>
-        /// The first argument lands in the lowest 16-bit lane although it is named e7, so a hook
-        /// forwarding to orig must keep the argument order exactly as received.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Burst.Intrinsics.v128 hook_setr_epi16(orig_setr_epi16 orig, Int16 e7, Int16 e6, Int16 e5, Int16 e4, Int16 e3, Int16 e2, Int16 e1, Int16 e0);
-
-        /// <summary>
-        /// The first argument becomes lane 0 despite its name e3, the opposite of set_epi32.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Burst.Intrinsics.v128 hook_setr_epi32(orig_setr_epi32 orig, Int32 e3, Int32 e2, Int32 e1, Int32 e0);
-
-        /// <summary>
-        /// The first argument lands in byte 0 despite its name e15_; reordering arguments inside a
-        /// hook reverses the vector.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Burst.Intrinsics.v128 hook_setr_epi8(orig_setr_epi8 orig, sbyte e15_, sbyte e14_, sbyte e13_, sbyte e12_, sbyte e11_, sbyte e10_, sbyte e9_, sbyte e8_, sbyte e7_, sbyte e6_, sbyte e5_, sbyte e4_, sbyte e3_, sbyte e2_, sbyte e1_, sbyte e0_);
-
-        /// <summary>
-        /// Here e1 goes to the low lane and e0 to the high lane, the reverse of set_pd.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Burst.Intrinsics.v128 hook_setr_pd(orig_setr_pd orig, double e1, double e0);
-
-        /// <summary>
-        /// orig takes no arguments, so the hook has nothing to forward.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Burst.Intrinsics.v128 hook_setzero_si128(orig_setzero_si128 orig);
     }
 }

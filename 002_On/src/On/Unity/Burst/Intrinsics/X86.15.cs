@@ -19,47 +19,6 @@ namespace On.Unity.Burst.Intrinsics {
 
 		public static partial class Ssse3 {
 			/// <summary>
-			/// EditorBrowsable(Never) only hides the type from IntelliSense. It stays public and
-			/// callable. No event is declared for abs_epi8, abs_epi16, abs_epi32, alignr_epi8,
-			/// hadd_epi16 or shuffle_epi8, so those have only their delegate types here.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 orig_abs_epi8(global::Unity.Burst.Intrinsics.v128 a);
-			/// <summary>
-			/// Every hook_ delegate takes orig first, then the target's own parameters in the same
-			/// order and with the same types. Keep this list in step with orig_abs_epi8, or the
-			/// hook no longer fits the method it replaces.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 hook_abs_epi8(orig_abs_epi8 orig, global::Unity.Burst.Intrinsics.v128 a);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 orig_abs_epi16(global::Unity.Burst.Intrinsics.v128 a);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 hook_abs_epi16(orig_abs_epi16 orig, global::Unity.Burst.Intrinsics.v128 a);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 orig_abs_epi32(global::Unity.Burst.Intrinsics.v128 a);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 hook_abs_epi32(orig_abs_epi32 orig, global::Unity.Burst.Intrinsics.v128 a);
-
-			/// <summary>
-			/// count is a plain int after the two vectors. It is part of the signature the detour
-			/// matches, so it stays in both orig and hook.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 orig_alignr_epi8(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, int count);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 hook_alignr_epi8(orig_alignr_epi8 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, int count);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 orig_hadd_epi16(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 hook_hadd_epi16(orig_hadd_epi16 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 orig_hadd_epi32(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-			/// <summary>
 			/// Attaching a handler detours Ssse3.hadd_epi32. The handler gets orig as its first
 			/// argument, and the original body runs only if the handler calls orig.
 			/// </summary>
@@ -74,109 +33,42 @@ namespace On.Unity.Burst.Intrinsics {
 				// different delegate and will not match.
 				remove => HookEndpointManager.Remove<hook_hadd_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Ssse3).GetMethod("hadd_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
 			}
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 hook_hadd_epi32(orig_hadd_epi32 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-
-			/// <summary>
-			/// Same pattern as hadd_epi32: a reflection lookup on each add and remove, keyed by
-			/// name and two v128 parameters.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 orig_hadds_epi16(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
 			public static event hook_hadds_epi16 hadds_epi16 {
 				add => HookEndpointManager.Add<hook_hadds_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Ssse3).GetMethod("hadds_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
 				remove => HookEndpointManager.Remove<hook_hadds_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Ssse3).GetMethod("hadds_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
 			}
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 hook_hadds_epi16(orig_hadds_epi16 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 orig_hsub_epi16(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
 			public static event hook_hsub_epi16 hsub_epi16 {
 				add => HookEndpointManager.Add<hook_hsub_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Ssse3).GetMethod("hsub_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
 				remove => HookEndpointManager.Remove<hook_hsub_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Ssse3).GetMethod("hsub_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
 			}
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 hook_hsub_epi16(orig_hsub_epi16 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 orig_hsub_epi32(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
 			public static event hook_hsub_epi32 hsub_epi32 {
 				add => HookEndpointManager.Add<hook_hsub_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Ssse3).GetMethod("hsub_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
 				remove => HookEndpointManager.Remove<hook_hsub_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Ssse3).GetMethod("hsub_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
 			}
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 hook_hsub_epi32(orig_hsub_epi32 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 orig_hsubs_epi16(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
 			public static event hook_hsubs_epi16 hsubs_epi16 {
 				add => HookEndpointManager.Add<hook_hsubs_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Ssse3).GetMethod("hsubs_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
 				remove => HookEndpointManager.Remove<hook_hsubs_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Ssse3).GetMethod("hsubs_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
 			}
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 hook_hsubs_epi16(orig_hsubs_epi16 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-
-			/// <summary>
-			/// maddubs_epi16 follows the same event pattern. Its lookup breaks as soon as its name
-			/// or parameter types differ.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 orig_maddubs_epi16(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
 			public static event hook_maddubs_epi16 maddubs_epi16 {
 				add => HookEndpointManager.Add<hook_maddubs_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Ssse3).GetMethod("maddubs_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
 				remove => HookEndpointManager.Remove<hook_maddubs_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Ssse3).GetMethod("maddubs_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
 			}
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 hook_maddubs_epi16(orig_maddubs_epi16 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 orig_mulhrs_epi16(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
 			public static event hook_mulhrs_epi16 mulhrs_epi16 {
 				add => HookEndpointManager.Add<hook_mulhrs_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Ssse3).GetMethod("mulhrs_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
 				remove => HookEndpointManager.Remove<hook_mulhrs_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Ssse3).GetMethod("mulhrs_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
 			}
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 hook_mulhrs_epi16(orig_mulhrs_epi16 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-
-			/// <summary>
-			/// shuffle_epi8 takes two vectors and has no event here, the same as alignr_epi8 above.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 orig_shuffle_epi8(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 hook_shuffle_epi8(orig_shuffle_epi8 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-
-			/// <summary>
-			/// The sign_ events for epi8, epi16 and epi32 each repeat the lookup by their own name.
-			/// Renaming one event leaves its string unchanged.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 orig_sign_epi8(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
 			public static event hook_sign_epi8 sign_epi8 {
 				add => HookEndpointManager.Add<hook_sign_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Ssse3).GetMethod("sign_epi8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
 				remove => HookEndpointManager.Remove<hook_sign_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Ssse3).GetMethod("sign_epi8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
 			}
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 hook_sign_epi8(orig_sign_epi8 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 orig_sign_epi16(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
 			public static event hook_sign_epi16 sign_epi16 {
 				add => HookEndpointManager.Add<hook_sign_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Ssse3).GetMethod("sign_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
 				remove => HookEndpointManager.Remove<hook_sign_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Ssse3).GetMethod("sign_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
 			}
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 hook_sign_epi16(orig_sign_epi16 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 orig_sign_epi32(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
 			public static event hook_sign_epi32 sign_epi32 {
 				add => HookEndpointManager.Add<hook_sign_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Ssse3).GetMethod("sign_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
 				remove => HookEndpointManager.Remove<hook_sign_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Ssse3).GetMethod("sign_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
 			}
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Unity.Burst.Intrinsics.v128 hook_sign_epi32(orig_sign_epi32 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
 
 		}
 
@@ -286,10 +178,6 @@ namespace On.Unity.Burst.Intrinsics {
 		public delegate int orig_getcsr_callback();
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate int hook_getcsr_callback(orig_getcsr_callback orig);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate int orig_getcsr_raw();
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate int hook_getcsr_raw(orig_getcsr_raw orig);
 
 		/// <summary>
 		/// A hook sees bits before orig does, so any value it passes on to orig is what the
@@ -299,10 +187,6 @@ namespace On.Unity.Burst.Intrinsics {
 		public delegate void orig_setcsr_callback(int bits);
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_setcsr_callback(orig_setcsr_callback orig, int bits);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_setcsr_raw(int bits);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_setcsr_raw(orig_setcsr_raw orig, int bits);
 
 	}
 }

@@ -3,61 +3,6 @@ namespace On.Unity.Burst.Intrinsics {
   public static partial class X86 {
     // Patch methods for class 'Unity.Burst.Intrinsics.X86.Sse'.
     public static partial class Sse {
-      /// <summary>
-      /// Each orig_ type copies the signature of one original routine, so a hook can call through
-      /// to the built-in behaviour. EditorBrowsable Never hides these types from code completion
-      /// while keeping them public.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::Unity.Burst.Intrinsics.v128 orig_set1_ps(float a);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::Unity.Burst.Intrinsics.v128 orig_set_ps(float e3, float e2, float e1, float e0);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::Unity.Burst.Intrinsics.v128 orig_set_ps1(float a);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::Unity.Burst.Intrinsics.v128 orig_set_ss(float a);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::Unity.Burst.Intrinsics.v128 orig_setr_ps(float e3, float e2, float e1, float e0);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::Unity.Burst.Intrinsics.v128 orig_setzero_ps();
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::Unity.Burst.Intrinsics.v128 orig_shuffle_ps(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, int imm8);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::Unity.Burst.Intrinsics.v128 orig_sqrt_ps(global::Unity.Burst.Intrinsics.v128 a);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::Unity.Burst.Intrinsics.v128 orig_sqrt_ss(global::Unity.Burst.Intrinsics.v128 a);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public unsafe delegate void orig_store_ps(void* ptr, global::Unity.Burst.Intrinsics.v128 val);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public unsafe delegate void orig_storeu_ps(void* ptr, global::Unity.Burst.Intrinsics.v128 val);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public unsafe delegate void orig_storeu_si16(void* mem_addr, global::Unity.Burst.Intrinsics.v128 a);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public unsafe delegate void orig_storeu_si64(void* mem_addr, global::Unity.Burst.Intrinsics.v128 a);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public unsafe delegate void orig_stream_ps(void* mem_addr, global::Unity.Burst.Intrinsics.v128 a);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::Unity.Burst.Intrinsics.v128 orig_sub_ps(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::Unity.Burst.Intrinsics.v128 orig_sub_ss(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate int orig_ucomieq_ss(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate int orig_ucomige_ss(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate int orig_ucomigt_ss(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate int orig_ucomile_ss(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate int orig_ucomilt_ss(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate int orig_ucomineq_ss(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::Unity.Burst.Intrinsics.v128 orig_unpackhi_ps(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::Unity.Burst.Intrinsics.v128 orig_unpacklo_ps(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::Unity.Burst.Intrinsics.v128 orig_xor_ps(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
     }
   }
   // Patch class: 'Unity.Burst.Intrinsics.X86.Sse2'

@@ -454,38 +454,6 @@ namespace On.Unity.Burst.Intrinsics
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.cmpge_pd(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate v128 hook_cmpge_pd(orig_cmpge_pd orig,  v128 a,  v128 b);
-
-            /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.cmpge_sd(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpge_sd(orig_cmpge_sd orig,  v128 a,  v128 b);
-
-            /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.cmpgt_epi16(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpgt_epi16(orig_cmpgt_epi16 orig,  v128 a,  v128 b);
-
-            /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.cmpgt_epi32(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpgt_epi32(orig_cmpgt_epi32 orig,  v128 a,  v128 b);
-
-            /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.cmpgt_epi8(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpgt_epi8(orig_cmpgt_epi8 orig,  v128 a,  v128 b);
-
-            /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.cmpgt_pd(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpgt_pd(orig_cmpgt_pd orig,  v128 a,  v128 b);
-
-            /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.cmpgt_sd(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpgt_sd(orig_cmpgt_sd orig,  v128 a,  v128 b);
-
-            /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.cmple_pd(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_cmple_pd(orig_cmple_pd orig,  v128 a,  v128 b);
-
-            /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.cmple_sd(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_cmple_sd(orig_cmple_sd orig,  v128 a,  v128 b);
         }
     }
 }

@@ -12,18 +12,6 @@ namespace On.Unity.Burst.Intrinsics {
     public static partial class Arm {
         public static partial class Neon {
             /// <summary>
-            /// This matches the target's signature exactly, v64 in and v64 out. Calling it from a
-            /// handler runs what would have run without that handler. When several handlers are
-            /// attached, that can be another handler rather than the routine itself.
-            /// </summary>
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vclz_u16(global::Unity.Burst.Intrinsics.v64 a);
-            /// <summary>
-            /// The hook signature is the target's signature with the orig delegate put first. The
-            /// remaining parameters and the return type must keep the order and types of
-            /// orig_vclz_u16, since the handler runs in place of a method of that shape.
-            /// </summary>
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vclz_u16(orig_vclz_u16 orig, global::Unity.Burst.Intrinsics.v64 a);
-            /// <summary>
             /// The event has no backing field, because attached handlers are held by
             /// HookEndpointManager. So the event cannot be raised or enumerated from here, and each
             /// add installs another detour on the same target. The MethodInfo is looked up again on
@@ -47,12 +35,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vclz_u16>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vclz_u16",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null),value);
                 }
             }
-            /// <summary>
-            /// Every q variant in this class takes and returns v128. Its orig delegate must use
-            /// v128 too, or the delegate shape no longer matches the method GetMethod finds.
-            /// </summary>
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vclzq_u16(global::Unity.Burst.Intrinsics.v128 a);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vclzq_u16(orig_vclzq_u16 orig, global::Unity.Burst.Intrinsics.v128 a);
             public static event hook_vclzq_u16 vclzq_u16 {
                 add {
                     // The q form takes v128 and is a distinct method from vclz_u16, so each needs
@@ -63,8 +45,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vclzq_u16>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vclzq_u16",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
                 }
             }
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vclz_u32(global::Unity.Burst.Intrinsics.v64 a);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vclz_u32(orig_vclz_u32 orig, global::Unity.Burst.Intrinsics.v64 a);
             public static event hook_vclz_u32 vclz_u32 {
                 add {
                     // For 32-bit lanes, a v64 holds 2 lanes, and a lane value of 1 has 31 leading
@@ -75,8 +55,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vclz_u32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vclz_u32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null),value);
                 }
             }
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vclzq_u32(global::Unity.Burst.Intrinsics.v128 a);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vclzq_u32(orig_vclzq_u32 orig, global::Unity.Burst.Intrinsics.v128 a);
             public static event hook_vclzq_u32 vclzq_u32 {
                 add {
                     HookEndpointManager.Add<hook_vclzq_u32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vclzq_u32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
@@ -85,12 +63,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vclzq_u32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vclzq_u32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
                 }
             }
-            /// <summary>
-            /// This counts set bits per 8-bit lane. For example, a lane holding 0b1011 gives 3, and
-            /// a v64 carries 8 such lanes.
-            /// </summary>
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vcnt_s8(global::Unity.Burst.Intrinsics.v64 a);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vcnt_s8(orig_vcnt_s8 orig, global::Unity.Burst.Intrinsics.v64 a);
             public static event hook_vcnt_s8 vcnt_s8 {
                 add {
                     // vcnt_s8 and vcnt_u8 have identical parameter types, so only this name
@@ -102,8 +74,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vcnt_s8>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcnt_s8",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null),value);
                 }
             }
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vcntq_s8(global::Unity.Burst.Intrinsics.v128 a);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vcntq_s8(orig_vcntq_s8 orig, global::Unity.Burst.Intrinsics.v128 a);
             public static event hook_vcntq_s8 vcntq_s8 {
                 add {
                     HookEndpointManager.Add<hook_vcntq_s8>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcntq_s8",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
@@ -112,8 +82,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vcntq_s8>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcntq_s8",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
                 }
             }
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vcnt_u8(global::Unity.Burst.Intrinsics.v64 a);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vcnt_u8(orig_vcnt_u8 orig, global::Unity.Burst.Intrinsics.v64 a);
             public static event hook_vcnt_u8 vcnt_u8 {
                 add {
                     HookEndpointManager.Add<hook_vcnt_u8>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcnt_u8",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null),value);
@@ -122,12 +90,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vcnt_u8>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcnt_u8",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null),value);
                 }
             }
-            /// <summary>
-            /// The v128 form of the bit count covers 16 lanes of 8 bits, against 8 lanes for
-            /// vcnt_u8.
-            /// </summary>
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vcntq_u8(global::Unity.Burst.Intrinsics.v128 a);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vcntq_u8(orig_vcntq_u8 orig, global::Unity.Burst.Intrinsics.v128 a);
             public static event hook_vcntq_u8 vcntq_u8 {
                 add {
                     HookEndpointManager.Add<hook_vcntq_u8>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcntq_u8",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
@@ -136,8 +98,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vcntq_u8>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcntq_u8",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
                 }
             }
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vrecpe_u32(global::Unity.Burst.Intrinsics.v64 a);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vrecpe_u32(orig_vrecpe_u32 orig, global::Unity.Burst.Intrinsics.v64 a);
             public static event hook_vrecpe_u32 vrecpe_u32 {
                 add {
                     // vrecpe_u32 and vrecpe_f32 share the v64-in, v64-out shape, so here too the
@@ -148,11 +108,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vrecpe_u32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecpe_u32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null),value);
                 }
             }
-            /// <summary>
-            /// The q form takes v128, and its unsigned 32-bit lanes number 4 instead of 2.
-            /// </summary>
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vrecpeq_u32(global::Unity.Burst.Intrinsics.v128 a);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrecpeq_u32(orig_vrecpeq_u32 orig, global::Unity.Burst.Intrinsics.v128 a);
             public static event hook_vrecpeq_u32 vrecpeq_u32 {
                 add {
                     HookEndpointManager.Add<hook_vrecpeq_u32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecpeq_u32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
@@ -161,8 +116,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vrecpeq_u32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecpeq_u32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
                 }
             }
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vrecpe_f32(global::Unity.Burst.Intrinsics.v64 a);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vrecpe_f32(orig_vrecpe_f32 orig, global::Unity.Burst.Intrinsics.v64 a);
             public static event hook_vrecpe_f32 vrecpe_f32 {
                 add {
                     HookEndpointManager.Add<hook_vrecpe_f32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecpe_f32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null),value);
@@ -171,12 +124,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vrecpe_f32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecpe_f32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null),value);
                 }
             }
-            /// <summary>
-            /// The float estimate on v128 is a separate target from vrecpe_f32. A handler wanting
-            /// both forms must attach to each event.
-            /// </summary>
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vrecpeq_f32(global::Unity.Burst.Intrinsics.v128 a);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrecpeq_f32(orig_vrecpeq_f32 orig, global::Unity.Burst.Intrinsics.v128 a);
             public static event hook_vrecpeq_f32 vrecpeq_f32 {
                 add {
                     HookEndpointManager.Add<hook_vrecpeq_f32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecpeq_f32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
@@ -185,16 +132,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vrecpeq_f32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecpeq_f32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
                 }
             }
-            /// <summary>
-            /// This has two parameters, unlike the estimate routines above it. The orig and hook
-            /// delegates both carry a and b, and the Type array lists two types to match.
-            /// </summary>
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vrecps_f32(global::Unity.Burst.Intrinsics.v64 a, global::Unity.Burst.Intrinsics.v64 b);
-            /// <summary>
-            /// The handler receives a and b after orig. When it calls through, it should pass both
-            /// on in the same order, because orig_vrecps_f32 takes them positionally.
-            /// </summary>
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vrecps_f32(orig_vrecps_f32 orig, global::Unity.Burst.Intrinsics.v64 a, global::Unity.Burst.Intrinsics.v64 b);
             public static event hook_vrecps_f32 vrecps_f32 {
                 add {
                     // For a two-argument target, the Type array needs both entries in parameter
@@ -206,8 +143,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vrecps_f32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecps_f32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null),value);
                 }
             }
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vrecpsq_f32(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrecpsq_f32(orig_vrecpsq_f32 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
             public static event hook_vrecpsq_f32 vrecpsq_f32 {
                 add {
                     // Both entries are v128 here. Mixing v64 and v128 in this array would match
@@ -218,8 +153,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vrecpsq_f32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecpsq_f32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
                 }
             }
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vrsqrte_u32(global::Unity.Burst.Intrinsics.v64 a);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vrsqrte_u32(orig_vrsqrte_u32 orig, global::Unity.Burst.Intrinsics.v64 a);
             public static event hook_vrsqrte_u32 vrsqrte_u32 {
                 add {
                     // vrsqrte_u32 and vrsqrte_f32 both take one v64. Keep the name literal and the
@@ -231,8 +164,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vrsqrte_u32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsqrte_u32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null),value);
                 }
             }
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vrsqrteq_u32(global::Unity.Burst.Intrinsics.v128 a);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsqrteq_u32(orig_vrsqrteq_u32 orig, global::Unity.Burst.Intrinsics.v128 a);
             public static event hook_vrsqrteq_u32 vrsqrteq_u32 {
                 add {
                     HookEndpointManager.Add<hook_vrsqrteq_u32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsqrteq_u32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
@@ -241,11 +172,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vrsqrteq_u32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsqrteq_u32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
                 }
             }
-            /// <summary>
-            /// This is the float square-root estimate on v64, with two 32-bit lanes per call.
-            /// </summary>
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vrsqrte_f32(global::Unity.Burst.Intrinsics.v64 a);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vrsqrte_f32(orig_vrsqrte_f32 orig, global::Unity.Burst.Intrinsics.v64 a);
             public static event hook_vrsqrte_f32 vrsqrte_f32 {
                 add {
                     HookEndpointManager.Add<hook_vrsqrte_f32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsqrte_f32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null),value);
@@ -254,8 +180,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vrsqrte_f32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsqrte_f32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null),value);
                 }
             }
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vrsqrteq_f32(global::Unity.Burst.Intrinsics.v128 a);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsqrteq_f32(orig_vrsqrteq_f32 orig, global::Unity.Burst.Intrinsics.v128 a);
             public static event hook_vrsqrteq_f32 vrsqrteq_f32 {
                 add {
                     // The v128 form is a separate method from vrsqrte_f32. Attaching to one leaves
@@ -266,8 +190,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vrsqrteq_f32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsqrteq_f32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
                 }
             }
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vrsqrts_f32(global::Unity.Burst.Intrinsics.v64 a, global::Unity.Burst.Intrinsics.v64 b);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vrsqrts_f32(orig_vrsqrts_f32 orig, global::Unity.Burst.Intrinsics.v64 a, global::Unity.Burst.Intrinsics.v64 b);
             public static event hook_vrsqrts_f32 vrsqrts_f32 {
                 add {
                     // This lookup has the same two-v64 shape as vrecps_f32. Because only the
@@ -281,8 +203,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vrsqrts_f32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsqrts_f32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null),value);
                 }
             }
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vrsqrtsq_f32(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsqrtsq_f32(orig_vrsqrtsq_f32 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
             public static event hook_vrsqrtsq_f32 vrsqrtsq_f32 {
                 add {
                     // Both parameters are v128, in order. The hook delegate above prepends orig to
@@ -293,13 +213,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vrsqrtsq_f32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsqrtsq_f32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
                 }
             }
-            /// <summary>
-            /// This is a bitwise inversion per lane. For example, an 8-bit lane 0x0F becomes 0xF0.
-            /// Because every bit flips, the lane width does not change the bit result, but each
-            /// width is still a separate method with its own detour.
-            /// </summary>
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vmvn_s8(global::Unity.Burst.Intrinsics.v64 a);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vmvn_s8(orig_vmvn_s8 orig, global::Unity.Burst.Intrinsics.v64 a);
             public static event hook_vmvn_s8 vmvn_s8 {
                 add {
                     // vmvn_s8, vmvn_s16, vmvn_s32 and vmvn_u8 all take and return v64, so only the
@@ -311,8 +224,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vmvn_s8>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmvn_s8",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null),value);
                 }
             }
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vmvnq_s8(global::Unity.Burst.Intrinsics.v128 a);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vmvnq_s8(orig_vmvnq_s8 orig, global::Unity.Burst.Intrinsics.v128 a);
             public static event hook_vmvnq_s8 vmvnq_s8 {
                 add {
                     // The v128 form of the inversion is its own target, distinct from vmvn_s8 even
@@ -323,8 +234,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vmvnq_s8>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmvnq_s8",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
                 }
             }
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vmvn_s16(global::Unity.Burst.Intrinsics.v64 a);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vmvn_s16(orig_vmvn_s16 orig, global::Unity.Burst.Intrinsics.v64 a);
             public static event hook_vmvn_s16 vmvn_s16 {
                 add {
                     // For 16-bit lanes, a v64 carries 4 values, and each is inverted
@@ -335,8 +244,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vmvn_s16>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmvn_s16",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null),value);
                 }
             }
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vmvnq_s16(global::Unity.Burst.Intrinsics.v128 a);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vmvnq_s16(orig_vmvnq_s16 orig, global::Unity.Burst.Intrinsics.v128 a);
             public static event hook_vmvnq_s16 vmvnq_s16 {
                 add {
                     HookEndpointManager.Add<hook_vmvnq_s16>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmvnq_s16",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
@@ -345,8 +252,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vmvnq_s16>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmvnq_s16",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
                 }
             }
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vmvn_s32(global::Unity.Burst.Intrinsics.v64 a);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vmvn_s32(orig_vmvn_s32 orig, global::Unity.Burst.Intrinsics.v64 a);
             public static event hook_vmvn_s32 vmvn_s32 {
                 add {
                     // This has the same v64 signature as the other vmvn routines. The literal
@@ -357,8 +262,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vmvn_s32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmvn_s32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null),value);
                 }
             }
-            public delegate global::Unity.Burst.Intrinsics.v128 orig_vmvnq_s32(global::Unity.Burst.Intrinsics.v128 a);
-            public delegate global::Unity.Burst.Intrinsics.v128 hook_vmvnq_s32(orig_vmvnq_s32 orig, global::Unity.Burst.Intrinsics.v128 a);
             public static event hook_vmvnq_s32 vmvnq_s32 {
                 add {
                     HookEndpointManager.Add<hook_vmvnq_s32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmvnq_s32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
@@ -367,8 +270,6 @@ namespace On.Unity.Burst.Intrinsics {
                     HookEndpointManager.Remove<hook_vmvnq_s32>(           typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmvnq_s32",               BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,                 new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),value);
                 }
             }
-            public delegate global::Unity.Burst.Intrinsics.v64 orig_vmvn_u8(global::Unity.Burst.Intrinsics.v64 a);
-            public delegate global::Unity.Burst.Intrinsics.v64 hook_vmvn_u8(orig_vmvn_u8 orig, global::Unity.Burst.Intrinsics.v64 a);
             public static event hook_vmvn_u8 vmvn_u8 {
                 add {
                     // vmvn_u8 shares its signature with vmvn_s8. Attaching here does not affect

@@ -4,22 +4,7 @@ namespace On.Unity.Burst.Intrinsics {
     /// <summary>
     /// Container for On-style hooks.
     /// </summary>
-    public static class v64 {
-
-        /// <summary>
-        /// Every type is written with global:: for a reason. Inside namespace
-        /// On.Unity.Burst.Intrinsics, a bare Unity.Burst would resolve under On. Inside this class,
-        /// a bare v64 means this hook container rather than the vector struct.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_byte(ref global::Unity.Burst.Intrinsics.v64 self, byte b);
-        /// <summary>
-        /// A handler receives orig first, then the struct by ref, then the constructor arguments.
-        /// self points at the caller's storage for the value being built. If the handler never
-        /// calls orig, the fields hold only what the handler itself writes.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_byte(orig_ctor_byte orig, ref global::Unity.Burst.Intrinsics.v64 self, byte b);
+    public static partial class v64 {
         /// <summary>
         /// The event name spells out the parameter types because C# events cannot be overloaded by
         /// signature, so each constructor overload needs its own name. Each subscribe and
@@ -36,177 +21,89 @@ namespace On.Unity.Burst.Intrinsics {
             // is a different delegate and will not match.
             remove => HookEndpointManager.Remove<hook_ctor_byte>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(byte) }, null), value);
         }
-
-        /// <summary>
-        /// EditorBrowsable Never only hides these delegate types from IntelliSense. Handlers still
-        /// compile against them, so renaming or reordering their parameters breaks subscribers.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_byte_byte_byte_byte_byte_byte_byte_byte(ref global::Unity.Burst.Intrinsics.v64 self, byte a, byte b, byte c, byte d, byte e, byte f, byte g, byte h);
-        /// <summary>
-        /// The handler gets a through h in the same order as the constructor arguments. Pass them
-        /// to orig in that order or the lanes come out shuffled.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_byte_byte_byte_byte_byte_byte_byte_byte(orig_ctor_byte_byte_byte_byte_byte_byte_byte_byte orig, ref global::Unity.Burst.Intrinsics.v64 self, byte a, byte b, byte c, byte d, byte e, byte f, byte g, byte h);
         public static event hook_ctor_byte_byte_byte_byte_byte_byte_byte_byte ctor_byte_byte_byte_byte_byte_byte_byte_byte {
             // The eight Type entries must stay in step with the delegate parameters a through h.
             // Eight bytes at 8 bits each make 64 bits.
             add => HookEndpointManager.Add<hook_ctor_byte_byte_byte_byte_byte_byte_byte_byte>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(byte), typeof(byte), typeof(byte), typeof(byte), typeof(byte), typeof(byte), typeof(byte), typeof(byte) }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_byte_byte_byte_byte_byte_byte_byte_byte>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(byte), typeof(byte), typeof(byte), typeof(byte), typeof(byte), typeof(byte), typeof(byte), typeof(byte) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_sbyte(ref global::Unity.Burst.Intrinsics.v64 self, sbyte b);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_sbyte(orig_ctor_sbyte orig, ref global::Unity.Burst.Intrinsics.v64 self, sbyte b);
         public static event hook_ctor_sbyte ctor_sbyte {
             // typeof(sbyte) selects the signed overload. byte and sbyte are distinct types here,
             // so a handler on ctor_byte does not see this constructor being called.
             add => HookEndpointManager.Add<hook_ctor_sbyte>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(sbyte) }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_sbyte>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(sbyte) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte(ref global::Unity.Burst.Intrinsics.v64 self, sbyte a, sbyte b, sbyte c, sbyte d, sbyte e, sbyte f, sbyte g, sbyte h);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte(orig_ctor_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte orig, ref global::Unity.Burst.Intrinsics.v64 self, sbyte a, sbyte b, sbyte c, sbyte d, sbyte e, sbyte f, sbyte g, sbyte h);
         public static event hook_ctor_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte ctor_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte {
             // Eight signed bytes at 8 bits each make 64 bits. This array has to differ from the
             // byte array only in element type.
             add => HookEndpointManager.Add<hook_ctor_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(sbyte), typeof(sbyte), typeof(sbyte), typeof(sbyte), typeof(sbyte), typeof(sbyte), typeof(sbyte), typeof(sbyte) }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte_sbyte>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(sbyte), typeof(sbyte), typeof(sbyte), typeof(sbyte), typeof(sbyte), typeof(sbyte), typeof(sbyte), typeof(sbyte) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_short(ref global::Unity.Burst.Intrinsics.v64 self, short v);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_short(orig_ctor_short orig, ref global::Unity.Burst.Intrinsics.v64 self, short v);
         public static event hook_ctor_short ctor_short {
             // A single 16-bit value covers a quarter of the 64 bits. How the rest is filled is
             // decided by the original constructor, not by this hook.
             add => HookEndpointManager.Add<hook_ctor_short>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(short) }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_short>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(short) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_short_short_short_short(ref global::Unity.Burst.Intrinsics.v64 self, short a, short b, short c, short d);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_short_short_short_short(orig_ctor_short_short_short_short orig, ref global::Unity.Burst.Intrinsics.v64 self, short a, short b, short c, short d);
         public static event hook_ctor_short_short_short_short ctor_short_short_short_short {
             // Four shorts at 16 bits each make 64 bits.
             add => HookEndpointManager.Add<hook_ctor_short_short_short_short>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(short), typeof(short), typeof(short), typeof(short) }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_short_short_short_short>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(short), typeof(short), typeof(short), typeof(short) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_ushort(ref global::Unity.Burst.Intrinsics.v64 self, ushort v);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_ushort(orig_ctor_ushort orig, ref global::Unity.Burst.Intrinsics.v64 self, ushort v);
         public static event hook_ctor_ushort ctor_ushort {
             // typeof(ushort) and typeof(short) pick different overloads, so a short handler does
             // not fire for ushort construction.
             add => HookEndpointManager.Add<hook_ctor_ushort>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(ushort) }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_ushort>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(ushort) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_ushort_ushort_ushort_ushort(ref global::Unity.Burst.Intrinsics.v64 self, ushort a, ushort b, ushort c, ushort d);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_ushort_ushort_ushort_ushort(orig_ctor_ushort_ushort_ushort_ushort orig, ref global::Unity.Burst.Intrinsics.v64 self, ushort a, ushort b, ushort c, ushort d);
         public static event hook_ctor_ushort_ushort_ushort_ushort ctor_ushort_ushort_ushort_ushort {
             // Four ushorts at 16 bits each make 64 bits.
             add => HookEndpointManager.Add<hook_ctor_ushort_ushort_ushort_ushort>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort) }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_ushort_ushort_ushort_ushort>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_int(ref global::Unity.Burst.Intrinsics.v64 self, int v);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_int(orig_ctor_int orig, ref global::Unity.Burst.Intrinsics.v64 self, int v);
         public static event hook_ctor_int ctor_int {
             // A single int is 32 bits, half the width. The original constructor decides the rest.
             add => HookEndpointManager.Add<hook_ctor_int>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int) }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_int>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_int_int(ref global::Unity.Burst.Intrinsics.v64 self, int a, int b);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_int_int(orig_ctor_int_int orig, ref global::Unity.Burst.Intrinsics.v64 self, int a, int b);
         public static event hook_ctor_int_int ctor_int_int {
             // Two ints at 32 bits each make 64 bits. The two-entry array keeps this separate from
             // the single-int overload.
             add => HookEndpointManager.Add<hook_ctor_int_int>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_int_int>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_uint(ref global::Unity.Burst.Intrinsics.v64 self, uint v);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_uint(orig_ctor_uint orig, ref global::Unity.Burst.Intrinsics.v64 self, uint v);
         public static event hook_ctor_uint ctor_uint {
             // uint and int are distinct in the lookup, so each needs its own event.
             add => HookEndpointManager.Add<hook_ctor_uint>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(uint) }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_uint>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(uint) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_uint_uint(ref global::Unity.Burst.Intrinsics.v64 self, uint a, uint b);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_uint_uint(orig_ctor_uint_uint orig, ref global::Unity.Burst.Intrinsics.v64 self, uint a, uint b);
         public static event hook_ctor_uint_uint ctor_uint_uint {
             // Two uints at 32 bits each make 64 bits.
             add => HookEndpointManager.Add<hook_ctor_uint_uint>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(uint), typeof(uint) }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_uint_uint>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(uint), typeof(uint) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_float(ref global::Unity.Burst.Intrinsics.v64 self, float f);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_float(orig_ctor_float orig, ref global::Unity.Burst.Intrinsics.v64 self, float f);
         public static event hook_ctor_float ctor_float {
             // A single float is 32 bits. This hook only intercepts the call; whatever fills the
             // other half comes from the original constructor.
             add => HookEndpointManager.Add<hook_ctor_float>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_float>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_float_float(ref global::Unity.Burst.Intrinsics.v64 self, float a, float b);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_float_float(orig_ctor_float_float orig, ref global::Unity.Burst.Intrinsics.v64 self, float a, float b);
         public static event hook_ctor_float_float ctor_float_float {
             // Two floats at 32 bits each make 64 bits.
             add => HookEndpointManager.Add<hook_ctor_float_float>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_float_float>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_double(ref global::Unity.Burst.Intrinsics.v64 self, double a);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_double(orig_ctor_double orig, ref global::Unity.Burst.Intrinsics.v64 self, double a);
         public static event hook_ctor_double ctor_double {
             // A double is 64 bits, so one argument spans the full width.
             add => HookEndpointManager.Add<hook_ctor_double>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(double) }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_double>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(double) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_long(ref global::Unity.Burst.Intrinsics.v64 self, long a);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_long(orig_ctor_long orig, ref global::Unity.Burst.Intrinsics.v64 self, long a);
         public static event hook_ctor_long ctor_long {
             // A long is 64 bits. typeof(long) and typeof(double) select different overloads even
             // though both are 64 bits wide.
             add => HookEndpointManager.Add<hook_ctor_long>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(long) }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor_long>(typeof(global::Unity.Burst.Intrinsics.v64).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(long) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_ulong(ref global::Unity.Burst.Intrinsics.v64 self, ulong a);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_ulong(orig_ctor_ulong orig, ref global::Unity.Burst.Intrinsics.v64 self, ulong a);
         public static event hook_ctor_ulong ctor_ulong {
             // A ulong is 64 bits. It differs from the long overload only in signedness, which is
             // enough for the exact-type match to tell them apart.

@@ -4,7 +4,7 @@ namespace On.Unity.Microsoft.GDK
     /// Each type gets a static class with the same name, nested under the On namespace, that holds
     /// the hook and orig delegate pairs for that type's methods and constructor.
     /// </summary>
-    public static class CT_PersistentLocalStorage
+    public static partial class CT_PersistentLocalStorage
     {
         /// <summary>
         /// Every delegate here is hidden from IntelliSense by EditorBrowsableState.Never, but it
@@ -63,7 +63,7 @@ namespace On.Unity.Microsoft.GDK
         public delegate void orig_ctor(global::Unity.Microsoft.GDK.CT_ProtocolList self);
     }
 
-    public static class CT_RelatedProductsList
+    public static partial class CT_RelatedProductsList
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RaisePropertyChanged(global::On.Unity.Microsoft.GDK.CT_RelatedProductsList.orig_RaisePropertyChanged orig, global::Unity.Microsoft.GDK.CT_RelatedProductsList self, string propertyName);
@@ -78,7 +78,7 @@ namespace On.Unity.Microsoft.GDK
         public delegate void orig_ctor(global::Unity.Microsoft.GDK.CT_RelatedProductsList self);
     }
 
-    public static class CT_RepairActionList
+    public static partial class CT_RepairActionList
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RaisePropertyChanged(global::On.Unity.Microsoft.GDK.CT_RepairActionList.orig_RaisePropertyChanged orig, global::Unity.Microsoft.GDK.CT_RepairActionList self, string propertyName);
@@ -123,7 +123,7 @@ namespace On.Unity.Microsoft.GDK
         public delegate void orig_ctor(global::Unity.Microsoft.GDK.CT_SaveGameStorage self);
     }
 
-    public static class CT_SaveGameStorageNoCodePCRoot
+    public static partial class CT_SaveGameStorageNoCodePCRoot
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RaisePropertyChanged(global::On.Unity.Microsoft.GDK.CT_SaveGameStorageNoCodePCRoot.orig_RaisePropertyChanged orig, global::Unity.Microsoft.GDK.CT_SaveGameStorageNoCodePCRoot self, string propertyName);
@@ -153,7 +153,7 @@ namespace On.Unity.Microsoft.GDK
         public delegate void orig_ctor(global::Unity.Microsoft.GDK.CT_ShellVisuals self);
     }
 
-    public static class CT_UninstallActionList
+    public static partial class CT_UninstallActionList
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RaisePropertyChanged(global::On.Unity.Microsoft.GDK.CT_UninstallActionList.orig_RaisePropertyChanged orig, global::Unity.Microsoft.GDK.CT_UninstallActionList self, string propertyName);
@@ -168,7 +168,7 @@ namespace On.Unity.Microsoft.GDK
         public delegate void orig_ctor(global::Unity.Microsoft.GDK.CT_UninstallActionList self);
     }
 
-    public static class CT_VirtualMachine
+    public static partial class CT_VirtualMachine
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RaisePropertyChanged(global::On.Unity.Microsoft.GDK.CT_VirtualMachine.orig_RaisePropertyChanged orig, global::Unity.Microsoft.GDK.CT_VirtualMachine self, string propertyName);
@@ -361,7 +361,7 @@ namespace On.Unity.Multiplayer.Center.Common
     /// These classes cover types in Unity.Multiplayer.Center.Common and follow the same hook and
     /// orig pattern.
     /// </summary>
-    public static class AnswerData
+    public static partial class AnswerData
     {
         /// <summary>
         /// Clone returns an AnswerData. A hook may return the instance from orig or a different
@@ -383,7 +383,7 @@ namespace On.Unity.Multiplayer.Center.Common
     /// <summary>
     /// AnsweredQuestion exposes only its constructor for hooking.
     /// </summary>
-    public static class AnsweredQuestion
+    public static partial class AnsweredQuestion
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.Unity.Multiplayer.Center.Common.AnsweredQuestion.orig_ctor orig, global::Unity.Multiplayer.Center.Common.AnsweredQuestion self);
@@ -392,7 +392,7 @@ namespace On.Unity.Multiplayer.Center.Common
         public delegate void orig_ctor(global::Unity.Multiplayer.Center.Common.AnsweredQuestion self);
     }
 
-    public static class ISectionDependingOnUserChoices
+    public static partial class ISectionDependingOnUserChoices
     {
         /// <summary>
         /// ISectionDependingOnUserChoices is an interface, so self is typed as the interface. Which
@@ -417,7 +417,7 @@ namespace On.Unity.Multiplayer.Center.Common
         public delegate void orig_HandleUserSelectionData(global::Unity.Multiplayer.Center.Common.ISectionDependingOnUserChoices self, global::Unity.Multiplayer.Center.Common.SelectedSolutionsData selectedSolutionsData);
     }
 
-    public static class OnboardingSectionAttribute
+    public static partial class OnboardingSectionAttribute
     {
         /// <summary>
         /// The attribute constructor takes its category and id as arguments. A hook that changes
@@ -436,7 +436,7 @@ namespace On.Unity.Microsoft.GDK.Tools
     /// This namespace block continues On.Unity.Microsoft.GDK.Tools. C# merges namespace blocks, so
     /// LanguagePairs sits alongside GameConfigAsset and GdkSettingsAsset.
     /// </summary>
-    public static class LanguagePairs
+    public static partial class LanguagePairs
     {
         /// <summary>
         /// Clear takes no arguments. A hook that does not call orig leaves the existing pairs in

@@ -9,7 +9,7 @@ namespace On.Unity.Microsoft.GDK
     /// Hook endpoints for CT_PersistentLocalStorage. Each add and remove resolves its target by
     /// reflection again, because nothing is cached in this class.
     /// </summary>
-    public static class CT_PersistentLocalStorage
+    public static partial class CT_PersistentLocalStorage
     {
         public static event hook_RaisePropertyChanged RaisePropertyChanged
         {
@@ -21,14 +21,6 @@ namespace On.Unity.Microsoft.GDK
             // other delegate leaves the detour registered.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RaisePropertyChanged>(typeof(global::Unity.Microsoft.GDK.CT_PersistentLocalStorage).GetMethod("RaisePropertyChanged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(string)}, null), value);
         }
-        /// <summary>
-        /// Hidden from editor completion, but still public and needed to write a handler with the
-        /// matching signature.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RaisePropertyChanged(global::Unity.Microsoft.GDK.CT_PersistentLocalStorage self, string propertyName);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RaisePropertyChanged(orig_RaisePropertyChanged orig, global::Unity.Microsoft.GDK.CT_PersistentLocalStorage self, string propertyName);
         public static event hook_ctor ctor
         {
             // An empty Type array combined with BindingFlags.Instance selects only the
@@ -37,10 +29,6 @@ namespace On.Unity.Microsoft.GDK
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.Microsoft.GDK.CT_PersistentLocalStorage).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Microsoft.GDK.CT_PersistentLocalStorage).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Microsoft.GDK.CT_PersistentLocalStorage self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Microsoft.GDK.CT_PersistentLocalStorage self);
     }
 
 }
@@ -86,7 +74,7 @@ namespace On.Unity.Microsoft.GDK
     /// Hook endpoints for CT_RelatedProductsList. They follow the same lookup and removal rules as
     /// CT_PersistentLocalStorage.
     /// </summary>
-    public static class CT_RelatedProductsList
+    public static partial class CT_RelatedProductsList
     {
         public static event hook_RaisePropertyChanged RaisePropertyChanged
         {
@@ -95,14 +83,6 @@ namespace On.Unity.Microsoft.GDK
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RaisePropertyChanged>(typeof(global::Unity.Microsoft.GDK.CT_RelatedProductsList).GetMethod("RaisePropertyChanged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(string)}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RaisePropertyChanged>(typeof(global::Unity.Microsoft.GDK.CT_RelatedProductsList).GetMethod("RaisePropertyChanged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(string)}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RaisePropertyChanged(global::Unity.Microsoft.GDK.CT_RelatedProductsList self, string propertyName);
-        /// <summary>
-        /// Skipping orig drops the change notification for this instance. Changing propertyName
-        /// before orig reports a different property.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RaisePropertyChanged(orig_RaisePropertyChanged orig, global::Unity.Microsoft.GDK.CT_RelatedProductsList self, string propertyName);
         /// <summary>
         /// Wraps only the parameterless constructor. Instances built through other constructors are
         /// not intercepted.
@@ -112,13 +92,6 @@ namespace On.Unity.Microsoft.GDK
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.Microsoft.GDK.CT_RelatedProductsList).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Microsoft.GDK.CT_RelatedProductsList).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Microsoft.GDK.CT_RelatedProductsList self);
-        /// <summary>
-        /// Fields keep their default values until orig returns.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Microsoft.GDK.CT_RelatedProductsList self);
     }
 
 }

@@ -118,11 +118,7 @@ namespace On.Unity.Microsoft.GDK {
     /// The same pattern as CT_FTASupportedFileTypesFileType, aimed at CT_UninstallActionList. Every
     /// lookup names this type, so hooks here never reach the other classes.
     /// </summary>
-    public static class CT_UninstallActionList {
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RaisePropertyChanged(global::Unity.Microsoft.GDK.CT_UninstallActionList self, string propertyName);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RaisePropertyChanged(orig_RaisePropertyChanged orig, global::Unity.Microsoft.GDK.CT_UninstallActionList self, string propertyName);
+    public static partial class CT_UninstallActionList {
         public static event hook_RaisePropertyChanged RaisePropertyChanged {
             add {
                 // This matches only a one-string RaisePropertyChanged on CT_UninstallActionList.
@@ -133,10 +129,6 @@ namespace On.Unity.Microsoft.GDK {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RaisePropertyChanged>(typeof(global::Unity.Microsoft.GDK.CT_UninstallActionList).GetMethod("RaisePropertyChanged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Microsoft.GDK.CT_UninstallActionList self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Microsoft.GDK.CT_UninstallActionList self);
         public static event hook_ctor ctor {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.Microsoft.GDK.CT_UninstallActionList).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
@@ -233,11 +225,7 @@ namespace On.Unity.Microsoft.GDK {
     /// <summary>
     /// The same pattern, aimed at CT_RepairActionList. Every lookup names this type.
     /// </summary>
-    public static class CT_RepairActionList {
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RaisePropertyChanged(global::Unity.Microsoft.GDK.CT_RepairActionList self, string propertyName);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RaisePropertyChanged(orig_RaisePropertyChanged orig, global::Unity.Microsoft.GDK.CT_RepairActionList self, string propertyName);
+    public static partial class CT_RepairActionList {
         public static event hook_RaisePropertyChanged RaisePropertyChanged {
             add {
                 // This matches only a one-string RaisePropertyChanged on CT_RepairActionList. Any
@@ -248,10 +236,6 @@ namespace On.Unity.Microsoft.GDK {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RaisePropertyChanged>(typeof(global::Unity.Microsoft.GDK.CT_RepairActionList).GetMethod("RaisePropertyChanged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Microsoft.GDK.CT_RepairActionList self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Microsoft.GDK.CT_RepairActionList self);
         public static event hook_ctor ctor {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.Microsoft.GDK.CT_RepairActionList).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);

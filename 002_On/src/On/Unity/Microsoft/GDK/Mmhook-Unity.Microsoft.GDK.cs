@@ -410,14 +410,7 @@ namespace On.Unity.Microsoft.GDK {
     /// This has the same pattern for CT_VirtualMachine: a pair of hook and orig delegates per
     /// member, plus an event that registers and unregisters the hook.
     /// </summary>
-    public static class CT_VirtualMachine {
-        /// <summary>Modifies <c>Unity.Microsoft.GDK.CT_VirtualMachine.RaisePropertyChanged(System.String)</c>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public delegate void hook_RaisePropertyChanged(orig_RaisePropertyChanged orig, global::Unity.Microsoft.GDK.CT_VirtualMachine self, string propertyName);
-
-        /// <summary>Modifies <c>Unity.Microsoft.GDK.CT_VirtualMachine.RaisePropertyChanged(System.String)</c>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public delegate void orig_RaisePropertyChanged(global::Unity.Microsoft.GDK.CT_VirtualMachine self, string propertyName);
+    public static partial class CT_VirtualMachine {
 
         /// <summary>Modifies <c>Unity.Microsoft.GDK.CT_VirtualMachine.RaisePropertyChanged(System.String)</c>.</summary>
         public static event hook_RaisePropertyChanged RaisePropertyChanged {
@@ -430,14 +423,6 @@ namespace On.Unity.Microsoft.GDK {
                 HookEndpointManager.Remove<hook_RaisePropertyChanged>(typeof(global::Unity.Microsoft.GDK.CT_VirtualMachine).GetMethod("RaisePropertyChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
         }
-
-        /// <summary>Modifies <c>Unity.Microsoft.GDK.CT_VirtualMachine.ctor()</c>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Microsoft.GDK.CT_VirtualMachine self);
-
-        /// <summary>Modifies <c>Unity.Microsoft.GDK.CT_VirtualMachine.ctor()</c>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public delegate void orig_ctor(global::Unity.Microsoft.GDK.CT_VirtualMachine self);
 
         /// <summary>Modifies <c>Unity.Microsoft.GDK.CT_VirtualMachine.ctor()</c>.</summary>
         public static event hook_ctor ctor {

@@ -11,12 +11,12 @@ namespace On.Unity.Netcode.Components {
     /// original routine as its first argument, followed by the instance and the call's own
     /// parameters. The orig form has the same list without that first argument.
     /// </summary>
-    public static class NetworkAnimator {
+    public static partial class NetworkAnimator {
         /// <summary>
         /// Hook and orig pairs for the constructor of a nested type of NetworkAnimator, grouped
         /// here under a matching nested static class.
         /// </summary>
-        public static class TransitionStateinfo {
+        public static partial class TransitionStateinfo {
             /// <summary>
             /// TransitionStateinfo's hook and orig take self as object rather than a named type, so
             /// a hook must cast it before touching any member.
@@ -191,7 +191,7 @@ namespace On.Unity.Netcode.Components {
     /// NetworkDeltaPosition is a struct, so every hook and orig here takes self by ref; a hook that
     /// copies self and edits the copy leaves the caller's value unchanged.
     /// </summary>
-    public static class NetworkDeltaPosition {
+    public static partial class NetworkDeltaPosition {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::UnityEngine.Vector3 hook_GetConvertedDelta(orig_GetConvertedDelta orig, ref global::Unity.Netcode.Components.NetworkDeltaPosition self);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -259,7 +259,7 @@ namespace On.Unity.Netcode.Components {
     /// The 3D and 2D rigidbody classes declare the same five members with the same shape, differing
     /// only in the self type.
     /// </summary>
-    public static class NetworkRigidbody {
+    public static partial class NetworkRigidbody {
         /// <summary>
         /// Awake here belongs to NetworkRigidbody and is separate from the animator's Awake hook,
         /// since each delegate names its own self type.
@@ -294,7 +294,7 @@ namespace On.Unity.Netcode.Components {
     /// Hooks for the 2D rigidbody; self is typed NetworkRigidbody2D, so a hook meant for the 3D
     /// component cannot be attached here.
     /// </summary>
-    public static class NetworkRigidbody2D {
+    public static partial class NetworkRigidbody2D {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Awake(orig_Awake orig, global::Unity.Netcode.Components.NetworkRigidbody2D self);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

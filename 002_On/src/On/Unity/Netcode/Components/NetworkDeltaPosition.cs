@@ -16,85 +16,8 @@ namespace On.Unity.Netcode.Components
     /// value would hand over a copy, and any field a hook or the original method writes would be
     /// lost. The ref keeps those writes on the caller's instance.
     /// </summary>
-    public static class NetworkDeltaPosition
+    public static partial class NetworkDeltaPosition
     {
-        /// <summary>
-        /// EditorBrowsable Never hides these delegate types from code completion. They stay public
-        /// because the public event signatures expose them.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_GetConvertedDelta(ref global::Unity.Netcode.Components.NetworkDeltaPosition self);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_GetCurrentBasePosition(ref global::Unity.Netcode.Components.NetworkDeltaPosition self);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_GetDeltaPosition(ref global::Unity.Netcode.Components.NetworkDeltaPosition self);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_GetFullPosition(ref global::Unity.Netcode.Components.NetworkDeltaPosition self);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_ToVector3(ref global::Unity.Netcode.Components.NetworkDeltaPosition self, int networkTick);
-        
-        /// <summary>
-        /// UpdateFrom receives the vector by ref, so a hook that reassigns vector3 before or after
-        /// calling orig changes the caller's own variable.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateFrom(ref global::Unity.Netcode.Components.NetworkDeltaPosition self, ref global::UnityEngine.Vector3 vector3, int networkTick);
-        
-        /// <summary>
-        /// Constructor delegates are named ctor_ plus their parameter types because the four
-        /// overloads share one name and events cannot be overloaded. The suffix is the only thing
-        /// that tells them apart.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Vector3_int(ref global::Unity.Netcode.Components.NetworkDeltaPosition self, global::UnityEngine.Vector3 vector3, int networkTick);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Vector3_int_bool3(ref global::Unity.Netcode.Components.NetworkDeltaPosition self, global::UnityEngine.Vector3 vector3, int networkTick, global::Unity.Mathematics.bool3 axisToSynchronize);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_float_float_float_int(ref global::Unity.Netcode.Components.NetworkDeltaPosition self, float x, float y, float z, int networkTick);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_float_float_float_int_bool3(ref global::Unity.Netcode.Components.NetworkDeltaPosition self, float x, float y, float z, int networkTick, global::Unity.Mathematics.bool3 axisToSynchronize);
-        
-        /// <summary>
-        /// A hook_ delegate gets the original as orig, followed by the target's own arguments.
-        /// Calling orig runs the next hook in the chain, or the original body for the last one. Not
-        /// calling it skips that body, and the hook's return value is what the caller sees.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_GetConvertedDelta(orig_GetConvertedDelta orig, ref global::Unity.Netcode.Components.NetworkDeltaPosition self);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_GetCurrentBasePosition(orig_GetCurrentBasePosition orig, ref global::Unity.Netcode.Components.NetworkDeltaPosition self);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_GetDeltaPosition(orig_GetDeltaPosition orig, ref global::Unity.Netcode.Components.NetworkDeltaPosition self);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_GetFullPosition(orig_GetFullPosition orig, ref global::Unity.Netcode.Components.NetworkDeltaPosition self);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_ToVector3(orig_ToVector3 orig, ref global::Unity.Netcode.Components.NetworkDeltaPosition self, int networkTick);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateFrom(orig_UpdateFrom orig, ref global::Unity.Netcode.Components.NetworkDeltaPosition self, ref global::UnityEngine.Vector3 vector3, int networkTick);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Vector3_int(orig_ctor_Vector3_int orig, ref global::Unity.Netcode.Components.NetworkDeltaPosition self, global::UnityEngine.Vector3 vector3, int networkTick);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Vector3_int_bool3(orig_ctor_Vector3_int_bool3 orig, ref global::Unity.Netcode.Components.NetworkDeltaPosition self, global::UnityEngine.Vector3 vector3, int networkTick, global::Unity.Mathematics.bool3 axisToSynchronize);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_float_float_float_int(orig_ctor_float_float_float_int orig, ref global::Unity.Netcode.Components.NetworkDeltaPosition self, float x, float y, float z, int networkTick);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_float_float_float_int_bool3(orig_ctor_float_float_float_int_bool3 orig, ref global::Unity.Netcode.Components.NetworkDeltaPosition self, float x, float y, float z, int networkTick, global::Unity.Mathematics.bool3 axisToSynchronize);
 
         public static event hook_ToVector3 ToVector3
         {

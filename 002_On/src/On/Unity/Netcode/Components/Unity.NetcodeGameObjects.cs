@@ -6,21 +6,8 @@ namespace On.Unity.Netcode.Components
     /// no parameters, so an overload that takes arguments is never chosen. If no such method
     /// exists, the reflection lookup yields null.
     /// </summary>
-    public static class NetworkRigidbody
+    public static partial class NetworkRigidbody
     {
-        /// <summary>
-        /// This is the target's signature as a hook sees it, with the instance passed in explicitly
-        /// as self. It is hidden from the editor only, and it stays public because hook_Awake
-        /// refers to it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::Unity.Netcode.Components.NetworkRigidbody self);
-        /// <summary>
-        /// A hook receives orig and self. The original Awake body runs only if the hook calls
-        /// orig(self), so a hook that returns without calling it skips Awake for that instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::Unity.Netcode.Components.NetworkRigidbody self);
 
         /// <summary>
         /// Subscribing attaches the hook to Awake. To unsubscribe, pass the same delegate instance
@@ -35,10 +22,6 @@ namespace On.Unity.Netcode.Components
             // Keep the name, flags and empty parameter list in step with add above.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>(typeof(global::Unity.Netcode.Components.NetworkRigidbody).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Netcode.Components.NetworkRigidbody self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Netcode.Components.NetworkRigidbody self);
 
         /// <summary>
         /// This event targets the parameterless instance constructor only. Constructors with
@@ -52,10 +35,6 @@ namespace On.Unity.Netcode.Components
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.Netcode.Components.NetworkRigidbody).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Netcode.Components.NetworkRigidbody).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig___initializeVariables(global::Unity.Netcode.Components.NetworkRigidbody self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___initializeVariables(orig___initializeVariables orig, global::Unity.Netcode.Components.NetworkRigidbody self);
 
         /// <summary>
         /// The target is found by its exact, case-sensitive name. A change to this string in add or
@@ -67,10 +46,6 @@ namespace On.Unity.Netcode.Components
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook___initializeVariables>(typeof(global::Unity.Netcode.Components.NetworkRigidbody).GetMethod("__initializeVariables", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook___initializeVariables>(typeof(global::Unity.Netcode.Components.NetworkRigidbody).GetMethod("__initializeVariables", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig___initializeRpcs(global::Unity.Netcode.Components.NetworkRigidbody self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___initializeRpcs(orig___initializeRpcs orig, global::Unity.Netcode.Components.NetworkRigidbody self);
 
         /// <summary>
         /// The same rules as for Awake apply here: hooks run only if subscribed, and the original
@@ -81,14 +56,6 @@ namespace On.Unity.Netcode.Components
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook___initializeRpcs>(typeof(global::Unity.Netcode.Components.NetworkRigidbody).GetMethod("__initializeRpcs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook___initializeRpcs>(typeof(global::Unity.Netcode.Components.NetworkRigidbody).GetMethod("__initializeRpcs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig___getTypeName(global::Unity.Netcode.Components.NetworkRigidbody self);
-        /// <summary>
-        /// A hook must return a string. If it does not call orig, the value it returns replaces the
-        /// original result for that call, and returning orig(self) keeps the original result.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook___getTypeName(orig___getTypeName orig, global::Unity.Netcode.Components.NetworkRigidbody self);
 
         /// <summary>
         /// This is the only target here with a return value. Any change to orig___getTypeName and
@@ -164,15 +131,8 @@ namespace On.Unity.Netcode.Components
     /// are identical, and only the target type differs. Keep the two classes in step when editing
     /// either one.
     /// </summary>
-    public static class NetworkRigidbody2D
+    public static partial class NetworkRigidbody2D
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::Unity.Netcode.Components.NetworkRigidbody2D self);
-        /// <summary>
-        /// As with the 3D Awake hook, the original runs only if the hook calls orig(self).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::Unity.Netcode.Components.NetworkRigidbody2D self);
 
         /// <summary>
         /// Unsubscribe with the same delegate instance that was added.
@@ -182,10 +142,6 @@ namespace On.Unity.Netcode.Components
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>(typeof(global::Unity.Netcode.Components.NetworkRigidbody2D).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>(typeof(global::Unity.Netcode.Components.NetworkRigidbody2D).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Netcode.Components.NetworkRigidbody2D self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Netcode.Components.NetworkRigidbody2D self);
 
         /// <summary>
         /// The target is the parameterless instance constructor of NetworkRigidbody2D only.
@@ -197,34 +153,18 @@ namespace On.Unity.Netcode.Components
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.Netcode.Components.NetworkRigidbody2D).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Netcode.Components.NetworkRigidbody2D).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig___initializeVariables(global::Unity.Netcode.Components.NetworkRigidbody2D self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___initializeVariables(orig___initializeVariables orig, global::Unity.Netcode.Components.NetworkRigidbody2D self);
 
         public static event hook___initializeVariables __initializeVariables
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook___initializeVariables>(typeof(global::Unity.Netcode.Components.NetworkRigidbody2D).GetMethod("__initializeVariables", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook___initializeVariables>(typeof(global::Unity.Netcode.Components.NetworkRigidbody2D).GetMethod("__initializeVariables", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig___initializeRpcs(global::Unity.Netcode.Components.NetworkRigidbody2D self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook___initializeRpcs(orig___initializeRpcs orig, global::Unity.Netcode.Components.NetworkRigidbody2D self);
 
         public static event hook___initializeRpcs __initializeRpcs
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook___initializeRpcs>(typeof(global::Unity.Netcode.Components.NetworkRigidbody2D).GetMethod("__initializeRpcs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook___initializeRpcs>(typeof(global::Unity.Netcode.Components.NetworkRigidbody2D).GetMethod("__initializeRpcs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig___getTypeName(global::Unity.Netcode.Components.NetworkRigidbody2D self);
-        /// <summary>
-        /// The returned string replaces the original result unless the hook passes orig(self)
-        /// through.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook___getTypeName(orig___getTypeName orig, global::Unity.Netcode.Components.NetworkRigidbody2D self);
 
         /// <summary>
         /// Keep the string return type of both delegates matching the target method.

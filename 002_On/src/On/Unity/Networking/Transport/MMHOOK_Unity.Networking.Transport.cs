@@ -11,13 +11,7 @@ namespace On.Unity.Networking.Transport {
     /// skips the original body for that call. The class is unsafe because several signatures carry
     /// void* pointers.
     /// </summary>
-    public static unsafe class PacketProcessor {
-        /// <summary>
-        /// The constructor delegates type the buffer argument as ValueType, but the lookup below
-        /// matches the constructor by PacketBuffer. Keep the two in step when editing either side.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(ref global::Unity.Networking.Transport.PacketProcessor self, ValueType packetBuffer);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, ref global::Unity.Networking.Transport.PacketProcessor self, ValueType packetBuffer);
+    public static unsafe partial class PacketProcessor {
         public static event hook_ctor ctor {
             // The add and remove lookups must stay identical. Removal pairs the handler with the
             // method found here, so a different lookup would detach from a different target than
@@ -25,12 +19,6 @@ namespace On.Unity.Networking.Transport {
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::Unity.Networking.Transport.PacketProcessor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Unity.Networking.Transport.PacketBuffer) }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Networking.Transport.PacketProcessor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Unity.Networking.Transport.PacketBuffer) }, null), value);
         }
-        /// <summary>
-        /// self is passed by ref, so any change a hook makes to it, or to what orig leaves in it,
-        /// reaches the caller's instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public unsafe delegate void orig_AppendToPayload_ptrVoid_int(ref global::Unity.Networking.Transport.PacketProcessor self, void* dataPtr, int size);
-        [EditorBrowsable(EditorBrowsableState.Never)] public unsafe delegate void hook_AppendToPayload_ptrVoid_int(orig_AppendToPayload_ptrVoid_int orig, ref global::Unity.Networking.Transport.PacketProcessor self, void* dataPtr, int size);
         public static event hook_AppendToPayload_ptrVoid_int AppendToPayload_ptrVoid_int {
             // AppendToPayload has two overloads, so the type array is what picks this one. A
             // name-only GetMethod call would throw AmbiguousMatchException because more than one
@@ -38,12 +26,6 @@ namespace On.Unity.Networking.Transport {
             add => HookEndpointManager.Add<hook_AppendToPayload_ptrVoid_int>(typeof(global::Unity.Networking.Transport.PacketProcessor).GetMethod("AppendToPayload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(void*), typeof(int) }, null), value);
             remove => HookEndpointManager.Remove<hook_AppendToPayload_ptrVoid_int>(typeof(global::Unity.Networking.Transport.PacketProcessor).GetMethod("AppendToPayload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(void*), typeof(int) }, null), value);
         }
-        /// <summary>
-        /// The incoming processor is passed by value, while self is passed by ref. A hook that
-        /// changes processor does not affect the caller's copy.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_AppendToPayload_PacketProcessor(ref global::Unity.Networking.Transport.PacketProcessor self, global::Unity.Networking.Transport.PacketProcessor processor);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AppendToPayload_PacketProcessor(orig_AppendToPayload_PacketProcessor orig, ref global::Unity.Networking.Transport.PacketProcessor self, global::Unity.Networking.Transport.PacketProcessor processor);
         public static event hook_AppendToPayload_PacketProcessor AppendToPayload_PacketProcessor {
             // This is the same method name as the pointer overload, told apart only by the single
             // PacketProcessor parameter. The _PacketProcessor suffix on the event keeps the two
@@ -51,57 +33,27 @@ namespace On.Unity.Networking.Transport {
             add => HookEndpointManager.Add<hook_AppendToPayload_PacketProcessor>(typeof(global::Unity.Networking.Transport.PacketProcessor).GetMethod("AppendToPayload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Unity.Networking.Transport.PacketProcessor) }, null), value);
             remove => HookEndpointManager.Remove<hook_AppendToPayload_PacketProcessor>(typeof(global::Unity.Networking.Transport.PacketProcessor).GetMethod("AppendToPayload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Unity.Networking.Transport.PacketProcessor) }, null), value);
         }
-        /// <summary>
-        /// The ptr and size parameters are forwarded unchanged unless the hook passes different
-        /// ones to orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public unsafe delegate void orig_RemoveFromPayloadStart(ref global::Unity.Networking.Transport.PacketProcessor self, void* ptr, int size);
-        [EditorBrowsable(EditorBrowsableState.Never)] public unsafe delegate void hook_RemoveFromPayloadStart(orig_RemoveFromPayloadStart orig, ref global::Unity.Networking.Transport.PacketProcessor self, void* ptr, int size);
         public static event hook_RemoveFromPayloadStart RemoveFromPayloadStart {
             // The lookup includes NonPublic as well as Public, so the routine is found whatever
             // its visibility. Instance excludes any static method of the same name.
             add => HookEndpointManager.Add<hook_RemoveFromPayloadStart>(typeof(global::Unity.Networking.Transport.PacketProcessor).GetMethod("RemoveFromPayloadStart", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(void*), typeof(int) }, null), value);
             remove => HookEndpointManager.Remove<hook_RemoveFromPayloadStart>(typeof(global::Unity.Networking.Transport.PacketProcessor).GetMethod("RemoveFromPayloadStart", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(void*), typeof(int) }, null), value);
         }
-        /// <summary>
-        /// The hook must return an int itself. Whatever it returns replaces the result of orig, so
-        /// forwarding orig's value keeps the original behaviour.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public unsafe delegate int orig_CopyPayload(ref global::Unity.Networking.Transport.PacketProcessor self, void* destinationPtr, int size);
-        [EditorBrowsable(EditorBrowsableState.Never)] public unsafe delegate int hook_CopyPayload(orig_CopyPayload orig, ref global::Unity.Networking.Transport.PacketProcessor self, void* destinationPtr, int size);
         public static event hook_CopyPayload CopyPayload {
             add => HookEndpointManager.Add<hook_CopyPayload>(typeof(global::Unity.Networking.Transport.PacketProcessor).GetMethod("CopyPayload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(void*), typeof(int) }, null), value);
             remove => HookEndpointManager.Remove<hook_CopyPayload>(typeof(global::Unity.Networking.Transport.PacketProcessor).GetMethod("CopyPayload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(void*), typeof(int) }, null), value);
         }
-        /// <summary>
-        /// The pointer the hook returns is what the caller receives. Returning a different pointer
-        /// changes where the caller reads or writes.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public unsafe delegate void* orig_GetUnsafePayloadPtr(ref global::Unity.Networking.Transport.PacketProcessor self);
-        [EditorBrowsable(EditorBrowsableState.Never)] public unsafe delegate void* hook_GetUnsafePayloadPtr(orig_GetUnsafePayloadPtr orig, ref global::Unity.Networking.Transport.PacketProcessor self);
         public static event hook_GetUnsafePayloadPtr GetUnsafePayloadPtr {
             // The empty type array restricts the match to a parameterless GetUnsafePayloadPtr.
             add => HookEndpointManager.Add<hook_GetUnsafePayloadPtr>(typeof(global::Unity.Networking.Transport.PacketProcessor).GetMethod("GetUnsafePayloadPtr", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             remove => HookEndpointManager.Remove<hook_GetUnsafePayloadPtr>(typeof(global::Unity.Networking.Transport.PacketProcessor).GetMethod("GetUnsafePayloadPtr", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
         }
-        /// <summary>
-        /// The hook receives size and offset before orig does, so it can change either one before
-        /// forwarding.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_SetUnsafeMetadata(ref global::Unity.Networking.Transport.PacketProcessor self, int size, int offset);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_SetUnsafeMetadata(orig_SetUnsafeMetadata orig, ref global::Unity.Networking.Transport.PacketProcessor self, int size, int offset);
         public static event hook_SetUnsafeMetadata SetUnsafeMetadata {
             // Both arguments are int, so the order given here, size then offset, must match the
             // target's declared order. Swapping them would bind to nothing or to another overload.
             add => HookEndpointManager.Add<hook_SetUnsafeMetadata>(typeof(global::Unity.Networking.Transport.PacketProcessor).GetMethod("SetUnsafeMetadata", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
             remove => HookEndpointManager.Remove<hook_SetUnsafeMetadata>(typeof(global::Unity.Networking.Transport.PacketProcessor).GetMethod("SetUnsafeMetadata", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
         }
-        /// <summary>
-        /// Drop takes no arguments besides self, so a hook can only choose whether to call orig and
-        /// what to do around it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Drop(ref global::Unity.Networking.Transport.PacketProcessor self);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Drop(orig_Drop orig, ref global::Unity.Networking.Transport.PacketProcessor self);
         public static event hook_Drop Drop {
             // The empty type array restricts the match to a parameterless Drop.
             add => HookEndpointManager.Add<hook_Drop>(typeof(global::Unity.Networking.Transport.PacketProcessor).GetMethod("Drop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);

@@ -11,7 +11,7 @@ namespace On.Unity.Networking.Transport
 	/// EditorBrowsable(Never) only hides these members from editor completion; they stay public and
 	/// usable.
 	/// </summary>
-	public static class NullPipelineStage
+	public static partial class NullPipelineStage
 	{
 		/// <summary>
 		/// staticInstanceBuffer is a raw byte pointer paired with staticInstanceBufferLength. A
@@ -29,7 +29,7 @@ namespace On.Unity.Networking.Transport
 		public unsafe delegate NetworkPipelineStage orig_StaticInitialize(ref global::Unity.Networking.Transport.NullPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, NetworkSettings netParams);
 
 	}
-	public static class OperationResult
+	public static partial class OperationResult
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_Dispose(orig_Dispose orig, ref global::Unity.Networking.Transport.OperationResult self);
@@ -48,7 +48,7 @@ namespace On.Unity.Networking.Transport
 		public delegate void orig_ctor(ref global::Unity.Networking.Transport.OperationResult self, global::Unity.Collections.FixedString64Bytes label, global::Unity.Collections.Allocator allocator);
 
 	}
-	public static class PacketProcessor
+	public static partial class PacketProcessor
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_AppendToPayload_PacketProcessor(orig_AppendToPayload_PacketProcessor orig, ref global::Unity.Networking.Transport.PacketProcessor self, global::Unity.Networking.Transport.PacketProcessor processor);
@@ -273,7 +273,7 @@ namespace On.Unity.Networking.Transport
 		public delegate void orig_ctor_int_int_int_int_NativeArray1(ref global::Unity.Networking.Transport.PacketsQueue self, int metadataSize, int payloadSize, int endpointSize, int capacity, ValueType buffers);
 
 	}
-	public static class ReliableSequencedPipelineStage
+	public static partial class ReliableSequencedPipelineStage
 	{
 		/// <summary>
 		/// This matches the other StaticInitialize hooks. The returned NetworkPipelineStage is what
@@ -286,7 +286,7 @@ namespace On.Unity.Networking.Transport
 		public unsafe delegate NetworkPipelineStage orig_StaticInitialize(ref global::Unity.Networking.Transport.ReliableSequencedPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, NetworkSettings settings);
 
 	}
-	public static class SimulatorPipelineStage
+	public static partial class SimulatorPipelineStage
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe delegate NetworkPipelineStage hook_StaticInitialize(orig_StaticInitialize orig, ref global::Unity.Networking.Transport.SimulatorPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, NetworkSettings settings);
@@ -299,7 +299,7 @@ namespace On.Unity.Networking.Transport
 	/// SimulatorPipelineStageInSend has its own StaticInitialize pair, separate from
 	/// SimulatorPipelineStage. Hooking one does not affect the other.
 	/// </summary>
-	public static class SimulatorPipelineStageInSend
+	public static partial class SimulatorPipelineStageInSend
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public unsafe delegate NetworkPipelineStage hook_StaticInitialize(orig_StaticInitialize orig, ref global::Unity.Networking.Transport.SimulatorPipelineStageInSend self, byte* staticInstanceBuffer, int staticInstanceBufferLength, NetworkSettings settings);
@@ -308,13 +308,13 @@ namespace On.Unity.Networking.Transport
 		public unsafe delegate NetworkPipelineStage orig_StaticInitialize(ref global::Unity.Networking.Transport.SimulatorPipelineStageInSend self, byte* staticInstanceBuffer, int staticInstanceBufferLength, NetworkSettings settings);
 
 	}
-	public static class UDPNetworkInterface
+	public static partial class UDPNetworkInterface
 	{
 		/// <summary>
 		/// FlushSendJob and ReceiveJob each expose only Execute, with the job struct boxed as in
 		/// FillBufferPointers.
 		/// </summary>
-		public static class FlushSendJob
+		public static partial class FlushSendJob
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_Execute(orig_Execute orig, ref ValueType self);
@@ -323,7 +323,7 @@ namespace On.Unity.Networking.Transport
 			public delegate void orig_Execute(ref ValueType self);
 
 		}
-		public static class ReceiveJob
+		public static partial class ReceiveJob
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_Execute(orig_Execute orig, ref ValueType self);
@@ -406,9 +406,9 @@ namespace On.Unity.Networking.Transport
 		public delegate global::Unity.Jobs.JobHandle orig_ScheduleSend(ref global::Unity.Networking.Transport.UDPNetworkInterface self, ref SendJobArguments arguments, global::Unity.Jobs.JobHandle dep);
 
 	}
-	public static class UnreliableSequencedPipelineStage
+	public static partial class UnreliableSequencedPipelineStage
 	{
-		public static class SequenceId
+		public static partial class SequenceId
 		{
 			/// <summary>
 			/// ToFixedString returns a FixedString64Bytes, so its output is limited to that
@@ -427,7 +427,7 @@ namespace On.Unity.Networking.Transport
 			public delegate string orig_ToString(ref global::Unity.Networking.Transport.UnreliableSequencedPipelineStage.SequenceId self);
 
 		}
-		public static class Statistics
+		public static partial class Statistics
 		{
 			/// <summary>
 			/// Statistics formats into a FixedString512Bytes, which gives it more room than

@@ -11,7 +11,7 @@ namespace On.Unity.Networking.Transport {
     /// <summary>
     /// Detour hooks for the constructor and methods of OperationResult.
     /// </summary>
-    public static class OperationResult {
+    public static partial class OperationResult {
         private const BindingFlags AnyInstance = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
         internal static MethodBase CtorTarget() {
@@ -45,19 +45,6 @@ namespace On.Unity.Networking.Transport {
                 HookEndpointManager.Remove<hook_Dispose>(DisposeTarget(), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, ref TransportOperationResult self);
-        /// <summary>
-        /// The label arrives as a fixed-size value copy, so changing it in the hook does not affect
-        /// the caller's copy.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref TransportOperationResult self, Label64 label, CollectionsAllocator allocator);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(ref TransportOperationResult self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref TransportOperationResult self, Label64 label, CollectionsAllocator allocator);
     }
 }
 

@@ -4,7 +4,7 @@ namespace On.Unity.Networking.Transport
     /// Detour hooks for SimulatorPipelineStage. Subscribing wraps the method, and unsubscribing
     /// unwraps it.
     /// </summary>
-    public static class SimulatorPipelineStage
+    public static partial class SimulatorPipelineStage
     {
         /// <summary>
         /// Every added handler wraps the call, so several subscribers run nested rather than
@@ -19,21 +19,6 @@ namespace On.Unity.Networking.Transport
             // Pass the same delegate instance that was added.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Unity.Networking.Transport.SimulatorPipelineStage.hook_StaticInitialize>((global::System.Reflection.MethodBase)typeof(global::Unity.Networking.Transport.SimulatorPipelineStage).GetMethod("StaticInitialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(byte*), typeof(int), typeof(global::Unity.Networking.Transport.NetworkSettings) }, null), (global::System.Delegate)value);
         }
-
-        /// <summary>
-        /// Skipping orig means the original setup never runs, and the handler must supply the
-        /// NetworkPipelineStage itself. The byte pointer and its length arrive as a pair, and a
-        /// handler that forwards a different pointer should forward the matching length.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate global::Unity.Networking.Transport.NetworkPipelineStage hook_StaticInitialize(orig_StaticInitialize orig, ref global::Unity.Networking.Transport.SimulatorPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, global::Unity.Networking.Transport.NetworkSettings settings);
-
-        /// <summary>
-        /// Mirrors hook_StaticInitialize minus orig. The two must keep the same parameters and
-        /// order.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate global::Unity.Networking.Transport.NetworkPipelineStage orig_StaticInitialize(ref global::Unity.Networking.Transport.SimulatorPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, global::Unity.Networking.Transport.NetworkSettings settings);
 
     }
 }

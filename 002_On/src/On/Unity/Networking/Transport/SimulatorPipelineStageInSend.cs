@@ -4,7 +4,7 @@ namespace On.Unity.Networking.Transport
     /// Detour hooks for SimulatorPipelineStageInSend, kept separate from SimulatorPipelineStage
     /// because each type has its own StaticInitialize.
     /// </summary>
-    public static class SimulatorPipelineStageInSend
+    public static partial class SimulatorPipelineStageInSend
     {
         /// <summary>
         /// Hooks this type's method only. A handler on SimulatorPipelineStage does not affect it.
@@ -18,20 +18,6 @@ namespace On.Unity.Networking.Transport
             // remains.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Unity.Networking.Transport.SimulatorPipelineStageInSend.hook_StaticInitialize>((global::System.Reflection.MethodBase)typeof(global::Unity.Networking.Transport.SimulatorPipelineStageInSend).GetMethod("StaticInitialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(byte*), typeof(int), typeof(global::Unity.Networking.Transport.NetworkSettings) }, null), (global::System.Delegate)value);
         }
-
-        /// <summary>
-        /// orig must be called to run the stage's own setup. Its return value can be passed through
-        /// or replaced. self is by ref, so edits reach the caller's stage.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate global::Unity.Networking.Transport.NetworkPipelineStage hook_StaticInitialize(orig_StaticInitialize orig, ref global::Unity.Networking.Transport.SimulatorPipelineStageInSend self, byte* staticInstanceBuffer, int staticInstanceBufferLength, global::Unity.Networking.Transport.NetworkSettings settings);
-
-        /// <summary>
-        /// This is the wrapped signature without orig and has to match the target's parameters in
-        /// order.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate global::Unity.Networking.Transport.NetworkPipelineStage orig_StaticInitialize(ref global::Unity.Networking.Transport.SimulatorPipelineStageInSend self, byte* staticInstanceBuffer, int staticInstanceBufferLength, global::Unity.Networking.Transport.NetworkSettings settings);
 
     }
 }

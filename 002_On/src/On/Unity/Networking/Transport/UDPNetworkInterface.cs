@@ -22,16 +22,7 @@ namespace On.Unity.Networking.Transport {
     /// <summary>
     /// Patch methods for Unity.Networking.Transport.UDPNetworkInterface.
     /// </summary>
-    public static class UDPNetworkInterface {
-        // Detour for System.Int32 Unity.Networking.Transport.UDPNetworkInterface Unity.Networking.Transport.INetworkInterface.Initialize(Unity.Networking.Transport.NetworkSettings& settings, System.Int32& packetPadding)
-        /// <summary>
-        /// Detour for <see cref="Unity.Networking.Transport.UDPNetworkInterface.Initialize"/>.
-        /// </summary>
-        /// <param name="orig">The method that called the original.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_Initialize(ref global::Unity.Networking.Transport.UDPNetworkInterface self, ref global::Unity.Networking.Transport.NetworkSettings settings, ref int packetPadding);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_Initialize(orig_Initialize orig, ref global::Unity.Networking.Transport.UDPNetworkInterface self, ref global::Unity.Networking.Transport.NetworkSettings settings, ref int packetPadding);
+    public static partial class UDPNetworkInterface {
         public static event hook_Initialize Initialize {
             add {
                 HookEndpointManager.Add<hook_Initialize>(typeof(global::Unity.Networking.Transport.UDPNetworkInterface).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Networking.Transport.NetworkSettings).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
@@ -40,16 +31,6 @@ namespace On.Unity.Networking.Transport {
                 HookEndpointManager.Remove<hook_Initialize>(typeof(global::Unity.Networking.Transport.UDPNetworkInterface).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Networking.Transport.NetworkSettings).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
             }
         }
-
-        // Detour for System.Void Unity.Networking.Transport.UDPNetworkInterface Unity.Networking.Transport.INetworkInterface.CreateQueues(System.Int32 sendQueueCapacity, System.Int32 receiveQueueCapacity, System.Int32 payloadSize, Unity.Networking.Transport.PacketsQueue& sendQueue, Unity.Networking.Transport.PacketsQueue& receiveQueue)
-        /// <summary>
-        /// Detour for <see cref="Unity.Networking.Transport.UDPNetworkInterface.CreateQueues"/>.
-        /// </summary>
-        /// <param name="orig">The method that called the original.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CreateQueues(ref global::Unity.Networking.Transport.UDPNetworkInterface self, int sendQueueCapacity, int receiveQueueCapacity, int payloadSize, out global::Unity.Networking.Transport.PacketsQueue sendQueue, out global::Unity.Networking.Transport.PacketsQueue receiveQueue);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CreateQueues(orig_CreateQueues orig, ref global::Unity.Networking.Transport.UDPNetworkInterface self, int sendQueueCapacity, int receiveQueueCapacity, int payloadSize, out global::Unity.Networking.Transport.PacketsQueue sendQueue, out global::Unity.Networking.Transport.PacketsQueue receiveQueue);
         public static event hook_CreateQueues CreateQueues {
             add {
                 HookEndpointManager.Add<hook_CreateQueues>(typeof(global::Unity.Networking.Transport.UDPNetworkInterface).GetMethod("CreateQueues", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(global::Unity.Networking.Transport.PacketsQueue).MakeByRefType(), typeof(global::Unity.Networking.Transport.PacketsQueue).MakeByRefType() }, null), value);
@@ -58,16 +39,6 @@ namespace On.Unity.Networking.Transport {
                 HookEndpointManager.Remove<hook_CreateQueues>(typeof(global::Unity.Networking.Transport.UDPNetworkInterface).GetMethod("CreateQueues", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(global::Unity.Networking.Transport.PacketsQueue).MakeByRefType(), typeof(global::Unity.Networking.Transport.PacketsQueue).MakeByRefType() }, null), value);
             }
         }
-
-        // Detour for System.Void Unity.Networking.Transport.UDPNetworkInterface Unity.Networking.Transport.INetworkInterface.Dispose()
-        /// <summary>
-        /// Detour for <see cref="Unity.Networking.Transport.UDPNetworkInterface.Dispose"/>.
-        /// </summary>
-        /// <param name="orig">The method that called the original.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(ref global::Unity.Networking.Transport.UDPNetworkInterface self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, ref global::Unity.Networking.Transport.UDPNetworkInterface self);
         public static event hook_Dispose Dispose {
             add {
                 HookEndpointManager.Add<hook_Dispose>(typeof(global::Unity.Networking.Transport.UDPNetworkInterface).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -76,16 +47,6 @@ namespace On.Unity.Networking.Transport {
                 HookEndpointManager.Remove<hook_Dispose>(typeof(global::Unity.Networking.Transport.UDPNetworkInterface).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        // Detour for Unity.Jobs.JobHandle Unity.Networking.Transport.INetworkInterface.ScheduleReceive(Unity.Networking.Transport.ReceiveJobArguments& arguments, Unity.Jobs.JobHandle dep)
-        /// <summary>
-        /// Detour for <see cref="Unity.Networking.Transport.UDPNetworkInterface.ScheduleReceive"/>.
-        /// </summary>
-        /// <param name="orig">The method that called the original.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle orig_ScheduleReceive(ref global::Unity.Networking.Transport.UDPNetworkInterface self, ref global::Unity.Networking.Transport.ReceiveJobArguments arguments, global::Unity.Jobs.JobHandle dep);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle hook_ScheduleReceive(orig_ScheduleReceive orig, ref global::Unity.Networking.Transport.UDPNetworkInterface self, ref global::Unity.Networking.Transport.ReceiveJobArguments arguments, global::Unity.Jobs.JobHandle dep);
         public static event hook_ScheduleReceive ScheduleReceive {
             add {
                 HookEndpointManager.Add<hook_ScheduleReceive>(typeof(global::Unity.Networking.Transport.UDPNetworkInterface).GetMethod("ScheduleReceive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Networking.Transport.ReceiveJobArguments).MakeByRefType(), typeof(global::Unity.Jobs.JobHandle) }, null), value);
@@ -94,16 +55,6 @@ namespace On.Unity.Networking.Transport {
                 HookEndpointManager.Remove<hook_ScheduleReceive>(typeof(global::Unity.Networking.Transport.UDPNetworkInterface).GetMethod("ScheduleReceive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Networking.Transport.ReceiveJobArguments).MakeByRefType(), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
         }
-
-        // Detour for Unity.Jobs.JobHandle Unity.Networking.Transport.INetworkInterface.ScheduleSend(Unity.Networking.Transport.SendJobArguments& arguments, Unity.Jobs.JobHandle dep)
-        /// <summary>
-        /// Detour for <see cref="Unity.Networking.Transport.UDPNetworkInterface.ScheduleSend"/>.
-        /// </summary>
-        /// <param name="orig">The method that called the original.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle orig_ScheduleSend(ref global::Unity.Networking.Transport.UDPNetworkInterface self, ref global::Unity.Networking.Transport.SendJobArguments arguments, global::Unity.Jobs.JobHandle dep);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle hook_ScheduleSend(orig_ScheduleSend orig, ref global::Unity.Networking.Transport.UDPNetworkInterface self, ref global::Unity.Networking.Transport.SendJobArguments arguments, global::Unity.Jobs.JobHandle dep);
         public static event hook_ScheduleSend ScheduleSend {
             add {
                 HookEndpointManager.Add<hook_ScheduleSend>(typeof(global::Unity.Networking.Transport.UDPNetworkInterface).GetMethod("ScheduleSend", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Networking.Transport.SendJobArguments).MakeByRefType(), typeof(global::Unity.Jobs.JobHandle) }, null), value);
@@ -112,16 +63,6 @@ namespace On.Unity.Networking.Transport {
                 HookEndpointManager.Remove<hook_ScheduleSend>(typeof(global::Unity.Networking.Transport.UDPNetworkInterface).GetMethod("ScheduleSend", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Networking.Transport.SendJobArguments).MakeByRefType(), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
         }
-
-        // Detour for System.Int32 Unity.Networking.Transport.UDPNetworkInterface::Bind(Unity.Networking.Transport.NetworkEndpoint endpoint)
-        /// <summary>
-        /// Detour for <see cref="Unity.Networking.Transport.UDPNetworkInterface.Bind"/>.
-        /// </summary>
-        /// <param name="orig">The method that called the original.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_Bind(ref global::Unity.Networking.Transport.UDPNetworkInterface self, global::Unity.Networking.Transport.NetworkEndpoint endpoint);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_Bind(orig_Bind orig, ref global::Unity.Networking.Transport.UDPNetworkInterface self, global::Unity.Networking.Transport.NetworkEndpoint endpoint);
         public static event hook_Bind Bind {
             add {
                 HookEndpointManager.Add<hook_Bind>(typeof(global::Unity.Networking.Transport.UDPNetworkInterface).GetMethod("Bind", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Networking.Transport.NetworkEndpoint) }, null), value);
@@ -130,16 +71,6 @@ namespace On.Unity.Networking.Transport {
                 HookEndpointManager.Remove<hook_Bind>(typeof(global::Unity.Networking.Transport.UDPNetworkInterface).GetMethod("Bind", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Networking.Transport.NetworkEndpoint) }, null), value);
             }
         }
-
-        // Detour for System.Int32 Unity.Networking.Transport.UDPNetworkInterface::Listen()
-        /// <summary>
-        /// Detour for <see cref="Unity.Networking.Transport.UDPNetworkInterface.Listen"/>.
-        /// </summary>
-        /// <param name="orig">The method that called the original.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_Listen(ref global::Unity.Networking.Transport.UDPNetworkInterface self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_Listen(orig_Listen orig, ref global::Unity.Networking.Transport.UDPNetworkInterface self);
         public static event hook_Listen Listen {
             add {
                 HookEndpointManager.Add<hook_Listen>(typeof(global::Unity.Networking.Transport.UDPNetworkInterface).GetMethod("Listen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -148,16 +79,6 @@ namespace On.Unity.Networking.Transport {
                 HookEndpointManager.Remove<hook_Listen>(typeof(global::Unity.Networking.Transport.UDPNetworkInterface).GetMethod("Listen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        // Detour for Unity.Collections.FixedString512Bytes Unity.Networking.Transport.UDPNetworkInterface::GetBaselibErrorMessage(Baselib_ErrorState error)
-        /// <summary>
-        /// Detour for <see cref="Unity.Networking.Transport.UDPNetworkInterface.GetBaselibErrorMessage"/>.
-        /// </summary>
-        /// <param name="orig">The method that called the original.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Collections.FixedString512Bytes orig_GetBaselibErrorMessage(ValueType error);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Collections.FixedString512Bytes hook_GetBaselibErrorMessage(orig_GetBaselibErrorMessage orig, ValueType error);
         public static event hook_GetBaselibErrorMessage GetBaselibErrorMessage {
             add {
                 HookEndpointManager.Add<hook_GetBaselibErrorMessage>(typeof(global::Unity.Networking.Transport.UDPNetworkInterface).GetMethod("GetBaselibErrorMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Baselib.LowLevel.Binding.Baselib_ErrorState) }, null), value);
@@ -170,16 +91,7 @@ namespace On.Unity.Networking.Transport {
         /// <summary>
         /// Patch methods for Unity.Networking.Transport.UDPNetworkInterface/FlushSendJob.
         /// </summary>
-        public static class FlushSendJob {
-            // Detour for System.Void Unity.Networking.Transport.UDPNetworkInterface/FlushSendJob::Execute()
-            /// <summary>
-            /// Detour for <see cref="Unity.Networking.Transport.UDPNetworkInterface.FlushSendJob.Execute"/>.
-            /// </summary>
-            /// <param name="orig">The method that called the original.</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Execute(ref ValueType self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Execute(orig_Execute orig, ref ValueType self);
+        public static partial class FlushSendJob {
             public static event hook_Execute Execute {
                 add {
                     HookEndpointManager.Add<hook_Execute>(typeof(global::Unity.Networking.Transport.UDPNetworkInterface.FlushSendJob).GetMethod("Execute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -193,16 +105,7 @@ namespace On.Unity.Networking.Transport {
         /// <summary>
         /// Patch methods for Unity.Networking.Transport.UDPNetworkInterface/ReceiveJob.
         /// </summary>
-        public static class ReceiveJob {
-            // Detour for System.Void Unity.Networking.Transport.UDPNetworkInterface/ReceiveJob::Execute()
-            /// <summary>
-            /// Detour for <see cref="Unity.Networking.Transport.UDPNetworkInterface.ReceiveJob.Execute"/>.
-            /// </summary>
-            /// <param name="orig">The method that called the original.</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Execute(ref ValueType self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Execute(orig_Execute orig, ref ValueType self);
+        public static partial class ReceiveJob {
             public static event hook_Execute Execute {
                 add {
                     HookEndpointManager.Add<hook_Execute>(typeof(global::Unity.Networking.Transport.UDPNetworkInterface.ReceiveJob).GetMethod("Execute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);

@@ -7,29 +7,10 @@ namespace On.Unity.Networking.Transport
     /// <br/>
     /// You can use this API to directly attach a hook to this method.
     /// </summary>
-    public static class NullPipelineStage
+    public static partial class NullPipelineStage
     {
-        #region Delegates
-        /// <summary>
-        /// MonoMod hook delegate type for <see cref="Unity.Networking.Transport.NullPipelineStage.StaticInitialize(System.Byte*, System.Int32, Unity.Networking.Transport.NetworkSettings)"/>.
-        /// </summary>
-        /// <param name="orig">This is a reference to the original method that can be invoked from this hook.</param>
-        /// <param name="self">Same as this.</param>
-        /// <param name="staticInstanceBuffer">Same as argument staticInstanceBuffer.</param>
-        /// <param name="staticInstanceBufferLength">Same as argument staticInstanceBufferLength.</param>
-        /// <param name="netParams">Same as argument netParams.</param>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate global::Unity.Networking.Transport.NetworkPipelineStage hook_StaticInitialize(orig_StaticInitialize orig, ref global::Unity.Networking.Transport.NullPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, global::Unity.Networking.Transport.NetworkSettings netParams);
 
-        /// <summary>
-        /// MonoMod original method type for <see cref="Unity.Networking.Transport.NullPipelineStage.StaticInitialize(System.Byte*, System.Int32, Unity.Networking.Transport.NetworkSettings)"/>.
-        /// </summary>
-        /// <param name="self">Same as <see cref="Unity.Networking.Transport.NullPipelineStage.StaticInitialize"/>'s self.</param>
-        /// <param name="staticInstanceBuffer">Same as argument staticInstanceBuffer.</param>
-        /// <param name="staticInstanceBufferLength">Same as argument staticInstanceBufferLength.</param>
-        /// <param name="netParams">Same as argument netParams.</param>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate global::Unity.Networking.Transport.NetworkPipelineStage orig_StaticInitialize(ref global::Unity.Networking.Transport.NullPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, global::Unity.Networking.Transport.NetworkSettings netParams);
+        #region Delegates
         #endregion
 
         #region Events

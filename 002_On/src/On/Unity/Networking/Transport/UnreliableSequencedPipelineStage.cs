@@ -4,13 +4,13 @@ namespace On.Unity.Networking.Transport
     /// Detour hooks for UnreliableSequencedPipelineStage and its nested SequenceId and Statistics
     /// types, which cover stage setup and diagnostic text.
     /// </summary>
-    public static class UnreliableSequencedPipelineStage
+    public static partial class UnreliableSequencedPipelineStage
     {
         /// <summary>
         /// Hooks on SequenceId text output. The nesting mirrors the target type so the lookup uses
         /// typeof(...UnreliableSequencedPipelineStage.SequenceId).
         /// </summary>
-        public static class SequenceId
+        public static partial class SequenceId
         {
             /// <summary>
             /// The empty Type array selects only the parameterless ToFixedString overload.
@@ -36,41 +36,13 @@ namespace On.Unity.Networking.Transport
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Unity.Networking.Transport.UnreliableSequencedPipelineStage.SequenceId.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Unity.Networking.Transport.UnreliableSequencedPipelineStage.SequenceId).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
             }
 
-            /// <summary>
-            /// The result is a FixedString64Bytes, which holds at most 61 UTF-8 bytes. A handler
-            /// building its own text must stay within that capacity.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Collections.FixedString64Bytes hook_ToFixedString(orig_ToFixedString orig, ref global::Unity.Networking.Transport.UnreliableSequencedPipelineStage.SequenceId self);
-
-            /// <summary>
-            /// A handler may return orig's string unchanged, wrap it, or skip orig and return its
-            /// own text.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string hook_ToString(orig_ToString orig, ref global::Unity.Networking.Transport.UnreliableSequencedPipelineStage.SequenceId self);
-
-            /// <summary>
-            /// This is the wrapped ToFixedString without orig. It must keep the FixedString64Bytes
-            /// return type so that hook and orig agree.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Collections.FixedString64Bytes orig_ToFixedString(ref global::Unity.Networking.Transport.UnreliableSequencedPipelineStage.SequenceId self);
-
-            /// <summary>
-            /// This is the wrapped ToString without orig. self is by ref, matching the hook
-            /// signature.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string orig_ToString(ref global::Unity.Networking.Transport.UnreliableSequencedPipelineStage.SequenceId self);
-
         }
 
         /// <summary>
         /// Hooks on Statistics text output, separate from SequenceId even though the method names
         /// are the same.
         /// </summary>
-        public static class Statistics
+        public static partial class Statistics
         {
             /// <summary>
             /// The empty Type array restricts this to the parameterless overload on Statistics.
@@ -93,30 +65,6 @@ namespace On.Unity.Networking.Transport
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Unity.Networking.Transport.UnreliableSequencedPipelineStage.Statistics.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Unity.Networking.Transport.UnreliableSequencedPipelineStage.Statistics).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
             }
 
-            /// <summary>
-            /// The result is a FixedString512Bytes, which holds at most 509 UTF-8 bytes. This is a
-            /// larger limit than SequenceId's, and replacement text must fit within it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Collections.FixedString512Bytes hook_ToFixedString(orig_ToFixedString orig, ref global::Unity.Networking.Transport.UnreliableSequencedPipelineStage.Statistics self);
-
-            /// <summary>
-            /// Calling orig gives the unmodified statistics text. A handler that skips it must
-            /// build the whole string.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string hook_ToString(orig_ToString orig, ref global::Unity.Networking.Transport.UnreliableSequencedPipelineStage.Statistics self);
-
-            /// <summary>
-            /// This must keep the FixedString512Bytes return type so that it matches
-            /// hook_ToFixedString.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Unity.Collections.FixedString512Bytes orig_ToFixedString(ref global::Unity.Networking.Transport.UnreliableSequencedPipelineStage.Statistics self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string orig_ToString(ref global::Unity.Networking.Transport.UnreliableSequencedPipelineStage.Statistics self);
-
         }
 
         /// <summary>
@@ -131,20 +79,6 @@ namespace On.Unity.Networking.Transport
             // must be the one added.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Unity.Networking.Transport.UnreliableSequencedPipelineStage.hook_StaticInitialize>((global::System.Reflection.MethodBase)typeof(global::Unity.Networking.Transport.UnreliableSequencedPipelineStage).GetMethod("StaticInitialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(byte*), typeof(int), typeof(global::Unity.Networking.Transport.NetworkSettings) }, null), (global::System.Delegate)value);
         }
-
-        /// <summary>
-        /// Skipping orig leaves the stage uninitialised by its own code, and the handler must
-        /// return a NetworkPipelineStage itself. self is by ref, so edits reach the caller's stage.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate global::Unity.Networking.Transport.NetworkPipelineStage hook_StaticInitialize(orig_StaticInitialize orig, ref global::Unity.Networking.Transport.UnreliableSequencedPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, global::Unity.Networking.Transport.NetworkSettings settings);
-
-        /// <summary>
-        /// This is the wrapped setup signature without orig and must stay in step with
-        /// hook_StaticInitialize.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate global::Unity.Networking.Transport.NetworkPipelineStage orig_StaticInitialize(ref global::Unity.Networking.Transport.UnreliableSequencedPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, global::Unity.Networking.Transport.NetworkSettings settings);
 
     }
 }

@@ -5,7 +5,7 @@ namespace On.Unity.Networking.Transport
     /// delegate, self is passed by ref, so state the original sets on the interface reaches the
     /// caller only when the hook forwards that same self to orig.
     /// </summary>
-    public static class WebSocketNetworkInterface
+    public static partial class WebSocketNetworkInterface
     {
         /// <summary>
         /// If a Dispose hook does not call orig, none of the original cleanup runs. Calling orig

@@ -4,12 +4,8 @@ namespace On.Unity.Networking.Transport
     /// Validate is an instance method on the struct, so self arrives by ref. Any change a hook
     /// makes to self before or after calling orig is visible to the caller.
     /// </summary>
-    public static class WebSocketParameter
+    public static partial class WebSocketParameter
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Validate(ref global::Unity.Networking.Transport.WebSocketParameter self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Validate(orig_Validate orig, ref global::Unity.Networking.Transport.WebSocketParameter self);
 
         public static event hook_Validate Validate
         {

@@ -5,31 +5,8 @@ namespace On.Unity.Networking.Transport
     /// detours the target method, and the handler receives the original as orig. A handler that
     /// never calls orig replaces the original body completely.
     /// </summary>
-    public static class WebSocketParameterExtensions
+    public static partial class WebSocketParameterExtensions
     {
-        /// <summary>
-        /// The orig_ and hook_ delegates exist only to give the events below their types, and they
-        /// are hidden from editor completion. Their parameters must mirror the target's, including
-        /// ref, and hook_ must take orig first.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Networking.Transport.WebSocketParameter 
-            orig_GetWebSocketParameters(ref global::Unity.Networking.Transport.NetworkSettings settings);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Networking.Transport.WebSocketParameter
-            hook_GetWebSocketParameters(orig_GetWebSocketParameters orig, ref global::Unity.Networking.Transport.NetworkSettings settings);
-
-        /// <summary>
-        /// The original returns the settings by reference. A hook should hand back the ref that
-        /// orig returns, so that chained With... calls keep writing into the caller's settings
-        /// rather than into some other storage.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate ref global::Unity.Networking.Transport.NetworkSettings 
-            orig_WithWebSocketParameters(ref global::Unity.Networking.Transport.NetworkSettings settings, global::Unity.Collections.FixedString128Bytes path);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate ref global::Unity.Networking.Transport.NetworkSettings
-            hook_WithWebSocketParameters(orig_WithWebSocketParameters orig, ref global::Unity.Networking.Transport.NetworkSettings settings, global::Unity.Collections.FixedString128Bytes path);
 
         public static event hook_WithWebSocketParameters WithWebSocketParameters
         {

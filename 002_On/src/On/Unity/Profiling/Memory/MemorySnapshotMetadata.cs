@@ -12,10 +12,8 @@ namespace On.Unity.Profiling.Memory
     /// A hook_ctor handler gets orig as its first argument; unless it calls orig(self), the
     /// original constructor body does not run.
     /// </summary>
-    public static class MemorySnapshotMetadata
+    public static partial class MemorySnapshotMetadata
     {
-[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::Unity.Profiling.Memory.MemorySnapshotMetadata self);
-[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Unity.Profiling.Memory.MemorySnapshotMetadata self);
 public static event hook_ctor ctor {
             // The empty Type array selects the parameterless constructor. Remove repeats the same
             // lookup so the handler added here is found again.

@@ -138,7 +138,7 @@ namespace On.Unity.Services.Authentication {
     }
 
     /// <inheritdoc cref="BASE_TYPE_3"/>
-    public static class SignInCodeInfo {
+    public static partial class SignInCodeInfo {
         
         /// <inheritdoc cref="global::Unity.Services.Authentication.SignInCodeInfo()"/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -149,7 +149,7 @@ namespace On.Unity.Services.Authentication {
     }
 
     /// <inheritdoc cref="global::Unity.Services.Authentication.SignInOptions"/>
-    public static class SignInOptions {
+    public static partial class SignInOptions {
         
         /// <inheritdoc cref="global::Unity.Services.Authentication.SignInOptions.SignInOptions()"/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

@@ -13,7 +13,7 @@ using BASE_TYPE_6 = global::Unity.Services.Core.UnityServicesExtensions;
 
 namespace On.Unity.Services.Core {
     /// <inheritdoc cref="BASE_TYPE_0"/>
-    public static class IUnityServices {
+    public static partial class IUnityServices {
         
         /// <inheritdoc cref="global::Unity.Services.Core.IUnityServices.GetIdentifier"/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -24,7 +24,7 @@ namespace On.Unity.Services.Core {
     }
 
     /// <inheritdoc cref="global::Unity.Services.Core.InitializationOptions"/>
-    public static class InitializationOptions {
+    public static partial class InitializationOptions {
         
         /// <inheritdoc cref="global::Unity.Services.Core.InitializationOptions.SetOption(string, bool)"/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -105,7 +105,7 @@ namespace On.Unity.Services.Core {
     }
 
     /// <inheritdoc cref="global::Unity.Services.Core.RequestFailedException"/>
-    public static class RequestFailedException {
+    public static partial class RequestFailedException {
         
         /// <inheritdoc cref="global::Unity.Services.Core.RequestFailedException.RequestFailedException(int, string)"/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -123,7 +123,7 @@ namespace On.Unity.Services.Core {
     }
 
     /// <inheritdoc cref="BASE_TYPE_3"/>
-    public static class ServicesCreationException {
+    public static partial class ServicesCreationException {
         
         /// <inheritdoc cref="global::Unity.Services.Core.ServicesCreationException(string)"/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -134,7 +134,7 @@ namespace On.Unity.Services.Core {
     }
 
     /// <inheritdoc cref="global::Unity.Services.Core.ServicesInitializationException"/>
-    public static class ServicesInitializationException {
+    public static partial class ServicesInitializationException {
         
         /// <inheritdoc cref="global::Unity.Services.Core.ServicesInitializationException()"/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -159,7 +159,7 @@ namespace On.Unity.Services.Core {
     }
 
     /// <inheritdoc cref="BASE_TYPE_5"/>
-    public static class UnityServices {
+    public static partial class UnityServices {
         
         /// <inheritdoc cref="global::Unity.Services.Core.UnityServices.ClearServices"/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -198,7 +198,7 @@ namespace On.Unity.Services.Core {
     }
 
     /// <inheritdoc cref="BASE_TYPE_6"/>
-    public static class UnityServicesExtensions {
+    public static partial class UnityServicesExtensions {
         
         /// <inheritdoc cref="global::Unity.Services.Core.UnityServicesExtensions.GetAuthenticationService"/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

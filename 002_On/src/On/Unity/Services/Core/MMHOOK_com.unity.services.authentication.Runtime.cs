@@ -4,17 +4,8 @@ namespace On.Unity.Services.Core
     /// These hooks target static extension methods, so there is no self. unityServices is the
     /// instance the extension was called on.
     /// </summary>
-    public static class UnityServicesExtensions
+    public static partial class UnityServicesExtensions
     {
-        /// <summary>
-        /// The returned IAuthenticationService is what every caller of this getter receives. A hook
-        /// may return the result from orig or another implementation of the interface. Returning
-        /// null hands null to callers.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Services.Authentication.IAuthenticationService hook_GetAuthenticationService(orig_GetAuthenticationService orig, global::Unity.Services.Core.IUnityServices unityServices);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Services.Authentication.IAuthenticationService orig_GetAuthenticationService(global::Unity.Services.Core.IUnityServices unityServices);
     }
 }
 namespace On.Unity.Services.Core

@@ -12,65 +12,8 @@ namespace On.Unity.Services.Core
 	/// constructor or overload. Adding a handler installs a detour, and removing it takes that
 	/// handler off again.
 	/// </summary>
-	public static class InitializationOptions
+	public static partial class InitializationOptions
 	{
-		/// <summary>
-		/// Each orig_ delegate calls the next handler or the real method, with the instance passed
-		/// explicitly as self. Each hook_ delegate is what subscribers supply, and it receives that
-		/// orig first. These delegates are hidden from editor completion, not from the compiler.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::Unity.Services.Core.InitializationOptions orig_SetOption_string_bool(global::Unity.Services.Core.InitializationOptions self, string key, bool value);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::Unity.Services.Core.InitializationOptions hook_SetOption_string_bool(orig_SetOption_string_bool orig, global::Unity.Services.Core.InitializationOptions self, string key, bool value);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::Unity.Services.Core.InitializationOptions orig_SetOption_string_float(global::Unity.Services.Core.InitializationOptions self, string key, float value);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::Unity.Services.Core.InitializationOptions hook_SetOption_string_float(orig_SetOption_string_float orig, global::Unity.Services.Core.InitializationOptions self, string key, float value);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::Unity.Services.Core.InitializationOptions orig_SetOption_string_int(global::Unity.Services.Core.InitializationOptions self, string key, int value);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::Unity.Services.Core.InitializationOptions hook_SetOption_string_int(orig_SetOption_string_int orig, global::Unity.Services.Core.InitializationOptions self, string key, int value);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::Unity.Services.Core.InitializationOptions orig_SetOption_string_string(global::Unity.Services.Core.InitializationOptions self, string key, string value);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::Unity.Services.Core.InitializationOptions hook_SetOption_string_string(orig_SetOption_string_string orig, global::Unity.Services.Core.InitializationOptions self, string key, string value);
-		/// <summary>
-		/// For the TryGetOption hooks, option is an out parameter, so a handler must assign it on
-		/// every path, even when it returns without calling orig.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_TryGetOption_string_refBoolean(global::Unity.Services.Core.InitializationOptions self, string key, out bool option);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_TryGetOption_string_refBoolean(orig_TryGetOption_string_refBoolean orig, global::Unity.Services.Core.InitializationOptions self, string key, out bool option);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_TryGetOption_string_refInt32(global::Unity.Services.Core.InitializationOptions self, string key, out int option);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_TryGetOption_string_refInt32(orig_TryGetOption_string_refInt32 orig, global::Unity.Services.Core.InitializationOptions self, string key, out int option);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_TryGetOption_string_refSingle(global::Unity.Services.Core.InitializationOptions self, string key, out float option);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_TryGetOption_string_refSingle(orig_TryGetOption_string_refSingle orig, global::Unity.Services.Core.InitializationOptions self, string key, out float option);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_TryGetOption_string_refString(global::Unity.Services.Core.InitializationOptions self, string key, out string option);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_TryGetOption_string_refString(orig_TryGetOption_string_refString orig, global::Unity.Services.Core.InitializationOptions self, string key, out string option);
-		/// <summary>
-		/// Constructor hooks return void; a handler that never calls orig skips the game's
-		/// constructor body, leaving self with default field values only.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Unity.Services.Core.InitializationOptions self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Core.InitializationOptions self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor_IDictionary2(global::Unity.Services.Core.InitializationOptions self, global::System.Collections.Generic.IDictionary<string, object> values);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor_IDictionary2(orig_ctor_IDictionary2 orig, global::Unity.Services.Core.InitializationOptions self, global::System.Collections.Generic.IDictionary<string, object> values);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor_InitializationOptions(global::Unity.Services.Core.InitializationOptions self, global::Unity.Services.Core.InitializationOptions source);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor_InitializationOptions(orig_ctor_InitializationOptions orig, global::Unity.Services.Core.InitializationOptions self, global::Unity.Services.Core.InitializationOptions source);
 		/// <summary>
 		/// The handler's return value becomes what SetOption returns to its caller, so it should
 		/// pass on orig's result unless a different instance is intended.

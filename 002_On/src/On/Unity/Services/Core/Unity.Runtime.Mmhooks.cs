@@ -17,7 +17,7 @@ namespace On.Unity.Services.Core
     /// Each event here attaches a detour to the static member of the same name on the SDK's
     /// UnityServices.
     /// </summary>
-    public static class UnityServices
+    public static partial class UnityServices
     {
         /// <summary>
         /// These events have custom accessors and no backing field, so they can never be raised.
@@ -72,35 +72,6 @@ namespace On.Unity.Services.Core
             add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClearServices>((global::System.Reflection.MethodBase)typeof(global::Unity.Services.Core.UnityServices).GetMethod("ClearServices", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value); }
             remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClearServices>((global::System.Reflection.MethodBase)typeof(global::Unity.Services.Core.UnityServices).GetMethod("ClearServices", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value); }
         }
-        /// <summary>
-        /// A hook receives orig first, followed by the target's own arguments. Calling orig
-        /// continues to the original method. Returning without calling it skips the original body
-        /// for that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Threading.Tasks.Task hook_InitializeAsync(orig_InitializeAsync orig);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Threading.Tasks.Task hook_InitializeAsync_InitializationOptions(orig_InitializeAsync_InitializationOptions orig, global::Unity.Services.Core.InitializationOptions options);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Services.Core.IUnityServices hook_CreateServices(orig_CreateServices orig);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Services.Core.IUnityServices hook_CreateServices_string(orig_CreateServices_string orig, string servicesId);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClearServices(orig_ClearServices orig);
-        /// <summary>
-        /// An orig delegate has the target's exact signature. Static targets have no self parameter
-        /// here.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Threading.Tasks.Task orig_InitializeAsync();
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Threading.Tasks.Task orig_InitializeAsync_InitializationOptions(global::Unity.Services.Core.InitializationOptions options);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Services.Core.IUnityServices orig_CreateServices();
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Services.Core.IUnityServices orig_CreateServices_string(string servicesId);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ClearServices();
     }
 }
 namespace IL.Unity.Services.Core
@@ -194,7 +165,7 @@ namespace On.Unity.Services.Core.Internal
     /// Each nested hook_ctor and orig_ctor belongs to its own static class. The delegates with that
     /// name in different classes are distinct types and cannot be swapped.
     /// </summary>
-    public static class VisibilityAttribute
+    public static partial class VisibilityAttribute
     {
         public static event hook_ctor ctor
         {
@@ -232,7 +203,7 @@ namespace On.Unity.Services.Core.Internal
     /// <summary>
     /// This type has two constructors, so hooks are split into ctor and ctor_string.
     /// </summary>
-    public static class CircularDependencyException
+    public static partial class CircularDependencyException
     {
         public static event hook_ctor ctor
         {
@@ -287,7 +258,7 @@ namespace On.Unity.Services.Core.Internal
     /// <summary>
     /// Hooks for the two constructors and the Lock method of CorePackageRegistry.
     /// </summary>
-    public static class CorePackageRegistry
+    public static partial class CorePackageRegistry
     {
         public static event hook_ctor ctor
         {

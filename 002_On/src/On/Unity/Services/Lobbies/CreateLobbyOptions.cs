@@ -10,7 +10,7 @@ namespace On.Unity.Services.Lobbies {
     /// <summary>
     /// Detour hooks for the parameterless CreateLobbyOptions constructor.
     /// </summary>
-    public static class CreateLobbyOptions {
+    public static partial class CreateLobbyOptions {
         public static event hook_ctor ctor {
             add {
                 // The lookup runs on every subscribe and unsubscribe. The empty Type array picks
@@ -21,13 +21,5 @@ namespace On.Unity.Services.Lobbies {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Services.Lobbies.CreateLobbyOptions).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        /// <summary>
-        /// If a handler never invokes orig, the constructor body does not run.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Lobbies.CreateLobbyOptions self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Services.Lobbies.CreateLobbyOptions self);
     }
 }

@@ -10,7 +10,7 @@ namespace On.Unity.Services.Lobbies {
     /// <summary>
     /// Detour hooks for the parameterless JoinLobbyByIdOptions constructor.
     /// </summary>
-    public static class JoinLobbyByIdOptions {
+    public static partial class JoinLobbyByIdOptions {
         public static event hook_ctor ctor {
             add {
                 // Each add resolves the constructor again by reflection. The empty Type array
@@ -21,13 +21,5 @@ namespace On.Unity.Services.Lobbies {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Services.Lobbies.JoinLobbyByIdOptions).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        /// <summary>
-        /// A handler runs in place of the constructor and must call orig(self) for its body to run.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Lobbies.JoinLobbyByIdOptions self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Services.Lobbies.JoinLobbyByIdOptions self);
     }
 }

@@ -10,7 +10,7 @@ namespace On.Unity.Services.Lobbies {
     /// <summary>
     /// Detour hooks for the LobbyPlayerChanges constructor that takes one int index.
     /// </summary>
-    public static class LobbyPlayerChanges {
+    public static partial class LobbyPlayerChanges {
         public static event hook_ctor ctor {
             add {
                 // The Type array holds one int, matching the index parameter of the hook delegates
@@ -21,13 +21,5 @@ namespace On.Unity.Services.Lobbies {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Services.Lobbies.LobbyPlayerChanges).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
-
-        /// <summary>
-        /// A handler may pass orig a different index from the one it received.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Lobbies.LobbyPlayerChanges self, int index);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Services.Lobbies.LobbyPlayerChanges self, int index);
     }
 }

@@ -10,7 +10,7 @@ namespace On.Unity.Services.Lobbies {
     /// <summary>
     /// Detour hooks for the LobbyPlayerJoined constructor that takes an index and a Player.
     /// </summary>
-    public static class LobbyPlayerJoined {
+    public static partial class LobbyPlayerJoined {
         public static event hook_ctor ctor {
             add {
                 // The Type array lists int, then Player, in the same order as the delegates below.
@@ -20,14 +20,5 @@ namespace On.Unity.Services.Lobbies {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Services.Lobbies.LobbyPlayerJoined).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.Services.Lobbies.Models.Player) }, null), value);
             }
         }
-
-        /// <summary>
-        /// self is passed by ref, so writes made by orig or the handler land on the caller's
-        /// instance rather than a copy. A handler must pass the ref through to orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::Unity.Services.Lobbies.LobbyPlayerJoined self, int index, global::Unity.Services.Lobbies.Models.Player player);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::Unity.Services.Lobbies.LobbyPlayerJoined self, int index, global::Unity.Services.Lobbies.Models.Player player);
     }
 }

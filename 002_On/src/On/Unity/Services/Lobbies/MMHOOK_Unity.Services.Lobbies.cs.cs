@@ -3,7 +3,7 @@ namespace On.Unity.Services.Lobbies {
     /// Each lobby options class exposes only a parameterless constructor hook, which runs before
     /// the caller sets any properties.
     /// </summary>
-    public static class CreateLobbyOptions
+    public static partial class CreateLobbyOptions
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.Unity.Services.Lobbies.CreateLobbyOptions.orig_ctor orig, global::Unity.Services.Lobbies.CreateLobbyOptions self);
@@ -12,7 +12,7 @@ namespace On.Unity.Services.Lobbies {
         public delegate void orig_ctor(global::Unity.Services.Lobbies.CreateLobbyOptions self);
     }
 
-    public static class JoinLobbyByCodeOptions
+    public static partial class JoinLobbyByCodeOptions
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.Unity.Services.Lobbies.JoinLobbyByCodeOptions.orig_ctor orig, global::Unity.Services.Lobbies.JoinLobbyByCodeOptions self);
@@ -21,7 +21,7 @@ namespace On.Unity.Services.Lobbies {
         public delegate void orig_ctor(global::Unity.Services.Lobbies.JoinLobbyByCodeOptions self);
     }
 
-    public static class JoinLobbyByIdOptions
+    public static partial class JoinLobbyByIdOptions
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.Unity.Services.Lobbies.JoinLobbyByIdOptions.orig_ctor orig, global::Unity.Services.Lobbies.JoinLobbyByIdOptions self);
@@ -30,7 +30,7 @@ namespace On.Unity.Services.Lobbies {
         public delegate void orig_ctor(global::Unity.Services.Lobbies.JoinLobbyByIdOptions self);
     }
 
-    public static class LobbyPlayerChanges
+    public static partial class LobbyPlayerChanges
     {
         /// <summary>
         /// LobbyPlayerChanges receives an int index that the constructor takes as given. These
@@ -46,7 +46,7 @@ namespace On.Unity.Services.Lobbies {
     /// <summary>
     /// LobbyPlayerJoined is a value type, so self is passed by ref, as with CoreRegistration.
     /// </summary>
-    public static class LobbyPlayerJoined
+    public static partial class LobbyPlayerJoined
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.Unity.Services.Lobbies.LobbyPlayerJoined.orig_ctor orig, ref global::Unity.Services.Lobbies.LobbyPlayerJoined self, int index, global::Unity.Services.Lobbies.Models.Player player);
@@ -59,7 +59,7 @@ namespace On.Unity.Services.Lobbies {
     /// Four constructor overloads, each with its own hook pair named by its parameter types.
     /// Hooking one of them does not intercept the others.
     /// </summary>
-    public static class LobbyServiceException
+    public static partial class LobbyServiceException
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor_Exception(global::On.Unity.Services.Lobbies.LobbyServiceException.orig_ctor_Exception orig, global::Unity.Services.Lobbies.LobbyServiceException self, global::System.Exception innerException);
@@ -89,7 +89,7 @@ namespace On.Unity.Services.Lobbies {
         public delegate void orig_ctor_long_string(global::Unity.Services.Lobbies.LobbyServiceException self, long errorCode, string message);
     }
 
-    public static class QueryLobbiesOptions
+    public static partial class QueryLobbiesOptions
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.Unity.Services.Lobbies.QueryLobbiesOptions.orig_ctor orig, global::Unity.Services.Lobbies.QueryLobbiesOptions self);
@@ -98,7 +98,7 @@ namespace On.Unity.Services.Lobbies {
         public delegate void orig_ctor(global::Unity.Services.Lobbies.QueryLobbiesOptions self);
     }
 
-    public static class QuickJoinLobbyOptions
+    public static partial class QuickJoinLobbyOptions
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.Unity.Services.Lobbies.QuickJoinLobbyOptions.orig_ctor orig, global::Unity.Services.Lobbies.QuickJoinLobbyOptions self);
@@ -107,7 +107,7 @@ namespace On.Unity.Services.Lobbies {
         public delegate void orig_ctor(global::Unity.Services.Lobbies.QuickJoinLobbyOptions self);
     }
 
-    public static class UpdateLobbyOptions
+    public static partial class UpdateLobbyOptions
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.Unity.Services.Lobbies.UpdateLobbyOptions.orig_ctor orig, global::Unity.Services.Lobbies.UpdateLobbyOptions self);
@@ -116,7 +116,7 @@ namespace On.Unity.Services.Lobbies {
         public delegate void orig_ctor(global::Unity.Services.Lobbies.UpdateLobbyOptions self);
     }
 
-    public static class UpdatePlayerOptions
+    public static partial class UpdatePlayerOptions
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.Unity.Services.Lobbies.UpdatePlayerOptions.orig_ctor orig, global::Unity.Services.Lobbies.UpdatePlayerOptions self);

@@ -6,21 +6,8 @@ namespace On.Unity.Services.Lobbies {
     /// <summary>
     /// Patch class for <see cref="Unity.Services.Lobbies.UpdateLobbyOptions"/>.
     /// </summary>
-    public static class UpdateLobbyOptions
+    public static partial class UpdateLobbyOptions
 {
-        /// <summary>
-        /// Delegate type for the ctor detour.
-        /// </summary>
-        /// <param name="orig">A delegate that calls the original (unhooked) method.</param>
-        /// <param name="self">The "this" instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Lobbies.UpdateLobbyOptions self);
-        /// <summary>
-        /// Delegate type for invoking the original (unhooked) ctor.
-        /// </summary>
-        /// <param name="self">The "this" instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Services.Lobbies.UpdateLobbyOptions self);
 
         /// <summary>
         /// Creates a ctor detour.

@@ -12,7 +12,7 @@ namespace On.Unity.XGamingRuntime.Interop {
   /// <summary>  
   /// On-hook class for <see cref="global::Unity.XGamingRuntime.Interop.TimeT"/>.  
   /// </summary>  
-  public static class TimeT {
+  public static partial class TimeT {
     /// <summary>  
     /// On-hook event for the <c>long</c> constructor of <see cref="global::Unity.XGamingRuntime.Interop.TimeT"/>.  
     /// </summary>  
@@ -48,26 +48,5 @@ namespace On.Unity.XGamingRuntime.Interop {
               .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.DateTime) }, null),
           value);
     }
-    
-    /// <summary>  
-    /// Hook delegate type for <see cref="ctor_long"/>.  
-    /// </summary>  
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor_long(orig_ctor_long orig, ref global::Unity.XGamingRuntime.Interop.TimeT self, long secondsSinceUnixEpoch);
-    /// <summary>  
-    /// Original-method delegate type for <see cref="ctor_long"/>.  
-    /// </summary>  
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor_long(ref global::Unity.XGamingRuntime.Interop.TimeT self, long secondsSinceUnixEpoch);
-    /// <summary>  
-    /// Hook delegate type for <see cref="ctor_DateTime"/>.  
-    /// </summary>  
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor_DateTime(orig_ctor_DateTime orig, ref global::Unity.XGamingRuntime.Interop.TimeT self, DateTime dateTime);
-    /// <summary>  
-    /// Original-method delegate type for <see cref="ctor_DateTime"/>.  
-    /// </summary>  
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor_DateTime(ref global::Unity.XGamingRuntime.Interop.TimeT self, DateTime dateTime);
   }
 }

@@ -12,7 +12,7 @@ namespace On.Unity.XGamingRuntime.Interop {
   /// <summary>  
   /// On-hook class for <see cref="global::Unity.XGamingRuntime.Interop.XAsyncBlockPtr"/>.  
   /// </summary>  
-  public static class XAsyncBlockPtr {
+  public static partial class XAsyncBlockPtr {
     /// <summary>  
     /// On-hook event for the pointer constructor of <see cref="global::Unity.XGamingRuntime.Interop.XAsyncBlockPtr"/>.  
     /// </summary>  
@@ -30,16 +30,5 @@ namespace On.Unity.XGamingRuntime.Interop {
               .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(nint) }, null),
           value);
     }
-    
-    /// <summary>  
-    /// Hook delegate type for <see cref="ctor"/>.  
-    /// </summary>  
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, ref global::Unity.XGamingRuntime.Interop.XAsyncBlockPtr self, nint intPtr);
-    /// <summary>  
-    /// Original-method delegate type for <see cref="ctor"/>.  
-    /// </summary>  
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(ref global::Unity.XGamingRuntime.Interop.XAsyncBlockPtr self, nint intPtr);
   }
 }

@@ -12,7 +12,7 @@ namespace On.Unity.XGamingRuntime.Interop {
   /// <summary>  
   /// On-hook class for <see cref="global::Unity.XGamingRuntime.Interop.XblSocialRelationshipChangedHandler"/>.  
   /// </summary>  
-  public static unsafe class XblSocialRelationshipChangedHandler {
+  public static unsafe partial class XblSocialRelationshipChangedHandler {
     /// <summary>  
     /// On-hook event for the constructor of <see cref="global::Unity.XGamingRuntime.Interop.XblSocialRelationshipChangedHandler"/>.  
     /// </summary>  
@@ -81,46 +81,5 @@ namespace On.Unity.XGamingRuntime.Interop {
               .GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
           value);
     }
-    
-    /// <summary>  
-    /// Hook delegate type for <see cref="ctor"/>.  
-    /// </summary>  
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Unity.XGamingRuntime.Interop.XblSocialRelationshipChangedHandler self, object @object, nint method);
-    /// <summary>  
-    /// Original-method delegate type for <see cref="ctor"/>.  
-    /// </summary>  
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Unity.XGamingRuntime.Interop.XblSocialRelationshipChangedHandler self, object @object, nint method);
-    /// <summary>  
-    /// Hook delegate type for <see cref="Invoke"/>.  
-    /// </summary>  
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public unsafe delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.Interop.XblSocialRelationshipChangedHandler self, global::Unity.XGamingRuntime.Interop.XblSocialRelationshipChangeEventArgs* eventArgs, nint context);
-    /// <summary>  
-    /// Original-method delegate type for <see cref="Invoke"/>.  
-    /// </summary>  
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public unsafe delegate void orig_Invoke(global::Unity.XGamingRuntime.Interop.XblSocialRelationshipChangedHandler self, global::Unity.XGamingRuntime.Interop.XblSocialRelationshipChangeEventArgs* eventArgs, nint context);
-    /// <summary>  
-    /// Hook delegate type for <see cref="BeginInvoke"/>.  
-    /// </summary>  
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public unsafe delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.Interop.XblSocialRelationshipChangedHandler self, global::Unity.XGamingRuntime.Interop.XblSocialRelationshipChangeEventArgs* eventArgs, nint context, global::System.AsyncCallback callback, object @object);
-    /// <summary>  
-    /// Original-method delegate type for <see cref="BeginInvoke"/>.  
-    /// </summary>  
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.Interop.XblSocialRelationshipChangedHandler self, global::Unity.XGamingRuntime.Interop.XblSocialRelationshipChangeEventArgs* eventArgs, nint context, global::System.AsyncCallback callback, object @object);
-    /// <summary>  
-    /// Hook delegate type for <see cref="EndInvoke"/>.  
-    /// </summary>  
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Unity.XGamingRuntime.Interop.XblSocialRelationshipChangedHandler self, global::System.IAsyncResult result);
-    /// <summary>  
-    /// Original-method delegate type for <see cref="EndInvoke"/>.  
-    /// </summary>  
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_EndInvoke(global::Unity.XGamingRuntime.Interop.XblSocialRelationshipChangedHandler self, global::System.IAsyncResult result);
   }
 }

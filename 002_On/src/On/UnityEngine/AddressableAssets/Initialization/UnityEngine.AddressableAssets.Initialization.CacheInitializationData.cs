@@ -3,7 +3,7 @@ namespace On.UnityEngine.AddressableAssets.Initialization
     /// <summary>
     /// Contains Hooks for UnityEngine.AddressableAssets.Initialization.CacheInitializationData
     /// </summary>
-    public static class CacheInitializationData
+    public static partial class CacheInitializationData
     {
         /// <summary>
         /// Adding a handler hooks the parameterless constructor for every instance. Removing it
@@ -21,16 +21,6 @@ namespace On.UnityEngine.AddressableAssets.Initialization
             { 
             }, null), value);
         }
-
-        /// <summary>
-        /// A handler that never calls orig skips the constructor body, including any field
-        /// initializers compiled into it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.AddressableAssets.Initialization.CacheInitializationData self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.AddressableAssets.Initialization.CacheInitializationData self);
     }
 }
 namespace IL.UnityEngine.AddressableAssets.Initialization

@@ -3,7 +3,7 @@ namespace On.UnityEngine.AddressableAssets.Initialization
     /// <summary>
     /// Contains Hooks for UnityEngine.AddressableAssets.Initialization.ResourceManagerRuntimeData
     /// </summary>
-    public static class ResourceManagerRuntimeData
+    public static partial class ResourceManagerRuntimeData
     {
         /// <summary>
         /// Subscribing hooks the parameterless constructor for all ResourceManagerRuntimeData
@@ -22,16 +22,6 @@ namespace On.UnityEngine.AddressableAssets.Initialization
             { 
             }, null), value);
         }
-
-        /// <summary>
-        /// self is already allocated when the handler runs, but its fields hold defaults until orig
-        /// returns.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.AddressableAssets.Initialization.ResourceManagerRuntimeData self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.AddressableAssets.Initialization.ResourceManagerRuntimeData self);
     }
 }
 namespace IL.UnityEngine.AddressableAssets.Initialization

@@ -14,7 +14,7 @@ namespace On.UnityEngine.AddressableAssets.ResourceLocators {
     /// Detour hooks for the five-argument ResourceLocationData constructor. Each handler is given
     /// the next callable in the chain as orig.
     /// </summary>
-    public static class ResourceLocationData {
+    public static partial class ResourceLocationData {
         public static event hook_ctor ctor {
             // The Type array must list the constructor's parameters exactly, in order: string[],
             // string, Type, Type, string[]. Any mismatch makes GetConstructor return null.
@@ -23,14 +23,6 @@ namespace On.UnityEngine.AddressableAssets.ResourceLocators {
             // that was registered.
             remove => HookEndpointManager.Remove(typeof(global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(string[]), typeof(string), typeof(Type), typeof(Type), typeof(string[]) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationData self, string[] keys, string id, global::System.Type provider, global::System.Type t, string[] dependencies);
-        /// <summary>
-        /// A handler that never calls orig skips the original constructor body for that instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationData self, string[] keys, string id, global::System.Type provider, global::System.Type t, string[] dependencies);
     }
 }
 namespace IL.UnityEngine.AddressableAssets.ResourceLocators {

@@ -15,7 +15,7 @@ namespace On.UnityEngine.AddressableAssets.ResourceLocators {
     /// event name carries a parameter-type suffix, so overloads that share a member name get
     /// distinct events.
     /// </summary>
-    public static class ResourceLocationMap {
+    public static partial class ResourceLocationMap {
         /// <summary>
         /// Selects the (string, int) constructor. The IList overload below is also a constructor,
         /// so only the Type array tells the two apart.
@@ -28,67 +28,29 @@ namespace On.UnityEngine.AddressableAssets.ResourceLocators {
             // registered handler.
             remove => HookEndpointManager.Remove(typeof(global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationMap).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(int) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_int(global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationMap self, string id, int capacity);
-        /// <summary>
-        /// Self comes after orig because the hook wraps an instance member. Pass orig the same self
-        /// for the original body to run on that object.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_int(orig_ctor_string_int orig, global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationMap self, string id, int capacity);
         public static event hook_ctor_string_IList1 ctor_string_IList1 {
             // The generic type must be closed over ResourceLocationData exactly. An IList of
             // another element type, or a concrete List, would not match the parameter.
             add => HookEndpointManager.Add(typeof(global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationMap).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(global::System.Collections.Generic.IList<global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationData>) }, null), value);
             remove => HookEndpointManager.Remove(typeof(global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationMap).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(global::System.Collections.Generic.IList<global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationData>) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_IList1(global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationMap self, string id, global::System.Collections.Generic.IList<global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationData> locations);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_IList1(orig_ctor_string_IList1 orig, global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationMap self, string id, global::System.Collections.Generic.IList<global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationData> locations);
         public static event hook_Locate Locate {
             // MakeByRefType is needed because the third parameter is out. A plain IList type would
             // match no Locate overload, and GetMethod would return null.
             add => HookEndpointManager.Add(typeof(global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationMap).GetMethod("Locate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::System.Type), typeof(global::System.Collections.Generic.IList<global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation>).MakeByRefType() }, null), value);
             remove => HookEndpointManager.Remove(typeof(global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationMap).GetMethod("Locate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::System.Type), typeof(global::System.Collections.Generic.IList<global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation>).MakeByRefType() }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Locate(global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationMap self, object key, global::System.Type type, out global::System.Collections.Generic.IList<global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation> locations);
-        /// <summary>
-        /// Because locations is out, the handler must assign it on every normal return, including
-        /// paths that return without calling orig. The bool it returns is what callers of Locate
-        /// see.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Locate(orig_Locate orig, global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationMap self, object key, global::System.Type type, out global::System.Collections.Generic.IList<global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation> locations);
         public static event hook_Add_object_IResourceLocation Add_object_IResourceLocation {
             // Add is overloaded, so the name alone is ambiguous. The Type array picks the (object,
             // IResourceLocation) version.
             add => HookEndpointManager.Add(typeof(global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationMap).GetMethod("Add", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation) }, null), value);
             remove => HookEndpointManager.Remove(typeof(global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationMap).GetMethod("Add", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Add_object_IResourceLocation(global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationMap self, object key, global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation location);
-        /// <summary>
-        /// Hooking this overload does not intercept direct calls to the IList overload, and the
-        /// reverse also holds. Each Add needs its own handler.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Add_object_IResourceLocation(orig_Add_object_IResourceLocation orig, global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationMap self, object key, global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation location);
         public static event hook_Add_object_IList1 Add_object_IList1 {
             // Picks the Add overload that takes a whole IList of locations for one key.
             add => HookEndpointManager.Add(typeof(global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationMap).GetMethod("Add", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::System.Collections.Generic.IList<global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation>) }, null), value);
             remove => HookEndpointManager.Remove(typeof(global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationMap).GetMethod("Add", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::System.Collections.Generic.IList<global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation>) }, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Add_object_IList1(global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationMap self, object key, global::System.Collections.Generic.IList<global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation> locations);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Add_object_IList1(orig_Add_object_IList1 orig, global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationMap self, object key, global::System.Collections.Generic.IList<global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation> locations);
     }
 }
 namespace IL.UnityEngine.AddressableAssets.ResourceLocators {

@@ -283,7 +283,7 @@ public static class ContentCatalogDataEntry
     public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.AddressableAssets.ResourceLocators.ContentCatalogDataEntry self, global::System.Type type, string internalId, string provider, global::System.Collections.Generic.IEnumerable<object> keys, global::System.Collections.Generic.IEnumerable<object> dependencies, object extraData);
 }
 
-public static class ResourceLocationData
+public static partial class ResourceLocationData
 {
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationData self, string[] keys, string id, global::System.Type provider, global::System.Type t, string[] dependencies);
@@ -296,7 +296,7 @@ public static class ResourceLocationData
     public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationData self, string[] keys, string id, global::System.Type provider, global::System.Type t, string[] dependencies);
 }
 
-public static class ResourceLocationMap
+public static partial class ResourceLocationMap
 {
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_Add_object_IList1(global::UnityEngine.AddressableAssets.ResourceLocators.ResourceLocationMap self, object key, global::System.Collections.Generic.IList<global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation> locations);

@@ -5,7 +5,7 @@ namespace On.UnityEngine.Assertions.Must
     /// delegate pair and its own event. Event names carry the parameter types because events cannot
     /// be overloaded by name.
     /// </summary>
-    public static class MustExtensions
+    public static partial class MustExtensions
     {
         /// <summary>
         /// Signature of the original overload as passed to a hook. There is no self parameter

@@ -5,57 +5,8 @@ namespace On.UnityEngine.Build.Pipeline;
 /// in place of the target method. The handler receives the original as its first argument and may
 /// call it, skip it, or change its arguments and result.
 /// </summary>
-public static class CompatibilityAssetBundleManifest
+public static partial class CompatibilityAssetBundleManifest
 {
-    /// <summary>
-    /// Each orig delegate mirrors the target method with the instance passed explicitly as the
-    /// first parameter self. The other parameters follow in the target's order.
-    /// EditorBrowsable(Never) hides these types from code completion while leaving them usable.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnAfterDeserialize(global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnBeforeSerialize(global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Hash128 orig_GetAssetBundleHash(global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self, string assetBundleName);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string[] orig_GetAllDependencies(global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self, string assetBundleName);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string[] orig_GetAllAssetBundlesWithVariant(global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate uint orig_GetAssetBundleCrc(global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self, string assetBundleName);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string[] orig_GetAllAssetBundles(global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string[] orig_GetDirectDependencies(global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self, string assetBundleName);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string orig_ToString(global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_SetResults(global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self, global::System.Collections.Generic.Dictionary<string, global::UnityEngine.Build.Pipeline.BundleDetails> results);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string[] hook_GetAllAssetBundlesWithVariant(global::On.UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest.orig_GetAllAssetBundlesWithVariant orig, global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate uint hook_GetAssetBundleCrc(global::On.UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest.orig_GetAssetBundleCrc orig, global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self, string assetBundleName);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Hash128 hook_GetAssetBundleHash(global::On.UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest.orig_GetAssetBundleHash orig, global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self, string assetBundleName);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string[] hook_GetAllAssetBundles(global::On.UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest.orig_GetAllAssetBundles orig, global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string[] hook_GetAllDependencies(global::On.UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest.orig_GetAllDependencies orig, global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self, string assetBundleName);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string[] hook_GetDirectDependencies(global::On.UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest.orig_GetDirectDependencies orig, global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self, string assetBundleName);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnAfterDeserialize(global::On.UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest.orig_OnAfterDeserialize orig, global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnBeforeSerialize(global::On.UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest.orig_OnBeforeSerialize orig, global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string hook_ToString(global::On.UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest.orig_ToString orig, global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_SetResults(global::On.UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest.orig_SetResults orig, global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self, global::System.Collections.Generic.Dictionary<string, global::UnityEngine.Build.Pipeline.BundleDetails> results);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(global::On.UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest.orig_ctor orig, global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self);
     public static event global::On.UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest.hook_SetResults SetResults
     {
     // The lookup matches by exact name and exact parameter types, including non-public instance

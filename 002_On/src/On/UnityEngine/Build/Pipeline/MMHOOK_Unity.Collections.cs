@@ -26,7 +26,7 @@ namespace On.UnityEngine.Build.Pipeline {
     /// CompatibilityAssetBundleManifest is a class, so self is passed by value as a reference,
     /// unlike the struct hooks above.
     /// </summary>
-    public static class CompatibilityAssetBundleManifest {
+    public static partial class CompatibilityAssetBundleManifest {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string[] hook_GetAllAssetBundles(CompatibilityAssetBundleManifest.orig_GetAllAssetBundles orig, global::UnityEngine.Build.Pipeline.CompatibilityAssetBundleManifest self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -74,13 +74,13 @@ namespace On.UnityEngine.Build.Pipeline {
     }
 }
 namespace On.UnityEngine.Categorization {
-    public static class CategoryInfoAttribute {
+    public static partial class CategoryInfoAttribute {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(CategoryInfoAttribute.orig_ctor orig, global::UnityEngine.Categorization.CategoryInfoAttribute self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.Categorization.CategoryInfoAttribute self);
     }
-    public static class ElementInfoAttribute {
+    public static partial class ElementInfoAttribute {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(ElementInfoAttribute.orig_ctor orig, global::UnityEngine.Categorization.ElementInfoAttribute self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -88,7 +88,7 @@ namespace On.UnityEngine.Categorization {
     }
 }
 namespace On.UnityEngine.CrashReportHandler {
-    public static class CrashReportHandler {
+    public static partial class CrashReportHandler {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string hook_GetUserMetadata(CrashReportHandler.orig_GetUserMetadata orig, string key);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -100,7 +100,7 @@ namespace On.UnityEngine.CrashReportHandler {
     }
 }
 namespace On.UnityEngine.DedicatedServer {
-    public static class Arguments {
+    public static partial class Arguments {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::UnityEngine.DedicatedServer.Arguments.ArgumentErrorPolicy hook_GetArgumentErrorPolicy(Arguments.orig_GetArgumentErrorPolicy orig);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -140,7 +140,7 @@ namespace On.UnityEngine.Device {
     /// Overloads are told apart by a suffix of parameter type names, for example _int and _string.
     /// A hook must be attached through the delegate whose suffix matches the overload it targets.
     /// </summary>
-    public static class Application {
+    public static partial class Application {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanStreamedLevelBeLoaded_int(Application.orig_CanStreamedLevelBeLoaded_int orig, int levelIndex);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -202,7 +202,7 @@ namespace On.UnityEngine.Device {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Unload();
     }
-    public static class Screen {
+    public static partial class Screen {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_GetDisplayLayout(Screen.orig_GetDisplayLayout orig, global::System.Collections.Generic.List<global::UnityEngine.DisplayInfo> displayLayout);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -240,7 +240,7 @@ namespace On.UnityEngine.Device {
     /// SystemInfo members are static capability queries. A hook that returns something other than
     /// orig's answer makes callers act on capabilities the device may not have.
     /// </summary>
-    public static class SystemInfo {
+    public static partial class SystemInfo {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::UnityEngine.Experimental.Rendering.GraphicsFormat hook_GetCompatibleFormat_GraphicsFormat_FormatUsage(SystemInfo.orig_GetCompatibleFormat_GraphicsFormat_FormatUsage orig, global::UnityEngine.Experimental.Rendering.GraphicsFormat format, global::UnityEngine.Experimental.Rendering.FormatUsage usage);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

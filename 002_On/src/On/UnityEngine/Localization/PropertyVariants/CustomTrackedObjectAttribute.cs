@@ -21,11 +21,7 @@ namespace On.UnityEngine.Localization.PropertyVariants {
     /// instance and both arguments. It can change the arguments before calling orig. If it never
     /// calls orig, the constructor body does not run for that instance.
     /// </summary>
-    public static class CustomTrackedObjectAttribute {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.PropertyVariants.CustomTrackedObjectAttribute self, global::System.Type type, bool supportsInheritedTypes);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.PropertyVariants.CustomTrackedObjectAttribute self, global::System.Type type, bool supportsInheritedTypes);
+    public static partial class CustomTrackedObjectAttribute {
 
         public static event hook_ctor ctor {
             add {

@@ -23,27 +23,7 @@ namespace On.UnityEngine.Localization.PropertyVariants {
     /// exact parameter types. If a signature changes in the game, the matching Type[] here has to
     /// change with it.
     /// </summary>
-    public static class GameObjectLocalizer {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle orig_ApplyLocaleVariant_Locale(global::UnityEngine.Localization.PropertyVariants.GameObjectLocalizer self, global::UnityEngine.Localization.Locale locale);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle hook_ApplyLocaleVariant_Locale(orig_ApplyLocaleVariant_Locale orig, global::UnityEngine.Localization.PropertyVariants.GameObjectLocalizer self, global::UnityEngine.Localization.Locale locale);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle orig_ApplyLocaleVariant_Locale_Locale(global::UnityEngine.Localization.PropertyVariants.GameObjectLocalizer self, global::UnityEngine.Localization.Locale locale, global::UnityEngine.Localization.Locale fallback);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle hook_ApplyLocaleVariant_Locale_Locale(orig_ApplyLocaleVariant_Locale_Locale orig, global::UnityEngine.Localization.PropertyVariants.GameObjectLocalizer self, global::UnityEngine.Localization.Locale locale, global::UnityEngine.Localization.Locale fallback);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedObject orig_GetTrackedObject(global::UnityEngine.Localization.PropertyVariants.GameObjectLocalizer self, global::UnityEngine.Object target);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedObject hook_GetTrackedObject(orig_GetTrackedObject orig, global::UnityEngine.Localization.PropertyVariants.GameObjectLocalizer self, global::UnityEngine.Object target);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RequestUpdate(global::UnityEngine.Localization.PropertyVariants.GameObjectLocalizer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RequestUpdate(orig_RequestUpdate orig, global::UnityEngine.Localization.PropertyVariants.GameObjectLocalizer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.PropertyVariants.GameObjectLocalizer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.PropertyVariants.GameObjectLocalizer self);
+    public static partial class GameObjectLocalizer {
 
         public static event hook_GetTrackedObject GetTrackedObject {
             add {

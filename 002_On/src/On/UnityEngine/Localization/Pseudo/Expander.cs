@@ -9,7 +9,7 @@ namespace On.UnityEngine.Localization.Pseudo;
 /// Exposes hooks on the pseudo-localization Expander. Adding a handler detours the target member
 /// for every instance. Removing the same delegate undoes only that detour.
 /// </summary>
-public static class Expander
+public static partial class Expander
 {
     public static event hook_ctor ctor
     {
@@ -22,16 +22,6 @@ public static class Expander
     }
 
     /// <summary>
-    /// The delegate types stay public because the event signatures use them. EditorBrowsable only
-    /// hides them from completion lists.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::UnityEngine.Localization.Pseudo.Expander self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.Pseudo.Expander self);
-
-    /// <summary>
     /// The suffix tells constructor overloads apart by parameter types, so this one takes a single
     /// char.
     /// </summary>
@@ -41,12 +31,6 @@ public static class Expander
         remove => HookEndpointManager.Remove<hook_ctor_char>(typeof(global::UnityEngine.Localization.Pseudo.Expander).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(char) }, null), value);
     }
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor_char(global::UnityEngine.Localization.Pseudo.Expander self, char paddingCharacter);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor_char(orig_ctor_char orig, global::UnityEngine.Localization.Pseudo.Expander self, char paddingCharacter);
-
     public static event hook_ctor_char_char ctor_char_char
     {
         // The lookup is by exact parameter types. If the (char, char) overload changes its
@@ -55,17 +39,11 @@ public static class Expander
         remove => HookEndpointManager.Remove<hook_ctor_char_char>(typeof(global::UnityEngine.Localization.Pseudo.Expander).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(char), typeof(char) }, null), value);
     }
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor_char_char(global::UnityEngine.Localization.Pseudo.Expander self, char start, char end);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor_char_char(orig_ctor_char_char orig, global::UnityEngine.Localization.Pseudo.Expander self, char start, char end);
-
     /// <summary>
     /// This nested class mirrors the nested ExpansionRule type. Inside it, hook_ctor and orig_ctor
     /// mean the delegates declared here, not the outer Expander ones.
     /// </summary>
-    public static class ExpansionRule
+    public static partial class ExpansionRule
     {
         public static event hook_ctor ctor
         {
@@ -74,16 +52,6 @@ public static class Expander
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.Localization.Pseudo.Expander.ExpansionRule).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(float) }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Localization.Pseudo.Expander.ExpansionRule).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(float) }, null), value);
         }
-
-        /// <summary>
-        /// self is passed by ref. Writes a hook makes to the rule land in the caller's instance,
-        /// not in a copy.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::UnityEngine.Localization.Pseudo.Expander.ExpansionRule self, int minCharacters, int maxCharacters, float expansion);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::UnityEngine.Localization.Pseudo.Expander.ExpansionRule self, int minCharacters, int maxCharacters, float expansion);
 
         /// <summary>
         /// The flags are Instance only, so a static InRange with the same parameters is never
@@ -95,31 +63,11 @@ public static class Expander
             remove => HookEndpointManager.Remove<hook_InRange>(typeof(global::UnityEngine.Localization.Pseudo.Expander.ExpansionRule).GetMethod("InRange", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(int) }, null), value);
         }
 
-        /// <summary>
-        /// length is the argument the original receives. The bool result is the caller's answer,
-        /// whether or not orig was called.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_InRange(ref global::UnityEngine.Localization.Pseudo.Expander.ExpansionRule self, int length);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_InRange(orig_InRange orig, ref global::UnityEngine.Localization.Pseudo.Expander.ExpansionRule self, int length);
-
         public static event hook_CompareTo CompareTo
         {
             add => HookEndpointManager.Add<hook_CompareTo>(typeof(global::UnityEngine.Localization.Pseudo.Expander.ExpansionRule).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Localization.Pseudo.Expander.ExpansionRule) }, null), value);
             remove => HookEndpointManager.Remove<hook_CompareTo>(typeof(global::UnityEngine.Localization.Pseudo.Expander.ExpansionRule).GetMethod("CompareTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Localization.Pseudo.Expander.ExpansionRule) }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_CompareTo(ref global::UnityEngine.Localization.Pseudo.Expander.ExpansionRule self, global::UnityEngine.Localization.Pseudo.Expander.ExpansionRule other);
-
-        /// <summary>
-        /// The int a hook returns is the comparison result the caller sees. Changing it changes how
-        /// rules order against each other.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_CompareTo(orig_CompareTo orig, ref global::UnityEngine.Localization.Pseudo.Expander.ExpansionRule self, global::UnityEngine.Localization.Pseudo.Expander.ExpansionRule other);
     }
 
     /// <summary>
@@ -132,12 +80,6 @@ public static class Expander
         remove => HookEndpointManager.Remove<hook_AddCharacterRange>(typeof(global::UnityEngine.Localization.Pseudo.Expander).GetMethod("AddCharacterRange", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(char), typeof(char) }, null), value);
     }
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_AddCharacterRange(global::UnityEngine.Localization.Pseudo.Expander self, char start, char end);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_AddCharacterRange(orig_AddCharacterRange orig, global::UnityEngine.Localization.Pseudo.Expander self, char start, char end);
-
     /// <summary>
     /// A hook here sees the float before the original stores it and can pass a different value to
     /// orig.
@@ -147,12 +89,6 @@ public static class Expander
         add => HookEndpointManager.Add<hook_SetConstantExpansion>(typeof(global::UnityEngine.Localization.Pseudo.Expander).GetMethod("SetConstantExpansion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(float) }, null), value);
         remove => HookEndpointManager.Remove<hook_SetConstantExpansion>(typeof(global::UnityEngine.Localization.Pseudo.Expander).GetMethod("SetConstantExpansion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(float) }, null), value);
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_SetConstantExpansion(global::UnityEngine.Localization.Pseudo.Expander self, float expansion);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_SetConstantExpansion(orig_SetConstantExpansion orig, global::UnityEngine.Localization.Pseudo.Expander self, float expansion);
 
     /// <summary>
     /// AddExpansionRule takes the same (int, int, float) parameters as the ExpansionRule
@@ -164,12 +100,6 @@ public static class Expander
         remove => HookEndpointManager.Remove<hook_AddExpansionRule>(typeof(global::UnityEngine.Localization.Pseudo.Expander).GetMethod("AddExpansionRule", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(float) }, null), value);
     }
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_AddExpansionRule(global::UnityEngine.Localization.Pseudo.Expander self, int minCharacters, int maxCharacters, float expansion);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_AddExpansionRule(orig_AddExpansionRule orig, global::UnityEngine.Localization.Pseudo.Expander self, int minCharacters, int maxCharacters, float expansion);
-
     /// <summary>
     /// GetExpansionForLength returns float. A hook's return value replaces the original result for
     /// that length.
@@ -180,12 +110,6 @@ public static class Expander
         remove => HookEndpointManager.Remove<hook_GetExpansionForLength>(typeof(global::UnityEngine.Localization.Pseudo.Expander).GetMethod("GetExpansionForLength", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(int) }, null), value);
     }
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate float orig_GetExpansionForLength(global::UnityEngine.Localization.Pseudo.Expander self, int length);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate float hook_GetExpansionForLength(orig_GetExpansionForLength orig, global::UnityEngine.Localization.Pseudo.Expander self, int length);
-
     /// <summary>
     /// Transform returns nothing, so a hook can only act through message or the expander's state.
     /// </summary>
@@ -194,15 +118,5 @@ public static class Expander
         add => HookEndpointManager.Add<hook_Transform>(typeof(global::UnityEngine.Localization.Pseudo.Expander).GetMethod("Transform", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Localization.Pseudo.Message) }, null), value);
         remove => HookEndpointManager.Remove<hook_Transform>(typeof(global::UnityEngine.Localization.Pseudo.Expander).GetMethod("Transform", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.Localization.Pseudo.Message) }, null), value);
     }
-
-    /// <summary>
-    /// The lookup is by the Message parameter type. An overload with other parameters would need
-    /// its own event.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Transform(global::UnityEngine.Localization.Pseudo.Expander self, global::UnityEngine.Localization.Pseudo.Message message);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Transform(orig_Transform orig, global::UnityEngine.Localization.Pseudo.Expander self, global::UnityEngine.Localization.Pseudo.Message message);
 }
 #pragma warning restore CS0067, CS0414

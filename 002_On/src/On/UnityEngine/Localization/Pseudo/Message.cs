@@ -11,16 +11,6 @@ namespace On.UnityEngine.Localization.Pseudo {
     using MonoMod.RuntimeDetour.HookGen;
     public static partial class Message {
         /// <summary>
-        /// Each hookable method gets a pair of delegates and one event. The orig_ delegate matches
-        /// the target's signature, with the instance passed first as self. The hook_ delegate takes
-        /// that orig plus the same arguments. A handler can call orig to run the original body and
-        /// any hooks added before it, change the arguments or the result, or not call orig at all.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Pseudo.WritableMessageFragment orig_CreateTextFragment_string_int_int(global::UnityEngine.Localization.Pseudo.Message self, string original, int start, int end);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Pseudo.WritableMessageFragment hook_CreateTextFragment_string_int_int(orig_CreateTextFragment_string_int_int orig, global::UnityEngine.Localization.Pseudo.Message self, string original, int start, int end);
-        /// <summary>
         /// Subscribing installs the handler on the game method, and unsubscribing takes it off.
         /// Remove with the same delegate instance that was added. A new lambda with identical code
         /// is a different delegate and leaves the first hook in place.
@@ -38,10 +28,6 @@ namespace On.UnityEngine.Localization.Pseudo {
                 HookEndpointManager.Remove<hook_CreateTextFragment_string_int_int>(typeof(global::UnityEngine.Localization.Pseudo.Message).GetMethod("CreateTextFragment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(int), typeof(int) }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Pseudo.WritableMessageFragment orig_CreateTextFragment_string(global::UnityEngine.Localization.Pseudo.Message self, string original);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Pseudo.WritableMessageFragment hook_CreateTextFragment_string(orig_CreateTextFragment_string orig, global::UnityEngine.Localization.Pseudo.Message self, string original);
         /// <summary>
         /// This event targets the same method name as the one above. Only the single-string
         /// parameter list tells the two overloads apart, which is why each event name carries its
@@ -55,10 +41,6 @@ namespace On.UnityEngine.Localization.Pseudo {
                 HookEndpointManager.Remove<hook_CreateTextFragment_string>(typeof(global::UnityEngine.Localization.Pseudo.Message).GetMethod("CreateTextFragment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Pseudo.ReadOnlyMessageFragment orig_CreateReadonlyTextFragment_string_int_int(global::UnityEngine.Localization.Pseudo.Message self, string original, int start, int end);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Pseudo.ReadOnlyMessageFragment hook_CreateReadonlyTextFragment_string_int_int(orig_CreateReadonlyTextFragment_string_int_int orig, global::UnityEngine.Localization.Pseudo.Message self, string original, int start, int end);
         /// <summary>
         /// This is the read-only counterpart. Its delegates return ReadOnlyMessageFragment rather
         /// than WritableMessageFragment, so a replacement result must be of that type.
@@ -71,10 +53,6 @@ namespace On.UnityEngine.Localization.Pseudo {
                 HookEndpointManager.Remove<hook_CreateReadonlyTextFragment_string_int_int>(typeof(global::UnityEngine.Localization.Pseudo.Message).GetMethod("CreateReadonlyTextFragment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(int), typeof(int) }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Pseudo.ReadOnlyMessageFragment orig_CreateReadonlyTextFragment_string(global::UnityEngine.Localization.Pseudo.Message self, string original);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Pseudo.ReadOnlyMessageFragment hook_CreateReadonlyTextFragment_string(orig_CreateReadonlyTextFragment_string orig, global::UnityEngine.Localization.Pseudo.Message self, string original);
         public static event hook_CreateReadonlyTextFragment_string CreateReadonlyTextFragment_string {
             add {
                 HookEndpointManager.Add<hook_CreateReadonlyTextFragment_string>(typeof(global::UnityEngine.Localization.Pseudo.Message).GetMethod("CreateReadonlyTextFragment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
@@ -83,10 +61,6 @@ namespace On.UnityEngine.Localization.Pseudo {
                 HookEndpointManager.Remove<hook_CreateReadonlyTextFragment_string>(typeof(global::UnityEngine.Localization.Pseudo.Message).GetMethod("CreateReadonlyTextFragment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ReplaceFragment(global::UnityEngine.Localization.Pseudo.Message self, global::UnityEngine.Localization.Pseudo.MessageFragment original, global::UnityEngine.Localization.Pseudo.MessageFragment replacement);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ReplaceFragment(orig_ReplaceFragment orig, global::UnityEngine.Localization.Pseudo.Message self, global::UnityEngine.Localization.Pseudo.MessageFragment original, global::UnityEngine.Localization.Pseudo.MessageFragment replacement);
         /// <summary>
         /// Both parameters are declared as the MessageFragment base type. A handler can receive any
         /// fragment subtype here and must not assume writable or read-only.
@@ -99,10 +73,6 @@ namespace On.UnityEngine.Localization.Pseudo {
                 HookEndpointManager.Remove<hook_ReplaceFragment>(typeof(global::UnityEngine.Localization.Pseudo.Message).GetMethod("ReplaceFragment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Localization.Pseudo.MessageFragment), typeof(global::UnityEngine.Localization.Pseudo.MessageFragment) }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ReleaseFragment(global::UnityEngine.Localization.Pseudo.Message self, global::UnityEngine.Localization.Pseudo.MessageFragment fragment);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ReleaseFragment(orig_ReleaseFragment orig, global::UnityEngine.Localization.Pseudo.Message self, global::UnityEngine.Localization.Pseudo.MessageFragment fragment);
         /// <summary>
         /// A handler that does not call orig stops the original release logic from running for that
         /// fragment.
@@ -115,10 +85,6 @@ namespace On.UnityEngine.Localization.Pseudo {
                 HookEndpointManager.Remove<hook_ReleaseFragment>(typeof(global::UnityEngine.Localization.Pseudo.Message).GetMethod("ReleaseFragment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Localization.Pseudo.MessageFragment) }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Pseudo.Message orig_CreateMessage(string text);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Pseudo.Message hook_CreateMessage(orig_CreateMessage orig, string text);
         /// <summary>
         /// CreateMessage is static, so the lookup uses BindingFlags.Static and neither delegate has
         /// a self parameter. Handlers see only the input text and return the Message to use.
@@ -131,10 +97,6 @@ namespace On.UnityEngine.Localization.Pseudo {
                 HookEndpointManager.Remove<hook_CreateMessage>(typeof(global::UnityEngine.Localization.Pseudo.Message).GetMethod("CreateMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Release(global::UnityEngine.Localization.Pseudo.Message self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Release(orig_Release orig, global::UnityEngine.Localization.Pseudo.Message self);
         public static event hook_Release Release {
             add {
                 // The empty Type[] selects only the parameterless Release.
@@ -144,10 +106,6 @@ namespace On.UnityEngine.Localization.Pseudo {
                 HookEndpointManager.Remove<hook_Release>(typeof(global::UnityEngine.Localization.Pseudo.Message).GetMethod("Release", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_ToString(global::UnityEngine.Localization.Pseudo.Message self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_ToString(orig_ToString orig, global::UnityEngine.Localization.Pseudo.Message self);
         /// <summary>
         /// This event is named after the hooked method, so it hides the ToString that this class
         /// inherits from object. The CS0108 suppression at the top of the file allows that. It
@@ -161,10 +119,6 @@ namespace On.UnityEngine.Localization.Pseudo {
                 HookEndpointManager.Remove<hook_ToString>(typeof(global::UnityEngine.Localization.Pseudo.Message).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.Pseudo.Message self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.Pseudo.Message self);
         /// <summary>
         /// Constructors are found with GetConstructor rather than GetMethod. The empty Type[]
         /// selects the parameterless instance constructor. orig runs the constructor body, so a

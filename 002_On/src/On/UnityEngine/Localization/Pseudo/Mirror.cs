@@ -4,12 +4,8 @@ namespace On.UnityEngine.Localization.Pseudo
     /// Hook points for Mirror, one event per hooked member. Subscribing installs a detour and
     /// unsubscribing takes it out; unsubscribe with the same delegate instance you added.
     /// </summary>
-    public static class Mirror
+    public static partial class Mirror
     {
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Transform(global::UnityEngine.Localization.Pseudo.Mirror self, global::UnityEngine.Localization.Pseudo.Message message);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Transform(orig_Transform orig, global::UnityEngine.Localization.Pseudo.Mirror self, global::UnityEngine.Localization.Pseudo.Message message);
         /// <summary>
         /// Transform is matched by name and its exact parameter list (one Message), so an overload
         /// with other parameters is never picked. A handler that never calls orig leaves the
@@ -26,10 +22,6 @@ namespace On.UnityEngine.Localization.Pseudo
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Transform>(typeof(global::UnityEngine.Localization.Pseudo.Mirror).GetMethod("Transform", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::UnityEngine.Localization.Pseudo.Message) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.Pseudo.Mirror self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.Pseudo.Mirror self);
         /// <summary>
         /// The empty type array selects only the parameterless constructor. Not calling orig skips
         /// the constructor body, and with it the field initializers compiled into it.

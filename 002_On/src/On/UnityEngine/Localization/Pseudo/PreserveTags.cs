@@ -4,12 +4,8 @@ namespace On.UnityEngine.Localization.Pseudo
     /// Hook points for PreserveTags. Adding a handler installs a detour, and removing it takes the
     /// same delegate instance. The target is looked up again on every add and remove.
     /// </summary>
-    public static class PreserveTags
+    public static partial class PreserveTags
     {
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Transform(global::UnityEngine.Localization.Pseudo.PreserveTags self, global::UnityEngine.Localization.Pseudo.Message message);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Transform(orig_Transform orig, global::UnityEngine.Localization.Pseudo.PreserveTags self, global::UnityEngine.Localization.Pseudo.Message message);
         /// <summary>
         /// Transform is found by name plus a single Message parameter, with public and non-public
         /// members both allowed. The handler passes message on to orig itself, so it can change it
@@ -26,10 +22,6 @@ namespace On.UnityEngine.Localization.Pseudo
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Transform>(typeof(global::UnityEngine.Localization.Pseudo.PreserveTags).GetMethod("Transform", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::UnityEngine.Localization.Pseudo.Message) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.Pseudo.PreserveTags self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.Pseudo.PreserveTags self);
         /// <summary>
         /// Matches the parameterless constructor only. Skipping orig skips the whole constructor
         /// body, field initializers included.

@@ -4,12 +4,8 @@ namespace On.UnityEngine.Localization.Pseudo
     /// Hook points for PseudoLocale: one static factory and three instance methods. Instance hooks
     /// receive the object as self; the static one has none.
     /// </summary>
-    public static class PseudoLocale
+    public static partial class PseudoLocale
     {
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Pseudo.PseudoLocale orig_CreatePseudoLocale();
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Pseudo.PseudoLocale hook_CreatePseudoLocale(orig_CreatePseudoLocale orig);
         /// <summary>
         /// CreatePseudoLocale is looked up with Static, not Instance, and takes no arguments, so
         /// the hook delegate carries only orig. Whatever the handler returns is what the caller
@@ -26,10 +22,6 @@ namespace On.UnityEngine.Localization.Pseudo
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreatePseudoLocale>(typeof(global::UnityEngine.Localization.Pseudo.PseudoLocale).GetMethod("CreatePseudoLocale", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::UnityEngine.Localization.Pseudo.PseudoLocale self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Reset(orig_Reset orig, global::UnityEngine.Localization.Pseudo.PseudoLocale self);
         /// <summary>
         /// Reset is matched with no parameters. A handler that skips orig leaves the locale's state
         /// untouched by this call.
@@ -45,10 +37,6 @@ namespace On.UnityEngine.Localization.Pseudo
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(typeof(global::UnityEngine.Localization.Pseudo.PseudoLocale).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_GetPseudoString(global::UnityEngine.Localization.Pseudo.PseudoLocale self, string input);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetPseudoString(orig_GetPseudoString orig, global::UnityEngine.Localization.Pseudo.PseudoLocale self, string input);
         /// <summary>
         /// Matched by a single string parameter. The handler decides which input orig sees and
         /// which string the caller gets back, including for null or empty input.
@@ -64,10 +52,6 @@ namespace On.UnityEngine.Localization.Pseudo
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPseudoString>(typeof(global::UnityEngine.Localization.Pseudo.PseudoLocale).GetMethod("GetPseudoString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_ToString(global::UnityEngine.Localization.Pseudo.PseudoLocale self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_ToString(orig_ToString orig, global::UnityEngine.Localization.Pseudo.PseudoLocale self);
         /// <summary>
         /// The lookup asks for a parameterless instance ToString without DeclaredOnly, so inherited
         /// methods of that name are candidates too. Every call that reaches the resolved method

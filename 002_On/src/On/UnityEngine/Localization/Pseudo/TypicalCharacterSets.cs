@@ -3,12 +3,8 @@ namespace On.UnityEngine.Localization.Pseudo
     /// <summary>
     /// Hook point for the static TypicalCharacterSets helper; no instance is involved.
     /// </summary>
-    public static class TypicalCharacterSets
+    public static partial class TypicalCharacterSets
     {
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate char[] orig_GetTypicalCharactersForLanguage(global::UnityEngine.SystemLanguage language);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate char[] hook_GetTypicalCharactersForLanguage(orig_GetTypicalCharactersForLanguage orig, global::UnityEngine.SystemLanguage language);
         /// <summary>
         /// Matched as a static method taking one SystemLanguage. The handler's char[] goes straight
         /// to the caller, so passing on orig's result hands over that same array. A value outside

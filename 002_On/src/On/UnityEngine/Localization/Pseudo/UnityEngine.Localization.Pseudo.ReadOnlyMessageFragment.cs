@@ -2,15 +2,6 @@ namespace On.UnityEngine.Localization.Pseudo;
 
 public static partial class ReadOnlyMessageFragment
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::UnityEngine.Localization.Pseudo.ReadOnlyMessageFragment self);
-
-    /// <summary>
-    /// The hook receives orig and the fresh instance. Skipping orig means the constructor body, the
-    /// base-constructor call and the field initializers never run for that instance.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.Pseudo.ReadOnlyMessageFragment self);
 
     public static event hook_ctor? ctor
     {

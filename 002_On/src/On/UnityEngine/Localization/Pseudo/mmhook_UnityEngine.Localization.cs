@@ -6,14 +6,14 @@ namespace On.UnityEngine.Localization.Pseudo
     /// run the original body. A hook that never invokes orig replaces the method completely, and
     /// every caller gets whatever the hook returns.
     /// </summary>
-    public static class Expander
+    public static partial class Expander
     {
         /// <summary>
         /// ExpansionRule is a value type, so every delegate here takes self by ref. A hook that
         /// changes self changes the caller's own copy and not a local duplicate. The hook must pass
         /// the same ref on to orig, or orig's writes will land on a different copy.
         /// </summary>
-        public static class ExpansionRule
+        public static partial class ExpansionRule
         {
             /// <summary>
             /// The orig and other arguments are passed in order. Any integer result keeps the
@@ -113,7 +113,7 @@ namespace On.UnityEngine.Localization.Pseudo
         public delegate void orig_ctor_char_char(global::UnityEngine.Localization.Pseudo.Expander self, char start, char end);
     }
 
-    public static class Message
+    public static partial class Message
     {
         /// <summary>
         /// CreateMessage is static, so neither delegate carries a self parameter. The hook receives
@@ -177,7 +177,7 @@ namespace On.UnityEngine.Localization.Pseudo
         public delegate void orig_ctor(global::UnityEngine.Localization.Pseudo.Message self);
     }
 
-    public static class MessageFragment
+    public static partial class MessageFragment
     {
         /// <summary>
         /// The builder belongs to the caller. A hook appends to it and does not return a string, so
@@ -222,7 +222,7 @@ namespace On.UnityEngine.Localization.Pseudo
         public delegate void orig_ctor(global::UnityEngine.Localization.Pseudo.MessageFragment self);
     }
 
-    public static class Mirror
+    public static partial class Mirror
     {
         /// <summary>
         /// Mirror and PreserveTags each expose only Transform and a constructor, with the same
@@ -238,7 +238,7 @@ namespace On.UnityEngine.Localization.Pseudo
         public delegate void orig_ctor(global::UnityEngine.Localization.Pseudo.Mirror self);
     }
 
-    public static class PreserveTags
+    public static partial class PreserveTags
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Transform(orig_Transform orig, global::UnityEngine.Localization.Pseudo.PreserveTags self, global::UnityEngine.Localization.Pseudo.Message message);
@@ -250,7 +250,7 @@ namespace On.UnityEngine.Localization.Pseudo
         public delegate void orig_ctor(global::UnityEngine.Localization.Pseudo.PreserveTags self);
     }
 
-    public static class PseudoLocale
+    public static partial class PseudoLocale
     {
         /// <summary>
         /// CreatePseudoLocale is static and takes no arguments, so the hook's only parameter is
@@ -282,7 +282,7 @@ namespace On.UnityEngine.Localization.Pseudo
         public delegate string orig_ToString(global::UnityEngine.Localization.Pseudo.PseudoLocale self);
     }
 
-    public static class ReadOnlyMessageFragment
+    public static partial class ReadOnlyMessageFragment
     {
         /// <summary>
         /// Both fragment subclasses expose only a constructor hook. Their other members are reached
@@ -294,7 +294,7 @@ namespace On.UnityEngine.Localization.Pseudo
         public delegate void orig_ctor(global::UnityEngine.Localization.Pseudo.ReadOnlyMessageFragment self);
     }
 
-    public static class TypicalCharacterSets
+    public static partial class TypicalCharacterSets
     {
         /// <summary>
         /// GetTypicalCharactersForLanguage is static and keyed by UnityEngine.SystemLanguage. The
@@ -307,7 +307,7 @@ namespace On.UnityEngine.Localization.Pseudo
         public delegate char[] orig_GetTypicalCharactersForLanguage(global::UnityEngine.SystemLanguage language);
     }
 
-    public static class WritableMessageFragment
+    public static partial class WritableMessageFragment
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.Pseudo.WritableMessageFragment self);
@@ -321,7 +321,7 @@ namespace On.UnityEngine.Localization.Settings
     /// <summary>
     /// The selector exposes only the startup lookup and a constructor.
     /// </summary>
-    public static class CommandLineLocaleSelector
+    public static partial class CommandLineLocaleSelector
     {
         /// <summary>
         /// A hook receives the provider of available locales and returns the chosen Locale. A hook
@@ -337,7 +337,7 @@ namespace On.UnityEngine.Localization.Settings
         public delegate void orig_ctor(global::UnityEngine.Localization.Settings.CommandLineLocaleSelector self);
     }
 
-    public static class LocalesProvider
+    public static partial class LocalesProvider
     {
         /// <summary>
         /// AddLocale and RemoveLocale change the provider's list. RemoveLocale's bool result is

@@ -4,7 +4,7 @@ namespace On.UnityEngine.Localization.Settings {
     /// static, so a hook attaches to the method for all instances of LocalizedStringDatabase,
     /// process-wide, until it is removed.
     /// </summary>
-    public static class LocalizedStringDatabase {
+    public static partial class LocalizedStringDatabase {
         /// <summary>
         /// MissingTranslation mirrors a delegate type nested in LocalizedStringDatabase. Its four
         /// members are exactly the methods every delegate type carries: the constructor, Invoke,
@@ -12,35 +12,7 @@ namespace On.UnityEngine.Localization.Settings {
         /// fires for every MissingTranslation instance in the process, not for one handler that a
         /// mod subscribed.
         /// </summary>
-        public static class MissingTranslation {
-            /// <summary>
-            /// The (object, nint) signature is the one every delegate constructor has: the target
-            /// object and a native pointer to the bound method. A hook that alters either argument
-            /// before calling orig changes which method the new delegate will later run.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.Localization.Settings.LocalizedStringDatabase.MissingTranslation self, object @object, nint method);
-        
-            /// <summary>
-            /// EditorBrowsable(Never) only hides these delegate types from editor completion. They
-            /// stay public and can still be named in code, which hook handlers need in order to
-            /// declare the orig parameter.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::UnityEngine.Localization.Settings.LocalizedStringDatabase.MissingTranslation self, string key, long keyId, global::UnityEngine.Localization.Tables.TableReference tableReference, global::UnityEngine.Localization.Tables.StringTable table, global::UnityEngine.Localization.Locale locale, string noTranslationFoundMessage);
-        
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::UnityEngine.Localization.Settings.LocalizedStringDatabase.MissingTranslation self, string key, long keyId, global::UnityEngine.Localization.Tables.TableReference tableReference, global::UnityEngine.Localization.Tables.StringTable table, global::UnityEngine.Localization.Locale locale, string noTranslationFoundMessage, global::System.AsyncCallback callback, object @object);
-        
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::UnityEngine.Localization.Settings.LocalizedStringDatabase.MissingTranslation self, global::System.IAsyncResult result);
-        
-            /// <summary>
-            /// A hook that never calls orig skips the delegate's constructor body while the
-            /// instance is still returned to its creator.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.MissingTranslation.orig_ctor orig, global::UnityEngine.Localization.Settings.LocalizedStringDatabase.MissingTranslation self, object @object, nint method);
+        public static partial class MissingTranslation {
         
             public static event global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.MissingTranslation.hook_ctor ctor {
                 // Subscribing with += runs this accessor, which is the call that installs the
@@ -62,15 +34,6 @@ namespace On.UnityEngine.Localization.Settings {
             }
         
             /// <summary>
-            /// hook_Invoke receives orig first, then self, then Invoke's six arguments. Here self
-            /// is the delegate instance being invoked. Calling orig runs the method that delegate
-            /// was bound to, or the next hook in the chain. Returning without calling it suppresses
-            /// that method for this one call.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.MissingTranslation.orig_Invoke orig, global::UnityEngine.Localization.Settings.LocalizedStringDatabase.MissingTranslation self, string key, long keyId, global::UnityEngine.Localization.Tables.TableReference tableReference, global::UnityEngine.Localization.Tables.StringTable table, global::UnityEngine.Localization.Locale locale, string noTranslationFoundMessage);
-        
-            /// <summary>
             /// The event is named after the target member. Overloaded targets get a suffix instead,
             /// as seen further down.
             /// </summary>
@@ -85,9 +48,6 @@ namespace On.UnityEngine.Localization.Settings {
                 }
             }
         
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.MissingTranslation.orig_BeginInvoke orig, global::UnityEngine.Localization.Settings.LocalizedStringDatabase.MissingTranslation self, string key, long keyId, global::UnityEngine.Localization.Tables.TableReference tableReference, global::UnityEngine.Localization.Tables.StringTable table, global::UnityEngine.Localization.Locale locale, string noTranslationFoundMessage, global::System.AsyncCallback callback, object @object);
-        
             public static event global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.MissingTranslation.hook_BeginInvoke BeginInvoke {
                 add {
                     // The eight types are Invoke's six followed by AsyncCallback and object.
@@ -98,13 +58,6 @@ namespace On.UnityEngine.Localization.Settings {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.MissingTranslation.hook_BeginInvoke>(typeof(global::UnityEngine.Localization.Settings.LocalizedStringDatabase.MissingTranslation).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(long), typeof(global::UnityEngine.Localization.Tables.TableReference), typeof(global::UnityEngine.Localization.Tables.StringTable), typeof(global::UnityEngine.Localization.Locale), typeof(string), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                 }
             }
-        
-            /// <summary>
-            /// EndInvoke is a separate detour target. A hook on BeginInvoke does not wrap the
-            /// completion step, and a hook on Invoke covers neither.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.MissingTranslation.orig_EndInvoke orig, global::UnityEngine.Localization.Settings.LocalizedStringDatabase.MissingTranslation self, global::System.IAsyncResult result);
         
             /// <summary>
             /// A hook on EndInvoke receives the IAsyncResult that the caller passes in. Calling
@@ -124,17 +77,6 @@ namespace On.UnityEngine.Localization.Settings {
         }
     
         /// <summary>
-        /// The orig delegate repeats the target's parameters with the instance prepended as self.
-        /// Whatever string the hook returns becomes the method's result. Returning orig's value
-        /// unchanged keeps the library's output.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_GenerateLocalizedString(global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, global::UnityEngine.Localization.Tables.StringTable table, global::UnityEngine.Localization.Tables.StringTableEntry entry, global::UnityEngine.Localization.Tables.TableReference tableReference, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference, global::UnityEngine.Localization.Locale locale, global::System.Collections.Generic.IList<object> arguments);
-    
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GenerateLocalizedString(global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.orig_GenerateLocalizedString orig, global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, global::UnityEngine.Localization.Tables.StringTable table, global::UnityEngine.Localization.Tables.StringTableEntry entry, global::UnityEngine.Localization.Tables.TableReference tableReference, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference, global::UnityEngine.Localization.Locale locale, global::System.Collections.Generic.IList<object> arguments);
-    
-        /// <summary>
         /// Subscribing applies to every call of GenerateLocalizedString on any instance. Filtering
         /// to particular tables or locales has to happen inside the hook, using its arguments.
         /// </summary>
@@ -151,21 +93,6 @@ namespace On.UnityEngine.Localization.Settings {
         }
     
         /// <summary>
-        /// This is the only hooked variant that takes autoRelease. It is detoured separately from
-        /// the public GetLocalizedStringAsync overloads, so hooking those does not attach here.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<string> orig_GetLocalizedStringAsyncInternal(global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, global::UnityEngine.Localization.Tables.TableReference tableReference, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference, global::System.Collections.Generic.IList<object> arguments, global::UnityEngine.Localization.Locale locale, global::UnityEngine.Localization.Settings.FallbackBehavior fallbackBehavior, global::UnityEngine.Localization.SmartFormat.PersistentVariables.IVariableGroup localVariables, bool autoRelease);
-    
-        /// <summary>
-        /// The AsyncOperationHandle&lt;string&gt; the hook returns is what the caller of this
-        /// method receives. Substituting a handle means callers see that handle instead of the one
-        /// orig would have produced.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<string> hook_GetLocalizedStringAsyncInternal(global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.orig_GetLocalizedStringAsyncInternal orig, global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, global::UnityEngine.Localization.Tables.TableReference tableReference, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference, global::System.Collections.Generic.IList<object> arguments, global::UnityEngine.Localization.Locale locale, global::UnityEngine.Localization.Settings.FallbackBehavior fallbackBehavior, global::UnityEngine.Localization.SmartFormat.PersistentVariables.IVariableGroup localVariables, bool autoRelease);
-    
-        /// <summary>
         /// Handlers added here see every call that reaches GetLocalizedStringAsyncInternal,
         /// including calls coming from other code in the library.
         /// </summary>
@@ -180,17 +107,6 @@ namespace On.UnityEngine.Localization.Settings {
             }
         }
     
-        /// <summary>
-        /// The suffix lists the parameter types in order, so each overload of
-        /// GetLocalizedStringAsync gets its own event name. The suffix is only a name; the type
-        /// array in add and remove is what actually picks the overload.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<string> orig_GetLocalizedStringAsync_TableEntryReference_IList1_Locale_FallbackBehavior(global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference, global::System.Collections.Generic.IList<object> arguments, global::UnityEngine.Localization.Locale locale, global::UnityEngine.Localization.Settings.FallbackBehavior fallbackBehavior);
-    
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<string> hook_GetLocalizedStringAsync_TableEntryReference_IList1_Locale_FallbackBehavior(global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.orig_GetLocalizedStringAsync_TableEntryReference_IList1_Locale_FallbackBehavior orig, global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference, global::System.Collections.Generic.IList<object> arguments, global::UnityEngine.Localization.Locale locale, global::UnityEngine.Localization.Settings.FallbackBehavior fallbackBehavior);
-    
         public static event global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.hook_GetLocalizedStringAsync_TableEntryReference_IList1_Locale_FallbackBehavior GetLocalizedStringAsync_TableEntryReference_IList1_Locale_FallbackBehavior {
             add {
                 // Each overload is a separate detour target, so a hook here attaches only to this
@@ -203,16 +119,6 @@ namespace On.UnityEngine.Localization.Settings {
             }
         }
     
-        /// <summary>
-        /// Here arguments arrives as a plain array placed last. A hook may read it or pass a
-        /// different array to orig, and orig sees only what the hook passes.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<string> orig_GetLocalizedStringAsync_TableEntryReference_Locale_FallbackBehavior_ObjectArray(global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference, global::UnityEngine.Localization.Locale locale, global::UnityEngine.Localization.Settings.FallbackBehavior fallbackBehavior, object[] arguments);
-    
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<string> hook_GetLocalizedStringAsync_TableEntryReference_Locale_FallbackBehavior_ObjectArray(global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.orig_GetLocalizedStringAsync_TableEntryReference_Locale_FallbackBehavior_ObjectArray orig, global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference, global::UnityEngine.Localization.Locale locale, global::UnityEngine.Localization.Settings.FallbackBehavior fallbackBehavior, object[] arguments);
-    
         public static event global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.hook_GetLocalizedStringAsync_TableEntryReference_Locale_FallbackBehavior_ObjectArray GetLocalizedStringAsync_TableEntryReference_Locale_FallbackBehavior_ObjectArray {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.hook_GetLocalizedStringAsync_TableEntryReference_Locale_FallbackBehavior_ObjectArray>(typeof(global::UnityEngine.Localization.Settings.LocalizedStringDatabase).GetMethod("GetLocalizedStringAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Localization.Tables.TableEntryReference), typeof(global::UnityEngine.Localization.Locale), typeof(global::UnityEngine.Localization.Settings.FallbackBehavior), typeof(object[]) }, null), value);
@@ -221,17 +127,6 @@ namespace On.UnityEngine.Localization.Settings {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.hook_GetLocalizedStringAsync_TableEntryReference_Locale_FallbackBehavior_ObjectArray>(typeof(global::UnityEngine.Localization.Settings.LocalizedStringDatabase).GetMethod("GetLocalizedStringAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Localization.Tables.TableEntryReference), typeof(global::UnityEngine.Localization.Locale), typeof(global::UnityEngine.Localization.Settings.FallbackBehavior), typeof(object[]) }, null), value);
             }
         }
-    
-        /// <summary>
-        /// Of the public overloads, only this one and its synchronous counterpart's siblings with
-        /// IList&lt;object&gt; carry localVariables. A hook replacing the call must forward
-        /// localVariables to orig for those variables to reach the lookup.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<string> orig_GetLocalizedStringAsync_TableReference_TableEntryReference_IList1_Locale_FallbackBehavior_IVariableGroup(global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, global::UnityEngine.Localization.Tables.TableReference tableReference, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference, global::System.Collections.Generic.IList<object> arguments, global::UnityEngine.Localization.Locale locale, global::UnityEngine.Localization.Settings.FallbackBehavior fallbackBehavior, global::UnityEngine.Localization.SmartFormat.PersistentVariables.IVariableGroup localVariables);
-    
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<string> hook_GetLocalizedStringAsync_TableReference_TableEntryReference_IList1_Locale_FallbackBehavior_IVariableGroup(global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.orig_GetLocalizedStringAsync_TableReference_TableEntryReference_IList1_Locale_FallbackBehavior_IVariableGroup orig, global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, global::UnityEngine.Localization.Tables.TableReference tableReference, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference, global::System.Collections.Generic.IList<object> arguments, global::UnityEngine.Localization.Locale locale, global::UnityEngine.Localization.Settings.FallbackBehavior fallbackBehavior, global::UnityEngine.Localization.SmartFormat.PersistentVariables.IVariableGroup localVariables);
     
         public static event global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.hook_GetLocalizedStringAsync_TableReference_TableEntryReference_IList1_Locale_FallbackBehavior_IVariableGroup GetLocalizedStringAsync_TableReference_TableEntryReference_IList1_Locale_FallbackBehavior_IVariableGroup {
             add {
@@ -242,12 +137,6 @@ namespace On.UnityEngine.Localization.Settings {
             }
         }
     
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<string> orig_GetLocalizedStringAsync_TableReference_TableEntryReference_Locale_FallbackBehavior_ObjectArray(global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, global::UnityEngine.Localization.Tables.TableReference tableReference, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference, global::UnityEngine.Localization.Locale locale, global::UnityEngine.Localization.Settings.FallbackBehavior fallbackBehavior, object[] arguments);
-    
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<string> hook_GetLocalizedStringAsync_TableReference_TableEntryReference_Locale_FallbackBehavior_ObjectArray(global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.orig_GetLocalizedStringAsync_TableReference_TableEntryReference_Locale_FallbackBehavior_ObjectArray orig, global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, global::UnityEngine.Localization.Tables.TableReference tableReference, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference, global::UnityEngine.Localization.Locale locale, global::UnityEngine.Localization.Settings.FallbackBehavior fallbackBehavior, object[] arguments);
-    
         public static event global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.hook_GetLocalizedStringAsync_TableReference_TableEntryReference_Locale_FallbackBehavior_ObjectArray GetLocalizedStringAsync_TableReference_TableEntryReference_Locale_FallbackBehavior_ObjectArray {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.hook_GetLocalizedStringAsync_TableReference_TableEntryReference_Locale_FallbackBehavior_ObjectArray>(typeof(global::UnityEngine.Localization.Settings.LocalizedStringDatabase).GetMethod("GetLocalizedStringAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Localization.Tables.TableReference), typeof(global::UnityEngine.Localization.Tables.TableEntryReference), typeof(global::UnityEngine.Localization.Locale), typeof(global::UnityEngine.Localization.Settings.FallbackBehavior), typeof(object[]) }, null), value);
@@ -257,17 +146,6 @@ namespace On.UnityEngine.Localization.Settings {
             }
         }
     
-        /// <summary>
-        /// The synchronous GetLocalizedString overloads return string directly. They are hooked
-        /// independently of the async overloads above, so a hook on one family does not attach to
-        /// the other.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_GetLocalizedString_TableEntryReference_IList1_Locale_FallbackBehavior(global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference, global::System.Collections.Generic.IList<object> arguments, global::UnityEngine.Localization.Locale locale, global::UnityEngine.Localization.Settings.FallbackBehavior fallbackBehavior);
-    
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetLocalizedString_TableEntryReference_IList1_Locale_FallbackBehavior(global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.orig_GetLocalizedString_TableEntryReference_IList1_Locale_FallbackBehavior orig, global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference, global::System.Collections.Generic.IList<object> arguments, global::UnityEngine.Localization.Locale locale, global::UnityEngine.Localization.Settings.FallbackBehavior fallbackBehavior);
-    
         public static event global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.hook_GetLocalizedString_TableEntryReference_IList1_Locale_FallbackBehavior GetLocalizedString_TableEntryReference_IList1_Locale_FallbackBehavior {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.hook_GetLocalizedString_TableEntryReference_IList1_Locale_FallbackBehavior>(typeof(global::UnityEngine.Localization.Settings.LocalizedStringDatabase).GetMethod("GetLocalizedString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Localization.Tables.TableEntryReference), typeof(global::System.Collections.Generic.IList<object>), typeof(global::UnityEngine.Localization.Locale), typeof(global::UnityEngine.Localization.Settings.FallbackBehavior) }, null), value);
@@ -276,12 +154,6 @@ namespace On.UnityEngine.Localization.Settings {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.hook_GetLocalizedString_TableEntryReference_IList1_Locale_FallbackBehavior>(typeof(global::UnityEngine.Localization.Settings.LocalizedStringDatabase).GetMethod("GetLocalizedString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Localization.Tables.TableEntryReference), typeof(global::System.Collections.Generic.IList<object>), typeof(global::UnityEngine.Localization.Locale), typeof(global::UnityEngine.Localization.Settings.FallbackBehavior) }, null), value);
             }
         }
-    
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_GetLocalizedString_TableEntryReference_Locale_FallbackBehavior_ObjectArray(global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference, global::UnityEngine.Localization.Locale locale, global::UnityEngine.Localization.Settings.FallbackBehavior fallbackBehavior, object[] arguments);
-    
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetLocalizedString_TableEntryReference_Locale_FallbackBehavior_ObjectArray(global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.orig_GetLocalizedString_TableEntryReference_Locale_FallbackBehavior_ObjectArray orig, global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference, global::UnityEngine.Localization.Locale locale, global::UnityEngine.Localization.Settings.FallbackBehavior fallbackBehavior, object[] arguments);
     
         public static event global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.hook_GetLocalizedString_TableEntryReference_Locale_FallbackBehavior_ObjectArray GetLocalizedString_TableEntryReference_Locale_FallbackBehavior_ObjectArray {
             add {
@@ -295,12 +167,6 @@ namespace On.UnityEngine.Localization.Settings {
             }
         }
     
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_GetLocalizedString_TableReference_TableEntryReference_IList1_Locale_FallbackBehavior(global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, global::UnityEngine.Localization.Tables.TableReference tableReference, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference, global::System.Collections.Generic.IList<object> arguments, global::UnityEngine.Localization.Locale locale, global::UnityEngine.Localization.Settings.FallbackBehavior fallbackBehavior);
-    
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetLocalizedString_TableReference_TableEntryReference_IList1_Locale_FallbackBehavior(global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.orig_GetLocalizedString_TableReference_TableEntryReference_IList1_Locale_FallbackBehavior orig, global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, global::UnityEngine.Localization.Tables.TableReference tableReference, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference, global::System.Collections.Generic.IList<object> arguments, global::UnityEngine.Localization.Locale locale, global::UnityEngine.Localization.Settings.FallbackBehavior fallbackBehavior);
-    
         public static event global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.hook_GetLocalizedString_TableReference_TableEntryReference_IList1_Locale_FallbackBehavior GetLocalizedString_TableReference_TableEntryReference_IList1_Locale_FallbackBehavior {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.hook_GetLocalizedString_TableReference_TableEntryReference_IList1_Locale_FallbackBehavior>(typeof(global::UnityEngine.Localization.Settings.LocalizedStringDatabase).GetMethod("GetLocalizedString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Localization.Tables.TableReference), typeof(global::UnityEngine.Localization.Tables.TableEntryReference), typeof(global::System.Collections.Generic.IList<object>), typeof(global::UnityEngine.Localization.Locale), typeof(global::UnityEngine.Localization.Settings.FallbackBehavior) }, null), value);
@@ -309,12 +175,6 @@ namespace On.UnityEngine.Localization.Settings {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.hook_GetLocalizedString_TableReference_TableEntryReference_IList1_Locale_FallbackBehavior>(typeof(global::UnityEngine.Localization.Settings.LocalizedStringDatabase).GetMethod("GetLocalizedString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Localization.Tables.TableReference), typeof(global::UnityEngine.Localization.Tables.TableEntryReference), typeof(global::System.Collections.Generic.IList<object>), typeof(global::UnityEngine.Localization.Locale), typeof(global::UnityEngine.Localization.Settings.FallbackBehavior) }, null), value);
             }
         }
-    
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_GetLocalizedString_TableReference_TableEntryReference_Locale_FallbackBehavior_ObjectArray(global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, global::UnityEngine.Localization.Tables.TableReference tableReference, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference, global::UnityEngine.Localization.Locale locale, global::UnityEngine.Localization.Settings.FallbackBehavior fallbackBehavior, object[] arguments);
-    
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetLocalizedString_TableReference_TableEntryReference_Locale_FallbackBehavior_ObjectArray(global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.orig_GetLocalizedString_TableReference_TableEntryReference_Locale_FallbackBehavior_ObjectArray orig, global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, global::UnityEngine.Localization.Tables.TableReference tableReference, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference, global::UnityEngine.Localization.Locale locale, global::UnityEngine.Localization.Settings.FallbackBehavior fallbackBehavior, object[] arguments);
     
         public static event global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.hook_GetLocalizedString_TableReference_TableEntryReference_Locale_FallbackBehavior_ObjectArray GetLocalizedString_TableReference_TableEntryReference_Locale_FallbackBehavior_ObjectArray {
             add {
@@ -326,18 +186,6 @@ namespace On.UnityEngine.Localization.Settings {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.hook_GetLocalizedString_TableReference_TableEntryReference_Locale_FallbackBehavior_ObjectArray>(typeof(global::UnityEngine.Localization.Settings.LocalizedStringDatabase).GetMethod("GetLocalizedString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Localization.Tables.TableReference), typeof(global::UnityEngine.Localization.Tables.TableEntryReference), typeof(global::UnityEngine.Localization.Locale), typeof(global::UnityEngine.Localization.Settings.FallbackBehavior), typeof(object[]) }, null), value);
             }
         }
-    
-        /// <summary>
-        /// ProcessUntranslatedText takes the same first five parameters as
-        /// MissingTranslation.Invoke, without noTranslationFoundMessage. The string the hook
-        /// returns is the method's result. Calling orig keeps the library's handling, and returning
-        /// another string replaces it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_ProcessUntranslatedText(global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, string key, long keyId, global::UnityEngine.Localization.Tables.TableReference tableReference, global::UnityEngine.Localization.Tables.StringTable table, global::UnityEngine.Localization.Locale locale);
-    
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_ProcessUntranslatedText(global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.orig_ProcessUntranslatedText orig, global::UnityEngine.Localization.Settings.LocalizedStringDatabase self, string key, long keyId, global::UnityEngine.Localization.Tables.TableReference tableReference, global::UnityEngine.Localization.Tables.StringTable table, global::UnityEngine.Localization.Locale locale);
     
         /// <summary>
         /// Handlers on ProcessUntranslatedText and on MissingTranslation.Invoke are independent
@@ -354,21 +202,6 @@ namespace On.UnityEngine.Localization.Settings {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.hook_ProcessUntranslatedText>(typeof(global::UnityEngine.Localization.Settings.LocalizedStringDatabase).GetMethod("ProcessUntranslatedText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(long), typeof(global::UnityEngine.Localization.Tables.TableReference), typeof(global::UnityEngine.Localization.Tables.StringTable), typeof(global::UnityEngine.Localization.Locale) }, null), value);
             }
         }
-    
-        /// <summary>
-        /// LocalizedStringDatabase's constructor takes no arguments besides self. A hook runs
-        /// during construction, so any state the constructor body sets exists only after orig
-        /// returns.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.Settings.LocalizedStringDatabase self);
-    
-        /// <summary>
-        /// A ctor hook that never calls orig skips the constructor body. The object is still
-        /// allocated and handed to its creator.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.orig_ctor orig, global::UnityEngine.Localization.Settings.LocalizedStringDatabase self);
     
         public static event global::On.UnityEngine.Localization.Settings.LocalizedStringDatabase.hook_ctor ctor {
             add {

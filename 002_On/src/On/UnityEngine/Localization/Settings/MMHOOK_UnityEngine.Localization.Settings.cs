@@ -7,17 +7,8 @@ namespace On.UnityEngine.Localization.Settings
     /// plus the instance as first parameter, a hook_ delegate that also receives that orig, and a
     /// static event whose add and remove attach or detach the handler through HookEndpointManager.
     /// </summary>
-    public static class LocalesProvider
+    public static partial class LocalesProvider
     {
-        /// <summary>
-        /// Hidden from editor completion only; the type stays public so handler signatures can
-        /// still use it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AddLocale(global::UnityEngine.Localization.Settings.LocalesProvider self, global::UnityEngine.Localization.Locale locale);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AddLocale(orig_AddLocale orig, global::UnityEngine.Localization.Settings.LocalesProvider self, global::UnityEngine.Localization.Locale locale);
 
         public static event hook_AddLocale AddLocale
         {
@@ -38,16 +29,6 @@ namespace On.UnityEngine.Localization.Settings
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Finalize(global::UnityEngine.Localization.Settings.LocalesProvider self);
-
-        /// <summary>
-        /// The finalizer takes no arguments besides the instance, so the handler only receives orig
-        /// and self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Finalize(orig_Finalize orig, global::UnityEngine.Localization.Settings.LocalesProvider self);
-
         /// <summary>
         /// A handler on this event runs wherever the runtime runs finalizers, on the finalizer
         /// thread rather than the game's main thread.
@@ -67,16 +48,6 @@ namespace On.UnityEngine.Localization.Settings
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Locale orig_FindFallbackLocale(global::UnityEngine.Localization.Settings.LocalesProvider self, global::UnityEngine.Localization.LocaleIdentifier localeIdentifier);
-
-        /// <summary>
-        /// The handler's return value is what the caller receives, so a handler can substitute a
-        /// different fallback Locale without calling orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Locale hook_FindFallbackLocale(orig_FindFallbackLocale orig, global::UnityEngine.Localization.Settings.LocalesProvider self, global::UnityEngine.Localization.LocaleIdentifier localeIdentifier);
-
         public static event hook_FindFallbackLocale FindFallbackLocale
         {
             add
@@ -89,12 +60,6 @@ namespace On.UnityEngine.Localization.Settings
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindFallbackLocale>(typeof(global::UnityEngine.Localization.Settings.LocalesProvider).GetMethod("FindFallbackLocale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Localization.LocaleIdentifier)}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Locale orig_GetLocale_LocaleIdentifier(global::UnityEngine.Localization.Settings.LocalesProvider self, global::UnityEngine.Localization.LocaleIdentifier id);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Locale hook_GetLocale_LocaleIdentifier(orig_GetLocale_LocaleIdentifier orig, global::UnityEngine.Localization.Settings.LocalesProvider self, global::UnityEngine.Localization.LocaleIdentifier id);
 
         /// <summary>
         /// Three events target the same method name "GetLocale"; the suffix names the parameter
@@ -115,12 +80,6 @@ namespace On.UnityEngine.Localization.Settings
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Locale orig_GetLocale_SystemLanguage(global::UnityEngine.Localization.Settings.LocalesProvider self, global::UnityEngine.SystemLanguage systemLanguage);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Locale hook_GetLocale_SystemLanguage(orig_GetLocale_SystemLanguage orig, global::UnityEngine.Localization.Settings.LocalesProvider self, global::UnityEngine.SystemLanguage systemLanguage);
-
         public static event hook_GetLocale_SystemLanguage GetLocale_SystemLanguage
         {
             add
@@ -134,12 +93,6 @@ namespace On.UnityEngine.Localization.Settings
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetLocale_SystemLanguage>(typeof(global::UnityEngine.Localization.Settings.LocalesProvider).GetMethod("GetLocale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.SystemLanguage)}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Locale orig_GetLocale_string(global::UnityEngine.Localization.Settings.LocalesProvider self, string code);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Locale hook_GetLocale_string(orig_GetLocale_string orig, global::UnityEngine.Localization.Settings.LocalesProvider self, string code);
 
         public static event hook_GetLocale_string GetLocale_string
         {
@@ -158,12 +111,6 @@ namespace On.UnityEngine.Localization.Settings
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ResetState(global::UnityEngine.Localization.Settings.LocalesProvider self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ResetState(orig_ResetState orig, global::UnityEngine.Localization.Settings.LocalesProvider self);
-
         /// <summary>
         /// ResetState takes no arguments, so the lookup uses an empty Type array like Finalize.
         /// </summary>
@@ -180,16 +127,6 @@ namespace On.UnityEngine.Localization.Settings
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_RemoveLocale(global::UnityEngine.Localization.Settings.LocalesProvider self, global::UnityEngine.Localization.Locale locale);
-
-        /// <summary>
-        /// The bool the handler returns becomes the caller's result, so a handler that skips orig
-        /// must still return a meaningful value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_RemoveLocale(orig_RemoveLocale orig, global::UnityEngine.Localization.Settings.LocalesProvider self, global::UnityEngine.Localization.Locale locale);
-
         public static event hook_RemoveLocale RemoveLocale
         {
             add
@@ -202,12 +139,6 @@ namespace On.UnityEngine.Localization.Settings
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveLocale>(typeof(global::UnityEngine.Localization.Settings.LocalesProvider).GetMethod("RemoveLocale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Localization.Locale)}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.Settings.LocalesProvider self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.Settings.LocalesProvider self);
 
         /// <summary>
         /// Hooks the parameterless instance constructor. self is the object under construction, and

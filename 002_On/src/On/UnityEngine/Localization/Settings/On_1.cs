@@ -11,7 +11,7 @@ using ILContext = MonoMod.Cil.ILContext;
 /// Hook pairs for PlayerPrefLocaleSelector: its constructor, the choice of startup locale, and the
 /// step after initialization.
 /// </summary>
-public static class PlayerPrefLocaleSelector {
+public static partial class PlayerPrefLocaleSelector {
     /// <summary>
     /// The constructor hook receives the instance being built. State set by orig is only present
     /// after orig(self) returns.
@@ -41,7 +41,7 @@ public static class PlayerPrefLocaleSelector {
 /// Hook pairs for SpecificLocaleSelector, the constructor and startup locale choice. Hooking one
 /// selector type does not affect the others, because each has its own target method.
 /// </summary>
-public static class SpecificLocaleSelector {
+public static partial class SpecificLocaleSelector {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::UnityEngine.Localization.Settings.SpecificLocaleSelector self);
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -60,7 +60,7 @@ public static class SpecificLocaleSelector {
 /// lower-level queries, GetApplicationSystemLanguage and GetSystemCulture, that can be hooked
 /// separately.
 /// </summary>
-public static class SystemLocaleSelector {
+public static partial class SystemLocaleSelector {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::UnityEngine.Localization.Settings.SystemLocaleSelector self);
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -94,7 +94,7 @@ public static class SystemLocaleSelector {
 /// entries, and handling of untranslated keys. Overloads are again split by a parameter-type
 /// suffix.
 /// </summary>
-public static class LocalizedStringDatabase {
+public static partial class LocalizedStringDatabase {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::UnityEngine.Localization.Settings.LocalizedStringDatabase self);
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -180,7 +180,7 @@ public static class LocalizedStringDatabase {
     /// BeginInvoke and EndInvoke. These hook the delegate's methods, not the subscribers added to
     /// it.
     /// </summary>
-    public static class MissingTranslation {
+    public static partial class MissingTranslation {
         /// <summary>
         /// The delegate constructor takes a target object and a native method pointer, as nint,
         /// which is the standard pair for constructing any delegate.

@@ -11,21 +11,8 @@ namespace On.UnityEngine.Localization.Settings
     /// every add and remove, so the name and parameter types here must match the game's method
     /// exactly.
     /// </summary>
-    public static class PlayerPrefLocaleSelector
+    public static partial class PlayerPrefLocaleSelector
     {
-        /// <summary>
-        /// Shape of the original constructor. The instance being built is passed explicitly as the
-        /// first argument.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.Settings.PlayerPrefLocaleSelector self);
-
-        /// <summary>
-        /// A handler gets the original as orig. If it never calls orig, the original constructor
-        /// body does not run at all.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.UnityEngine.Localization.Settings.PlayerPrefLocaleSelector.orig_ctor orig, global::UnityEngine.Localization.Settings.PlayerPrefLocaleSelector self);
 
         /// <summary>
         /// The empty type array binds only the parameterless constructor. Removal finds the handler
@@ -33,32 +20,11 @@ namespace On.UnityEngine.Localization.Settings
         /// </summary>
         public static event On.UnityEngine.Localization.Settings.PlayerPrefLocaleSelector.hook_ctor ctor { add { HookEndpointManager.Add<On.UnityEngine.Localization.Settings.PlayerPrefLocaleSelector.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Localization.Settings.PlayerPrefLocaleSelector).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); } remove { HookEndpointManager.Remove<On.UnityEngine.Localization.Settings.PlayerPrefLocaleSelector.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Localization.Settings.PlayerPrefLocaleSelector).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); } }
 
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PostInitialization(global::UnityEngine.Localization.Settings.PlayerPrefLocaleSelector self, global::UnityEngine.Localization.Settings.LocalizationSettings settings);
-
-        /// <summary>
-        /// The handler decides whether and when orig runs, so work can go before or after the
-        /// original post-initialization step.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PostInitialization(global::On.UnityEngine.Localization.Settings.PlayerPrefLocaleSelector.orig_PostInitialization orig, global::UnityEngine.Localization.Settings.PlayerPrefLocaleSelector self, global::UnityEngine.Localization.Settings.LocalizationSettings settings);
-
         /// <summary>
         /// Public and NonPublic are both set so the lookup still finds the method if it is not
         /// public. The single LocalizationSettings parameter picks the overload.
         /// </summary>
         public static event On.UnityEngine.Localization.Settings.PlayerPrefLocaleSelector.hook_PostInitialization PostInitialization { add { HookEndpointManager.Add<On.UnityEngine.Localization.Settings.PlayerPrefLocaleSelector.hook_PostInitialization>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Localization.Settings.PlayerPrefLocaleSelector).GetMethod("PostInitialization", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Localization.Settings.LocalizationSettings) }, null), value); } remove { HookEndpointManager.Remove<On.UnityEngine.Localization.Settings.PlayerPrefLocaleSelector.hook_PostInitialization>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Localization.Settings.PlayerPrefLocaleSelector).GetMethod("PostInitialization", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Localization.Settings.LocalizationSettings) }, null), value); } }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Locale orig_GetStartupLocale(global::UnityEngine.Localization.Settings.PlayerPrefLocaleSelector self, global::UnityEngine.Localization.Settings.ILocalesProvider availableLocales);
-
-        /// <summary>
-        /// The handler's return value becomes the startup locale. Returning orig's result unchanged
-        /// keeps the default behaviour.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.Locale hook_GetStartupLocale(global::On.UnityEngine.Localization.Settings.PlayerPrefLocaleSelector.orig_GetStartupLocale orig, global::UnityEngine.Localization.Settings.PlayerPrefLocaleSelector self, global::UnityEngine.Localization.Settings.ILocalesProvider availableLocales);
 
         public static event On.UnityEngine.Localization.Settings.PlayerPrefLocaleSelector.hook_GetStartupLocale GetStartupLocale { add { HookEndpointManager.Add<On.UnityEngine.Localization.Settings.PlayerPrefLocaleSelector.hook_GetStartupLocale>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Localization.Settings.PlayerPrefLocaleSelector).GetMethod("GetStartupLocale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Localization.Settings.ILocalesProvider) }, null), value); } remove { HookEndpointManager.Remove<On.UnityEngine.Localization.Settings.PlayerPrefLocaleSelector.hook_GetStartupLocale>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Localization.Settings.PlayerPrefLocaleSelector).GetMethod("GetStartupLocale", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Localization.Settings.ILocalesProvider) }, null), value); } }
     }

@@ -3,12 +3,8 @@ namespace On.UnityEngine.Localization.SmartFormat
     /// <summary>
     /// Hook point for the constructor of the formatter's error event data.
     /// </summary>
-    public static class FormattingErrorEventArgs
+    public static partial class FormattingErrorEventArgs
     {
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.FormattingErrorEventArgs self, string rawText, int errorIndex, bool ignoreError);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.SmartFormat.FormattingErrorEventArgs self, string rawText, int errorIndex, bool ignoreError);
         /// <summary>
         /// Matches only the (string, int, bool) constructor. The handler sees rawText, errorIndex
         /// and ignoreError and may pass other values to orig. Skipping orig skips the constructor

@@ -17,7 +17,7 @@ namespace On.UnityEngine.Localization.SmartFormat
     /// parameter. Calling orig from a hook runs the wrapped routine, and not calling it skips the
     /// routine entirely.
     /// </summary>
-    public static class SmartFormatter
+    public static partial class SmartFormatter
     {
         /// <summary>
         /// EditorBrowsableState.Never hides these delegates from IDE completion lists. They stay
@@ -167,7 +167,7 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Formatting
     /// <summary>
     /// This class only declares a constructor hook.
     /// </summary>
-    public static class FormatCache
+    public static partial class FormatCache
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.SmartFormat.Core.Formatting.FormatCache self);
@@ -179,7 +179,7 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Formatting
     /// Clear and Init are hooked separately, so state a hook sets during Init may be removed by a
     /// later Clear.
     /// </summary>
-    public static class FormatDetails
+    public static partial class FormatDetails
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Clear(orig_Clear orig, global::UnityEngine.Localization.SmartFormat.Core.Formatting.FormatDetails self);
@@ -205,7 +205,7 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Formatting
     /// Two constructors differ in whether the cause is given as an Exception or as an issue string.
     /// The int index is passed to orig unchanged.
     /// </summary>
-    public static class FormattingException
+    public static partial class FormattingException
     {
         /// <summary>
         /// A constructor hook gets a self that already exists, so it can only run code before or
@@ -227,7 +227,7 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Formatting
     /// Several routines are overloaded here. Each suffix names the parameter types, so every
     /// overload needs its own hook.
     /// </summary>
-    public static class FormattingInfo
+    public static partial class FormattingInfo
     {
         /// <summary>
         /// The hook's return value is the child FormattingInfo the caller receives. Returning null
@@ -310,7 +310,7 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Output
     /// The three constructors, with no arguments, with a StringBuilder, and with a capacity, are
     /// separate routines with separate hooks.
     /// </summary>
-    public static class StringOutput
+    public static partial class StringOutput
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Clear(orig_Clear orig, global::UnityEngine.Localization.SmartFormat.Core.Output.StringOutput self);
@@ -375,7 +375,7 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Output
     /// <summary>
     /// Only the write routines and the constructor taking a TextWriter are declared here.
     /// </summary>
-    public static class TextWriterOutput
+    public static partial class TextWriterOutput
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Write_string_IFormattingInfo(orig_Write_string_IFormattingInfo orig, global::UnityEngine.Localization.SmartFormat.Core.Output.TextWriterOutput self, string text, IFormattingInfo formattingInfo);

@@ -12,7 +12,7 @@ using ILContext = MonoMod.Cil.ILContext;
 /// as its first argument, followed by the same parameters. If the hook never calls orig, the fields
 /// the constructor would set stay unset on the instance it is handed.
 /// </summary>
-public static class FormattingErrorEventArgs {
+public static partial class FormattingErrorEventArgs {
     /// <summary>
     /// EditorBrowsable Never hides these delegate types from IDE completion. They stay public
     /// because hook registration has to name them.
@@ -31,7 +31,7 @@ public static class FormattingErrorEventArgs {
 /// Hook pairs for the static Smart helpers. These methods have no instance, so no self parameter
 /// appears in either delegate.
 /// </summary>
-public static class Smart {
+public static partial class Smart {
     /// <summary>
     /// Whatever this returns becomes the formatter the caller receives. A hook that returns null,
     /// instead of the result of orig(), passes that null on.
@@ -81,7 +81,7 @@ public static class Smart {
 /// Hook pairs for the SmartExtensions extension methods. The extended object, a StringBuilder or
 /// TextWriter, comes first, as the extension's receiver does.
 /// </summary>
-public static class SmartExtensions {
+public static partial class SmartExtensions {
     /// <summary>
     /// Returns void because output is written into sb. A hook that skips orig leaves sb unchanged
     /// unless the hook appends to it itself.

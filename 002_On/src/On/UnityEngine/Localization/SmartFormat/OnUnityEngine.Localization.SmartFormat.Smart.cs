@@ -7,7 +7,7 @@ using UnityEngine.Localization.SmartFormat;
 namespace On.UnityEngine.Localization.SmartFormat {
   /// <summary>Contains hooking events for methods in <see cref="T:UnityEngine.Localization.SmartFormat.Smart" />.</summary>
   [EditorBrowsable(EditorBrowsableState.Never)]
-  public static class Smart {
+  public static partial class Smart {
     /// <summary>
     /// Subscribing installs a detour around Smart.Format(string, object[]). The handler runs in
     /// place of the original and decides whether, when and with which arguments to call it.
@@ -125,77 +125,5 @@ namespace On.UnityEngine.Localization.SmartFormat {
         HookEndpointManager.Remove<Smart.hook_CreateDefaultSmartFormat>((MethodBase) typeof (global::UnityEngine.Localization.SmartFormat.Smart).GetMethod("CreateDefaultSmartFormat", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
     }
-
-    /// <summary>
-    /// Orig delegates mirror the target's parameters and return type exactly. Calling one runs the
-    /// original method, or the next hook when several are installed.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string orig_Format_string_ObjectArray(string format, object[] args);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string orig_Format_IFormatProvider_string_ObjectArray(IFormatProvider provider, string format, object[] args);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string orig_Format_string_object_object_object(string format, object arg0, object arg1, object arg2);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string orig_Format_string_object_object(string format, object arg0, object arg1);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string orig_Format_string_object(string format, object arg0);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Localization.SmartFormat.SmartFormatter orig_CreateDefaultSmartFormat();
-
-    /// <summary>
-    /// Hook delegates take orig first, then the target's own parameters in order. Their return
-    /// value replaces the target's result, so a hook that skips orig must still return a string
-    /// itself.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string hook_Format_string_ObjectArray(
-      Smart.orig_Format_string_ObjectArray orig,
-      string format,
-      object[] args);
-
-    /// <summary>
-    /// Passing a different provider, format or args to orig changes what the original formats.
-    /// Returning without calling orig skips the original formatting entirely.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string hook_Format_IFormatProvider_string_ObjectArray(
-      Smart.orig_Format_IFormatProvider_string_ObjectArray orig,
-      IFormatProvider provider,
-      string format,
-      object[] args);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string hook_Format_string_object_object_object(
-      Smart.orig_Format_string_object_object_object orig,
-      string format,
-      object arg0,
-      object arg1,
-      object arg2);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string hook_Format_string_object_object(
-      Smart.orig_Format_string_object_object orig,
-      string format,
-      object arg0,
-      object arg1);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string hook_Format_string_object(
-      Smart.orig_Format_string_object orig,
-      string format,
-      object arg0);
-
-    /// <summary>
-    /// The only parameter is orig because the target takes no arguments.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Localization.SmartFormat.SmartFormatter hook_CreateDefaultSmartFormat(
-      Smart.orig_CreateDefaultSmartFormat orig);
   }
 }

@@ -9,7 +9,7 @@ using UnityEngine.Localization.SmartFormat.Core.Formatting;
 namespace On.UnityEngine.Localization.SmartFormat {
   /// <summary>Contains hooking events for methods in <see cref="T:UnityEngine.Localization.SmartFormat.SmartExtensions" />.</summary>
   [EditorBrowsable(EditorBrowsableState.Never)]
-  public static class SmartExtensions {
+  public static partial class SmartExtensions {
     /// <summary>
     /// This hooks the StringBuilder extension AppendSmart. StringBuilder is the first Type because
     /// an extension method is static and takes the extended instance as its first parameter.
@@ -142,87 +142,5 @@ namespace On.UnityEngine.Localization.SmartFormat {
         }, (ParameterModifier[]) null), (Delegate) value);
       }
     }
-
-    /// <summary>
-    /// These orig delegates return void because the output goes into the StringBuilder or
-    /// TextWriter passed in. A hook changes the result by what it writes there, not by returning.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_AppendSmart(StringBuilder sb, string format, object[] args);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_AppendLineSmart(StringBuilder sb, string format, object[] args);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_WriteSmart(TextWriter writer, string format, object[] args);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_WriteLineSmart(TextWriter writer, string format, object[] args);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string orig_FormatSmart_string_ObjectArray(string format, object[] args);
-
-    /// <summary>
-    /// Cache is passed by ref, so the callee can assign it. A hook must forward it to orig with ref
-    /// for an assignment made by orig to reach the original caller.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string orig_FormatSmart_string_refFormatCache_ObjectArray(
-      string format,
-      ref global::UnityEngine.Localization.SmartFormat.Core.Formatting.FormatCache cache,
-      object[] args);
-
-    /// <summary>
-    /// Orig writes into the same sb the caller passed. A hook that does not call orig leaves sb
-    /// holding only what the hook itself appends.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_AppendSmart(
-      SmartExtensions.orig_AppendSmart orig,
-      StringBuilder sb,
-      string format,
-      object[] args);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_AppendLineSmart(
-      SmartExtensions.orig_AppendLineSmart orig,
-      StringBuilder sb,
-      string format,
-      object[] args);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_WriteSmart(
-      SmartExtensions.orig_WriteSmart orig,
-      TextWriter writer,
-      string format,
-      object[] args);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_WriteLineSmart(
-      SmartExtensions.orig_WriteLineSmart orig,
-      TextWriter writer,
-      string format,
-      object[] args);
-
-    /// <summary>
-    /// The returned string is what the caller receives as the formatted text, whether or not orig
-    /// was called.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string hook_FormatSmart_string_ObjectArray(
-      SmartExtensions.orig_FormatSmart_string_ObjectArray orig,
-      string format,
-      object[] args);
-
-    /// <summary>
-    /// A hook may read or replace cache before or after calling orig. Whatever cache holds when the
-    /// hook returns is what the caller's variable holds afterwards.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string hook_FormatSmart_string_refFormatCache_ObjectArray(
-      SmartExtensions.orig_FormatSmart_string_refFormatCache_ObjectArray orig,
-      string format,
-      ref global::UnityEngine.Localization.SmartFormat.Core.Formatting.FormatCache cache,
-      object[] args);
   }
 }

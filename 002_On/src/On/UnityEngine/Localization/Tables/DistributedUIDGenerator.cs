@@ -3,39 +3,7 @@ namespace On.UnityEngine.Localization.Tables {
   /// These are detours for DistributedUIDGenerator. Each hook receives the original member as the
   /// orig delegate and chooses whether, when and with which arguments to run it.
   /// </summary>
-  public static class DistributedUIDGenerator {
-    /// <summary>
-    /// EditorBrowsableState value 1 is Never. It hides these delegate types from code completion
-    /// but leaves them fully usable.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public delegate long orig_GetNextKey(global::UnityEngine.Localization.Tables.DistributedUIDGenerator self);
-
-    /// <summary>
-    /// This mirrors the parameterless constructor, with the instance passed explicitly as self.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public delegate void orig_ctor(global::UnityEngine.Localization.Tables.DistributedUIDGenerator self);
-
-    /// <summary>
-    /// customEpoch reaches the original constructor only through this delegate. A hook may pass a
-    /// different value when it calls orig.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public delegate void orig_ctor_long(global::UnityEngine.Localization.Tables.DistributedUIDGenerator self, long customEpoch);
-
-    /// <summary>
-    /// The long a hook returns is the key that GetNextKey yields. A hook that never calls orig must
-    /// produce the key itself.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public delegate long hook_GetNextKey(orig_GetNextKey orig, global::UnityEngine.Localization.Tables.DistributedUIDGenerator self);
-
-    [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.Tables.DistributedUIDGenerator self);
-
-    [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public delegate void hook_ctor_long(orig_ctor_long orig, global::UnityEngine.Localization.Tables.DistributedUIDGenerator self, long customEpoch);
+  public static partial class DistributedUIDGenerator {
 
     /// <summary>
     /// Add installs a wrapper around the whole method, whereas the IL class's Modify edits the

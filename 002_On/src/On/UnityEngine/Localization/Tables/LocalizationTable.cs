@@ -13,15 +13,7 @@ namespace On.UnityEngine.Localization.Tables{
     /// original as orig and decides whether and when to call it. What the handler returns replaces
     /// the original's result.
     /// </summary>
-    public static class LocalizationTable {
-        /// <summary>
-        /// Hidden from editor completion because these delegate types only exist to give hook
-        /// signatures. Mods subscribe through the events instead.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AddMetadata(global::UnityEngine.Localization.Tables.LocalizationTable self, global::UnityEngine.Localization.Metadata.IMetadata md);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddMetadata(orig_AddMetadata orig, global::UnityEngine.Localization.Tables.LocalizationTable self, global::UnityEngine.Localization.Metadata.IMetadata md);
+    public static partial class LocalizationTable {
         /// <summary>
         /// Add and remove resolve the member by the same name, flags and parameter types. If one
         /// lookup is edited without the other, unsubscribing targets a different member than
@@ -40,11 +32,6 @@ namespace On.UnityEngine.Localization.Tables{
                 HookEndpointManager.Remove<hook_AddMetadata>(typeof(global::UnityEngine.Localization.Tables.LocalizationTable).GetMethod("AddMetadata", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.Localization.Metadata.IMetadata)}, null), value);
             }
         }
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_RemoveMetadata(global::UnityEngine.Localization.Tables.LocalizationTable self, global::UnityEngine.Localization.Metadata.IMetadata md);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_RemoveMetadata(orig_RemoveMetadata orig, global::UnityEngine.Localization.Tables.LocalizationTable self, global::UnityEngine.Localization.Metadata.IMetadata md);
         public static event hook_RemoveMetadata RemoveMetadata {
             add {
                 HookEndpointManager.Add<hook_RemoveMetadata>(typeof(global::UnityEngine.Localization.Tables.LocalizationTable).GetMethod("RemoveMetadata", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.Localization.Metadata.IMetadata)}, null), value);
@@ -53,11 +40,6 @@ namespace On.UnityEngine.Localization.Tables{
                 HookEndpointManager.Remove<hook_RemoveMetadata>(typeof(global::UnityEngine.Localization.Tables.LocalizationTable).GetMethod("RemoveMetadata", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.Localization.Metadata.IMetadata)}, null), value);
             }
         }
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Contains(global::UnityEngine.Localization.Tables.LocalizationTable self, global::UnityEngine.Localization.Metadata.IMetadata md);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Contains(orig_Contains orig, global::UnityEngine.Localization.Tables.LocalizationTable self, global::UnityEngine.Localization.Metadata.IMetadata md);
         public static event hook_Contains Contains {
             add {
                 HookEndpointManager.Add<hook_Contains>(typeof(global::UnityEngine.Localization.Tables.LocalizationTable).GetMethod("Contains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.Localization.Metadata.IMetadata)}, null), value);
@@ -66,15 +48,6 @@ namespace On.UnityEngine.Localization.Tables{
                 HookEndpointManager.Remove<hook_Contains>(typeof(global::UnityEngine.Localization.Tables.LocalizationTable).GetMethod("Contains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.Localization.Metadata.IMetadata)}, null), value);
             }
         }
-        
-        /// <summary>
-        /// The hook receives the key and the addKey flag unchanged. It must pass both on when
-        /// calling orig, or the original lookup runs with different arguments.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate long orig_FindKeyId(global::UnityEngine.Localization.Tables.LocalizationTable self, string key, bool addKey);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate long hook_FindKeyId(orig_FindKeyId orig, global::UnityEngine.Localization.Tables.LocalizationTable self, string key, bool addKey);
         public static event hook_FindKeyId FindKeyId {
             add {
                 // String followed by bool must match the declared parameter order. A lookup with
@@ -85,11 +58,6 @@ namespace On.UnityEngine.Localization.Tables{
                 HookEndpointManager.Remove<hook_FindKeyId>(typeof(global::UnityEngine.Localization.Tables.LocalizationTable).GetMethod("FindKeyId", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string), typeof(bool)}, null), value);
             }
         }
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ToString(global::UnityEngine.Localization.Tables.LocalizationTable self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ToString(orig_ToString orig, global::UnityEngine.Localization.Tables.LocalizationTable self);
         /// <summary>
         /// This static event shares its name with object.ToString. The empty type array below pins
         /// the lookup to the parameterless overload.
@@ -104,11 +72,6 @@ namespace On.UnityEngine.Localization.Tables{
                 HookEndpointManager.Remove<hook_ToString>(typeof(global::UnityEngine.Localization.Tables.LocalizationTable).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
         }
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_CompareTo(global::UnityEngine.Localization.Tables.LocalizationTable self, global::UnityEngine.Localization.Tables.LocalizationTable other);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_CompareTo(orig_CompareTo orig, global::UnityEngine.Localization.Tables.LocalizationTable self, global::UnityEngine.Localization.Tables.LocalizationTable other);
         public static event hook_CompareTo CompareTo {
             add {
                 // The parameter type is LocalizationTable itself, so this targets that overload
@@ -119,15 +82,6 @@ namespace On.UnityEngine.Localization.Tables{
                 HookEndpointManager.Remove<hook_CompareTo>(typeof(global::UnityEngine.Localization.Tables.LocalizationTable).GetMethod("CompareTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.Localization.Tables.LocalizationTable)}, null), value);
             }
         }
-        
-        /// <summary>
-        /// Here orig runs the parameterless instance constructor body on an already allocated self.
-        /// Fields that constructor sets are not initialised until orig has returned.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.Tables.LocalizationTable self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.Tables.LocalizationTable self);
         public static event hook_ctor ctor {
             add {
                 // GetConstructor with an empty type array and Instance picks the parameterless

@@ -5,23 +5,8 @@ namespace On.UnityEngine.Localization.Tables;
 /// and with which arguments to invoke it. Nested types of the target are mirrored as nested static
 /// classes of the same name.
 /// </summary>
-public static class SharedTableData
+public static partial class SharedTableData
 {
-    /// <summary>
-    /// Signature of the method being hooked, with the instance made explicit as the first parameter
-    /// "self". It is hidden from editor completion because callers only meet it as the orig
-    /// argument of a hook. It stays public because the public hook delegate and event expose it.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry orig_AddKey_string(global::UnityEngine.Localization.Tables.SharedTableData self, string key);
-    /// <summary>
-    /// Shape every hook must have. The first argument is the next step in the chain, then the
-    /// instance, then the target's own parameters in the same order. Invoking orig continues to the
-    /// next hook or to the original AddKey, and the hook's return value becomes the call's result.
-    /// Not invoking orig skips the original body entirely.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry hook_AddKey_string(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_AddKey_string orig, global::UnityEngine.Localization.Tables.SharedTableData self, string key);
     /// <summary>
     /// C# events cannot be overloaded by signature, so each overload of a target method gets its
     /// own event. The parameter types are appended to the name: AddKey_string here and
@@ -47,11 +32,6 @@ public static class SharedTableData
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddKey_string>(typeof(global::UnityEngine.Localization.Tables.SharedTableData).GetMethod("AddKey", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), value);
         }
     }
-
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry orig_AddKey_string_long(global::UnityEngine.Localization.Tables.SharedTableData self, string key, long id);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry hook_AddKey_string_long(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_AddKey_string_long orig, global::UnityEngine.Localization.Tables.SharedTableData self, string key, long id);
     /// <summary>
     /// This overload takes an explicit id alongside the key. A hook on AddKey_string does not fire
     /// for calls that go straight to this overload, and the reverse also holds. Hook both if every
@@ -71,15 +51,6 @@ public static class SharedTableData
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddKey_string_long>(typeof(global::UnityEngine.Localization.Tables.SharedTableData).GetMethod("AddKey", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(long)}, null), value);
         }
     }
-
-    /// <summary>
-    /// Clear returns nothing, so the hook delegate below also returns void. The hook controls only
-    /// whether and when orig runs.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Clear(global::UnityEngine.Localization.Tables.SharedTableData self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Clear(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_Clear orig, global::UnityEngine.Localization.Tables.SharedTableData self);
     public static event global::On.UnityEngine.Localization.Tables.SharedTableData.hook_Clear Clear
     {
         add
@@ -93,15 +64,6 @@ public static class SharedTableData
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clear>(typeof(global::UnityEngine.Localization.Tables.SharedTableData).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
     }
-
-    /// <summary>
-    /// Hooks on this overload receive the id as a long. Return orig's result to keep the original
-    /// behaviour, or return another bool to override it.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_Contains_long(global::UnityEngine.Localization.Tables.SharedTableData self, long id);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_Contains_long(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_Contains_long orig, global::UnityEngine.Localization.Tables.SharedTableData self, long id);
     public static event global::On.UnityEngine.Localization.Tables.SharedTableData.hook_Contains_long Contains_long
     {
         add
@@ -115,11 +77,6 @@ public static class SharedTableData
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Contains_long>(typeof(global::UnityEngine.Localization.Tables.SharedTableData).GetMethod("Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(long)}, null), value);
         }
     }
-
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_Contains_string(global::UnityEngine.Localization.Tables.SharedTableData self, string key);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_Contains_string(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_Contains_string orig, global::UnityEngine.Localization.Tables.SharedTableData self, string key);
     public static event global::On.UnityEngine.Localization.Tables.SharedTableData.hook_Contains_string Contains_string
     {
         add
@@ -133,11 +90,6 @@ public static class SharedTableData
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Contains_string>(typeof(global::UnityEngine.Localization.Tables.SharedTableData).GetMethod("Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), value);
         }
     }
-
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry orig_FindSimilarKey(global::UnityEngine.Localization.Tables.SharedTableData self, string text, out int distance);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry hook_FindSimilarKey(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_FindSimilarKey orig, global::UnityEngine.Localization.Tables.SharedTableData self, string text, out int distance);
     public static event global::On.UnityEngine.Localization.Tables.SharedTableData.hook_FindSimilarKey FindSimilarKey
     {
         add
@@ -155,11 +107,6 @@ public static class SharedTableData
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindSimilarKey>(typeof(global::UnityEngine.Localization.Tables.SharedTableData).GetMethod("FindSimilarKey", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(int).MakeByRefType()}, null), value);
         }
     }
-
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry orig_GetEntryFromReference(global::UnityEngine.Localization.Tables.SharedTableData self, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry hook_GetEntryFromReference(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_GetEntryFromReference orig, global::UnityEngine.Localization.Tables.SharedTableData self, global::UnityEngine.Localization.Tables.TableEntryReference tableEntryReference);
     public static event global::On.UnityEngine.Localization.Tables.SharedTableData.hook_GetEntryFromReference GetEntryFromReference
     {
         add
@@ -173,11 +120,6 @@ public static class SharedTableData
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetEntryFromReference>(typeof(global::UnityEngine.Localization.Tables.SharedTableData).GetMethod("GetEntryFromReference", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Localization.Tables.TableEntryReference)}, null), value);
         }
     }
-
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry orig_GetEntry_long(global::UnityEngine.Localization.Tables.SharedTableData self, long id);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry hook_GetEntry_long(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_GetEntry_long orig, global::UnityEngine.Localization.Tables.SharedTableData self, long id);
     public static event global::On.UnityEngine.Localization.Tables.SharedTableData.hook_GetEntry_long GetEntry_long
     {
         add
@@ -191,11 +133,6 @@ public static class SharedTableData
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetEntry_long>(typeof(global::UnityEngine.Localization.Tables.SharedTableData).GetMethod("GetEntry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(long)}, null), value);
         }
     }
-
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry orig_GetEntry_string(global::UnityEngine.Localization.Tables.SharedTableData self, string key);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry hook_GetEntry_string(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_GetEntry_string orig, global::UnityEngine.Localization.Tables.SharedTableData self, string key);
     public static event global::On.UnityEngine.Localization.Tables.SharedTableData.hook_GetEntry_string GetEntry_string
     {
         add
@@ -209,15 +146,6 @@ public static class SharedTableData
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetEntry_string>(typeof(global::UnityEngine.Localization.Tables.SharedTableData).GetMethod("GetEntry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), value);
         }
     }
-
-    /// <summary>
-    /// The returned long becomes the caller's result. A hook that skips orig must supply a value of
-    /// its own.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate long orig_GetId_string(global::UnityEngine.Localization.Tables.SharedTableData self, string key);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate long hook_GetId_string(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_GetId_string orig, global::UnityEngine.Localization.Tables.SharedTableData self, string key);
     public static event global::On.UnityEngine.Localization.Tables.SharedTableData.hook_GetId_string GetId_string
     {
         add
@@ -229,15 +157,6 @@ public static class SharedTableData
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetId_string>(typeof(global::UnityEngine.Localization.Tables.SharedTableData).GetMethod("GetId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), value);
         }
     }
-
-    /// <summary>
-    /// Kept separate from orig_GetId_string because the extra addNewKey argument changes the
-    /// signature. Pass it through unchanged to orig unless the hook intends to alter it.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate long orig_GetId_string_bool(global::UnityEngine.Localization.Tables.SharedTableData self, string key, bool addNewKey);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate long hook_GetId_string_bool(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_GetId_string_bool orig, global::UnityEngine.Localization.Tables.SharedTableData self, string key, bool addNewKey);
     public static event global::On.UnityEngine.Localization.Tables.SharedTableData.hook_GetId_string_bool GetId_string_bool
     {
         add
@@ -251,15 +170,6 @@ public static class SharedTableData
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetId_string_bool>(typeof(global::UnityEngine.Localization.Tables.SharedTableData).GetMethod("GetId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(bool)}, null), value);
         }
     }
-
-    /// <summary>
-    /// Takes an id and returns a string key. Skipping orig means the hook's string is all the
-    /// caller sees.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string orig_GetKey(global::UnityEngine.Localization.Tables.SharedTableData self, long id);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string hook_GetKey(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_GetKey orig, global::UnityEngine.Localization.Tables.SharedTableData self, long id);
     public static event global::On.UnityEngine.Localization.Tables.SharedTableData.hook_GetKey GetKey
     {
         add
@@ -271,14 +181,6 @@ public static class SharedTableData
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetKey>(typeof(global::UnityEngine.Localization.Tables.SharedTableData).GetMethod("GetKey", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(long)}, null), value);
         }
     }
-
-    /// <summary>
-    /// The bool returned by the hook replaces the original result for the caller.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_RemapId(global::UnityEngine.Localization.Tables.SharedTableData self, long currentId, long newId);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_RemapId(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_RemapId orig, global::UnityEngine.Localization.Tables.SharedTableData self, long currentId, long newId);
     public static event global::On.UnityEngine.Localization.Tables.SharedTableData.hook_RemapId RemapId
     {
         add
@@ -292,11 +194,6 @@ public static class SharedTableData
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemapId>(typeof(global::UnityEngine.Localization.Tables.SharedTableData).GetMethod("RemapId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(long), typeof(long)}, null), value);
         }
     }
-
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnAfterDeserialize(global::UnityEngine.Localization.Tables.SharedTableData self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnAfterDeserialize(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_OnAfterDeserialize orig, global::UnityEngine.Localization.Tables.SharedTableData self);
     public static event global::On.UnityEngine.Localization.Tables.SharedTableData.hook_OnAfterDeserialize OnAfterDeserialize
     {
         add
@@ -310,11 +207,6 @@ public static class SharedTableData
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnAfterDeserialize>(typeof(global::UnityEngine.Localization.Tables.SharedTableData).GetMethod("OnAfterDeserialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
     }
-
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnBeforeSerialize(global::UnityEngine.Localization.Tables.SharedTableData self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnBeforeSerialize(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_OnBeforeSerialize orig, global::UnityEngine.Localization.Tables.SharedTableData self);
     public static event global::On.UnityEngine.Localization.Tables.SharedTableData.hook_OnBeforeSerialize OnBeforeSerialize
     {
         add
@@ -328,11 +220,6 @@ public static class SharedTableData
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnBeforeSerialize>(typeof(global::UnityEngine.Localization.Tables.SharedTableData).GetMethod("OnBeforeSerialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
     }
-
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_RemoveKey_long(global::UnityEngine.Localization.Tables.SharedTableData self, long id);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_RemoveKey_long(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_RemoveKey_long orig, global::UnityEngine.Localization.Tables.SharedTableData self, long id);
     public static event global::On.UnityEngine.Localization.Tables.SharedTableData.hook_RemoveKey_long RemoveKey_long
     {
         add
@@ -346,11 +233,6 @@ public static class SharedTableData
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveKey_long>(typeof(global::UnityEngine.Localization.Tables.SharedTableData).GetMethod("RemoveKey", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(long)}, null), value);
         }
     }
-
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_RemoveKey_string(global::UnityEngine.Localization.Tables.SharedTableData self, string key);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_RemoveKey_string(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_RemoveKey_string orig, global::UnityEngine.Localization.Tables.SharedTableData self, string key);
     public static event global::On.UnityEngine.Localization.Tables.SharedTableData.hook_RemoveKey_string RemoveKey_string
     {
         add
@@ -364,11 +246,6 @@ public static class SharedTableData
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveKey_string>(typeof(global::UnityEngine.Localization.Tables.SharedTableData).GetMethod("RemoveKey", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), value);
         }
     }
-
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_RenameKey_long_string(global::UnityEngine.Localization.Tables.SharedTableData self, long id, string newValue);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_RenameKey_long_string(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_RenameKey_long_string orig, global::UnityEngine.Localization.Tables.SharedTableData self, long id, string newValue);
     public static event global::On.UnityEngine.Localization.Tables.SharedTableData.hook_RenameKey_long_string RenameKey_long_string
     {
         add
@@ -382,11 +259,6 @@ public static class SharedTableData
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RenameKey_long_string>(typeof(global::UnityEngine.Localization.Tables.SharedTableData).GetMethod("RenameKey", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(long), typeof(string)}, null), value);
         }
     }
-
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_RenameKey_string_string(global::UnityEngine.Localization.Tables.SharedTableData self, string oldValue, string newValue);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_RenameKey_string_string(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_RenameKey_string_string orig, global::UnityEngine.Localization.Tables.SharedTableData self, string oldValue, string newValue);
     public static event global::On.UnityEngine.Localization.Tables.SharedTableData.hook_RenameKey_string_string RenameKey_string_string
     {
         add
@@ -400,14 +272,6 @@ public static class SharedTableData
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RenameKey_string_string>(typeof(global::UnityEngine.Localization.Tables.SharedTableData).GetMethod("RenameKey", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(string)}, null), value);
         }
     }
-
-    /// <summary>
-    /// The hook's returned string replaces the text produced by the original ToString.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string orig_ToString(global::UnityEngine.Localization.Tables.SharedTableData self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string hook_ToString(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_ToString orig, global::UnityEngine.Localization.Tables.SharedTableData self);
     public static event global::On.UnityEngine.Localization.Tables.SharedTableData.hook_ToString ToString
     {
         add
@@ -422,11 +286,6 @@ public static class SharedTableData
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>(typeof(global::UnityEngine.Localization.Tables.SharedTableData).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
     }
-
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::UnityEngine.Localization.Tables.SharedTableData self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(global::On.UnityEngine.Localization.Tables.SharedTableData.orig_ctor orig, global::UnityEngine.Localization.Tables.SharedTableData self);
     public static event global::On.UnityEngine.Localization.Tables.SharedTableData.hook_ctor ctor
     {
         add
@@ -446,12 +305,8 @@ public static class SharedTableData
     /// Mirrors the nested SharedTableEntry type. Its events resolve members on the nested type, not
     /// on SharedTableData, so hooking SharedTableData.ToString does not affect entries.
     /// </summary>
-    public static class SharedTableEntry
+    public static partial class SharedTableEntry
     {
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_ToString(global::UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_ToString(global::On.UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry.orig_ToString orig, global::UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry self);
         public static event global::On.UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry.hook_ToString ToString
         {
             add
@@ -465,11 +320,6 @@ public static class SharedTableData
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>(typeof(global::UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry.orig_ctor orig, global::UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry self);
         public static event global::On.UnityEngine.Localization.Tables.SharedTableData.SharedTableEntry.hook_ctor ctor
         {
             add

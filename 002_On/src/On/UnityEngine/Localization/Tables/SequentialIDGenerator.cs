@@ -3,35 +3,7 @@ namespace On.UnityEngine.Localization.Tables {
   /// These are detours for SequentialIDGenerator. Each event lets a hook wrap one member, receiving
   /// the original as orig and the instance as self.
   /// </summary>
-  public static class SequentialIDGenerator {
-    /// <summary>
-    /// Value 1 of EditorBrowsableState is Never, so completion lists omit these delegates.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public delegate long orig_GetNextKey(global::UnityEngine.Localization.Tables.SequentialIDGenerator self);
-
-    [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public delegate void orig_ctor(global::UnityEngine.Localization.Tables.SequentialIDGenerator self);
-
-    /// <summary>
-    /// startingId is forwarded to the original constructor through this delegate. A hook may alter
-    /// it before calling orig.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public delegate void orig_ctor_long(global::UnityEngine.Localization.Tables.SequentialIDGenerator self, long startingId);
-
-    /// <summary>
-    /// Whatever long the hook returns is taken as the next key. Skipping orig means the original
-    /// key step does not run on that call.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public delegate long hook_GetNextKey(orig_GetNextKey orig, global::UnityEngine.Localization.Tables.SequentialIDGenerator self);
-
-    [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.Tables.SequentialIDGenerator self);
-
-    [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-    public delegate void hook_ctor_long(orig_ctor_long orig, global::UnityEngine.Localization.Tables.SequentialIDGenerator self, long startingId);
+  public static partial class SequentialIDGenerator {
 
     /// <summary>
     /// Add wraps the method as a whole, while the IL class's Modify rewrites its instructions.

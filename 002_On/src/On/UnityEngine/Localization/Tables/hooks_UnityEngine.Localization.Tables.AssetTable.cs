@@ -5,27 +5,7 @@ namespace On.UnityEngine.Localization.Tables;
 /// Hook events for the AssetTable constructor and its asset-release and entry-creation methods. The
 /// events are declared in a different order from the delegates, which has no effect.
 /// </summary>
-public static class AssetTable {
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::UnityEngine.Localization.Tables.AssetTable self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ReleaseAssets(global::UnityEngine.Localization.Tables.AssetTable self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ReleaseAsset_AssetTableEntry(global::UnityEngine.Localization.Tables.AssetTable self, global::UnityEngine.Localization.Tables.AssetTableEntry entry);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ReleaseAsset_TableEntryReference(global::UnityEngine.Localization.Tables.AssetTable self, global::UnityEngine.Localization.Tables.TableEntryReference entry);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Localization.Tables.AssetTableEntry orig_CreateTableEntry(global::UnityEngine.Localization.Tables.AssetTable self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.Tables.AssetTable self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ReleaseAssets(orig_ReleaseAssets orig, global::UnityEngine.Localization.Tables.AssetTable self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ReleaseAsset_AssetTableEntry(orig_ReleaseAsset_AssetTableEntry orig, global::UnityEngine.Localization.Tables.AssetTable self, global::UnityEngine.Localization.Tables.AssetTableEntry entry);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ReleaseAsset_TableEntryReference(orig_ReleaseAsset_TableEntryReference orig, global::UnityEngine.Localization.Tables.AssetTable self, global::UnityEngine.Localization.Tables.TableEntryReference entry);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Localization.Tables.AssetTableEntry hook_CreateTableEntry(orig_CreateTableEntry orig, global::UnityEngine.Localization.Tables.AssetTable self);
+public static partial class AssetTable {
 
     public static event global::On.UnityEngine.Localization.Tables.AssetTable.hook_ReleaseAssets ReleaseAssets {
         add {

@@ -5,19 +5,7 @@ namespace On.UnityEngine.Localization.Tables;
 /// Hook events for the parameterless constructor and two instance methods of AssetTableEntry. Each
 /// event wraps the original through orig.
 /// </summary>
-public static class AssetTableEntry {
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::UnityEngine.Localization.Tables.AssetTableEntry self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_RemoveFromTable(global::UnityEngine.Localization.Tables.AssetTableEntry self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.Type orig_GetExpectedType(global::UnityEngine.Localization.Tables.AssetTableEntry self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.Tables.AssetTableEntry self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_RemoveFromTable(orig_RemoveFromTable orig, global::UnityEngine.Localization.Tables.AssetTableEntry self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.Type hook_GetExpectedType(orig_GetExpectedType orig, global::UnityEngine.Localization.Tables.AssetTableEntry self);
+public static partial class AssetTableEntry {
 
     public static event global::On.UnityEngine.Localization.Tables.AssetTableEntry.hook_ctor ctor {
         add {

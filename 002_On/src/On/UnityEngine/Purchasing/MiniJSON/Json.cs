@@ -10,7 +10,7 @@ namespace On.UnityEngine.Purchasing.MiniJSON {
     /// here resolves its target by reflection on each add and each remove. The result is not
     /// cached.
     /// </summary>
-    public static class Json {
+    public static partial class Json {
 
         /// <summary>
         /// Subscribing installs a hook on the static Deserialize(string). Unsubscribing removes it.
@@ -81,7 +81,7 @@ namespace On.UnityEngine.Purchasing.MiniJSON {
 	/// Hooks for the library's nested Json.Serializer type. Its delegates are nested here too, so
 	/// Serializer.hook_Serialize and Json.hook_Serialize are distinct types and cannot be swapped.
 	/// </summary>
-	public static class Serializer {
+	public static partial class Serializer {
 	
         #region Serializer On
         /// <summary>
@@ -251,7 +251,7 @@ namespace On.UnityEngine.Purchasing.MiniJSON {
 	/// Hooks for the nested Json.Parser type. Static members (IsWordBreak, Parse) have no self in
 	/// their delegates, and the instance members do.
 	/// </summary>
-	public static class Parser {
+	public static partial class Parser {
 
         #region Parser On
         /// <summary>

@@ -8,87 +8,8 @@ namespace On.UnityEngine.Purchasing.MiniJSON;
 /// handler that never invokes orig replaces the method outright. One that does can inspect or alter
 /// the arguments and the result.
 /// </summary>
-public static class MiniJsonExtensions
+public static partial class MiniJsonExtensions
 {
-    /// <param name="orig">A delegate to the original code of <see cref="M:UnityEngine.Purchasing.MiniJSON.MiniJsonExtensions.GetHash(System.Collections.Generic.Dictionary{System.String,System.Object},System.String)" />.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.Collections.Generic.Dictionary<string, object> orig_GetHash(global::System.Collections.Generic.Dictionary<string, object> dic, string key);
-
-    /// <param name="orig">A delegate to the original code of <see cref="M:UnityEngine.Purchasing.MiniJSON.MiniJsonExtensions.GetHash(System.Collections.Generic.Dictionary{System.String,System.Object},System.String)" />.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.Collections.Generic.Dictionary<string, object> hook_GetHash(orig_GetHash orig, global::System.Collections.Generic.Dictionary<string, object> dic, string key);
-
-    /// <param name="orig">A delegate to the original code of <see cref="M:UnityEngine.Purchasing.MiniJSON.MiniJsonExtensions.GetString(System.Collections.Generic.Dictionary{System.String,System.Object},System.String,System.String)" />.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string orig_GetString(global::System.Collections.Generic.Dictionary<string, object> dic, string key, string defaultValue);
-
-    /// <param name="orig">A delegate to the original code of <see cref="M:UnityEngine.Purchasing.MiniJSON.MiniJsonExtensions.GetString(System.Collections.Generic.Dictionary{System.String,System.Object},System.String,System.String)" />.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string hook_GetString(orig_GetString orig, global::System.Collections.Generic.Dictionary<string, object> dic, string key, string defaultValue);
-
-    /// <param name="orig">A delegate to the original code of <see cref="M:UnityEngine.Purchasing.MiniJSON.MiniJsonExtensions.GetLong(System.Collections.Generic.Dictionary{System.String,System.Object},System.String)" />.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate long orig_GetLong(global::System.Collections.Generic.Dictionary<string, object> dic, string key);
-
-    /// <param name="orig">A delegate to the original code of <see cref="M:UnityEngine.Purchasing.MiniJSON.MiniJsonExtensions.GetLong(System.Collections.Generic.Dictionary{System.String,System.Object},System.String)" />.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate long hook_GetLong(orig_GetLong orig, global::System.Collections.Generic.Dictionary<string, object> dic, string key);
-
-    /// <param name="orig">A delegate to the original code of <see cref="M:UnityEngine.Purchasing.MiniJSON.MiniJsonExtensions.GetStringList(System.Collections.Generic.Dictionary{System.String,System.Object},System.String)" />.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.Collections.Generic.List<string> orig_GetStringList(global::System.Collections.Generic.Dictionary<string, object> dic, string key);
-
-    /// <param name="orig">A delegate to the original code of <see cref="M:UnityEngine.Purchasing.MiniJSON.MiniJsonExtensions.GetStringList(System.Collections.Generic.Dictionary{System.String,System.Object},System.String)" />.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.Collections.Generic.List<string> hook_GetStringList(orig_GetStringList orig, global::System.Collections.Generic.Dictionary<string, object> dic, string key);
-
-    /// <param name="orig">A delegate to the original code of <see cref="M:UnityEngine.Purchasing.MiniJSON.MiniJsonExtensions.GetBool(System.Collections.Generic.Dictionary{System.String,System.Object},System.String)" />.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_GetBool(global::System.Collections.Generic.Dictionary<string, object> dic, string key);
-
-    /// <param name="orig">A delegate to the original code of <see cref="M:UnityEngine.Purchasing.MiniJSON.MiniJsonExtensions.GetBool(System.Collections.Generic.Dictionary{System.String,System.Object},System.String)" />.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_GetBool(orig_GetBool orig, global::System.Collections.Generic.Dictionary<string, object> dic, string key);
-
-    /// <param name="orig">A delegate to the original code of <see cref="M:UnityEngine.Purchasing.MiniJSON.MiniJsonExtensions.toJson(System.Collections.Generic.Dictionary{System.String,System.Object})" />.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string orig_toJson_Dictionary2(global::System.Collections.Generic.Dictionary<string, object> obj);
-
-    /// <param name="orig">A delegate to the original code of <see cref="M:UnityEngine.Purchasing.MiniJSON.MiniJsonExtensions.toJson(System.Collections.Generic.Dictionary{System.String,System.Object})" />.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string hook_toJson_Dictionary2(orig_toJson_Dictionary2 orig, global::System.Collections.Generic.Dictionary<string, object> obj);
-
-    /// <param name="orig">A delegate to the original code of <see cref="M:UnityEngine.Purchasing.MiniJSON.MiniJsonExtensions.toJson(System.Collections.Generic.Dictionary{System.String,System.String})" />.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string orig_toJson_Dictionary2_1(global::System.Collections.Generic.Dictionary<string, string> obj);
-
-    /// <param name="orig">A delegate to the original code of <see cref="M:UnityEngine.Purchasing.MiniJSON.MiniJsonExtensions.toJson(System.Collections.Generic.Dictionary{System.String,System.String})" />.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string hook_toJson_Dictionary2_1(orig_toJson_Dictionary2_1 orig, global::System.Collections.Generic.Dictionary<string, string> obj);
-
-    /// <param name="orig">A delegate to the original code of <see cref="M:UnityEngine.Purchasing.MiniJSON.MiniJsonExtensions.toJson(System.String[])" />.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string orig_toJson_StringArray(string[] array);
-
-    /// <param name="orig">A delegate to the original code of <see cref="M:UnityEngine.Purchasing.MiniJSON.MiniJsonExtensions.toJson(System.String[])" />.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string hook_toJson_StringArray(orig_toJson_StringArray orig, string[] array);
-
-    /// <param name="orig">A delegate to the original code of <see cref="M:UnityEngine.Purchasing.MiniJSON.MiniJsonExtensions.ArrayListFromJson(System.String)" />.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.Collections.Generic.List<object> orig_ArrayListFromJson(string json);
-
-    /// <param name="orig">A delegate to the original code of <see cref="M:UnityEngine.Purchasing.MiniJSON.MiniJsonExtensions.ArrayListFromJson(System.String)" />.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.Collections.Generic.List<object> hook_ArrayListFromJson(orig_ArrayListFromJson orig, string json);
-
-    /// <param name="orig">A delegate to the original code of <see cref="M:UnityEngine.Purchasing.MiniJSON.MiniJsonExtensions.HashtableFromJson(System.String)" />.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.Collections.Generic.Dictionary<string, object> orig_HashtableFromJson(string json);
-
-    /// <param name="orig">A delegate to the original code of <see cref="M:UnityEngine.Purchasing.MiniJSON.MiniJsonExtensions.HashtableFromJson(System.String)" />.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.Collections.Generic.Dictionary<string, object> hook_HashtableFromJson(orig_HashtableFromJson orig, string json);
 
     /// <summary>
     /// Subscribing attaches the handler to GetHash(Dictionary&lt;string, object&gt;, string)

@@ -5,17 +5,6 @@ namespace On.UnityEngine.Rendering.PostProcessing
 
     public static partial class AmbientOcclusionModeParameter
     {
-        /// <summary>
-        /// Parameterless constructor only. self is the parameter object being built.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.AmbientOcclusionModeParameter self);
-        /// <summary>
-        /// Field initializers run inside orig, so a hook sees assigned values only after calling it
-        /// and defaults before.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.AmbientOcclusionModeParameter self);
         public static event hook_ctor ctor
         {
             add
@@ -66,14 +55,6 @@ namespace On.UnityEngine.Rendering.PostProcessing
 
     public static partial class AmbientOcclusionQualityParameter
     {
-        /// <summary>
-        /// Same shape as the mode parameter hook, but bound to the quality parameter's own
-        /// parameterless constructor.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.AmbientOcclusionQualityParameter self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.AmbientOcclusionQualityParameter self);
         public static event hook_ctor ctor
         {
             add
@@ -123,17 +104,6 @@ namespace On.UnityEngine.Rendering.PostProcessing
     public static partial class AmbientOcclusion
     {
         /// <summary>
-        /// orig yields the effect's own verdict for this render context.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate bool orig_IsEnabledAndSupported(global::UnityEngine.Rendering.PostProcessing.AmbientOcclusion self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        /// <summary>
-        /// Returning without calling orig replaces the check outright. Calling orig and altering
-        /// its result keeps whatever the original check does, then overrides only the answer.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate bool hook_IsEnabledAndSupported(orig_IsEnabledAndSupported orig, global::UnityEngine.Rendering.PostProcessing.AmbientOcclusion self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        /// <summary>
         /// Looked up by name plus a single PostProcessRenderContext parameter.
         /// BindingFlags.Instance excludes any static method of the same name.
         /// </summary>
@@ -150,15 +120,6 @@ namespace On.UnityEngine.Rendering.PostProcessing
                 HookEndpointManager.Remove<hook_IsEnabledAndSupported>(typeof(global::UnityEngine.Rendering.PostProcessing.AmbientOcclusion).GetMethod("IsEnabledAndSupported", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Constructor hook for the effect settings object itself, distinct from the mode and
-        /// quality parameter hooks above.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.AmbientOcclusion self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.AmbientOcclusion self);
         /// <summary>
         /// Handlers stack on the same constructor. Each one decides whether the next in line runs
         /// by calling or skipping orig.
@@ -223,17 +184,6 @@ namespace On.UnityEngine.Rendering.PostProcessing
 
     public static partial class EyeAdaptationParameter
     {
-        /// <summary>
-        /// Parameterless constructor of the eye adaptation parameter. self is the object being
-        /// built.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.EyeAdaptationParameter self);
-        /// <summary>
-        /// Skipping orig leaves the parameter with default field values.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.EyeAdaptationParameter self);
         public static event hook_ctor ctor
         {
             add
@@ -280,18 +230,6 @@ namespace On.UnityEngine.Rendering.PostProcessing
 
     public static partial class AutoExposure
     {
-        /// <summary>
-        /// Same check as on AmbientOcclusion, but bound to AutoExposure's own method. Hooking one
-        /// does not affect the other.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate bool orig_IsEnabledAndSupported(global::UnityEngine.Rendering.PostProcessing.AutoExposure self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        /// <summary>
-        /// The returned bool replaces the check's answer for this context, whether or not orig was
-        /// called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate bool hook_IsEnabledAndSupported(orig_IsEnabledAndSupported orig, global::UnityEngine.Rendering.PostProcessing.AutoExposure self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
         public static event hook_IsEnabledAndSupported IsEnabledAndSupported
         {
             add
@@ -306,15 +244,6 @@ namespace On.UnityEngine.Rendering.PostProcessing
                 HookEndpointManager.Remove<hook_IsEnabledAndSupported>(typeof(global::UnityEngine.Rendering.PostProcessing.AutoExposure).GetMethod("IsEnabledAndSupported", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Constructor of the auto exposure settings object. Its fields hold defaults until orig
-        /// runs.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.AutoExposure self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.AutoExposure self);
         public static event hook_ctor ctor
         {
             add

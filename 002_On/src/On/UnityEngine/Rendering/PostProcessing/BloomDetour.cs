@@ -4,17 +4,6 @@ namespace On.UnityEngine.Rendering.PostProcessing {
     using MonoMod.Cil;
     using System.Reflection;
     public static partial class Bloom {
-        /// <param name="orig">The trampoline that invokes the original, unmanipulated method.</param>
-        /// <param name="self">The instance of Bloom</param>
-        /// <param name="context">The context.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsEnabledAndSupported(orig_IsEnabledAndSupported orig, global::UnityEngine.Rendering.PostProcessing.Bloom self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        /// <summary>
-        /// Shape of the original method called as a static: the instance arrives first as self,
-        /// then context, so a hook must pass both on unchanged when it calls orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsEnabledAndSupported(global::UnityEngine.Rendering.PostProcessing.Bloom self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
         /// <summary>
         /// A hook that returns without calling orig replaces the check entirely, and its bool is
         /// the only result the caller sees.
@@ -30,16 +19,6 @@ namespace On.UnityEngine.Rendering.PostProcessing {
     }
 
     public static partial class Bloom {
-        /// <param name="orig">The trampoline that invokes the original, unmanipulated method.</param>
-        /// <param name="self">The instance of Bloom</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.Bloom self);
-        /// <summary>
-        /// Calling orig runs the constructor body, field initializers included; a hook that skips
-        /// it leaves those fields at their defaults.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.Bloom self);
         public static event hook_ctor ctor {
             // The empty type list matches only the parameterless constructor.
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.Rendering.PostProcessing.Bloom).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);

@@ -4,17 +4,6 @@ namespace On.UnityEngine.Rendering.PostProcessing {
     using MonoMod.Cil;
     using System.Reflection;
     public static partial class ChromaticAberration {
-        /// <param name="orig">The trampoline that invokes the original, unmanipulated method.</param>
-        /// <param name="self">The instance of ChromaticAberration</param>
-        /// <param name="context">The context.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsEnabledAndSupported(orig_IsEnabledAndSupported orig, global::UnityEngine.Rendering.PostProcessing.ChromaticAberration self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        /// <summary>
-        /// Instance-as-first-argument form of the original: self, then context, and the bool it
-        /// returns is the original verdict.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsEnabledAndSupported(global::UnityEngine.Rendering.PostProcessing.ChromaticAberration self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
         /// <summary>
         /// Each added hook wraps the call and gets orig to continue inward; one that never calls
         /// orig suppresses the original test for every ChromaticAberration instance.
@@ -30,16 +19,6 @@ namespace On.UnityEngine.Rendering.PostProcessing {
     }
 
     public static partial class ChromaticAberration {
-        /// <param name="orig">The trampoline that invokes the original, unmanipulated method.</param>
-        /// <param name="self">The instance of ChromaticAberration</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.ChromaticAberration self);
-        /// <summary>
-        /// Running orig is what executes the constructor body; if a hook skips it, fields it would
-        /// set stay at their default values.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.ChromaticAberration self);
         public static event hook_ctor ctor {
             // An empty parameter type list restricts the match to the parameterless constructor.
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.Rendering.PostProcessing.ChromaticAberration).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);

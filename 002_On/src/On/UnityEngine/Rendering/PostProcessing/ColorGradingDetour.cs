@@ -4,17 +4,6 @@ namespace On.UnityEngine.Rendering.PostProcessing {
     using MonoMod.Cil;
     using System.Reflection;
     public static partial class ColorGrading {
-        /// <param name="orig">The trampoline that invokes the original, unmanipulated method.</param>
-        /// <param name="self">The instance of ColorGrading</param>
-        /// <param name="context">The context.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsEnabledAndSupported(orig_IsEnabledAndSupported orig, global::UnityEngine.Rendering.PostProcessing.ColorGrading self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        /// <summary>
-        /// Static form of the original: the ColorGrading instance comes first as self, then
-        /// context; orig has to receive both to behave as the unhooked call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsEnabledAndSupported(global::UnityEngine.Rendering.PostProcessing.ColorGrading self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
         /// <summary>
         /// Whatever bool the outermost hook returns is the answer the caller gets, so a hook can
         /// force the effect on or off.
@@ -30,16 +19,6 @@ namespace On.UnityEngine.Rendering.PostProcessing {
     }
 
     public static partial class ColorGrading {
-        /// <param name="orig">The trampoline that invokes the original, unmanipulated method.</param>
-        /// <param name="self">The instance of ColorGrading</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.ColorGrading self);
-        /// <summary>
-        /// orig runs the constructor body including field initializers; skipping it leaves those
-        /// fields at their defaults.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.ColorGrading self);
         public static event hook_ctor ctor {
             // The empty type list picks out the parameterless constructor only.
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorGrading).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);

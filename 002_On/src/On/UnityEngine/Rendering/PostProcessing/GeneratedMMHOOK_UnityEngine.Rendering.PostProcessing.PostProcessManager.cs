@@ -15,19 +15,8 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// <summary>
     /// Provides access to hook target methods.
     /// </summary>
-    public static class PostProcessManager
+    public static partial class PostProcessManager
     {
-        /// <summary>
-        /// Represents a hook which gets passed the original implementation of a hook target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GetActiveVolumes(orig_GetActiveVolumes orig, global::UnityEngine.Rendering.PostProcessing.PostProcessManager self, global::UnityEngine.Rendering.PostProcessing.PostProcessLayer layer, global::System.Collections.Generic.List<global::UnityEngine.Rendering.PostProcessing.PostProcessVolume> results, bool skipDisabled, bool skipZeroWeight);
-        
-        /// <summary>
-        /// Provides a delegate with the original implementation of a hook target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GetActiveVolumes(global::UnityEngine.Rendering.PostProcessing.PostProcessManager self, global::UnityEngine.Rendering.PostProcessing.PostProcessLayer layer, global::System.Collections.Generic.List<global::UnityEngine.Rendering.PostProcessing.PostProcessVolume> results, bool skipDisabled, bool skipZeroWeight);
         
         /// <summary>
         /// Allows hooking the GetActiveVolumes method defined in type UnityEngine.Rendering.PostProcessing.PostProcessManager.
@@ -58,18 +47,6 @@ namespace On.UnityEngine.Rendering.PostProcessing
                 HookEndpointManager.Remove<hook_GetActiveVolumes>(typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessManager).GetMethod("GetActiveVolumes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessLayer), typeof(global::System.Collections.Generic.List<global::UnityEngine.Rendering.PostProcessing.PostProcessVolume>), typeof(bool), typeof(bool), }, null), value);
             }
         }
-
-        /// <summary>
-        /// Represents a hook which gets passed the original implementation of a hook target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Rendering.PostProcessing.PostProcessVolume hook_GetHighestPriorityVolume_PostProcessLayer(orig_GetHighestPriorityVolume_PostProcessLayer orig, global::UnityEngine.Rendering.PostProcessing.PostProcessManager self, global::UnityEngine.Rendering.PostProcessing.PostProcessLayer layer);
-        
-        /// <summary>
-        /// Provides a delegate with the original implementation of a hook target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Rendering.PostProcessing.PostProcessVolume orig_GetHighestPriorityVolume_PostProcessLayer(global::UnityEngine.Rendering.PostProcessing.PostProcessManager self, global::UnityEngine.Rendering.PostProcessing.PostProcessLayer layer);
         
         /// <summary>
         /// Allows hooking the GetHighestPriorityVolume method defined in type UnityEngine.Rendering.PostProcessing.PostProcessManager.
@@ -91,18 +68,6 @@ namespace On.UnityEngine.Rendering.PostProcessing
                 HookEndpointManager.Remove<hook_GetHighestPriorityVolume_PostProcessLayer>(typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessManager).GetMethod("GetHighestPriorityVolume", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessLayer), }, null), value);
             }
         }
-
-        /// <summary>
-        /// Represents a hook which gets passed the original implementation of a hook target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Rendering.PostProcessing.PostProcessVolume hook_GetHighestPriorityVolume_LayerMask(orig_GetHighestPriorityVolume_LayerMask orig, global::UnityEngine.Rendering.PostProcessing.PostProcessManager self, global::UnityEngine.LayerMask mask);
-        
-        /// <summary>
-        /// Provides a delegate with the original implementation of a hook target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Rendering.PostProcessing.PostProcessVolume orig_GetHighestPriorityVolume_LayerMask(global::UnityEngine.Rendering.PostProcessing.PostProcessManager self, global::UnityEngine.LayerMask mask);
         
         /// <summary>
         /// Allows hooking the GetHighestPriorityVolume method defined in type UnityEngine.Rendering.PostProcessing.PostProcessManager.
@@ -121,18 +86,6 @@ namespace On.UnityEngine.Rendering.PostProcessing
                 HookEndpointManager.Remove<hook_GetHighestPriorityVolume_LayerMask>(typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessManager).GetMethod("GetHighestPriorityVolume", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.LayerMask), }, null), value);
             }
         }
-
-        /// <summary>
-        /// Represents a hook which gets passed the original implementation of a hook target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Rendering.PostProcessing.PostProcessVolume hook_QuickVolume(orig_QuickVolume orig, global::UnityEngine.Rendering.PostProcessing.PostProcessManager self, int layer, float priority, global::UnityEngine.Rendering.PostProcessing.PostProcessEffectSettings[] settings);
-        
-        /// <summary>
-        /// Provides a delegate with the original implementation of a hook target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Rendering.PostProcessing.PostProcessVolume orig_QuickVolume(global::UnityEngine.Rendering.PostProcessing.PostProcessManager self, int layer, float priority, global::UnityEngine.Rendering.PostProcessing.PostProcessEffectSettings[] settings);
         
         /// <summary>
         /// Allows hooking the QuickVolume method defined in type UnityEngine.Rendering.PostProcessing.PostProcessManager.
@@ -152,18 +105,6 @@ namespace On.UnityEngine.Rendering.PostProcessing
                 HookEndpointManager.Remove<hook_QuickVolume>(typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessManager).GetMethod("QuickVolume", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(float), typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessEffectSettings[]), }, null), value);
             }
         }
-
-        /// <summary>
-        /// Represents a hook which gets passed the original implementation of a hook target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetLayerDirty(orig_SetLayerDirty orig, global::UnityEngine.Rendering.PostProcessing.PostProcessManager self, int layer);
-        
-        /// <summary>
-        /// Provides a delegate with the original implementation of a hook target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetLayerDirty(global::UnityEngine.Rendering.PostProcessing.PostProcessManager self, int layer);
         
         /// <summary>
         /// Allows hooking the SetLayerDirty method defined in type UnityEngine.Rendering.PostProcessing.PostProcessManager.
@@ -183,18 +124,6 @@ namespace On.UnityEngine.Rendering.PostProcessing
                 HookEndpointManager.Remove<hook_SetLayerDirty>(typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessManager).GetMethod("SetLayerDirty", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), }, null), value);
             }
         }
-
-        /// <summary>
-        /// Represents a hook which gets passed the original implementation of a hook target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateVolumeLayer(orig_UpdateVolumeLayer orig, global::UnityEngine.Rendering.PostProcessing.PostProcessManager self, global::UnityEngine.Rendering.PostProcessing.PostProcessVolume volume, int prevLayer, int newLayer);
-        
-        /// <summary>
-        /// Provides a delegate with the original implementation of a hook target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateVolumeLayer(global::UnityEngine.Rendering.PostProcessing.PostProcessManager self, global::UnityEngine.Rendering.PostProcessing.PostProcessVolume volume, int prevLayer, int newLayer);
         
         /// <summary>
         /// Allows hooking the UpdateVolumeLayer method defined in type UnityEngine.Rendering.PostProcessing.PostProcessManager.
@@ -213,18 +142,6 @@ namespace On.UnityEngine.Rendering.PostProcessing
                 HookEndpointManager.Remove<hook_UpdateVolumeLayer>(typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessManager).GetMethod("UpdateVolumeLayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessVolume), typeof(int), typeof(int), }, null), value);
             }
         }
-
-        /// <summary>
-        /// Represents a hook which gets passed the original implementation of a hook target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Register_PostProcessVolume(orig_Register_PostProcessVolume orig, global::UnityEngine.Rendering.PostProcessing.PostProcessManager self, global::UnityEngine.Rendering.PostProcessing.PostProcessVolume volume);
-        
-        /// <summary>
-        /// Provides a delegate with the original implementation of a hook target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Register_PostProcessVolume(global::UnityEngine.Rendering.PostProcessing.PostProcessManager self, global::UnityEngine.Rendering.PostProcessing.PostProcessVolume volume);
         
         /// <summary>
         /// Allows hooking the Register method defined in type UnityEngine.Rendering.PostProcessing.PostProcessManager.
@@ -243,18 +160,6 @@ namespace On.UnityEngine.Rendering.PostProcessing
                 HookEndpointManager.Remove<hook_Register_PostProcessVolume>(typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessManager).GetMethod("Register", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessVolume), }, null), value);
             }
         }
-
-        /// <summary>
-        /// Represents a hook which gets passed the original implementation of a hook target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Unregister_PostProcessVolume(orig_Unregister_PostProcessVolume orig, global::UnityEngine.Rendering.PostProcessing.PostProcessManager self, global::UnityEngine.Rendering.PostProcessing.PostProcessVolume volume);
-        
-        /// <summary>
-        /// Provides a delegate with the original implementation of a hook target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Unregister_PostProcessVolume(global::UnityEngine.Rendering.PostProcessing.PostProcessManager self, global::UnityEngine.Rendering.PostProcessing.PostProcessVolume volume);
         
         /// <summary>
         /// Allows hooking the Unregister method defined in type UnityEngine.Rendering.PostProcessing.PostProcessManager.
@@ -272,18 +177,6 @@ namespace On.UnityEngine.Rendering.PostProcessing
                 HookEndpointManager.Remove<hook_Unregister_PostProcessVolume>(typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessManager).GetMethod("Unregister", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessVolume), }, null), value);
             }
         }
-
-        /// <summary>
-        /// Represents a hook which gets passed the original implementation of a hook target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateSettings(orig_UpdateSettings orig, global::UnityEngine.Rendering.PostProcessing.PostProcessManager self, global::UnityEngine.Rendering.PostProcessing.PostProcessLayer postProcessLayer, global::UnityEngine.Camera camera);
-        
-        /// <summary>
-        /// Provides a delegate with the original implementation of a hook target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateSettings(global::UnityEngine.Rendering.PostProcessing.PostProcessManager self, global::UnityEngine.Rendering.PostProcessing.PostProcessLayer postProcessLayer, global::UnityEngine.Camera camera);
         
         /// <summary>
         /// Allows hooking the UpdateSettings method defined in type UnityEngine.Rendering.PostProcessing.PostProcessManager.

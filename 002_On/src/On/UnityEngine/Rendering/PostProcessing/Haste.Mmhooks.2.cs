@@ -4,7 +4,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
 	/// This class groups hook and orig delegate pairs for the XeSS upscaler's methods. Each orig_
 	/// signature equals the hook_ signature with its leading orig parameter removed.
 	/// </summary>
-	public static class XeSS
+	public static partial class XeSS
 	{
 		/// <summary>
 		/// Every hook_ delegate takes the matching orig_ delegate first, then the instance, then
@@ -71,7 +71,7 @@ namespace On.UnityEngine.Rendering.RendererUtils
 	/// <summary>
 	/// These hooks intercept a struct's members, so each one takes self by ref instead of by value.
 	/// </summary>
-	public static class RendererListDesc
+	public static partial class RendererListDesc
 	{
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::UnityEngine.Rendering.RendererListParams hook_ConvertToParameters(RendererListDesc.orig_ConvertToParameters orig, [global::System.Runtime.InteropServices.In] ref global::UnityEngine.Rendering.RendererUtils.RendererListDesc desc);

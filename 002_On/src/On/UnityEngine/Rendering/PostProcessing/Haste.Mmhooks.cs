@@ -5,7 +5,7 @@ using UnityEngine;
 namespace On.UnityEngine.Rendering.PostProcessing
 {
     // Patch for type UnityEngine.Rendering.PostProcessing.PostProcessLayer
-    public static class PostProcessLayer
+    public static partial class PostProcessLayer
     {
         
         // Delegate type for hooking method Init
@@ -137,7 +137,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
 
         
         // Patch for type UnityEngine.Rendering.PostProcessing.PostProcessLayer+SerializedBundleRef
-        public static class SerializedBundleRef
+        public static partial class SerializedBundleRef
         {
             
             // Delegate type for hooking method .ctor
@@ -167,7 +167,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     }
 
     // Patch for type UnityEngine.Rendering.PostProcessing.PostProcessManager
-    public static class PostProcessManager
+    public static partial class PostProcessManager
     {
         /// <summary>
         /// These delegates carry no descriptive comment. They follow the same orig/hook pattern,
@@ -284,7 +284,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     }
 
     // Patch for type UnityEngine.Rendering.PostProcessing.PostProcessProfile
-    public static class PostProcessProfile
+    public static partial class PostProcessProfile
     {
         // Delegate type for hooking method AddSettings
         // PostProcessEffectSettings AddSettings(System.Type)
@@ -342,7 +342,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     }
 
     // Patch for type UnityEngine.Rendering.PostProcessing.PostProcessRenderContext
-    public static class PostProcessRenderContext
+    public static partial class PostProcessRenderContext
     {
         /// <summary>
         /// The constructor delegate takes only self, and the constructor returns nothing. A hook

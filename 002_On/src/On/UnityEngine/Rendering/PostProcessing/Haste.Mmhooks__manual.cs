@@ -6,7 +6,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// reordering a parameter in either delegate of a pair breaks the match with the target method,
     /// so both must change together.
     /// </summary>
-    public static class Spline
+    public static partial class Spline
     {
         /// <summary>
         /// Attached to every delegate here, EditorBrowsableState.Never hides these types from IDE
@@ -65,7 +65,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
         public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.Spline self, global::UnityEngine.AnimationCurve curve, float zeroValue, bool loop, global::UnityEngine.Vector2 bounds);
     }
 
-    public static class SplineParameter
+    public static partial class SplineParameter
     {
         /// <summary>
         /// The Interp hooks take from, to and t in that order. When orig is skipped, the hook
@@ -100,7 +100,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
         public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.SplineParameter self);
     }
 
-    public static class SubpixelMorphologicalAntialiasing
+    public static partial class SubpixelMorphologicalAntialiasing
     {
         /// <summary>
         /// Where a hook returns a bool, that value replaces the routine's result outright.
@@ -124,7 +124,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
         public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.SubpixelMorphologicalAntialiasing self);
     }
 
-    public static class TemporalAntialiasing
+    public static partial class TemporalAntialiasing
     {
         /// <summary>
         /// The Configure hooks return void, so a hook that replaces one is responsible for every
@@ -200,7 +200,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// These hooks take no self parameter because they target static methods, so orig is called
     /// with the routine's arguments alone.
     /// </summary>
-    public static class TextureFormatUtilities
+    public static partial class TextureFormatUtilities
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::UnityEngine.RenderTextureFormat hook_GetUncompressedRenderTextureFormat(TextureFormatUtilities.orig_GetUncompressedRenderTextureFormat orig, global::UnityEngine.Texture texture);
@@ -224,7 +224,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
         public delegate bool orig_IsSupported_TextureFormat(global::UnityEngine.TextureFormat format);
     }
 
-    public static class TextureParameter
+    public static partial class TextureParameter
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Interp(TextureParameter.orig_Interp orig, global::UnityEngine.Rendering.PostProcessing.TextureParameter self, global::UnityEngine.Texture from, global::UnityEngine.Texture to, float t);
@@ -238,7 +238,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
         public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.TextureParameter self);
     }
 
-    public static class TonemapperParameter
+    public static partial class TonemapperParameter
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(TonemapperParameter.orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.TonemapperParameter self);
@@ -246,7 +246,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
         public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.TonemapperParameter self);
     }
 
-    public static class TrackballAttribute
+    public static partial class TrackballAttribute
     {
         /// <summary>
         /// Mode is the nested TrackballAttribute.Mode type and is passed straight through to orig
@@ -258,7 +258,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
         public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.TrackballAttribute self, global::UnityEngine.Rendering.PostProcessing.TrackballAttribute.Mode mode);
     }
 
-    public static class Vector2Parameter
+    public static partial class Vector2Parameter
     {
         /// <summary>
         /// Vector2, Vector3 and Vector4 are value types, so from and to reach the hook as copies;
@@ -276,7 +276,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
         public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.Vector2Parameter self);
     }
 
-    public static class Vector3Parameter
+    public static partial class Vector3Parameter
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Interp(Vector3Parameter.orig_Interp orig, global::UnityEngine.Rendering.PostProcessing.Vector3Parameter self, global::UnityEngine.Vector3 from, global::UnityEngine.Vector3 to, float t);
@@ -290,7 +290,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
         public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.Vector3Parameter self);
     }
 
-    public static class Vector4Parameter
+    public static partial class Vector4Parameter
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Interp(Vector4Parameter.orig_Interp orig, global::UnityEngine.Rendering.PostProcessing.Vector4Parameter self, global::UnityEngine.Vector4 from, global::UnityEngine.Vector4 to, float t);
@@ -304,7 +304,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
         public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.Vector4Parameter self);
     }
 
-    public static class VectorscopeMonitor
+    public static partial class VectorscopeMonitor
     {
         /// <summary>
         /// NeedsHalfRes and ShaderResourcesAvailable both return a bool that the hook may override.
@@ -345,7 +345,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
         public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.VectorscopeMonitor self);
     }
 
-    public static class Vignette
+    public static partial class Vignette
     {
         /// <summary>
         /// The result of this hook is returned in place of the check against the given context;
@@ -363,7 +363,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
         public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.Vignette self);
     }
 
-    public static class VignetteModeParameter
+    public static partial class VignetteModeParameter
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(VignetteModeParameter.orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.VignetteModeParameter self);
@@ -371,7 +371,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
         public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.VignetteModeParameter self);
     }
 
-    public static class WaveformMonitor
+    public static partial class WaveformMonitor
     {
         /// <summary>
         /// WaveformMonitor mirrors VectorscopeMonitor hook for hook, so a change to one set of

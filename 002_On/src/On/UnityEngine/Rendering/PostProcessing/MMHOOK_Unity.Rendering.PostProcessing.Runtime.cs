@@ -8,7 +8,7 @@ namespace On.UnityEngine.Rendering.PostProcessing {
 	/// Hook delegates for the ambient occlusion effect. The effect is a class, so self is passed by
 	/// value.
 	/// </summary>
-	public static class AmbientOcclusion {
+	public static partial class AmbientOcclusion {
 		/// <summary>
 		/// Signature of the engine's check for whether the effect runs for the given render
 		/// context.
@@ -41,7 +41,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// <summary>
     /// Constructor hooks for the parameter that holds the ambient occlusion mode.
     /// </summary>
-    public static class AmbientOcclusionModeParameter
+    public static partial class AmbientOcclusionModeParameter
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.AmbientOcclusionModeParameter self);
@@ -56,7 +56,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// <summary>
     /// Constructor hooks for the parameter that holds the ambient occlusion quality.
     /// </summary>
-    public static class AmbientOcclusionQualityParameter
+    public static partial class AmbientOcclusionQualityParameter
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.AmbientOcclusionQualityParameter self);
@@ -71,7 +71,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// <summary>
     /// Hook delegates for the auto exposure effect.
     /// </summary>
-    public static class AutoExposure
+    public static partial class AutoExposure
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_IsEnabledAndSupported(global::UnityEngine.Rendering.PostProcessing.AutoExposure self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
@@ -95,7 +95,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// <summary>
     /// Hook delegates for the bloom effect.
     /// </summary>
-    public static class Bloom
+    public static partial class Bloom
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_IsEnabledAndSupported(global::UnityEngine.Rendering.PostProcessing.Bloom self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
@@ -120,7 +120,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// <summary>
     /// Constructor hooks for the boolean post-processing parameter.
     /// </summary>
-    public static class BoolParameter
+    public static partial class BoolParameter
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.BoolParameter self);
@@ -135,7 +135,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// <summary>
     /// Hook delegates for chromatic aberration.
     /// </summary>
-    public static class ChromaticAberration
+    public static partial class ChromaticAberration
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_IsEnabledAndSupported(global::UnityEngine.Rendering.PostProcessing.ChromaticAberration self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
@@ -159,7 +159,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// <summary>
     /// Hook delegates for colour grading.
     /// </summary>
-    public static class ColorGrading
+    public static partial class ColorGrading
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_IsEnabledAndSupported(global::UnityEngine.Rendering.PostProcessing.ColorGrading self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
@@ -183,7 +183,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// <summary>
     /// Hook delegates for the colour parameter.
     /// </summary>
-    public static class ColorParameter
+    public static partial class ColorParameter
     {
         /// <summary>
         /// Signature of the engine's blend of self between from and to by t. It returns nothing, so
@@ -212,7 +212,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// <summary>
     /// Hooks for the static colour helper functions, so none of them carry self.
     /// </summary>
-    public static class ColorUtilities
+    public static partial class ColorUtilities
     {
         /// <summary>
         /// Takes chromaticity x and y and returns a three-component result.
@@ -294,7 +294,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// <summary>
     /// Hook delegates for the upscaling pass.
     /// </summary>
-    public static class DLSS
+    public static partial class DLSS
     {
         /// <summary>
         /// Sets the camera viewport from the render context. ResetCameraViewport is the matching
@@ -421,7 +421,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// <summary>
     /// Hook delegates for depth of field.
     /// </summary>
-    public static class DepthOfField
+    public static partial class DepthOfField
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_IsEnabledAndSupported(global::UnityEngine.Rendering.PostProcessing.DepthOfField self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
@@ -460,7 +460,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// <summary>
     /// Constructor hooks for the eye adaptation parameter.
     /// </summary>
-    public static class EyeAdaptationParameter
+    public static partial class EyeAdaptationParameter
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.EyeAdaptationParameter self);

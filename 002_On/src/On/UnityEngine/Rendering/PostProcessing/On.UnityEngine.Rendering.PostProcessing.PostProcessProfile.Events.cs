@@ -2,17 +2,7 @@ namespace On.UnityEngine.Rendering.PostProcessing {
     /// <summary>
     /// Contains generated on event handlers for PostProcessProfile.
     /// </summary>
-    public static class PostProcessProfile {
-        /// <summary>
-        /// Delegate for calling the original <see cref="UnityEngine.Rendering.PostProcessing.PostProcessProfile.AddSettings(Type)"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Rendering.PostProcessing.PostProcessEffectSettings orig_AddSettings_Type(global::UnityEngine.Rendering.PostProcessing.PostProcessProfile self, global::System.Type type);
-        /// <summary>
-        /// Delegate for hooking <see cref="UnityEngine.Rendering.PostProcessing.PostProcessProfile.AddSettings(Type)"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Rendering.PostProcessing.PostProcessEffectSettings hook_AddSettings_Type(orig_AddSettings_Type orig, global::UnityEngine.Rendering.PostProcessing.PostProcessProfile self, global::System.Type type);
+    public static partial class PostProcessProfile {
         /// <summary>
         /// Subscribing detours AddSettings(Type) for every PostProcessProfile, because the event is
         /// static. The handler receives orig, and whatever it returns is what callers of
@@ -39,17 +29,6 @@ namespace On.UnityEngine.Rendering.PostProcessing {
                 );
             }
         }
-
-        /// <summary>
-        /// Delegate for calling the original <see cref="UnityEngine.Rendering.PostProcessing.PostProcessProfile.AddSettings(PostProcessEffectSettings)"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Rendering.PostProcessing.PostProcessEffectSettings orig_AddSettings_PostProcessEffectSettings(global::UnityEngine.Rendering.PostProcessing.PostProcessProfile self, global::UnityEngine.Rendering.PostProcessing.PostProcessEffectSettings effect);
-        /// <summary>
-        /// Delegate for hooking <see cref="UnityEngine.Rendering.PostProcessing.PostProcessProfile.AddSettings(PostProcessEffectSettings)"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Rendering.PostProcessing.PostProcessEffectSettings hook_AddSettings_PostProcessEffectSettings(orig_AddSettings_PostProcessEffectSettings orig, global::UnityEngine.Rendering.PostProcessing.PostProcessProfile self, global::UnityEngine.Rendering.PostProcessing.PostProcessEffectSettings effect);
         /// <summary>
         /// The event name carries the parameter type because a class cannot declare two events both
         /// named AddSettings. This one covers the overload that takes an existing
@@ -71,17 +50,6 @@ namespace On.UnityEngine.Rendering.PostProcessing {
                 );
             }
         }
-
-        /// <summary>
-        /// Delegate for calling the original <see cref="UnityEngine.Rendering.PostProcessing.PostProcessProfile.RemoveSettings(Type)"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RemoveSettings(global::UnityEngine.Rendering.PostProcessing.PostProcessProfile self, global::System.Type type);
-        /// <summary>
-        /// Delegate for hooking <see cref="UnityEngine.Rendering.PostProcessing.PostProcessProfile.RemoveSettings(Type)"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RemoveSettings(orig_RemoveSettings orig, global::UnityEngine.Rendering.PostProcessing.PostProcessProfile self, global::System.Type type);
         /// <summary>
         /// RemoveSettings has a single overload, so its event needs no type suffix. The original
         /// removal happens only if the handler calls orig.
@@ -100,17 +68,6 @@ namespace On.UnityEngine.Rendering.PostProcessing {
                 );
             }
         }
-
-        /// <summary>
-        /// Delegate for calling the original <see cref="UnityEngine.Rendering.PostProcessing.PostProcessProfile.HasSettings(Type)"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_HasSettings(global::UnityEngine.Rendering.PostProcessing.PostProcessProfile self, global::System.Type type);
-        /// <summary>
-        /// Delegate for hooking <see cref="UnityEngine.Rendering.PostProcessing.PostProcessProfile.HasSettings(Type)"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_HasSettings(orig_HasSettings orig, global::UnityEngine.Rendering.PostProcessing.PostProcessProfile self, global::System.Type type);
         /// <summary>
         /// A handler can change the answer callers see by returning something other than orig's
         /// result. Doing so leaves the profile's stored settings untouched.
@@ -129,17 +86,6 @@ namespace On.UnityEngine.Rendering.PostProcessing {
                 );
             }
         }
-
-        /// <summary>
-        /// Delegate for calling the original PostProcessProfile constructor.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.PostProcessProfile self);
-        /// <summary>
-        /// Delegate for hooking the PostProcessProfile constructor.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.PostProcessProfile self);
         /// <summary>
         /// Handlers run in place of the parameterless constructor. If orig is not called, the
         /// constructor body never runs on self.

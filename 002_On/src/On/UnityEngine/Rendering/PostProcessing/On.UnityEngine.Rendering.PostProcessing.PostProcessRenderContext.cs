@@ -6,7 +6,7 @@ namespace On.UnityEngine.Rendering.PostProcessing {
     /// bare name PostProcessRenderContext means this static class, so every reference to the real
     /// render context type is written out with global::UnityEngine.Rendering.PostProcessing.
     /// </summary>
-    public static class PostProcessRenderContext {
+    public static partial class PostProcessRenderContext {
         /// <summary>
         /// Subscribe with += and a hook_SetRenderSize handler. The handler decides whether to call
         /// orig and with what size. Vector2Int is a struct, so changing renderSize inside the
@@ -190,79 +190,5 @@ namespace On.UnityEngine.Rendering.PostProcessing {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<PostProcessRenderContext.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[] {  }, null))), (global::System.Delegate)value);
             }
         }
-        /// <summary>
-        /// Each orig_ delegate mirrors its target's parameters and return type, with the instance
-        /// placed first as self, and must stay in step with that signature. EditorBrowsable(Never)
-        /// only hides these types from code completion. They are still public and usable.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.RenderTextureDescriptor orig_GetDescriptor(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self, int depthBufferBits, global::UnityEngine.RenderTextureFormat colorFormat, global::UnityEngine.RenderTextureReadWrite readWrite);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GetScreenSpaceTemporaryRT_CommandBuffer_int_int_RenderTextureFormat_RenderTextureReadWrite_FilterMode_int_int_bool(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self, global::UnityEngine.Rendering.CommandBuffer cmd, int nameID, int depthBufferBits, global::UnityEngine.RenderTextureFormat colorFormat, global::UnityEngine.RenderTextureReadWrite readWrite, global::UnityEngine.FilterMode filter, int widthOverride, int heightOverride, bool isUpscaleOutput);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.RenderTexture orig_GetScreenSpaceTemporaryRT_int_RenderTextureFormat_RenderTextureReadWrite_int_int(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self, int depthBufferBits, global::UnityEngine.RenderTextureFormat colorFormat, global::UnityEngine.RenderTextureReadWrite readWrite, int widthOverride, int heightOverride);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsDLSSActive(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsDebugOverlayEnabled(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self, global::UnityEngine.Rendering.PostProcessing.DebugOverlay overlay);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsFSR1Active(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsFSR3Active(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsSGSRActive(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsTemporalAntialiasingActive(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsXeSSActive(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PushDebugOverlay(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self, global::UnityEngine.Rendering.CommandBuffer cmd, global::UnityEngine.Rendering.RenderTargetIdentifier source, global::UnityEngine.Rendering.PostProcessing.PropertySheet sheet, int pass);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetRenderSize(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self, global::UnityEngine.Vector2Int renderSize);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateSinglePassStereoState(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self, bool isTAAEnabled, bool isAOEnabled, bool isSSREnabled);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self);
-        /// <summary>
-        /// Each hook_ delegate is the orig_ signature with orig added in front. Whatever the
-        /// handler returns is what the caller of the hooked method receives.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.RenderTextureDescriptor hook_GetDescriptor(On.UnityEngine.Rendering.PostProcessing.PostProcessRenderContext.orig_GetDescriptor orig, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self, int depthBufferBits, global::UnityEngine.RenderTextureFormat colorFormat, global::UnityEngine.RenderTextureReadWrite readWrite);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GetScreenSpaceTemporaryRT_CommandBuffer_int_int_RenderTextureFormat_RenderTextureReadWrite_FilterMode_int_int_bool(On.UnityEngine.Rendering.PostProcessing.PostProcessRenderContext.orig_GetScreenSpaceTemporaryRT_CommandBuffer_int_int_RenderTextureFormat_RenderTextureReadWrite_FilterMode_int_int_bool orig, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self, global::UnityEngine.Rendering.CommandBuffer cmd, int nameID, int depthBufferBits, global::UnityEngine.RenderTextureFormat colorFormat, global::UnityEngine.RenderTextureReadWrite readWrite, global::UnityEngine.FilterMode filter, int widthOverride, int heightOverride, bool isUpscaleOutput);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.RenderTexture hook_GetScreenSpaceTemporaryRT_int_RenderTextureFormat_RenderTextureReadWrite_int_int(On.UnityEngine.Rendering.PostProcessing.PostProcessRenderContext.orig_GetScreenSpaceTemporaryRT_int_RenderTextureFormat_RenderTextureReadWrite_int_int orig, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self, int depthBufferBits, global::UnityEngine.RenderTextureFormat colorFormat, global::UnityEngine.RenderTextureReadWrite readWrite, int widthOverride, int heightOverride);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsDLSSActive(On.UnityEngine.Rendering.PostProcessing.PostProcessRenderContext.orig_IsDLSSActive orig, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsDebugOverlayEnabled(On.UnityEngine.Rendering.PostProcessing.PostProcessRenderContext.orig_IsDebugOverlayEnabled orig, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self, global::UnityEngine.Rendering.PostProcessing.DebugOverlay overlay);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsFSR1Active(On.UnityEngine.Rendering.PostProcessing.PostProcessRenderContext.orig_IsFSR1Active orig, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsFSR3Active(On.UnityEngine.Rendering.PostProcessing.PostProcessRenderContext.orig_IsFSR3Active orig, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsSGSRActive(On.UnityEngine.Rendering.PostProcessing.PostProcessRenderContext.orig_IsSGSRActive orig, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsTemporalAntialiasingActive(On.UnityEngine.Rendering.PostProcessing.PostProcessRenderContext.orig_IsTemporalAntialiasingActive orig, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsXeSSActive(On.UnityEngine.Rendering.PostProcessing.PostProcessRenderContext.orig_IsXeSSActive orig, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PushDebugOverlay(On.UnityEngine.Rendering.PostProcessing.PostProcessRenderContext.orig_PushDebugOverlay orig, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self, global::UnityEngine.Rendering.CommandBuffer cmd, global::UnityEngine.Rendering.RenderTargetIdentifier source, global::UnityEngine.Rendering.PostProcessing.PropertySheet sheet, int pass);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Reset(On.UnityEngine.Rendering.PostProcessing.PostProcessRenderContext.orig_Reset orig, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetRenderSize(On.UnityEngine.Rendering.PostProcessing.PostProcessRenderContext.orig_SetRenderSize orig, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self, global::UnityEngine.Vector2Int renderSize);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateSinglePassStereoState(On.UnityEngine.Rendering.PostProcessing.PostProcessRenderContext.orig_UpdateSinglePassStereoState orig, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self, bool isTAAEnabled, bool isAOEnabled, bool isSSREnabled);
-        /// <summary>
-        /// The constructor handler returns void like the others, and self is the object being
-        /// built. Reading its state before calling orig sees it before the original constructor has
-        /// run.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.UnityEngine.Rendering.PostProcessing.PostProcessRenderContext.orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext self);
     }
 }

@@ -7,7 +7,7 @@ namespace On.UnityEngine.Rendering.PostProcessing {
     /// detach a handler through HookEndpointManager. The events have no backing field, so they can
     /// only be subscribed to and unsubscribed from. Nothing here can raise them.
     /// </summary>
-    public static class RuntimeUtilities {
+    public static partial class RuntimeUtilities {
 
         /// <summary>
         /// This delegate is hidden from editor completion. It is the type of the first argument a

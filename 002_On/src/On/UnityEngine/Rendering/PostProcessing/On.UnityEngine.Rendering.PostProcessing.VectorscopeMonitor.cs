@@ -3,56 +3,7 @@ namespace On.UnityEngine.Rendering.PostProcessing {
     /// Hook events for VectorscopeMonitor. Each event places a detour on the matching method. A
     /// subscriber runs in place of that method and receives the original as a delegate it may call.
     /// </summary>
-    public static class VectorscopeMonitor {
-        /// <summary>
-        /// Signature of the parameterless constructor as a hook calls it, with the new instance
-        /// passed explicitly as self. Mods only receive these delegates and never build them, so
-        /// they are hidden from IntelliSense.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.VectorscopeMonitor self);
-        /// <summary>
-        /// The context passed to orig is the one the original check reads. A hook can substitute a
-        /// different context before calling through.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ShaderResourcesAvailable(global::UnityEngine.Rendering.PostProcessing.VectorscopeMonitor self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Render(global::UnityEngine.Rendering.PostProcessing.VectorscopeMonitor self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        /// <summary>
-        /// Calling orig runs the original half-resolution check, including any other hooks placed
-        /// on it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_NeedsHalfRes(global::UnityEngine.Rendering.PostProcessing.VectorscopeMonitor self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDisable(global::UnityEngine.Rendering.PostProcessing.VectorscopeMonitor self);
-
-        /// <summary>
-        /// A hook that never calls orig skips the original constructor body, so the monitor's own
-        /// field setup does not run.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.VectorscopeMonitor self);
-        /// <summary>
-        /// Callers see the hook's return value. Returning without calling orig, or returning a
-        /// different value, overrides the shader availability result.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ShaderResourcesAvailable(orig_ShaderResourcesAvailable orig, global::UnityEngine.Rendering.PostProcessing.VectorscopeMonitor self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Render(orig_Render orig, global::UnityEngine.Rendering.PostProcessing.VectorscopeMonitor self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        /// <summary>
-        /// The value returned here replaces the half-resolution answer, whether or not orig was
-        /// called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_NeedsHalfRes(orig_NeedsHalfRes orig, global::UnityEngine.Rendering.PostProcessing.VectorscopeMonitor self);
-        /// <summary>
-        /// If a hook skips orig, the monitor's own disable logic never runs for that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDisable(orig_OnDisable orig, global::UnityEngine.Rendering.PostProcessing.VectorscopeMonitor self);
+    public static partial class VectorscopeMonitor {
 
         /// <summary>
         /// Add and remove each look up the constructor again: instance only, any visibility,

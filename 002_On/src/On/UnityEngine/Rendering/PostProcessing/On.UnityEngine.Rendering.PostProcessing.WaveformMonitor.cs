@@ -3,53 +3,7 @@ namespace On.UnityEngine.Rendering.PostProcessing {
     /// Hook events for WaveformMonitor, built the same way as the vectorscope set. A subscriber
     /// replaces the method and gets the original passed in as a callable delegate.
     /// </summary>
-    public static class WaveformMonitor {
-        /// <summary>
-        /// Signature of the parameterless constructor as a hook invokes it, with the instance given
-        /// explicitly as self. These delegates are hidden from IntelliSense because mods receive
-        /// them rather than create them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.WaveformMonitor self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ShaderResourcesAvailable(global::UnityEngine.Rendering.PostProcessing.WaveformMonitor self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        /// <summary>
-        /// orig runs the original Render with whatever context the hook passes. That context need
-        /// not be the one the hook received.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Render(global::UnityEngine.Rendering.PostProcessing.WaveformMonitor self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_NeedsHalfRes(global::UnityEngine.Rendering.PostProcessing.WaveformMonitor self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDisable(global::UnityEngine.Rendering.PostProcessing.WaveformMonitor self);
-
-        /// <summary>
-        /// Leaving out the call to orig skips the original constructor body, so none of its field
-        /// initialisation happens.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.WaveformMonitor self);
-        /// <summary>
-        /// Whatever this hook returns is the shader availability result callers get. Calling orig
-        /// is optional, and its result may be replaced.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ShaderResourcesAvailable(orig_ShaderResourcesAvailable orig, global::UnityEngine.Rendering.PostProcessing.WaveformMonitor self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        /// <summary>
-        /// Render and OnDisable return nothing, so a hook affects them only by calling or skipping
-        /// orig and by what it does around that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Render(orig_Render orig, global::UnityEngine.Rendering.PostProcessing.WaveformMonitor self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-        /// <summary>
-        /// The returned value becomes the half-resolution answer, regardless of what orig would
-        /// have said.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_NeedsHalfRes(orig_NeedsHalfRes orig, global::UnityEngine.Rendering.PostProcessing.WaveformMonitor self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDisable(orig_OnDisable orig, global::UnityEngine.Rendering.PostProcessing.WaveformMonitor self);
+    public static partial class WaveformMonitor {
 
         /// <summary>
         /// Each add and remove resolves the constructor again: instance, public or not, with an

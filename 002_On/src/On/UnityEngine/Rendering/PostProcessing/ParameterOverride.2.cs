@@ -310,7 +310,7 @@ namespace On.UnityEngine.Rendering.PostProcessing {
     /// <summary>
     /// Only the parameterless constructor can be hooked through this class.
     /// </summary>
-    public static class BoolParameter {
+    public static partial class BoolParameter {
         public static event global::On.UnityEngine.Rendering.PostProcessing.BoolParameter.hook_ctor ctor {
             add {
                 HookEndpointManager.Add<global::On.UnityEngine.Rendering.PostProcessing.BoolParameter.hook_ctor>(typeof(global::UnityEngine.Rendering.PostProcessing.BoolParameter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
@@ -319,11 +319,6 @@ namespace On.UnityEngine.Rendering.PostProcessing {
                 HookEndpointManager.Remove<global::On.UnityEngine.Rendering.PostProcessing.BoolParameter.hook_ctor>(typeof(global::UnityEngine.Rendering.PostProcessing.BoolParameter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.BoolParameter self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.BoolParameter self);
     }
 }
 namespace IL.UnityEngine.Rendering.PostProcessing {
@@ -346,7 +341,7 @@ namespace On.UnityEngine.Rendering.PostProcessing {
     /// <summary>
     /// Wrapper hooks for the colour parameter: its blend routine and its parameterless constructor.
     /// </summary>
-    public static class ColorParameter {
+    public static partial class ColorParameter {
         public static event global::On.UnityEngine.Rendering.PostProcessing.ColorParameter.hook_Interp Interp {
             add {
                 // The Interp lookup needs Color, Color, float in this order.
@@ -372,20 +367,6 @@ namespace On.UnityEngine.Rendering.PostProcessing {
                 HookEndpointManager.Remove<global::On.UnityEngine.Rendering.PostProcessing.ColorParameter.hook_ctor>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorParameter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// Color is a value type, so from and to arrive as copies. Changing them inside a hook
-        /// affects only the values that hook forwards to orig, never the caller's variables.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Interp(global::UnityEngine.Rendering.PostProcessing.ColorParameter self, global::UnityEngine.Color from, global::UnityEngine.Color to, float t);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Interp(orig_Interp orig, global::UnityEngine.Rendering.PostProcessing.ColorParameter self, global::UnityEngine.Color from, global::UnityEngine.Color to, float t);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.ColorParameter self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.ColorParameter self);
     }
 }
 namespace IL.UnityEngine.Rendering.PostProcessing {
@@ -423,7 +404,7 @@ namespace On.UnityEngine.Rendering.PostProcessing {
     /// Wrapper hooks for the 2D vector parameter: its blend routine and its parameterless
     /// constructor.
     /// </summary>
-    public static class Vector2Parameter {
+    public static partial class Vector2Parameter {
         public static event global::On.UnityEngine.Rendering.PostProcessing.Vector2Parameter.hook_Interp Interp {
             add {
                 // The Interp lookup needs Vector2, Vector2, float in this order.
@@ -449,20 +430,6 @@ namespace On.UnityEngine.Rendering.PostProcessing {
                 HookEndpointManager.Remove<global::On.UnityEngine.Rendering.PostProcessing.Vector2Parameter.hook_ctor>(typeof(global::UnityEngine.Rendering.PostProcessing.Vector2Parameter).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// Vector2 is a value type. Edits a hook makes to from or to reach only its own call to
-        /// orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Interp(global::UnityEngine.Rendering.PostProcessing.Vector2Parameter self, global::UnityEngine.Vector2 from, global::UnityEngine.Vector2 to, float t);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Interp(orig_Interp orig, global::UnityEngine.Rendering.PostProcessing.Vector2Parameter self, global::UnityEngine.Vector2 from, global::UnityEngine.Vector2 to, float t);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.Vector2Parameter self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.Vector2Parameter self);
     }
 }
 namespace IL.UnityEngine.Rendering.PostProcessing {

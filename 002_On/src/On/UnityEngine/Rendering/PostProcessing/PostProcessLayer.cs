@@ -22,7 +22,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// <summary>
     /// Hook points for the post-processing layer component.
     /// </summary>
-    public static class PostProcessLayer
+    public static partial class PostProcessLayer
     {
         /// <summary>
         /// Covers instance methods of either visibility, so non-public steps of the layer can be
@@ -142,7 +142,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
         /// <summary>
         /// Hook points for the serialized bundle reference.
         /// </summary>
-        public static class SerializedBundleRef
+        public static partial class SerializedBundleRef
         {
             /// <summary>
             /// Shares the name ctor with the outer event but targets the nested bundle-reference
@@ -154,107 +154,6 @@ namespace On.UnityEngine.Rendering.PostProcessing
                 add { HookEndpointManager.Add<hook_ctor>(FindConstructor(typeof(TargetBundleRef)), value); }
                 remove { HookEndpointManager.Remove<hook_ctor>(FindConstructor(typeof(TargetBundleRef)), value); }
             }
-
-            /// <summary>
-            /// A hook receives orig first, then self, then the original's parameters. Calling orig
-            /// runs the original step from inside the hook. Not calling it replaces that step.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetBundleRef self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetBundleRef self);
         }
-
-        /// <summary>
-        /// Each hook_X pairs with an orig_X whose signature is the same minus the leading orig.
-        /// EditorBrowsable Never keeps these delegates out of editor completion lists.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_BakeMSVOMap(orig_BakeMSVOMap orig, TargetLayer self, RenderCommands cmd, UnityCamera camera, TargetIdentifier destination, OptionalTargetIdentifier depthMap, bool invert, bool isMSAA);
-
-        /// <summary>
-        /// The hook's return value is what the caller of GetBundle gets. A hook that skips orig has
-        /// to supply the bundle itself.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate EffectBundle hook_GetBundle(orig_GetBundle orig, TargetLayer self, Type settingsType);
-
-        /// <summary>
-        /// Whatever bool the hook returns replaces the original answer for that event and context.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_HasActiveEffects(orig_HasActiveEffects orig, TargetLayer self, EffectEvent evt, RenderContext context);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_HasOpaqueOnlyEffects(orig_HasOpaqueOnlyEffects orig, TargetLayer self, RenderContext context);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Init(orig_Init orig, TargetLayer self, ResourcesAsset resources);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_InitBundles(orig_InitBundles orig, TargetLayer self);
-
-        /// <summary>
-        /// interpFactor is passed through unchanged, so a hook calling orig can alter the blend
-        /// amount before the settings are applied.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OverrideSettings(orig_OverrideSettings orig, TargetLayer self, EffectSettingsList baseSettings, float interpFactor);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Render(orig_Render orig, TargetLayer self, RenderContext context);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RenderOpaqueOnly(orig_RenderOpaqueOnly orig, TargetLayer self, RenderContext context);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ResetHistory(orig_ResetHistory orig, TargetLayer self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateVolumeSystem(orig_UpdateVolumeSystem orig, TargetLayer self, UnityCamera cam, RenderCommands cmd);
-
-        /// <summary>
-        /// Distinct from SerializedBundleRef.hook_ctor. The outer ctor event binds to this one
-        /// because it is declared at this level.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, TargetLayer self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_BakeMSVOMap(TargetLayer self, RenderCommands cmd, UnityCamera camera, TargetIdentifier destination, OptionalTargetIdentifier depthMap, bool invert, bool isMSAA);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate EffectBundle orig_GetBundle(TargetLayer self, Type settingsType);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_HasActiveEffects(TargetLayer self, EffectEvent evt, RenderContext context);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_HasOpaqueOnlyEffects(TargetLayer self, RenderContext context);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Init(TargetLayer self, ResourcesAsset resources);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_InitBundles(TargetLayer self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OverrideSettings(TargetLayer self, EffectSettingsList baseSettings, float interpFactor);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Render(TargetLayer self, RenderContext context);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RenderOpaqueOnly(TargetLayer self, RenderContext context);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ResetHistory(TargetLayer self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateVolumeSystem(TargetLayer self, UnityCamera cam, RenderCommands cmd);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(TargetLayer self);
     }
 }

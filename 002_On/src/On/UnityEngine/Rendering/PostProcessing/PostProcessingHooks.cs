@@ -92,7 +92,7 @@ namespace On.UnityEngine.Rendering.PostProcessing {
         public delegate void hook_ctor(PostProcessVolume.orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.PostProcessVolume self);
     }
 
-    public static class PropertySheet {
+    public static partial class PropertySheet {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ClearKeywords(global::UnityEngine.Rendering.PostProcessing.PropertySheet self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -126,7 +126,7 @@ namespace On.UnityEngine.Rendering.PostProcessing {
         public delegate void hook_ctor(PropertySheet.orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.PropertySheet self, global::UnityEngine.Material material);
     }
 
-    public static class PropertySheetFactory {
+    public static partial class PropertySheetFactory {
         /// <summary>
         /// Delegate names cannot be overloaded, so the parameter type is added as a suffix. This
         /// separates the Get that takes a Shader from the Get that takes a string. The hook must

@@ -3,7 +3,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// <summary>
     /// Only the parameterless constructor of SGSR is hookable here.
     /// </summary>
-    public static class SGSR
+    public static partial class SGSR
     {
         public static event SGSR.hook_ctor ctor
         {
@@ -19,14 +19,5 @@ namespace On.UnityEngine.Rendering.PostProcessing
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SGSR.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Rendering.PostProcessing.SGSR).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
-
-        /// <summary>
-        /// The original constructor body runs only if the handler calls orig(self).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(SGSR.orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.SGSR self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.SGSR self);
     }
 }

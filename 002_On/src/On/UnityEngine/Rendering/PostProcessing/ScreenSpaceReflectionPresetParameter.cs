@@ -4,7 +4,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// Only the parameterless constructor of ScreenSpaceReflectionPresetParameter can be hooked
     /// here. No other member is exposed.
     /// </summary>
-    public static class ScreenSpaceReflectionPresetParameter
+    public static partial class ScreenSpaceReflectionPresetParameter
     {
         public static event ScreenSpaceReflectionPresetParameter.hook_ctor ctor
         {
@@ -20,14 +20,5 @@ namespace On.UnityEngine.Rendering.PostProcessing
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ScreenSpaceReflectionPresetParameter.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Rendering.PostProcessing.ScreenSpaceReflectionPresetParameter).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
-
-        /// <summary>
-        /// The original constructor body runs only if the handler calls orig(self).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(ScreenSpaceReflectionPresetParameter.orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.ScreenSpaceReflectionPresetParameter self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.ScreenSpaceReflectionPresetParameter self);
     }
 }

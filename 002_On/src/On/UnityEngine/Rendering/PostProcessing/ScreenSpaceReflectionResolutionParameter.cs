@@ -4,7 +4,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// Only the parameterless constructor of ScreenSpaceReflectionResolutionParameter is hookable
     /// here. No other member is exposed.
     /// </summary>
-    public static class ScreenSpaceReflectionResolutionParameter
+    public static partial class ScreenSpaceReflectionResolutionParameter
     {
         public static event ScreenSpaceReflectionResolutionParameter.hook_ctor ctor
         {
@@ -20,15 +20,5 @@ namespace On.UnityEngine.Rendering.PostProcessing
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ScreenSpaceReflectionResolutionParameter.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Rendering.PostProcessing.ScreenSpaceReflectionResolutionParameter).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
-
-        /// <summary>
-        /// Unless the handler calls orig(self), the original constructor body is skipped for that
-        /// instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(ScreenSpaceReflectionResolutionParameter.orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.ScreenSpaceReflectionResolutionParameter self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.ScreenSpaceReflectionResolutionParameter self);
     }
 }

@@ -4,7 +4,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// Hooks for ScreenSpaceReflections, covering the enabled-and-supported check and the
     /// parameterless constructor.
     /// </summary>
-    public static class ScreenSpaceReflections
+    public static partial class ScreenSpaceReflections
     {
         public static event ScreenSpaceReflections.hook_IsEnabledAndSupported IsEnabledAndSupported
         {
@@ -36,25 +36,5 @@ namespace On.UnityEngine.Rendering.PostProcessing
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ScreenSpaceReflections.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Rendering.PostProcessing.ScreenSpaceReflections).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
-
-        /// <summary>
-        /// The handler's return value replaces the check's result. When several handlers are added,
-        /// orig may be the next handler rather than the original method.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsEnabledAndSupported(ScreenSpaceReflections.orig_IsEnabledAndSupported orig, global::UnityEngine.Rendering.PostProcessing.ScreenSpaceReflections self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(ScreenSpaceReflections.orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.ScreenSpaceReflections self);
-
-        /// <summary>
-        /// The original method with the instance made explicit. Call it as orig(self, context) to
-        /// get the unmodified answer.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsEnabledAndSupported(global::UnityEngine.Rendering.PostProcessing.ScreenSpaceReflections self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.ScreenSpaceReflections self);
     }
 }

@@ -5,22 +5,7 @@ namespace On.UnityEngine.Rendering.PostProcessing {
     /// <summary>
     /// Container class for the various On hooks. Provides an event-based way to add and remove hooks.
     /// </summary>
-    public static class Spline {
-    
-        /// <summary>
-        /// Signature of the original constructor as a hook sees it. The instance comes first as
-        /// self, then curve, zeroValue, loop and bounds, in the order the constructor declares
-        /// them.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.Spline self, global::UnityEngine.AnimationCurve curve, float zeroValue, bool loop, global::UnityEngine.Vector2 bounds);
-        /// <summary>
-        /// A hook gets orig ahead of the constructor arguments. Calling orig runs the original
-        /// constructor, or the next hook in the chain. A hook that returns without calling it
-        /// leaves self without whatever the constructor would have set.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.Spline self, global::UnityEngine.AnimationCurve curve, float zeroValue, bool loop, global::UnityEngine.Vector2 bounds);
+    public static partial class Spline {
         /// <summary>
         /// Both add and remove look up the constructor by reflection on every call. The match must
         /// be exactly AnimationCurve, float, bool, Vector2. Changing or reordering these types
@@ -32,15 +17,6 @@ namespace On.UnityEngine.Rendering.PostProcessing {
             // different delegate instance.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Rendering.PostProcessing.Spline).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.AnimationCurve), typeof(float), typeof(bool), typeof(global::UnityEngine.Vector2) }, null), value);
         }
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Cache(global::UnityEngine.Rendering.PostProcessing.Spline self, int frame);
-        /// <summary>
-        /// The float-free signature means a hook can skip orig and change no state, or call orig
-        /// with a different frame than it was given.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Cache(orig_Cache orig, global::UnityEngine.Rendering.PostProcessing.Spline self, int frame);
         /// <summary>
         /// Cache is found by its name plus a single int parameter. The Instance flag limits the
         /// lookup to instance methods, which is why orig and hook both carry self.
@@ -49,15 +25,6 @@ namespace On.UnityEngine.Rendering.PostProcessing {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Cache>(typeof(global::UnityEngine.Rendering.PostProcessing.Spline).GetMethod("Cache", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Cache>(typeof(global::UnityEngine.Rendering.PostProcessing.Spline).GetMethod("Cache", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
         }
-
-        /// <summary>
-        /// orig returns the float produced by the original or the next hook. Whatever the hook
-        /// returns is what the caller receives.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_Evaluate_float_int(global::UnityEngine.Rendering.PostProcessing.Spline self, float t, int length);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_Evaluate_float_int(orig_Evaluate_float_int orig, global::UnityEngine.Rendering.PostProcessing.Spline self, float t, int length);
         /// <summary>
         /// Evaluate is overloaded, so its name alone is ambiguous. The Type[] { float, int }
         /// selects the two-argument overload, and the event name carries the parameter types to
@@ -67,11 +34,6 @@ namespace On.UnityEngine.Rendering.PostProcessing {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Evaluate_float_int>(typeof(global::UnityEngine.Rendering.PostProcessing.Spline).GetMethod("Evaluate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Evaluate_float_int>(typeof(global::UnityEngine.Rendering.PostProcessing.Spline).GetMethod("Evaluate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(int) }, null), value);
         }
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_Evaluate_float(global::UnityEngine.Rendering.PostProcessing.Spline self, float t);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_Evaluate_float(orig_Evaluate_float orig, global::UnityEngine.Rendering.PostProcessing.Spline self, float t);
         /// <summary>
         /// This uses the same method name as Evaluate_float_int, and only the one-element Type[] {
         /// float } picks the single-argument overload. The two events must keep distinct arrays, or
@@ -81,11 +43,6 @@ namespace On.UnityEngine.Rendering.PostProcessing {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Evaluate_float>(typeof(global::UnityEngine.Rendering.PostProcessing.Spline).GetMethod("Evaluate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Evaluate_float>(typeof(global::UnityEngine.Rendering.PostProcessing.Spline).GetMethod("Evaluate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
         }
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetHashCode(global::UnityEngine.Rendering.PostProcessing.Spline self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetHashCode(orig_GetHashCode orig, global::UnityEngine.Rendering.PostProcessing.Spline self);
         /// <summary>
         /// The empty Type[] restricts the lookup to a parameterless GetHashCode. A hook that
         /// returns different values for the same instance over time breaks lookups in hash-based

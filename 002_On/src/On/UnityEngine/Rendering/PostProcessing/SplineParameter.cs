@@ -16,7 +16,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
 	/// constructor. Each add and remove looks up its target again by reflection. Real types use
 	/// global:: because UnityEngine here resolves to On.UnityEngine first.
 	/// </summary>
-	public static class SplineParameter
+	public static partial class SplineParameter
 	{
 		public static event SplineParameter.hook_OnEnable OnEnable
 		{
@@ -90,39 +90,5 @@ namespace On.UnityEngine.Rendering.PostProcessing
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SplineParameter.hook_ctor>(typeof(global::UnityEngine.Rendering.PostProcessing.SplineParameter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
-
-		/// <summary>
-		/// The hook receives orig, then self and the arguments. Calling orig continues to the next
-		/// hook or to the original body. Skipping it suppresses both.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Interp(SplineParameter.orig_Interp orig, global::UnityEngine.Rendering.PostProcessing.SplineParameter self, global::UnityEngine.Rendering.PostProcessing.Spline from, global::UnityEngine.Rendering.PostProcessing.Spline to, float t);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnEnable(SplineParameter.orig_OnEnable orig, global::UnityEngine.Rendering.PostProcessing.SplineParameter self);
-
-		/// <summary>
-		/// The hook sees the ParameterOverride as passed and may hand orig a different one.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_SetValue(SplineParameter.orig_SetValue orig, global::UnityEngine.Rendering.PostProcessing.SplineParameter self, global::UnityEngine.Rendering.PostProcessing.ParameterOverride parameter);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(SplineParameter.orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.SplineParameter self);
-
-		/// <summary>
-		/// The orig delegates mirror each target's parameters, with the instance first.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Interp(global::UnityEngine.Rendering.PostProcessing.SplineParameter self, global::UnityEngine.Rendering.PostProcessing.Spline from, global::UnityEngine.Rendering.PostProcessing.Spline to, float t);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnEnable(global::UnityEngine.Rendering.PostProcessing.SplineParameter self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_SetValue(global::UnityEngine.Rendering.PostProcessing.SplineParameter self, global::UnityEngine.Rendering.PostProcessing.ParameterOverride parameter);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.SplineParameter self);
 	}
 }

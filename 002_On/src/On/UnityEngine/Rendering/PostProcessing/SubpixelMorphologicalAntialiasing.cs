@@ -4,7 +4,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// Hooks for SubpixelMorphologicalAntialiasing, covering the support check, the render step and
     /// the parameterless constructor.
     /// </summary>
-    public static class SubpixelMorphologicalAntialiasing
+    public static partial class SubpixelMorphologicalAntialiasing
     {
         public static event SubpixelMorphologicalAntialiasing.hook_IsSupported IsSupported
         {
@@ -52,38 +52,5 @@ namespace On.UnityEngine.Rendering.PostProcessing
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SubpixelMorphologicalAntialiasing.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.Rendering.PostProcessing.SubpixelMorphologicalAntialiasing).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
-
-        /// <summary>
-        /// The returned bool replaces the support result. orig(self) gives what the original would
-        /// report, which a handler can pass on or override.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsSupported(SubpixelMorphologicalAntialiasing.orig_IsSupported orig, global::UnityEngine.Rendering.PostProcessing.SubpixelMorphologicalAntialiasing self);
-
-        /// <summary>
-        /// Render returns nothing, so a handler changes the outcome only by what it does before or
-        /// after orig, or by not calling orig at all.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Render(SubpixelMorphologicalAntialiasing.orig_Render orig, global::UnityEngine.Rendering.PostProcessing.SubpixelMorphologicalAntialiasing self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        /// <summary>
-        /// If orig(self) is never called, the original constructor body does not run.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(SubpixelMorphologicalAntialiasing.orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.SubpixelMorphologicalAntialiasing self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsSupported(global::UnityEngine.Rendering.PostProcessing.SubpixelMorphologicalAntialiasing self);
-
-        /// <summary>
-        /// Call it as orig(self, context). With several handlers added, this may invoke the next
-        /// handler instead of the original render.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Render(global::UnityEngine.Rendering.PostProcessing.SubpixelMorphologicalAntialiasing self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.SubpixelMorphologicalAntialiasing self);
     }
 }

@@ -5,19 +5,7 @@ namespace On.UnityEngine.Rendering.PostProcessing {
     /// <summary>
     /// Container class for the various On hooks. Provides an event-based way to add and remove hooks.
     /// </summary>
-    public static class TextureFormatUtilities {
-    
-        /// <summary>
-        /// The target is static, so orig takes only the texture and there is no self parameter.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.RenderTextureFormat orig_GetUncompressedRenderTextureFormat(global::UnityEngine.Texture texture);
-        /// <summary>
-        /// A hook can inspect the texture and return a different RenderTextureFormat. Calling orig
-        /// yields the format the original method would have chosen.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.RenderTextureFormat hook_GetUncompressedRenderTextureFormat(orig_GetUncompressedRenderTextureFormat orig, global::UnityEngine.Texture texture);
+    public static partial class TextureFormatUtilities {
         /// <summary>
         /// The lookup uses the Static flag. Reflection needs Instance or Static alongside Public
         /// and NonPublic, so dropping Static leaves nothing to match.
@@ -26,15 +14,6 @@ namespace On.UnityEngine.Rendering.PostProcessing {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetUncompressedRenderTextureFormat>(typeof(global::UnityEngine.Rendering.PostProcessing.TextureFormatUtilities).GetMethod("GetUncompressedRenderTextureFormat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.Texture) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetUncompressedRenderTextureFormat>(typeof(global::UnityEngine.Rendering.PostProcessing.TextureFormatUtilities).GetMethod("GetUncompressedRenderTextureFormat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.Texture) }, null), value);
         }
-
-        /// <summary>
-        /// A hook returning false reports the format as unsupported to every caller, whatever orig
-        /// would have said.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsSupported_RenderTextureFormat(global::UnityEngine.RenderTextureFormat format);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsSupported_RenderTextureFormat(orig_IsSupported_RenderTextureFormat orig, global::UnityEngine.RenderTextureFormat format);
         /// <summary>
         /// IsSupported has two overloads that differ only in the enum parameter, and Type[] {
         /// RenderTextureFormat } selects this one. Swapping the array with
@@ -45,11 +24,6 @@ namespace On.UnityEngine.Rendering.PostProcessing {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsSupported_RenderTextureFormat>(typeof(global::UnityEngine.Rendering.PostProcessing.TextureFormatUtilities).GetMethod("IsSupported", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.RenderTextureFormat) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsSupported_RenderTextureFormat>(typeof(global::UnityEngine.Rendering.PostProcessing.TextureFormatUtilities).GetMethod("IsSupported", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.RenderTextureFormat) }, null), value);
         }
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsSupported_TextureFormat(global::UnityEngine.TextureFormat format);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsSupported_TextureFormat(orig_IsSupported_TextureFormat orig, global::UnityEngine.TextureFormat format);
         /// <summary>
         /// Type[] { TextureFormat } picks the TextureFormat overload of IsSupported. The suffix in
         /// the event name is the only thing telling the two events apart for callers.

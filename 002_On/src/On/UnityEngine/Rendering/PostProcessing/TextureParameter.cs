@@ -15,7 +15,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
 	/// Hook events for TextureParameter. Real types use global:: since UnityEngine here would
 	/// resolve to On.UnityEngine.
 	/// </summary>
-	public static class TextureParameter
+	public static partial class TextureParameter
 	{
 		public static event TextureParameter.hook_Interp Interp
 		{
@@ -54,24 +54,5 @@ namespace On.UnityEngine.Rendering.PostProcessing
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TextureParameter.hook_ctor>(typeof(global::UnityEngine.Rendering.PostProcessing.TextureParameter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
-
-		/// <summary>
-		/// from and to are Texture references, so the signature allows null. The hook passes
-		/// whatever it chooses on to orig, or skips orig.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Interp(TextureParameter.orig_Interp orig, global::UnityEngine.Rendering.PostProcessing.TextureParameter self, global::UnityEngine.Texture from, global::UnityEngine.Texture to, float t);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(TextureParameter.orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.TextureParameter self);
-
-		/// <summary>
-		/// Mirrors the target with self first.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Interp(global::UnityEngine.Rendering.PostProcessing.TextureParameter self, global::UnityEngine.Texture from, global::UnityEngine.Texture to, float t);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.TextureParameter self);
 	}
 }

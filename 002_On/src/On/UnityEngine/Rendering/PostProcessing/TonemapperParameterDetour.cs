@@ -4,15 +4,6 @@ namespace On.UnityEngine.Rendering.PostProcessing {
     using MonoMod.Cil;
     using System.Reflection;
     public static partial class TonemapperParameter {
-        /// <param name="orig">The trampoline that invokes the original, unmanipulated method.</param>
-        /// <param name="self">The instance of TonemapperParameter</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.TonemapperParameter self);
-        /// <summary>
-        /// self is the TonemapperParameter being constructed; orig runs the original body on it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.TonemapperParameter self);
         /// <summary>
         /// Skipping orig leaves fields the constructor would set at their default values.
         /// </summary>

@@ -5,17 +5,6 @@ namespace On.UnityEngine.Rendering.PostProcessing
 
     public static partial class TrackballAttribute
     {
-        /// <summary>
-        /// self is the attribute being built and mode is the argument the constructor receives. A
-        /// hook may pass a different Mode on to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.TrackballAttribute self, global::UnityEngine.Rendering.PostProcessing.TrackballAttribute.Mode mode);
-        /// <summary>
-        /// If orig is never called, the constructor body never runs for this instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.TrackballAttribute self, global::UnityEngine.Rendering.PostProcessing.TrackballAttribute.Mode mode);
         public static event hook_ctor ctor
         {
             add

@@ -12,85 +12,10 @@ namespace On.UnityEngine.Rendering.PostProcessing{
   /// <summary>
   /// Patch class for <see cref="global::UnityEngine.Rendering.PostProcessing.TemporalAntialiasing"/>.
   /// </summary>
-  public static class TemporalAntialiasing 
+  public static partial class TemporalAntialiasing 
   {
+
     #region Delegate Types
-
-    /// <summary>
-    /// This is the original ConfigureJitteredProjectionMatrix as a callable delegate. The instance
-    /// is passed explicitly as the first parameter, self.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ConfigureJitteredProjectionMatrix(global::UnityEngine.Rendering.PostProcessing.TemporalAntialiasing self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-    /// <summary>
-    /// A hook receives orig ahead of the original arguments. If the hook never calls orig, the
-    /// original body never runs.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ConfigureJitteredProjectionMatrix(orig_ConfigureJitteredProjectionMatrix orig, global::UnityEngine.Rendering.PostProcessing.TemporalAntialiasing self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-    /// <summary>
-    /// Stereo matrices are configured by a separate method. A hook on
-    /// ConfigureJitteredProjectionMatrix does not see calls made here, and the reverse also holds.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ConfigureStereoJitteredProjectionMatrices(global::UnityEngine.Rendering.PostProcessing.TemporalAntialiasing self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ConfigureStereoJitteredProjectionMatrices(orig_ConfigureStereoJitteredProjectionMatrices orig, global::UnityEngine.Rendering.PostProcessing.TemporalAntialiasing self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.DepthTextureMode orig_GetCameraFlags(global::UnityEngine.Rendering.PostProcessing.TemporalAntialiasing self);
-    /// <summary>
-    /// The hook's return value is what the caller receives. Returning flags that are not built from
-    /// orig's result drops the depth texture modes the original asked for.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.DepthTextureMode hook_GetCameraFlags(orig_GetCameraFlags orig, global::UnityEngine.Rendering.PostProcessing.TemporalAntialiasing self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Matrix4x4 orig_GetJitteredProjectionMatrix(global::UnityEngine.Rendering.PostProcessing.TemporalAntialiasing self, global::UnityEngine.Camera camera);
-    /// <summary>
-    /// Matrix4x4 is a value type, so every path through a hook must return a matrix. That is
-    /// usually orig's result or a modified copy of it.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.Matrix4x4 hook_GetJitteredProjectionMatrix(orig_GetJitteredProjectionMatrix orig, global::UnityEngine.Rendering.PostProcessing.TemporalAntialiasing self, global::UnityEngine.Camera camera);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_IsSupported(global::UnityEngine.Rendering.PostProcessing.TemporalAntialiasing self);
-    /// <summary>
-    /// Returning a value without calling orig overrides the original support check completely.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_IsSupported(orig_IsSupported orig, global::UnityEngine.Rendering.PostProcessing.TemporalAntialiasing self);
-
-    /// <summary>
-    /// Release and ResetHistory take only self, so a hook on either has no render context to
-    /// inspect.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Release(global::UnityEngine.Rendering.PostProcessing.TemporalAntialiasing self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Release(orig_Release orig, global::UnityEngine.Rendering.PostProcessing.TemporalAntialiasing self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Render(global::UnityEngine.Rendering.PostProcessing.TemporalAntialiasing self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Render(orig_Render orig, global::UnityEngine.Rendering.PostProcessing.TemporalAntialiasing self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ResetHistory(global::UnityEngine.Rendering.PostProcessing.TemporalAntialiasing self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ResetHistory(orig_ResetHistory orig, global::UnityEngine.Rendering.PostProcessing.TemporalAntialiasing self);
-
-    /// <summary>
-    /// The constructor is exposed like an instance method on the object under construction. orig
-    /// must run for the original constructor body to execute.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.TemporalAntialiasing self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.TemporalAntialiasing self);
 
     #endregion
 

@@ -16,7 +16,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
 	/// the original runs. Inside On.UnityEngine, a bare UnityEngine would resolve to that
 	/// namespace, so real types take global::.
 	/// </summary>
-	public static class Vector3Parameter
+	public static partial class Vector3Parameter
 	{
 		public static event Vector3Parameter.hook_Interp Interp
 		{
@@ -56,24 +56,5 @@ namespace On.UnityEngine.Rendering.PostProcessing
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Vector3Parameter.hook_ctor>(typeof(global::UnityEngine.Rendering.PostProcessing.Vector3Parameter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
-
-		/// <summary>
-		/// The hook gets orig first, then self and the original arguments. Not calling orig means
-		/// the rest of the chain and the original body never run.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Interp(Vector3Parameter.orig_Interp orig, global::UnityEngine.Rendering.PostProcessing.Vector3Parameter self, global::UnityEngine.Vector3 from, global::UnityEngine.Vector3 to, float t);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(Vector3Parameter.orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.Vector3Parameter self);
-
-		/// <summary>
-		/// Mirrors the target with the instance passed explicitly as the first argument.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Interp(global::UnityEngine.Rendering.PostProcessing.Vector3Parameter self, global::UnityEngine.Vector3 from, global::UnityEngine.Vector3 to, float t);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.Vector3Parameter self);
 	}
 }

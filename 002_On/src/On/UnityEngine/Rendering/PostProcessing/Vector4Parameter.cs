@@ -15,7 +15,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
 	/// Hook events for Vector4Parameter. Real types are written with global:: because UnityEngine
 	/// here would otherwise mean the enclosing On.UnityEngine namespace.
 	/// </summary>
-	public static class Vector4Parameter
+	public static partial class Vector4Parameter
 	{
 		public static event Vector4Parameter.hook_Interp Interp
 		{
@@ -55,24 +55,5 @@ namespace On.UnityEngine.Rendering.PostProcessing
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Vector4Parameter.hook_ctor>(typeof(global::UnityEngine.Rendering.PostProcessing.Vector4Parameter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
-
-		/// <summary>
-		/// orig comes first, then self and the arguments. The hook may change from, to or t before
-		/// passing them to orig, or skip orig altogether.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Interp(Vector4Parameter.orig_Interp orig, global::UnityEngine.Rendering.PostProcessing.Vector4Parameter self, global::UnityEngine.Vector4 from, global::UnityEngine.Vector4 to, float t);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(Vector4Parameter.orig_ctor orig, global::UnityEngine.Rendering.PostProcessing.Vector4Parameter self);
-
-		/// <summary>
-		/// Same signature as the target, with self made explicit.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Interp(global::UnityEngine.Rendering.PostProcessing.Vector4Parameter self, global::UnityEngine.Vector4 from, global::UnityEngine.Vector4 to, float t);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.Vector4Parameter self);
 	}
 }

@@ -16,52 +16,8 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// ColorUtilities. A handler receives orig first. Calling orig runs the rest of the chain and
     /// the game code; not calling it replaces the result outright.
     /// </summary>
-    public static class ColorUtilities
+    public static partial class ColorUtilities
     {
-        /// <summary>
-        /// Hidden from code completion, but the delegate types remain public and can still be named
-        /// directly in mod code.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector3 orig_CIExyToLMS(float x, float y);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector3 hook_CIExyToLMS(orig_CIExyToLMS orig, float x, float y);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector3 orig_ColorToGain(Vector4 color);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector3 hook_ColorToGain(orig_ColorToGain orig, Vector4 color);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector3 orig_ColorToInverseGamma(Vector4 color);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector3 hook_ColorToInverseGamma(orig_ColorToInverseGamma orig, Vector4 color);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector3 orig_ColorToLift(Vector4 color);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector3 hook_ColorToLift(orig_ColorToLift orig, Vector4 color);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector3 orig_ComputeColorBalance(float temperature, float tint);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector3 hook_ComputeColorBalance(orig_ComputeColorBalance orig, float temperature, float tint);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_LinearToLogC(float x);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_LinearToLogC(orig_LinearToLogC orig, float x);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_LogCToLinear(float x);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_LogCToLinear(orig_LogCToLinear orig, float x);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_StandardIlluminantY(float x);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_StandardIlluminantY(orig_StandardIlluminantY orig, float x);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint orig_ToHex(Color c);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint hook_ToHex(orig_ToHex orig, Color c);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Color orig_ToRGBA(uint hex);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Color hook_ToRGBA(orig_ToRGBA orig, uint hex);
 
         /// <summary>
         /// The explicit Type array picks the overload by exact parameter types. BindingFlags

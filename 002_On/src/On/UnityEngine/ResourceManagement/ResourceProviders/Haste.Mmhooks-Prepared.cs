@@ -134,7 +134,7 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
     /// makes to self land in the caller's copy, and orig must be passed the same ref for those
     /// writes to be seen.
     /// </summary>
-    public static class SceneInstance {
+    public static partial class SceneInstance {
         /// <summary>
         /// The returned AsyncOperation is what the caller uses to track activation. Returning a
         /// different one detaches the caller from the real activation.
@@ -172,13 +172,13 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
     /// hook_ suffix pairs only with the orig_ of the identical suffix, and the two must not be
     /// mixed.
     /// </summary>
-    public static class SceneProvider {
+    public static partial class SceneProvider {
         /// <summary>
         /// SceneOp hooks receive self as AsyncOperationBase&lt;SceneInstance&gt;. Unload operations
         /// below use the same self type, so a handler attached to both must not assume which one it
         /// holds.
         /// </summary>
-        public static class SceneOp {
+        public static partial class SceneOp {
             /// <summary>
             /// Destroy runs orig's teardown. Skipping it leaves whatever the operation holds
             /// unreleased.
@@ -262,7 +262,7 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
         /// Unload operations share the SceneInstance self type with SceneOp but have their own Init
         /// signature, taking the load handle being undone.
         /// </summary>
-        public static class UnloadSceneOp {
+        public static partial class UnloadSceneOp {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Execute(orig_Execute orig, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self);
 
@@ -331,13 +331,13 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
         public delegate void orig_ctor(global::UnityEngine.ResourceManagement.ResourceProviders.SceneProvider self);
     }
 
-    public static class TextDataProvider {
+    public static partial class TextDataProvider {
         /// <summary>
         /// Every InternalOp hook receives self as object, because the delegates expose no more
         /// specific type. Members of the operation are reachable only through reflection or dynamic
         /// access.
         /// </summary>
-        public static class InternalOp {
+        public static partial class InternalOp {
             /// <summary>
             /// text and exception are the operation's result. A handler can substitute text or
             /// clear the exception before calling orig to change what the load reports.

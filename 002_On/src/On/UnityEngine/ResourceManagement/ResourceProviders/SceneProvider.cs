@@ -8,30 +8,14 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
     /// written with global::. Dropping the prefix makes typeof resolve to the wrong type, or fail
     /// to compile.
     /// </summary>
-    public static class SceneProvider
+    public static partial class SceneProvider
     {
         /// <summary>
         /// Mirrors the nested type SceneProvider.SceneOp. Its events hook instance methods of that
         /// nested type, not of SceneProvider.
         /// </summary>
-        public static class SceneOp
+        public static partial class SceneOp
         {
-            /// <summary>
-            /// EditorBrowsable(Never) hides this delegate type from editor completion only. It
-            /// stays public, and hooks still need it by name to call the original.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Destroy(global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self
-            );
-
-            /// <summary>
-            /// The hook runs in place of Destroy and receives the original as orig. If the hook
-            /// never calls orig(self), the original Destroy does not run at all. It can also run
-            /// code before and after orig.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Destroy(orig_Destroy orig, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self
-            );
 
             /// <summary>
             /// This is a static event, so a subscribed hook runs for every SceneOp instance. A hook
@@ -55,21 +39,6 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
                 }
             }
 
-            /// <summary>
-            /// Execute takes no arguments besides self, so the hook can only inspect or change
-            /// state through self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Execute(global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self
-            );
-
-            /// <summary>
-            /// Not calling orig here skips the whole original Execute step for that operation.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Execute(orig_Execute orig, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self
-            );
-
             public static event hook_Execute Execute {
                 add
                 {
@@ -87,19 +56,6 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
                             "Execute", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
                 }
             }
-
-            /// <summary>
-            /// deps is a List passed by reference. Entries that orig or the hook add to it are
-            /// visible to the caller after the call. Removing entries the original added also
-            /// reaches the caller.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_GetDependencies(global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self, global::System.Collections.Generic.List<global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle> deps
-            );
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_GetDependencies(orig_GetDependencies orig, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self, global::System.Collections.Generic.List<global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle> deps
-            );
 
             /// <summary>
             /// Resolved by the single List&lt;AsyncOperationHandle&gt; parameter. The self
@@ -136,22 +92,6 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
                 }
             }
 
-            /// <summary>
-            /// The value the hook returns becomes the result of GetDownloadStatus. The hook must
-            /// produce a DownloadStatus itself if it does not call orig.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::UnityEngine.ResourceManagement.AsyncOperations.DownloadStatus orig_GetDownloadStatus(global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self, global::System.Collections.Generic.HashSet<object> visited
-            );
-
-            /// <summary>
-            /// Pass visited on to orig unchanged unless the hook deliberately builds its own set.
-            /// orig receives whatever set the hook gives it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::UnityEngine.ResourceManagement.AsyncOperations.DownloadStatus hook_GetDownloadStatus(orig_GetDownloadStatus orig, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self, global::System.Collections.Generic.HashSet<object> visited
-            );
-
             public static event hook_GetDownloadStatus GetDownloadStatus {
                 add
                 {
@@ -182,19 +122,6 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
                         (global::System.Delegate)value);
                 }
             }
-
-            /// <summary>
-            /// This is the first of two Init overloads on SceneOp. It is told apart from the second
-            /// only by its parameter list: LoadSceneMode here, versus LoadSceneParameters plus
-            /// SceneReleaseMode in the other.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Init_IResourceLocation_LoadSceneMode_bool_int_AsyncOperationHandle1(global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self, global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation location, global::UnityEngine.SceneManagement.LoadSceneMode loadSceneMode, bool activateOnLoad, int priority, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::System.Collections.Generic.IList<global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle>> depOp
-            );
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Init_IResourceLocation_LoadSceneMode_bool_int_AsyncOperationHandle1(orig_Init_IResourceLocation_LoadSceneMode_bool_int_AsyncOperationHandle1 orig, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self, global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation location, global::UnityEngine.SceneManagement.LoadSceneMode loadSceneMode, bool activateOnLoad, int priority, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::System.Collections.Generic.IList<global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle>> depOp
-            );
 
             /// <summary>
             /// Event names carry the parameter types so that both Init overloads can have their own
@@ -239,19 +166,6 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
                 }
             }
 
-            /// <summary>
-            /// The second Init overload takes an extra SceneReleaseMode between loadSceneParameters
-            /// and activateOnLoad. Its type list has six entries against five in the other
-            /// overload.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Init_IResourceLocation_LoadSceneParameters_SceneReleaseMode_bool_int_AsyncOperationHandle1(global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self, global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation location, global::UnityEngine.SceneManagement.LoadSceneParameters loadSceneParameters, global::UnityEngine.ResourceManagement.ResourceProviders.SceneReleaseMode releaseMode, bool activateOnLoad, int priority, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::System.Collections.Generic.IList<global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle>> depOp
-            );
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Init_IResourceLocation_LoadSceneParameters_SceneReleaseMode_bool_int_AsyncOperationHandle1(orig_Init_IResourceLocation_LoadSceneParameters_SceneReleaseMode_bool_int_AsyncOperationHandle1 orig, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self, global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation location, global::UnityEngine.SceneManagement.LoadSceneParameters loadSceneParameters, global::UnityEngine.ResourceManagement.ResourceProviders.SceneReleaseMode releaseMode, bool activateOnLoad, int priority, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::System.Collections.Generic.IList<global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle>> depOp
-            );
-
             public static event hook_Init_IResourceLocation_LoadSceneParameters_SceneReleaseMode_bool_int_AsyncOperationHandle1 Init_IResourceLocation_LoadSceneParameters_SceneReleaseMode_bool_int_AsyncOperationHandle1 {
                 add
                 {
@@ -295,18 +209,6 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
             }
 
             /// <summary>
-            /// The bool the hook returns is what the caller gets from InvokeWaitForCompletion. A
-            /// hook that skips orig must choose that value itself.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_InvokeWaitForCompletion(global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self
-            );
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_InvokeWaitForCompletion(orig_InvokeWaitForCompletion orig, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self
-            );
-
-            /// <summary>
             /// Hooks SceneOp.InvokeWaitForCompletion only. UnloadSceneOp has its own event with the
             /// same name further down.
             /// </summary>
@@ -320,18 +222,6 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
                     HookEndpointManager.Remove<hook_InvokeWaitForCompletion>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.SceneProvider.SceneOp).GetMethod("InvokeWaitForCompletion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
                 }
             }
-
-            /// <summary>
-            /// The provider parameter is declared as object, not ISceneProvider2. Keep it a
-            /// reference type so it can carry whatever the constructor receives.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self, global::UnityEngine.ResourceManagement.ResourceManager rm, object provider
-            );
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self, global::UnityEngine.ResourceManagement.ResourceManager rm, object provider
-            );
 
             /// <summary>
             /// Runs in place of the SceneOp constructor. Until the hook calls orig, the constructor
@@ -370,21 +260,6 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
                         (global::System.Delegate)value);
                 }
             }
-
-            /// <summary>
-            /// The signature has two bool parameters: loadingFromBundle comes second and
-            /// activateOnLoad fifth. A hook that swaps them still compiles. For example, a call
-            /// with (location, true, parameters, false, 0) means the scene loads from a bundle,
-            /// does not activate on load, and has priority 0.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance orig_InternalLoadScene(global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self,
-             global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation location
-             , bool loadingFromBundle, global::UnityEngine.SceneManagement.LoadSceneParameters loadSceneParameters, bool activateOnLoad, int priority);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance hook_InternalLoadScene(orig_InternalLoadScene orig, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self, global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation location 
-            , bool loadingFromBundle, global::UnityEngine.SceneManagement.LoadSceneParameters loadSceneParameters, bool activateOnLoad, int priority);
 
             public static event hook_InternalLoadScene InternalLoadScene {
                 add
@@ -431,19 +306,8 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
         /// AsyncOperationBase&lt;SceneInstance&gt;, the same base type that SceneOp hooks use. A
         /// hook subscribed to both must not assume which operation type it holds.
         /// </summary>
-        public static class UnloadSceneOp
+        public static partial class UnloadSceneOp
         {
-            /// <summary>
-            /// Init receives the handle of the scene load being undone, plus the unload options.
-            /// Passing different values to orig changes which load the original step works with.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Init(global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> sceneLoadHandle, global::UnityEngine.SceneManagement.UnloadSceneOptions options
-            );
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Init(orig_Init orig, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> sceneLoadHandle, global::UnityEngine.SceneManagement.UnloadSceneOptions options
-            );
 
             public static event hook_Init Init {
                 add
@@ -457,14 +321,6 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
                     HookEndpointManager.Remove<hook_Init>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.SceneProvider.UnloadSceneOp).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance>), typeof(global::UnityEngine.SceneManagement.UnloadSceneOptions) }, null), (global::System.Delegate)value);
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Execute(global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self
-            );
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Execute(orig_Execute orig, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self
-            );
 
             /// <summary>
             /// This is a separate target from SceneOp.Execute, even though the delegate shapes are
@@ -489,14 +345,6 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
                 }
             }
 
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_InvokeWaitForCompletion(global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self
-            );
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_InvokeWaitForCompletion(orig_InvokeWaitForCompletion orig, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self
-            );
-
             /// <summary>
             /// The bool returned by the hook becomes the result for UnloadSceneOp. The matching
             /// SceneOp event is not involved.
@@ -520,14 +368,6 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
                 }
             }
 
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self
-            );
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationBase<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> self
-            );
-
             /// <summary>
             /// Targets the parameterless constructor of UnloadSceneOp. As with any constructor
             /// hook, state set by the constructor exists only after orig returns.
@@ -545,22 +385,6 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
                 }
             }
         }
-
-        /// <summary>
-        /// This is the first of three ProvideScene overloads on SceneProvider. Here self is typed
-        /// as SceneProvider itself, unlike the SceneOp hooks.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> orig_ProvideScene_ResourceManager_IResourceLocation_LoadSceneMode_bool_int(global::UnityEngine.ResourceManagement.ResourceProviders.SceneProvider self, global::UnityEngine.ResourceManagement.ResourceManager resourceManager, global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation location, global::UnityEngine.SceneManagement.LoadSceneMode loadSceneMode, bool activateOnLoad, int priority
-        );
-
-        /// <summary>
-        /// The returned handle is what the caller receives. A hook that skips orig must return a
-        /// handle it obtained some other way.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> hook_ProvideScene_ResourceManager_IResourceLocation_LoadSceneMode_bool_int(orig_ProvideScene_ResourceManager_IResourceLocation_LoadSceneMode_bool_int orig, global::UnityEngine.ResourceManagement.ResourceProviders.SceneProvider self, global::UnityEngine.ResourceManagement.ResourceManager resourceManager, global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation location, global::UnityEngine.SceneManagement.LoadSceneMode loadSceneMode, bool activateOnLoad, int priority
-        );
 
         /// <summary>
         /// Hooks only the ProvideScene overload that takes LoadSceneMode. Calls that go through the
@@ -607,18 +431,6 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
         }
 
         /// <summary>
-        /// The second ProvideScene overload. It takes LoadSceneParameters in place of LoadSceneMode
-        /// and has no SceneReleaseMode.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> orig_ProvideScene_ResourceManager_IResourceLocation_LoadSceneParameters_bool_int(global::UnityEngine.ResourceManagement.ResourceProviders.SceneProvider self, global::UnityEngine.ResourceManagement.ResourceManager resourceManager, global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation location, global::UnityEngine.SceneManagement.LoadSceneParameters loadSceneParameters, bool activateOnLoad, int priority
-        );
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> hook_ProvideScene_ResourceManager_IResourceLocation_LoadSceneParameters_bool_int(orig_ProvideScene_ResourceManager_IResourceLocation_LoadSceneParameters_bool_int orig, global::UnityEngine.ResourceManagement.ResourceProviders.SceneProvider self, global::UnityEngine.ResourceManagement.ResourceManager resourceManager, global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation location, global::UnityEngine.SceneManagement.LoadSceneParameters loadSceneParameters, bool activateOnLoad, int priority
-        );
-
-        /// <summary>
         /// The type list differs from the first overload only in its third entry. Keep that entry
         /// LoadSceneParameters, or the lookup resolves the other overload or none.
         /// </summary>
@@ -658,18 +470,6 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
                     (global::System.Delegate)value);
             }
         }
-
-        /// <summary>
-        /// The third ProvideScene overload. It adds SceneReleaseMode after loadSceneParameters,
-        /// giving six parameters.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> orig_ProvideScene_ResourceManager_IResourceLocation_LoadSceneParameters_SceneReleaseMode_bool_int(global::UnityEngine.ResourceManagement.ResourceProviders.SceneProvider self, global::UnityEngine.ResourceManagement.ResourceManager resourceManager, global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation location, global::UnityEngine.SceneManagement.LoadSceneParameters loadSceneParameters, global::UnityEngine.ResourceManagement.ResourceProviders.SceneReleaseMode releaseMode, bool activateOnLoad, int priority
-        );
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> hook_ProvideScene_ResourceManager_IResourceLocation_LoadSceneParameters_SceneReleaseMode_bool_int(orig_ProvideScene_ResourceManager_IResourceLocation_LoadSceneParameters_SceneReleaseMode_bool_int orig, global::UnityEngine.ResourceManagement.ResourceProviders.SceneProvider self, global::UnityEngine.ResourceManagement.ResourceManager resourceManager, global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation location, global::UnityEngine.SceneManagement.LoadSceneParameters loadSceneParameters, global::UnityEngine.ResourceManagement.ResourceProviders.SceneReleaseMode releaseMode, bool activateOnLoad, int priority
-        );
 
         /// <summary>
         /// Each of the three ProvideScene overloads needs its own subscription. To intercept every
@@ -718,18 +518,6 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
         }
 
         /// <summary>
-        /// ReleaseScene receives the handle from an earlier scene load and returns a new handle. A
-        /// hook that skips orig must supply that returned handle.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> orig_ReleaseScene(global::UnityEngine.ResourceManagement.ResourceProviders.SceneProvider self, global::UnityEngine.ResourceManagement.ResourceManager resourceManager, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> sceneLoadHandle
-        );
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> hook_ReleaseScene(orig_ReleaseScene orig, global::UnityEngine.ResourceManagement.ResourceProviders.SceneProvider self, global::UnityEngine.ResourceManagement.ResourceManager resourceManager, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> sceneLoadHandle
-        );
-
-        /// <summary>
         /// Resolved by two parameter types, ResourceManager and
         /// AsyncOperationHandle&lt;SceneInstance&gt;. Both are needed to pin the overload.
         /// </summary>
@@ -763,17 +551,6 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders {
                     (global::System.Delegate)value);
             }
         }
-
-        /// <summary>
-        /// Hooks the SceneProvider constructor. self is only partly built until orig runs.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.ResourceManagement.ResourceProviders.SceneProvider self
-        );
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.ResourceManagement.ResourceProviders.SceneProvider self
-        );
 
         /// <summary>
         /// A static event covering every SceneProvider constructed while the hook is attached.

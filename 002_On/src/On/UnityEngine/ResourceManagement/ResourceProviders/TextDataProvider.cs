@@ -14,7 +14,7 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders
     /// Hook points for TextDataProvider. Each event attaches a delegate that runs in place of the
     /// target method and receives the original as its first argument.
     /// </summary>
-    public static class TextDataProvider
+    public static partial class TextDataProvider
     {
         /// <summary>
         /// NonPublic is included so that internal and private members resolve. Static members are
@@ -63,7 +63,7 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders
         /// <summary>
         /// Hook points for the nested InternalOp type, laid out the same way as the outer class.
         /// </summary>
-        public static class InternalOp
+        public static partial class InternalOp
         {
             internal static MethodBase StartMethod =>
                 typeof(TargetInternalOp).GetMethod("Start", AllInstance, null, new Type[] { typeof(ProvideHandle), typeof(TargetProvider) }, null);
@@ -100,45 +100,7 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders
                 add => HookEndpointManager.Add<hook_ctor>(Constructor, value);
                 remove => HookEndpointManager.Remove<hook_ctor>(Constructor, value);
             }
-
-            /// <summary>
-            /// In every InternalOp delegate, self is typed object, so a hook must cast it to reach
-            /// the operation's members.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_CompleteOperation(orig_CompleteOperation orig, object self, string text, Exception exception);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_SendWebRequest(orig_SendWebRequest orig, object self, string path);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Start(orig_Start orig, object self, ProvideHandle provideHandle, TargetProvider rawProvider);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, object self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_CompleteOperation(object self, string text, Exception exception);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_SendWebRequest(object self, string path);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Start(object self, ProvideHandle provideHandle, TargetProvider rawProvider);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(object self);
         }
-
-        /// <summary>
-        /// After orig, each hook delegate lists self and then the target method's own parameters in
-        /// order. They must stay in step with the signature used in the matching lookup above.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object hook_Convert(orig_Convert orig, TargetProvider self, Type type, string text);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Provide(orig_Provide orig, TargetProvider self, ProvideHandle provideHandle);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, TargetProvider self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object orig_Convert(TargetProvider self, Type type, string text);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Provide(TargetProvider self, ProvideHandle provideHandle);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(TargetProvider self);
     }
 }
 

@@ -10,20 +10,12 @@ namespace On.UnityEngine.Scripting.APIUpdating {
     /// Two constructor overloads share this class, so each event, orig and hook name carries a
     /// suffix built from the parameter types to keep the names distinct.
     /// </summary>
-    public static class MovedFromAttribute {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_bool_string_string_string(global::UnityEngine.Scripting.APIUpdating.MovedFromAttribute self, bool autoUpdateAPI, string sourceNamespace, string sourceAssembly, string sourceClassName);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_bool_string_string_string(orig_ctor_bool_string_string_string orig, global::UnityEngine.Scripting.APIUpdating.MovedFromAttribute self, bool autoUpdateAPI, string sourceNamespace, string sourceAssembly, string sourceClassName);
+    public static partial class MovedFromAttribute {
         /// <summary>
         /// The lookup array follows the constructor's parameter order: bool, then three strings.
         /// Reordering it would match no constructor or a different one.
         /// </summary>
         public static event hook_ctor_bool_string_string_string ctor_bool_string_string_string { add { HookEndpointManager.Add<hook_ctor_bool_string_string_string>(typeof(global::UnityEngine.Scripting.APIUpdating.MovedFromAttribute).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(string), typeof(string), typeof(string) }, null), value); } remove { HookEndpointManager.Remove<hook_ctor_bool_string_string_string>(typeof(global::UnityEngine.Scripting.APIUpdating.MovedFromAttribute).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(string), typeof(string), typeof(string) }, null), value); } }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(global::UnityEngine.Scripting.APIUpdating.MovedFromAttribute self, string sourceNamespace);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(orig_ctor_string orig, global::UnityEngine.Scripting.APIUpdating.MovedFromAttribute self, string sourceNamespace);
         /// <summary>
         /// Single-string overload. Its lookup array has one entry, so it cannot match the
         /// four-parameter constructor above.

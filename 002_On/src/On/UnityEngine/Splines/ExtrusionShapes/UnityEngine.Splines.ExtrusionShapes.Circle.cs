@@ -8,16 +8,8 @@ namespace On.UnityEngine.Splines.ExtrusionShapes
     /// Detour endpoints for three Circle members: GetPosition, Setup and the parameterless
     /// constructor. Each member has its own delegate pair and event.
     /// </summary>
-    public static class Circle
+    public static partial class Circle
     {
-        /// <summary>
-        /// self is passed by value here, unlike the struct interpolators, because Circle is a
-        /// class. Field changes made through self still reach the instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float2 orig_GetPosition(global::UnityEngine.Splines.ExtrusionShapes.Circle self, float t, int index);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float2 hook_GetPosition(orig_GetPosition orig, global::UnityEngine.Splines.ExtrusionShapes.Circle self, float t, int index);
         /// <summary>
         /// A hook may skip orig and return its own float2. In that case the original position
         /// calculation is not run for that t and index.
@@ -30,10 +22,6 @@ namespace On.UnityEngine.Splines.ExtrusionShapes
             // Removal repeats the lookup used by add and must receive the delegate that was added.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPosition>(typeof(global::UnityEngine.Splines.ExtrusionShapes.Circle).GetMethod("GetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(int) }, null), (global::System.Delegate)value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Setup(global::UnityEngine.Splines.ExtrusionShapes.Circle self, global::UnityEngine.Splines.ISpline path, int segmentCount);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Setup(orig_Setup orig, global::UnityEngine.Splines.ExtrusionShapes.Circle self, global::UnityEngine.Splines.ISpline path, int segmentCount);
         /// <summary>
         /// A hook can change path or segmentCount before forwarding them to orig. Skipping orig
         /// leaves whatever state the original Setup would have set unchanged.
@@ -45,10 +33,6 @@ namespace On.UnityEngine.Splines.ExtrusionShapes
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Setup>(typeof(global::UnityEngine.Splines.ExtrusionShapes.Circle).GetMethod("Setup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Splines.ISpline), typeof(int) }, null), (global::System.Delegate)value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Setup>(typeof(global::UnityEngine.Splines.ExtrusionShapes.Circle).GetMethod("Setup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Splines.ISpline), typeof(int) }, null), (global::System.Delegate)value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Splines.ExtrusionShapes.Circle self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Splines.ExtrusionShapes.Circle self);
         /// <summary>
         /// Skipping orig in this hook also skips the field initializers, because C# compiles them
         /// into the constructor body. Fields then keep their default values.

@@ -8,16 +8,8 @@ namespace On.UnityEngine.Splines.ExtrusionShapes
     /// Detour endpoints for GetPosition and the parameterless constructor of Road. No Setup
     /// endpoint is provided.
     /// </summary>
-    public static class Road
+    public static partial class Road
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float2 orig_GetPosition(global::UnityEngine.Splines.ExtrusionShapes.Road self, float t, int index);
-        /// <summary>
-        /// Road is a class, so self is passed by value rather than by ref. A hook skipping orig
-        /// returns its own float2.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float2 hook_GetPosition(orig_GetPosition orig, global::UnityEngine.Splines.ExtrusionShapes.Road self, float t, int index);
         public static event hook_GetPosition GetPosition
         {
             // GetPosition must take exactly (float, int) as an instance method. Otherwise
@@ -25,10 +17,6 @@ namespace On.UnityEngine.Splines.ExtrusionShapes
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPosition>(typeof(global::UnityEngine.Splines.ExtrusionShapes.Road).GetMethod("GetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(int) }, null), (global::System.Delegate)value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPosition>(typeof(global::UnityEngine.Splines.ExtrusionShapes.Road).GetMethod("GetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(int) }, null), (global::System.Delegate)value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Splines.ExtrusionShapes.Road self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Splines.ExtrusionShapes.Road self);
         /// <summary>
         /// Not calling orig skips Road's constructor body and its field initializers.
         /// </summary>

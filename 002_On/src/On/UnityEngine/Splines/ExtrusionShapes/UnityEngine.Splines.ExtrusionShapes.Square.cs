@@ -8,15 +8,8 @@ namespace On.UnityEngine.Splines.ExtrusionShapes
     /// Detour endpoints for GetPosition and the parameterless constructor of Square. No Setup
     /// endpoint exists for this class.
     /// </summary>
-    public static class Square
+    public static partial class Square
     {
-        /// <summary>
-        /// self is a plain reference because Square is a class, so it is not passed by ref.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float2 orig_GetPosition(global::UnityEngine.Splines.ExtrusionShapes.Square self, float t, int index);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float2 hook_GetPosition(orig_GetPosition orig, global::UnityEngine.Splines.ExtrusionShapes.Square self, float t, int index);
         /// <summary>
         /// A hook that does not call orig supplies the float2 itself for that t and index.
         /// </summary>
@@ -27,10 +20,6 @@ namespace On.UnityEngine.Splines.ExtrusionShapes
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPosition>(typeof(global::UnityEngine.Splines.ExtrusionShapes.Square).GetMethod("GetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(int) }, null), (global::System.Delegate)value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPosition>(typeof(global::UnityEngine.Splines.ExtrusionShapes.Square).GetMethod("GetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(int) }, null), (global::System.Delegate)value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Splines.ExtrusionShapes.Square self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Splines.ExtrusionShapes.Square self);
         /// <summary>
         /// If a hook omits orig, the constructor body and its field initializers do not run,
         /// leaving fields at default values.

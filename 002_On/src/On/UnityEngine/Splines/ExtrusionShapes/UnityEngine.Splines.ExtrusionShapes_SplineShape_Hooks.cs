@@ -11,7 +11,7 @@ namespace On.UnityEngine.Splines.ExtrusionShapes
     /// Wrapping hooks for SplineShape. A subscriber runs in place of the method and decides whether
     /// and when to call the original through the orig delegate.
     /// </summary>
-    public static class SplineShape
+    public static partial class SplineShape
     {
         public static event global::On.UnityEngine.Splines.ExtrusionShapes.SplineShape.hook_GetPosition GetPosition
         {
@@ -28,21 +28,5 @@ namespace On.UnityEngine.Splines.ExtrusionShapes
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.Splines.ExtrusionShapes.SplineShape.hook_ctor>(typeof(global::UnityEngine.Splines.ExtrusionShapes.SplineShape).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.Splines.ExtrusionShapes.SplineShape.hook_ctor>(typeof(global::UnityEngine.Splines.ExtrusionShapes.SplineShape).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float2 orig_GetPosition(global::UnityEngine.Splines.ExtrusionShapes.SplineShape self, float t, int index);
-        /// <summary>
-        /// A hook that returns without calling orig replaces the original result. Calling orig with
-        /// a changed t or index changes the input the original sees.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float2 hook_GetPosition(orig_GetPosition orig, global::UnityEngine.Splines.ExtrusionShapes.SplineShape self, float t, int index);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Splines.ExtrusionShapes.SplineShape self);
-        /// <summary>
-        /// If orig is skipped, the constructor body never runs, so fields it would set keep their
-        /// default values.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Splines.ExtrusionShapes.SplineShape self);
     }
 }

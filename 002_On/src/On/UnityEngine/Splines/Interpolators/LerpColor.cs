@@ -9,7 +9,7 @@ namespace On.UnityEngine.Splines.Interpolators {
     /// <summary>
     /// Hooks for the colour lerp interpolator's Interpolate method.
     /// </summary>
-    public static class LerpColor {
+    public static partial class LerpColor {
         /// <summary>
         /// Handlers receive self by reference, so changes persist in the caller's instance. The
         /// Color they return replaces the engine's blended colour.
@@ -26,13 +26,6 @@ namespace On.UnityEngine.Splines.Interpolators {
                 HookEndpointManager.Remove<hook_Interpolate>(typeof(global::UnityEngine.Splines.Interpolators.LerpColor).GetMethod("Interpolate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Color), typeof(global::UnityEngine.Color), typeof(float)}, null), value);
             }
         }
-
-        /// <summary>Used to detour or hook <see cref="LerpColor.Interpolate"/></summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.LerpColor self, global::UnityEngine.Color a, global::UnityEngine.Color b, float t);
-        /// <summary>Used as a parameter for <see cref="LerpColor.Interpolate"/></summary> 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.LerpColor self, global::UnityEngine.Color a, global::UnityEngine.Color b, float t);
     }
 
 }

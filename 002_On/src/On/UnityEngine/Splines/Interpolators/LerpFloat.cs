@@ -10,7 +10,7 @@ namespace On.UnityEngine.Splines.Interpolators {
     /// Entry points for wrapping the float lerp interpolator's Interpolate method. Each handler
     /// receives orig and decides whether, and with which arguments, the engine's own code runs.
     /// </summary>
-    public static class LerpFloat {
+    public static partial class LerpFloat {
         public static event hook_Interpolate Interpolate {
             add {
                 // The flags match both public and non-public instance methods. The type array
@@ -24,13 +24,6 @@ namespace On.UnityEngine.Splines.Interpolators {
                 HookEndpointManager.Remove<hook_Interpolate>(typeof(global::UnityEngine.Splines.Interpolators.LerpFloat).GetMethod("Interpolate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(float), typeof(float), typeof(float)}, null), value);
             }
         }
-
-        /// <summary>Used to detour or hook <see cref="LerpFloat.Interpolate"/></summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.LerpFloat self, float a, float b, float t);
-        /// <summary>Used as a parameter for <see cref="LerpFloat.Interpolate"/></summary> 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.LerpFloat self, float a, float b, float t);
     }
 
 }

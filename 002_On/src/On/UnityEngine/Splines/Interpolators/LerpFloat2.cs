@@ -9,7 +9,7 @@ namespace On.UnityEngine.Splines.Interpolators {
     /// <summary>
     /// Hooks for the float2 lerp interpolator's Interpolate method.
     /// </summary>
-    public static class LerpFloat2 {
+    public static partial class LerpFloat2 {
         /// <summary>
         /// Handlers get self by reference, so writes through it reach the instance the engine
         /// called on. A handler that never calls orig skips the engine's interpolation entirely.
@@ -25,13 +25,6 @@ namespace On.UnityEngine.Splines.Interpolators {
                 HookEndpointManager.Remove<hook_Interpolate>(typeof(global::UnityEngine.Splines.Interpolators.LerpFloat2).GetMethod("Interpolate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Unity.Mathematics.float2), typeof(global::Unity.Mathematics.float2), typeof(float)}, null), value);
             }
         }
-
-        /// <summary>Used to detour or hook <see cref="LerpFloat2.Interpolate"/></summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float2 hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.LerpFloat2 self, global::Unity.Mathematics.float2 a, global::Unity.Mathematics.float2 b, float t);
-        /// <summary>Used as a parameter for <see cref="LerpFloat2.Interpolate"/></summary> 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float2 orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.LerpFloat2 self, global::Unity.Mathematics.float2 a, global::Unity.Mathematics.float2 b, float t);
     }
 
 }

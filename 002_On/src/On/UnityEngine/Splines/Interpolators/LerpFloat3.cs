@@ -9,7 +9,7 @@ namespace On.UnityEngine.Splines.Interpolators {
     /// <summary>
     /// Hooks for the float3 lerp interpolator's Interpolate method.
     /// </summary>
-    public static class LerpFloat3 {
+    public static partial class LerpFloat3 {
         /// <summary>
         /// self arrives by reference, so changes a handler makes to it persist in the caller's
         /// instance. The handler's return value replaces the interpolated float3.
@@ -25,13 +25,6 @@ namespace On.UnityEngine.Splines.Interpolators {
                 HookEndpointManager.Remove<hook_Interpolate>(typeof(global::UnityEngine.Splines.Interpolators.LerpFloat3).GetMethod("Interpolate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.float3), typeof(float)}, null), value);
             }
         }
-
-        /// <summary>Used to detour or hook <see cref="LerpFloat3.Interpolate"/></summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float3 hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.LerpFloat3 self, global::Unity.Mathematics.float3 a, global::Unity.Mathematics.float3 b, float t);
-        /// <summary>Used as a parameter for <see cref="LerpFloat3.Interpolate"/></summary> 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float3 orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.LerpFloat3 self, global::Unity.Mathematics.float3 a, global::Unity.Mathematics.float3 b, float t);
     }
 
 }

@@ -9,7 +9,7 @@ namespace On.UnityEngine.Splines.Interpolators {
     /// <summary>
     /// Hooks for the float4 lerp interpolator's Interpolate method.
     /// </summary>
-    public static class LerpFloat4 {
+    public static partial class LerpFloat4 {
         /// <summary>
         /// Handlers receive orig plus self by reference. Writes to self reach the engine's
         /// instance, and whatever the handler returns is used as the interpolated float4.
@@ -25,13 +25,6 @@ namespace On.UnityEngine.Splines.Interpolators {
                 HookEndpointManager.Remove<hook_Interpolate>(typeof(global::UnityEngine.Splines.Interpolators.LerpFloat4).GetMethod("Interpolate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Unity.Mathematics.float4), typeof(global::Unity.Mathematics.float4), typeof(float)}, null), value);
             }
         }
-
-        /// <summary>Used to detour or hook <see cref="LerpFloat4.Interpolate"/></summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float4 hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.LerpFloat4 self, global::Unity.Mathematics.float4 a, global::Unity.Mathematics.float4 b, float t);
-        /// <summary>Used as a parameter for <see cref="LerpFloat4.Interpolate"/></summary> 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float4 orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.LerpFloat4 self, global::Unity.Mathematics.float4 a, global::Unity.Mathematics.float4 b, float t);
     }
 
 }

@@ -9,7 +9,7 @@ namespace On.UnityEngine.Splines.Interpolators {
     /// <summary>
     /// Hooks for the quaternion lerp interpolator's Interpolate method.
     /// </summary>
-    public static class LerpQuaternion {
+    public static partial class LerpQuaternion {
         /// <summary>
         /// self comes by reference, so handler writes reach the engine's instance. The returned
         /// quaternion is what the engine receives, and nothing in this hook code normalizes it.
@@ -25,13 +25,6 @@ namespace On.UnityEngine.Splines.Interpolators {
                 HookEndpointManager.Remove<hook_Interpolate>(typeof(global::UnityEngine.Splines.Interpolators.LerpQuaternion).GetMethod("Interpolate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Unity.Mathematics.quaternion), typeof(global::Unity.Mathematics.quaternion), typeof(float)}, null), value);
             }
         }
-
-        /// <summary>Used to detour or hook <see cref="LerpQuaternion.Interpolate"/></summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.quaternion hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.LerpQuaternion self, global::Unity.Mathematics.quaternion a, global::Unity.Mathematics.quaternion b, float t);
-        /// <summary>Used as a parameter for <see cref="LerpQuaternion.Interpolate"/></summary> 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.quaternion orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.LerpQuaternion self, global::Unity.Mathematics.quaternion a, global::Unity.Mathematics.quaternion b, float t);
     }
 
 }

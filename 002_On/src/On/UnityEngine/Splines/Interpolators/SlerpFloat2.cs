@@ -10,7 +10,7 @@ namespace On.UnityEngine.Splines.Interpolators {
     /// Hooks for the float2 slerp interpolator's Interpolate method, kept apart from the float2
     /// lerp hooks.
     /// </summary>
-    public static class SlerpFloat2 {
+    public static partial class SlerpFloat2 {
         /// <summary>
         /// self is passed by reference, so a handler's changes to it persist. Skipping orig means
         /// the engine's slerp never runs for that call.
@@ -27,13 +27,6 @@ namespace On.UnityEngine.Splines.Interpolators {
                 HookEndpointManager.Remove<hook_Interpolate>(typeof(global::UnityEngine.Splines.Interpolators.SlerpFloat2).GetMethod("Interpolate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Unity.Mathematics.float2), typeof(global::Unity.Mathematics.float2), typeof(float)}, null), value);
             }
         }
-
-        /// <summary>Used to detour or hook <see cref="SlerpFloat2.Interpolate"/></summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float2 hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.SlerpFloat2 self, global::Unity.Mathematics.float2 a, global::Unity.Mathematics.float2 b, float t);
-        /// <summary>Used as a parameter for <see cref="SlerpFloat2.Interpolate"/></summary> 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float2 orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.SlerpFloat2 self, global::Unity.Mathematics.float2 a, global::Unity.Mathematics.float2 b, float t);
     }
 
 }

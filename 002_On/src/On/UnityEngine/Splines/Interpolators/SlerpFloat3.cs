@@ -10,7 +10,7 @@ namespace On.UnityEngine.Splines.Interpolators {
     /// Hooks for the float3 slerp interpolator's Interpolate method, separate from the float3 lerp
     /// hooks.
     /// </summary>
-    public static class SlerpFloat3 {
+    public static partial class SlerpFloat3 {
         /// <summary>
         /// Handlers get orig and a by-reference self. Their return value replaces the slerped
         /// float3, and edits to self persist.
@@ -26,13 +26,6 @@ namespace On.UnityEngine.Splines.Interpolators {
                 HookEndpointManager.Remove<hook_Interpolate>(typeof(global::UnityEngine.Splines.Interpolators.SlerpFloat3).GetMethod("Interpolate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.float3), typeof(float)}, null), value);
             }
         }
-
-        /// <summary>Used to detour or hook <see cref="SlerpFloat3.Interpolate"/></summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float3 hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.SlerpFloat3 self, global::Unity.Mathematics.float3 a, global::Unity.Mathematics.float3 b, float t);
-        /// <summary>Used as a parameter for <see cref="SlerpFloat3.Interpolate"/></summary> 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float3 orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.SlerpFloat3 self, global::Unity.Mathematics.float3 a, global::Unity.Mathematics.float3 b, float t);
     }
 
 }

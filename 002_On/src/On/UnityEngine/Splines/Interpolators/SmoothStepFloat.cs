@@ -9,7 +9,7 @@ namespace On.UnityEngine.Splines.Interpolators {
     /// <summary>
     /// Hooks for the smooth-step float interpolator's Interpolate method.
     /// </summary>
-    public static class SmoothStepFloat {
+    public static partial class SmoothStepFloat {
         /// <summary>
         /// self is passed by reference, so writes persist. The handler's return value replaces the
         /// smooth-stepped float.
@@ -25,13 +25,6 @@ namespace On.UnityEngine.Splines.Interpolators {
                 HookEndpointManager.Remove<hook_Interpolate>(typeof(global::UnityEngine.Splines.Interpolators.SmoothStepFloat).GetMethod("Interpolate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(float), typeof(float), typeof(float)}, null), value);
             }
         }
-
-        /// <summary>Used to detour or hook <see cref="SmoothStepFloat.Interpolate"/></summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.SmoothStepFloat self, float a, float b, float t);
-        /// <summary>Used as a parameter for <see cref="SmoothStepFloat.Interpolate"/></summary> 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.SmoothStepFloat self, float a, float b, float t);
     }
 
 }

@@ -8,16 +8,8 @@ namespace On.UnityEngine.Splines.Interpolators
     /// Detour endpoints for Interpolate on the SlerpQuaternion struct. A hook applies to every call
     /// of that method.
     /// </summary>
-    public static class SlerpQuaternion
+    public static partial class SlerpQuaternion
     {
-        /// <summary>
-        /// self is by ref because the target is a struct instance method. Changes a hook makes to
-        /// self are visible to the original and to the caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.quaternion orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.SlerpQuaternion self, global::Unity.Mathematics.quaternion a, global::Unity.Mathematics.quaternion b, float t);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.quaternion hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.SlerpQuaternion self, global::Unity.Mathematics.quaternion a, global::Unity.Mathematics.quaternion b, float t);
         /// <summary>
         /// If a hook does not call orig, the original Interpolate never runs and the hook's return
         /// value is the result.

@@ -8,17 +8,8 @@ namespace On.UnityEngine.Splines.Interpolators
     /// Detour endpoints for Interpolate on the SmoothStepFloat2 struct. A detour applies to every
     /// call of that method, not to one instance.
     /// </summary>
-    public static class SmoothStepFloat2
+    public static partial class SmoothStepFloat2
     {
-        /// <summary>
-        /// self is passed by ref because the target is a struct instance method. If a hook changes
-        /// self before calling orig, the original sees the change, and so does the caller's
-        /// storage.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float2 orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.SmoothStepFloat2 self, global::Unity.Mathematics.float2 a, global::Unity.Mathematics.float2 b, float t);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float2 hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.SmoothStepFloat2 self, global::Unity.Mathematics.float2 a, global::Unity.Mathematics.float2 b, float t);
         /// <summary>
         /// A hook chooses whether to call orig. If it returns without doing so, the original
         /// Interpolate body is skipped for that call.

@@ -8,16 +8,8 @@ namespace On.UnityEngine.Splines.Interpolators
     /// Detour endpoints for Interpolate on the SmoothStepFloat3 struct. Each registered hook
     /// affects every call of that method.
     /// </summary>
-    public static class SmoothStepFloat3
+    public static partial class SmoothStepFloat3
     {
-        /// <summary>
-        /// self is by ref because Interpolate is an instance method on a struct. Writes to self
-        /// inside a hook reach both the original and the caller's value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float3 orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.SmoothStepFloat3 self, global::Unity.Mathematics.float3 a, global::Unity.Mathematics.float3 b, float t);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float3 hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.SmoothStepFloat3 self, global::Unity.Mathematics.float3 a, global::Unity.Mathematics.float3 b, float t);
         /// <summary>
         /// A hook that never invokes orig replaces the original result completely. One that invokes
         /// it can adjust a, b or t first.

@@ -8,16 +8,8 @@ namespace On.UnityEngine.Splines.Interpolators
     /// Detour endpoints for Interpolate on the SmoothStepFloat4 struct. Hooks here run for every
     /// caller of that method.
     /// </summary>
-    public static class SmoothStepFloat4
+    public static partial class SmoothStepFloat4
     {
-        /// <summary>
-        /// The by-ref self mirrors the struct's implicit this reference. Mutating it in a hook
-        /// changes the instance the original and the caller use.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float4 orig_Interpolate(ref global::UnityEngine.Splines.Interpolators.SmoothStepFloat4 self, global::Unity.Mathematics.float4 a, global::Unity.Mathematics.float4 b, float t);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.float4 hook_Interpolate(orig_Interpolate orig, ref global::UnityEngine.Splines.Interpolators.SmoothStepFloat4 self, global::Unity.Mathematics.float4 a, global::Unity.Mathematics.float4 b, float t);
         /// <summary>
         /// Hooks receive orig first. Skipping orig means the original Interpolate produces nothing
         /// for that call.

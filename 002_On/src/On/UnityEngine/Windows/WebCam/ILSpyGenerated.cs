@@ -1,16 +1,7 @@
 namespace On.UnityEngine.Windows.WebCam
 {
-    public static class WebCam
+    public static partial class WebCam
     {
-        /// <summary>
-        /// Hidden from editor completion; these delegate types exist only to give hooks their
-        /// signature.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Windows.WebCam.WebCam self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Windows.WebCam.WebCam self);
 
         /// <summary>
         /// Subscribing installs the hook and unsubscribing removes it; calling orig runs the
@@ -60,13 +51,8 @@ namespace IL.UnityEngine.Windows.WebCam
 
 namespace On.UnityEngine.Windows.WebCam
 {
-    public static class CameraParameters
+    public static partial class CameraParameters
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::UnityEngine.Windows.WebCam.CameraParameters self, global::UnityEngine.Windows.WebCam.WebCamMode webCamMode);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::UnityEngine.Windows.WebCam.CameraParameters self, global::UnityEngine.Windows.WebCam.WebCamMode webCamMode);
 
         public static event hook_ctor ctor
         {

@@ -7,7 +7,7 @@ namespace On.UnityEngine.Windows.WebCam
     /// the name, flags or parameter types must be made in both, or removal will target a different
     /// member from the one hooked.
     /// </summary>
-    public static class PhotoCaptureFrame
+    public static partial class PhotoCaptureFrame
     {
         public static event global::On.UnityEngine.Windows.WebCam.PhotoCaptureFrame.hook_TryGetCameraToWorldMatrix TryGetCameraToWorldMatrix
         {
@@ -159,7 +159,7 @@ namespace On.UnityEngine.Windows.WebCam
         /// Members of the nested BindingsMarshaller type are static. Its lookup therefore uses
         /// BindingFlags.Static instead of Instance, and its delegates carry no self parameter.
         /// </summary>
-        public static class BindingsMarshaller
+        public static partial class BindingsMarshaller
         {
             public static event global::On.UnityEngine.Windows.WebCam.PhotoCaptureFrame.BindingsMarshaller.hook_ConvertToNative ConvertToNative
             {
@@ -172,114 +172,6 @@ namespace On.UnityEngine.Windows.WebCam
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.Windows.WebCam.PhotoCaptureFrame.BindingsMarshaller.hook_ConvertToNative>(typeof(global::UnityEngine.Windows.WebCam.PhotoCaptureFrame.BindingsMarshaller).GetMethod("ConvertToNative", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new[]{ typeof(global::UnityEngine.Windows.WebCam.PhotoCaptureFrame) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// Invoking orig runs the next hook in the chain or the engine's conversion, and
-            /// returns its native pointer.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate nint orig_ConvertToNative(global::UnityEngine.Windows.WebCam.PhotoCaptureFrame photoCaptureFrame);
-
-            /// <summary>
-            /// The pointer this hook returns is used in place of the original's. The hook may call
-            /// orig, pass it a different frame, or not call it at all.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate nint hook_ConvertToNative(global::On.UnityEngine.Windows.WebCam.PhotoCaptureFrame.BindingsMarshaller.orig_ConvertToNative orig, global::UnityEngine.Windows.WebCam.PhotoCaptureFrame photoCaptureFrame);
         }
-
-        /// <summary>
-        /// orig delegates take the instance as an explicit first parameter, followed by the
-        /// original parameters in order. Calling one runs the next hook in the chain or the engine
-        /// body. EditorBrowsable Never keeps these types out of code completion without limiting
-        /// their use.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_TryGetCameraToWorldMatrix(global::UnityEngine.Windows.WebCam.PhotoCaptureFrame self, out global::UnityEngine.Matrix4x4 cameraToWorldMatrix);
-
-        /// <summary>
-        /// A hook receives orig first, then the same arguments. Because the matrix is out, the hook
-        /// must assign it on every path, either by calling orig or by setting it directly. The bool
-        /// it returns is what the caller sees.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_TryGetCameraToWorldMatrix(global::On.UnityEngine.Windows.WebCam.PhotoCaptureFrame.orig_TryGetCameraToWorldMatrix orig, global::UnityEngine.Windows.WebCam.PhotoCaptureFrame self, out global::UnityEngine.Matrix4x4 cameraToWorldMatrix);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_TryGetProjectionMatrix_refMatrix4x4(global::UnityEngine.Windows.WebCam.PhotoCaptureFrame self, out global::UnityEngine.Matrix4x4 projectionMatrix);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_TryGetProjectionMatrix_refMatrix4x4(global::On.UnityEngine.Windows.WebCam.PhotoCaptureFrame.orig_TryGetProjectionMatrix_refMatrix4x4 orig, global::UnityEngine.Windows.WebCam.PhotoCaptureFrame self, out global::UnityEngine.Matrix4x4 projectionMatrix);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_TryGetProjectionMatrix_float_float_refMatrix4x4(global::UnityEngine.Windows.WebCam.PhotoCaptureFrame self, float nearClipPlane, float farClipPlane, out global::UnityEngine.Matrix4x4 projectionMatrix);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_TryGetProjectionMatrix_float_float_refMatrix4x4(global::On.UnityEngine.Windows.WebCam.PhotoCaptureFrame.orig_TryGetProjectionMatrix_float_float_refMatrix4x4 orig, global::UnityEngine.Windows.WebCam.PhotoCaptureFrame self, float nearClipPlane, float farClipPlane, out global::UnityEngine.Matrix4x4 projectionMatrix);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UploadImageDataToTexture(global::UnityEngine.Windows.WebCam.PhotoCaptureFrame self, global::UnityEngine.Texture2D targetTexture);
-
-        /// <summary>
-        /// If the hook does not call orig, the engine does not write the image data into
-        /// targetTexture.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UploadImageDataToTexture(global::On.UnityEngine.Windows.WebCam.PhotoCaptureFrame.orig_UploadImageDataToTexture orig, global::UnityEngine.Windows.WebCam.PhotoCaptureFrame self, global::UnityEngine.Texture2D targetTexture);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate nint orig_GetUnsafePointerToBuffer(global::UnityEngine.Windows.WebCam.PhotoCaptureFrame self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate nint hook_GetUnsafePointerToBuffer(global::On.UnityEngine.Windows.WebCam.PhotoCaptureFrame.orig_GetUnsafePointerToBuffer orig, global::UnityEngine.Windows.WebCam.PhotoCaptureFrame self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CopyRawImageDataIntoBuffer(global::UnityEngine.Windows.WebCam.PhotoCaptureFrame self, global::System.Collections.Generic.List<byte> byteBuffer);
-
-        /// <summary>
-        /// byteBuffer is the caller's list. A hook that skips orig leaves it as the caller passed
-        /// it unless the hook fills it itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CopyRawImageDataIntoBuffer(global::On.UnityEngine.Windows.WebCam.PhotoCaptureFrame.orig_CopyRawImageDataIntoBuffer orig, global::UnityEngine.Windows.WebCam.PhotoCaptureFrame self, global::System.Collections.Generic.List<byte> byteBuffer);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CopyRawImageDataIntoBuffer_Internal(global::UnityEngine.Windows.WebCam.PhotoCaptureFrame self, [global::System.Runtime.InteropServices.Out()] byte[] byteArray);
-
-        /// <summary>
-        /// The array is passed by reference value, so anything orig or the hook writes into it is
-        /// visible to the caller. The array's length cannot be changed here.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CopyRawImageDataIntoBuffer_Internal(global::On.UnityEngine.Windows.WebCam.PhotoCaptureFrame.orig_CopyRawImageDataIntoBuffer_Internal orig, global::UnityEngine.Windows.WebCam.PhotoCaptureFrame self, [global::System.Runtime.InteropServices.Out()] byte[] byteArray);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Windows.WebCam.PhotoCaptureFrame self, nint nativePtr);
-
-        /// <summary>
-        /// The object already exists when this hook runs. orig runs the constructor body with
-        /// nativePtr; skipping it means that body never runs for this instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.UnityEngine.Windows.WebCam.PhotoCaptureFrame.orig_ctor orig, global::UnityEngine.Windows.WebCam.PhotoCaptureFrame self, nint nativePtr);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::UnityEngine.Windows.WebCam.PhotoCaptureFrame self);
-
-        /// <summary>
-        /// Skipping orig means the engine's Dispose body does not run for that frame.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(global::On.UnityEngine.Windows.WebCam.PhotoCaptureFrame.orig_Dispose orig, global::UnityEngine.Windows.WebCam.PhotoCaptureFrame self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Finalize(global::UnityEngine.Windows.WebCam.PhotoCaptureFrame self);
-
-        /// <summary>
-        /// The runtime calls this from the finalizer thread, not from game code. Skipping orig
-        /// means the frame's own finalizer body does not run.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Finalize(global::On.UnityEngine.Windows.WebCam.PhotoCaptureFrame.orig_Finalize orig, global::UnityEngine.Windows.WebCam.PhotoCaptureFrame self);
     }
 }

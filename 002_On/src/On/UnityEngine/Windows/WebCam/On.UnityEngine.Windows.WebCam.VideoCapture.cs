@@ -5,13 +5,13 @@ namespace On.UnityEngine.Windows.WebCam {
     /// Unsubscribing needs the same delegate instance that was added; a fresh lambda with the same
     /// body is a different delegate.
     /// </summary>
-    public static class VideoCapture {
+    public static partial class VideoCapture {
         /// <summary>
         /// Hooks for the callback delegate type handed to CreateAsync. The layout matches the other
         /// callback classes below: constructor, Invoke, BeginInvoke and EndInvoke, each with an
         /// orig delegate, a hook delegate and an event.
         /// </summary>
-        public static class OnVideoCaptureResourceCreatedCallback {
+        public static partial class OnVideoCaptureResourceCreatedCallback {
             /// <summary>
             /// The instance comes first because the target is an instance member of the delegate
             /// type. Static targets further down have no self parameter. EditorBrowsableState.Never
@@ -119,7 +119,7 @@ namespace On.UnityEngine.Windows.WebCam {
         /// VideoCaptureResult instead of the capture object, so hooks on Invoke see the outcome of
         /// StartVideoModeAsync when the callback is called.
         /// </summary>
-        public static class OnVideoModeStartedCallback {
+        public static partial class OnVideoModeStartedCallback {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::UnityEngine.Windows.WebCam.VideoCapture.OnVideoModeStartedCallback self, object @object, global::System.IntPtr method);
 
@@ -206,7 +206,7 @@ namespace On.UnityEngine.Windows.WebCam {
         /// Same layout again, for the callback handed to StopVideoModeAsync. Invoke carries the
         /// VideoCaptureResult of stopping video mode.
         /// </summary>
-        public static class OnVideoModeStoppedCallback {
+        public static partial class OnVideoModeStoppedCallback {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::UnityEngine.Windows.WebCam.VideoCapture.OnVideoModeStoppedCallback self, object @object, global::System.IntPtr method);
 
@@ -282,7 +282,7 @@ namespace On.UnityEngine.Windows.WebCam {
         /// Same layout, for the callback handed to StartRecordingAsync. Invoke carries the
         /// VideoCaptureResult of starting to record.
         /// </summary>
-        public static class OnStartedRecordingVideoCallback {
+        public static partial class OnStartedRecordingVideoCallback {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::UnityEngine.Windows.WebCam.VideoCapture.OnStartedRecordingVideoCallback self, object @object, global::System.IntPtr method);
 
@@ -358,7 +358,7 @@ namespace On.UnityEngine.Windows.WebCam {
         /// Same layout, for the callback handed to StopRecordingAsync. Invoke carries the
         /// VideoCaptureResult of stopping the recording.
         /// </summary>
-        public static class OnStoppedRecordingVideoCallback {
+        public static partial class OnStoppedRecordingVideoCallback {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::UnityEngine.Windows.WebCam.VideoCapture.OnStoppedRecordingVideoCallback self, object @object, global::System.IntPtr method);
 
@@ -494,7 +494,7 @@ namespace On.UnityEngine.Windows.WebCam {
         /// Hooks for the static ConvertToNative on the engine's nested BindingsMarshaller type.
         /// Because the method is static, neither delegate has a self parameter.
         /// </summary>
-        public static class BindingsMarshaller {
+        public static partial class BindingsMarshaller {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IntPtr orig_ConvertToNative(global::UnityEngine.Windows.WebCam.VideoCapture videoCapture);
 

@@ -15,7 +15,7 @@ namespace On.UnityEngine.Windows.WebCam
     /// name UnityEngine would resolve to On.UnityEngine, and PhotoCapture to this class. That is
     /// why every target type is written with global::.
     /// </summary>
-    public static class PhotoCapture
+    public static partial class PhotoCapture
     {
         /// <summary>
         /// The orig_ delegates give the signature of the detoured member. For instance members, the
@@ -95,7 +95,7 @@ namespace On.UnityEngine.Windows.WebCam
         /// This nested class mirrors the nested delegate type. Its events hook the members that
         /// every delegate type declares: the constructor, Invoke, BeginInvoke and EndInvoke.
         /// </summary>
-        public static class OnCaptureResourceCreatedCallback
+        public static partial class OnCaptureResourceCreatedCallback
         {
             /// <summary>
             /// self here is the callback delegate instance being invoked, and captureObject is the
@@ -189,7 +189,7 @@ namespace On.UnityEngine.Windows.WebCam
         /// This class has the same member set as the class above, but Invoke and BeginInvoke take a
         /// PhotoCaptureResult in place of a PhotoCapture.
         /// </summary>
-        public static class OnPhotoModeStartedCallback
+        public static partial class OnPhotoModeStartedCallback
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStartedCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture.PhotoCaptureResult result);
@@ -264,7 +264,7 @@ namespace On.UnityEngine.Windows.WebCam
         /// This class has the same shape as OnPhotoModeStartedCallback. Only the target delegate
         /// type differs, so each lookup here must name OnPhotoModeStoppedCallback.
         /// </summary>
-        public static class OnPhotoModeStoppedCallback
+        public static partial class OnPhotoModeStoppedCallback
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStoppedCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture.PhotoCaptureResult result);
@@ -333,7 +333,7 @@ namespace On.UnityEngine.Windows.WebCam
         /// This class has the same shape as the photo-mode callbacks, but it targets
         /// OnCapturedToDiskCallback, which receives only a PhotoCaptureResult.
         /// </summary>
-        public static class OnCapturedToDiskCallback
+        public static partial class OnCapturedToDiskCallback
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToDiskCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture.PhotoCaptureResult result);
@@ -402,7 +402,7 @@ namespace On.UnityEngine.Windows.WebCam
         /// The memory callback carries a PhotoCaptureFrame after the result. That is why its Invoke
         /// and BeginInvoke signatures, and their lookups, list two leading types.
         /// </summary>
-        public static class OnCapturedToMemoryCallback
+        public static partial class OnCapturedToMemoryCallback
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToMemoryCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture.PhotoCaptureResult result, global::UnityEngine.Windows.WebCam.PhotoCaptureFrame photoCaptureFrame);
@@ -474,7 +474,7 @@ namespace On.UnityEngine.Windows.WebCam
         /// This class mirrors a nested static type, so its event resolves a static member and its
         /// delegates have no self.
         /// </summary>
-        public static class BindingsMarshaller
+        public static partial class BindingsMarshaller
         {
             /// <summary>
             /// photoCapture is the instance being converted; a handler may return any pointer in

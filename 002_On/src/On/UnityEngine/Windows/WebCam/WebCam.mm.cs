@@ -1,5 +1,5 @@
 namespace On.UnityEngine.Windows.WebCam {
-    public static class CameraParameters {
+    public static partial class CameraParameters {
 
         /// <summary>
         /// Every member here is hidden from editor completion lists. The delegates stay public so
@@ -16,265 +16,49 @@ namespace On.UnityEngine.Windows.WebCam {
     /// argument. Calling orig runs the engine method, and not calling it suppresses that method.
     /// The other parameters follow the engine signature in order, with the instance as self.
     /// </summary>
-    public static class PhotoCapture {
+    public static partial class PhotoCapture {
         /// <summary>
         /// ConvertToNative turns a managed PhotoCapture into the native handle the engine bindings
         /// pass across. A hook that returns a different IntPtr changes which native object later
         /// calls operate on.
         /// </summary>
-        public static class BindingsMarshaller {
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IntPtr orig_ConvertToNative(global::UnityEngine.Windows.WebCam.PhotoCapture photoCapture);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IntPtr hook_ConvertToNative(orig_ConvertToNative orig, global::UnityEngine.Windows.WebCam.PhotoCapture photoCapture);
+        public static partial class BindingsMarshaller {
         }
         /// <summary>
         /// Hook shapes for the members of the OnCaptureResourceCreatedCallback delegate type
         /// itself. Hooking Invoke here intercepts delivery of the created PhotoCapture to whatever
         /// callback the caller supplied.
         /// </summary>
-        public static class OnCaptureResourceCreatedCallback {
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.Windows.WebCam.PhotoCapture.OnCaptureResourceCreatedCallback self, global::System.Object @object, global::System.IntPtr method);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::UnityEngine.Windows.WebCam.PhotoCapture.OnCaptureResourceCreatedCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture captureObject);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::UnityEngine.Windows.WebCam.PhotoCapture.OnCaptureResourceCreatedCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture captureObject, global::System.AsyncCallback callback, global::System.Object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::UnityEngine.Windows.WebCam.PhotoCapture.OnCaptureResourceCreatedCallback self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnCaptureResourceCreatedCallback self, global::System.Object @object, global::System.IntPtr method);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnCaptureResourceCreatedCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture captureObject);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnCaptureResourceCreatedCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture captureObject, global::System.AsyncCallback callback, global::System.Object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnCaptureResourceCreatedCallback self, global::System.IAsyncResult result);
+        public static partial class OnCaptureResourceCreatedCallback {
         }
         /// <summary>
         /// Same shape as OnCaptureResourceCreatedCallback. The callback carries only a
         /// PhotoCaptureResult, because the image goes to a file rather than back to the caller.
         /// </summary>
-        public static class OnCapturedToDiskCallback {
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToDiskCallback self, global::System.Object @object, global::System.IntPtr method);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToDiskCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture.PhotoCaptureResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToDiskCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture.PhotoCaptureResult result, global::System.AsyncCallback callback, global::System.Object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToDiskCallback self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToDiskCallback self, global::System.Object @object, global::System.IntPtr method);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToDiskCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture.PhotoCaptureResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToDiskCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture.PhotoCaptureResult result, global::System.AsyncCallback callback, global::System.Object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToDiskCallback self, global::System.IAsyncResult result);
+        public static partial class OnCapturedToDiskCallback {
         }
         /// <summary>
         /// This callback carries both the result and the captured frame. A hook on Invoke sees the
         /// frame before user code does.
         /// </summary>
-        public static class OnCapturedToMemoryCallback {
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToMemoryCallback self, global::System.Object @object, global::System.IntPtr method);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToMemoryCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture.PhotoCaptureResult result, global::UnityEngine.Windows.WebCam.PhotoCaptureFrame photoCaptureFrame);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToMemoryCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture.PhotoCaptureResult result, global::UnityEngine.Windows.WebCam.PhotoCaptureFrame photoCaptureFrame, global::System.AsyncCallback callback, global::System.Object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToMemoryCallback self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToMemoryCallback self, global::System.Object @object, global::System.IntPtr method);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToMemoryCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture.PhotoCaptureResult result, global::UnityEngine.Windows.WebCam.PhotoCaptureFrame photoCaptureFrame);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToMemoryCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture.PhotoCaptureResult result, global::UnityEngine.Windows.WebCam.PhotoCaptureFrame photoCaptureFrame, global::System.AsyncCallback callback, global::System.Object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToMemoryCallback self, global::System.IAsyncResult result);
+        public static partial class OnCapturedToMemoryCallback {
         }
         /// <summary>
         /// Started and stopped callbacks each carry a single PhotoCaptureResult. Their hook shapes
         /// match OnCapturedToDiskCallback except for the delegate type.
         /// </summary>
-        public static class OnPhotoModeStartedCallback {
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStartedCallback self, global::System.Object @object, global::System.IntPtr method);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStartedCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture.PhotoCaptureResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStartedCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture.PhotoCaptureResult result, global::System.AsyncCallback callback, global::System.Object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStartedCallback self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStartedCallback self, global::System.Object @object, global::System.IntPtr method);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStartedCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture.PhotoCaptureResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStartedCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture.PhotoCaptureResult result, global::System.AsyncCallback callback, global::System.Object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStartedCallback self, global::System.IAsyncResult result);
+        public static partial class OnPhotoModeStartedCallback {
         }
-        public static class OnPhotoModeStoppedCallback {
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStoppedCallback self, global::System.Object @object, global::System.IntPtr method);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStoppedCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture.PhotoCaptureResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStoppedCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture.PhotoCaptureResult result, global::System.AsyncCallback callback, global::System.Object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStoppedCallback self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStoppedCallback self, global::System.Object @object, global::System.IntPtr method);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStoppedCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture.PhotoCaptureResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStoppedCallback self, global::UnityEngine.Windows.WebCam.PhotoCapture.PhotoCaptureResult result, global::System.AsyncCallback callback, global::System.Object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStoppedCallback self, global::System.IAsyncResult result);
+        public static partial class OnPhotoModeStoppedCallback {
         }
-
-        /// <summary>
-        /// CreateAsync has two overloads. The generated names append the parameter types so both
-        /// can be hooked separately. This one has no showHolograms argument.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CreateAsync_OnCaptureResourceCreatedCallback(global::UnityEngine.Windows.WebCam.PhotoCapture.OnCaptureResourceCreatedCallback onCreatedCallback);
-
-        /// <summary>
-        /// The overload with showHolograms. A hook on the other overload does not fire for calls
-        /// that go to this one, so intercepting every creation needs both.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CreateAsync_bool_OnCaptureResourceCreatedCallback(bool showHolograms, global::UnityEngine.Windows.WebCam.PhotoCapture.OnCaptureResourceCreatedCallback onCreatedCallback);
-
-        /// <summary>
-        /// Dispose and Finalize are separate hooks. Hooking only Dispose misses instances that are
-        /// released by the finalizer without an explicit Dispose call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::UnityEngine.Windows.WebCam.PhotoCapture self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Finalize(global::UnityEngine.Windows.WebCam.PhotoCapture self);
-
-        /// <summary>
-        /// Returns a raw native pointer. A hook that replaces it hands native code a different
-        /// device controller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IntPtr orig_GetUnsafePointerToVideoDeviceController(global::UnityEngine.Windows.WebCam.PhotoCapture self);
-
-        /// <summary>
-        /// setupParams is a struct passed by value. Changes a hook makes to its own copy reach the
-        /// engine only if that modified copy is what gets passed to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_StartPhotoModeAsync(global::UnityEngine.Windows.WebCam.PhotoCapture self, global::UnityEngine.Windows.WebCam.CameraParameters setupParams, global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStartedCallback onPhotoModeStartedCallback);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_StopPhotoModeAsync(global::UnityEngine.Windows.WebCam.PhotoCapture self, global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStoppedCallback onPhotoModeStoppedCallback);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_TakePhotoAsync_OnCapturedToMemoryCallback(global::UnityEngine.Windows.WebCam.PhotoCapture self, global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToMemoryCallback onCapturedPhotoToMemoryCallback);
-
-        /// <summary>
-        /// The disk overload's name spells out string, PhotoCaptureFileOutputFormat and callback to
-        /// tell it apart from the memory overload. Hooking one does not intercept the other.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_TakePhotoAsync_string_PhotoCaptureFileOutputFormat_OnCapturedToDiskCallback(global::UnityEngine.Windows.WebCam.PhotoCapture self, string filename, global::UnityEngine.Windows.WebCam.PhotoCaptureFileOutputFormat fileOutputFormat, global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToDiskCallback onCapturedPhotoToDiskCallback);
-
-        /// <summary>
-        /// A hook that never calls orig must still decide whether to invoke onCreatedCallback
-        /// itself. Callers that wait on the callback otherwise get no reply.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CreateAsync_OnCaptureResourceCreatedCallback(orig_CreateAsync_OnCaptureResourceCreatedCallback orig, global::UnityEngine.Windows.WebCam.PhotoCapture.OnCaptureResourceCreatedCallback onCreatedCallback);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CreateAsync_bool_OnCaptureResourceCreatedCallback(orig_CreateAsync_bool_OnCaptureResourceCreatedCallback orig, bool showHolograms, global::UnityEngine.Windows.WebCam.PhotoCapture.OnCaptureResourceCreatedCallback onCreatedCallback);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, global::UnityEngine.Windows.WebCam.PhotoCapture self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Finalize(orig_Finalize orig, global::UnityEngine.Windows.WebCam.PhotoCapture self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IntPtr hook_GetUnsafePointerToVideoDeviceController(orig_GetUnsafePointerToVideoDeviceController orig, global::UnityEngine.Windows.WebCam.PhotoCapture self);
-
-        /// <summary>
-        /// Changes a hook makes to setupParams or the callback before calling orig are what the
-        /// engine uses to start photo mode.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_StartPhotoModeAsync(orig_StartPhotoModeAsync orig, global::UnityEngine.Windows.WebCam.PhotoCapture self, global::UnityEngine.Windows.WebCam.CameraParameters setupParams, global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStartedCallback onPhotoModeStartedCallback);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_StopPhotoModeAsync(orig_StopPhotoModeAsync orig, global::UnityEngine.Windows.WebCam.PhotoCapture self, global::UnityEngine.Windows.WebCam.PhotoCapture.OnPhotoModeStoppedCallback onPhotoModeStoppedCallback);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_TakePhotoAsync_OnCapturedToMemoryCallback(orig_TakePhotoAsync_OnCapturedToMemoryCallback orig, global::UnityEngine.Windows.WebCam.PhotoCapture self, global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToMemoryCallback onCapturedPhotoToMemoryCallback);
-
-        /// <summary>
-        /// A hook may rewrite filename or fileOutputFormat before forwarding to orig. The callback
-        /// is then told about the operation as orig performed it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_TakePhotoAsync_string_PhotoCaptureFileOutputFormat_OnCapturedToDiskCallback(orig_TakePhotoAsync_string_PhotoCaptureFileOutputFormat_OnCapturedToDiskCallback orig, global::UnityEngine.Windows.WebCam.PhotoCapture self, string filename, global::UnityEngine.Windows.WebCam.PhotoCaptureFileOutputFormat fileOutputFormat, global::UnityEngine.Windows.WebCam.PhotoCapture.OnCapturedToDiskCallback onCapturedPhotoToDiskCallback);
 
     }
     /// <summary>
     /// Hook shapes for PhotoCaptureFrame, the captured image and its camera matrices. The pattern
     /// is the same: the first argument is orig, and the second is the frame instance.
     /// </summary>
-    public static class PhotoCaptureFrame {
-        public static class BindingsMarshaller {
+    public static partial class PhotoCaptureFrame {
+        public static partial class BindingsMarshaller {
 
             /// <summary>
             /// Static helper converting a managed frame into its native handle for the engine

@@ -15,15 +15,7 @@ namespace On.UnityWebSocketSharp.Net.WebSockets {
     /// receives the original as orig plus the instance and arguments, and decides whether and how
     /// to call orig.
     /// </summary>
-    static public class HttpListenerWebSocketContext {
-        /// <summary>
-        /// self and context are typed object, so a hook gets them untyped and must cast them to the
-        /// library types before using their members.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(object self, object context, string protocol);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, object self, object context, string protocol);
+    static public partial class HttpListenerWebSocketContext {
         
         /// <summary>
         /// The constructor is found by its exact parameter list (HttpListenerContext, string) among
@@ -40,14 +32,6 @@ namespace On.UnityWebSocketSharp.Net.WebSockets {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityWebSocketSharp.Net.WebSockets.HttpListenerWebSocketContext).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpListenerContext), typeof(string) }, null), value);
             }
         }
-        /// <summary>
-        /// EditorBrowsable Never keeps these delegate types out of editor completion. They still
-        /// have to be public, because a public event cannot use a less accessible delegate type.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Close(object self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Close(orig_Close orig, object self);
         
         /// <summary>
         /// The empty Type[] picks only the parameterless Close overload; Close(HttpStatusCode) has
@@ -61,15 +45,6 @@ namespace On.UnityWebSocketSharp.Net.WebSockets {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Close>(typeof(global::UnityWebSocketSharp.Net.WebSockets.HttpListenerWebSocketContext).GetMethod("Close", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-        /// <summary>
-        /// The HttpStatusCode argument is carried as its underlying int value. The suffix keeps
-        /// this event apart from the parameterless Close, since two events in one class cannot
-        /// share a name.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Close_HttpStatusCode(object self, int code);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Close_HttpStatusCode(orig_Close_HttpStatusCode orig, object self, int code);
         
         /// <summary>
         /// The flags include Instance but not Static, so only instance overloads of Close qualify
@@ -83,13 +58,6 @@ namespace On.UnityWebSocketSharp.Net.WebSockets {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Close_HttpStatusCode>(typeof(global::UnityWebSocketSharp.Net.WebSockets.HttpListenerWebSocketContext).GetMethod("Close", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::UnityWebSocketSharp.Net.HttpStatusCode) }, null), value);
             }
         }
-        /// <summary>
-        /// The hook must return a string; a replacement that skips orig supplies the text itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_ToString(object self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_ToString(orig_ToString orig, object self);
         
         public static event hook_ToString ToString {
             add {
@@ -165,11 +133,7 @@ namespace On.UnityWebSocketSharp.Net.WebSockets {
     /// Same detour pattern for TcpListenerWebSocketContext, with extra hook points for the
     /// authentication challenge and for user setup.
     /// </summary>
-    static public class TcpListenerWebSocketContext {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Close(object self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Close(orig_Close orig, object self);
+    static public partial class TcpListenerWebSocketContext {
         
         public static event hook_Close Close {
             add {
@@ -179,14 +143,6 @@ namespace On.UnityWebSocketSharp.Net.WebSockets {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Close>(typeof(global::UnityWebSocketSharp.Net.WebSockets.TcpListenerWebSocketContext).GetMethod("Close", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-        /// <summary>
-        /// As in the HttpListener class, the status code arrives as its int value and the suffix
-        /// separates this event from the parameterless Close.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Close_HttpStatusCode(object self, int code);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Close_HttpStatusCode(orig_Close_HttpStatusCode orig, object self, int code);
         
         public static event hook_Close_HttpStatusCode Close_HttpStatusCode {
             add {
@@ -196,14 +152,6 @@ namespace On.UnityWebSocketSharp.Net.WebSockets {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Close_HttpStatusCode>(typeof(global::UnityWebSocketSharp.Net.WebSockets.TcpListenerWebSocketContext).GetMethod("Close", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityWebSocketSharp.Net.HttpStatusCode) }, null), value);
             }
         }
-        /// <summary>
-        /// challenge is passed through as a string, so a hook can alter it before calling orig, or
-        /// skip orig so the original body never runs.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SendAuthenticationChallenge(object self, string challenge);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SendAuthenticationChallenge(orig_SendAuthenticationChallenge orig, object self, string challenge);
         
         public static event hook_SendAuthenticationChallenge SendAuthenticationChallenge {
             add {
@@ -213,20 +161,6 @@ namespace On.UnityWebSocketSharp.Net.WebSockets {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SendAuthenticationChallenge>(typeof(global::UnityWebSocketSharp.Net.WebSockets.TcpListenerWebSocketContext).GetMethod("SendAuthenticationChallenge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             }
         }
-        /// <summary>
-        /// The library's parameters appear here as int for the AuthenticationSchemes value and
-        /// MulticastDelegate for the Func&lt;IIdentity, NetworkCredential&gt; finder, while the
-        /// lookup in the event below still names the real types. This delegate's shape has to stay
-        /// in step with that lookup, or the hook cannot be bound to the method.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_SetUser(object self, int scheme, string realm, global::System.MulticastDelegate credentialsFinder);
-        /// <summary>
-        /// A replacement that skips orig must return a bool itself, because the caller receives
-        /// whatever this hook returns.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_SetUser(orig_SetUser orig, object self, int scheme, string realm, global::System.MulticastDelegate credentialsFinder);
         
         /// <summary>
         /// The lookup spells out Func&lt;IIdentity, NetworkCredential&gt; as the third parameter
@@ -240,14 +174,6 @@ namespace On.UnityWebSocketSharp.Net.WebSockets {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetUser>(typeof(global::UnityWebSocketSharp.Net.WebSockets.TcpListenerWebSocketContext).GetMethod("SetUser", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityWebSocketSharp.Net.AuthenticationSchemes), typeof(string), typeof(global::System.Func<global::System.Security.Principal.IIdentity, global::UnityWebSocketSharp.Net.NetworkCredential>) }, null), value);
             }
         }
-        /// <summary>
-        /// A replacement that skips orig has to produce the string itself, because callers get this
-        /// hook's return value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_ToString(object self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_ToString(orig_ToString orig, object self);
         
         public static event hook_ToString ToString {
             add {
@@ -325,11 +251,7 @@ namespace On.UnityWebSocketSharp.Net.WebSockets {
     /// Hooks on the parameterless WebSocketContext constructor. Because that constructor has no
     /// parameters, self is the only argument besides orig.
     /// </summary>
-    static public class WebSocketContext {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(object self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, object self);
+    static public partial class WebSocketContext {
         
         /// <summary>
         /// Any constructor that chains to this parameterless one also passes through the hook, so a

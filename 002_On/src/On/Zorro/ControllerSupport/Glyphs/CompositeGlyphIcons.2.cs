@@ -9,7 +9,7 @@ namespace On.Zorro.ControllerSupport.Glyphs
     /// Hook and orig signatures for CompositeGlyphIcons. Of the two display-string targets, one is
     /// an instance method and the inner one is static.
     /// </summary>
-    public static class CompositeGlyphIcons
+    public static partial class CompositeGlyphIcons
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.List<System.String> orig_GetCompositeDisplayStrings(global::Zorro.ControllerSupport.Glyphs.CompositeGlyphIcons self, global::UnityEngine.InputSystem.InputAction action);

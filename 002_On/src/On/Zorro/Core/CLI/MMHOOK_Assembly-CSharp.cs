@@ -252,7 +252,7 @@ namespace On.Zorro.Core.CLI
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ctor(global::On.Zorro.Core.CLI.DebugPage.orig_ctor orig, global::Zorro.Core.CLI.DebugPage self);
 	}
-	public static class DebugUIHandler
+	public static partial class DebugUIHandler
 	{
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::Zorro.Core.CLI.DebugPage orig_CreateFirstPage(global::Zorro.Core.CLI.DebugUIHandler self);
@@ -471,7 +471,7 @@ namespace On.Zorro.Core.CLI
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ctor(global::On.Zorro.Core.CLI.DomainSuggestion.orig_ctor orig, global::Zorro.Core.CLI.DomainSuggestion self, string domain);
 	}
-	public static class HotkeysPage
+	public static partial class HotkeysPage
 	{
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_RedrawHotkeysList(global::Zorro.Core.CLI.HotkeysPage self);

@@ -130,7 +130,7 @@ namespace On.Zorro.Core.CLI
     /// <summary>
     /// Patch class for Zorro.Core.CLI.ConsoleHandler.
     /// </summary>
-    public static class ConsoleHandler
+    public static partial class ConsoleHandler
     {
         /// <summary>
         /// state is typed only as ValueType, so the hook gets it boxed and must cast or use

@@ -82,7 +82,7 @@ namespace On.renrovia.Scripts.PCurve {
 	/// PCurveBase exposes only a constructor form; hooking it affects every subclass whose
 	/// constructor chains to it.
 	/// </summary>
-	public static class PCurveBase {
+	public static partial class PCurveBase {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::renrovia.Scripts.PCurve.PCurveBase self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -164,7 +164,7 @@ namespace On.renrovia.Scripts.PPID {
 	/// <summary>
 	/// PPIDVector mirrors PPID with Vector3 error and output instead of float.
 	/// </summary>
-	public static class PPIDVector {
+	public static partial class PPIDVector {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Vector3 orig_GetOutput(global::renrovia.Scripts.PPID.PPIDVector self, Vector3 currentError, float dt);
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -194,7 +194,7 @@ namespace On.renrovia.Scripts.PPID {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor_float_float_float(orig_ctor_float_float_float orig, global::renrovia.Scripts.PPID.PPIDVector self, float P, float I, float D);
 	}
-	public static class PPIDVelocity {
+	public static partial class PPIDVelocity {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Start(global::renrovia.Scripts.PPID.PPIDVelocity self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -214,7 +214,7 @@ namespace On.renrovia.Scripts.PPhys {
 	/// <summary>
 	/// DefaultTime has both an instance constructor and a static one, the cctor form.
 	/// </summary>
-	public static class DefaultTime {
+	public static partial class DefaultTime {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_GoToPreviousTimeScale(global::renrovia.Scripts.PPhys.DefaultTime self);
 		/// <summary>
@@ -284,13 +284,13 @@ namespace On.renrovia.Scripts.PPhys {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhys.PPhysPositionalLocal self);
 	}
-	public static class PPhysPositionalMaxDist {
+	public static partial class PPhysPositionalMaxDist {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::renrovia.Scripts.PPhys.PPhysPositionalMaxDist self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhys.PPhysPositionalMaxDist self);
 	}
-	public static class PPhysPositionalWorldPosition {
+	public static partial class PPhysPositionalWorldPosition {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::renrovia.Scripts.PPhys.PPhysPositionalWorldPosition self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -300,7 +300,7 @@ namespace On.renrovia.Scripts.PPhys {
 	/// PPhysRot carries the most members of the rotation types, including AddForce and
 	/// ConstrainVector.
 	/// </summary>
-	public static class PPhysRot {
+	public static partial class PPhysRot {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_AddForce(global::renrovia.Scripts.PPhys.PPhysRot self, Vector3 force);
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -337,7 +337,7 @@ namespace On.renrovia.Scripts.PPhys {
 	/// PPhysRotAxis, PPhysRotation, PPhysRotationLocal and PPhysRotationWorldVector each declare
 	/// their own Rotate form, so hooking one type's Rotate does not cover the others.
 	/// </summary>
-	public static class PPhysRotAxis {
+	public static partial class PPhysRotAxis {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Awake(global::renrovia.Scripts.PPhys.PPhysRotAxis self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -351,7 +351,7 @@ namespace On.renrovia.Scripts.PPhys {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhys.PPhysRotAxis self);
 	}
-	public static class PPhysRotation {
+	public static partial class PPhysRotation {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Awake(global::renrovia.Scripts.PPhys.PPhysRotation self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -369,7 +369,7 @@ namespace On.renrovia.Scripts.PPhys {
 	/// PPhysRotationBase exposes PhysicsStep with an explicit dt, so a hook can alter the step size
 	/// before it reaches orig.
 	/// </summary>
-	public static class PPhysRotationBase {
+	public static partial class PPhysRotationBase {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_PhysicsStep(global::renrovia.Scripts.PPhys.PPhysRotationBase self, float dt);
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -382,7 +382,7 @@ namespace On.renrovia.Scripts.PPhys {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhys.PPhysRotationBase self);
 	}
-	public static class PPhysRotationLocal {
+	public static partial class PPhysRotationLocal {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Rotate(global::renrovia.Scripts.PPhys.PPhysRotationLocal self, Vector3 dRot);
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -392,7 +392,7 @@ namespace On.renrovia.Scripts.PPhys {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhys.PPhysRotationLocal self);
 	}
-	public static class PPhysRotationWorldVector {
+	public static partial class PPhysRotationWorldVector {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Rotate(global::renrovia.Scripts.PPhys.PPhysRotationWorldVector self, Vector3 dRot);
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -9,7 +9,7 @@ namespace On.renrovia.Scripts.PPID
     /// Static events that detour PPIDVector's constructors and methods. Attaching a handler
     /// installs a hook and detaching removes it, both at run time.
     /// </summary>
-    public static class PPIDVector
+    public static partial class PPIDVector
     {
         /// <summary>
         /// Targets the three-float constructor. self is the instance being built, and calling orig
@@ -88,43 +88,5 @@ namespace On.renrovia.Scripts.PPID
                 HookEndpointManager.Remove<hook_GetOutput>(typeof(global::renrovia.Scripts.PPID.PPIDVector).GetMethod("GetOutput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Vector3), typeof(float) }, null), value);
             }
         }
-
-        /// <summary>
-        /// The orig_ delegates mirror each target's signature with self first. They are hidden from
-        /// the editor because only handlers receive them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_GetOutput(global::renrovia.Scripts.PPID.PPIDVector self, global::UnityEngine.Vector3 currentError, float dt);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdatePIDValues(global::renrovia.Scripts.PPID.PPIDVector self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateValues(global::renrovia.Scripts.PPID.PPIDVector self, float p, float i, float d);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PPID.PPIDVector self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_float_float_float(global::renrovia.Scripts.PPID.PPIDVector self, float P, float I, float D);
-
-        /// <summary>
-        /// orig comes first, then the target's own arguments, so currentError and dt can be changed
-        /// before they are passed on.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_GetOutput(orig_GetOutput orig, global::renrovia.Scripts.PPID.PPIDVector self, global::UnityEngine.Vector3 currentError, float dt);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdatePIDValues(orig_UpdatePIDValues orig, global::renrovia.Scripts.PPID.PPIDVector self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateValues(orig_UpdateValues orig, global::renrovia.Scripts.PPID.PPIDVector self, float p, float i, float d);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPID.PPIDVector self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_float_float_float(orig_ctor_float_float_float orig, global::renrovia.Scripts.PPID.PPIDVector self, float P, float I, float D);
     }
 }

@@ -8,7 +8,7 @@ namespace On.renrovia.Scripts.PPID
     /// <summary>
     /// Detour events for PPIDVelocity's parameterless constructor and its Start and Update methods.
     /// </summary>
-    public static class PPIDVelocity
+    public static partial class PPIDVelocity
     {
         public static event hook_Start? Start
         {
@@ -50,27 +50,5 @@ namespace On.renrovia.Scripts.PPID
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::renrovia.Scripts.PPID.PPIDVelocity).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PPID.PPIDVelocity self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Start(global::renrovia.Scripts.PPID.PPIDVelocity self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::renrovia.Scripts.PPID.PPIDVelocity self);
-
-        /// <summary>
-        /// Each hook_ delegate takes orig first. Calling it runs the original method or the next
-        /// attached hook.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPID.PPIDVelocity self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Start(orig_Start orig, global::renrovia.Scripts.PPID.PPIDVelocity self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::renrovia.Scripts.PPID.PPIDVelocity self);
     }
 }

@@ -10,7 +10,7 @@ using System.Reflection;
 /// <summary>
 /// Hooks that wrap methods of renrovia.Scripts.PPhys.DefaultTime.
 /// </summary>
-public static class DefaultTime
+public static partial class DefaultTime
 {
 	#pragma warning disable CS0067 // The event is never used
 	/// <summary>
@@ -37,51 +37,8 @@ public static class DefaultTime
 		// the hook to be dropped.
 		remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::renrovia.Scripts.PPhys.DefaultTime).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 	}
+
 	#pragma warning restore CS0067 // The event is never used
-
 	#region Delegate types
-
-	/// <summary>
-	/// Event delegate type for DefaultTime.<see cref="GoToPreviousTimeScale"/>.
-	/// </summary>
-	/// <param name="orig">The method that was originally called.</param>
-	/// <param name="self">"this"</param>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_GoToPreviousTimeScale(orig_GoToPreviousTimeScale orig, global::renrovia.Scripts.PPhys.DefaultTime self);
-
-	/// <summary>
-	/// Original method delegate type for DefaultTime.<see cref="GoToPreviousTimeScale"/>.
-	/// </summary>
-	/// <param name="self">"this"</param>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_GoToPreviousTimeScale(global::renrovia.Scripts.PPhys.DefaultTime self);
-
-	/// <summary>
-	/// Delegate type for hooking the static constructor of DefaultTime.
-	/// </summary>
-	/// <param name="orig">The method that was originally called.</param>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_cctor(orig_cctor orig);
-
-	/// <summary>
-	/// Original method delegate type for the static constructor of DefaultTime.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_cctor();
-
-	/// <summary>
-	/// Event delegate type for DefaultTime.<see cref="ctor"/>.
-	/// </summary>
-	/// <param name="orig">The method that was originally called.</param>
-	/// <param name="self">"this"</param>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhys.DefaultTime self);
-
-	/// <summary>
-	/// Original method delegate type for DefaultTime.<see cref="ctor"/>.
-	/// </summary>
-	/// <param name="self">"this"</param>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::renrovia.Scripts.PPhys.DefaultTime self);
 	#endregion
 }

@@ -14,20 +14,7 @@ namespace On.renrovia.Scripts.PPhys {
     using global::renrovia.Scripts.PPhys;
 
     /// <summary>Patch class.</summary>
-    public static class PPhysRotationBase {
-        /// <summary>
-        /// Mirrors PhysicsStep with the instance first. Invoking it runs the method body, so a hook
-        /// that never calls it skips the whole step. The type is hidden from editor completion but
-        /// stays public because hook signatures must name it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PhysicsStep(global::renrovia.Scripts.PPhys.PPhysRotationBase self, float dt);
-        /// <summary>
-        /// A hook gets orig plus the same arguments and may change them first. For example,
-        /// orig(self, dt * 0.5f) with dt 0.02 runs the step with 0.01.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PhysicsStep(orig_PhysicsStep orig, global::renrovia.Scripts.PPhys.PPhysRotationBase self, float dt);
+    public static partial class PPhysRotationBase {
 
         /// <summary>Patches the PhysicsStep method.</summary>
         public static event hook_PhysicsStep PhysicsStep {
@@ -39,11 +26,6 @@ namespace On.renrovia.Scripts.PPhys {
             // added. A new lambda with identical code is a different delegate and matches nothing.
             remove => HookEndpointManager.Remove<hook_PhysicsStep>(typeof(global::renrovia.Scripts.PPhys.PPhysRotationBase).GetMethod("PhysicsStep", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PPhys.PPhysRotationBase self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhys.PPhysRotationBase self);
 
         /// <summary>Patches the .ctor method.</summary>
         public static event hook_ctor ctor {

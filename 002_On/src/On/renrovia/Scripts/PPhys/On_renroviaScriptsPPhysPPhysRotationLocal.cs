@@ -14,19 +14,7 @@ namespace On.renrovia.Scripts.PPhys {
     using global::renrovia.Scripts.PPhys;
 
     /// <summary>Patch class.</summary>
-    public static class PPhysRotationLocal {
-        /// <summary>
-        /// Vector3 is a struct passed by value, so changing dRot inside a hook affects only what
-        /// orig receives, not the caller's variable.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Rotate(global::renrovia.Scripts.PPhys.PPhysRotationLocal self, global::UnityEngine.Vector3 dRot);
-        /// <summary>
-        /// For example, orig(self, dRot * 2f) with dRot (0, 10, 0) passes (0, 20, 0) to the
-        /// original Rotate. Not calling orig skips it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Rotate(orig_Rotate orig, global::renrovia.Scripts.PPhys.PPhysRotationLocal self, global::UnityEngine.Vector3 dRot);
+    public static partial class PPhysRotationLocal {
 
         /// <summary>Patches the Rotate method.</summary>
         public static event hook_Rotate Rotate {
@@ -38,15 +26,6 @@ namespace On.renrovia.Scripts.PPhys {
             // because a fresh lambda will not match.
             remove => HookEndpointManager.Remove<hook_Rotate>(typeof(global::renrovia.Scripts.PPhys.PPhysRotationLocal).GetMethod("Rotate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Vector3)}, null), value);
         }
-
-        /// <summary>
-        /// The constructor body holds the field initialisers, so a hook that never calls orig
-        /// leaves every field at its default value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PPhys.PPhysRotationLocal self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhys.PPhysRotationLocal self);
 
         /// <summary>Patches the .ctor method.</summary>
         public static event hook_ctor ctor {

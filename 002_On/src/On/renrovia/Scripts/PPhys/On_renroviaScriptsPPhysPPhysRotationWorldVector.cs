@@ -14,19 +14,7 @@ namespace On.renrovia.Scripts.PPhys {
     using global::renrovia.Scripts.PPhys;
 
     /// <summary>Patch class.</summary>
-    public static class PPhysRotationWorldVector {
-        /// <summary>
-        /// The instance comes first, then dRot. Because dRot is a copied struct, a hook can alter
-        /// it without touching the caller's value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Rotate(global::renrovia.Scripts.PPhys.PPhysRotationWorldVector self, global::UnityEngine.Vector3 dRot);
-        /// <summary>
-        /// A hook decides whether and how the original runs. For example, orig(self, Vector3.zero)
-        /// hands the original a zero vector, and returning without calling orig skips it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Rotate(orig_Rotate orig, global::renrovia.Scripts.PPhys.PPhysRotationWorldVector self, global::UnityEngine.Vector3 dRot);
+    public static partial class PPhysRotationWorldVector {
 
         /// <summary>Patches the Rotate method.</summary>
         public static event hook_Rotate Rotate {
@@ -37,15 +25,6 @@ namespace On.renrovia.Scripts.PPhys {
             // lambda is a different delegate.
             remove => HookEndpointManager.Remove<hook_Rotate>(typeof(global::renrovia.Scripts.PPhys.PPhysRotationWorldVector).GetMethod("Rotate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Vector3)}, null), value);
         }
-
-        /// <summary>
-        /// Skipping orig here skips the constructor body, including field initialisers, leaving
-        /// fields at their defaults.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PPhys.PPhysRotationWorldVector self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhys.PPhysRotationWorldVector self);
 
         /// <summary>Patches the .ctor method.</summary>
         public static event hook_ctor ctor {

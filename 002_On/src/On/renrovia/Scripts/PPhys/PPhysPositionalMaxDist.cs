@@ -15,7 +15,7 @@ namespace On.renrovia.Scripts.PPhys {
     /// <summary>
     /// Contains relevant events that can be hooked.
     /// </summary>
-    public static class PPhysPositionalMaxDist {
+    public static partial class PPhysPositionalMaxDist {
         /// <summary>
         /// Wraps the parameterless constructor, public or not. A hook that never calls orig skips
         /// the constructor body, including any field initializers compiled into it.
@@ -26,14 +26,5 @@ namespace On.renrovia.Scripts.PPhys {
             // will not match.
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::renrovia.Scripts.PPhys.PPhysPositionalMaxDist).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
-
-        // Delegate type definitions for each event.
-
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PPhys.PPhysPositionalMaxDist self);
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhys.PPhysPositionalMaxDist self);
     }
 }

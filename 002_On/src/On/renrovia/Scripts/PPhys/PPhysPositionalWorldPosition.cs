@@ -15,7 +15,7 @@ namespace On.renrovia.Scripts.PPhys {
     /// <summary>
     /// Contains relevant events that can be hooked.
     /// </summary>
-    public static class PPhysPositionalWorldPosition {
+    public static partial class PPhysPositionalWorldPosition {
         /// <summary>
         /// The empty Type array selects only the parameterless constructor, and NonPublic lets the
         /// lookup find it even when it is not public. A hook that skips orig leaves every field at
@@ -26,14 +26,5 @@ namespace On.renrovia.Scripts.PPhys {
             // Detaching works only with the same delegate instance given to add.
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::renrovia.Scripts.PPhys.PPhysPositionalWorldPosition).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
-
-        // Delegate type definitions for each event.
-
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PPhys.PPhysPositionalWorldPosition self);
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhys.PPhysPositionalWorldPosition self);
     }
 }

@@ -15,7 +15,7 @@ namespace On.renrovia.Scripts.PPhys {
     /// <summary>
     /// Contains relevant events that can be hooked.
     /// </summary>
-    public static class PPhysRot {
+    public static partial class PPhysRot {
         /// <summary>
         /// Unity finds Awake by name, so it may be private; NonPublic in the binding flags lets the
         /// lookup reach it. The empty Type array restricts the match to the parameterless overload.
@@ -71,49 +71,5 @@ namespace On.renrovia.Scripts.PPhys {
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
-
-        // Delegate type definitions for each event.
-
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::renrovia.Scripts.PPhys.PPhysRot self);
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PPhys.PPhysRot self);
-
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Start(global::renrovia.Scripts.PPhys.PPhysRot self);
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Start(orig_Start orig, global::renrovia.Scripts.PPhys.PPhysRot self);
-
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::renrovia.Scripts.PPhys.PPhysRot self);
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::renrovia.Scripts.PPhys.PPhysRot self);
-
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AddForce(global::renrovia.Scripts.PPhys.PPhysRot self, UnityEngine.Vector3 force);
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddForce(orig_AddForce orig, global::renrovia.Scripts.PPhys.PPhysRot self, UnityEngine.Vector3 force);
-
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_ConstrainVector(global::renrovia.Scripts.PPhys.PPhysRot self, UnityEngine.Vector3 direction, UnityEngine.Transform baseTransform);
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 hook_ConstrainVector(orig_ConstrainVector orig, global::renrovia.Scripts.PPhys.PPhysRot self, UnityEngine.Vector3 direction, UnityEngine.Transform baseTransform);
-
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PPhys.PPhysRot self);
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhys.PPhysRot self);
     }
 }

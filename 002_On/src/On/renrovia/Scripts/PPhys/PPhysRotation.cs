@@ -15,7 +15,7 @@ namespace On.renrovia.Scripts.PPhys {
     /// <summary>
     /// Contains relevant events that can be hooked.
     /// </summary>
-    public static class PPhysRotation {
+    public static partial class PPhysRotation {
         /// <summary>
         /// Awake is found by name and may be private, hence NonPublic in the binding flags. The
         /// empty Type array restricts the match to the parameterless overload.
@@ -43,28 +43,5 @@ namespace On.renrovia.Scripts.PPhys {
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::renrovia.Scripts.PPhys.PPhysRotation).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::renrovia.Scripts.PPhys.PPhysRotation).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
-
-        // Delegate type definitions for each event.
-
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::renrovia.Scripts.PPhys.PPhysRotation self);
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PPhys.PPhysRotation self);
-
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Rotate(global::renrovia.Scripts.PPhys.PPhysRotation self, UnityEngine.Vector3 dRot);
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Rotate(orig_Rotate orig, global::renrovia.Scripts.PPhys.PPhysRotation self, UnityEngine.Vector3 dRot);
-
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PPhys.PPhysRotation self);
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhys.PPhysRotation self);
     }
 }

@@ -7,7 +7,7 @@ namespace On.renrovia.Scripts.PPhys
     /// Hooks for the component that switches to a new target after a time. SetTarget can be hooked
     /// apart from Awake, so the switch can be delayed, skipped or replaced.
     /// </summary>
-    public static class PPhysSetTarAfterTime
+    public static partial class PPhysSetTarAfterTime
     {
         /// <summary>
         /// Skipping orig here leaves the target unchanged.
@@ -16,18 +16,6 @@ namespace On.renrovia.Scripts.PPhys
         public delegate void hook_SetTarget(orig_SetTarget orig, Self self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, Self self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, Self self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_SetTarget(Self self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Awake(Self self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(Self self);
     }
 }

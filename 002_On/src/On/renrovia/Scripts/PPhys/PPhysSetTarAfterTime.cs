@@ -4,7 +4,7 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using On.renrovia.Scripts.PPhys;
 using System.Reflection;
-namespace On.renrovia.Scripts.PPhys{public static class PPhysSetTarAfterTime{/// <summary>Provides access to the original <c>&lt;Awake&gt;b__3_0</c> method from the <see cref="PPhysSetTarAfterTime.hook_AwakeLambda"/> delegate.</summary>
+namespace On.renrovia.Scripts.PPhys{public static partial class PPhysSetTarAfterTime{/// <summary>Provides access to the original <c>&lt;Awake&gt;b__3_0</c> method from the <see cref="PPhysSetTarAfterTime.hook_AwakeLambda"/> delegate.</summary>
 /// <summary>
 /// Three separate targets get their own orig and hook pairs: AwakeLambda, Awake and the
 /// constructor. None of them shares a hook chain with another. AwakeLambda points at the method

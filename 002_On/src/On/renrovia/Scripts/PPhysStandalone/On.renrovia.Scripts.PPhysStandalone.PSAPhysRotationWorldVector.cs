@@ -16,18 +16,8 @@ namespace On.renrovia.Scripts.PPhysStandalone
     /// <summary>
     /// Contains helpers for using manual hooks.
     /// </summary>
-    public static class PSAPhysRotationWorldVector
+    public static partial class PSAPhysRotationWorldVector
     {
-        /// <summary>
-        /// Represents a delegate for orig_Rotate
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Rotate(global::renrovia.Scripts.PPhysStandalone.PSAPhysRotationWorldVector self, global::UnityEngine.Vector3 dRot);
-        /// <summary>
-        /// Represents a delegate for hook_Rotate
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Rotate(orig_Rotate orig, global::renrovia.Scripts.PPhysStandalone.PSAPhysRotationWorldVector self, global::UnityEngine.Vector3 dRot);
         /// <summary>
         /// Add a detour to be applied to Rotate(Vector3).
         /// </summary>
@@ -42,17 +32,6 @@ namespace On.renrovia.Scripts.PPhysStandalone
             // with an identical body removes nothing.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Rotate>(typeof(global::renrovia.Scripts.PPhysStandalone.PSAPhysRotationWorldVector).GetMethod("Rotate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::UnityEngine.Vector3)}, null), value);
         }
-
-        /// <summary>
-        /// Represents a delegate for orig_ctor
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PPhysStandalone.PSAPhysRotationWorldVector self);
-        /// <summary>
-        /// Represents a delegate for hook_ctor
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhysStandalone.PSAPhysRotationWorldVector self);
         /// <summary>
         /// Add a detour to be applied to .ctor().
         /// </summary>

@@ -16,18 +16,8 @@ namespace On.renrovia.Scripts.PPhysStandalone
     /// <summary>
     /// Contains helpers for using manual hooks.
     /// </summary>
-    public static class PSAPhysSpringBase
+    public static partial class PSAPhysSpringBase
     {
-        /// <summary>
-        /// Represents a delegate for orig_Awake
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self);
-        /// <summary>
-        /// Represents a delegate for hook_Awake
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self);
         /// <summary>
         /// Add a detour to be applied to Awake().
         /// </summary>
@@ -41,17 +31,6 @@ namespace On.renrovia.Scripts.PPhysStandalone
             // was added.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>(typeof(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
         }
-
-        /// <summary>
-        /// Represents a delegate for orig_Reset
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self);
-        /// <summary>
-        /// Represents a delegate for hook_Reset
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Reset(orig_Reset orig, global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self);
         /// <summary>
         /// Add a detour to be applied to Reset().
         /// </summary>
@@ -63,17 +42,6 @@ namespace On.renrovia.Scripts.PPhysStandalone
             // Removal resolves the method again and needs the delegate instance that was added.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(typeof(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
         }
-
-        /// <summary>
-        /// Represents a delegate for orig_Update
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self);
-        /// <summary>
-        /// Represents a delegate for hook_Update
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self);
         /// <summary>
         /// Add a detour to be applied to Update().
         /// </summary>
@@ -86,17 +54,6 @@ namespace On.renrovia.Scripts.PPhysStandalone
             // Passing a different delegate instance than the one added leaves the detour in place.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
         }
-
-        /// <summary>
-        /// Represents a delegate for orig_FixedUpdate
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self);
-        /// <summary>
-        /// Represents a delegate for hook_FixedUpdate
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self);
         /// <summary>
         /// Add a detour to be applied to FixedUpdate().
         /// </summary>
@@ -109,17 +66,6 @@ namespace On.renrovia.Scripts.PPhysStandalone
             // Mirrors the add lookup exactly.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FixedUpdate>(typeof(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
         }
-
-        /// <summary>
-        /// Represents a delegate for orig_LateUpdate
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LateUpdate(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self);
-        /// <summary>
-        /// Represents a delegate for hook_LateUpdate
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LateUpdate(orig_LateUpdate orig, global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self);
         /// <summary>
         /// Add a detour to be applied to LateUpdate().
         /// </summary>
@@ -131,17 +77,6 @@ namespace On.renrovia.Scripts.PPhysStandalone
             // Needs the delegate instance that was added.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LateUpdate>(typeof(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase).GetMethod("LateUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
         }
-
-        /// <summary>
-        /// Represents a delegate for orig_GoTo
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GoTo(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self);
-        /// <summary>
-        /// Represents a delegate for hook_GoTo
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GoTo(orig_GoTo orig, global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self);
         /// <summary>
         /// Add a detour to be applied to GoTo().
         /// </summary>
@@ -153,17 +88,6 @@ namespace On.renrovia.Scripts.PPhysStandalone
             // Same lookup as add.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GoTo>(typeof(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase).GetMethod("GoTo", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
         }
-
-        /// <summary>
-        /// Represents a delegate for orig_PhysicsStep
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PhysicsStep(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self, System.Single dt);
-        /// <summary>
-        /// Represents a delegate for hook_PhysicsStep
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PhysicsStep(orig_PhysicsStep orig, global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self, System.Single dt);
         /// <summary>
         /// Add a detour to be applied to PhysicsStep(float).
         /// </summary>
@@ -176,17 +100,6 @@ namespace On.renrovia.Scripts.PPhysStandalone
             // Must repeat the float parameter type, or a different overload or none is resolved.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PhysicsStep>(typeof(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase).GetMethod("PhysicsStep", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(System.Single)}, null), value);
         }
-
-        /// <summary>
-        /// Represents a delegate for orig_Push
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Push(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self, global::UnityEngine.Vector3 force);
-        /// <summary>
-        /// Represents a delegate for hook_Push
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Push(orig_Push orig, global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self, global::UnityEngine.Vector3 force);
         /// <summary>
         /// Add a detour to be applied to Push(Vector3).
         /// </summary>
@@ -199,17 +112,6 @@ namespace On.renrovia.Scripts.PPhysStandalone
             // Needs the same Vector3 parameter type and the delegate instance that was added.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Push>(typeof(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase).GetMethod("Push", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::UnityEngine.Vector3)}, null), value);
         }
-
-        /// <summary>
-        /// Represents a delegate for orig_GoToTarget
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GoToTarget(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self);
-        /// <summary>
-        /// Represents a delegate for hook_GoToTarget
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GoToTarget(orig_GoToTarget orig, global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self);
         /// <summary>
         /// Add a detour to be applied to GoToTarget().
         /// </summary>
@@ -220,17 +122,6 @@ namespace On.renrovia.Scripts.PPhysStandalone
             // Same lookup as add.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GoToTarget>(typeof(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase).GetMethod("GoToTarget", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
         }
-
-        /// <summary>
-        /// Represents a delegate for orig_CalculateDeltaVel
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CalculateDeltaVel(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self);
-        /// <summary>
-        /// Represents a delegate for hook_CalculateDeltaVel
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CalculateDeltaVel(orig_CalculateDeltaVel orig, global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self);
         /// <summary>
         /// Add a detour to be applied to CalculateDeltaVel().
         /// </summary>
@@ -242,17 +133,6 @@ namespace On.renrovia.Scripts.PPhysStandalone
             // Needs the delegate instance that was added.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CalculateDeltaVel>(typeof(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase).GetMethod("CalculateDeltaVel", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
         }
-
-        /// <summary>
-        /// Represents a delegate for orig_ctor
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self);
-        /// <summary>
-        /// Represents a delegate for hook_ctor
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase self);
         /// <summary>
         /// Add a detour to be applied to .ctor().
         /// </summary>

@@ -8,7 +8,7 @@ namespace On.renrovia.Scripts.PPhysStandalone
     /// <summary>
     /// Detour events for PSAPhysPositional's Awake method and its parameterless constructor.
     /// </summary>
-    public static class PSAPhysPositional
+    public static partial class PSAPhysPositional
     {
         public static event hook_Awake? Awake
         {
@@ -37,20 +37,5 @@ namespace On.renrovia.Scripts.PPhysStandalone
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::renrovia.Scripts.PPhysStandalone.PSAPhysPositional).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::renrovia.Scripts.PPhysStandalone.PSAPhysPositional self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PPhysStandalone.PSAPhysPositional self);
-
-        /// <summary>
-        /// A handler that does not call orig leaves Awake's own setup undone.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PPhysStandalone.PSAPhysPositional self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhysStandalone.PSAPhysPositional self);
     }
 }

@@ -11,7 +11,7 @@ using System.Reflection;
 
 namespace On.renrovia.Scripts.PUpdate{
     //Patch On.renrovia.Scripts.PUpdate.MySuperLateUpdate:
-    public static class MySuperLateUpdate
+    public static partial class MySuperLateUpdate
     {
         /// <summary>
         /// Subscribing detours the MySuperLateUpdate constructor, and unsubscribing restores it, so
@@ -33,15 +33,6 @@ namespace On.renrovia.Scripts.PUpdate{
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::renrovia.Scripts.PUpdate.MySuperLateUpdate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
         }
-        
-        /// <summary>
-        /// Hidden from IntelliSense because mods subscribe through the event and use these types
-        /// only as handler signatures.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PUpdate.MySuperLateUpdate self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PUpdate.MySuperLateUpdate self);
     }
 }namespace IL.renrovia.Scripts.PUpdate{
     using On.renrovia.Scripts.PUpdate;
@@ -71,7 +62,7 @@ namespace On.renrovia.Scripts.PUpdate{
 }
 namespace On.renrovia.Scripts.PUpdate{
     //Patch On.renrovia.Scripts.PUpdate.MyEarlyUpdate:
-    public static class MyEarlyUpdate
+    public static partial class MyEarlyUpdate
     {
         /// <summary>
         /// Same pattern as MySuperLateUpdate, targeting the early-update stage's parameterless
@@ -89,11 +80,6 @@ namespace On.renrovia.Scripts.PUpdate{
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::renrovia.Scripts.PUpdate.MyEarlyUpdate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PUpdate.MyEarlyUpdate self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PUpdate.MyEarlyUpdate self);
     }
 }
 namespace IL.renrovia.Scripts.PUpdate{

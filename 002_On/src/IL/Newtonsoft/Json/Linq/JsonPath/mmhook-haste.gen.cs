@@ -148,35 +148,8 @@ namespace On.Newtonsoft.Json.Linq.JsonPath
 	/// handler that never calls orig replaces the original body for every call while it is
 	/// subscribed.
 	/// </summary>
-	public static class QueryFilter
+	public static partial class QueryFilter
 	{
-		/// <summary>Detour delegate type for %Newtonsoft.Json.Linq.JsonPath.QueryFilter:Newtonsoft.Json.Linq.JsonPath.QueryFilter..ctor(Newtonsoft.Json.Linq.JsonPath.QueryExpression).</summary>
-		/// <param name="self">The %Newtonsoft.Json.Linq.JsonPath.QueryFilter instance.</param>
-		/// <param name="expression">Object containing the method's parameter expression.</param>
-		/// <param name="orig">A delegate that calls the original method.<br />Can be null if the method does not have a detour action and does not need to call the original method.</param>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, object self, object expression);
-		/// <summary>The delegate type which may be passed to hook_ctor to call the original constructor.</summary>
-		/// <param name="self">The %Newtonsoft.Json.Linq.JsonPath.QueryFilter instance.</param>
-		/// <param name="expression">Object containing the method's parameter expression.</param>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(object self, object expression);
-
-		/// <summary>Detour delegate type for %Newtonsoft.Json.Linq.JsonPath.QueryFilter:System.Collections.Generic.IEnumerable`1&lt;Newtonsoft.Json.Linq.JToken&gt; Newtonsoft.Json.Linq.JsonPath.QueryFilter.ExecuteFilter(Newtonsoft.Json.Linq.JToken,System.Collections.Generic.IEnumerable`1&lt;Newtonsoft.Json.Linq.JToken&gt;,Newtonsoft.Json.Linq.JsonSelectSettings).</summary>
-		/// <param name="self">The %Newtonsoft.Json.Linq.JsonPath.QueryFilter instance.</param>
-		/// <param name="root">Object containing the method's parameter root.</param>
-		/// <param name="current">Object containing the method's parameter current.</param>
-		/// <param name="settings">Object containing the method's parameter settings.</param>
-		/// <param name="orig">A delegate that calls the original method.<br />Can be null if the method does not have a detour action and does not need to call the original method.</param>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> hook_ExecuteFilter(orig_ExecuteFilter orig, object self, global::Newtonsoft.Json.Linq.JToken root, global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> current, global::Newtonsoft.Json.Linq.JsonSelectSettings settings);
-		/// <summary>The delegate type which may be passed to hook_ExecuteFilter to call the original method.</summary>
-		/// <param name="self">The %Newtonsoft.Json.Linq.JsonPath.QueryFilter instance.</param>
-		/// <param name="root">Object containing the method's parameter root.</param>
-		/// <param name="current">Object containing the method's parameter current.</param>
-		/// <param name="settings">Object containing the method's parameter settings.</param>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> orig_ExecuteFilter(object self, global::Newtonsoft.Json.Linq.JToken root, global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> current, global::Newtonsoft.Json.Linq.JsonSelectSettings settings);
 
 		/// <summary>Add a detour to %Newtonsoft.Json.Linq.JsonPath.QueryFilter:Newtonsoft.Json.Linq.JsonPath.QueryFilter..ctor(Newtonsoft.Json.Linq.JsonPath.QueryExpression).</summary>
 		public static event hook_ctor ctor
@@ -270,35 +243,8 @@ namespace On.Newtonsoft.Json.Linq.JsonPath
 	/// Same layout as On.QueryFilter. The lookups differ only in the typeof target and the hook
 	/// types, so an edit that leaves a QueryFilter reference behind would hook the wrong class.
 	/// </summary>
-	public static class QueryScanFilter
+	public static partial class QueryScanFilter
 	{
-		/// <summary>Detour delegate type for %Newtonsoft.Json.Linq.JsonPath.QueryScanFilter:Newtonsoft.Json.Linq.JsonPath.QueryScanFilter..ctor(Newtonsoft.Json.Linq.JsonPath.QueryExpression).</summary>
-		/// <param name="self">The %Newtonsoft.Json.Linq.JsonPath.QueryScanFilter instance.</param>
-		/// <param name="expression">Object containing the method's parameter expression.</param>
-		/// <param name="orig">A delegate that calls the original method.<br />Can be null if the method does not have a detour action and does not need to call the original method.</param>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, object self, object expression);
-		/// <summary>The delegate type which may be passed to hook_ctor to call the original constructor.</summary>
-		/// <param name="self">The %Newtonsoft.Json.Linq.JsonPath.QueryScanFilter instance.</param>
-		/// <param name="expression">Object containing the method's parameter expression.</param>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(object self, object expression);
-
-		/// <summary>Detour delegate type for %Newtonsoft.Json.Linq.JsonPath.QueryScanFilter:System.Collections.Generic.IEnumerable`1&lt;Newtonsoft.Json.Linq.JToken&gt; Newtonsoft.Json.Linq.JsonPath.QueryScanFilter.ExecuteFilter(Newtonsoft.Json.Linq.JToken,System.Collections.Generic.IEnumerable`1&lt;Newtonsoft.Json.Linq.JToken&gt;,Newtonsoft.Json.Linq.JsonSelectSettings).</summary>
-		/// <param name="self">The %Newtonsoft.Json.Linq.JsonPath.QueryScanFilter instance.</param>
-		/// <param name="root">Object containing the method's parameter root.</param>
-		/// <param name="current">Object containing the method's parameter current.</param>
-		/// <param name="settings">Object containing the method's parameter settings.</param>
-		/// <param name="orig">A delegate that calls the original method.<br />Can be null if the method does not have a detour action and does not need to call the original method.</param>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> hook_ExecuteFilter(orig_ExecuteFilter orig, object self, global::Newtonsoft.Json.Linq.JToken root, global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> current, global::Newtonsoft.Json.Linq.JsonSelectSettings settings);
-		/// <summary>The delegate type which may be passed to hook_ExecuteFilter to call the original method.</summary>
-		/// <param name="self">The %Newtonsoft.Json.Linq.JsonPath.QueryScanFilter instance.</param>
-		/// <param name="root">Object containing the method's parameter root.</param>
-		/// <param name="current">Object containing the method's parameter current.</param>
-		/// <param name="settings">Object containing the method's parameter settings.</param>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> orig_ExecuteFilter(object self, global::Newtonsoft.Json.Linq.JToken root, global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> current, global::Newtonsoft.Json.Linq.JsonSelectSettings settings);
 
 		/// <summary>Add a detour to %Newtonsoft.Json.Linq.JsonPath.QueryScanFilter:Newtonsoft.Json.Linq.JsonPath.QueryScanFilter..ctor(Newtonsoft.Json.Linq.JsonPath.QueryExpression).</summary>
 		public static event hook_ctor ctor

@@ -13,7 +13,7 @@ namespace On.Febucci.UI.Core.Parsing
     /// On hooks for StylesParser. A hook_ delegate added here wraps the target member. It receives
     /// orig and decides whether and when the original body runs.
     /// </summary>
-    public static class StylesParser
+    public static partial class StylesParser
     {
         public static event hook_ctor ctor
         {
@@ -39,23 +39,5 @@ namespace On.Febucci.UI.Core.Parsing
                 HookEndpointManager.Remove<hook_TryProcessingTag>(typeof(global::Febucci.UI.Core.Parsing.StylesParser).GetMethod("TryProcessingTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(int), typeof(int).MakeByRefType(), typeof(global::System.Text.StringBuilder), typeof(int) }, null), value);
             }
         }
-
-        /// <summary>
-        /// Each orig delegate takes the instance first, then the target's parameters in declared
-        /// order. Each hook delegate puts orig in front of those. Reordering either one breaks
-        /// binding to the target. EditorBrowsable keeps these types out of code completion.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Febucci.UI.Core.Parsing.StylesParser self, char startSymbol, char closingSymbol, char endSymbol, global::Febucci.UI.Styles.StyleSheetScriptable sheet);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Febucci.UI.Core.Parsing.StylesParser self, char startSymbol, char closingSymbol, char endSymbol, global::Febucci.UI.Styles.StyleSheetScriptable sheet);
-        /// <summary>
-        /// realTextIndex is passed by ref, so whatever value a hook leaves in it reaches the
-        /// caller, whether or not orig is called.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_TryProcessingTag(orig_TryProcessingTag orig, global::Febucci.UI.Core.Parsing.StylesParser self, string textInsideBrackets, int tagLength, ref int realTextIndex, global::System.Text.StringBuilder finalTextBuilder, int internalOrder);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_TryProcessingTag(global::Febucci.UI.Core.Parsing.StylesParser self, string textInsideBrackets, int tagLength, ref int realTextIndex, global::System.Text.StringBuilder finalTextBuilder, int internalOrder);
     }
 }

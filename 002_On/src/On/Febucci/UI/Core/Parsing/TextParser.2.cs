@@ -8,7 +8,7 @@ namespace On.Febucci.UI.Core.Parsing
 	/// <summary>
 	/// Delegates for the static text parser; no self parameter appears on these signatures.
 	/// </summary>
-	public static class TextParser
+	public static partial class TextParser
 	{
 		/// <summary>
 		/// The three arguments are boxed as ValueType, so hooks must cast them to the real struct
@@ -17,17 +17,7 @@ namespace On.Febucci.UI.Core.Parsing
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_AnonymousMethod(orig_AnonymousMethod orig, ValueType first, ValueType second, ValueType third);
 
-		/// <summary>
-		/// ParseText returns the processed string; a hook that skips orig must return the final
-		/// text itself.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string hook_ParseText(orig_ParseText orig, string text, global::Febucci.UI.Core.Parsing.TagParserBase[] rules);
-
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_AnonymousMethod(ValueType first, ValueType second, ValueType third);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string orig_ParseText(string text, global::Febucci.UI.Core.Parsing.TagParserBase[] rules);
 	}
 }

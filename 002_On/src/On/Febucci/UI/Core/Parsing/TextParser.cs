@@ -4,7 +4,7 @@ namespace On.Febucci.UI.Core.Parsing
     /// Hook events for the static ParseText(string, TagParserBase[]). A handler wraps the call and
     /// decides whether the original runs.
     /// </summary>
-    public static class TextParser
+    public static partial class TextParser
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string orig_ParseText(string text, global::Febucci.UI.Core.Parsing.TagParserBase[] rules);

@@ -9,23 +9,8 @@ namespace On.Newtonsoft.Json.Linq.JsonPath{
 /// takes JsonSelectSettings as a third argument, so its delegates differ from QueryExpression's and
 /// cannot be swapped.
 /// </summary>
-public static class CompositeExpression
+public static partial class CompositeExpression
 {
-/// <summary>
-/// The bool a hook returns becomes the match result. Returning without calling orig skips the
-/// original evaluation entirely.
-/// </summary>
-[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_IsMatch(object self, global::Newtonsoft.Json.Linq.JToken root, global::Newtonsoft.Json.Linq.JToken t, global::Newtonsoft.Json.Linq.JsonSelectSettings settings);
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_IsMatch(orig_IsMatch orig, object self, global::Newtonsoft.Json.Linq.JToken root, global::Newtonsoft.Json.Linq.JToken t, global::Newtonsoft.Json.Linq.JsonSelectSettings settings);
-	/// <summary>
-	/// The operator arrives as an int; the constructor is located by its QueryOperator parameter.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ctor(object self, int @operator);
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, object self, int @operator);
 	public static event CompositeExpression.hook_ctor ctor{add{MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CompositeExpression.hook_ctor>(typeof(global::Newtonsoft.Json.Linq.JsonPath.CompositeExpression).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Newtonsoft.Json.Linq.JsonPath.QueryOperator)}, null), value);}remove{MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CompositeExpression.hook_ctor>(typeof(global::Newtonsoft.Json.Linq.JsonPath.CompositeExpression).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Newtonsoft.Json.Linq.JsonPath.QueryOperator)}, null), value);} }
 /// <summary>
 /// The lookup requires exactly (JToken, JToken, JsonSelectSettings) on an instance method. With any

@@ -3,27 +3,7 @@ namespace On.Newtonsoft.Json.Linq.JsonPath {
     /// Subscribing to these events wraps calls to the filter's methods. Each hook receives the
     /// original as orig and decides whether and how to call it.
     /// </summary>
-    public static class FieldMultipleFilter {
-        
-        /// <summary>
-        /// self is typed object, so a hook must cast it to reach the filter instance. Whatever the
-        /// hook returns is what the caller gets.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> hook_ExecuteFilter(orig_ExecuteFilter orig, object self, global::Newtonsoft.Json.Linq.JToken root, global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> current, global::Newtonsoft.Json.Linq.JsonSelectSettings settings);
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, object self, global::System.Collections.Generic.List<string> names);
-        
-        /// <summary>
-        /// Mirrors the target's parameters with the instance prepended. Invoking it runs the
-        /// original method or the next attached hook.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> orig_ExecuteFilter(object self, global::Newtonsoft.Json.Linq.JToken root, global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken> current, global::Newtonsoft.Json.Linq.JsonSelectSettings settings);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(object self, global::System.Collections.Generic.List<string> names);
+    public static partial class FieldMultipleFilter {
 
         public static event hook_ExecuteFilter ExecuteFilter {
             add {

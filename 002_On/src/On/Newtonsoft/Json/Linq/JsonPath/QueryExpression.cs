@@ -8,24 +8,8 @@ namespace On.Newtonsoft.Json.Linq.JsonPath{
 /// Detour points that replace a QueryExpression member with a hook that receives the original as
 /// orig. A hook that never calls orig fully replaces the original behaviour on every call.
 /// </summary>
-public static class QueryExpression
+public static partial class QueryExpression
 {
-/// <summary>
-/// The instance arrives as object, so hooks cast self before use. EditorBrowsable only hides these
-/// delegate types from completion lists; they stay public.
-/// </summary>
-[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_IsMatch_JToken_JToken(object self, global::Newtonsoft.Json.Linq.JToken root, global::Newtonsoft.Json.Linq.JToken t);
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_IsMatch_JToken_JToken(orig_IsMatch_JToken_JToken orig, object self, global::Newtonsoft.Json.Linq.JToken root, global::Newtonsoft.Json.Linq.JToken t);
-	/// <summary>
-	/// The operator is passed as an int, while the constructor lookup below matches the
-	/// QueryOperator parameter.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ctor(object self, int @operator);
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, object self, int @operator);
 	public static event QueryExpression.hook_ctor ctor{add{MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<QueryExpression.hook_ctor>(typeof(global::Newtonsoft.Json.Linq.JsonPath.QueryExpression).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Newtonsoft.Json.Linq.JsonPath.QueryOperator)}, null), value);}remove{MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<QueryExpression.hook_ctor>(typeof(global::Newtonsoft.Json.Linq.JsonPath.QueryExpression).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Newtonsoft.Json.Linq.JsonPath.QueryOperator)}, null), value);} }
 /// <summary>
 /// The _JToken_JToken suffix names the overload with two JToken parameters. Instance binding is

@@ -18,7 +18,7 @@ namespace On.Unity.IO.LowLevel.Unsafe
     /// must stay identical, or a hook added through one accessor cannot be taken off through the
     /// other.
     /// </summary>
-    public static class AsyncReadManager
+    public static partial class AsyncReadManager
     {
         /// <summary>
         /// Read is overloaded, so the event name spells out the parameter list to tell this
@@ -202,72 +202,5 @@ namespace On.Unity.IO.LowLevel.Unsafe
                     (Delegate)value);
             }
         }
-        /// <summary>
-        /// The orig_ delegates mirror the engine signatures exactly and are the type of the first
-        /// argument each hook receives. EditorBrowsable Never only hides them from IntelliSense.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate JobHandle orig_CloseCachedFileAsync(string fileName, JobHandle dependency);
-
-        /// <summary>
-        /// [In] ref matches the by-ref FileHandle used in the lookup above. Changing it to by-value
-        /// would no longer match the target's signature.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate JobHandle orig_CloseFileAsync([In] ref FileHandle fileHandle, JobHandle dependency);
-
-        /// <summary>
-        /// result is a raw pointer into the caller's memory. A hook receives the same pointer, so
-        /// anything it writes through it reaches the caller. If the hook does not call orig, only
-        /// the hook's own writes land there.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate global::Unity.IO.LowLevel.Unsafe.ReadHandle orig_GetFileInfo(string filename, FileInfoResult* result);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate FileHandle orig_OpenFileAsync(string fileName);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate global::Unity.IO.LowLevel.Unsafe.ReadHandle orig_ReadDeferred([In] ref FileHandle fileHandle, ReadCommandArray* readCmdArray, JobHandle dependency);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IO.LowLevel.Unsafe.ReadHandle orig_Read_refFileHandle_ReadCommandArray([In] ref FileHandle fileHandle, ReadCommandArray readCmdArray);
-
-        /// <summary>
-        /// readCmds and readCmdCount travel together. A hook that hands orig a different command
-        /// buffer must hand it the matching count too, or orig reads past the buffer or skips
-        /// entries.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate global::Unity.IO.LowLevel.Unsafe.ReadHandle orig_Read_string_ptrReadCommand_uint_string_ulong_AssetLoadingSubsystem(string filename, ReadCommand* readCmds, uint readCmdCount, string assetName, ulong typeID, AssetLoadingSubsystem subsystem);
-        /// <summary>
-        /// Each hook_ delegate takes orig as its first argument. Calling orig continues to the
-        /// original method, and not calling it skips that method entirely. The hook must still
-        /// return a JobHandle either way.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate JobHandle hook_CloseCachedFileAsync(orig_CloseCachedFileAsync orig, string fileName, JobHandle dependency);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate JobHandle hook_CloseFileAsync(orig_CloseFileAsync orig, [In] ref FileHandle fileHandle, JobHandle dependency);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate global::Unity.IO.LowLevel.Unsafe.ReadHandle hook_GetFileInfo(orig_GetFileInfo orig, string filename, FileInfoResult* result);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate FileHandle hook_OpenFileAsync(orig_OpenFileAsync orig, string fileName);
-
-        /// <summary>
-        /// readCmdArray is a pointer here, unlike the by-value ReadCommandArray in the Read
-        /// overload below. A hook can change the commands in place before calling orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate global::Unity.IO.LowLevel.Unsafe.ReadHandle hook_ReadDeferred(orig_ReadDeferred orig, [In] ref FileHandle fileHandle, ReadCommandArray* readCmdArray, JobHandle dependency);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.IO.LowLevel.Unsafe.ReadHandle hook_Read_refFileHandle_ReadCommandArray(orig_Read_refFileHandle_ReadCommandArray orig, [In] ref FileHandle fileHandle, ReadCommandArray readCmdArray);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate global::Unity.IO.LowLevel.Unsafe.ReadHandle hook_Read_string_ptrReadCommand_uint_string_ulong_AssetLoadingSubsystem(orig_Read_string_ptrReadCommand_uint_string_ulong_AssetLoadingSubsystem orig, string filename, ReadCommand* readCmds, uint readCmdCount, string assetName, ulong typeID, AssetLoadingSubsystem subsystem);
     }
 }

@@ -142,7 +142,7 @@ namespace On.Unity.IO.Archive
     /// <summary>
     /// Detour events for instance methods of the archive handle.
     /// </summary>
-    public static class ArchiveHandle
+    public static partial class ArchiveHandle
     {
         /// <summary>
         /// These flags include Instance rather than Static, because the ArchiveHandle routines are
@@ -220,7 +220,7 @@ namespace On.Unity.IO.Archive
     /// Detour events for the static archive routines that mount, query and unmount archives by
     /// handle.
     /// </summary>
-    public static class ArchiveFileInterface
+    public static partial class ArchiveFileInterface
     {
         /// <summary>
         /// Every ArchiveFileInterface target is static, and apart from MountAsync and

@@ -22,7 +22,7 @@ namespace On.Unity.Jobs.LowLevel.Unsafe {
         /// This nested static class mirrors the nested struct, so the struct's constructor hook
         /// lives under a matching path.
         /// </summary>
-        public static class JobScheduleParameters {
+        public static partial class JobScheduleParameters {
             static public unsafe event hook_ctor ctor {
                 add {
                     // The constructor is found with Instance binding by its four parameter types,
@@ -33,15 +33,6 @@ namespace On.Unity.Jobs.LowLevel.Unsafe {
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Jobs.LowLevel.Unsafe.JobsUtility.JobScheduleParameters).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(void*), typeof(IntPtr), typeof(global::Unity.Jobs.JobHandle), typeof(global::Unity.Jobs.LowLevel.Unsafe.ScheduleMode) }, null), value);
                 }
             }
-            /// <summary>
-            /// Because JobScheduleParameters is a struct, self arrives by ref, and writes through
-            /// it land in the value being constructed. A hook that skips orig must set the fields
-            /// itself.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void hook_ctor(orig_ctor orig, ref global::Unity.Jobs.LowLevel.Unsafe.JobsUtility.JobScheduleParameters self, void* i_jobData, IntPtr i_reflectionData, global::Unity.Jobs.JobHandle i_dependency, global::Unity.Jobs.LowLevel.Unsafe.ScheduleMode i_scheduleMode);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void orig_ctor(ref global::Unity.Jobs.LowLevel.Unsafe.JobsUtility.JobScheduleParameters self, void* i_jobData, IntPtr i_reflectionData, global::Unity.Jobs.JobHandle i_dependency, global::Unity.Jobs.LowLevel.Unsafe.ScheduleMode i_scheduleMode);
         }
     }
 }

@@ -23,7 +23,7 @@ namespace On.Unity.Jobs.LowLevel.Unsafe {
         /// delegate type. Its hookable members are therefore the delegate's constructor, Invoke,
         /// BeginInvoke and EndInvoke, all instance members, hence BindingFlags.Instance.
         /// </summary>
-        public static class PanicFunction_ {
+        public static partial class PanicFunction_ {
             static public event hook_ctor ctor {
                 add {
                     // The constructor is matched by (object, IntPtr), the target and method
@@ -62,30 +62,6 @@ namespace On.Unity.Jobs.LowLevel.Unsafe {
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::Unity.Jobs.LowLevel.Unsafe.JobsUtility.PanicFunction_).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-            /// <summary>
-            /// self is typed as MulticastDelegate, the base of every delegate, rather than as
-            /// PanicFunction_. Cast it to reach the specific type.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, MulticastDelegate self, object @object, IntPtr method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, MulticastDelegate self);
-            /// <summary>
-            /// Whatever IAsyncResult a hooked BeginInvoke returns is what callers later hand to
-            /// EndInvoke, so hooks on the two must agree.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, MulticastDelegate self, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, MulticastDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(MulticastDelegate self, object @object, IntPtr method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(MulticastDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(MulticastDelegate self, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(MulticastDelegate self, IAsyncResult result);
         }
     }
 }

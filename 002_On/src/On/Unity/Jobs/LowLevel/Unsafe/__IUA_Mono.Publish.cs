@@ -14,8 +14,8 @@ namespace On.Unity.Jobs.LowLevel.Unsafe {
     /// This class groups hook signatures by the type they target, JobsUtility. Nested classes
     /// mirror nested types in the target.
     /// </summary>
-    public static class JobsUtility {
-        public static class JobScheduleParameters {
+    public static partial class JobsUtility {
+        public static partial class JobScheduleParameters {
             /// <summary>
             /// EditorBrowsableState.Never hides this member from IDE completion. It does not affect
             /// compilation or binding at runtime.
@@ -29,7 +29,7 @@ namespace On.Unity.Jobs.LowLevel.Unsafe {
         /// The trailing underscore is part of the name and must stay as written. The hooks below
         /// are keyed by these exact type and member names.
         /// </summary>
-        public static class PanicFunction_ {
+        public static partial class PanicFunction_ {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate IAsyncResult orig_BeginInvoke(global::System.MulticastDelegate self, AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -189,7 +189,7 @@ namespace On.Unity.Loading {
     /// Classes in this namespace mirror types in Unity.Loading by name, so names here must match
     /// the target types exactly.
     /// </summary>
-    public static class ContentFile {
+    public static partial class ContentFile {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::UnityEngine.Object orig_GetObject(ref global::Unity.Loading.ContentFile self, ulong localIdentifierInFile);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -219,7 +219,7 @@ namespace On.Unity.Loading {
     /// This type mirrors only the one instance method of the unload handle that has a hook. The
     /// handle is still received by ref.
     /// </summary>
-    public static class ContentFileUnloadHandle {
+    public static partial class ContentFileUnloadHandle {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_WaitForCompletion(ref global::Unity.Loading.ContentFileUnloadHandle self, int timeoutMs);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -229,7 +229,7 @@ namespace On.Unity.Loading {
     /// These are static methods. The handle arrives by value, so a hook cannot replace the caller's
     /// handle variable.
     /// </summary>
-    public static class ContentLoadInterface {
+    public static partial class ContentLoadInterface {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Unity.Loading.LoadingStatus orig_ContentFile_GetLoadingStatus(global::Unity.Loading.ContentFile handle);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

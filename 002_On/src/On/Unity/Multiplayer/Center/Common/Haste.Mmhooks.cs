@@ -20,7 +20,7 @@ namespace On.Unity.Multiplayer.Center.Common
     /// <summary>
     /// A helper class that manages additions to hooks to On.Unity.Multiplayer.Center.Common.AnswerData.
     /// </summary>
-    public static class AnswerData
+    public static partial class AnswerData
     {
         /// <summary>
         /// The On.Unity.Multiplayer.Center.Common.AnswerData.Clone hook, allowing you to run code both before and after the method normally executes.
@@ -62,36 +62,6 @@ namespace On.Unity.Multiplayer.Center.Common
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Multiplayer.Center.Common.AnswerData).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-
-        /// <summary>
-        /// The never-browsable attribute keeps these delegate types out of code completion. They
-        /// stay public because the event signatures expose them.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Multiplayer.Center.Common.AnswerData orig_Clone(global::Unity.Multiplayer.Center.Common.AnswerData self);
-
-        /// <summary>
-        /// The constructor delegate returns nothing, so a constructor hook can act on self but
-        /// cannot substitute a different object.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Multiplayer.Center.Common.AnswerData self);
-
-        /// <summary>
-        /// A hook receives orig and decides whether and when to call it. Its return value is what
-        /// the caller of Clone receives, so a hook that never calls orig has to supply the
-        /// AnswerData itself.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Multiplayer.Center.Common.AnswerData hook_Clone(orig_Clone orig, global::Unity.Multiplayer.Center.Common.AnswerData self);
-
-        /// <summary>
-        /// In a constructor hook the object already exists when the hook starts. Calling orig(self)
-        /// runs the constructor body on it, so code placed after that call sees the state the
-        /// constructor set up.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Multiplayer.Center.Common.AnswerData self);
     }
 }
 namespace IL.Unity.Multiplayer.Center.Common
@@ -145,7 +115,7 @@ namespace On.Unity.Multiplayer.Center.Common
     /// <summary>
     /// A helper class that manages additions to hooks to On.Unity.Multiplayer.Center.Common.AnsweredQuestion.
     /// </summary>
-    public static class AnsweredQuestion
+    public static partial class AnsweredQuestion
     {
         /// <summary>
         /// The On.Unity.Multiplayer.Center.Common.AnsweredQuestion..ctor hook, allowing you to run code both before and after the method normally executes.
@@ -163,12 +133,6 @@ namespace On.Unity.Multiplayer.Center.Common
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Multiplayer.Center.Common.AnsweredQuestion).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Multiplayer.Center.Common.AnsweredQuestion self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Multiplayer.Center.Common.AnsweredQuestion self);
     }
 }
 namespace IL.Unity.Multiplayer.Center.Common
@@ -201,7 +165,7 @@ namespace On.Unity.Multiplayer.Center.Common
     /// <summary>
     /// A helper class that manages additions to hooks to On.Unity.Multiplayer.Center.Common.OnboardingSectionAttribute.
     /// </summary>
-    public static class OnboardingSectionAttribute
+    public static partial class OnboardingSectionAttribute
     {
         /// <summary>
         /// The On.Unity.Multiplayer.Center.Common.OnboardingSectionAttribute..ctor hook, allowing you to run code both before and after the method normally executes.
@@ -220,16 +184,6 @@ namespace On.Unity.Multiplayer.Center.Common
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Multiplayer.Center.Common.OnboardingSectionAttribute).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::Unity.Multiplayer.Center.Common.OnboardingSectionCategory), typeof(global::System.String)}, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Multiplayer.Center.Common.OnboardingSectionAttribute self, global::Unity.Multiplayer.Center.Common.OnboardingSectionCategory category, global::System.String id);
-
-        /// <summary>
-        /// Parameters mirror the constructor as self, category, id, and a hook passes them to orig
-        /// in that same order.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Multiplayer.Center.Common.OnboardingSectionAttribute self, global::Unity.Multiplayer.Center.Common.OnboardingSectionCategory category, global::System.String id);
     }
 }
 namespace IL.Unity.Multiplayer.Center.Common
@@ -262,7 +216,7 @@ namespace On.Unity.Multiplayer.Center.Common
     /// <summary>
     /// A helper class that manages additions to hooks to On.Unity.Multiplayer.Center.Common.ISectionDependingOnUserChoices.
     /// </summary>
-    public static class ISectionDependingOnUserChoices
+    public static partial class ISectionDependingOnUserChoices
     {
         /// <summary>
         /// The On.Unity.Multiplayer.Center.Common.ISectionDependingOnUserChoices.HandleAnswerData hook, allowing you to run code both before and after the method normally executes.
@@ -312,36 +266,6 @@ namespace On.Unity.Multiplayer.Center.Common
                 HookEndpointManager.Remove<hook_HandlePreset>(typeof(global::Unity.Multiplayer.Center.Common.ISectionDependingOnUserChoices).GetMethod("HandlePreset", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::Unity.Multiplayer.Center.Common.Preset)}, null), value);
             }
         }
-
-        /// <summary>
-        /// The interface method is an instance member, so the object it is called on comes first as
-        /// self, ahead of the answer data.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_HandleAnswerData(global::Unity.Multiplayer.Center.Common.ISectionDependingOnUserChoices self, global::Unity.Multiplayer.Center.Common.AnswerData answerData);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_HandleUserSelectionData(global::Unity.Multiplayer.Center.Common.ISectionDependingOnUserChoices self, global::Unity.Multiplayer.Center.Common.SelectedSolutionsData selectedSolutionsData);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_HandlePreset(global::Unity.Multiplayer.Center.Common.ISectionDependingOnUserChoices self, global::Unity.Multiplayer.Center.Common.Preset preset);
-
-        /// <summary>
-        /// Not calling orig skips the interface method's original behaviour for that call, and
-        /// because the method returns nothing, nothing has to be produced in its place.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_HandleAnswerData(orig_HandleAnswerData orig, global::Unity.Multiplayer.Center.Common.ISectionDependingOnUserChoices self, global::Unity.Multiplayer.Center.Common.AnswerData answerData);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_HandleUserSelectionData(orig_HandleUserSelectionData orig, global::Unity.Multiplayer.Center.Common.ISectionDependingOnUserChoices self, global::Unity.Multiplayer.Center.Common.SelectedSolutionsData selectedSolutionsData);
-
-        /// <summary>
-        /// Parameters follow the interface method as self then preset, and a hook forwards them to
-        /// orig unchanged unless it means to alter the call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_HandlePreset(orig_HandlePreset orig, global::Unity.Multiplayer.Center.Common.ISectionDependingOnUserChoices self, global::Unity.Multiplayer.Center.Common.Preset preset);
     }
 }
 namespace IL.Unity.Multiplayer.Center.Common

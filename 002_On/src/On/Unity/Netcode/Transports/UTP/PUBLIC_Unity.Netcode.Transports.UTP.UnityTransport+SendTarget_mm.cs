@@ -1,6 +1,6 @@
 namespace On.Unity.Netcode.Transports.UTP {
     public static partial class UnityTransport {
-        public static class SendTarget {
+        public static partial class SendTarget {
             public static event hook_ctor ctor {
                 add {
                     // The constructor lookup requires exactly a ulong followed by a
@@ -44,34 +44,6 @@ namespace On.Unity.Netcode.Transports.UTP {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHashCode>(typeof(global::Unity.Netcode.Transports.UTP.UnityTransport.SendTarget).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
                 }
             }
-            /// <summary>
-            /// self is typed ref ValueType because SendTarget is a struct. The hook should pass it
-            /// through to orig along with clientId and networkPipeline.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, ref global::System.ValueType self, ulong clientId, global::Unity.Networking.Transport.NetworkPipeline networkPipeline);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ref global::System.ValueType self, ulong clientId, global::Unity.Networking.Transport.NetworkPipeline networkPipeline);
-            /// <summary>
-            /// The hook receives other as ValueType even though the lookup matched a SendTarget
-            /// parameter. Cast it back to SendTarget before comparing fields.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Equals_SendTarget(orig_Equals_SendTarget orig, ref global::System.ValueType self, global::System.ValueType other);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Equals_SendTarget(ref global::System.ValueType self, global::System.ValueType other);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Equals_object(orig_Equals_object orig, ref global::System.ValueType self, object obj);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Equals_object(ref global::System.ValueType self, object obj);
-            /// <summary>
-            /// Keep these hooks consistent with the Equals hooks: targets that compare equal must
-            /// produce the same hash code, because hash-based collections depend on it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_GetHashCode(orig_GetHashCode orig, ref global::System.ValueType self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_GetHashCode(ref global::System.ValueType self);
         }
     }
 }

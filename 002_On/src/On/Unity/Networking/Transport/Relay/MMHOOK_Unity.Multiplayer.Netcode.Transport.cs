@@ -18,7 +18,7 @@ namespace On.Unity.Networking.Transport.Relay
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [GeneratedCode("MonoMod.RuntimeDetour.HookGen", "22.7.31.1")]
-    public static class NetworkDriverRelayExtensions
+    public static partial class NetworkDriverRelayExtensions
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate NetworkConnection orig_Connect(NetworkDriver driver);
@@ -99,7 +99,7 @@ namespace On.Unity.Networking.Transport.Relay
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [GeneratedCode("MonoMod.RuntimeDetour.HookGen", "22.7.31.1")]
-    public static class RelayAllocationId
+    public static partial class RelayAllocationId
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe delegate global::Unity.Networking.Transport.Relay.RelayAllocationId orig_FromBytePointer(byte* dataPtr, int length);
@@ -227,7 +227,7 @@ namespace On.Unity.Networking.Transport.Relay
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [GeneratedCode("MonoMod.RuntimeDetour.HookGen", "22.7.31.1")]
-    public static class RelayConnectionData
+    public static partial class RelayConnectionData
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public unsafe delegate global::Unity.Networking.Transport.Relay.RelayConnectionData orig_FromBytePointer(byte* dataPtr, int length);

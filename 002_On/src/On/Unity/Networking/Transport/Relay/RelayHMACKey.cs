@@ -11,12 +11,8 @@ namespace On.Unity.Networking.Transport.Relay
     /// Detour hooks for the RelayHMACKey factories. A handler receives orig and decides whether the
     /// real method runs, and with which data and length.
     /// </summary>
-    public static class RelayHMACKey
+    public static partial class RelayHMACKey
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate global::Unity.Networking.Transport.Relay.RelayHMACKey orig_FromBytePointer(byte* data, int length);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate global::Unity.Networking.Transport.Relay.RelayHMACKey hook_FromBytePointer(orig_FromBytePointer orig, byte* data, int length);
         public static event hook_FromBytePointer FromBytePointer
         {
             add
@@ -30,10 +26,6 @@ namespace On.Unity.Networking.Transport.Relay
                 HookEndpointManager.Remove<hook_FromBytePointer>(typeof(global::Unity.Networking.Transport.Relay.RelayHMACKey).GetMethod("FromBytePointer", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new Type[]{typeof(byte).MakePointerType(), typeof(int)}, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Networking.Transport.Relay.RelayHMACKey orig_FromByteArray(byte[] data);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Networking.Transport.Relay.RelayHMACKey hook_FromByteArray(orig_FromByteArray orig, byte[] data);
         public static event hook_FromByteArray FromByteArray
         {
             add

@@ -10,12 +10,8 @@ namespace On.Unity.Networking.Transport.Relay
     /// <summary>
     /// Detour hook for RelayNetworkParameter.Validate.
     /// </summary>
-    public static class RelayNetworkParameter
+    public static partial class RelayNetworkParameter
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Validate(ref global::Unity.Networking.Transport.Relay.RelayNetworkParameter self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Validate(orig_Validate orig, ref global::Unity.Networking.Transport.Relay.RelayNetworkParameter self);
         public static event hook_Validate Validate
         {
             add

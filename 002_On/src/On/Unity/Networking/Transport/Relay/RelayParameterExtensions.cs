@@ -12,12 +12,8 @@ namespace On.Unity.Networking.Transport.Relay
     /// Detour hooks for the extension methods that write relay settings into NetworkSettings and
     /// read them back out.
     /// </summary>
-    public static class RelayParameterExtensions
+    public static partial class RelayParameterExtensions
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ref global::Unity.Networking.Transport.NetworkSettings orig_WithRelayParameters(ref global::Unity.Networking.Transport.NetworkSettings settings, ref global::Unity.Networking.Transport.Relay.RelayServerData serverData, int relayConnectionTimeMS);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ref global::Unity.Networking.Transport.NetworkSettings hook_WithRelayParameters(orig_WithRelayParameters orig, ref global::Unity.Networking.Transport.NetworkSettings settings, ref global::Unity.Networking.Transport.Relay.RelayServerData serverData, int relayConnectionTimeMS);
         public static event hook_WithRelayParameters WithRelayParameters
         {
             add
@@ -31,10 +27,6 @@ namespace On.Unity.Networking.Transport.Relay
                 HookEndpointManager.Remove<hook_WithRelayParameters>(typeof(global::Unity.Networking.Transport.Relay.RelayParameterExtensions).GetMethod("WithRelayParameters", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new Type[]{typeof(global::Unity.Networking.Transport.NetworkSettings).MakeByRefType(), typeof(global::Unity.Networking.Transport.Relay.RelayServerData).MakeByRefType(), typeof(int)}, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Networking.Transport.Relay.RelayNetworkParameter orig_GetRelayParameters(ref global::Unity.Networking.Transport.NetworkSettings settings);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Networking.Transport.Relay.RelayNetworkParameter hook_GetRelayParameters(orig_GetRelayParameters orig, ref global::Unity.Networking.Transport.NetworkSettings settings);
         public static event hook_GetRelayParameters GetRelayParameters
         {
             add

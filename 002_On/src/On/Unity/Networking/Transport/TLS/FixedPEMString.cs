@@ -3,7 +3,7 @@ namespace On.Unity.Networking.Transport.TLS {
     /// Detour events for the transport's FixedPEMString struct. Each hook receives the orig
     /// delegate, and the original body runs only if the hook calls it.
     /// </summary>
-    public static class FixedPEMString {
+    public static partial class FixedPEMString {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor_string(ref global::Unity.Networking.Transport.TLS.FixedPEMString self, string pem);
         public static event hook_ctor_string ctor_string {

@@ -3,9 +3,7 @@ namespace On.Unity.Networking.Transport.TLS {
     /// Detour event for Validate. The hook's bool return becomes the result callers see. Calling
     /// orig keeps the original check, and returning without calling it skips the check entirely.
     /// </summary>
-    public static class SecureNetworkProtocolParameter {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Validate(ref global::Unity.Networking.Transport.TLS.SecureNetworkProtocolParameter self);
+    public static partial class SecureNetworkProtocolParameter {
         public static event hook_Validate Validate {
             add {
                 // The empty Type array binds only the parameterless Validate overload.
@@ -15,7 +13,5 @@ namespace On.Unity.Networking.Transport.TLS {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Validate>(typeof(global::Unity.Networking.Transport.TLS.SecureNetworkProtocolParameter).GetMethod("Validate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Validate(orig_Validate orig, ref global::Unity.Networking.Transport.TLS.SecureNetworkProtocolParameter self);
     }
 }

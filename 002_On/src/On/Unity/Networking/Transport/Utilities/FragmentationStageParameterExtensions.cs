@@ -15,20 +15,8 @@ namespace On.Unity.Networking.Transport.Utilities
     /// Detour hooks for the fragmentation settings extensions. A hook wraps the original call
     /// instead of editing its IL.
     /// </summary>
-    public static class FragmentationStageParameterExtensions
+    public static partial class FragmentationStageParameterExtensions
     {
-        /// <summary>
-        /// This is the original method's signature as a hook sees it. Invoking it runs the
-        /// original, or the next hook in the chain.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ref global::Unity.Networking.Transport.NetworkSettings orig_WithFragmentationStageParameters(ref global::Unity.Networking.Transport.NetworkSettings settings, System.Int32 payloadCapacity);
-        /// <summary>
-        /// Hooks receive orig first, followed by the original arguments. A hook that never calls
-        /// orig skips the original method entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ref global::Unity.Networking.Transport.NetworkSettings hook_WithFragmentationStageParameters(orig_WithFragmentationStageParameters orig, ref global::Unity.Networking.Transport.NetworkSettings settings, System.Int32 payloadCapacity);
 
         /// <summary>
         /// A hook must return a ref that outlives the call, such as the settings argument or the
@@ -66,15 +54,6 @@ namespace On.Unity.Networking.Transport.Utilities
                     value);
             }
         }
-
-        /// <summary>
-        /// The result is returned by value, not by ref. A hook can replace what the caller
-        /// receives, but doing so does not change settings.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Networking.Transport.Utilities.FragmentationUtility.Parameters orig_GetFragmentationStageParameters(ref global::Unity.Networking.Transport.NetworkSettings settings);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Networking.Transport.Utilities.FragmentationUtility.Parameters hook_GetFragmentationStageParameters(orig_GetFragmentationStageParameters orig, ref global::Unity.Networking.Transport.NetworkSettings settings);
 
         /// <summary>
         /// settings is by ref, so a hook can alter the caller's NetworkSettings either before or

@@ -15,22 +15,10 @@ namespace On.Unity.Networking.Transport.Utilities
     /// Mirrors the target's nesting so the hook is reached as
     /// FragmentationUtility.Parameters.Validate.
     /// </summary>
-    public static class FragmentationUtility
+    public static partial class FragmentationUtility
     {
-        public static class Parameters
+        public static partial class Parameters
         {
-            /// <summary>
-            /// self is passed by ref because Validate is an instance method on a value type. orig
-            /// must be given that same ref.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Validate(ref global::Unity.Networking.Transport.Utilities.FragmentationUtility.Parameters self);
-            /// <summary>
-            /// The bool a hook returns becomes the validation result. A hook can therefore accept
-            /// or reject parameters without calling orig.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Validate(orig_Validate orig, ref global::Unity.Networking.Transport.Utilities.FragmentationUtility.Parameters self);
 
             public static event hook_Validate Validate
             {

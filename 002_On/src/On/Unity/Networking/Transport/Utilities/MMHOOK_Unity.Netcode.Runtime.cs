@@ -8,7 +8,7 @@ namespace On.Unity.Networking.Transport.Utilities {
   /// Each orig_ delegate matches the wrapped method's signature; the matching hook_ takes orig
   /// first so a hook can call through, alter arguments, or skip it.
   /// </summary>
-  public static class FragmentationStageParameterExtensions {
+  public static partial class FragmentationStageParameterExtensions {
     /// <summary>
     /// Hidden from editor completion so these signatures don't clutter suggestions while still
     /// being usable from code.
@@ -22,12 +22,12 @@ namespace On.Unity.Networking.Transport.Utilities {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate ref NetworkSettings hook_WithFragmentationStageParameters(orig_WithFragmentationStageParameters orig, ref NetworkSettings settings, int payloadCapacity);
   }
-  public static class FragmentationUtility {
+  public static partial class FragmentationUtility {
     /// <summary>
     /// Nested static class mirrors the transport's nested Parameters struct so the hook delegates
     /// sit under the same path as the method they wrap.
     /// </summary>
-    public static class Parameters {
+    public static partial class Parameters {
       [EditorBrowsable(EditorBrowsableState.Never)]
       public delegate bool orig_Validate(ref global::Unity.Networking.Transport.Utilities.FragmentationUtility.Parameters self);
       [EditorBrowsable(EditorBrowsableState.Never)]
@@ -35,7 +35,7 @@ namespace On.Unity.Networking.Transport.Utilities {
     }
   }
 
-  public static class ReliableStageParameterExtensions {
+  public static partial class ReliableStageParameterExtensions {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Unity.Networking.Transport.Utilities.ReliableUtility.Parameters orig_GetReliableStageParameters(ref NetworkSettings settings);
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -15,20 +15,8 @@ namespace On.Unity.Networking.Transport.Utilities
     /// Detour hooks for the reliability settings extensions. They sit beside IL hooks of the same
     /// name that target the same methods.
     /// </summary>
-    public static class ReliableStageParameterExtensions
+    public static partial class ReliableStageParameterExtensions
     {
-        /// <summary>
-        /// Arguments arrive as window size, minimum resend time, then maximum resend time. A hook
-        /// that forwards them to orig must keep that order.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ref global::Unity.Networking.Transport.NetworkSettings orig_WithReliableStageParameters(ref global::Unity.Networking.Transport.NetworkSettings settings, System.Int32 windowSize, System.Int32 minimumResendTime, System.Int32 maximumResendTime);
-        /// <summary>
-        /// Return the ref that orig gives back, or settings itself, so the caller's chained calls
-        /// keep acting on its own value.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ref global::Unity.Networking.Transport.NetworkSettings hook_WithReliableStageParameters(orig_WithReliableStageParameters orig, ref global::Unity.Networking.Transport.NetworkSettings settings, System.Int32 windowSize, System.Int32 minimumResendTime, System.Int32 maximumResendTime);
 
         public static event hook_WithReliableStageParameters WithReliableStageParameters
         {
@@ -59,15 +47,6 @@ namespace On.Unity.Networking.Transport.Utilities
                             }, null), value);
             }
         }
-
-        /// <summary>
-        /// The result is returned by value. A hook changes what the caller receives, not what
-        /// settings stores.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Networking.Transport.Utilities.ReliableUtility.Parameters orig_GetReliableStageParameters(ref global::Unity.Networking.Transport.NetworkSettings settings);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Networking.Transport.Utilities.ReliableUtility.Parameters hook_GetReliableStageParameters(orig_GetReliableStageParameters orig, ref global::Unity.Networking.Transport.NetworkSettings settings);
 
         /// <summary>
         /// A hook may call orig, adjust the returned Parameters, and return the adjusted copy. If

@@ -16,7 +16,7 @@ namespace On.Unity.Profiling.LowLevel.Unsafe
     /// orig skips the engine routine completely, so the order of parameters after orig has to stay
     /// identical to the orig delegate.
     /// </summary>
-    public static class ProfilerUnsafeUtility
+    public static partial class ProfilerUnsafeUtility
     {
         /// <summary>
         /// The EditorBrowsable(Never) attribute keeps every delegate out of IntelliSense listings.
@@ -223,7 +223,7 @@ namespace On.Unity.Profiling.Memory
     /// orig_ctor receives the instance as self, and the constructor runs only when orig is called.
     /// If a hook skips orig, the object is left without that constructor's initialisation.
     /// </summary>
-    public static class MemorySnapshotMetadata
+    public static partial class MemorySnapshotMetadata
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Unity.Profiling.Memory.MemorySnapshotMetadata self);
@@ -239,7 +239,7 @@ namespace On.Unity.Properties
     /// constructor signature therefore names the engine type through global:: to reach the real
     /// one.
     /// </summary>
-    public static class ConcreteTypeVisitor
+    public static partial class ConcreteTypeVisitor
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Unity.Properties.ConcreteTypeVisitor self);
@@ -250,28 +250,28 @@ namespace On.Unity.Properties
     /// Both the type argument and the options argument are forwarded to the attribute's
     /// constructor. A hook can change them before calling orig.
     /// </summary>
-    public static class GeneratePropertyBagsForTypesQualifiedWithAttribute
+    public static partial class GeneratePropertyBagsForTypesQualifiedWithAttribute
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Unity.Properties.GeneratePropertyBagsForTypesQualifiedWithAttribute self, Type type, TypeGenerationOptions options);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.GeneratePropertyBagsForTypesQualifiedWithAttribute self, Type type, TypeGenerationOptions options);
     }
-    public static class GeneratePropertyBagsForAssemblyAttribute
+    public static partial class GeneratePropertyBagsForAssemblyAttribute
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Unity.Properties.GeneratePropertyBagsForAssemblyAttribute self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.GeneratePropertyBagsForAssemblyAttribute self);
     }
-    public static class GeneratePropertyBagsForTypeAttribute
+    public static partial class GeneratePropertyBagsForTypeAttribute
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Unity.Properties.GeneratePropertyBagsForTypeAttribute self, Type type);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.GeneratePropertyBagsForTypeAttribute self, Type type);
     }
-    public static class GeneratePropertyBagAttribute
+    public static partial class GeneratePropertyBagAttribute
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Unity.Properties.GeneratePropertyBagAttribute self);
@@ -307,13 +307,13 @@ namespace On.Unity.Properties
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Dispose(orig_Dispose orig, ref global::Unity.Properties.AttributesScope self);
     }
-    public static class PathVisitor
+    public static partial class PathVisitor
     {
         /// <summary>
         /// PropertyScope appears as a class nested inside the PathVisitor hooks so that its names
         /// mirror the nesting of the engine type.
         /// </summary>
-        public static class PropertyScope
+        public static partial class PropertyScope
         {
             /// <summary>
             /// self is declared as ref ValueType instead of as the concrete struct. Any hook
@@ -341,14 +341,14 @@ namespace On.Unity.Properties
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Reset(orig_Reset orig, global::Unity.Properties.PathVisitor self);
     }
-    public static class CreatePropertyAttribute
+    public static partial class CreatePropertyAttribute
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Unity.Properties.CreatePropertyAttribute self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Unity.Properties.CreatePropertyAttribute self);
     }
-    public static class DontCreatePropertyAttribute
+    public static partial class DontCreatePropertyAttribute
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Unity.Properties.DontCreatePropertyAttribute self);
@@ -360,7 +360,7 @@ namespace On.Unity.Properties
     /// Each one has its own suffix and its own pair of delegates, and the suffix is the only thing
     /// that tells them apart.
     /// </summary>
-    public static class MissingPropertyBagException
+    public static partial class MissingPropertyBagException
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor_Type(global::Unity.Properties.MissingPropertyBagException self, Type type);

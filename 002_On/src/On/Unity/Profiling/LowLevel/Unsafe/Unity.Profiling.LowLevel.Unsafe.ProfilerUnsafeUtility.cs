@@ -11,16 +11,7 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
     /// plus the exact parameter types given in its accessors. The class is marked unsafe because
     /// several delegate signatures carry raw pointers.
     /// </summary>
-    public static unsafe class ProfilerUnsafeUtility {
-        /// <summary>
-        /// EditorBrowsable(Never) only hides these delegate types from code completion. They remain
-        /// public, and a handler's lambda still has to match the hook_ signature exactly, including
-        /// the leading orig parameter.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_BeginSample(IntPtr markerPtr);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_BeginSample(orig_BeginSample orig, IntPtr markerPtr);
+    public static unsafe partial class ProfilerUnsafeUtility {
 
         /// <summary>
         /// The flags include both Public and NonPublic, so internal engine methods such as
@@ -46,10 +37,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_BeginSample>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("BeginSample", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(IntPtr), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void orig_BeginSampleWithMetadata(IntPtr markerPtr, int metadataCount, void* metadata);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void hook_BeginSampleWithMetadata(orig_BeginSampleWithMetadata orig, IntPtr markerPtr, int metadataCount, void* metadata);
 
         public static event hook_BeginSampleWithMetadata BeginSampleWithMetadata {
             add {
@@ -62,10 +49,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_BeginSampleWithMetadata>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("BeginSampleWithMetadata", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(IntPtr), typeof(int), typeof(void*), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate ushort orig_CreateCategory__Unmanaged(byte* name, int nameLen, ProfilerCategoryColor colorIndex);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate ushort hook_CreateCategory__Unmanaged(orig_CreateCategory__Unmanaged orig, byte* name, int nameLen, ProfilerCategoryColor colorIndex);
 
         /// <summary>
         /// The __Unmanaged methods have that literal name and take a byte* buffer. They are
@@ -83,10 +66,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_CreateCategory__Unmanaged>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("CreateCategory__Unmanaged", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(byte*), typeof(int), typeof(global::Unity.Profiling.ProfilerCategoryColor), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate ushort orig_CreateCategory_ptrChar_int_ProfilerCategoryColor(char* name, int nameLen, ProfilerCategoryColor colorIndex);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate ushort hook_CreateCategory_ptrChar_int_ProfilerCategoryColor(orig_CreateCategory_ptrChar_int_ProfilerCategoryColor orig, char* name, int nameLen, ProfilerCategoryColor colorIndex);
 
         /// <summary>
         /// The suffix spells out the parameter list so that overloads sharing an engine name get
@@ -104,14 +83,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_CreateCategory_ptrChar_int_ProfilerCategoryColor>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("CreateCategory", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(char*), typeof(int), typeof(global::Unity.Profiling.ProfilerCategoryColor), }, null), value);
             }
         }
-        /// <summary>
-        /// The string overload receives the managed string as the caller passed it. A handler that
-        /// touches name before calling orig has to allow for the caller having passed null.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate ushort orig_CreateCategory_string_ProfilerCategoryColor(string name, ProfilerCategoryColor colorIndex);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate ushort hook_CreateCategory_string_ProfilerCategoryColor(orig_CreateCategory_string_ProfilerCategoryColor orig, string name, ProfilerCategoryColor colorIndex);
 
         public static event hook_CreateCategory_string_ProfilerCategoryColor CreateCategory_string_ProfilerCategoryColor {
             add {
@@ -121,15 +92,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_CreateCategory_string_ProfilerCategoryColor>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("CreateCategory", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(string), typeof(global::Unity.Profiling.ProfilerCategoryColor), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void* orig_CreateCounterValue__Unmanaged(out IntPtr counterPtr, byte* name, int nameLen, ushort categoryId, MarkerFlags flags, byte dataType, byte dataUnit, int dataSize, ProfilerCounterOptions counterOptions);
-        /// <summary>
-        /// A handler must assign counterPtr on every path before it returns. The compiler rejects a
-        /// lambda that leaves an out parameter unset. Calling orig with out counterPtr counts as
-        /// assigning it. Writing a value directly replaces whatever orig would have produced.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void* hook_CreateCounterValue__Unmanaged(orig_CreateCounterValue__Unmanaged orig, out IntPtr counterPtr, byte* name, int nameLen, ushort categoryId, MarkerFlags flags, byte dataType, byte dataUnit, int dataSize, ProfilerCounterOptions counterOptions);
 
         public static event hook_CreateCounterValue__Unmanaged CreateCounterValue__Unmanaged {
             add {
@@ -144,10 +106,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_CreateCounterValue__Unmanaged>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("CreateCounterValue__Unmanaged", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(IntPtr).MakeByRefType(), typeof(byte*), typeof(int), typeof(ushort), typeof(global::Unity.Profiling.LowLevel.MarkerFlags), typeof(byte), typeof(byte), typeof(int), typeof(global::Unity.Profiling.ProfilerCounterOptions), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void* orig_CreateCounterValue_refIntPtr_ptrChar_int_ushort_MarkerFlags_byte_byte_int_ProfilerCounterOptions(out IntPtr counterPtr, char* name, int nameLen, ushort categoryId, MarkerFlags flags, byte dataType, byte dataUnit, int dataSize, ProfilerCounterOptions counterOptions);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void* hook_CreateCounterValue_refIntPtr_ptrChar_int_ushort_MarkerFlags_byte_byte_int_ProfilerCounterOptions(orig_CreateCounterValue_refIntPtr_ptrChar_int_ushort_MarkerFlags_byte_byte_int_ProfilerCounterOptions orig, out IntPtr counterPtr, char* name, int nameLen, ushort categoryId, MarkerFlags flags, byte dataType, byte dataUnit, int dataSize, ProfilerCounterOptions counterOptions);
 
         public static event hook_CreateCounterValue_refIntPtr_ptrChar_int_ushort_MarkerFlags_byte_byte_int_ProfilerCounterOptions CreateCounterValue_refIntPtr_ptrChar_int_ushort_MarkerFlags_byte_byte_int_ProfilerCounterOptions {
             add {
@@ -160,10 +118,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_CreateCounterValue_refIntPtr_ptrChar_int_ushort_MarkerFlags_byte_byte_int_ProfilerCounterOptions>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("CreateCounterValue", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(IntPtr).MakeByRefType(), typeof(char*), typeof(int), typeof(ushort), typeof(global::Unity.Profiling.LowLevel.MarkerFlags), typeof(byte), typeof(byte), typeof(int), typeof(global::Unity.Profiling.ProfilerCounterOptions), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void* orig_CreateCounterValue_refIntPtr_string_ushort_MarkerFlags_byte_byte_int_ProfilerCounterOptions(out IntPtr counterPtr, string name, ushort categoryId, MarkerFlags flags, byte dataType, byte dataUnit, int dataSize, ProfilerCounterOptions counterOptions);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void* hook_CreateCounterValue_refIntPtr_string_ushort_MarkerFlags_byte_byte_int_ProfilerCounterOptions(orig_CreateCounterValue_refIntPtr_string_ushort_MarkerFlags_byte_byte_int_ProfilerCounterOptions orig, out IntPtr counterPtr, string name, ushort categoryId, MarkerFlags flags, byte dataType, byte dataUnit, int dataSize, ProfilerCounterOptions counterOptions);
 
         public static event hook_CreateCounterValue_refIntPtr_string_ushort_MarkerFlags_byte_byte_int_ProfilerCounterOptions CreateCounterValue_refIntPtr_string_ushort_MarkerFlags_byte_byte_int_ProfilerCounterOptions {
             add {
@@ -173,14 +127,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_CreateCounterValue_refIntPtr_string_ushort_MarkerFlags_byte_byte_int_ProfilerCounterOptions>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("CreateCounterValue", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(IntPtr).MakeByRefType(), typeof(string), typeof(ushort), typeof(global::Unity.Profiling.LowLevel.MarkerFlags), typeof(byte), typeof(byte), typeof(int), typeof(global::Unity.Profiling.ProfilerCounterOptions), }, null), value);
             }
         }
-        /// <summary>
-        /// The uint returned here is the value the caller gets as its flow id. A handler that does
-        /// not call orig has to produce an id on its own.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate uint orig_CreateFlow(ushort categoryId);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate uint hook_CreateFlow(orig_CreateFlow orig, ushort categoryId);
 
         public static event hook_CreateFlow CreateFlow {
             add {
@@ -190,10 +136,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_CreateFlow>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("CreateFlow", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(ushort), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate IntPtr orig_CreateMarker__Unmanaged(byte* name, int nameLen, ushort categoryId, MarkerFlags flags, int metadataCount);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate IntPtr hook_CreateMarker__Unmanaged(orig_CreateMarker__Unmanaged orig, byte* name, int nameLen, ushort categoryId, MarkerFlags flags, int metadataCount);
 
         public static event hook_CreateMarker__Unmanaged CreateMarker__Unmanaged {
             add {
@@ -203,10 +145,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_CreateMarker__Unmanaged>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("CreateMarker__Unmanaged", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(byte*), typeof(int), typeof(ushort), typeof(global::Unity.Profiling.LowLevel.MarkerFlags), typeof(int), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate IntPtr orig_CreateMarker_ptrChar_int_ushort_MarkerFlags_int(char* name, int nameLen, ushort categoryId, MarkerFlags flags, int metadataCount);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate IntPtr hook_CreateMarker_ptrChar_int_ushort_MarkerFlags_int(orig_CreateMarker_ptrChar_int_ushort_MarkerFlags_int orig, char* name, int nameLen, ushort categoryId, MarkerFlags flags, int metadataCount);
 
         public static event hook_CreateMarker_ptrChar_int_ushort_MarkerFlags_int CreateMarker_ptrChar_int_ushort_MarkerFlags_int {
             add {
@@ -216,10 +154,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_CreateMarker_ptrChar_int_ushort_MarkerFlags_int>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("CreateMarker", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(char*), typeof(int), typeof(ushort), typeof(global::Unity.Profiling.LowLevel.MarkerFlags), typeof(int), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate IntPtr orig_CreateMarker_string_ushort_MarkerFlags_int(string name, ushort categoryId, MarkerFlags flags, int metadataCount);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate IntPtr hook_CreateMarker_string_ushort_MarkerFlags_int(orig_CreateMarker_string_ushort_MarkerFlags_int orig, string name, ushort categoryId, MarkerFlags flags, int metadataCount);
 
         public static event hook_CreateMarker_string_ushort_MarkerFlags_int CreateMarker_string_ushort_MarkerFlags_int {
             add {
@@ -229,14 +163,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_CreateMarker_string_ushort_MarkerFlags_int>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("CreateMarker", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(string), typeof(ushort), typeof(global::Unity.Profiling.LowLevel.MarkerFlags), typeof(int), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EndSample(IntPtr markerPtr);
-        /// <summary>
-        /// A handler that skips orig here while the BeginSample handler still calls it leaves
-        /// begins without ends. Keep both hooks consistent for a given markerPtr.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndSample(orig_EndSample orig, IntPtr markerPtr);
 
         public static event hook_EndSample EndSample {
             add {
@@ -246,10 +172,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_EndSample>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("EndSample", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(IntPtr), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FlowEvent(uint flowId, ProfilerFlowEventType flowEventType);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FlowEvent(orig_FlowEvent orig, uint flowId, ProfilerFlowEventType flowEventType);
 
         public static event hook_FlowEvent FlowEvent {
             add {
@@ -259,10 +181,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_FlowEvent>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("FlowEvent", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(uint), typeof(global::Unity.Profiling.ProfilerFlowEventType), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void orig_FlushCounterValue(void* counterValuePtr);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void hook_FlushCounterValue(orig_FlushCounterValue orig, void* counterValuePtr);
 
         public static event hook_FlushCounterValue FlushCounterValue {
             add {
@@ -272,10 +190,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_FlushCounterValue>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("FlushCounterValue", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(void*), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate ushort orig_GetCategoryByName(char* name, int nameLen);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate ushort hook_GetCategoryByName(orig_GetCategoryByName orig, char* name, int nameLen);
 
         public static event hook_GetCategoryByName GetCategoryByName {
             add {
@@ -285,14 +199,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_GetCategoryByName>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("GetCategoryByName", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(char*), typeof(int), }, null), value);
             }
         }
-        /// <summary>
-        /// ProfilerCategoryDescription comes back by value. A handler can return a modified copy
-        /// without affecting what orig stored, and every caller sees the handler's copy.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate ProfilerCategoryDescription orig_GetCategoryDescription(ushort categoryId);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate ProfilerCategoryDescription hook_GetCategoryDescription(orig_GetCategoryDescription orig, ushort categoryId);
 
         public static event hook_GetCategoryDescription GetCategoryDescription {
             add {
@@ -302,10 +208,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_GetCategoryDescription>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("GetCategoryDescription", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(ushort), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Color32 orig_GetCategoryColor(ProfilerCategoryColor colorIndex);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Color32 hook_GetCategoryColor(orig_GetCategoryColor orig, ProfilerCategoryColor colorIndex);
 
         public static event hook_GetCategoryColor GetCategoryColor {
             add {
@@ -315,10 +217,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_GetCategoryColor>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("GetCategoryColor", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Unity.Profiling.ProfilerCategoryColor), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate IntPtr orig_GetMarker(string name);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate IntPtr hook_GetMarker(orig_GetMarker orig, string name);
 
         public static event hook_GetMarker GetMarker {
             add {
@@ -328,10 +226,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_GetMarker>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("GetMarker", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(string), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Internal_BeginWithObject(IntPtr markerPtr, global::UnityEngine.Object contextUnityObject);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Internal_BeginWithObject(orig_Internal_BeginWithObject orig, IntPtr markerPtr, global::UnityEngine.Object contextUnityObject);
 
         public static event hook_Internal_BeginWithObject Internal_BeginWithObject {
             add {
@@ -341,10 +235,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_Internal_BeginWithObject>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("Internal_BeginWithObject", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(IntPtr), typeof(global::UnityEngine.Object), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_Internal_GetName(IntPtr markerPtr);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_Internal_GetName(orig_Internal_GetName orig, IntPtr markerPtr);
 
         public static event hook_Internal_GetName Internal_GetName {
             add {
@@ -354,10 +244,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_Internal_GetName>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("Internal_GetName", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(IntPtr), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void orig_SetMarkerMetadata__Unmanaged(IntPtr markerPtr, int index, byte* name, int nameLen, byte type, byte unit);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void hook_SetMarkerMetadata__Unmanaged(orig_SetMarkerMetadata__Unmanaged orig, IntPtr markerPtr, int index, byte* name, int nameLen, byte type, byte unit);
 
         public static event hook_SetMarkerMetadata__Unmanaged SetMarkerMetadata__Unmanaged {
             add {
@@ -367,10 +253,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_SetMarkerMetadata__Unmanaged>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("SetMarkerMetadata__Unmanaged", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(IntPtr), typeof(int), typeof(byte*), typeof(int), typeof(byte), typeof(byte), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void orig_SetMarkerMetadata_IntPtr_int_ptrChar_int_byte_byte(IntPtr markerPtr, int index, char* name, int nameLen, byte type, byte unit);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void hook_SetMarkerMetadata_IntPtr_int_ptrChar_int_byte_byte(orig_SetMarkerMetadata_IntPtr_int_ptrChar_int_byte_byte orig, IntPtr markerPtr, int index, char* name, int nameLen, byte type, byte unit);
 
         public static event hook_SetMarkerMetadata_IntPtr_int_ptrChar_int_byte_byte SetMarkerMetadata_IntPtr_int_ptrChar_int_byte_byte {
             add {
@@ -380,10 +262,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_SetMarkerMetadata_IntPtr_int_ptrChar_int_byte_byte>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("SetMarkerMetadata", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(IntPtr), typeof(int), typeof(char*), typeof(int), typeof(byte), typeof(byte), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetMarkerMetadata_IntPtr_int_string_byte_byte(IntPtr markerPtr, int index, string name, byte type, byte unit);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetMarkerMetadata_IntPtr_int_string_byte_byte(orig_SetMarkerMetadata_IntPtr_int_string_byte_byte orig, IntPtr markerPtr, int index, string name, byte type, byte unit);
 
         public static event hook_SetMarkerMetadata_IntPtr_int_string_byte_byte SetMarkerMetadata_IntPtr_int_string_byte_byte {
             add {
@@ -393,10 +271,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_SetMarkerMetadata_IntPtr_int_string_byte_byte>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("SetMarkerMetadata", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(IntPtr), typeof(int), typeof(string), typeof(byte), typeof(byte), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void orig_SingleSampleWithMetadata(IntPtr markerPtr, int metadataCount, void* metadata);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void hook_SingleSampleWithMetadata(orig_SingleSampleWithMetadata orig, IntPtr markerPtr, int metadataCount, void* metadata);
 
         public static event hook_SingleSampleWithMetadata SingleSampleWithMetadata {
             add {
@@ -406,10 +280,6 @@ namespace On.Unity.Profiling.LowLevel.Unsafe {
                 HookEndpointManager.Remove<hook_SingleSampleWithMetadata>(typeof(global::Unity.Profiling.LowLevel.Unsafe.ProfilerUnsafeUtility).GetMethod("SingleSampleWithMetadata", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(IntPtr), typeof(int), typeof(void*), }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate string orig_Utf8ToString(byte* chars, int charsLen);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate string hook_Utf8ToString(orig_Utf8ToString orig, byte* chars, int charsLen);
 
         public static event hook_Utf8ToString Utf8ToString {
             add {

@@ -14,7 +14,7 @@ namespace On.Unity.Services.Authentication.Components {
     /// Target names are written with global:: because inside this namespace both "Unity" and
     /// "PlayerAuthentication" resolve to the hook side, not to the component.
     /// </summary>
-    public static class PlayerAuthentication {
+    public static partial class PlayerAuthentication {
 
 
         /// <summary>

@@ -13,13 +13,7 @@ namespace On.Unity.Services.Authentication.Components {
     /// Detour hook for the parameterless constructor of PlayerAuthenticationEvents, the only member
     /// of that type hooked here.
     /// </summary>
-    public static class PlayerAuthenticationEvents {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Services.Authentication.Components.PlayerAuthenticationEvents self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig,
-            global::Unity.Services.Authentication.Components.PlayerAuthenticationEvents self);
+    public static partial class PlayerAuthenticationEvents {
 
         public static event hook_ctor ctor
         {

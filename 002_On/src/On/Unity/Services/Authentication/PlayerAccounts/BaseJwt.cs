@@ -12,13 +12,7 @@ namespace On.Unity.Services.Authentication.PlayerAccounts {
     /// <summary>
     /// Detour hooks for BaseJwt, covering its parameterless constructor and ConvertTimestamp.
     /// </summary>
-    public static class BaseJwt {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Services.Authentication.PlayerAccounts.BaseJwt self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig,
-            global::Unity.Services.Authentication.PlayerAccounts.BaseJwt self);
+    public static partial class BaseJwt {
 
         public static event hook_ctor ctor
         {
@@ -47,18 +41,6 @@ namespace On.Unity.Services.Authentication.PlayerAccounts {
                     value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DateTime orig_ConvertTimestamp(
-            global::Unity.Services.Authentication.PlayerAccounts.BaseJwt self, int timestamp);
-
-        /// <summary>
-        /// The hook returns the DateTime that the caller receives. Calling orig(self, timestamp)
-        /// yields the original result, which the hook may pass on, change or replace.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DateTime hook_ConvertTimestamp(orig_ConvertTimestamp orig,
-            global::Unity.Services.Authentication.PlayerAccounts.BaseJwt self, int timestamp);
 
         public static event hook_ConvertTimestamp ConvertTimestamp
         {

@@ -13,17 +13,7 @@ namespace On.Unity.Services.Authentication.PlayerAccounts {
     /// Detour hook for the parameterless IdToken constructor, found with both public and non-public
     /// flags.
     /// </summary>
-    public static class IdToken {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Services.Authentication.PlayerAccounts.IdToken self);
-
-        /// <summary>
-        /// The hook receives orig and the new instance. Not calling orig skips the constructor
-        /// body, including any base constructor call inside it, for that object.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig,
-            global::Unity.Services.Authentication.PlayerAccounts.IdToken self);
+    public static partial class IdToken {
 
         public static event hook_ctor ctor
         {

@@ -8,7 +8,7 @@ using BASE_TYPE_2 = global::Unity.Services.Authentication.PlayerAccounts.PlayerA
 
 namespace On.Unity.Services.Authentication.PlayerAccounts {
     /// <inheritdoc cref="BASE_TYPE_0"/>
-    public static class BaseJwt {
+    public static partial class BaseJwt {
         
         /// <inheritdoc cref="global::Unity.Services.Authentication.PlayerAccounts.BaseJwt.ConvertTimestamp(System.Int32)"/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -26,7 +26,7 @@ namespace On.Unity.Services.Authentication.PlayerAccounts {
     }
 
     /// <inheritdoc cref="BASE_TYPE_1"/>
-    public static class IdToken {
+    public static partial class IdToken {
         
         /// <inheritdoc cref="global::Unity.Services.Authentication.PlayerAccounts.IdToken.IdToken()"/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -37,7 +37,7 @@ namespace On.Unity.Services.Authentication.PlayerAccounts {
     }
 
     /// <inheritdoc cref="global::Unity.Services.Authentication.PlayerAccounts.PlayerAccountsException"/>
-    public static class PlayerAccountsException {
+    public static partial class PlayerAccountsException {
         
         /// <inheritdoc cref="global::Unity.Services.Authentication.PlayerAccounts.PlayerAccountsException.Create(int, string, System.Exception)"/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

@@ -12,19 +12,7 @@ namespace On.Unity.Services.Authentication.PlayerAccounts {
     /// <summary>
     /// Hook for the static factory PlayerAccountsException.Create.
     /// </summary>
-    public static class PlayerAccountsException {
-        /// <summary>
-        /// Create is static, so there is no self parameter. The delegates carry only errorCode,
-        /// message and innerException, in the target's order.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Services.Authentication.PlayerAccounts.PlayerAccountsException
-            orig_Create(
-                int errorCode, string message, Exception innerException);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Services.Authentication.PlayerAccounts.PlayerAccountsException
-            hook_Create(orig_Create orig, int errorCode, string message, Exception innerException);
+    public static partial class PlayerAccountsException {
 
         public static event hook_Create Create
         {

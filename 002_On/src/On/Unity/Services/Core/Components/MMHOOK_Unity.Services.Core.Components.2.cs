@@ -9,7 +9,7 @@ namespace On.Unity.Services.Core.Components
 	/// Hooks the parameterless instance constructor of ServicesInitializationEvents. A hook gets
 	/// orig and the new instance, and calling orig continues to the original constructor.
 	/// </summary>
-	public static class ServicesInitializationEvents
+	public static partial class ServicesInitializationEvents
 	{
 		public static event ServicesInitializationEvents.hook_ctor ctor
 		{
@@ -23,11 +23,5 @@ namespace On.Unity.Services.Core.Components
 				HookEndpointManager.Remove<ServicesInitializationEvents.hook_ctor>(typeof(global::Unity.Services.Core.Components.ServicesInitializationEvents).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(ServicesInitializationEvents.orig_ctor orig, global::Unity.Services.Core.Components.ServicesInitializationEvents self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Unity.Services.Core.Components.ServicesInitializationEvents self);
 	}
 }

@@ -9,7 +9,7 @@ namespace On.Unity.Services.Core.Components
 	/// Hooks for ServicesBehaviour's Start, OnDestroy and parameterless constructor. Each hook gets
 	/// orig and the instance, and chooses whether to call orig.
 	/// </summary>
-	public static class ServicesBehaviour
+	public static partial class ServicesBehaviour
 	{
 		public static event ServicesBehaviour.hook_Start Start
 		{
@@ -51,27 +51,5 @@ namespace On.Unity.Services.Core.Components
 				HookEndpointManager.Remove<ServicesBehaviour.hook_ctor>(typeof(global::Unity.Services.Core.Components.ServicesBehaviour).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnDestroy(ServicesBehaviour.orig_OnDestroy orig, global::Unity.Services.Core.Components.ServicesBehaviour self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Start(ServicesBehaviour.orig_Start orig, global::Unity.Services.Core.Components.ServicesBehaviour self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(ServicesBehaviour.orig_ctor orig, global::Unity.Services.Core.Components.ServicesBehaviour self);
-
-		/// <summary>
-		/// Each orig delegate mirrors its original with the instance passed explicitly as self. A
-		/// hook calls it to continue to the original.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnDestroy(global::Unity.Services.Core.Components.ServicesBehaviour self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Start(global::Unity.Services.Core.Components.ServicesBehaviour self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Unity.Services.Core.Components.ServicesBehaviour self);
 	}
 }

@@ -2,7 +2,7 @@ namespace On.Unity.Services.Core.Components {
     /// <summary>
     /// Hooks for the ServicesBehaviour component's lifecycle methods and its constructor.
     /// </summary>
-    public static class ServicesBehaviour
+    public static partial class ServicesBehaviour
     {
         /// <summary>
         /// OnDestroy and Start keep the void return of the original, so a replacement can only add
@@ -89,7 +89,7 @@ namespace On.Unity.Services.Core.Components {
         public delegate void orig_ctor(global::Unity.Services.Core.Components.ServicesInitialization self);
     }
 
-    public static class ServicesInitializationEvents
+    public static partial class ServicesInitializationEvents
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.Unity.Services.Core.Components.ServicesInitializationEvents.orig_ctor orig, global::Unity.Services.Core.Components.ServicesInitializationEvents self);

@@ -7,7 +7,7 @@ namespace On.Unity.Services.Core.Internal
     /// Detour hook point for the same constructor the IL class above edits, keyed by hook_ctor
     /// below.
     /// </summary>
-    public static class CoreRegistration
+    public static partial class CoreRegistration
     {
         public static event hook_ctor ctor
         {
@@ -28,18 +28,5 @@ namespace On.Unity.Services.Core.Internal
                 }, null), value);
             }
         }
-
-        /// <summary>
-        /// Self is passed by ref, so a hook that assigns to it changes the instance the caller
-        /// keeps. Registry arrives typed as object and must be cast to IPackageRegistry before use.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::Unity.Services.Core.Internal.CoreRegistration self, object registry, int packageHash);
-
-        /// <summary>
-        /// Calling orig runs the constructor. A hook that never calls it skips the original body.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::Unity.Services.Core.Internal.CoreRegistration self, object registry, int packageHash);
     }
 }

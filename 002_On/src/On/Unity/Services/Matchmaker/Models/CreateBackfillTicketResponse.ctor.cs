@@ -12,17 +12,6 @@ namespace On.Unity.Services.Matchmaker.Models
 {
     public static partial class CreateBackfillTicketResponse
     {
-        /// <summary>
-        /// Patch creating new CreateBackfillTicketResponse(string).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Services.Matchmaker.Models.CreateBackfillTicketResponse self, String id);
-
-        /// <summary>
-        /// Patch creating new CreateBackfillTicketResponse(string).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Matchmaker.Models.CreateBackfillTicketResponse self, String id);
 
         /// <summary>
         /// Patch creating new CreateBackfillTicketResponse(string).

@@ -10,12 +10,8 @@ namespace On.Unity.Services.Matchmaker.Models
 	/// <summary>
 	/// Two constructor overloads, each with its own pair, plus the serialization members.
 	/// </summary>
-	public static class CreateTicketResponse
+	public static partial class CreateTicketResponse
 	{
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Matchmaker.Models.CreateTicketResponse self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string orig_SerializeAsPathParam(global::Unity.Services.Matchmaker.Models.CreateTicketResponse self);
 		/// <summary>
 		/// Overload with the id only.
 		/// </summary>
@@ -27,17 +23,6 @@ namespace On.Unity.Services.Matchmaker.Models
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor_string_AbTestingResult(global::Unity.Services.Matchmaker.Models.CreateTicketResponse self, string id, global::Unity.Services.Matchmaker.Models.AbTestingResult abTestingResult);
-
-		/// <summary>
-		/// The result replaces the query parameters.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::System.Collections.Generic.Dictionary<string, string> hook_GetAsQueryParam(orig_GetAsQueryParam orig, global::Unity.Services.Matchmaker.Models.CreateTicketResponse self);
-		/// <summary>
-		/// The result replaces the path form.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string hook_SerializeAsPathParam(orig_SerializeAsPathParam orig, global::Unity.Services.Matchmaker.Models.CreateTicketResponse self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor_string(orig_ctor_string orig, global::Unity.Services.Matchmaker.Models.CreateTicketResponse self, string id);
 		/// <summary>

@@ -12,17 +12,6 @@ namespace On.Unity.Services.Matchmaker.Models
 {
     public static partial class CreateTicketResponse
     {
-        /// <summary>
-        /// Patch creating new CreateTicketResponse(string).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(global::Unity.Services.Matchmaker.Models.CreateTicketResponse self, String id);
-
-        /// <summary>
-        /// Patch creating new CreateTicketResponse(string).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(orig_ctor_string orig, global::Unity.Services.Matchmaker.Models.CreateTicketResponse self, String id);
 
         /// <summary>
         /// Patch creating new CreateTicketResponse(string).

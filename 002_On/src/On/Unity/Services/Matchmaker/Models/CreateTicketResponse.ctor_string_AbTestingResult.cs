@@ -12,17 +12,6 @@ namespace On.Unity.Services.Matchmaker.Models
 {
     public static partial class CreateTicketResponse
     {
-        /// <summary>
-        /// Patch creating new CreateTicketResponse(string, AbTestingResult).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_AbTestingResult(global::Unity.Services.Matchmaker.Models.CreateTicketResponse self, String id, global::Unity.Services.Matchmaker.Models.AbTestingResult abTestingResult);
-
-        /// <summary>
-        /// Patch creating new CreateTicketResponse(string, AbTestingResult).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_AbTestingResult(orig_ctor_string_AbTestingResult orig, global::Unity.Services.Matchmaker.Models.CreateTicketResponse self, String id, global::Unity.Services.Matchmaker.Models.AbTestingResult abTestingResult);
 
         /// <summary>
         /// Patch creating new CreateTicketResponse(string, AbTestingResult).

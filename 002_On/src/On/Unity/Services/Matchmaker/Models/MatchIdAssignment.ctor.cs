@@ -12,17 +12,6 @@ namespace On.Unity.Services.Matchmaker.Models
 {
     public static partial class MatchIdAssignment
     {
-        /// <summary>
-        /// Patch creating new MatchIdAssignment(string, string, StatusOptions, string).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Services.Matchmaker.Models.MatchIdAssignment self, String assignmentType, String message, global::Unity.Services.Matchmaker.Models.MatchIdAssignment.StatusOptions status, String matchId);
-
-        /// <summary>
-        /// Patch creating new MatchIdAssignment(string, string, StatusOptions, string).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Matchmaker.Models.MatchIdAssignment self, String assignmentType, String message, global::Unity.Services.Matchmaker.Models.MatchIdAssignment.StatusOptions status, String matchId);
 
         /// <summary>
         /// Patch creating new MatchIdAssignment(string, string, StatusOptions, string).

@@ -14,18 +14,7 @@ namespace On.Unity.Services.Relay.Models {
     /// hook may keep, adjust or replace. For the constructor, the original body runs only if the
     /// hook calls orig with self.
     /// </summary>
-    public static class AllocateResponseBody {
-
-        /// <summary>
-        /// Delegate of AllocateResponseBody..ctor.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Relay.Models.AllocateResponseBody self, global::Unity.Services.Relay.Models.ResponseMeta meta, global::Unity.Services.Relay.Models.AllocationData data, global::Unity.Services.Relay.Models.ResponseLinks links);
-        /// <summary>
-        /// Delegate for AllocateResponseBody..ctor.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Services.Relay.Models.AllocateResponseBody self, global::Unity.Services.Relay.Models.ResponseMeta meta, global::Unity.Services.Relay.Models.AllocationData data, global::Unity.Services.Relay.Models.ResponseLinks links);
+    public static partial class AllocateResponseBody {
         /// <summary>
         /// Hook for AllocateResponseBody..ctor.
         /// </summary>
@@ -42,17 +31,6 @@ namespace On.Unity.Services.Relay.Models {
                 HookEndpointManager.Remove<hook_ctor>(origCtor, value);
             }
         }
-
-        /// <summary>
-        /// Delegate of AllocateResponseBody.SerializeAsPathParam.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_SerializeAsPathParam(orig_SerializeAsPathParam orig, global::Unity.Services.Relay.Models.AllocateResponseBody self);
-        /// <summary>
-        /// Delegate for AllocateResponseBody.SerializeAsPathParam.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_SerializeAsPathParam(global::Unity.Services.Relay.Models.AllocateResponseBody self);
         /// <summary>
         /// Hook for AllocateResponseBody.SerializeAsPathParam.
         /// </summary>
@@ -68,17 +46,6 @@ namespace On.Unity.Services.Relay.Models {
                 HookEndpointManager.Remove<hook_SerializeAsPathParam>(origMethod, value);
             }
         }
-
-        /// <summary>
-        /// Delegate of AllocateResponseBody.GetAsQueryParam.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.Dictionary<string, string> hook_GetAsQueryParam(orig_GetAsQueryParam orig, global::Unity.Services.Relay.Models.AllocateResponseBody self);
-        /// <summary>
-        /// Delegate for AllocateResponseBody.GetAsQueryParam.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.AllocateResponseBody self);
         /// <summary>
         /// Hook for AllocateResponseBody.GetAsQueryParam.
         /// </summary>

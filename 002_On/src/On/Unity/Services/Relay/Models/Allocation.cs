@@ -13,18 +13,7 @@ namespace On.Unity.Services.Relay.Models {
     /// without the original constructor's work. A hook on either serialization method decides what
     /// the caller receives.
     /// </summary>
-    public static class Allocation {
-
-        /// <summary>
-        /// Delegate of Allocation..ctor.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Relay.Models.Allocation self, Guid allocationId, System.Collections.Generic.List<global::Unity.Services.Relay.Models.RelayServerEndpoint> serverEndpoints, global::Unity.Services.Relay.Models.RelayServer relayServer, byte[] key, byte[] connectionData, byte[] allocationIdBytes, string region);
-        /// <summary>
-        /// Delegate for Allocation..ctor.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Services.Relay.Models.Allocation self, Guid allocationId, System.Collections.Generic.List<global::Unity.Services.Relay.Models.RelayServerEndpoint> serverEndpoints, global::Unity.Services.Relay.Models.RelayServer relayServer, byte[] key, byte[] connectionData, byte[] allocationIdBytes, string region);
+    public static partial class Allocation {
         /// <summary>
         /// Hook for Allocation..ctor.
         /// </summary>
@@ -45,17 +34,6 @@ namespace On.Unity.Services.Relay.Models {
                 HookEndpointManager.Remove<hook_ctor>(origCtor, value);
             }
         }
-
-        /// <summary>
-        /// Delegate of Allocation.SerializeAsPathParam.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_SerializeAsPathParam(orig_SerializeAsPathParam orig, global::Unity.Services.Relay.Models.Allocation self);
-        /// <summary>
-        /// Delegate for Allocation.SerializeAsPathParam.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_SerializeAsPathParam(global::Unity.Services.Relay.Models.Allocation self);
         /// <summary>
         /// Hook for Allocation.SerializeAsPathParam.
         /// </summary>
@@ -71,17 +49,6 @@ namespace On.Unity.Services.Relay.Models {
                 HookEndpointManager.Remove<hook_SerializeAsPathParam>(origMethod, value);
             }
         }
-
-        /// <summary>
-        /// Delegate of Allocation.GetAsQueryParam.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.Dictionary<string, string> hook_GetAsQueryParam(orig_GetAsQueryParam orig, global::Unity.Services.Relay.Models.Allocation self);
-        /// <summary>
-        /// Delegate for Allocation.GetAsQueryParam.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.Allocation self);
         /// <summary>
         /// Hook for Allocation.GetAsQueryParam.
         /// </summary>

@@ -8,7 +8,7 @@ namespace On.Unity.Services.Relay.Models {
     /// Shares the name of the model it targets, so every reference to the real type goes through
     /// global:: to avoid resolving to this static class.
     /// </summary>
-    public static class AllocationData
+    public static partial class AllocationData
     {
 
         public static event hook_ctor ctor
@@ -21,13 +21,6 @@ namespace On.Unity.Services.Relay.Models {
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Services.Relay.Models.AllocationData).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::Unity.Services.Relay.Models.Allocation) }, null), value);
         }
 
-        
-        /// <summary>
-        /// The object arrives as an explicit first parameter, ahead of the original arguments.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Services.Relay.Models.AllocationData self, global::Unity.Services.Relay.Models.Allocation allocation);
-
         public static event hook_SerializeAsPathParam SerializeAsPathParam
         {
             // The empty type array selects the parameterless overload, so a same-named overload
@@ -36,34 +29,10 @@ namespace On.Unity.Services.Relay.Models {
             remove => HookEndpointManager.Remove<hook_SerializeAsPathParam>(typeof(global::Unity.Services.Relay.Models.AllocationData).GetMethod("SerializeAsPathParam", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
         }
 
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_SerializeAsPathParam(global::Unity.Services.Relay.Models.AllocationData self);
-
         public static event hook_GetAsQueryParam GetAsQueryParam
         {
             add => HookEndpointManager.Add<hook_GetAsQueryParam>(typeof(global::Unity.Services.Relay.Models.AllocationData).GetMethod("GetAsQueryParam", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
             remove => HookEndpointManager.Remove<hook_GetAsQueryParam>(typeof(global::Unity.Services.Relay.Models.AllocationData).GetMethod("GetAsQueryParam", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
         }
-
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.AllocationData self);
-
-        
-        /// <summary>
-        /// A handler receives the original as its first argument. Not calling orig leaves the
-        /// constructor body unrun.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Relay.Models.AllocationData self, global::Unity.Services.Relay.Models.Allocation allocation);
-
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_SerializeAsPathParam(orig_SerializeAsPathParam orig, global::Unity.Services.Relay.Models.AllocationData self);
-
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Dictionary<string, string> hook_GetAsQueryParam(orig_GetAsQueryParam orig, global::Unity.Services.Relay.Models.AllocationData self);
     }
 }

@@ -7,7 +7,7 @@ namespace On.Unity.Services.Relay.Models {
     /// ToRelayServerData has two overloads, and events cannot be overloaded, so each event name
     /// carries its parameter types as a suffix.
     /// </summary>
-    public static class AllocationUtils
+    public static partial class AllocationUtils
     {
 
         public static event hook_ToRelayServerData_Allocation_string ToRelayServerData_Allocation_string
@@ -18,14 +18,6 @@ namespace On.Unity.Services.Relay.Models {
             remove => HookEndpointManager.Remove<hook_ToRelayServerData_Allocation_string>(typeof(global::Unity.Services.Relay.Models.AllocationUtils).GetMethod("ToRelayServerData", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[2] { typeof(global::Unity.Services.Relay.Models.Allocation), typeof(string) }, null), value);
         }
 
-        
-        /// <summary>
-        /// Unlike the model hooks there is no self parameter. The first argument is the Allocation
-        /// itself.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Networking.Transport.Relay.RelayServerData orig_ToRelayServerData_Allocation_string(global::Unity.Services.Relay.Models.Allocation allocation, string connectionType);
-
         public static event hook_ToRelayServerData_JoinAllocation_string ToRelayServerData_JoinAllocation_string
         {
             // Only the first parameter type, JoinAllocation rather than Allocation, separates this
@@ -33,21 +25,5 @@ namespace On.Unity.Services.Relay.Models {
             add => HookEndpointManager.Add<hook_ToRelayServerData_JoinAllocation_string>(typeof(global::Unity.Services.Relay.Models.AllocationUtils).GetMethod("ToRelayServerData", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[2] { typeof(global::Unity.Services.Relay.Models.JoinAllocation), typeof(string) }, null), value);
             remove => HookEndpointManager.Remove<hook_ToRelayServerData_JoinAllocation_string>(typeof(global::Unity.Services.Relay.Models.AllocationUtils).GetMethod("ToRelayServerData", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[2] { typeof(global::Unity.Services.Relay.Models.JoinAllocation), typeof(string) }, null), value);
         }
-
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Networking.Transport.Relay.RelayServerData orig_ToRelayServerData_JoinAllocation_string(global::Unity.Services.Relay.Models.JoinAllocation allocation, string connectionType);
-
-        
-        /// <summary>
-        /// The handler must return a RelayServerData, either orig's result or its own.
-        /// connectionType can be altered before it reaches orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Networking.Transport.Relay.RelayServerData hook_ToRelayServerData_Allocation_string(orig_ToRelayServerData_Allocation_string orig, global::Unity.Services.Relay.Models.Allocation allocation, string connectionType);
-
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Networking.Transport.Relay.RelayServerData hook_ToRelayServerData_JoinAllocation_string(orig_ToRelayServerData_JoinAllocation_string orig, global::Unity.Services.Relay.Models.JoinAllocation allocation, string connectionType);
     }
 }

@@ -7,7 +7,7 @@ namespace On.Unity.Services.Relay.Models {
     /// <summary>
     /// Hooks for the error body model: its six-argument constructor and both serialization methods.
     /// </summary>
-    public static class ErrorResponseBody
+    public static partial class ErrorResponseBody
     {
 
         public static event hook_ctor ctor
@@ -37,48 +37,16 @@ namespace On.Unity.Services.Relay.Models {
             }, null), value);
         }
 
-        
-        /// <summary>
-        /// Arguments are passed by position, so detail, title and type are the second, third and
-        /// fourth constructor arguments, whatever the names say.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Services.Relay.Models.ErrorResponseBody self, int status, string detail, string title, string type, int code, List<global::Unity.Services.Relay.Models.KeyValuePair> details);
-
         public static event hook_SerializeAsPathParam SerializeAsPathParam
         {
             add => HookEndpointManager.Add<hook_SerializeAsPathParam>(typeof(global::Unity.Services.Relay.Models.ErrorResponseBody).GetMethod("SerializeAsPathParam", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
             remove => HookEndpointManager.Remove<hook_SerializeAsPathParam>(typeof(global::Unity.Services.Relay.Models.ErrorResponseBody).GetMethod("SerializeAsPathParam", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
         }
 
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_SerializeAsPathParam(global::Unity.Services.Relay.Models.ErrorResponseBody self);
-
         public static event hook_GetAsQueryParam GetAsQueryParam
         {
             add => HookEndpointManager.Add<hook_GetAsQueryParam>(typeof(global::Unity.Services.Relay.Models.ErrorResponseBody).GetMethod("GetAsQueryParam", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
             remove => HookEndpointManager.Remove<hook_GetAsQueryParam>(typeof(global::Unity.Services.Relay.Models.ErrorResponseBody).GetMethod("GetAsQueryParam", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
         }
-
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.ErrorResponseBody self);
-
-        
-        /// <summary>
-        /// Handlers see the arguments before the constructor runs. The details list is the caller's
-        /// own object, so changing its contents in a handler changes what the caller holds.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Relay.Models.ErrorResponseBody self, int status, string detail, string title, string type, int code, List<global::Unity.Services.Relay.Models.KeyValuePair> details);
-
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_SerializeAsPathParam(orig_SerializeAsPathParam orig, global::Unity.Services.Relay.Models.ErrorResponseBody self);
-
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Dictionary<string, string> hook_GetAsQueryParam(orig_GetAsQueryParam orig, global::Unity.Services.Relay.Models.ErrorResponseBody self);
     }
 }

@@ -17,13 +17,7 @@ using OpCodes = System.Reflection.Emit.OpCodes;
 
 namespace On.Unity.Services.Relay.Models {
   /// <summary>Patch creation helpers for <see cref="global::Unity.Services.Relay.Models.JoinAllocation" /></summary>
-  public static class JoinAllocation {
-    /// <summary>On detour delegate type for <see cref="global::Unity.Services.Relay.Models.JoinAllocation.JoinAllocation(System.Guid, System.Collections.Generic.List{global::Unity.Services.Relay.Models.RelayServerEndpoint}, global::Unity.Services.Relay.Models.RelayServer, byte[], byte[], byte[], System.String, byte[])" /></summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Relay.Models.JoinAllocation self, System.Guid allocationId, System.Collections.Generic.List<global::Unity.Services.Relay.Models.RelayServerEndpoint> serverEndpoints, global::Unity.Services.Relay.Models.RelayServer relayServer, byte[] key, byte[] connectionData, byte[] allocationIdBytes, System.String region, byte[] hostConnectionData);
-    /// <inheritdoc cref="hook_ctor" />
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Unity.Services.Relay.Models.JoinAllocation self, System.Guid allocationId, System.Collections.Generic.List<global::Unity.Services.Relay.Models.RelayServerEndpoint> serverEndpoints, global::Unity.Services.Relay.Models.RelayServer relayServer, byte[] key, byte[] connectionData, byte[] allocationIdBytes, System.String region, byte[] hostConnectionData);
+  public static partial class JoinAllocation {
     /// <summary>On detour hook for <see cref="global::Unity.Services.Relay.Models.JoinAllocation.JoinAllocation(System.Guid, System.Collections.Generic.List{global::Unity.Services.Relay.Models.RelayServerEndpoint}, global::Unity.Services.Relay.Models.RelayServer, byte[], byte[], byte[], System.String, byte[])"/></summary>
     public static event hook_ctor ctor
     {
@@ -40,13 +34,6 @@ namespace On.Unity.Services.Relay.Models {
         HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Services.Relay.Models.JoinAllocation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {typeof(System.Guid), typeof(System.Collections.Generic.List<global::Unity.Services.Relay.Models.RelayServerEndpoint>), typeof(global::Unity.Services.Relay.Models.RelayServer), typeof(System.Byte[]), typeof(System.Byte[]), typeof(System.Byte[]), typeof(System.String), typeof(System.Byte[])}, null), value);
       }
     }
-
-    /// <summary>On detour delegate type for <see cref="global::Unity.Services.Relay.Models.JoinAllocation.SerializeAsPathParam" /></summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate System.String hook_SerializeAsPathParam(orig_SerializeAsPathParam orig, global::Unity.Services.Relay.Models.JoinAllocation self);
-    /// <inheritdoc cref="hook_SerializeAsPathParam" />
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate System.String orig_SerializeAsPathParam(global::Unity.Services.Relay.Models.JoinAllocation self);
     /// <summary>On detour hook for <see cref="global::Unity.Services.Relay.Models.JoinAllocation.SerializeAsPathParam"/></summary>
     public static event hook_SerializeAsPathParam SerializeAsPathParam
     {
@@ -62,13 +49,6 @@ namespace On.Unity.Services.Relay.Models {
         HookEndpointManager.Remove<hook_SerializeAsPathParam>(typeof(global::Unity.Services.Relay.Models.JoinAllocation).GetMethod("SerializeAsPathParam", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }
     }
-
-    /// <summary>On detour delegate type for <see cref="global::Unity.Services.Relay.Models.JoinAllocation.GetAsQueryParam" /></summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate System.Collections.Generic.Dictionary<System.String, System.String> hook_GetAsQueryParam(orig_GetAsQueryParam orig, global::Unity.Services.Relay.Models.JoinAllocation self);
-    /// <inheritdoc cref="hook_GetAsQueryParam" />
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate System.Collections.Generic.Dictionary<System.String, System.String> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.JoinAllocation self);
     /// <summary>On detour hook for <see cref="global::Unity.Services.Relay.Models.JoinAllocation.GetAsQueryParam"/></summary>
     public static event hook_GetAsQueryParam GetAsQueryParam
     {

@@ -17,13 +17,7 @@ using OpCodes = System.Reflection.Emit.OpCodes;
 
 namespace On.Unity.Services.Relay.Models {
   /// <summary>Patch creation helpers for <see cref="global::Unity.Services.Relay.Models.JoinAllocationAllOf" /></summary>
-  public static class JoinAllocationAllOf {
-    /// <summary>On detour delegate type for <see cref="global::Unity.Services.Relay.Models.JoinAllocationAllOf.JoinAllocationAllOf(byte[])" /></summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Relay.Models.JoinAllocationAllOf self, byte[] hostConnectionData);
-    /// <inheritdoc cref="hook_ctor" />
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Unity.Services.Relay.Models.JoinAllocationAllOf self, byte[] hostConnectionData);
+  public static partial class JoinAllocationAllOf {
     /// <summary>On detour hook for <see cref="global::Unity.Services.Relay.Models.JoinAllocationAllOf.JoinAllocationAllOf(byte[])"/></summary>
     public static event hook_ctor ctor
     {
@@ -39,13 +33,6 @@ namespace On.Unity.Services.Relay.Models {
         HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Services.Relay.Models.JoinAllocationAllOf).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {typeof(System.Byte[])}, null), value);
       }
     }
-
-    /// <summary>On detour delegate type for <see cref="global::Unity.Services.Relay.Models.JoinAllocationAllOf.SerializeAsPathParam" /></summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate System.String hook_SerializeAsPathParam(orig_SerializeAsPathParam orig, global::Unity.Services.Relay.Models.JoinAllocationAllOf self);
-    /// <inheritdoc cref="hook_SerializeAsPathParam" />
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate System.String orig_SerializeAsPathParam(global::Unity.Services.Relay.Models.JoinAllocationAllOf self);
     /// <summary>On detour hook for <see cref="global::Unity.Services.Relay.Models.JoinAllocationAllOf.SerializeAsPathParam"/></summary>
     public static event hook_SerializeAsPathParam SerializeAsPathParam
     {
@@ -59,13 +46,6 @@ namespace On.Unity.Services.Relay.Models {
         HookEndpointManager.Remove<hook_SerializeAsPathParam>(typeof(global::Unity.Services.Relay.Models.JoinAllocationAllOf).GetMethod("SerializeAsPathParam", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }
     }
-
-    /// <summary>On detour delegate type for <see cref="global::Unity.Services.Relay.Models.JoinAllocationAllOf.GetAsQueryParam" /></summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate System.Collections.Generic.Dictionary<System.String, System.String> hook_GetAsQueryParam(orig_GetAsQueryParam orig, global::Unity.Services.Relay.Models.JoinAllocationAllOf self);
-    /// <inheritdoc cref="hook_GetAsQueryParam" />
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate System.Collections.Generic.Dictionary<System.String, System.String> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.JoinAllocationAllOf self);
     /// <summary>On detour hook for <see cref="global::Unity.Services.Relay.Models.JoinAllocationAllOf.GetAsQueryParam"/></summary>
     public static event hook_GetAsQueryParam GetAsQueryParam
     {

@@ -17,13 +17,7 @@ using OpCodes = System.Reflection.Emit.OpCodes;
 
 namespace On.Unity.Services.Relay.Models {
   /// <summary>Patch creation helpers for <see cref="global::Unity.Services.Relay.Models.JoinCodeData" /></summary>
-  public static class JoinCodeData {
-    /// <summary>On detour delegate type for <see cref="global::Unity.Services.Relay.Models.JoinCodeData.JoinCodeData(System.String)" /></summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Relay.Models.JoinCodeData self, System.String joinCode);
-    /// <inheritdoc cref="hook_ctor" />
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Unity.Services.Relay.Models.JoinCodeData self, System.String joinCode);
+  public static partial class JoinCodeData {
     /// <summary>On detour hook for <see cref="global::Unity.Services.Relay.Models.JoinCodeData.JoinCodeData(System.String)"/></summary>
     public static event hook_ctor ctor
     {
@@ -38,13 +32,6 @@ namespace On.Unity.Services.Relay.Models {
         HookEndpointManager.Remove<hook_ctor>(typeof(global::Unity.Services.Relay.Models.JoinCodeData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {typeof(System.String)}, null), value);
       }
     }
-
-    /// <summary>On detour delegate type for <see cref="global::Unity.Services.Relay.Models.JoinCodeData.SerializeAsPathParam" /></summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate System.String hook_SerializeAsPathParam(orig_SerializeAsPathParam orig, global::Unity.Services.Relay.Models.JoinCodeData self);
-    /// <inheritdoc cref="hook_SerializeAsPathParam" />
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate System.String orig_SerializeAsPathParam(global::Unity.Services.Relay.Models.JoinCodeData self);
     /// <summary>On detour hook for <see cref="global::Unity.Services.Relay.Models.JoinCodeData.SerializeAsPathParam"/></summary>
     public static event hook_SerializeAsPathParam SerializeAsPathParam
     {
@@ -57,13 +44,6 @@ namespace On.Unity.Services.Relay.Models {
         HookEndpointManager.Remove<hook_SerializeAsPathParam>(typeof(global::Unity.Services.Relay.Models.JoinCodeData).GetMethod("SerializeAsPathParam", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }
     }
-
-    /// <summary>On detour delegate type for <see cref="global::Unity.Services.Relay.Models.JoinCodeData.GetAsQueryParam" /></summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate System.Collections.Generic.Dictionary<System.String, System.String> hook_GetAsQueryParam(orig_GetAsQueryParam orig, global::Unity.Services.Relay.Models.JoinCodeData self);
-    /// <inheritdoc cref="hook_GetAsQueryParam" />
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate System.Collections.Generic.Dictionary<System.String, System.String> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.JoinCodeData self);
     /// <summary>On detour hook for <see cref="global::Unity.Services.Relay.Models.JoinCodeData.GetAsQueryParam"/></summary>
     public static event hook_GetAsQueryParam GetAsQueryParam
     {

@@ -3,7 +3,7 @@ namespace On.Unity.Services.Relay.Models
     /// <summary>
     /// Helper methods to easily add new callbacks to this On hook.
     /// </summary>
-    public static class KeyValuePair
+    public static partial class KeyValuePair
     {
         /// <summary>
         /// Event that is raised when Unity.Services.Relay.Models.KeyValuePair..ctor(System.String,System.String) is detoured.
@@ -63,44 +63,5 @@ namespace On.Unity.Services.Relay.Models
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<KeyValuePair.hook_GetAsQueryParam>(typeof(global::Unity.Services.Relay.Models.KeyValuePair).GetMethod("GetAsQueryParam", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-
-        /// <summary>
-        /// Delegate type for the On.Unity.Services.Relay.Models.KeyValuePair.GetAsQueryParam hook.
-        /// </summary>
-        /// <param name="orig">The original method that can be called from the hook.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.Generic.Dictionary<string, string> hook_GetAsQueryParam(orig_GetAsQueryParam orig, global::Unity.Services.Relay.Models.KeyValuePair self);
-
-        /// <summary>
-        /// Delegate type for the On.Unity.Services.Relay.Models.KeyValuePair.SerializeAsPathParam hook.
-        /// </summary>
-        /// <param name="orig">The original method that can be called from the hook.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_SerializeAsPathParam(orig_SerializeAsPathParam orig, global::Unity.Services.Relay.Models.KeyValuePair self);
-
-        /// <summary>
-        /// Delegate type for the On.Unity.Services.Relay.Models.KeyValuePair.ctor hook.
-        /// </summary>
-        /// <param name="orig">The original method that can be called from the hook.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Relay.Models.KeyValuePair self, string key, string value);
-
-        /// <summary>
-        /// Represents the method that creates a delegate which can be used to return to the original method conveniently.<br />Calling this delegate is an alternative to calling the method via reflections or direct comstruction without going through all detour layers.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.KeyValuePair self);
-
-        /// <summary>
-        /// Represents the method that creates a delegate which can be used to return to the original method conveniently.<br />Calling this delegate is an alternative to calling the method via reflections or direct comstruction without going through all detour layers.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_SerializeAsPathParam(global::Unity.Services.Relay.Models.KeyValuePair self);
-
-        /// <summary>
-        /// Represents the method that creates a delegate which can be used to return to the original method conveniently.<br />Calling this delegate is an alternative to calling the method via reflections or direct comstruction without going through all detour layers.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Services.Relay.Models.KeyValuePair self, string key, string value);
     }
 }

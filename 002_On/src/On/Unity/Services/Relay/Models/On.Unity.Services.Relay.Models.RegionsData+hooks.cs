@@ -5,37 +5,8 @@ namespace On.Unity.Services.Relay.Models;
 /// and inside this namespace a bare Unity would resolve to On.Unity, so every reference to the real
 /// model carries global::.
 /// </summary>
-public static class RegionsData
+public static partial class RegionsData
 {
-	/// <summary>
-	/// Each orig_ delegate mirrors a target method, with the instance passed first as self. A hook
-	/// calls it to run the original body.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.RegionsData self);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::Unity.Services.Relay.Models.RegionsData self, System.Collections.Generic.List<global::Unity.Services.Relay.Models.Region> regions);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate string orig_SerializeAsPathParam(global::Unity.Services.Relay.Models.RegionsData self);
-
-	/// <summary>
-	/// A hook_ delegate takes the orig continuation followed by the target's own arguments. Its
-	/// parameter list must stay in step with the matching orig_ delegate and the target.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate System.Collections.Generic.Dictionary<string, string> hook_GetAsQueryParam(orig_GetAsQueryParam orig, global::Unity.Services.Relay.Models.RegionsData self);
-
-	/// <summary>
-	/// If a constructor hook never invokes orig, the original constructor body does not run for
-	/// self.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Relay.Models.RegionsData self, System.Collections.Generic.List<global::Unity.Services.Relay.Models.Region> regions);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate string hook_SerializeAsPathParam(orig_SerializeAsPathParam orig, global::Unity.Services.Relay.Models.RegionsData self);
 
 	/// <summary>
 	/// Subscribing attaches the hook to the constructor that takes exactly one List&lt;Region&gt;.

@@ -4,36 +4,8 @@ namespace On.Unity.Services.Relay.Models;
 /// Hook points for Unity.Services.Relay.Models.RegionsResponseBody. The real model is named through
 /// global:: because this class and namespace reuse its name.
 /// </summary>
-public static class RegionsResponseBody
+public static partial class RegionsResponseBody
 {
-	/// <summary>
-	/// Each orig_ delegate runs the original member, with the instance first as self.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.RegionsResponseBody self);
-
-	/// <summary>
-	/// The constructor's only argument is a RegionsData. A hook may pass orig a different instance,
-	/// or null, in place of data.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::Unity.Services.Relay.Models.RegionsResponseBody self, global::Unity.Services.Relay.Models.RegionsData data);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate string orig_SerializeAsPathParam(global::Unity.Services.Relay.Models.RegionsResponseBody self);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate System.Collections.Generic.Dictionary<string, string> hook_GetAsQueryParam(orig_GetAsQueryParam orig, global::Unity.Services.Relay.Models.RegionsResponseBody self);
-
-	/// <summary>
-	/// A hook_ delegate takes orig first, then the target's arguments in the same order. If that
-	/// order drifts from the constructor signature, the hook cannot be bound.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Relay.Models.RegionsResponseBody self, global::Unity.Services.Relay.Models.RegionsData data);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate string hook_SerializeAsPathParam(orig_SerializeAsPathParam orig, global::Unity.Services.Relay.Models.RegionsResponseBody self);
 
 	/// <summary>
 	/// Attaches to the constructor whose sole parameter is RegionsData.

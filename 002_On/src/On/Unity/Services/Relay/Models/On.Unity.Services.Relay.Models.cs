@@ -3,7 +3,7 @@ namespace On.Unity.Services.Relay.Models {
     /// Each nested class mirrors one relay model type of the same name. It holds hook pairs for
     /// GetAsQueryParam, SerializeAsPathParam and the constructor.
     /// </summary>
-    public static class AllocateResponseBody {
+    public static partial class AllocateResponseBody {
         /// <summary>
         /// EditorBrowsable Never hides these delegates from editor completion lists only. They stay
         /// public, and hook code can still name them.
@@ -37,7 +37,7 @@ namespace On.Unity.Services.Relay.Models {
     /// <summary>
     /// Allocation is the host-side allocation model.
     /// </summary>
-    public static class Allocation {
+    public static partial class Allocation {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.Allocation self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -66,7 +66,7 @@ namespace On.Unity.Services.Relay.Models {
     /// <summary>
     /// This class holds the hooks for AllocationData, the data part of AllocateResponseBody.
     /// </summary>
-    public static class AllocationData {
+    public static partial class AllocationData {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.AllocationData self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -91,7 +91,7 @@ namespace On.Unity.Services.Relay.Models {
     /// This class holds the hooks for AllocationRequest, the body sent when asking for an
     /// allocation.
     /// </summary>
-    public static class AllocationRequest {
+    public static partial class AllocationRequest {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.AllocationRequest self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -112,7 +112,7 @@ namespace On.Unity.Services.Relay.Models {
         public delegate void hook_ctor(orig_ctor orig, global::Unity.Services.Relay.Models.AllocationRequest self, int maxConnections, string region);
     
     }
-    public static class AllocationUtils {
+    public static partial class AllocationUtils {
         /// <summary>
         /// Each orig_ delegate has the same parameters and return type as the hooked method, so a
         /// hook can call the original through it. AllocationUtils methods take no self parameter,
@@ -148,7 +148,7 @@ namespace On.Unity.Services.Relay.Models {
     /// <summary>
     /// This class holds the hooks for ErrorResponseBody, the relay model for error replies.
     /// </summary>
-    public static class ErrorResponseBody {
+    public static partial class ErrorResponseBody {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.ErrorResponseBody self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -176,7 +176,7 @@ namespace On.Unity.Services.Relay.Models {
     /// <summary>
     /// JoinAllocation is the joining client's allocation model.
     /// </summary>
-    public static class JoinAllocation {
+    public static partial class JoinAllocation {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.JoinAllocation self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -206,7 +206,7 @@ namespace On.Unity.Services.Relay.Models {
     /// This class holds the hooks for JoinAllocationAllOf, the model with the field added on top of
     /// Allocation.
     /// </summary>
-    public static class JoinAllocationAllOf {
+    public static partial class JoinAllocationAllOf {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.JoinAllocationAllOf self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -230,7 +230,7 @@ namespace On.Unity.Services.Relay.Models {
     /// <summary>
     /// This class holds the hooks for JoinCodeData, the join code payload.
     /// </summary>
-    public static class JoinCodeData {
+    public static partial class JoinCodeData {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.JoinCodeData self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -255,7 +255,7 @@ namespace On.Unity.Services.Relay.Models {
     /// This class holds the hooks for JoinCodeRequest, which asks for a join code for an
     /// allocation.
     /// </summary>
-    public static class JoinCodeRequest {
+    public static partial class JoinCodeRequest {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.JoinCodeRequest self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -278,7 +278,7 @@ namespace On.Unity.Services.Relay.Models {
     /// <summary>
     /// This class holds the hooks for JoinCodeResponseBody, the reply carrying JoinCodeData.
     /// </summary>
-    public static class JoinCodeResponseBody {
+    public static partial class JoinCodeResponseBody {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.JoinCodeResponseBody self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -302,7 +302,7 @@ namespace On.Unity.Services.Relay.Models {
     /// <summary>
     /// This class holds the hooks for JoinData, the data part of JoinResponseBody.
     /// </summary>
-    public static class JoinData {
+    public static partial class JoinData {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.JoinData self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -325,7 +325,7 @@ namespace On.Unity.Services.Relay.Models {
     /// <summary>
     /// This class holds the hooks for JoinRequest, sent with a join code.
     /// </summary>
-    public static class JoinRequest {
+    public static partial class JoinRequest {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.JoinRequest self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -345,7 +345,7 @@ namespace On.Unity.Services.Relay.Models {
     /// <summary>
     /// This class holds the hooks for JoinResponseBody.
     /// </summary>
-    public static class JoinResponseBody {
+    public static partial class JoinResponseBody {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.JoinResponseBody self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -369,7 +369,7 @@ namespace On.Unity.Services.Relay.Models {
     /// This KeyValuePair is the relay model type, not System.Collections.Generic.KeyValuePair. It
     /// is the element type of the error details list.
     /// </summary>
-    public static class KeyValuePair {
+    public static partial class KeyValuePair {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.KeyValuePair self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -392,7 +392,7 @@ namespace On.Unity.Services.Relay.Models {
     /// <summary>
     /// This class holds the hooks for Region, a single region entry.
     /// </summary>
-    public static class Region {
+    public static partial class Region {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.Region self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -416,7 +416,7 @@ namespace On.Unity.Services.Relay.Models {
     /// <summary>
     /// This class holds the hooks for RegionsData, the list of regions.
     /// </summary>
-    public static class RegionsData {
+    public static partial class RegionsData {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.RegionsData self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -440,7 +440,7 @@ namespace On.Unity.Services.Relay.Models {
     /// <summary>
     /// This class holds the hooks for RegionsResponseBody, which wraps RegionsData.
     /// </summary>
-    public static class RegionsResponseBody {
+    public static partial class RegionsResponseBody {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.RegionsResponseBody self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

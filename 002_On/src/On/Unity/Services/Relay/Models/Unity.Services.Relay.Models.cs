@@ -17,7 +17,7 @@ namespace On.Unity.Services.Relay.Models
     /// These are wrapping hooks for the request that carries an allocation id. Each event resolves
     /// its target by reflection each time a handler is added or removed.
     /// </summary>
-    public static class JoinCodeRequest
+    public static partial class JoinCodeRequest
     {
         /// <summary>
         /// Handlers added to this event wrap every construction of the target type for as long as
@@ -81,44 +81,6 @@ namespace On.Unity.Services.Relay.Models
                 HookEndpointManager.Remove<JoinCodeRequest.hook_GetAsQueryParam>(typeof(global::Unity.Services.Relay.Models.JoinCodeRequest).GetMethod("GetAsQueryParam", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
-
-		/// <summary>
-		/// The hook has the same return type as the target, so the value it returns is what the
-		/// caller sees.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Dictionary<string, string> hook_GetAsQueryParam(JoinCodeRequest.orig_GetAsQueryParam orig, global::Unity.Services.Relay.Models.JoinCodeRequest self);
-
-		/// <summary>
-		/// The parameters are orig and then self; this order mirrors an instance method whose
-		/// receiver comes first.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_SerializeAsPathParam(JoinCodeRequest.orig_SerializeAsPathParam orig, global::Unity.Services.Relay.Models.JoinCodeRequest self);
-
-		/// <summary>
-		/// A replacement for the constructor receives the new instance as self. The original
-		/// constructor body runs only if the hook invokes orig, so a hook that skips it leaves the
-		/// object as the runtime allocated it.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(JoinCodeRequest.orig_ctor orig, global::Unity.Services.Relay.Models.JoinCodeRequest self, Guid allocationId);
-		/// <summary>
-		/// The orig delegates take self explicitly, because the instance method is called through a
-		/// delegate rather than on the object.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.JoinCodeRequest self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_SerializeAsPathParam(global::Unity.Services.Relay.Models.JoinCodeRequest self);
-
-		/// <summary>
-		/// The parameter list must match hook_ctor without its first parameter. The runtime binds
-		/// both to the same constructor.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Services.Relay.Models.JoinCodeRequest self, Guid allocationId);
     }
 }
 namespace IL.Unity.Services.Relay.Models
@@ -163,7 +125,7 @@ namespace On.Unity.Services.Relay.Models
     /// These are wrapping hooks for the response body. Its constructor takes meta, links and data
     /// objects.
     /// </summary>
-    public static class JoinCodeResponseBody
+    public static partial class JoinCodeResponseBody
     {
         public static event JoinCodeResponseBody.hook_ctor ctor
         {
@@ -212,27 +174,6 @@ namespace On.Unity.Services.Relay.Models
                 HookEndpointManager.Remove<JoinCodeResponseBody.hook_GetAsQueryParam>(typeof(global::Unity.Services.Relay.Models.JoinCodeResponseBody).GetMethod("GetAsQueryParam", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Dictionary<string, string> hook_GetAsQueryParam(JoinCodeResponseBody.orig_GetAsQueryParam orig, global::Unity.Services.Relay.Models.JoinCodeResponseBody self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_SerializeAsPathParam(JoinCodeResponseBody.orig_SerializeAsPathParam orig, global::Unity.Services.Relay.Models.JoinCodeResponseBody self);
-
-		/// <summary>
-		/// A hook may pass different meta, links or data to orig to change what the original
-		/// constructor stores.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(JoinCodeResponseBody.orig_ctor orig, global::Unity.Services.Relay.Models.JoinCodeResponseBody self, global::Unity.Services.Relay.Models.ResponseMeta meta, global::Unity.Services.Relay.Models.ResponseLinks links, global::Unity.Services.Relay.Models.JoinCodeData data);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.JoinCodeResponseBody self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_SerializeAsPathParam(global::Unity.Services.Relay.Models.JoinCodeResponseBody self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Services.Relay.Models.JoinCodeResponseBody self, global::Unity.Services.Relay.Models.ResponseMeta meta, global::Unity.Services.Relay.Models.ResponseLinks links, global::Unity.Services.Relay.Models.JoinCodeData data);
     }
 }
 namespace IL.Unity.Services.Relay.Models
@@ -267,7 +208,7 @@ namespace On.Unity.Services.Relay.Models
     /// <summary>
     /// These are wrapping hooks for the data object built from a join allocation.
     /// </summary>
-    public static class JoinData
+    public static partial class JoinData
     {
         public static event JoinData.hook_ctor ctor
         {
@@ -312,27 +253,6 @@ namespace On.Unity.Services.Relay.Models
                 HookEndpointManager.Remove<JoinData.hook_GetAsQueryParam>(typeof(global::Unity.Services.Relay.Models.JoinData).GetMethod("GetAsQueryParam", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Dictionary<string, string> hook_GetAsQueryParam(JoinData.orig_GetAsQueryParam orig, global::Unity.Services.Relay.Models.JoinData self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_SerializeAsPathParam(JoinData.orig_SerializeAsPathParam orig, global::Unity.Services.Relay.Models.JoinData self);
-
-		/// <summary>
-		/// The allocation argument can be swapped before orig is called, which changes what the
-		/// original constructor receives.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(JoinData.orig_ctor orig, global::Unity.Services.Relay.Models.JoinData self, global::Unity.Services.Relay.Models.JoinAllocation allocation);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.JoinData self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_SerializeAsPathParam(global::Unity.Services.Relay.Models.JoinData self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Services.Relay.Models.JoinData self, global::Unity.Services.Relay.Models.JoinAllocation allocation);
     }
 }
 namespace IL.Unity.Services.Relay.Models
@@ -364,7 +284,7 @@ namespace On.Unity.Services.Relay.Models
     /// <summary>
     /// These are wrapping hooks for the request built from a join code string.
     /// </summary>
-    public static class JoinRequest
+    public static partial class JoinRequest
     {
         public static event JoinRequest.hook_ctor ctor
         {
@@ -409,31 +329,6 @@ namespace On.Unity.Services.Relay.Models
                 HookEndpointManager.Remove<JoinRequest.hook_GetAsQueryParam>(typeof(global::Unity.Services.Relay.Models.JoinRequest).GetMethod("GetAsQueryParam", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Dictionary<string, string> hook_GetAsQueryParam(JoinRequest.orig_GetAsQueryParam orig, global::Unity.Services.Relay.Models.JoinRequest self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_SerializeAsPathParam(JoinRequest.orig_SerializeAsPathParam orig, global::Unity.Services.Relay.Models.JoinRequest self);
-
-		/// <summary>
-		/// joinCode reaches the original constructor only as the value the hook passes to orig, so
-		/// the hook can rewrite it first.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(JoinRequest.orig_ctor orig, global::Unity.Services.Relay.Models.JoinRequest self, string joinCode);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Dictionary<string, string> orig_GetAsQueryParam(global::Unity.Services.Relay.Models.JoinRequest self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_SerializeAsPathParam(global::Unity.Services.Relay.Models.JoinRequest self);
-
-		/// <summary>
-		/// This must stay in step with hook_ctor above, with the same parameters minus orig, or
-		/// delegate binding fails.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Unity.Services.Relay.Models.JoinRequest self, string joinCode);
 
     }
 }

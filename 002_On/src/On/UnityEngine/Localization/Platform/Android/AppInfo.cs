@@ -4,28 +4,12 @@ namespace On.UnityEngine.Localization.Platform.Android
   /// On-style hook for the Android AppInfo constructor. Handlers wrap the call and receive the
   /// original constructor as orig and the new instance as self.
   /// </summary>
-  public static class AppInfo
+  public static partial class AppInfo
   {
     public static event global::On.UnityEngine.Localization.Platform.Android.AppInfo.hook_ctor ctor
     {
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.Localization.Platform.Android.AppInfo.hook_ctor>((System.Reflection.MethodBase) typeof (global::UnityEngine.Localization.Platform.Android.AppInfo).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, System.Type.EmptyTypes, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.Localization.Platform.Android.AppInfo.hook_ctor>((System.Reflection.MethodBase) typeof (global::UnityEngine.Localization.Platform.Android.AppInfo).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, System.Type.EmptyTypes, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
     }
-
-    /// <summary>
-    /// Handlers decide whether the original constructor body runs by calling orig(self), or not
-    /// calling it. Code placed before or after that call runs before or after the body.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(
-      global::On.UnityEngine.Localization.Platform.Android.AppInfo.orig_ctor orig,
-      global::UnityEngine.Localization.Platform.Android.AppInfo self);
-
-    /// <summary>
-    /// Calling orig with the same self that the hook received keeps construction acting on the
-    /// instance being built.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::UnityEngine.Localization.Platform.Android.AppInfo self);
   }
 }

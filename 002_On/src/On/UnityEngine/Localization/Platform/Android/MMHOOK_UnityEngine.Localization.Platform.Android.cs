@@ -9,28 +9,8 @@ namespace On.UnityEngine.Localization.Platform.Android
     /// Detour events for AdaptiveIconsInfo. Inside this namespace the bare name means this hook
     /// class, so the game type is always written with global:: to reach it.
     /// </summary>
-    public static class AdaptiveIconsInfo
+    public static partial class AdaptiveIconsInfo
     {
-        /// <summary>
-        /// A handler receives the next implementation as orig and the instance as self. If it never
-        /// calls orig, the original body does not run for that call. Hiding only affects editor
-        /// completion; the delegate stays usable.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RefreshAdaptiveIcons(orig_RefreshAdaptiveIcons orig, global::UnityEngine.Localization.Platform.Android.AdaptiveIconsInfo self);
-        /// <summary>
-        /// Open-instance form of the target, with self standing in for this.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RefreshAdaptiveIcons(global::UnityEngine.Localization.Platform.Android.AdaptiveIconsInfo self);
-        /// <summary>
-        /// For a constructor, a handler that skips orig leaves the new object without its
-        /// constructor body having run.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.Platform.Android.AdaptiveIconsInfo self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.Platform.Android.AdaptiveIconsInfo self);
         public static event hook_RefreshAdaptiveIcons RefreshAdaptiveIcons
         {
             add
@@ -107,16 +87,8 @@ namespace On.UnityEngine.Localization.Platform.Android
     /// Same pair of detour events for RoundIconsInfo: its parameterless refresh method and its
     /// parameterless constructor.
     /// </summary>
-    public static class RoundIconsInfo
+    public static partial class RoundIconsInfo
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RefreshRoundIcons(orig_RefreshRoundIcons orig, global::UnityEngine.Localization.Platform.Android.RoundIconsInfo self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RefreshRoundIcons(global::UnityEngine.Localization.Platform.Android.RoundIconsInfo self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.Platform.Android.RoundIconsInfo self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.Platform.Android.RoundIconsInfo self);
         public static event hook_RefreshRoundIcons RefreshRoundIcons
         {
             add
@@ -180,16 +152,8 @@ namespace On.UnityEngine.Localization.Platform.Android
     /// Same pair of detour events for LegacyIconsInfo: its parameterless refresh method and its
     /// parameterless constructor.
     /// </summary>
-    public static class LegacyIconsInfo
+    public static partial class LegacyIconsInfo
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RefreshLegacyIcons(orig_RefreshLegacyIcons orig, global::UnityEngine.Localization.Platform.Android.LegacyIconsInfo self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RefreshLegacyIcons(global::UnityEngine.Localization.Platform.Android.LegacyIconsInfo self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.Platform.Android.LegacyIconsInfo self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.Platform.Android.LegacyIconsInfo self);
         public static event hook_RefreshLegacyIcons RefreshLegacyIcons
         {
             add

@@ -4,7 +4,7 @@ namespace On.UnityEngine.Localization.Platform.Android
     /// Hook pair for the constructor of the Android adaptive icon type. The parameter list must
     /// match the target exactly, or the detour cannot bind.
     /// </summary>
-    public static class AdaptiveIcon
+    public static partial class AdaptiveIcon
     {
         /// <summary>
         /// Hidden from code completion so that these delegate types do not crowd out the real
@@ -28,7 +28,7 @@ namespace On.UnityEngine.Localization.Platform.Android
     /// Hook pairs for the Android adaptive icons info type. Each hooked member has an orig delegate
     /// for the original call and a hook delegate for the replacement handler.
     /// </summary>
-    public static class AdaptiveIconsInfo
+    public static partial class AdaptiveIconsInfo
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_RefreshAdaptiveIcons(global::UnityEngine.Localization.Platform.Android.AdaptiveIconsInfo self);
@@ -53,7 +53,7 @@ namespace On.UnityEngine.Localization.Platform.Android
     /// The Android and iOS AppInfo hook classes have the same simple name. They are told apart only
     /// by namespace, so a handler must qualify the one it means.
     /// </summary>
-    public static class AppInfo
+    public static partial class AppInfo
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.Localization.Platform.Android.AppInfo self);
@@ -69,7 +69,7 @@ namespace On.UnityEngine.Localization.Platform.Android
     /// Same orig and hook layout as the adaptive icons info type, applied here to the legacy icon
     /// refresh.
     /// </summary>
-    public static class LegacyIconsInfo
+    public static partial class LegacyIconsInfo
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_RefreshLegacyIcons(global::UnityEngine.Localization.Platform.Android.LegacyIconsInfo self);
@@ -90,7 +90,7 @@ namespace On.UnityEngine.Localization.Platform.Android
     /// Same orig and hook layout as the adaptive icons info type, applied here to the round icon
     /// refresh.
     /// </summary>
-    public static class RoundIconsInfo
+    public static partial class RoundIconsInfo
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_RefreshRoundIcons(global::UnityEngine.Localization.Platform.Android.RoundIconsInfo self);
@@ -110,7 +110,7 @@ namespace On.UnityEngine.Localization.Platform.iOS
     /// <summary>
     /// The iOS counterpart of the Android AppInfo constructor hook.
     /// </summary>
-    public static class AppInfo
+    public static partial class AppInfo
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.Localization.Platform.iOS.AppInfo self);
@@ -126,7 +126,7 @@ namespace On.UnityEngine.Localization.PropertyVariants
     /// Hook pair for the constructor of the custom tracked object attribute, which takes a Type and
     /// an inheritance flag.
     /// </summary>
-    public static class CustomTrackedObjectAttribute
+    public static partial class CustomTrackedObjectAttribute
     {
         /// <summary>
         /// The constructor arguments are forwarded unchanged. A handler may pass different values
@@ -147,7 +147,7 @@ namespace On.UnityEngine.Localization.PropertyVariants
     /// Hook pairs for the game object localizer. The two ApplyLocaleVariant overloads are split by
     /// suffix: _Locale takes one locale, and _Locale_Locale also takes a fallback.
     /// </summary>
-    public static class GameObjectLocalizer
+    public static partial class GameObjectLocalizer
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.Localization.PropertyVariants.GameObjectLocalizer self);
@@ -204,7 +204,7 @@ namespace On.UnityEngine.Localization.PropertyVariants.TrackedObjects
     /// <summary>
     /// Hook pair for the layout group tracked object's post-apply step and its constructor.
     /// </summary>
-    public static class TrackedLayoutGroup
+    public static partial class TrackedLayoutGroup
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_PostApplyTrackedProperties(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedLayoutGroup self);
@@ -228,7 +228,7 @@ namespace On.UnityEngine.Localization.PropertyVariants.TrackedObjects
     /// <summary>
     /// Hook pairs for the mesh filter tracked object.
     /// </summary>
-    public static class TrackedMeshFilter
+    public static partial class TrackedMeshFilter
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMeshFilter self);
@@ -262,7 +262,7 @@ namespace On.UnityEngine.Localization.PropertyVariants.TrackedObjects
     /// <summary>
     /// Hook pair for the MonoBehaviour tracked object's post-apply step and its constructor.
     /// </summary>
-    public static class TrackedMonoBehaviourObject
+    public static partial class TrackedMonoBehaviourObject
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_PostApplyTrackedProperties(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject self);
@@ -469,7 +469,7 @@ namespace On.UnityEngine.Localization.PropertyVariants.TrackedObjects
     /// Hook pairs for the rect transform tracked object. AddPropertyHandlers receives a dictionary
     /// that maps property paths to float setters.
     /// </summary>
-    public static class TrackedRectTransform
+    public static partial class TrackedRectTransform
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddPropertyHandlers(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedRectTransform self, global::System.Collections.Generic.Dictionary<string, global::System.Action<float>> handlers);
@@ -498,7 +498,7 @@ namespace On.UnityEngine.Localization.PropertyVariants.TrackedObjects
     /// <summary>
     /// Hook pair for the dropdown tracked object's post-apply step and its constructor.
     /// </summary>
-    public static class TrackedTmpDropdown
+    public static partial class TrackedTmpDropdown
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_PostApplyTrackedProperties(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedTmpDropdown self);
@@ -518,7 +518,7 @@ namespace On.UnityEngine.Localization.PropertyVariants.TrackedObjects
     /// <summary>
     /// Same layout as the rect transform hooks, plus CanTrackProperty.
     /// </summary>
-    public static class TrackedTransform
+    public static partial class TrackedTransform
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddPropertyHandlers(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedTransform self, global::System.Collections.Generic.Dictionary<string, global::System.Action<float>> handlers);

@@ -10,12 +10,8 @@ namespace On.UnityEngine.Localization.PropertyVariants.TrackedObjects
     /// PostApplyTrackedProperties are exposed. The class name shadows the target type, hence the
     /// global:: references.
     /// </summary>
-    public static class TrackedTmpDropdown
+    public static partial class TrackedTmpDropdown
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedTmpDropdown self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedTmpDropdown self);
         public static event hook_ctor ctor
         {
             add
@@ -29,11 +25,6 @@ namespace On.UnityEngine.Localization.PropertyVariants.TrackedObjects
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedTmpDropdown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PostApplyTrackedProperties(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedTmpDropdown self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PostApplyTrackedProperties(orig_PostApplyTrackedProperties orig, global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedTmpDropdown self);
         /// <summary>
         /// PostApplyTrackedProperties takes no arguments, so the lookup passes an empty type array.
         /// A hook can run code before or after orig, or replace the body by not calling orig.

@@ -9,16 +9,8 @@ namespace On.UnityEngine.Localization.PropertyVariants.TrackedObjects
     /// Hooks for the general position component. The class name shadows the target type here, so
     /// all references to it use global::.
     /// </summary>
-    public static class TrackedTransform
+    public static partial class TrackedTransform
     {
-        /// <summary>
-        /// Delegates are hidden from editor completion but stay public because the matching events
-        /// expose them.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedTransform self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedTransform self);
         public static event hook_ctor ctor
         {
             add
@@ -31,11 +23,6 @@ namespace On.UnityEngine.Localization.PropertyVariants.TrackedObjects
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedTransform).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AddPropertyHandlers(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedTransform self, Dictionary<string, Action<float>> handlers);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddPropertyHandlers(orig_AddPropertyHandlers orig, global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedTransform self, Dictionary<string, Action<float>> handlers);
         /// <summary>
         /// A hook can add or remove handler entries before or after calling orig. The dictionary is
         /// the same object at both points.
@@ -53,15 +40,6 @@ namespace On.UnityEngine.Localization.PropertyVariants.TrackedObjects
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddPropertyHandlers>(typeof(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedTransform).GetMethod("AddPropertyHandlers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Dictionary<string, Action<float>>) }, null), value);
             }
         }
-
-        /// <summary>
-        /// The hook's return value is what callers see. It can call orig for the default answer and
-        /// override that answer for chosen property paths.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CanTrackProperty(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedTransform self, string propertyPath);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanTrackProperty(orig_CanTrackProperty orig, global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedTransform self, string propertyPath);
         public static event hook_CanTrackProperty CanTrackProperty
         {
             add
@@ -73,11 +51,6 @@ namespace On.UnityEngine.Localization.PropertyVariants.TrackedObjects
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanTrackProperty>(typeof(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedTransform).GetMethod("CanTrackProperty", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle orig_ApplyLocale(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedTransform self, global::UnityEngine.Localization.Locale variantLocale, global::UnityEngine.Localization.Locale defaultLocale);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle hook_ApplyLocale(orig_ApplyLocale orig, global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedTransform self, global::UnityEngine.Localization.Locale variantLocale, global::UnityEngine.Localization.Locale defaultLocale);
         /// <summary>
         /// A hook that skips orig must supply its own AsyncOperationHandle. variantLocale and
         /// defaultLocale arrive in that order, matching the type array in the lookup.

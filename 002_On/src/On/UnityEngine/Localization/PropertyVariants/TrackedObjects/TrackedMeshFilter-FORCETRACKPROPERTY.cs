@@ -12,7 +12,7 @@ namespace On.UnityEngine.Localization.PropertyVariants.TrackedObjects
     /// Detour events for TrackedMeshFilter. Each handler wraps the target member and receives the
     /// original as its first argument. A handler stays attached until the same delegate is removed.
     /// </summary>
-    public static class TrackedMeshFilter
+    public static partial class TrackedMeshFilter
     {
         public static event hook_ctor ctor
         {
@@ -67,37 +67,6 @@ namespace On.UnityEngine.Localization.PropertyVariants.TrackedObjects
                     (Delegate)value);
             }
         }
-        /// <summary>
-        /// Hidden from editor completion. These delegates exist only to give handlers their shape.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CanTrackProperty(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMeshFilter self, String propertyPath);
-
-        /// <summary>
-        /// A handler that returns without calling orig replaces the check entirely. Returning true
-        /// makes the property trackable no matter what the original method would decide.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanTrackProperty(orig_CanTrackProperty orig, global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMeshFilter self, String propertyPath);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMeshFilter self);
-
-        /// <summary>
-        /// Skipping orig in a constructor hook also skips the field initializers, because they run
-        /// inside the constructor body.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMeshFilter self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle orig_ApplyLocale(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMeshFilter self, global::UnityEngine.Localization.Locale variantLocale, global::UnityEngine.Localization.Locale defaultLocale);
-
-        /// <summary>
-        /// Callers wait on whatever handle the handler returns. To keep the original loading, call
-        /// orig and return its handle, or return one that completes.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle hook_ApplyLocale(orig_ApplyLocale orig, global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMeshFilter self, global::UnityEngine.Localization.Locale variantLocale, global::UnityEngine.Localization.Locale defaultLocale);
     }
 }
 namespace IL.UnityEngine.Localization.PropertyVariants.TrackedObjects

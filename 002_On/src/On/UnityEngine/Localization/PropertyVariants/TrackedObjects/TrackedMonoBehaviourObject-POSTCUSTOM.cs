@@ -12,7 +12,7 @@ namespace On.UnityEngine.Localization.PropertyVariants.TrackedObjects
     /// Detour events for TrackedMonoBehaviourObject. They cover its parameterless constructor and
     /// PostApplyTrackedProperties.
     /// </summary>
-    public static class TrackedMonoBehaviourObject
+    public static partial class TrackedMonoBehaviourObject
     {
         public static event hook_ctor ctor
         {
@@ -47,25 +47,6 @@ namespace On.UnityEngine.Localization.PropertyVariants.TrackedObjects
                     (Delegate)value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject self);
-
-        /// <summary>
-        /// A constructor hook that leaves out orig also skips the field initializers, which run
-        /// inside the constructor body.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PostApplyTrackedProperties(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject self);
-
-        /// <summary>
-        /// The handler runs in place of PostApplyTrackedProperties. Code placed after the orig call
-        /// sees the object once the original step has finished. Leaving orig out drops that step
-        /// completely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PostApplyTrackedProperties(orig_PostApplyTrackedProperties orig, global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedMonoBehaviourObject self);
     }
 }
 namespace IL.UnityEngine.Localization.PropertyVariants.TrackedObjects

@@ -139,7 +139,7 @@ namespace On.UnityEngine.Localization.PropertyVariants.TrackedObjects {
     /// Wrap-style hooks for TrackedLayoutGroup. These follow the same lookup and subscription rules
     /// as the other two classes.
     /// </summary>
-    public static class TrackedLayoutGroup {
+    public static partial class TrackedLayoutGroup {
         public static event On.UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedLayoutGroup.hook_PostApplyTrackedProperties PostApplyTrackedProperties {
             // This resolves PostApplyTrackedProperties on TrackedLayoutGroup itself. Hooks here do
             // not affect the graphic or dropdown types.
@@ -152,22 +152,6 @@ namespace On.UnityEngine.Localization.PropertyVariants.TrackedObjects {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedLayoutGroup.hook_ctor>(typeof(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedLayoutGroup).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedLayoutGroup.hook_ctor>(typeof(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedLayoutGroup).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
         }
-
-
-
-
-
-        /// <summary>
-        /// The handler gets orig and self. Calling orig is what runs the layout group's own step.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PostApplyTrackedProperties(On.UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedLayoutGroup.orig_PostApplyTrackedProperties orig, global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedLayoutGroup self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedLayoutGroup.orig_ctor orig, global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedLayoutGroup self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PostApplyTrackedProperties(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedLayoutGroup self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedLayoutGroup self);
     }
 }
 namespace IL.UnityEngine.Localization.PropertyVariants.TrackedObjects {

@@ -8,8 +8,8 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables {
     /// Holds only the delegate types for FloatVariable hooks. The IL.FloatVariable events below use
     /// hook_ctor purely as a type argument to Modify and Unmodify.
     /// </summary>
-    public static class FloatVariable {
-        public static class UxmlSerializedData {
+    public static partial class FloatVariable {
+        public static partial class UxmlSerializedData {
             /// <summary>
             /// orig_Register has no self parameter because Register is looked up as a static
             /// method, so there is no instance to pass.

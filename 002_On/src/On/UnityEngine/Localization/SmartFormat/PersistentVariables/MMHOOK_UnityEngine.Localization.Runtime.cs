@@ -11,7 +11,7 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables
     /// The global:: prefix is needed throughout this class. Inside this namespace, the bare name
     /// ULongVariable binds to this hook class and not to the localization type.
     /// </summary>
-    public static class ULongVariable
+    public static partial class ULongVariable
     {
         public static event ULongVariable.hook_ctor ctor
         {
@@ -31,7 +31,7 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables
             }
         }
 
-        public static class UxmlSerializedData
+        public static partial class UxmlSerializedData
         {
             public static event ULongVariable.UxmlSerializedData.hook_Register Register
             {
@@ -72,37 +72,7 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables
                     HookEndpointManager.Remove<ULongVariable.UxmlSerializedData.hook_ctor>(typeof(global::UnityEngine.Localization.SmartFormat.PersistentVariables.ULongVariable.UxmlSerializedData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
             }
-
-            /// <summary>
-            /// Callers of CreateInstance receive whatever object the handler returns. Returning
-            /// without calling orig skips the original method body entirely.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate object hook_CreateInstance(ULongVariable.UxmlSerializedData.orig_CreateInstance orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.ULongVariable.UxmlSerializedData self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Register(ULongVariable.UxmlSerializedData.orig_Register orig);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(ULongVariable.UxmlSerializedData.orig_ctor orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.ULongVariable.UxmlSerializedData self);
-            /// <summary>
-            /// The orig_ signatures mirror the target members. Instance members take self as their
-            /// only argument, and the static Register takes none.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate object orig_CreateInstance(global::UnityEngine.Localization.SmartFormat.PersistentVariables.ULongVariable.UxmlSerializedData self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Register();
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.PersistentVariables.ULongVariable.UxmlSerializedData self);
         }
-
-        /// <summary>
-        /// The handler runs in place of the constructor. It must call orig with self, or the
-        /// original initialization never happens for that instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(ULongVariable.orig_ctor orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.ULongVariable self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.PersistentVariables.ULongVariable self);
     }
 }
 namespace IL.UnityEngine.Localization.SmartFormat.PersistentVariables

@@ -11,7 +11,7 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables
     /// Every reference to the localization type in this class needs global::. Without it,
     /// StringVariable resolves to this hook class, which shares the name.
     /// </summary>
-    public static class StringVariable
+    public static partial class StringVariable
     {
         public static event StringVariable.hook_ctor ctor
         {
@@ -29,7 +29,7 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables
             }
         }
 
-        public static class UxmlSerializedData
+        public static partial class UxmlSerializedData
         {
             public static event StringVariable.UxmlSerializedData.hook_Register Register
             {
@@ -70,37 +70,7 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables
                     HookEndpointManager.Remove<StringVariable.UxmlSerializedData.hook_ctor>(typeof(global::UnityEngine.Localization.SmartFormat.PersistentVariables.StringVariable.UxmlSerializedData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
             }
-
-            /// <summary>
-            /// The returned object becomes the result of CreateInstance. If the handler never calls
-            /// orig, the original body does not run.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate object hook_CreateInstance(StringVariable.UxmlSerializedData.orig_CreateInstance orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.StringVariable.UxmlSerializedData self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Register(StringVariable.UxmlSerializedData.orig_Register orig);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(StringVariable.UxmlSerializedData.orig_ctor orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.StringVariable.UxmlSerializedData self);
-            /// <summary>
-            /// Each orig_ delegate calls the member as it stood before this hook. Instance members
-            /// take self, and the static Register takes nothing.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate object orig_CreateInstance(global::UnityEngine.Localization.SmartFormat.PersistentVariables.StringVariable.UxmlSerializedData self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Register();
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.PersistentVariables.StringVariable.UxmlSerializedData self);
         }
-
-        /// <summary>
-        /// The handler replaces the constructor call. The original initialization runs only if the
-        /// handler calls orig with self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(StringVariable.orig_ctor orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.StringVariable self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.PersistentVariables.StringVariable self);
     }
 }
 namespace IL.UnityEngine.Localization.SmartFormat.PersistentVariables

@@ -11,7 +11,7 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables
     /// global:: is required inside this class because the bare name FloatVariable would bind to the
     /// hook class itself.
     /// </summary>
-    public static class FloatVariable
+    public static partial class FloatVariable
     {
         public static event FloatVariable.hook_ctor ctor
         {
@@ -29,7 +29,7 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables
             }
         }
 
-        public static class UxmlSerializedData
+        public static partial class UxmlSerializedData
         {
             public static event FloatVariable.UxmlSerializedData.hook_Register Register
             {
@@ -68,32 +68,6 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables
                     HookEndpointManager.Remove<FloatVariable.UxmlSerializedData.hook_ctor>(typeof(global::UnityEngine.Localization.SmartFormat.PersistentVariables.FloatVariable.UxmlSerializedData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
             }
-
-            /// <summary>
-            /// The handler's return value becomes the result of CreateInstance. Skipping orig skips
-            /// the original body.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate object hook_CreateInstance(FloatVariable.UxmlSerializedData.orig_CreateInstance orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.FloatVariable.UxmlSerializedData self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Register(FloatVariable.UxmlSerializedData.orig_Register orig);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(FloatVariable.UxmlSerializedData.orig_ctor orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.FloatVariable.UxmlSerializedData self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate object orig_CreateInstance(global::UnityEngine.Localization.SmartFormat.PersistentVariables.FloatVariable.UxmlSerializedData self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Register();
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.PersistentVariables.FloatVariable.UxmlSerializedData self);
         }
-
-        /// <summary>
-        /// The handler stands in for the constructor. Unless it calls orig with self, the original
-        /// initialization is skipped.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(FloatVariable.orig_ctor orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.FloatVariable self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.PersistentVariables.FloatVariable self);
     }
 }

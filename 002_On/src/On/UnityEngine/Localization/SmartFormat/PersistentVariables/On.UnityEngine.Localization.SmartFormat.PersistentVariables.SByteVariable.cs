@@ -8,21 +8,8 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables;
 /// On hooks for SByteVariable. Each hook wraps a call to the target and receives the original body
 /// as orig, which it may call once, several times or not at all.
 /// </summary>
-public static class SByteVariable
+public static partial class SByteVariable
 {
-	/// <summary>
-	/// Hidden from editor completion but still public, because the hook signature below refers to
-	/// it.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.PersistentVariables.SByteVariable self);
-
-	/// <summary>
-	/// A hook that never calls orig skips the original constructor body, so the new object lacks
-	/// whatever that body would have set.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.SByteVariable self);
 
 	public static event hook_ctor ctor
 	{
@@ -44,32 +31,8 @@ public static class SByteVariable
 	/// Hooks for the nested serialization-data type: its static Register, its CreateInstance and
 	/// its parameterless constructor.
 	/// </summary>
-	public static class UxmlSerializedData
+	public static partial class UxmlSerializedData
 	{
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.PersistentVariables.SByteVariable.UxmlSerializedData self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.SByteVariable.UxmlSerializedData self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Register();
-
-		/// <summary>
-		/// Register is static, so the hook gets only orig and no instance.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Register(orig_Register orig);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate object orig_CreateInstance(global::UnityEngine.Localization.SmartFormat.PersistentVariables.SByteVariable.UxmlSerializedData self);
-
-		/// <summary>
-		/// The hook's return value replaces the created object. Returning without calling orig
-		/// means the original CreateInstance never runs.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate object hook_CreateInstance(orig_CreateInstance orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.SByteVariable.UxmlSerializedData self);
 
 		public static event hook_Register Register
 		{

@@ -13,7 +13,7 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables {
     /// <summary>
     /// Patch defs for type <c>UnityEngine.Localization.SmartFormat.PersistentVariables.ShortVariable</c>.
     /// </summary>
-    public static class ShortVariable {
+    public static partial class ShortVariable {
     
             /// <summary>
             /// Add a manual hook to void UnityEngine.Localization.SmartFormat.PersistentVariables.ShortVariable::.ctor().
@@ -62,7 +62,7 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables {
                 /// Mirrors the nested type ShortVariable.UxmlSerializedData, so its hooks sit under
                 /// the same path as the member they target.
                 /// </summary>
-                public static class UxmlSerializedData {
+                public static partial class UxmlSerializedData {
                 
                         /// <summary>
                         /// Add a manual hook to void UnityEngine.Localization.SmartFormat.PersistentVariables.ShortVariable/UxmlSerializedData::Register().
@@ -170,48 +170,8 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables {
                                     );
                                 }
                             }
-
-                        /// <summary>
-                        /// These signatures must stay in step with the hooked members. Instance
-                        /// targets take self after orig, and the static Register takes only orig.
-                        /// </summary>
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate object hook_CreateInstance(ShortVariable.UxmlSerializedData.orig_CreateInstance orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.ShortVariable.UxmlSerializedData self);
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate void hook_Register(ShortVariable.UxmlSerializedData.orig_Register orig);
-                        /// <summary>
-                        /// A handler that does not call orig(self) skips the original constructor
-                        /// body, including the field initializers compiled into it.
-                        /// </summary>
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate void hook_ctor(ShortVariable.UxmlSerializedData.orig_ctor orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.ShortVariable.UxmlSerializedData self);
-                        /// <summary>
-                        /// Calling this reaches the next hook in the chain or the original method.
-                        /// The handler may pass self through or substitute another instance.
-                        /// </summary>
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate object orig_CreateInstance(global::UnityEngine.Localization.SmartFormat.PersistentVariables.ShortVariable.UxmlSerializedData self);
-                        /// <summary>
-                        /// Register is static, so the original takes no arguments.
-                        /// </summary>
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate void orig_Register();
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.PersistentVariables.ShortVariable.UxmlSerializedData self);
                     
                 }
-            
-            /// <summary>
-            /// Delegate of <see cref="ctor"/>.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.ShortVariable self);
-            /// <summary>
-            /// Calling orig(self) runs the next hook or the original ShortVariable constructor;
-            /// leaving it out skips that body.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.PersistentVariables.ShortVariable self);
 
         }
 }

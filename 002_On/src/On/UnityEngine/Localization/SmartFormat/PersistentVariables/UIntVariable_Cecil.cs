@@ -10,20 +10,7 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables {
     /// Wrapping hooks for UIntVariable. A subscriber receives the original call as a delegate and
     /// decides whether, when and how to run it.
     /// </summary>
-    public static class UIntVariable {
-        /// <summary>
-        /// This is the call handed to a hook. Invoking it runs the original constructor, or the
-        /// next hook in the chain, on the same instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.PersistentVariables.UIntVariable self);
-
-        /// <summary>
-        /// Hidden from IntelliSense. Subscribers write lambdas of this shape. A hook that never
-        /// calls orig leaves the original constructor body unrun for that instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.UIntVariable self);
+    public static partial class UIntVariable {
 
         /// <summary>
         /// Add and remove each repeat the reflection lookup, so both halves need identical flags
@@ -32,31 +19,7 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables {
         /// </summary>
         public static event hook_ctor ctor { add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.Localization.SmartFormat.PersistentVariables.UIntVariable).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), value); } remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Localization.SmartFormat.PersistentVariables.UIntVariable).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), value); }}
 
-        public static class UxmlSerializedData {
-            /// <summary>
-            /// Register is static, so neither orig nor hook carries a self parameter.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Register();
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Register(orig_Register orig);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate object orig_CreateInstance(global::UnityEngine.Localization.SmartFormat.PersistentVariables.UIntVariable.UxmlSerializedData self);
-
-            /// <summary>
-            /// Whatever the hook returns is what the caller of CreateInstance receives. Returning
-            /// orig(self) keeps the original result.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate object hook_CreateInstance(orig_CreateInstance orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.UIntVariable.UxmlSerializedData self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.PersistentVariables.UIntVariable.UxmlSerializedData self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.UIntVariable.UxmlSerializedData self);
+        public static partial class UxmlSerializedData {
 
             /// <summary>
             /// Register is looked up with Static flags, matching delegates that take no instance.

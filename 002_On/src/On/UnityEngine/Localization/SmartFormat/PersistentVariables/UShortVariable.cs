@@ -13,7 +13,7 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables {
     /// <summary>
     /// Patch defs for type <c>UnityEngine.Localization.SmartFormat.PersistentVariables.UShortVariable</c>.
     /// </summary>
-    public static class UShortVariable {
+    public static partial class UShortVariable {
     
             /// <summary>
             /// Add a manual hook to void UnityEngine.Localization.SmartFormat.PersistentVariables.UShortVariable::.ctor().
@@ -58,7 +58,7 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables {
                 /// Mirrors the nested type UShortVariable.UxmlSerializedData, so hooks sit under
                 /// the path of the member they target.
                 /// </summary>
-                public static class UxmlSerializedData {
+                public static partial class UxmlSerializedData {
                 
                         /// <summary>
                         /// Add a manual hook to void UnityEngine.Localization.SmartFormat.PersistentVariables.UShortVariable/UxmlSerializedData::Register().
@@ -164,48 +164,8 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables {
                                     );
                                 }
                             }
-
-                        /// <summary>
-                        /// Signatures must track the hooked members: instance targets take self
-                        /// after orig, and the static Register takes only orig.
-                        /// </summary>
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate object hook_CreateInstance(UShortVariable.UxmlSerializedData.orig_CreateInstance orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.UShortVariable.UxmlSerializedData self);
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate void hook_Register(UShortVariable.UxmlSerializedData.orig_Register orig);
-                        /// <summary>
-                        /// A handler that omits orig(self) skips the original constructor body,
-                        /// including its compiled field initializers.
-                        /// </summary>
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate void hook_ctor(UShortVariable.UxmlSerializedData.orig_ctor orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.UShortVariable.UxmlSerializedData self);
-                        /// <summary>
-                        /// Invoking this reaches the next hook or the original method. Self may be
-                        /// passed through or replaced.
-                        /// </summary>
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate object orig_CreateInstance(global::UnityEngine.Localization.SmartFormat.PersistentVariables.UShortVariable.UxmlSerializedData self);
-                        /// <summary>
-                        /// Register is static, so the original takes no arguments.
-                        /// </summary>
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate void orig_Register();
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.PersistentVariables.UShortVariable.UxmlSerializedData self);
                     
                 }
-            
-            /// <summary>
-            /// Delegate of <see cref="ctor"/>.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.UShortVariable self);
-            /// <summary>
-            /// Calling orig(self) runs the next hook or the original UShortVariable constructor;
-            /// omitting it skips that body.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.PersistentVariables.UShortVariable self);
 
         }
 }

@@ -14,7 +14,7 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables {
     /// this static class. That is why every reference to the real asset type starts with global::,
     /// and it must keep it.
     /// </summary>
-    public static class VariablesGroupAsset {
+    public static partial class VariablesGroupAsset {
 
         /// <summary>
         /// The target method is resolved by reflection on every subscribe and unsubscribe, not on
@@ -305,109 +305,6 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables {
                     value);
             }
         }
-
-        /// <summary>
-        /// EditorBrowsable(Never) only hides these delegates from editor completion lists. Code can
-        /// still name and use them.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Add_KeyValuePair2(global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, global::System.Collections.Generic.KeyValuePair<string, global::UnityEngine.Localization.SmartFormat.PersistentVariables.IVariable> item);
-        /// <summary>
-        /// Every hook receives orig first, then the instance, then the original arguments in order.
-        /// Calling orig continues toward the original method, possibly through other attached
-        /// hooks. Not calling it replaces the behaviour, and the hook's return value is what the
-        /// caller gets.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Add_KeyValuePair2(orig_Add_KeyValuePair2 orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, global::System.Collections.Generic.KeyValuePair<string, global::UnityEngine.Localization.SmartFormat.PersistentVariables.IVariable> item);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Add_string_IVariable(global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, string name, global::UnityEngine.Localization.SmartFormat.PersistentVariables.IVariable variable);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Add_string_IVariable(orig_Add_string_IVariable orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, string name, global::UnityEngine.Localization.SmartFormat.PersistentVariables.IVariable variable);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Clear(global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Clear(orig_Clear orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Contains(global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, global::System.Collections.Generic.KeyValuePair<string, global::UnityEngine.Localization.SmartFormat.PersistentVariables.IVariable> item);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Contains(orig_Contains orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, global::System.Collections.Generic.KeyValuePair<string, global::UnityEngine.Localization.SmartFormat.PersistentVariables.IVariable> item);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ContainsKey(global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, string name);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ContainsKey(orig_ContainsKey orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, string name);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ContainsName(global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, string name);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ContainsName(orig_ContainsName orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, string name);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CopyTo(global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, global::System.Collections.Generic.KeyValuePair<string, global::UnityEngine.Localization.SmartFormat.PersistentVariables.IVariable>[] array, int arrayIndex);
-        /// <summary>
-        /// Elements are written starting at arrayIndex. For example, 3 entries copied with
-        /// arrayIndex 2 fill slots 2, 3 and 4, so the array needs a length of at least 5 whenever
-        /// orig runs.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CopyTo(orig_CopyTo orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, global::System.Collections.Generic.KeyValuePair<string, global::UnityEngine.Localization.SmartFormat.PersistentVariables.IVariable>[] array, int arrayIndex);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Collections.IEnumerator orig_GetEnumerator(global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self);
-        /// <summary>
-        /// The delegate uses the non-generic IEnumerator, so a replacement enumerator is typed as
-        /// that interface here.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Collections.IEnumerator hook_GetEnumerator(orig_GetEnumerator orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self);
-
-        /// <summary>
-        /// The parameter is named p1 here and p2 in the hook delegate. Only position and type
-        /// matter when the hook forwards it to orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object orig_GetSourceValue(global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, global::UnityEngine.Localization.SmartFormat.Core.Extensions.ISelectorInfo p1);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object hook_GetSourceValue(orig_GetSourceValue orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, global::UnityEngine.Localization.SmartFormat.Core.Extensions.ISelectorInfo p2);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnAfterDeserialize(global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnAfterDeserialize(orig_OnAfterDeserialize orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnBeforeSerialize(global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnBeforeSerialize(orig_OnBeforeSerialize orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Remove_KeyValuePair2(global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, global::System.Collections.Generic.KeyValuePair<string, global::UnityEngine.Localization.SmartFormat.PersistentVariables.IVariable> item);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Remove_KeyValuePair2(orig_Remove_KeyValuePair2 orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, global::System.Collections.Generic.KeyValuePair<string, global::UnityEngine.Localization.SmartFormat.PersistentVariables.IVariable> item);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Remove_string(global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, string name);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Remove_string(orig_Remove_string orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, string name);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_TryGetValue(global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, string name, out global::UnityEngine.Localization.SmartFormat.PersistentVariables.IVariable value);
-        /// <summary>
-        /// The hook must assign value on every path before it returns, as C# requires for out
-        /// parameters. When orig is called, its out value and result can be passed straight
-        /// through.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_TryGetValue(orig_TryGetValue orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, string name, out global::UnityEngine.Localization.SmartFormat.PersistentVariables.IVariable value);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self);
     }
 }
 #pragma warning restore CS0108 // hides inherited member

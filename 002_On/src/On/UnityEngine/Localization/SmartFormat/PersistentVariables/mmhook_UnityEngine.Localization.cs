@@ -5,14 +5,14 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables
     /// argument. A hook that never invokes orig skips the library's own code entirely, so the hook
     /// must then produce every effect and return value itself.
     /// </summary>
-    public static class SByteVariable
+    public static partial class SByteVariable
     {
         /// <summary>
         /// Nested static class that mirrors the library's nested UxmlSerializedData type. The hook
         /// and orig types for that nested type stay here so their names do not clash with the outer
         /// type's hook_ctor and orig_ctor.
         /// </summary>
-        public static class UxmlSerializedData
+        public static partial class UxmlSerializedData
         {
             /// <summary>
             /// EditorBrowsable(Never) hides these types from IDE completion lists, but they can
@@ -50,12 +50,12 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables
     /// Same layout as SByteVariable, applied to ShortVariable. Keep the two in step when editing,
     /// since only the target type differs.
     /// </summary>
-    public static class ShortVariable
+    public static partial class ShortVariable
     {
         /// <summary>
         /// Nested hooks for ShortVariable.UxmlSerializedData.
         /// </summary>
-        public static class UxmlSerializedData
+        public static partial class UxmlSerializedData
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate object hook_CreateInstance(orig_CreateInstance orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.ShortVariable.UxmlSerializedData self);
@@ -88,12 +88,12 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables
     /// <summary>
     /// Same layout for StringVariable.
     /// </summary>
-    public static class StringVariable
+    public static partial class StringVariable
     {
         /// <summary>
         /// Nested hooks for StringVariable.UxmlSerializedData.
         /// </summary>
-        public static class UxmlSerializedData
+        public static partial class UxmlSerializedData
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate object hook_CreateInstance(orig_CreateInstance orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.StringVariable.UxmlSerializedData self);
@@ -126,9 +126,9 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables
     /// <summary>
     /// Same layout for UIntVariable.
     /// </summary>
-    public static class UIntVariable
+    public static partial class UIntVariable
     {
-        public static class UxmlSerializedData
+        public static partial class UxmlSerializedData
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate object hook_CreateInstance(orig_CreateInstance orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.UIntVariable.UxmlSerializedData self);
@@ -161,9 +161,9 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables
     /// <summary>
     /// Same layout for ULongVariable.
     /// </summary>
-    public static class ULongVariable
+    public static partial class ULongVariable
     {
-        public static class UxmlSerializedData
+        public static partial class UxmlSerializedData
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate object hook_CreateInstance(orig_CreateInstance orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.ULongVariable.UxmlSerializedData self);
@@ -196,9 +196,9 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables
     /// <summary>
     /// Same layout for UShortVariable.
     /// </summary>
-    public static class UShortVariable
+    public static partial class UShortVariable
     {
-        public static class UxmlSerializedData
+        public static partial class UxmlSerializedData
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate object hook_CreateInstance(orig_CreateInstance orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.UShortVariable.UxmlSerializedData self);
@@ -233,7 +233,7 @@ namespace On.UnityEngine.Localization.SmartFormat.PersistentVariables
     /// types, for example Add_KeyValuePair2 versus Add_string_IVariable. Renaming a suffix breaks
     /// the pairing between a hook and its orig.
     /// </summary>
-    public static class VariablesGroupAsset
+    public static partial class VariablesGroupAsset
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Add_KeyValuePair2(orig_Add_KeyValuePair2 orig, global::UnityEngine.Localization.SmartFormat.PersistentVariables.VariablesGroupAsset self, global::System.Collections.Generic.KeyValuePair<string, global::UnityEngine.Localization.SmartFormat.PersistentVariables.IVariable> item);

@@ -161,7 +161,7 @@ namespace On.UnityEngine.Localization.Tables {
     /// <summary>
     /// HOOKS ON ::UnityEngine.Localization.Tables::AssetTable
     /// </summary>
-    public static class AssetTable {
+    public static partial class AssetTable {
 
 
         /// <summary>
@@ -223,7 +223,7 @@ namespace On.UnityEngine.Localization.Tables {
     /// <summary>
     /// HOOKS ON ::UnityEngine.Localization.Tables::AssetTableEntry
     /// </summary>
-    public static class AssetTableEntry {
+    public static partial class AssetTableEntry {
 
 
         /// <summary>
@@ -259,7 +259,7 @@ namespace On.UnityEngine.Localization.Tables {
     /// <summary>
     /// HOOKS ON ::UnityEngine.Localization.Tables::DistributedUIDGenerator
     /// </summary>
-    public static class DistributedUIDGenerator {
+    public static partial class DistributedUIDGenerator {
 
 
         /// <summary>
@@ -295,7 +295,7 @@ namespace On.UnityEngine.Localization.Tables {
     /// <summary>
     /// HOOKS ON ::UnityEngine.Localization.Tables::LocalizationTable
     /// </summary>
-    public static class LocalizationTable {
+    public static partial class LocalizationTable {
 
 
         /// <summary>
@@ -366,7 +366,7 @@ namespace On.UnityEngine.Localization.Tables {
     /// <summary>
     /// HOOKS ON ::UnityEngine.Localization.Tables::SequentialIDGenerator
     /// </summary>
-    public static class SequentialIDGenerator {
+    public static partial class SequentialIDGenerator {
 
 
         /// <summary>
@@ -403,12 +403,12 @@ namespace On.UnityEngine.Localization.Tables {
     /// <summary>
     /// HOOKS ON ::UnityEngine.Localization.Tables::SharedTableData
     /// </summary>
-    public static class SharedTableData {
+    public static partial class SharedTableData {
 
         /// <summary>
         /// HOOKS ON ::UnityEngine.Localization.Tables::SharedTableData/SharedTableEntry
         /// </summary>
-        public static class SharedTableEntry {
+        public static partial class SharedTableEntry {
 
 
             /// <summary>

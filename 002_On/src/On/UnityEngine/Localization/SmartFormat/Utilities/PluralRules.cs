@@ -9,7 +9,7 @@ using global::MonoMod.RuntimeDetour;
 
 namespace On.UnityEngine.Localization.SmartFormat.Utilities {
     /// <summary>Contains On hooks for the members of type PluralRules.</summary>
-    public static class PluralRules {
+    public static partial class PluralRules {
 
         /// <summary>
         /// Gets a the plural rule specific to a given language.
@@ -39,7 +39,7 @@ namespace On.UnityEngine.Localization.SmartFormat.Utilities {
         }
 
         /// <summary>Contains On hooks for the members of type PluralRuleDelegate.</summary>
-        public static class PluralRuleDelegate {
+        public static partial class PluralRuleDelegate {
 
             /// <summary>
             /// Initializes a new instance of the <see cref="T:UnityEngine.Localization.SmartFormat.Utilities.PluralRules.PluralRuleDelegate"/> class.
@@ -140,87 +140,6 @@ namespace On.UnityEngine.Localization.SmartFormat.Utilities {
                     }, null), value);
                 }
             }
-
-            /// <summary>Signature for hooking <see cref="M:UnityEngine.Localization.SmartFormat.Utilities.PluralRules.PluralRuleDelegate.BeginInvoke(System.Decimal,System.Int32,System.AsyncCallback,System.Object)"/>.</summary>
-            /// <param name="orig">Call this Func with the same parameter list to call the original method.</param>
-            /// <param name="self">Original instance type: UnityEngine.Localization.SmartFormat.Utilities.PluralRules+PluralRuleDelegate</param>
-            /// <param name="value">Original argument value type: System.Decimal</param>
-            /// <param name="pluralCount">Original argument value type: System.Int32</param>
-            /// <param name="callback">Original argument value type: System.AsyncCallback</param>
-            /// <param name="object">Original argument value type: System.Object</param>
-            /// <returns>Original return value type: System.IAsyncResult</returns>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::UnityEngine.Localization.SmartFormat.Utilities.PluralRules.PluralRuleDelegate self, decimal value, int pluralCount, AsyncCallback callback, object @object);
-
-            /// <summary>Signature for hooking <see cref="M:UnityEngine.Localization.SmartFormat.Utilities.PluralRules.PluralRuleDelegate.EndInvoke(System.IAsyncResult)"/>.</summary>
-            /// <param name="orig">Call this Func with the same parameter list to call the original method.</param>
-            /// <param name="self">Original instance type: UnityEngine.Localization.SmartFormat.Utilities.PluralRules+PluralRuleDelegate</param>
-            /// <param name="result">Original argument value type: System.IAsyncResult</param>
-            /// <returns>Original return value type: System.Int32</returns>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_EndInvoke(orig_EndInvoke orig, global::UnityEngine.Localization.SmartFormat.Utilities.PluralRules.PluralRuleDelegate self, IAsyncResult result);
-
-            /// <summary>Signature for hooking <see cref="M:UnityEngine.Localization.SmartFormat.Utilities.PluralRules.PluralRuleDelegate.Invoke(System.Decimal,System.Int32)"/>.</summary>
-            /// <param name="orig">Call this Func with the same parameter list to call the original method.</param>
-            /// <param name="self">Original instance type: UnityEngine.Localization.SmartFormat.Utilities.PluralRules+PluralRuleDelegate</param>
-            /// <param name="value">Original argument value type: System.Decimal</param>
-            /// <param name="pluralCount">Original argument value type: System.Int32</param>
-            /// <returns>Original return value type: System.Int32</returns>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_Invoke(orig_Invoke orig, global::UnityEngine.Localization.SmartFormat.Utilities.PluralRules.PluralRuleDelegate self, decimal value, int pluralCount);
-
-            /// <summary>Signature for hooking <see cref="M:UnityEngine.Localization.SmartFormat.Utilities.PluralRules.PluralRuleDelegate.#ctor(System.Object,System.IntPtr)"/>.</summary>
-            /// <param name="orig">Call this Func with the same parameter list to call the original method.</param>
-            /// <param name="self">Original instance type: UnityEngine.Localization.SmartFormat.Utilities.PluralRules+PluralRuleDelegate</param>
-            /// <param name="object">Original argument value type: System.Object</param>
-            /// <param name="method">Original argument value type: System.IntPtr</param>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.SmartFormat.Utilities.PluralRules.PluralRuleDelegate self, object @object, IntPtr method);
-
-            /// <summary>Signature for hooking <see cref="M:UnityEngine.Localization.SmartFormat.Utilities.PluralRules.PluralRuleDelegate.BeginInvoke(System.Decimal,System.Int32,System.AsyncCallback,System.Object)"/>.</summary>
-            /// <param name="self">Original instance type: UnityEngine.Localization.SmartFormat.Utilities.PluralRules+PluralRuleDelegate</param>
-            /// <param name="value">Original argument value type: System.Decimal</param>
-            /// <param name="pluralCount">Original argument value type: System.Int32</param>
-            /// <param name="callback">Original argument value type: System.AsyncCallback</param>
-            /// <param name="object">Original argument value type: System.Object</param>
-            /// <returns>Original return value type: System.IAsyncResult</returns>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::UnityEngine.Localization.SmartFormat.Utilities.PluralRules.PluralRuleDelegate self, decimal value, int pluralCount, AsyncCallback callback, object @object);
-
-            /// <summary>Signature for hooking <see cref="M:UnityEngine.Localization.SmartFormat.Utilities.PluralRules.PluralRuleDelegate.EndInvoke(System.IAsyncResult)"/>.</summary>
-            /// <param name="self">Original instance type: UnityEngine.Localization.SmartFormat.Utilities.PluralRules+PluralRuleDelegate</param>
-            /// <param name="result">Original argument value type: System.IAsyncResult</param>
-            /// <returns>Original return value type: System.Int32</returns>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_EndInvoke(global::UnityEngine.Localization.SmartFormat.Utilities.PluralRules.PluralRuleDelegate self, IAsyncResult result);
-
-            /// <summary>Signature for hooking <see cref="M:UnityEngine.Localization.SmartFormat.Utilities.PluralRules.PluralRuleDelegate.Invoke(System.Decimal,System.Int32)"/>.</summary>
-            /// <param name="self">Original instance type: UnityEngine.Localization.SmartFormat.Utilities.PluralRules+PluralRuleDelegate</param>
-            /// <param name="value">Original argument value type: System.Decimal</param>
-            /// <param name="pluralCount">Original argument value type: System.Int32</param>
-            /// <returns>Original return value type: System.Int32</returns>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_Invoke(global::UnityEngine.Localization.SmartFormat.Utilities.PluralRules.PluralRuleDelegate self, decimal value, int pluralCount);
-
-            /// <summary>Signature for hooking <see cref="M:UnityEngine.Localization.SmartFormat.Utilities.PluralRules.PluralRuleDelegate.#ctor(System.Object,System.IntPtr)"/>.</summary>
-            /// <param name="self">Original instance type: UnityEngine.Localization.SmartFormat.Utilities.PluralRules+PluralRuleDelegate</param>
-            /// <param name="object">Original argument value type: System.Object</param>
-            /// <param name="method">Original argument value type: System.IntPtr</param>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.Utilities.PluralRules.PluralRuleDelegate self, object @object, IntPtr method);
         }
-
-        /// <summary>Signature for hooking <see cref="M:UnityEngine.Localization.SmartFormat.Utilities.PluralRules.GetPluralRule(System.String)"/>.</summary>
-        /// <param name="orig">Call this Func with the same parameter list to call the original method.</param>
-        /// <param name="twoLetterIsoLanguageName">Original argument value type: System.String</param>
-        /// <returns>Original return value type: UnityEngine.Localization.SmartFormat.Utilities.PluralRules+PluralRuleDelegate</returns>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.SmartFormat.Utilities.PluralRules.PluralRuleDelegate hook_GetPluralRule(orig_GetPluralRule orig, string twoLetterIsoLanguageName);
-
-        /// <summary>Signature for hooking <see cref="M:UnityEngine.Localization.SmartFormat.Utilities.PluralRules.GetPluralRule(System.String)"/>.</summary>
-        /// <param name="twoLetterIsoLanguageName">Original argument value type: System.String</param>
-        /// <returns>Original return value type: UnityEngine.Localization.SmartFormat.Utilities.PluralRules+PluralRuleDelegate</returns>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.SmartFormat.Utilities.PluralRules.PluralRuleDelegate orig_GetPluralRule(string twoLetterIsoLanguageName);
     }
 }

@@ -9,7 +9,7 @@ using global::MonoMod.RuntimeDetour;
 
 namespace On.UnityEngine.Localization.SmartFormat.Utilities {
     /// <summary>Contains On hooks for the members of type TimeSpanUtility.</summary>
-    public static class TimeSpanUtility {
+    public static partial class TimeSpanUtility {
 
         /// <summary>
         /// Gets a string that is either with zero padding or using a single numeral based on <paramref name="FromTime" />.
@@ -76,37 +76,5 @@ namespace On.UnityEngine.Localization.SmartFormat.Utilities {
                 }, null), value);
             }
         }
-
-        /// <summary>Signature for hooking <see cref="M:UnityEngine.Localization.SmartFormat.Utilities.TimeSpanUtility.ToTimeString(System.TimeSpan,UnityEngine.Localization.SmartFormat.Utilities.TimeSpanFormatOptions,UnityEngine.Localization.SmartFormat.Utilities.TimeTextInfo)"/>.</summary>
-        /// <param name="orig">Call this Func with the same parameter list to call the original method.</param>
-        /// <param name="FromTime">Original argument value type: System.TimeSpan</param>
-        /// <param name="options">Original argument value type: UnityEngine.Localization.SmartFormat.Utilities.TimeSpanFormatOptions</param>
-        /// <param name="timeTextInfo">Original argument value type: UnityEngine.Localization.SmartFormat.Utilities.TimeTextInfo</param>
-        /// <returns>Original return value type: System.String</returns>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_ToTimeString(orig_ToTimeString orig, TimeSpan FromTime, global::UnityEngine.Localization.SmartFormat.Utilities.TimeSpanFormatOptions options, global::UnityEngine.Localization.SmartFormat.Utilities.TimeTextInfo timeTextInfo);
-
-        /// <summary>Signature for hooking <see cref="M:UnityEngine.Localization.SmartFormat.Utilities.TimeSpanUtility.Round(System.TimeSpan,System.Int64)"/>.</summary>
-        /// <param name="orig">Call this Func with the same parameter list to call the original method.</param>
-        /// <param name="fromTime">Original argument value type: System.TimeSpan</param>
-        /// <param name="intervalTicks">Original argument value type: System.Int64</param>
-        /// <returns>Original return value type: System.TimeSpan</returns>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate TimeSpan hook_Round(orig_Round orig, TimeSpan fromTime, long intervalTicks);
-
-        /// <summary>Signature for hooking <see cref="M:UnityEngine.Localization.SmartFormat.Utilities.TimeSpanUtility.ToTimeString(System.TimeSpan,UnityEngine.Localization.SmartFormat.Utilities.TimeSpanFormatOptions,UnityEngine.Localization.SmartFormat.Utilities.TimeTextInfo)"/>.</summary>
-        /// <param name="FromTime">Original argument value type: System.TimeSpan</param>
-        /// <param name="options">Original argument value type: UnityEngine.Localization.SmartFormat.Utilities.TimeSpanFormatOptions</param>
-        /// <param name="timeTextInfo">Original argument value type: UnityEngine.Localization.SmartFormat.Utilities.TimeTextInfo</param>
-        /// <returns>Original return value type: System.String</returns>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_ToTimeString(TimeSpan FromTime, global::UnityEngine.Localization.SmartFormat.Utilities.TimeSpanFormatOptions options, global::UnityEngine.Localization.SmartFormat.Utilities.TimeTextInfo timeTextInfo);
-
-        /// <summary>Signature for hooking <see cref="M:UnityEngine.Localization.SmartFormat.Utilities.TimeSpanUtility.Round(System.TimeSpan,System.Int64)"/>.</summary>
-        /// <param name="fromTime">Original argument value type: System.TimeSpan</param>
-        /// <param name="intervalTicks">Original argument value type: System.Int64</param>
-        /// <returns>Original return value type: System.TimeSpan</returns>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate TimeSpan orig_Round(TimeSpan fromTime, long intervalTicks);
     }
 }

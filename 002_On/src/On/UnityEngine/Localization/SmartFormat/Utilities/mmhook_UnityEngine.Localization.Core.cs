@@ -18,7 +18,7 @@ namespace On.UnityEngine.Localization.SmartFormat.Utilities
     /// Hooks for FormatDelegate, whose two constructors are told apart by Func arity: Func2 is
     /// Func&lt;string,string&gt;, and Func3 also takes an IFormatProvider.
     /// </summary>
-    public static class FormatDelegate
+    public static partial class FormatDelegate
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string hook_ToString(orig_ToString orig, global::UnityEngine.Localization.SmartFormat.Utilities.FormatDelegate self, string format, global::System.IFormatProvider formatProvider);
@@ -45,13 +45,13 @@ namespace On.UnityEngine.Localization.SmartFormat.Utilities
     /// Hooks for PluralRules. PluralRuleDelegate is itself a delegate type, so its nested hooks
     /// cover the compiler-provided constructor and invoke methods.
     /// </summary>
-    public static class PluralRules
+    public static partial class PluralRules
     {
         /// <summary>
         /// The delegate members here are Invoke, BeginInvoke, EndInvoke and a constructor taking a
         /// target object and a native method pointer.
         /// </summary>
-        public static class PluralRuleDelegate
+        public static partial class PluralRuleDelegate
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::UnityEngine.Localization.SmartFormat.Utilities.PluralRules.PluralRuleDelegate self, decimal value, int pluralCount, global::System.AsyncCallback callback, object @object);
@@ -90,7 +90,7 @@ namespace On.UnityEngine.Localization.SmartFormat.Utilities
     /// <summary>
     /// Hooks for static TimeSpan helpers.
     /// </summary>
-    public static class TimeSpanUtility
+    public static partial class TimeSpanUtility
     {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.TimeSpan hook_Round(orig_Round orig, global::System.TimeSpan fromTime, long intervalTicks);

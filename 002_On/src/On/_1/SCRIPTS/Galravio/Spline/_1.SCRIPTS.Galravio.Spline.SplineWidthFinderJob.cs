@@ -12,7 +12,7 @@ namespace On._1.SCRIPTS.Galravio.Spline
     /// On-style hooks wrap a method. The handler receives the original as orig, and the original
     /// body runs only if the handler calls orig.
     /// </summary>
-    public static class SplineWidthFinderJob
+    public static partial class SplineWidthFinderJob
     {
         /// <summary>
         /// The third parameter is typed System.ValueType, so any struct passed there is boxed.
@@ -41,7 +41,7 @@ namespace On._1.SCRIPTS.Galravio.Spline
         /// <summary>
         /// This nests to mirror the nested WgMod type, and its hooks target WgMod's own methods.
         /// </summary>
-        public static class WgMod
+        public static partial class WgMod
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Dispose(ref global::_1.SCRIPTS.Galravio.Spline.SplineWidthFinderJob.WgMod self);

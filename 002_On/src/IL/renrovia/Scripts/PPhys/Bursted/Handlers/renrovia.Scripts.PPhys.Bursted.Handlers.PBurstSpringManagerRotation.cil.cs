@@ -270,11 +270,7 @@ namespace On.renrovia.Scripts.PCurve {
   /// These are the On-side constructor hooks for the curve base class. Only the parameterless
   /// instance constructor is targeted.
   /// </summary>
-  public static class PCurveBase {
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::renrovia.Scripts.PCurve.PCurveBase self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PCurve.PCurveBase self);
+  public static partial class PCurveBase {
     /// <summary>
     /// A hook here runs wherever that parameterless constructor runs. Whether it runs for derived
     /// types depends on whether their constructors chain to this one.

@@ -17,20 +17,8 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Formatting
     /// orig/hook delegate pair and its own event, named after its parameter types. Only the second
     /// parameter, Exception or string, tells the two constructors apart.
     /// </summary>
-    public static class FormattingException
+    public static partial class FormattingException
     {
-        /// <summary>
-        /// The instance under construction is passed explicitly as self, before the constructor's
-        /// own arguments.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor_FormatItem_Exception_int(global::UnityEngine.Localization.SmartFormat.Core.Formatting.FormattingException self, global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem errorItem, global::System.Exception formatException, int index);
-        /// <summary>
-        /// The hook receives orig first. Calling orig(self, ...) runs the original constructor, and
-        /// a hook that never calls it leaves that body unrun for the object.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor_FormatItem_Exception_int(orig_ctor_FormatItem_Exception_int orig, global::UnityEngine.Localization.SmartFormat.Core.Formatting.FormattingException self, global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem errorItem, global::System.Exception formatException, int index);
         /// <summary>
         /// Add and remove each resolve the constructor on their own. Their parameter types must
         /// stay identical so that Remove finds the hook that Add attached.
@@ -50,11 +38,6 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Formatting
                 typeof(int)
             }, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor_FormatItem_string_int(global::UnityEngine.Localization.SmartFormat.Core.Formatting.FormattingException self, global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem errorItem, string issue, int index);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor_FormatItem_string_int(orig_ctor_FormatItem_string_int orig, global::UnityEngine.Localization.SmartFormat.Core.Formatting.FormattingException self, global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem errorItem, string issue, int index);
         /// <summary>
         /// Same scheme as the overload above, for the constructor that takes a string issue instead
         /// of an inner exception.

@@ -8,7 +8,7 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Formatting
   /// Wrap hook for the parameterless FormatCache constructor; the empty Type array is what selects
   /// it.
   /// </summary>
-  public static class FormatCache
+  public static partial class FormatCache
   {
     public static event hook_ctor ctor
     {
@@ -21,16 +21,5 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Formatting
         HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Localization.SmartFormat.Core.Formatting.FormatCache).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.Core.Formatting.FormatCache self);
-
-    /// <summary>
-    /// If the hook skips orig, the constructor body never runs for self.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(
-      orig_ctor orig,
-      global::UnityEngine.Localization.SmartFormat.Core.Formatting.FormatCache self);
   }
 }

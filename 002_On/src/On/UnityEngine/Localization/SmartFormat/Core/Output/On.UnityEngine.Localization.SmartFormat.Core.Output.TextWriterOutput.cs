@@ -10,7 +10,7 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Output
   /// Wrap-style hooks for TextWriterOutput. Adding a handler to one of these events detours the
   /// target member, so the handler runs in its place and receives orig to call the original.
   /// </summary>
-  public static class TextWriterOutput
+  public static partial class TextWriterOutput
   {
     /// <summary>
     /// The constructor is resolved by its single TextWriter parameter, and self is the instance
@@ -83,58 +83,5 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Output
         }, (ParameterModifier[]) null), (Delegate) value);
       }
     }
-
-    /// <summary>
-    /// The orig_ signatures put the instance first as self, followed by the original parameters in
-    /// their declared order.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(
-      global::UnityEngine.Localization.SmartFormat.Core.Output.TextWriterOutput self,
-      global::System.IO.TextWriter output);
-
-    /// <summary>
-    /// A hook that returns without calling orig skips the original constructor body, so nothing
-    /// that body assigns is set on self.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(
-      orig_ctor orig,
-      global::UnityEngine.Localization.SmartFormat.Core.Output.TextWriterOutput self,
-      global::System.IO.TextWriter output);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Write_string_IFormattingInfo(
-      global::UnityEngine.Localization.SmartFormat.Core.Output.TextWriterOutput self,
-      string text,
-      global::UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo formattingInfo);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Write_string_IFormattingInfo(
-      orig_Write_string_IFormattingInfo orig,
-      global::UnityEngine.Localization.SmartFormat.Core.Output.TextWriterOutput self,
-      string text,
-      global::UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo formattingInfo);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Write_string_int_int_IFormattingInfo(
-      global::UnityEngine.Localization.SmartFormat.Core.Output.TextWriterOutput self,
-      string text,
-      int startIndex,
-      int length,
-      global::UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo formattingInfo);
-
-    /// <summary>
-    /// A hook may pass altered text, startIndex or length to orig, and the original body sees the
-    /// values the hook passes, not the caller's.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Write_string_int_int_IFormattingInfo(
-      orig_Write_string_int_int_IFormattingInfo orig,
-      global::UnityEngine.Localization.SmartFormat.Core.Output.TextWriterOutput self,
-      string text,
-      int startIndex,
-      int length,
-      global::UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo formattingInfo);
   }
 }

@@ -10,24 +10,8 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
     /// handler decides whether and when to call orig. If it never calls orig, the original body
     /// does not run.
     /// </summary>
-    public static class FormatItem
+    public static partial class FormatItem
     {
-        /// <summary>
-        /// Hidden from editor completion so that modders see the event, not the delegate types. The
-        /// parameter list must match Init(SmartSettings, FormatItem, int) with self put first, or
-        /// the handler cannot be bound to the method.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Init_SmartSettings_FormatItem_int(global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem self, global::UnityEngine.Localization.SmartFormat.Core.Settings.SmartSettings smartSettings, global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem parent, int startIndex);
-
-        /// <summary>
-        /// The handler's return type must match the target's. Any arguments it passes to orig are
-        /// the ones the original method sees.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Init_SmartSettings_FormatItem_int(
-            orig_Init_SmartSettings_FormatItem_int orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem self, global::UnityEngine.Localization.SmartFormat.Core.Settings.SmartSettings smartSettings, global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem parent, int startIndex
-        );
 
         /// <summary>
         /// Init has several overloads, so the event name spells out the parameter list. The Type[]
@@ -54,14 +38,6 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Init_SmartSettings_FormatItem_int_int(global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem self, global::UnityEngine.Localization.SmartFormat.Core.Settings.SmartSettings smartSettings, global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem parent, int startIndex, int endIndex);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Init_SmartSettings_FormatItem_int_int(
-            orig_Init_SmartSettings_FormatItem_int_int orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem self, global::UnityEngine.Localization.SmartFormat.Core.Settings.SmartSettings smartSettings, global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem parent, int startIndex, int endIndex
-        );
-
         /// <summary>
         /// The overload that also takes endIndex. Its event name differs from the three-argument
         /// one only by the trailing _int.
@@ -84,14 +60,6 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Init_SmartSettings_FormatItem_string_int_int(global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem self, global::UnityEngine.Localization.SmartFormat.Core.Settings.SmartSettings smartSettings, global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem parent, string baseString, int startIndex, int endIndex);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Init_SmartSettings_FormatItem_string_int_int(
-            orig_Init_SmartSettings_FormatItem_string_int_int orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem self, global::UnityEngine.Localization.SmartFormat.Core.Settings.SmartSettings smartSettings, global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem parent, string baseString, int startIndex, int endIndex
-        );
-
         /// <summary>
         /// The overload that takes baseString ahead of the two indices. Argument order matters:
         /// (string, int, int) here will not match an overload ordered differently.
@@ -112,14 +80,6 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Clear(global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Clear(
-            orig_Clear orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem self
-        );
-
         /// <summary>
         /// The empty Type[] selects only the parameterless Clear.
         /// </summary>
@@ -138,14 +98,6 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
                     );
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate IEnumerable<char> orig_ToEnumerable(global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate IEnumerable<char> hook_ToEnumerable(
-            orig_ToEnumerable orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem self
-        );
 
         /// <summary>
         /// Whatever sequence the handler returns is what callers of ToEnumerable receive, whether
@@ -167,14 +119,6 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_ToString(global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_ToString(
-            orig_ToString orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem self
-        );
-
         /// <summary>
         /// This static event shares its name with object.ToString. The lookup has no DeclaredOnly
         /// flag, so if FormatItem declares no ToString of its own, GetMethod returns an inherited
@@ -195,14 +139,6 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
                     );
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(
-            orig_ctor orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem self
-        );
 
         /// <summary>
         /// The empty Type[] matches only the parameterless instance constructor. self is the object
@@ -228,19 +164,8 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
         /// Hooks for the nested PartialCharEnumerator type. The nesting of these classes mirrors
         /// the target's, so the path a modder writes follows the target type's path.
         /// </summary>
-        public static class PartialCharEnumerator
+        public static partial class PartialCharEnumerator
         {
-            /// <summary>
-            /// The instance arrives as a ref to System.ValueType. Casting it to a concrete struct
-            /// type unboxes a copy, so changes made to that copy stay in the copy.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ref System.ValueType self, string s, int from, int to);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                orig_ctor orig, ref System.ValueType self, string s, int from, int to
-            );
 
             /// <summary>
             /// Matches only the constructor taking (string, int, int), named s, from and to here.
@@ -260,14 +185,6 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
                         );
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.Collections.Generic.IEnumerator<char> orig_GetEnumerator(ref System.ValueType self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.Collections.Generic.IEnumerator<char> hook_GetEnumerator(
-                orig_GetEnumerator orig, ref System.ValueType self
-            );
 
             /// <summary>
             /// The IEnumerator&lt;char&gt; the handler returns is what callers of GetEnumerator

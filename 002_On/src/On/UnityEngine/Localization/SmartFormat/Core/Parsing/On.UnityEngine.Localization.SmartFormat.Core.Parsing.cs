@@ -152,14 +152,14 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
 	/// Hook signatures for FormatItem, which carries settings, a parent item and start and end
 	/// positions through its Init overloads.
 	/// </summary>
-	public static class FormatItem
+	public static partial class FormatItem
 	{
 		/// <summary>
 		/// PartialCharEnumerator is a value type, so self is passed by ref as System.ValueType.
 		/// Changes a hook makes through self are therefore visible to the caller once the call
 		/// returns.
 		/// </summary>
-		public static class PartialCharEnumerator
+		public static partial class PartialCharEnumerator
 		{
 			/// <summary>
 			/// from and to bound the characters the enumerator covers within s. A hook that widens
@@ -221,7 +221,7 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.FormatItem self);
 	}
-	public static class LiteralText
+	public static partial class LiteralText
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate string orig_ToString(global::UnityEngine.Localization.SmartFormat.Core.Parsing.LiteralText self);
@@ -236,12 +236,12 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
 	/// Hook signatures for Parser. ParseFormat is the entry point that turns a format string into a
 	/// Format, and the other methods change the parser's configuration.
 	/// </summary>
-	public static class Parser
+	public static partial class Parser
 	{
 		/// <summary>
 		/// ParsingErrorText is typed only by name, so its constructor hook receives self as object.
 		/// </summary>
-		public static class ParsingErrorText
+		public static partial class ParsingErrorText
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(object self);
@@ -347,7 +347,7 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.ParsingErrors self);
 	}
-	public static class Placeholder
+	public static partial class Placeholder
 	{
 		/// <summary>
 		/// As with Format, a hook on ReleaseToPool must not keep using the placeholder after orig
@@ -366,7 +366,7 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.Placeholder self);
 	}
-	public static class Selector
+	public static partial class Selector
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Clear(global::UnityEngine.Localization.SmartFormat.Core.Parsing.Selector self);

@@ -10,32 +10,7 @@ using UnityEngine;
 
 namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
 {
-	public static class Placeholder {
-		/// <summary>
-		/// Hidden from editor completion because these delegates exist only as event signatures. An
-		/// orig_ delegate has the original method's signature and is handed to hooks as the call
-		/// that continues to it.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ReleaseToPool(global::UnityEngine.Localization.SmartFormat.Core.Parsing.Placeholder self);
-		/// <summary>
-		/// A hook receives orig plus the original arguments. Calling orig(self) runs ReleaseToPool,
-		/// or the next hook in the chain; leaving it out skips the original entirely.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ReleaseToPool(global::On.UnityEngine.Localization.SmartFormat.Core.Parsing.Placeholder.orig_ReleaseToPool orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.Placeholder self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate string orig_ToString(global::UnityEngine.Localization.SmartFormat.Core.Parsing.Placeholder self);
-		/// <summary>
-		/// A ToString hook must return a string. It can return orig(self) unchanged, alter that
-		/// result, or replace it outright.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate string hook_ToString(global::On.UnityEngine.Localization.SmartFormat.Core.Parsing.Placeholder.orig_ToString orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.Placeholder self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.Core.Parsing.Placeholder self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(global::On.UnityEngine.Localization.SmartFormat.Core.Parsing.Placeholder.orig_ctor orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.Placeholder self);
+	public static partial class Placeholder {
 				/// <summary>
 				/// Adding a handler detours ReleaseToPool for every Placeholder instance, not for a
 				/// single object. To detach, pass the same delegate that was added.
@@ -145,15 +120,7 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
 	/// Hooks for Selector's Clear and its parameterless constructor. IL.Selector below offers IL
 	/// events for the same two methods.
 	/// </summary>
-	public static class Selector {
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Clear(global::UnityEngine.Localization.SmartFormat.Core.Parsing.Selector self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Clear(global::On.UnityEngine.Localization.SmartFormat.Core.Parsing.Selector.orig_Clear orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.Selector self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.Core.Parsing.Selector self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(global::On.UnityEngine.Localization.SmartFormat.Core.Parsing.Selector.orig_ctor orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.Selector self);
+	public static partial class Selector {
 				/// <summary>
 				/// A Clear hook that never calls orig leaves the Selector as it was before the
 				/// call.
@@ -221,55 +188,7 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Output
 	/// Hooks for StringOutput: three constructor overloads, SetCapacity, both Write overloads,
 	/// Clear and ToString. No IL events are declared for this type here.
 	/// </summary>
-	public static class StringOutput {
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.Core.Output.StringOutput self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(global::On.UnityEngine.Localization.SmartFormat.Core.Output.StringOutput.orig_ctor orig, global::UnityEngine.Localization.SmartFormat.Core.Output.StringOutput self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor_int(global::UnityEngine.Localization.SmartFormat.Core.Output.StringOutput self, int capacity);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor_int(global::On.UnityEngine.Localization.SmartFormat.Core.Output.StringOutput.orig_ctor_int orig, global::UnityEngine.Localization.SmartFormat.Core.Output.StringOutput self, int capacity);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor_StringBuilder(global::UnityEngine.Localization.SmartFormat.Core.Output.StringOutput self, global::System.Text.StringBuilder output);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor_StringBuilder(global::On.UnityEngine.Localization.SmartFormat.Core.Output.StringOutput.orig_ctor_StringBuilder orig, global::UnityEngine.Localization.SmartFormat.Core.Output.StringOutput self, global::System.Text.StringBuilder output);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_SetCapacity(global::UnityEngine.Localization.SmartFormat.Core.Output.StringOutput self, int capacity);
-		/// <summary>
-		/// capacity reaches the original only through orig, so a hook can change it before passing
-		/// it on.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_SetCapacity(global::On.UnityEngine.Localization.SmartFormat.Core.Output.StringOutput.orig_SetCapacity orig, global::UnityEngine.Localization.SmartFormat.Core.Output.StringOutput self, int capacity);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Write_string_IFormattingInfo(global::UnityEngine.Localization.SmartFormat.Core.Output.StringOutput self, string text, global::UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo formattingInfo);
-		/// <summary>
-		/// text goes into the output only if orig is called. A hook can rewrite text or skip the
-		/// write altogether.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Write_string_IFormattingInfo(global::On.UnityEngine.Localization.SmartFormat.Core.Output.StringOutput.orig_Write_string_IFormattingInfo orig, global::UnityEngine.Localization.SmartFormat.Core.Output.StringOutput self, string text, global::UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo formattingInfo);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Write_string_int_int_IFormattingInfo(global::UnityEngine.Localization.SmartFormat.Core.Output.StringOutput self, string text, int startIndex, int length, global::UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo formattingInfo);
-		/// <summary>
-		/// startIndex and length pick a slice of text, and orig receives whatever values the hook
-		/// passes to it.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Write_string_int_int_IFormattingInfo(global::On.UnityEngine.Localization.SmartFormat.Core.Output.StringOutput.orig_Write_string_int_int_IFormattingInfo orig, global::UnityEngine.Localization.SmartFormat.Core.Output.StringOutput self, string text, int startIndex, int length, global::UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo formattingInfo);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Clear(global::UnityEngine.Localization.SmartFormat.Core.Output.StringOutput self);
-		/// <summary>
-		/// Clear has no arguments besides self, so the hook can only decide whether and when orig
-		/// runs.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Clear(global::On.UnityEngine.Localization.SmartFormat.Core.Output.StringOutput.orig_Clear orig, global::UnityEngine.Localization.SmartFormat.Core.Output.StringOutput self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate string orig_ToString(global::UnityEngine.Localization.SmartFormat.Core.Output.StringOutput self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate string hook_ToString(global::On.UnityEngine.Localization.SmartFormat.Core.Output.StringOutput.orig_ToString orig, global::UnityEngine.Localization.SmartFormat.Core.Output.StringOutput self);
+	public static partial class StringOutput {
 				public static event global::On.UnityEngine.Localization.SmartFormat.Core.Output.StringOutput.hook_ctor ctor
 		{
 			add

@@ -5,22 +5,8 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
     /// the handler first. The handler gets the original as a delegate and chooses whether, when and
     /// with which arguments to call it.
     /// </summary>
-    public static class LiteralText
+    public static partial class LiteralText
     {
-        /// <summary>
-        /// Calling this delegate runs the original method, or the next handler if several are
-        /// attached. Its signature must match the target exactly, with the instance passed first as
-        /// self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_ToString(global::UnityEngine.Localization.SmartFormat.Core.Parsing.LiteralText self);
-
-        /// <summary>
-        /// EditorBrowsable Never only hides these delegate types from IntelliSense. They stay
-        /// public and are still needed to write a typed handler.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_ToString(orig_ToString orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.LiteralText self);
 
         /// <summary>
         /// The empty Type array picks the parameterless ToString overload only. The binding flags
@@ -42,16 +28,6 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>(typeof(global::UnityEngine.Localization.SmartFormat.Core.Parsing.LiteralText).GetMethod("ToString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
-
-        /// <summary>
-        /// In a constructor hook, self is already allocated when the handler runs. Its fields are
-        /// only set up by the constructor once orig is called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.Core.Parsing.LiteralText self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.LiteralText self);
 
         /// <summary>
         /// This targets the parameterless instance constructor only. Static constructors are not
@@ -117,13 +93,8 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
     /// Hook events for Parser. Each event matches one overload by its exact parameter types, so a
     /// change to a member's signature stops the lookup from finding it.
     /// </summary>
-    public static class Parser
+    public static partial class Parser
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.Core.Parsing.Parser self, global::UnityEngine.Localization.SmartFormat.Core.Settings.SmartSettings settings);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.Parser self, global::UnityEngine.Localization.SmartFormat.Core.Settings.SmartSettings settings);
 
         /// <summary>
         /// The Type array must list SmartSettings exactly as the constructor declares it. A handler
@@ -141,12 +112,6 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AddAlphanumericSelectors(global::UnityEngine.Localization.SmartFormat.Core.Parsing.Parser self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AddAlphanumericSelectors(orig_AddAlphanumericSelectors orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.Parser self);
-
         /// <summary>
         /// Handlers run in place of the call on the given Parser instance. Skipping orig leaves
         /// that parser without the alphanumeric selectors this call would have added.
@@ -162,12 +127,6 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddAlphanumericSelectors>(typeof(global::UnityEngine.Localization.SmartFormat.Core.Parsing.Parser).GetMethod("AddAlphanumericSelectors", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AddAdditionalSelectorChars(global::UnityEngine.Localization.SmartFormat.Core.Parsing.Parser self, string chars);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AddAdditionalSelectorChars(orig_AddAdditionalSelectorChars orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.Parser self, string chars);
 
         /// <summary>
         /// The chars string goes to orig as given. A handler can filter or extend it before passing
@@ -185,12 +144,6 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AddOperators(global::UnityEngine.Localization.SmartFormat.Core.Parsing.Parser self, string chars);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AddOperators(orig_AddOperators orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.Parser self, string chars);
-
         /// <summary>
         /// The lookup matches only the overload that takes one string. Other overloads of
         /// AddOperators are not affected by this hook.
@@ -206,12 +159,6 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddOperators>(typeof(global::UnityEngine.Localization.SmartFormat.Core.Parsing.Parser).GetMethod("AddOperators", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UseAlternativeEscapeChar(global::UnityEngine.Localization.SmartFormat.Core.Parsing.Parser self, char alternativeEscapeChar);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UseAlternativeEscapeChar(orig_UseAlternativeEscapeChar orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.Parser self, char alternativeEscapeChar);
 
         /// <summary>
         /// The lookup matches the char overload only. A handler can swap the escape character
@@ -229,12 +176,6 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UseBraceEscaping(global::UnityEngine.Localization.SmartFormat.Core.Parsing.Parser self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UseBraceEscaping(orig_UseBraceEscaping orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.Parser self);
-
         public static event hook_UseBraceEscaping UseBraceEscaping
         {
             add
@@ -246,12 +187,6 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseBraceEscaping>(typeof(global::UnityEngine.Localization.SmartFormat.Core.Parsing.Parser).GetMethod("UseBraceEscaping", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UseAlternativeBraces(global::UnityEngine.Localization.SmartFormat.Core.Parsing.Parser self, char opening, char closing);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UseAlternativeBraces(orig_UseAlternativeBraces orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.Parser self, char opening, char closing);
 
         /// <summary>
         /// The Type array lists two chars in declaration order. The delegates take opening before
@@ -268,12 +203,6 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseAlternativeBraces>(typeof(global::UnityEngine.Localization.SmartFormat.Core.Parsing.Parser).GetMethod("UseAlternativeBraces", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(char), typeof(char) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.SmartFormat.Core.Parsing.Format orig_ParseFormat(global::UnityEngine.Localization.SmartFormat.Core.Parsing.Parser self, string format, global::System.Collections.Generic.IList<string> formatterExtensionNames);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Localization.SmartFormat.Core.Parsing.Format hook_ParseFormat(orig_ParseFormat orig, global::UnityEngine.Localization.SmartFormat.Core.Parsing.Parser self, string format, global::System.Collections.Generic.IList<string> formatterExtensionNames);
 
         /// <summary>
         /// The lookup needs the exact parameter types: string, then IList&lt;string&gt;. The whole
@@ -298,17 +227,8 @@ namespace On.UnityEngine.Localization.SmartFormat.Core.Parsing
         /// Hooks for the nested ParsingErrorText type. It is reached through Parser, so this class
         /// is nested to match.
         /// </summary>
-        public static class ParsingErrorText
+        public static partial class ParsingErrorText
         {
-            /// <summary>
-            /// Here self is typed as object rather than ParsingErrorText, so a handler must cast it
-            /// before using any member.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(object self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, object self);
 
             public static event hook_ctor ctor
             {

@@ -16,27 +16,7 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Jobs {
     /// <summary>
     /// Defines detour hooks for SpringJobScale.
     /// </summary>
-    public static class SpringJobScale {
-
-        /// <summary>
-        /// Delegate type of the original method renrovia.Scripts.PPhys.Bursted.Jobs.SpringJobScale.Execute(System.Int32,UnityEngine.Jobs.TransformAccess).
-        /// </summary>
-        /// <param name="self">The self object hooked.</param>
-        /// <param name="_index">The original method parameter.</param>
-        /// <param name="_transform">The original method parameter.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Execute(ref global::renrovia.Scripts.PPhys.Bursted.Jobs.SpringJobScale self, int _index, global::UnityEngine.Jobs.TransformAccess _transform);
-
-        /// <summary>
-        /// Delegate type of a detour hook for renrovia.Scripts.PPhys.Bursted.Jobs.SpringJobScale.Execute(System.Int32,UnityEngine.Jobs.TransformAccess).
-        /// To apply an IL edit, use the IL.renrovia.Scripts.PPhys.Bursted.Jobs.SpringJobScale.Execute hook.
-        /// </summary>
-        /// <param name="orig">A delegate pointing to the next hook in the detour chain.</param>
-        /// <param name="self">The self object hooked.</param>
-        /// <param name="_index">The original method parameter.</param>
-        /// <param name="_transform">The original method parameter.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Execute(orig_Execute orig, ref global::renrovia.Scripts.PPhys.Bursted.Jobs.SpringJobScale self, int _index, global::UnityEngine.Jobs.TransformAccess _transform);
+    public static partial class SpringJobScale {
 
         /// <summary>
         /// Adds or removes a detour hook for the method
@@ -52,24 +32,6 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Jobs {
         }
 
         /// <summary>
-        /// Delegate type of the original method renrovia.Scripts.PPhys.Bursted.Jobs.SpringJobScale.PhysicsStep(System.Single).
-        /// </summary>
-        /// <param name="self">The self object hooked.</param>
-        /// <param name="_dt">The original method parameter.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PhysicsStep(ref global::renrovia.Scripts.PPhys.Bursted.Jobs.SpringJobScale self, float _dt);
-
-        /// <summary>
-        /// Delegate type of a detour hook for renrovia.Scripts.PPhys.Bursted.Jobs.SpringJobScale.PhysicsStep(System.Single).
-        /// To apply an IL edit, use the IL.renrovia.Scripts.PPhys.Bursted.Jobs.SpringJobScale.PhysicsStep hook.
-        /// </summary>
-        /// <param name="orig">A delegate pointing to the next hook in the detour chain.</param>
-        /// <param name="self">The self object hooked.</param>
-        /// <param name="_dt">The original method parameter.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PhysicsStep(orig_PhysicsStep orig, ref global::renrovia.Scripts.PPhys.Bursted.Jobs.SpringJobScale self, float _dt);
-
-        /// <summary>
         /// Adds or removes a detour hook for the method
         /// renrovia.Scripts.PPhys.Bursted.Jobs.SpringJobScale.PhysicsStep(System.Single).
         /// </summary>
@@ -81,24 +43,6 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Jobs {
             // different method, or none.
             remove => HookEndpointManager.Remove<hook_PhysicsStep>(typeof(global::renrovia.Scripts.PPhys.Bursted.Jobs.SpringJobScale).GetMethod("PhysicsStep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
-
-        /// <summary>
-        /// Delegate type of the original method renrovia.Scripts.PPhys.Bursted.Jobs.SpringJobScale.LagControll(System.Single).
-        /// </summary>
-        /// <param name="self">The self object hooked.</param>
-        /// <param name="maxStepSize">The original method parameter.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_LagControll(ref global::renrovia.Scripts.PPhys.Bursted.Jobs.SpringJobScale self, float maxStepSize);
-
-        /// <summary>
-        /// Delegate type of a detour hook for renrovia.Scripts.PPhys.Bursted.Jobs.SpringJobScale.LagControll(System.Single).
-        /// To apply an IL edit, use the IL.renrovia.Scripts.PPhys.Bursted.Jobs.SpringJobScale.LagControll hook.
-        /// </summary>
-        /// <param name="orig">A delegate pointing to the next hook in the detour chain.</param>
-        /// <param name="self">The self object hooked.</param>
-        /// <param name="maxStepSize">The original method parameter.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_LagControll(orig_LagControll orig, ref global::renrovia.Scripts.PPhys.Bursted.Jobs.SpringJobScale self, float maxStepSize);
 
         /// <summary>
         /// Adds or removes a detour hook for the method

@@ -13,7 +13,7 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Jobs {
     /// <summary>
     /// Patch class for renrovia.Scripts.PPhys.Bursted.Jobs.SpringJobScale.
     /// </summary>
-    public static class SpringJobScale {
+    public static partial class SpringJobScale {
         // The following delegate types are for MonoMod's RuntimeDetour feature.
         // Having these types manually declared helps to detect signature changes during compile time.
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -59,7 +59,7 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Rotators {
     /// <summary>
     /// Patch class for renrovia.Scripts.PPhys.Bursted.Rotators.PRotatorLocal.
     /// </summary>
-    public static class PRotatorLocal {
+    public static partial class PRotatorLocal {
         // The following delegate types are for MonoMod's RuntimeDetour feature.
         // Having these types manually declared helps to detect signature changes during compile time.
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -98,7 +98,7 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Rotators {
     /// <summary>
     /// Patch class for renrovia.Scripts.PPhys.Bursted.Rotators.PRotatorLookAt.
     /// </summary>
-    public static class PRotatorLookAt {
+    public static partial class PRotatorLookAt {
         // The following delegate types are for MonoMod's RuntimeDetour feature.
         // Having these types manually declared helps to detect signature changes during compile time.
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -120,7 +120,7 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Rotators {
     /// <summary>
     /// Patch class for renrovia.Scripts.PPhys.Bursted.Rotators.PRotatorWithRightOfTarget.
     /// </summary>
-    public static class PRotatorWithRightOfTarget {
+    public static partial class PRotatorWithRightOfTarget {
         // The following delegate types are for MonoMod's RuntimeDetour feature.
         // Having these types manually declared helps to detect signature changes during compile time.
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -139,7 +139,7 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Scalers {
     /// <summary>
     /// Patch class for renrovia.Scripts.PPhys.Bursted.Scalers.PScalerLocal.
     /// </summary>
-    public static class PScalerLocal {
+    public static partial class PScalerLocal {
         // The following delegate types are for MonoMod's RuntimeDetour feature.
         // Having these types manually declared helps to detect signature changes during compile time.
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -162,7 +162,7 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Springs {
     /// <summary>
     /// Patch class for renrovia.Scripts.PPhys.Bursted.Springs.PSpringFollow.
     /// </summary>
-    public static class PSpringFollow {
+    public static partial class PSpringFollow {
         // The following delegate types are for MonoMod's RuntimeDetour feature.
         // Having these types manually declared helps to detect signature changes during compile time.
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -185,7 +185,7 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Springs {
     /// <summary>
     /// Patch class for renrovia.Scripts.PPhys.Bursted.Springs.PSpringLocal.
     /// </summary>
-    public static class PSpringLocal {
+    public static partial class PSpringLocal {
         // The following delegate types are for MonoMod's RuntimeDetour feature.
         // Having these types manually declared helps to detect signature changes during compile time.
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -212,7 +212,7 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Springs {
     /// <summary>
     /// Patch class for renrovia.Scripts.PPhys.Bursted.Springs.PSpringWorld.
     /// </summary>
-    public static class PSpringWorld {
+    public static partial class PSpringWorld {
         // The following delegate types are for MonoMod's RuntimeDetour feature.
         // Having these types manually declared helps to detect signature changes during compile time.
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -235,7 +235,7 @@ namespace On.renrovia.Scripts.PPhysStandalone {
     /// <summary>
     /// Patch class for renrovia.Scripts.PPhysStandalone.PSAPhysPositional.
     /// </summary>
-    public static class PSAPhysPositional {
+    public static partial class PSAPhysPositional {
         // The following delegate types are for MonoMod's RuntimeDetour feature.
         // Having these types manually declared helps to detect signature changes during compile time.
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -257,7 +257,7 @@ namespace On.renrovia.Scripts.PPhysStandalone {
     /// <summary>
     /// Patch class for renrovia.Scripts.PPhysStandalone.PSAPhysRotationBase.
     /// </summary>
-    public static class PSAPhysRotationBase {
+    public static partial class PSAPhysRotationBase {
         // The following delegate types are for MonoMod's RuntimeDetour feature.
         // Having these types manually declared helps to detect signature changes during compile time.
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -280,7 +280,7 @@ namespace On.renrovia.Scripts.PPhysStandalone {
     /// <summary>
     /// Patch class for renrovia.Scripts.PPhysStandalone.PSAPhysRotationWorldVector.
     /// </summary>
-    public static class PSAPhysRotationWorldVector {
+    public static partial class PSAPhysRotationWorldVector {
         // The following delegate types are for MonoMod's RuntimeDetour feature.
         // Having these types manually declared helps to detect signature changes during compile time.
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -304,7 +304,7 @@ namespace On.renrovia.Scripts.PPhysStandalone {
     /// <summary>
     /// Patch class for renrovia.Scripts.PPhysStandalone.PSAPhysSpringBase.
     /// </summary>
-    public static class PSAPhysSpringBase {
+    public static partial class PSAPhysSpringBase {
         // The following delegate types are for MonoMod's RuntimeDetour feature.
         // Having these types manually declared helps to detect signature changes during compile time.
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -484,7 +484,7 @@ namespace On.renrovia.Scripts.PUpdate {
     /// <summary>
     /// Patch class for renrovia.Scripts.PUpdate.MyEarlyUpdate.
     /// </summary>
-    public static class MyEarlyUpdate {
+    public static partial class MyEarlyUpdate {
         // The following delegate types are for MonoMod's RuntimeDetour feature.
         // Having these types manually declared helps to detect signature changes during compile time.
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -499,7 +499,7 @@ namespace On.renrovia.Scripts.PUpdate {
     /// <summary>
     /// Patch class for renrovia.Scripts.PUpdate.MySuperLateUpdate.
     /// </summary>
-    public static class MySuperLateUpdate {
+    public static partial class MySuperLateUpdate {
         // The following delegate types are for MonoMod's RuntimeDetour feature.
         // Having these types manually declared helps to detect signature changes during compile time.
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -17,16 +17,8 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Rotators
     /// Detour entry points for PRotatorLocal. Each add and remove looks up the game method again by
     /// reflection, so the name strings must keep matching the game type.
     /// </summary>
-    public static class PRotatorLocal
+    public static partial class PRotatorLocal
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Awake(MG.PRotatorLocal self);
-        /// <summary>
-        /// A hook receives orig and decides whether and when the game's Awake runs. If the hook
-        /// never calls orig, the original body does not run at all.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, MG.PRotatorLocal self);
 
         /// <summary>
         /// Add or remove hooks from the Awake method.
@@ -40,10 +32,6 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Rotators
             // A different instance, such as a new lambda, removes nothing.
             remove => HookEndpointManager.Remove<hook_Awake>(typeof(MG.PRotatorLocal).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Update(MG.PRotatorLocal self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, MG.PRotatorLocal self);
 
         /// <summary>
         /// Add or remove hooks from the Update method.
@@ -54,14 +42,6 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Rotators
             add => HookEndpointManager.Add<hook_Update>(typeof(MG.PRotatorLocal).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             remove => HookEndpointManager.Remove<hook_Update>(typeof(MG.PRotatorLocal).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
         }
-        /// <summary>
-        /// Constructor hooks wrap object construction. Fields the game's constructor sets are in
-        /// place only after orig returns.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(MG.PRotatorLocal self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, MG.PRotatorLocal self);
 
         /// <summary>
         /// Add or remove hooks from the .ctor method.

@@ -14,16 +14,8 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Rotators
     /// Only Update and the constructor are exposed for PRotatorLookAt. This type has no Awake hook
     /// here.
     /// </summary>
-    public static class PRotatorLookAt
+    public static partial class PRotatorLookAt
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::renrovia.Scripts.PPhys.Bursted.Rotators.PRotatorLookAt self);
-        /// <summary>
-        /// If a hook does not call orig, the game's Update is skipped for that call on that
-        /// instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::renrovia.Scripts.PPhys.Bursted.Rotators.PRotatorLookAt self);
 
         public static event hook_Update Update
         {
@@ -33,11 +25,6 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Rotators
             // Removal needs the same delegate instance that was added.
             remove { HookEndpointManager.Remove<hook_Update>(typeof(MG.PRotatorLookAt).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] {}, null), value); }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PPhys.Bursted.Rotators.PRotatorLookAt self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhys.Bursted.Rotators.PRotatorLookAt self);
 
         public static event hook_ctor ctor
         {

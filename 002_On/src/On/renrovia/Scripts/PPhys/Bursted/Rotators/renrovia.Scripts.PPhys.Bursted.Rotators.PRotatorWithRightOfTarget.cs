@@ -16,16 +16,8 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Rotators
     /// <summary>
     /// Only the parameterless constructor of PRotatorWithRightOfTarget can be hooked here.
     /// </summary>
-    public static class PRotatorWithRightOfTarget
+    public static partial class PRotatorWithRightOfTarget
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PPhys.Bursted.Rotators.PRotatorWithRightOfTarget self);
-        /// <summary>
-        /// A hook must call orig for the game's constructor body to run. Code placed after orig
-        /// sees the constructed state.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhys.Bursted.Rotators.PRotatorWithRightOfTarget self);
 
         /// <summary>
         /// Add or remove hooks from the .ctor method.

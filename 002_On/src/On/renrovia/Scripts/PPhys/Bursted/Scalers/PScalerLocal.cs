@@ -11,16 +11,8 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Scalers
     /// Detour hooks for PScalerLocal. Each handler stands in for the method and receives orig to
     /// run the original body.
     /// </summary>
-    public static class PScalerLocal
+    public static partial class PScalerLocal
     {
-        /// <summary>
-        /// Hidden from editor completion but still public. Pass the received self on when calling
-        /// orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::renrovia.Scripts.PPhys.Bursted.Scalers.PScalerLocal self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::renrovia.Scripts.PPhys.Bursted.Scalers.PScalerLocal self);
 
         /// <summary>
         /// Update runs every frame, so a handler that skips orig(self) stops the scaler's own
@@ -31,11 +23,6 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Scalers
             add => HookEndpointManager.Add<hook_Update>(typeof(global::renrovia.Scripts.PPhys.Bursted.Scalers.PScalerLocal).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             remove => HookEndpointManager.Remove<hook_Update>(typeof(global::renrovia.Scripts.PPhys.Bursted.Scalers.PScalerLocal).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
-
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PPhys.Bursted.Scalers.PScalerLocal self);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhys.Bursted.Scalers.PScalerLocal self);
 
         /// <summary>
         /// Not calling orig leaves the constructor body and field initialisers unrun.

@@ -11,15 +11,8 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Springs
     /// Detour hooks for PSpringLocal's Awake, Update and constructor. Each handler stands in for
     /// the method and gets orig to call the original.
     /// </summary>
-    public static class PSpringLocal
+    public static partial class PSpringLocal
     {
-        /// <summary>
-        /// Hidden from editor completion only. The delegate stays public and usable.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::renrovia.Scripts.PPhys.Bursted.Springs.PSpringLocal self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PPhys.Bursted.Springs.PSpringLocal self);
 
         /// <summary>
         /// Awake runs once per instance when Unity loads it. A handler that skips orig(self) leaves
@@ -33,11 +26,6 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Springs
             remove => HookEndpointManager.Remove<hook_Awake>(typeof(global::renrovia.Scripts.PPhys.Bursted.Springs.PSpringLocal).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
 
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::renrovia.Scripts.PPhys.Bursted.Springs.PSpringLocal self);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::renrovia.Scripts.PPhys.Bursted.Springs.PSpringLocal self);
-
         /// <summary>
         /// Update runs every frame, so handler work here is paid on every frame.
         /// </summary>
@@ -46,12 +34,6 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Springs
             add => HookEndpointManager.Add<hook_Update>(typeof(global::renrovia.Scripts.PPhys.Bursted.Springs.PSpringLocal).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             remove => HookEndpointManager.Remove<hook_Update>(typeof(global::renrovia.Scripts.PPhys.Bursted.Springs.PSpringLocal).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
-
-
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PPhys.Bursted.Springs.PSpringLocal self);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhys.Bursted.Springs.PSpringLocal self);
 
         /// <summary>
         /// Skipping orig skips the constructor body and its field initialisers.

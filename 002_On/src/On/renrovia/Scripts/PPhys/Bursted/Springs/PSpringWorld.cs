@@ -11,16 +11,8 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Springs
     /// Detour hooks for PSpringWorld. Each handler replaces the method and is handed orig to run
     /// the original body.
     /// </summary>
-    public static class PSpringWorld
+    public static partial class PSpringWorld
     {
-        /// <summary>
-        /// Hidden from editor completion but still public. Callers of orig pass along the self they
-        /// received.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::renrovia.Scripts.PPhys.Bursted.Springs.PSpringWorld self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::renrovia.Scripts.PPhys.Bursted.Springs.PSpringWorld self);
 
         /// <summary>
         /// Update runs every frame, so a handler that skips orig(self) suppresses the spring's own
@@ -31,11 +23,6 @@ namespace On.renrovia.Scripts.PPhys.Bursted.Springs
             add => HookEndpointManager.Add<hook_Update>(typeof(global::renrovia.Scripts.PPhys.Bursted.Springs.PSpringWorld).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             remove => HookEndpointManager.Remove<hook_Update>(typeof(global::renrovia.Scripts.PPhys.Bursted.Springs.PSpringWorld).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
-
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PPhys.Bursted.Springs.PSpringWorld self);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhys.Bursted.Springs.PSpringWorld self);
 
         /// <summary>
         /// Not calling orig leaves the constructor body and field initialisers unrun.
