@@ -120,10 +120,17 @@ namespace MonoMod.RuntimeDetour.HookGen
 				if (index < 0)
 				{
 					bypass = method;
-					return method.Invoke(self, args);
+					try
+					{
+						return method.Invoke(self, args);
+					}
+					finally
+					{
+						bypass = null;
+					}
 				}
 				Delegate hook = chain[index];
-				Type origType = hook.Method.GetParameters()[0].ParameterType;
+				Type origType = hook.GetType().GetMethod("Invoke").GetParameters()[0].ParameterType;
 				bool hasSelf = !method.IsStatic;
 				var hookArgs = new object[args.Length + (hasSelf ? 2 : 1)];
 				hookArgs[0] = Orig(origType, (s, a) => Call(method, chain, index - 1, s, a), hasSelf);
