@@ -30,7 +30,11 @@ namespace MonoMod.RuntimeDetour.HookGen
 				if (!hooks.TryGetValue(method, out var list))
 				{
 					hooks[method] = list = new List<Delegate>();
-					MethodInfo prefix = typeof(HookEndpointManager).GetMethod(IsVoid(method) ? nameof(PrefixVoid) : nameof(Prefix), BindingFlags.NonPublic | BindingFlags.Static);
+					Type type = method.DeclaringType;
+					bool byRef = !method.IsStatic && type.IsValueType;
+					MethodInfo prefix = typeof(HookEndpointManager).GetMethod((byRef ? "Struct" : "") + (IsVoid(method) ? nameof(PrefixVoid) : nameof(Prefix)), BindingFlags.NonPublic | BindingFlags.Static);
+					if (byRef)
+						prefix = prefix.MakeGenericMethod(type);
 					harmony.Patch(method, prefix: new HarmonyMethod(prefix));
 				}
 				list.Add(hookDelegate);
@@ -98,47 +102,60 @@ namespace MonoMod.RuntimeDetour.HookGen
 			return Prefix(__originalMethod, __instance, __args, ref result);
 		}
 
-		static bool Prefix(MethodBase __originalMethod, object __instance, object[] __args, ref object __result)
+		// A struct's self comes by reference, so what the hooks write to it reaches the caller.
+		static bool StructPrefixVoid<T>(MethodBase __originalMethod, ref T __instance, object[] __args)
 		{
-			if (bypass == __originalMethod)
+			object result = null;
+			return StructPrefix(__originalMethod, ref __instance, __args, ref result);
+		}
+
+		static bool StructPrefix<T>(MethodBase __originalMethod, ref T __instance, object[] __args, ref object __result)
+		{
+			object self = __instance;
+			bool run = Dispatch(__originalMethod, ref self, __args, ref __result);
+			__instance = (T)self;
+			return run;
+		}
+
+		static bool Prefix(MethodBase __originalMethod, object __instance, object[] __args, ref object __result) =>
+			Dispatch(__originalMethod, ref __instance, __args, ref __result);
+
+		// Runs the hook chain instead of the body, unless orig asked for the body (then true: Harmony runs it).
+		static bool Dispatch(MethodBase method, ref object self, object[] args, ref object result)
+		{
+			if (bypass == method)
 			{
 				bypass = null;
 				return true;
 			}
 			Delegate[] chain;
 			lock (hooks)
-				chain = hooks.TryGetValue(__originalMethod, out var list) ? list.ToArray() : Array.Empty<Delegate>();
-			__result = Call(__originalMethod, chain, chain.Length - 1, __instance, __args);
+				chain = hooks.TryGetValue(method, out var list) ? list.ToArray() : Array.Empty<Delegate>();
+			object[] all = method.IsStatic ? args : new[] { self }.Concat(args).ToArray();
+			result = Call(method, chain, chain.Length - 1, all);
+			if (all != args)
+			{
+				self = all[0];
+				Array.Copy(all, 1, args, 0, args.Length);
+			}
 			return false;
 		}
 
-		// Runs hook number `index` of the chain (the last added first); its orig runs the one before, and the first one's orig the method itself.
-		static object Call(MethodBase method, Delegate[] chain, int index, object self, object[] args)
+		// Runs hook number `index` of the chain (the last added first) on `all` (self, if any, then the arguments);
+		// its orig runs the one before, and the first one's orig the method itself.
+		static object Call(MethodBase method, Delegate[] chain, int index, object[] all)
 		{
 			try
 			{
 				if (index < 0)
-				{
-					bypass = method;
-					try
-					{
-						return method.Invoke(self, args);
-					}
-					finally
-					{
-						bypass = null;
-					}
-				}
+					return Original(method, all);
 				Delegate hook = chain[index];
 				Type origType = hook.GetType().GetMethod("Invoke").GetParameters()[0].ParameterType;
-				bool hasSelf = !method.IsStatic;
-				var hookArgs = new object[args.Length + (hasSelf ? 2 : 1)];
-				hookArgs[0] = Orig(origType, (s, a) => Call(method, chain, index - 1, s, a), hasSelf);
-				if (hasSelf)
-					hookArgs[1] = self;
-				Array.Copy(args, 0, hookArgs, hasSelf ? 2 : 1, args.Length);
+				var hookArgs = new object[all.Length + 1];
+				hookArgs[0] = Orig(origType, next => Call(method, chain, index - 1, next));
+				Array.Copy(all, 0, hookArgs, 1, all.Length);
 				object result = hook.DynamicInvoke(hookArgs);
-				Array.Copy(hookArgs, hasSelf ? 2 : 1, args, 0, args.Length);
+				Array.Copy(hookArgs, 1, all, 0, all.Length);
 				return result;
 			}
 			catch (TargetInvocationException e)
@@ -148,21 +165,36 @@ namespace MonoMod.RuntimeDetour.HookGen
 			}
 		}
 
-		// Makes an orig delegate of the hook's own orig type that hands its (self and) arguments to `next` and writes back by-ref ones.
-		static Delegate Orig(Type origType, Func<object, object[], object> next, bool hasSelf)
+		// Runs the method's own body once: its prefix lets the next entry through.
+		static object Original(MethodBase method, object[] all)
+		{
+			object self = method.IsStatic ? null : all[0];
+			object[] args = method.IsStatic ? all : all.Skip(1).ToArray();
+			bypass = method;
+			try
+			{
+				return method.Invoke(self, BindingFlags.DoNotWrapExceptions, null, args, null);
+			}
+			finally
+			{
+				bypass = null;
+				Array.Copy(args, 0, all, all.Length - args.Length, args.Length);
+			}
+		}
+
+		// Makes an orig delegate of the hook's own orig type that hands its parameters to `next` as an array and writes back the by-ref ones.
+		static Delegate Orig(Type origType, Func<object[], object> next)
 		{
 			MethodInfo invoke = origType.GetMethod("Invoke");
 			ParameterExpression[] parameters = invoke.GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
-			var rest = parameters.Skip(hasSelf ? 1 : 0).ToArray();
-			ParameterExpression array = Expression.Variable(typeof(object[]), "args");
+			ParameterExpression array = Expression.Variable(typeof(object[]), "all");
 			ParameterExpression result = Expression.Variable(typeof(object), "result");
 			var body = new List<Expression>();
-			body.Add(Expression.Assign(array, Expression.NewArrayInit(typeof(object), rest.Select(p => Expression.Convert(p, typeof(object))))));
-			Expression self = hasSelf ? Expression.Convert(parameters[0], typeof(object)) : Expression.Constant(null);
-			body.Add(Expression.Assign(result, Expression.Invoke(Expression.Constant(next), self, array)));
-			for (int i = 0; i < rest.Length; i++)
-				if (rest[i].IsByRef)
-					body.Add(Expression.Assign(rest[i], Expression.Convert(Expression.ArrayIndex(array, Expression.Constant(i)), rest[i].Type)));
+			body.Add(Expression.Assign(array, Expression.NewArrayInit(typeof(object), parameters.Select(p => Expression.Convert(p, typeof(object))))));
+			body.Add(Expression.Assign(result, Expression.Invoke(Expression.Constant(next), array)));
+			for (int i = 0; i < parameters.Length; i++)
+				if (parameters[i].IsByRef)
+					body.Add(Expression.Assign(parameters[i], Expression.Convert(Expression.ArrayIndex(array, Expression.Constant(i)), parameters[i].Type)));
 			if (invoke.ReturnType != typeof(void))
 				body.Add(Expression.Convert(result, invoke.ReturnType));
 			return Expression.Lambda(origType, Expression.Block(invoke.ReturnType, new[] { array, result }, body), parameters).Compile();
