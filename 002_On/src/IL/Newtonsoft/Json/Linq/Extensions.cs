@@ -22,7 +22,7 @@ namespace IL.Newtonsoft.Json.Linq
 				// an ILContext.Manipulator that edits the method body.
 				HookEndpointManager.Modify<On.Newtonsoft.Json.Linq.Extensions.hook_Properties>(typeof(global::Newtonsoft.Json.Linq.Extensions).GetMethod("Properties", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(IEnumerable<JObject>)
+					typeof(IEnumerable<global::Newtonsoft.Json.Linq.JObject>)
 				}, null), value);
 			}
 			remove
@@ -30,7 +30,7 @@ namespace IL.Newtonsoft.Json.Linq
 				// Unmodify must receive the same manipulator instance that was given to Modify.
 				HookEndpointManager.Unmodify<On.Newtonsoft.Json.Linq.Extensions.hook_Properties>(typeof(global::Newtonsoft.Json.Linq.Extensions).GetMethod("Properties", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(IEnumerable<JObject>)
+					typeof(IEnumerable<global::Newtonsoft.Json.Linq.JObject>)
 				}, null), value);
 			}
 		}
@@ -44,7 +44,7 @@ namespace IL.Newtonsoft.Json.Linq
 				// on different methods.
 				HookEndpointManager.Modify<On.Newtonsoft.Json.Linq.Extensions.hook_Values_IEnumerable1_object>(typeof(global::Newtonsoft.Json.Linq.Extensions).GetMethod("Values", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(IEnumerable<JToken>),
+					typeof(IEnumerable<global::Newtonsoft.Json.Linq.JToken>),
 					typeof(object)
 				}, null), value);
 			}
@@ -52,7 +52,7 @@ namespace IL.Newtonsoft.Json.Linq
 			{
 				HookEndpointManager.Unmodify<On.Newtonsoft.Json.Linq.Extensions.hook_Values_IEnumerable1_object>(typeof(global::Newtonsoft.Json.Linq.Extensions).GetMethod("Values", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(IEnumerable<JToken>),
+					typeof(IEnumerable<global::Newtonsoft.Json.Linq.JToken>),
 					typeof(object)
 				}, null), value);
 			}
@@ -64,14 +64,14 @@ namespace IL.Newtonsoft.Json.Linq
 			{
 				HookEndpointManager.Modify<On.Newtonsoft.Json.Linq.Extensions.hook_Values_IEnumerable1>(typeof(global::Newtonsoft.Json.Linq.Extensions).GetMethod("Values", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(IEnumerable<JToken>)
+					typeof(IEnumerable<global::Newtonsoft.Json.Linq.JToken>)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Newtonsoft.Json.Linq.Extensions.hook_Values_IEnumerable1>(typeof(global::Newtonsoft.Json.Linq.Extensions).GetMethod("Values", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(IEnumerable<JToken>)
+					typeof(IEnumerable<global::Newtonsoft.Json.Linq.JToken>)
 				}, null), value);
 			}
 		}
@@ -82,14 +82,14 @@ namespace IL.Newtonsoft.Json.Linq
 			{
 				HookEndpointManager.Modify<On.Newtonsoft.Json.Linq.Extensions.hook_AsJEnumerable>(typeof(global::Newtonsoft.Json.Linq.Extensions).GetMethod("AsJEnumerable", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(IEnumerable<JToken>)
+					typeof(IEnumerable<global::Newtonsoft.Json.Linq.JToken>)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Newtonsoft.Json.Linq.Extensions.hook_AsJEnumerable>(typeof(global::Newtonsoft.Json.Linq.Extensions).GetMethod("AsJEnumerable", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(IEnumerable<JToken>)
+					typeof(IEnumerable<global::Newtonsoft.Json.Linq.JToken>)
 				}, null), value);
 			}
 		}

@@ -46,7 +46,7 @@ namespace IL.Newtonsoft.Json.Schema
 				HookEndpointManager.Modify<On.Newtonsoft.Json.Schema.ValidationEventHandler.hook_Invoke>(typeof(global::Newtonsoft.Json.Schema.ValidationEventHandler).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(object),
-					typeof(ValidationEventArgs)
+					typeof(global::Newtonsoft.Json.Schema.ValidationEventArgs)
 				}, null), value);
 			}
 			remove
@@ -54,7 +54,7 @@ namespace IL.Newtonsoft.Json.Schema
 				HookEndpointManager.Unmodify<On.Newtonsoft.Json.Schema.ValidationEventHandler.hook_Invoke>(typeof(global::Newtonsoft.Json.Schema.ValidationEventHandler).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(object),
-					typeof(ValidationEventArgs)
+					typeof(global::Newtonsoft.Json.Schema.ValidationEventArgs)
 				}, null), value);
 			}
 		}
@@ -66,7 +66,7 @@ namespace IL.Newtonsoft.Json.Schema
 				HookEndpointManager.Modify<On.Newtonsoft.Json.Schema.ValidationEventHandler.hook_BeginInvoke>(typeof(global::Newtonsoft.Json.Schema.ValidationEventHandler).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(object),
-					typeof(ValidationEventArgs),
+					typeof(global::Newtonsoft.Json.Schema.ValidationEventArgs),
 					typeof(AsyncCallback),
 					typeof(object)
 				}, null), value);
@@ -76,7 +76,7 @@ namespace IL.Newtonsoft.Json.Schema
 				HookEndpointManager.Unmodify<On.Newtonsoft.Json.Schema.ValidationEventHandler.hook_BeginInvoke>(typeof(global::Newtonsoft.Json.Schema.ValidationEventHandler).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(object),
-					typeof(ValidationEventArgs),
+					typeof(global::Newtonsoft.Json.Schema.ValidationEventArgs),
 					typeof(AsyncCallback),
 					typeof(object)
 				}, null), value);

@@ -18,10 +18,10 @@ namespace IL.Newtonsoft.Json.Serialization {
             add {
                 // Modify registers the manipulator against the method found by reflection.
                 // Unmodify in remove must receive the same manipulator instance to undo the edit.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Newtonsoft.Json.Serialization.JsonSerializerProxy.hook_DeserializeInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("DeserializeInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(JsonReader), typeof(Type) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Newtonsoft.Json.Serialization.JsonSerializerProxy.hook_DeserializeInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("DeserializeInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.JsonReader), typeof(Type) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Newtonsoft.Json.Serialization.JsonSerializerProxy.hook_DeserializeInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("DeserializeInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(JsonReader), typeof(Type) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Newtonsoft.Json.Serialization.JsonSerializerProxy.hook_DeserializeInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("DeserializeInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.JsonReader), typeof(Type) }, null), value);
             }
         }
         /// <summary>
@@ -30,10 +30,10 @@ namespace IL.Newtonsoft.Json.Serialization {
         /// </summary>
         public static event ILContext.Manipulator PopulateInternal {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Newtonsoft.Json.Serialization.JsonSerializerProxy.hook_PopulateInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("PopulateInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(JsonReader), typeof(object) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Newtonsoft.Json.Serialization.JsonSerializerProxy.hook_PopulateInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("PopulateInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.JsonReader), typeof(object) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Newtonsoft.Json.Serialization.JsonSerializerProxy.hook_PopulateInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("PopulateInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(JsonReader), typeof(object) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Newtonsoft.Json.Serialization.JsonSerializerProxy.hook_PopulateInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("PopulateInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.JsonReader), typeof(object) }, null), value);
             }
         }
         /// <summary>
@@ -42,10 +42,10 @@ namespace IL.Newtonsoft.Json.Serialization {
         /// </summary>
         public static event ILContext.Manipulator SerializeInternal {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Newtonsoft.Json.Serialization.JsonSerializerProxy.hook_SerializeInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("SerializeInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(JsonWriter), typeof(object), typeof(Type) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Newtonsoft.Json.Serialization.JsonSerializerProxy.hook_SerializeInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("SerializeInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.JsonWriter), typeof(object), typeof(Type) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Newtonsoft.Json.Serialization.JsonSerializerProxy.hook_SerializeInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("SerializeInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(JsonWriter), typeof(object), typeof(Type) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Newtonsoft.Json.Serialization.JsonSerializerProxy.hook_SerializeInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("SerializeInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.JsonWriter), typeof(object), typeof(Type) }, null), value);
             }
         }
         /// <summary>

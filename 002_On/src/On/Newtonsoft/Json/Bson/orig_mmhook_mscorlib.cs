@@ -63,30 +63,30 @@ namespace On.Newtonsoft.Json.Converters
 		/// calling orig, it moves the reader's position for everything that follows.
 		/// </summary>
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate byte[] orig_ReadByteArray(global::Newtonsoft.Json.Converters.BinaryConverter self, JsonReader reader);
+		public delegate byte[] orig_ReadByteArray(global::Newtonsoft.Json.Converters.BinaryConverter self, global::Newtonsoft.Json.JsonReader reader);
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate byte[] hook_ReadByteArray(BinaryConverter.orig_ReadByteArray orig, global::Newtonsoft.Json.Converters.BinaryConverter self, JsonReader reader);
+		public delegate byte[] hook_ReadByteArray(BinaryConverter.orig_ReadByteArray orig, global::Newtonsoft.Json.Converters.BinaryConverter self, global::Newtonsoft.Json.JsonReader reader);
 
 		/// <summary>
 		/// Whatever object is returned here becomes the deserialised value. Returning null without
 		/// calling orig leaves the reader at whatever position the hook left it.
 		/// </summary>
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate object orig_ReadJson(global::Newtonsoft.Json.Converters.BinaryConverter self, JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer);
+		public delegate object orig_ReadJson(global::Newtonsoft.Json.Converters.BinaryConverter self, global::Newtonsoft.Json.JsonReader reader, Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate object hook_ReadJson(BinaryConverter.orig_ReadJson orig, global::Newtonsoft.Json.Converters.BinaryConverter self, JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer);
+		public delegate object hook_ReadJson(BinaryConverter.orig_ReadJson orig, global::Newtonsoft.Json.Converters.BinaryConverter self, global::Newtonsoft.Json.JsonReader reader, Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
 
 		/// <summary>
 		/// The writer is shared. Anything a hook writes around its call to orig appears in the
 		/// output at that position.
 		/// </summary>
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void orig_WriteJson(global::Newtonsoft.Json.Converters.BinaryConverter self, JsonWriter writer, object value, JsonSerializer serializer);
+		public delegate void orig_WriteJson(global::Newtonsoft.Json.Converters.BinaryConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void hook_WriteJson(BinaryConverter.orig_WriteJson orig, global::Newtonsoft.Json.Converters.BinaryConverter self, JsonWriter writer, object value, JsonSerializer serializer);
+		public delegate void hook_WriteJson(BinaryConverter.orig_WriteJson orig, global::Newtonsoft.Json.Converters.BinaryConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
 	}
 }
 namespace On.Newtonsoft.Json.Converters
@@ -118,16 +118,16 @@ namespace On.Newtonsoft.Json.Converters
 		/// consume still have to be consumed, whether by orig or by the hook.
 		/// </summary>
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate object orig_ReadJson(global::Newtonsoft.Json.Converters.BsonObjectIdConverter self, JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer);
+		public delegate object orig_ReadJson(global::Newtonsoft.Json.Converters.BsonObjectIdConverter self, global::Newtonsoft.Json.JsonReader reader, Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate object hook_ReadJson(BsonObjectIdConverter.orig_ReadJson orig, global::Newtonsoft.Json.Converters.BsonObjectIdConverter self, JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer);
+		public delegate object hook_ReadJson(BsonObjectIdConverter.orig_ReadJson orig, global::Newtonsoft.Json.Converters.BsonObjectIdConverter self, global::Newtonsoft.Json.JsonReader reader, Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void orig_WriteJson(global::Newtonsoft.Json.Converters.BsonObjectIdConverter self, JsonWriter writer, object value, JsonSerializer serializer);
+		public delegate void orig_WriteJson(global::Newtonsoft.Json.Converters.BsonObjectIdConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void hook_WriteJson(BsonObjectIdConverter.orig_WriteJson orig, global::Newtonsoft.Json.Converters.BsonObjectIdConverter self, JsonWriter writer, object value, JsonSerializer serializer);
+		public delegate void hook_WriteJson(BsonObjectIdConverter.orig_WriteJson orig, global::Newtonsoft.Json.Converters.BsonObjectIdConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
 	}
 }
 namespace On.Newtonsoft.Json.Converters
@@ -158,19 +158,19 @@ namespace On.Newtonsoft.Json.Converters
 		/// tables.
 		/// </summary>
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate object orig_ReadJson(global::Newtonsoft.Json.Converters.DataSetConverter self, JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer);
+		public delegate object orig_ReadJson(global::Newtonsoft.Json.Converters.DataSetConverter self, global::Newtonsoft.Json.JsonReader reader, Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate object hook_ReadJson(DataSetConverter.orig_ReadJson orig, global::Newtonsoft.Json.Converters.DataSetConverter self, JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer);
+		public delegate object hook_ReadJson(DataSetConverter.orig_ReadJson orig, global::Newtonsoft.Json.Converters.DataSetConverter self, global::Newtonsoft.Json.JsonReader reader, Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
 
 		/// <summary>
 		/// Skipping orig here means none of the data set is written unless the hook writes it
 		/// itself.
 		/// </summary>
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void orig_WriteJson(global::Newtonsoft.Json.Converters.DataSetConverter self, JsonWriter writer, object value, JsonSerializer serializer);
+		public delegate void orig_WriteJson(global::Newtonsoft.Json.Converters.DataSetConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void hook_WriteJson(DataSetConverter.orig_WriteJson orig, global::Newtonsoft.Json.Converters.DataSetConverter self, JsonWriter writer, object value, JsonSerializer serializer);
+		public delegate void hook_WriteJson(DataSetConverter.orig_WriteJson orig, global::Newtonsoft.Json.Converters.DataSetConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
 	}
 }

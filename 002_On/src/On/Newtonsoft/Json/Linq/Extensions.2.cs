@@ -21,14 +21,14 @@ namespace On.Newtonsoft.Json.Linq
 				// lookup would not find them.
 				HookEndpointManager.Add<Extensions.hook_Properties>(typeof(global::Newtonsoft.Json.Linq.Extensions).GetMethod("Properties", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(IEnumerable<JObject>)
+					typeof(IEnumerable<global::Newtonsoft.Json.Linq.JObject>)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<Extensions.hook_Properties>(typeof(global::Newtonsoft.Json.Linq.Extensions).GetMethod("Properties", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(IEnumerable<JObject>)
+					typeof(IEnumerable<global::Newtonsoft.Json.Linq.JObject>)
 				}, null), value);
 			}
 		}
@@ -43,7 +43,7 @@ namespace On.Newtonsoft.Json.Linq
 			{
 				HookEndpointManager.Add<Extensions.hook_Values_IEnumerable1_object>(typeof(global::Newtonsoft.Json.Linq.Extensions).GetMethod("Values", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(IEnumerable<JToken>),
+					typeof(IEnumerable<global::Newtonsoft.Json.Linq.JToken>),
 					typeof(object)
 				}, null), value);
 			}
@@ -51,7 +51,7 @@ namespace On.Newtonsoft.Json.Linq
 			{
 				HookEndpointManager.Remove<Extensions.hook_Values_IEnumerable1_object>(typeof(global::Newtonsoft.Json.Linq.Extensions).GetMethod("Values", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(IEnumerable<JToken>),
+					typeof(IEnumerable<global::Newtonsoft.Json.Linq.JToken>),
 					typeof(object)
 				}, null), value);
 			}
@@ -65,14 +65,14 @@ namespace On.Newtonsoft.Json.Linq
 				// one that also takes a key.
 				HookEndpointManager.Add<Extensions.hook_Values_IEnumerable1>(typeof(global::Newtonsoft.Json.Linq.Extensions).GetMethod("Values", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(IEnumerable<JToken>)
+					typeof(IEnumerable<global::Newtonsoft.Json.Linq.JToken>)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<Extensions.hook_Values_IEnumerable1>(typeof(global::Newtonsoft.Json.Linq.Extensions).GetMethod("Values", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(IEnumerable<JToken>)
+					typeof(IEnumerable<global::Newtonsoft.Json.Linq.JToken>)
 				}, null), value);
 			}
 		}
@@ -83,14 +83,14 @@ namespace On.Newtonsoft.Json.Linq
 			{
 				HookEndpointManager.Add<Extensions.hook_AsJEnumerable>(typeof(global::Newtonsoft.Json.Linq.Extensions).GetMethod("AsJEnumerable", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(IEnumerable<JToken>)
+					typeof(IEnumerable<global::Newtonsoft.Json.Linq.JToken>)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<Extensions.hook_AsJEnumerable>(typeof(global::Newtonsoft.Json.Linq.Extensions).GetMethod("AsJEnumerable", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(IEnumerable<JToken>)
+					typeof(IEnumerable<global::Newtonsoft.Json.Linq.JToken>)
 				}, null), value);
 			}
 		}
@@ -100,30 +100,30 @@ namespace On.Newtonsoft.Json.Linq
 		/// the same type.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate IJEnumerable<JToken> hook_AsJEnumerable(Extensions.orig_AsJEnumerable orig, IEnumerable<JToken> source);
+		public delegate IJEnumerable<global::Newtonsoft.Json.Linq.JToken> hook_AsJEnumerable(Extensions.orig_AsJEnumerable orig, IEnumerable<global::Newtonsoft.Json.Linq.JToken> source);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate IJEnumerable<JProperty> hook_Properties(Extensions.orig_Properties orig, IEnumerable<JObject> source);
+		public delegate IJEnumerable<global::Newtonsoft.Json.Linq.JProperty> hook_Properties(Extensions.orig_Properties orig, IEnumerable<global::Newtonsoft.Json.Linq.JObject> source);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate IJEnumerable<JToken> hook_Values_IEnumerable1(Extensions.orig_Values_IEnumerable1 orig, IEnumerable<JToken> source);
+		public delegate IJEnumerable<global::Newtonsoft.Json.Linq.JToken> hook_Values_IEnumerable1(Extensions.orig_Values_IEnumerable1 orig, IEnumerable<global::Newtonsoft.Json.Linq.JToken> source);
 
 		/// <summary>
 		/// key reaches the hook as object, so a hook can change it before passing it on to orig.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate IJEnumerable<JToken> hook_Values_IEnumerable1_object(Extensions.orig_Values_IEnumerable1_object orig, IEnumerable<JToken> source, object key);
+		public delegate IJEnumerable<global::Newtonsoft.Json.Linq.JToken> hook_Values_IEnumerable1_object(Extensions.orig_Values_IEnumerable1_object orig, IEnumerable<global::Newtonsoft.Json.Linq.JToken> source, object key);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate IJEnumerable<JToken> orig_AsJEnumerable(IEnumerable<JToken> source);
+		public delegate IJEnumerable<global::Newtonsoft.Json.Linq.JToken> orig_AsJEnumerable(IEnumerable<global::Newtonsoft.Json.Linq.JToken> source);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate IJEnumerable<JProperty> orig_Properties(IEnumerable<JObject> source);
+		public delegate IJEnumerable<global::Newtonsoft.Json.Linq.JProperty> orig_Properties(IEnumerable<global::Newtonsoft.Json.Linq.JObject> source);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate IJEnumerable<JToken> orig_Values_IEnumerable1(IEnumerable<JToken> source);
+		public delegate IJEnumerable<global::Newtonsoft.Json.Linq.JToken> orig_Values_IEnumerable1(IEnumerable<global::Newtonsoft.Json.Linq.JToken> source);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate IJEnumerable<JToken> orig_Values_IEnumerable1_object(IEnumerable<JToken> source, object key);
+		public delegate IJEnumerable<global::Newtonsoft.Json.Linq.JToken> orig_Values_IEnumerable1_object(IEnumerable<global::Newtonsoft.Json.Linq.JToken> source, object key);
 	}
 }

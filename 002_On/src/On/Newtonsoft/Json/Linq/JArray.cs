@@ -23,7 +23,7 @@ namespace On.Newtonsoft.Json.Linq {
         /// public because subscribers need them to declare and call handlers.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Task orig_WriteToAsync(global::Newtonsoft.Json.Linq.JArray self, JsonWriter writer, CancellationToken cancellationToken, JsonConverter[] converters);
+        public delegate Task orig_WriteToAsync(global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.JsonWriter writer, CancellationToken cancellationToken, global::Newtonsoft.Json.JsonConverter[] converters);
         /// <summary>
         /// A hook receives orig first, then self, then the target's own arguments in declaration
         /// order. Calling orig runs the original WriteToAsync. Returning the Task that orig gives
@@ -31,7 +31,7 @@ namespace On.Newtonsoft.Json.Linq {
         /// cancellation.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Task hook_WriteToAsync(orig_WriteToAsync orig, global::Newtonsoft.Json.Linq.JArray self, JsonWriter writer, CancellationToken cancellationToken, JsonConverter[] converters);
+        public delegate Task hook_WriteToAsync(orig_WriteToAsync orig, global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.JsonWriter writer, CancellationToken cancellationToken, global::Newtonsoft.Json.JsonConverter[] converters);
         /// <summary>
         /// Use += to attach a hook and -= to detach it. Keep a reference to the delegate passed to
         /// += and pass that same instance to -=, because a newly written lambda is a different
@@ -41,11 +41,11 @@ namespace On.Newtonsoft.Json.Linq {
             // NonPublic is included so the lookup finds the target whether or not it is public.
             // Instance must match the target's kind, and it is paired with orig taking self as its
             // first argument.
-            add => HookEndpointManager.Add<hook_WriteToAsync>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("WriteToAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(JsonWriter), typeof(CancellationToken), typeof(JsonConverter[]) }, null), value);
+            add => HookEndpointManager.Add<hook_WriteToAsync>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("WriteToAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.JsonWriter), typeof(CancellationToken), typeof(global::Newtonsoft.Json.JsonConverter[]) }, null), value);
             // This lookup repeats the one in add. Both must name the same method, the same binding
             // flags and the same parameter types in the same order. Otherwise removal does not
             // refer to the method that add hooked, and the handler stays attached.
-            remove => HookEndpointManager.Remove<hook_WriteToAsync>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("WriteToAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(JsonWriter), typeof(CancellationToken), typeof(JsonConverter[]) }, null), value);
+            remove => HookEndpointManager.Remove<hook_WriteToAsync>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("WriteToAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.JsonWriter), typeof(CancellationToken), typeof(global::Newtonsoft.Json.JsonConverter[]) }, null), value);
         }
 
         /// <hook>
@@ -55,14 +55,14 @@ namespace On.Newtonsoft.Json.Linq {
         /// </hook>
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Task<global::Newtonsoft.Json.Linq.JArray> orig_LoadAsync_JsonReader_CancellationToken(JsonReader reader, CancellationToken cancellationToken);
+        public delegate Task<global::Newtonsoft.Json.Linq.JArray> orig_LoadAsync_JsonReader_CancellationToken(global::Newtonsoft.Json.JsonReader reader, CancellationToken cancellationToken);
         /// <summary>
         /// This is a static target, so the hook gets orig and the two target arguments with no
         /// self. A hook that does not call orig must produce the resulting Task&lt;JArray&gt;
         /// itself.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Task<global::Newtonsoft.Json.Linq.JArray> hook_LoadAsync_JsonReader_CancellationToken(orig_LoadAsync_JsonReader_CancellationToken orig, JsonReader reader, CancellationToken cancellationToken);
+        public delegate Task<global::Newtonsoft.Json.Linq.JArray> hook_LoadAsync_JsonReader_CancellationToken(orig_LoadAsync_JsonReader_CancellationToken orig, global::Newtonsoft.Json.JsonReader reader, CancellationToken cancellationToken);
         /// <summary>
         /// The event name carries the parameter types so that the two LoadAsync overloads get
         /// distinct events.
@@ -71,8 +71,8 @@ namespace On.Newtonsoft.Json.Linq {
             // Static, not Instance, because this LoadAsync overload takes no receiver, which is
             // also why orig and the hook have no self parameter. With Instance the lookup would
             // find nothing.
-            add => HookEndpointManager.Add<hook_LoadAsync_JsonReader_CancellationToken>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("LoadAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(JsonReader), typeof(CancellationToken) }, null), value);
-            remove => HookEndpointManager.Remove<hook_LoadAsync_JsonReader_CancellationToken>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("LoadAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(JsonReader), typeof(CancellationToken) }, null), value);
+            add => HookEndpointManager.Add<hook_LoadAsync_JsonReader_CancellationToken>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("LoadAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Newtonsoft.Json.JsonReader), typeof(CancellationToken) }, null), value);
+            remove => HookEndpointManager.Remove<hook_LoadAsync_JsonReader_CancellationToken>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("LoadAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Newtonsoft.Json.JsonReader), typeof(CancellationToken) }, null), value);
         }
 
         /// <hook>
@@ -82,19 +82,19 @@ namespace On.Newtonsoft.Json.Linq {
         /// </hook>
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Task<global::Newtonsoft.Json.Linq.JArray> orig_LoadAsync_JsonReader_JsonLoadSettings_CancellationToken(JsonReader reader, JsonLoadSettings settings, CancellationToken cancellationToken);
+        public delegate Task<global::Newtonsoft.Json.Linq.JArray> orig_LoadAsync_JsonReader_JsonLoadSettings_CancellationToken(global::Newtonsoft.Json.JsonReader reader, global::Newtonsoft.Json.Linq.JsonLoadSettings settings, CancellationToken cancellationToken);
         /// <summary>
         /// This hook has the same shape as the two-argument LoadAsync hook plus settings. Its
         /// parameter order must match orig's.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Task<global::Newtonsoft.Json.Linq.JArray> hook_LoadAsync_JsonReader_JsonLoadSettings_CancellationToken(orig_LoadAsync_JsonReader_JsonLoadSettings_CancellationToken orig, JsonReader reader, JsonLoadSettings settings, CancellationToken cancellationToken);
+        public delegate Task<global::Newtonsoft.Json.Linq.JArray> hook_LoadAsync_JsonReader_JsonLoadSettings_CancellationToken(orig_LoadAsync_JsonReader_JsonLoadSettings_CancellationToken orig, global::Newtonsoft.Json.JsonReader reader, global::Newtonsoft.Json.Linq.JsonLoadSettings settings, CancellationToken cancellationToken);
         public static event hook_LoadAsync_JsonReader_JsonLoadSettings_CancellationToken LoadAsync_JsonReader_JsonLoadSettings_CancellationToken {
             // This is the same method name as the LoadAsync lookup above. Only the extra
             // JsonLoadSettings in the type array tells the two overloads apart, so the array's
             // length and order must stay exactly as written.
-            add => HookEndpointManager.Add<hook_LoadAsync_JsonReader_JsonLoadSettings_CancellationToken>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("LoadAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(JsonReader), typeof(JsonLoadSettings), typeof(CancellationToken) }, null), value);
-            remove => HookEndpointManager.Remove<hook_LoadAsync_JsonReader_JsonLoadSettings_CancellationToken>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("LoadAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(JsonReader), typeof(JsonLoadSettings), typeof(CancellationToken) }, null), value);
+            add => HookEndpointManager.Add<hook_LoadAsync_JsonReader_JsonLoadSettings_CancellationToken>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("LoadAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Newtonsoft.Json.JsonReader), typeof(global::Newtonsoft.Json.Linq.JsonLoadSettings), typeof(CancellationToken) }, null), value);
+            remove => HookEndpointManager.Remove<hook_LoadAsync_JsonReader_JsonLoadSettings_CancellationToken>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("LoadAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Newtonsoft.Json.JsonReader), typeof(global::Newtonsoft.Json.Linq.JsonLoadSettings), typeof(CancellationToken) }, null), value);
         }
 
         /// <hook>
@@ -144,14 +144,14 @@ namespace On.Newtonsoft.Json.Linq {
         /// </hook>
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_JArray_JsonCloneSettings(global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.Linq.JArray other, JsonCloneSettings settings);
+        public delegate void orig_ctor_JArray_JsonCloneSettings(global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.Linq.JArray other, global::Newtonsoft.Json.Linq.JsonCloneSettings settings);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_JArray_JsonCloneSettings(orig_ctor_JArray_JsonCloneSettings orig, global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.Linq.JArray other, JsonCloneSettings settings);
+        public delegate void hook_ctor_JArray_JsonCloneSettings(orig_ctor_JArray_JsonCloneSettings orig, global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.Linq.JArray other, global::Newtonsoft.Json.Linq.JsonCloneSettings settings);
         public static event hook_ctor_JArray_JsonCloneSettings ctor_JArray_JsonCloneSettings {
             // The type array order (JArray, then JsonCloneSettings) must match the constructor's
             // declared parameter order. Swapping them finds no constructor.
-            add => HookEndpointManager.Add<hook_ctor_JArray_JsonCloneSettings>(typeof(global::Newtonsoft.Json.Linq.JArray).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Linq.JArray), typeof(JsonCloneSettings) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor_JArray_JsonCloneSettings>(typeof(global::Newtonsoft.Json.Linq.JArray).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Linq.JArray), typeof(JsonCloneSettings) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor_JArray_JsonCloneSettings>(typeof(global::Newtonsoft.Json.Linq.JArray).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Linq.JArray), typeof(global::Newtonsoft.Json.Linq.JsonCloneSettings) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor_JArray_JsonCloneSettings>(typeof(global::Newtonsoft.Json.Linq.JArray).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Linq.JArray), typeof(global::Newtonsoft.Json.Linq.JsonCloneSettings) }, null), value);
         }
 
         /// <hook>
@@ -201,19 +201,19 @@ namespace On.Newtonsoft.Json.Linq {
         /// </hook>
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_DeepEquals(global::Newtonsoft.Json.Linq.JArray self, JToken node);
+        public delegate bool orig_DeepEquals(global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.Linq.JToken node);
         /// <summary>
         /// Equality and hashing are hooked separately. If a hook changes what DeepEquals treats as
         /// equal, GetDeepHashCode should be changed to match, so that equal arrays still hash
         /// equally.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_DeepEquals(orig_DeepEquals orig, global::Newtonsoft.Json.Linq.JArray self, JToken node);
+        public delegate bool hook_DeepEquals(orig_DeepEquals orig, global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.Linq.JToken node);
         public static event hook_DeepEquals DeepEquals {
             // DeepEquals is looked up with a single JToken parameter, the node compared against
             // self.
-            add => HookEndpointManager.Add<hook_DeepEquals>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("DeepEquals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(JToken) }, null), value);
-            remove => HookEndpointManager.Remove<hook_DeepEquals>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("DeepEquals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(JToken) }, null), value);
+            add => HookEndpointManager.Add<hook_DeepEquals>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("DeepEquals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Linq.JToken) }, null), value);
+            remove => HookEndpointManager.Remove<hook_DeepEquals>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("DeepEquals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Linq.JToken) }, null), value);
         }
 
         /// <hook>
@@ -223,17 +223,17 @@ namespace On.Newtonsoft.Json.Linq {
         /// </hook>
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate JToken orig_CloneToken(global::Newtonsoft.Json.Linq.JArray self, JsonCloneSettings settings);
+        public delegate global::Newtonsoft.Json.Linq.JToken orig_CloneToken(global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.Linq.JsonCloneSettings settings);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate JToken hook_CloneToken(orig_CloneToken orig, global::Newtonsoft.Json.Linq.JArray self, JsonCloneSettings settings);
+        public delegate global::Newtonsoft.Json.Linq.JToken hook_CloneToken(orig_CloneToken orig, global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.Linq.JsonCloneSettings settings);
         /// <summary>
         /// The declared return type is JToken, matching the target. The compiler therefore accepts
         /// a hook returning any JToken, not only a JArray.
         /// </summary>
         public static event hook_CloneToken CloneToken {
             // Settings is the only parameter. Self is the array being cloned.
-            add => HookEndpointManager.Add<hook_CloneToken>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("CloneToken", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(JsonCloneSettings) }, null), value);
-            remove => HookEndpointManager.Remove<hook_CloneToken>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("CloneToken", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(JsonCloneSettings) }, null), value);
+            add => HookEndpointManager.Add<hook_CloneToken>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("CloneToken", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Linq.JsonCloneSettings) }, null), value);
+            remove => HookEndpointManager.Remove<hook_CloneToken>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("CloneToken", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Linq.JsonCloneSettings) }, null), value);
         }
 
         /// <hook>
@@ -243,14 +243,14 @@ namespace On.Newtonsoft.Json.Linq {
         /// </hook>
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.Linq.JArray orig_Load_JsonReader(JsonReader reader);
+        public delegate global::Newtonsoft.Json.Linq.JArray orig_Load_JsonReader(global::Newtonsoft.Json.JsonReader reader);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.Linq.JArray hook_Load_JsonReader(orig_Load_JsonReader orig, JsonReader reader);
+        public delegate global::Newtonsoft.Json.Linq.JArray hook_Load_JsonReader(orig_Load_JsonReader orig, global::Newtonsoft.Json.JsonReader reader);
         public static event hook_Load_JsonReader Load_JsonReader {
             // This is a static overload that takes only a reader. Load with JsonLoadSettings is a
             // separate target, and which one runs depends on the call the caller makes.
-            add => HookEndpointManager.Add<hook_Load_JsonReader>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(JsonReader) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Load_JsonReader>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(JsonReader) }, null), value);
+            add => HookEndpointManager.Add<hook_Load_JsonReader>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Newtonsoft.Json.JsonReader) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Load_JsonReader>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Newtonsoft.Json.JsonReader) }, null), value);
         }
 
         /// <hook>
@@ -260,14 +260,14 @@ namespace On.Newtonsoft.Json.Linq {
         /// </hook>
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.Linq.JArray orig_Load_JsonReader_JsonLoadSettings(JsonReader reader, JsonLoadSettings settings);
+        public delegate global::Newtonsoft.Json.Linq.JArray orig_Load_JsonReader_JsonLoadSettings(global::Newtonsoft.Json.JsonReader reader, global::Newtonsoft.Json.Linq.JsonLoadSettings settings);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.Linq.JArray hook_Load_JsonReader_JsonLoadSettings(orig_Load_JsonReader_JsonLoadSettings orig, JsonReader reader, JsonLoadSettings settings);
+        public delegate global::Newtonsoft.Json.Linq.JArray hook_Load_JsonReader_JsonLoadSettings(orig_Load_JsonReader_JsonLoadSettings orig, global::Newtonsoft.Json.JsonReader reader, global::Newtonsoft.Json.Linq.JsonLoadSettings settings);
         public static event hook_Load_JsonReader_JsonLoadSettings Load_JsonReader_JsonLoadSettings {
             // The reader comes first, then settings, as in the target. Both the type array and the
             // orig delegate must keep that order.
-            add => HookEndpointManager.Add<hook_Load_JsonReader_JsonLoadSettings>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(JsonReader), typeof(JsonLoadSettings) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Load_JsonReader_JsonLoadSettings>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(JsonReader), typeof(JsonLoadSettings) }, null), value);
+            add => HookEndpointManager.Add<hook_Load_JsonReader_JsonLoadSettings>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Newtonsoft.Json.JsonReader), typeof(global::Newtonsoft.Json.Linq.JsonLoadSettings) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Load_JsonReader_JsonLoadSettings>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Newtonsoft.Json.JsonReader), typeof(global::Newtonsoft.Json.Linq.JsonLoadSettings) }, null), value);
         }
 
         /// <hook>
@@ -294,14 +294,14 @@ namespace On.Newtonsoft.Json.Linq {
         /// </hook>
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.Linq.JArray orig_Parse_string_JsonLoadSettings(string json, JsonLoadSettings settings);
+        public delegate global::Newtonsoft.Json.Linq.JArray orig_Parse_string_JsonLoadSettings(string json, global::Newtonsoft.Json.Linq.JsonLoadSettings settings);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.Linq.JArray hook_Parse_string_JsonLoadSettings(orig_Parse_string_JsonLoadSettings orig, string json, JsonLoadSettings settings);
+        public delegate global::Newtonsoft.Json.Linq.JArray hook_Parse_string_JsonLoadSettings(orig_Parse_string_JsonLoadSettings orig, string json, global::Newtonsoft.Json.Linq.JsonLoadSettings settings);
         public static event hook_Parse_string_JsonLoadSettings Parse_string_JsonLoadSettings {
             // This is a separate Parse target from the string-only one. The type array's second
             // entry is what distinguishes it.
-            add => HookEndpointManager.Add<hook_Parse_string_JsonLoadSettings>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Parse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(JsonLoadSettings) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Parse_string_JsonLoadSettings>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Parse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(JsonLoadSettings) }, null), value);
+            add => HookEndpointManager.Add<hook_Parse_string_JsonLoadSettings>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Parse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Newtonsoft.Json.Linq.JsonLoadSettings) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Parse_string_JsonLoadSettings>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Parse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Newtonsoft.Json.Linq.JsonLoadSettings) }, null), value);
         }
 
         /// <hook>
@@ -328,14 +328,14 @@ namespace On.Newtonsoft.Json.Linq {
         /// </hook>
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.Linq.JArray orig_FromObject_object_JsonSerializer(object o, JsonSerializer jsonSerializer);
+        public delegate global::Newtonsoft.Json.Linq.JArray orig_FromObject_object_JsonSerializer(object o, global::Newtonsoft.Json.JsonSerializer jsonSerializer);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Newtonsoft.Json.Linq.JArray hook_FromObject_object_JsonSerializer(orig_FromObject_object_JsonSerializer orig, object o, JsonSerializer jsonSerializer);
+        public delegate global::Newtonsoft.Json.Linq.JArray hook_FromObject_object_JsonSerializer(orig_FromObject_object_JsonSerializer orig, object o, global::Newtonsoft.Json.JsonSerializer jsonSerializer);
         public static event hook_FromObject_object_JsonSerializer FromObject_object_JsonSerializer {
             // This differs from the single-argument FromObject only by the JsonSerializer entry in
             // the type array. Each overload needs its own subscription.
-            add => HookEndpointManager.Add<hook_FromObject_object_JsonSerializer>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("FromObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(JsonSerializer) }, null), value);
-            remove => HookEndpointManager.Remove<hook_FromObject_object_JsonSerializer>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("FromObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(JsonSerializer) }, null), value);
+            add => HookEndpointManager.Add<hook_FromObject_object_JsonSerializer>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("FromObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::Newtonsoft.Json.JsonSerializer) }, null), value);
+            remove => HookEndpointManager.Remove<hook_FromObject_object_JsonSerializer>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("FromObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::Newtonsoft.Json.JsonSerializer) }, null), value);
         }
 
         /// <hook>
@@ -345,14 +345,14 @@ namespace On.Newtonsoft.Json.Linq {
         /// </hook>
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_WriteTo(global::Newtonsoft.Json.Linq.JArray self, JsonWriter writer, JsonConverter[] converters);
+        public delegate void orig_WriteTo(global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.JsonWriter writer, global::Newtonsoft.Json.JsonConverter[] converters);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_WriteTo(orig_WriteTo orig, global::Newtonsoft.Json.Linq.JArray self, JsonWriter writer, JsonConverter[] converters);
+        public delegate void hook_WriteTo(orig_WriteTo orig, global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.JsonWriter writer, global::Newtonsoft.Json.JsonConverter[] converters);
         public static event hook_WriteTo WriteTo {
             // This is the synchronous writer, hooked apart from WriteToAsync. A hook here does not
             // see calls made through the async method unless it is reached from them.
-            add => HookEndpointManager.Add<hook_WriteTo>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("WriteTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(JsonWriter), typeof(JsonConverter[]) }, null), value);
-            remove => HookEndpointManager.Remove<hook_WriteTo>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("WriteTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(JsonWriter), typeof(JsonConverter[]) }, null), value);
+            add => HookEndpointManager.Add<hook_WriteTo>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("WriteTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.JsonWriter), typeof(global::Newtonsoft.Json.JsonConverter[]) }, null), value);
+            remove => HookEndpointManager.Remove<hook_WriteTo>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("WriteTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.JsonWriter), typeof(global::Newtonsoft.Json.JsonConverter[]) }, null), value);
         }
 
         /// <hook>
@@ -362,16 +362,16 @@ namespace On.Newtonsoft.Json.Linq {
         /// </hook>
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_IndexOfItem(global::Newtonsoft.Json.Linq.JArray self, JToken item);
+        public delegate int orig_IndexOfItem(global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.Linq.JToken item);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_IndexOfItem(orig_IndexOfItem orig, global::Newtonsoft.Json.Linq.JArray self, JToken item);
+        public delegate int hook_IndexOfItem(orig_IndexOfItem orig, global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.Linq.JToken item);
         /// <summary>
         /// IndexOfItem and IndexOf are looked up as two distinct methods. A hook on one is bound
         /// only to that method.
         /// </summary>
         public static event hook_IndexOfItem IndexOfItem {
-            add => HookEndpointManager.Add<hook_IndexOfItem>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("IndexOfItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(JToken) }, null), value);
-            remove => HookEndpointManager.Remove<hook_IndexOfItem>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("IndexOfItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(JToken) }, null), value);
+            add => HookEndpointManager.Add<hook_IndexOfItem>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("IndexOfItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Linq.JToken) }, null), value);
+            remove => HookEndpointManager.Remove<hook_IndexOfItem>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("IndexOfItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Linq.JToken) }, null), value);
         }
 
         /// <hook>
@@ -381,14 +381,14 @@ namespace On.Newtonsoft.Json.Linq {
         /// </hook>
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_MergeItem(global::Newtonsoft.Json.Linq.JArray self, object content, JsonMergeSettings settings);
+        public delegate void orig_MergeItem(global::Newtonsoft.Json.Linq.JArray self, object content, global::Newtonsoft.Json.Linq.JsonMergeSettings settings);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_MergeItem(orig_MergeItem orig, global::Newtonsoft.Json.Linq.JArray self, object content, JsonMergeSettings settings);
+        public delegate void hook_MergeItem(orig_MergeItem orig, global::Newtonsoft.Json.Linq.JArray self, object content, global::Newtonsoft.Json.Linq.JsonMergeSettings settings);
         public static event hook_MergeItem MergeItem {
             // Content is typed object, so a hook may receive any value. Settings is passed on
             // unchanged unless the hook replaces it before calling orig.
-            add => HookEndpointManager.Add<hook_MergeItem>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("MergeItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(JsonMergeSettings) }, null), value);
-            remove => HookEndpointManager.Remove<hook_MergeItem>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("MergeItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(JsonMergeSettings) }, null), value);
+            add => HookEndpointManager.Add<hook_MergeItem>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("MergeItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(global::Newtonsoft.Json.Linq.JsonMergeSettings) }, null), value);
+            remove => HookEndpointManager.Remove<hook_MergeItem>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("MergeItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(global::Newtonsoft.Json.Linq.JsonMergeSettings) }, null), value);
         }
 
         /// <hook>
@@ -398,16 +398,16 @@ namespace On.Newtonsoft.Json.Linq {
         /// </hook>
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_IndexOf(global::Newtonsoft.Json.Linq.JArray self, JToken item);
+        public delegate int orig_IndexOf(global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.Linq.JToken item);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_IndexOf(orig_IndexOf orig, global::Newtonsoft.Json.Linq.JArray self, JToken item);
+        public delegate int hook_IndexOf(orig_IndexOf orig, global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.Linq.JToken item);
         /// <summary>
         /// This is a separate target from IndexOfItem. Hook the one whose calls need intercepting,
         /// or both.
         /// </summary>
         public static event hook_IndexOf IndexOf {
-            add => HookEndpointManager.Add<hook_IndexOf>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("IndexOf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(JToken) }, null), value);
-            remove => HookEndpointManager.Remove<hook_IndexOf>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("IndexOf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(JToken) }, null), value);
+            add => HookEndpointManager.Add<hook_IndexOf>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("IndexOf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Linq.JToken) }, null), value);
+            remove => HookEndpointManager.Remove<hook_IndexOf>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("IndexOf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Linq.JToken) }, null), value);
         }
 
         /// <hook>
@@ -417,14 +417,14 @@ namespace On.Newtonsoft.Json.Linq {
         /// </hook>
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Insert(global::Newtonsoft.Json.Linq.JArray self, int index, JToken item);
+        public delegate void orig_Insert(global::Newtonsoft.Json.Linq.JArray self, int index, global::Newtonsoft.Json.Linq.JToken item);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Insert(orig_Insert orig, global::Newtonsoft.Json.Linq.JArray self, int index, JToken item);
+        public delegate void hook_Insert(orig_Insert orig, global::Newtonsoft.Json.Linq.JArray self, int index, global::Newtonsoft.Json.Linq.JToken item);
         public static event hook_Insert Insert {
             // Index and item reach the hook before orig sees them. A hook that rewrites index
             // before calling orig must keep it within the range orig accepts.
-            add => HookEndpointManager.Add<hook_Insert>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Insert", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(JToken) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Insert>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Insert", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(JToken) }, null), value);
+            add => HookEndpointManager.Add<hook_Insert>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Insert", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Newtonsoft.Json.Linq.JToken) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Insert>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Insert", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Newtonsoft.Json.Linq.JToken) }, null), value);
         }
 
         /// <hook>
@@ -451,9 +451,9 @@ namespace On.Newtonsoft.Json.Linq {
         /// </hook>
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IEnumerator<JToken> orig_GetEnumerator(global::Newtonsoft.Json.Linq.JArray self);
+        public delegate IEnumerator<global::Newtonsoft.Json.Linq.JToken> orig_GetEnumerator(global::Newtonsoft.Json.Linq.JArray self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IEnumerator<JToken> hook_GetEnumerator(orig_GetEnumerator orig, global::Newtonsoft.Json.Linq.JArray self);
+        public delegate IEnumerator<global::Newtonsoft.Json.Linq.JToken> hook_GetEnumerator(orig_GetEnumerator orig, global::Newtonsoft.Json.Linq.JArray self);
         public static event hook_GetEnumerator GetEnumerator {
             // The empty type array selects the parameterless GetEnumerator. A hook must return a
             // usable enumerator, either orig's or a replacement.
@@ -470,14 +470,14 @@ namespace On.Newtonsoft.Json.Linq {
         /// </hook>
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Add(global::Newtonsoft.Json.Linq.JArray self, JToken item);
+        public delegate void orig_Add(global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.Linq.JToken item);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Add(orig_Add orig, global::Newtonsoft.Json.Linq.JArray self, JToken item);
+        public delegate void hook_Add(orig_Add orig, global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.Linq.JToken item);
         public static event hook_Add Add {
             // Add takes a single JToken. The hook can replace item, or skip orig to leave the
             // array unchanged.
-            add => HookEndpointManager.Add<hook_Add>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(JToken) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Add>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(JToken) }, null), value);
+            add => HookEndpointManager.Add<hook_Add>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Linq.JToken) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Add>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Linq.JToken) }, null), value);
         }
 
         /// <hook>
@@ -504,13 +504,13 @@ namespace On.Newtonsoft.Json.Linq {
         /// </hook>
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Contains(global::Newtonsoft.Json.Linq.JArray self, JToken item);
+        public delegate bool orig_Contains(global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.Linq.JToken item);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Contains(orig_Contains orig, global::Newtonsoft.Json.Linq.JArray self, JToken item);
+        public delegate bool hook_Contains(orig_Contains orig, global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.Linq.JToken item);
         public static event hook_Contains Contains {
             // The result a hook returns here is what callers see, whether or not orig ran.
-            add => HookEndpointManager.Add<hook_Contains>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Contains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(JToken) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Contains>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Contains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(JToken) }, null), value);
+            add => HookEndpointManager.Add<hook_Contains>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Contains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Linq.JToken) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Contains>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Contains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Linq.JToken) }, null), value);
         }
 
         /// <hook>
@@ -520,14 +520,14 @@ namespace On.Newtonsoft.Json.Linq {
         /// </hook>
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CopyTo(global::Newtonsoft.Json.Linq.JArray self, JToken[] array, int arrayIndex);
+        public delegate void orig_CopyTo(global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.Linq.JToken[] array, int arrayIndex);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CopyTo(orig_CopyTo orig, global::Newtonsoft.Json.Linq.JArray self, JToken[] array, int arrayIndex);
+        public delegate void hook_CopyTo(orig_CopyTo orig, global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.Linq.JToken[] array, int arrayIndex);
         public static event hook_CopyTo CopyTo {
             // The destination array and start index pass through to orig. A hook that changes
             // arrayIndex must leave room in array for every item copied.
-            add => HookEndpointManager.Add<hook_CopyTo>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("CopyTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(JToken[]), typeof(int) }, null), value);
-            remove => HookEndpointManager.Remove<hook_CopyTo>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("CopyTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(JToken[]), typeof(int) }, null), value);
+            add => HookEndpointManager.Add<hook_CopyTo>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("CopyTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Linq.JToken[]), typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_CopyTo>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("CopyTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Linq.JToken[]), typeof(int) }, null), value);
         }
 
         /// <hook>
@@ -537,14 +537,14 @@ namespace On.Newtonsoft.Json.Linq {
         /// </hook>
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Remove(global::Newtonsoft.Json.Linq.JArray self, JToken item);
+        public delegate bool orig_Remove(global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.Linq.JToken item);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Remove(orig_Remove orig, global::Newtonsoft.Json.Linq.JArray self, JToken item);
+        public delegate bool hook_Remove(orig_Remove orig, global::Newtonsoft.Json.Linq.JArray self, global::Newtonsoft.Json.Linq.JToken item);
         public static event hook_Remove Remove {
             // The returned bool is what callers see as the removal result. A hook should keep it
             // in line with whether the item was actually removed.
-            add => HookEndpointManager.Add<hook_Remove>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(JToken) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Remove>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(JToken) }, null), value);
+            add => HookEndpointManager.Add<hook_Remove>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Linq.JToken) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Remove>(typeof(global::Newtonsoft.Json.Linq.JArray).GetMethod("Remove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Linq.JToken) }, null), value);
         }
 
         /// <hook>

@@ -16,19 +16,19 @@ namespace On.Newtonsoft.Json.Schema
     public static class JsonSchemaModel
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object orig_Create(IList<JsonSchema> schemata);
+        public delegate object orig_Create(IList<global::Newtonsoft.Json.Schema.JsonSchema> schemata);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate object hook_Create(orig_Create orig, IList<JsonSchema> schemata);
+        public delegate object hook_Create(orig_Create orig, IList<global::Newtonsoft.Json.Schema.JsonSchema> schemata);
 
         /// <summary>
         /// Combine returns void, so any change it makes must be applied to the model passed in.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Combine(object model, JsonSchema schema);
+        public delegate void orig_Combine(object model, global::Newtonsoft.Json.Schema.JsonSchema schema);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Combine(orig_Combine orig, object model, JsonSchema schema);
+        public delegate void hook_Combine(orig_Combine orig, object model, global::Newtonsoft.Json.Schema.JsonSchema schema);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(object self);

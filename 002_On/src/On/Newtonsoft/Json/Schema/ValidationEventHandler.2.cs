@@ -46,7 +46,7 @@ namespace On.Newtonsoft.Json.Schema
 				HookEndpointManager.Add<ValidationEventHandler.hook_Invoke>(typeof(global::Newtonsoft.Json.Schema.ValidationEventHandler).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(object),
-					typeof(ValidationEventArgs)
+					typeof(global::Newtonsoft.Json.Schema.ValidationEventArgs)
 				}, null), value);
 			}
 			remove
@@ -54,7 +54,7 @@ namespace On.Newtonsoft.Json.Schema
 				HookEndpointManager.Remove<ValidationEventHandler.hook_Invoke>(typeof(global::Newtonsoft.Json.Schema.ValidationEventHandler).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(object),
-					typeof(ValidationEventArgs)
+					typeof(global::Newtonsoft.Json.Schema.ValidationEventArgs)
 				}, null), value);
 			}
 		}
@@ -68,7 +68,7 @@ namespace On.Newtonsoft.Json.Schema
 				HookEndpointManager.Add<ValidationEventHandler.hook_BeginInvoke>(typeof(global::Newtonsoft.Json.Schema.ValidationEventHandler).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(object),
-					typeof(ValidationEventArgs),
+					typeof(global::Newtonsoft.Json.Schema.ValidationEventArgs),
 					typeof(AsyncCallback),
 					typeof(object)
 				}, null), value);
@@ -78,7 +78,7 @@ namespace On.Newtonsoft.Json.Schema
 				HookEndpointManager.Remove<ValidationEventHandler.hook_BeginInvoke>(typeof(global::Newtonsoft.Json.Schema.ValidationEventHandler).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(object),
-					typeof(ValidationEventArgs),
+					typeof(global::Newtonsoft.Json.Schema.ValidationEventArgs),
 					typeof(AsyncCallback),
 					typeof(object)
 				}, null), value);
@@ -108,13 +108,13 @@ namespace On.Newtonsoft.Json.Schema
 		/// these types.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate IAsyncResult hook_BeginInvoke(ValidationEventHandler.orig_BeginInvoke orig, global::Newtonsoft.Json.Schema.ValidationEventHandler self, object sender, ValidationEventArgs e, AsyncCallback callback, object @object);
+		public delegate IAsyncResult hook_BeginInvoke(ValidationEventHandler.orig_BeginInvoke orig, global::Newtonsoft.Json.Schema.ValidationEventHandler self, object sender, global::Newtonsoft.Json.Schema.ValidationEventArgs e, AsyncCallback callback, object @object);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_EndInvoke(ValidationEventHandler.orig_EndInvoke orig, global::Newtonsoft.Json.Schema.ValidationEventHandler self, IAsyncResult result);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Invoke(ValidationEventHandler.orig_Invoke orig, global::Newtonsoft.Json.Schema.ValidationEventHandler self, object sender, ValidationEventArgs e);
+		public delegate void hook_Invoke(ValidationEventHandler.orig_Invoke orig, global::Newtonsoft.Json.Schema.ValidationEventHandler self, object sender, global::Newtonsoft.Json.Schema.ValidationEventArgs e);
 
 		/// <summary>
 		/// The hook receives orig first. Calling orig runs the original member or the next hook.
@@ -128,13 +128,13 @@ namespace On.Newtonsoft.Json.Schema
 		/// these are instance members.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate IAsyncResult orig_BeginInvoke(global::Newtonsoft.Json.Schema.ValidationEventHandler self, object sender, ValidationEventArgs e, AsyncCallback callback, object @object);
+		public delegate IAsyncResult orig_BeginInvoke(global::Newtonsoft.Json.Schema.ValidationEventHandler self, object sender, global::Newtonsoft.Json.Schema.ValidationEventArgs e, AsyncCallback callback, object @object);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_EndInvoke(global::Newtonsoft.Json.Schema.ValidationEventHandler self, IAsyncResult result);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Invoke(global::Newtonsoft.Json.Schema.ValidationEventHandler self, object sender, ValidationEventArgs e);
+		public delegate void orig_Invoke(global::Newtonsoft.Json.Schema.ValidationEventHandler self, object sender, global::Newtonsoft.Json.Schema.ValidationEventArgs e);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Newtonsoft.Json.Schema.ValidationEventHandler self, object @object, IntPtr method);

@@ -36,10 +36,10 @@ namespace On.Newtonsoft.Json.Serialization {
             add {
                 // The parameter type listed here selects the reader overload. The delegate
                 // declares serializerReader as object, so a handler must cast it before using it.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_JsonSerializerInternalReader>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(JsonSerializerInternalReader) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_JsonSerializerInternalReader>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Serialization.JsonSerializerInternalReader) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_JsonSerializerInternalReader>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(JsonSerializerInternalReader) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_JsonSerializerInternalReader>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Serialization.JsonSerializerInternalReader) }, null), value);
             }
         }
         /// <summary>
@@ -48,10 +48,10 @@ namespace On.Newtonsoft.Json.Serialization {
         /// </summary>
         public static event hook_ctor_JsonSerializerInternalWriter ctor_JsonSerializerInternalWriter {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_JsonSerializerInternalWriter>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(JsonSerializerInternalWriter) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_JsonSerializerInternalWriter>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Serialization.JsonSerializerInternalWriter) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_JsonSerializerInternalWriter>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(JsonSerializerInternalWriter) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_JsonSerializerInternalWriter>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.Serialization.JsonSerializerInternalWriter) }, null), value);
             }
         }
         /// <summary>
@@ -62,10 +62,10 @@ namespace On.Newtonsoft.Json.Serialization {
             add {
                 // The parameter list must stay JsonReader then Type. A different order or count
                 // matches no member.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DeserializeInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("DeserializeInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(JsonReader), typeof(Type) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DeserializeInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("DeserializeInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.JsonReader), typeof(Type) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DeserializeInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("DeserializeInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(JsonReader), typeof(Type) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DeserializeInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("DeserializeInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.JsonReader), typeof(Type) }, null), value);
             }
         }
         /// <summary>
@@ -74,10 +74,10 @@ namespace On.Newtonsoft.Json.Serialization {
         /// </summary>
         public static event hook_PopulateInternal PopulateInternal {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PopulateInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("PopulateInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(JsonReader), typeof(object) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PopulateInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("PopulateInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.JsonReader), typeof(object) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PopulateInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("PopulateInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(JsonReader), typeof(object) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PopulateInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("PopulateInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.JsonReader), typeof(object) }, null), value);
             }
         }
         /// <summary>
@@ -88,10 +88,10 @@ namespace On.Newtonsoft.Json.Serialization {
             add {
                 // The three parameter types JsonWriter, object and Type, in that order, select
                 // this overload.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SerializeInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("SerializeInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(JsonWriter), typeof(object), typeof(Type) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SerializeInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("SerializeInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.JsonWriter), typeof(object), typeof(Type) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SerializeInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("SerializeInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(JsonWriter), typeof(object), typeof(Type) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SerializeInternal>(typeof(global::Newtonsoft.Json.Serialization.JsonSerializerProxy).GetMethod("SerializeInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Newtonsoft.Json.JsonWriter), typeof(object), typeof(Type) }, null), value);
             }
         }
     }

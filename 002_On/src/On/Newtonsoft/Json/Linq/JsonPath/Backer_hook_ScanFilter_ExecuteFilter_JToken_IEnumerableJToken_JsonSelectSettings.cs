@@ -12,15 +12,15 @@ namespace On.Newtonsoft.Json.Linq.JsonPath
         /// Hook delegate type for Newtonsoft.Json.Linq.JsonPath.ScanFilter::ExecuteFilter(Newtonsoft.Json.Linq.JToken,System.Collections.Generic.IEnumerable&lt;Newtonsoft.Json.Linq.JToken&gt;,Newtonsoft.Json.Linq.JsonSelectSettings).
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate IEnumerable<JToken> orig_ExecuteFilter(object
-            self, JToken root, IEnumerable<JToken> current, JsonSelectSettings
+        public delegate IEnumerable<global::Newtonsoft.Json.Linq.JToken> orig_ExecuteFilter(object
+            self, global::Newtonsoft.Json.Linq.JToken root, IEnumerable<global::Newtonsoft.Json.Linq.JToken> current, global::Newtonsoft.Json.Linq.JsonSelectSettings
             settings);
         /// <summary>
         /// Hook delegate type for Newtonsoft.Json.Linq.JsonPath.ScanFilter::ExecuteFilter(Newtonsoft.Json.Linq.JToken,System.Collections.Generic.IEnumerable&lt;Newtonsoft.Json.Linq.JToken&gt;,Newtonsoft.Json.Linq.JsonSelectSettings).
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate IEnumerable<JToken> hook_ExecuteFilter(orig_ExecuteFilter orig, object
-            self, JToken root, IEnumerable<JToken> current, JsonSelectSettings
+        public delegate IEnumerable<global::Newtonsoft.Json.Linq.JToken> hook_ExecuteFilter(orig_ExecuteFilter orig, object
+            self, global::Newtonsoft.Json.Linq.JToken root, IEnumerable<global::Newtonsoft.Json.Linq.JToken> current, global::Newtonsoft.Json.Linq.JsonSelectSettings
             settings);
         
         /// <summary>
