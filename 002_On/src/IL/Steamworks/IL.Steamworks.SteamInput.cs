@@ -116,11 +116,11 @@ namespace IL.Steamworks
 			{
 				// The parameter is an array of handles, so the type array lists InputHandle_t[]
 				// and not InputHandle_t.
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetConnectedControllers>(typeof(global::Steamworks.SteamInput).GetMethod("GetConnectedControllers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t[])], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetConnectedControllers>(typeof(global::Steamworks.SteamInput).GetMethod("GetConnectedControllers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t[])], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetConnectedControllers>(typeof(global::Steamworks.SteamInput).GetMethod("GetConnectedControllers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t[])], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetConnectedControllers>(typeof(global::Steamworks.SteamInput).GetMethod("GetConnectedControllers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t[])], null), value);
 			}
 		}
 
@@ -175,11 +175,11 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_ActivateActionSet>(typeof(global::Steamworks.SteamInput).GetMethod("ActivateActionSet", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(InputActionSetHandle_t)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_ActivateActionSet>(typeof(global::Steamworks.SteamInput).GetMethod("ActivateActionSet", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.InputActionSetHandle_t)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_ActivateActionSet>(typeof(global::Steamworks.SteamInput).GetMethod("ActivateActionSet", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(InputActionSetHandle_t)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_ActivateActionSet>(typeof(global::Steamworks.SteamInput).GetMethod("ActivateActionSet", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.InputActionSetHandle_t)], null), value);
 			}
 		}
 
@@ -191,11 +191,11 @@ namespace IL.Steamworks
 				// ShowBindingPanel, GetInputTypeForHandle, GetGamepadIndexForController and
 				// GetRemotePlaySessionID all take a single InputHandle_t. Copies of this block
 				// differ only in the name and the type argument.
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetCurrentActionSet>(typeof(global::Steamworks.SteamInput).GetMethod("GetCurrentActionSet", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetCurrentActionSet>(typeof(global::Steamworks.SteamInput).GetMethod("GetCurrentActionSet", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetCurrentActionSet>(typeof(global::Steamworks.SteamInput).GetMethod("GetCurrentActionSet", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetCurrentActionSet>(typeof(global::Steamworks.SteamInput).GetMethod("GetCurrentActionSet", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t)], null), value);
 			}
 		}
 
@@ -203,11 +203,11 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_ActivateActionSetLayer>(typeof(global::Steamworks.SteamInput).GetMethod("ActivateActionSetLayer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(InputActionSetHandle_t)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_ActivateActionSetLayer>(typeof(global::Steamworks.SteamInput).GetMethod("ActivateActionSetLayer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.InputActionSetHandle_t)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_ActivateActionSetLayer>(typeof(global::Steamworks.SteamInput).GetMethod("ActivateActionSetLayer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(InputActionSetHandle_t)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_ActivateActionSetLayer>(typeof(global::Steamworks.SteamInput).GetMethod("ActivateActionSetLayer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.InputActionSetHandle_t)], null), value);
 			}
 		}
 
@@ -215,11 +215,11 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_DeactivateActionSetLayer>(typeof(global::Steamworks.SteamInput).GetMethod("DeactivateActionSetLayer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(InputActionSetHandle_t)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_DeactivateActionSetLayer>(typeof(global::Steamworks.SteamInput).GetMethod("DeactivateActionSetLayer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.InputActionSetHandle_t)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_DeactivateActionSetLayer>(typeof(global::Steamworks.SteamInput).GetMethod("DeactivateActionSetLayer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(InputActionSetHandle_t)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_DeactivateActionSetLayer>(typeof(global::Steamworks.SteamInput).GetMethod("DeactivateActionSetLayer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.InputActionSetHandle_t)], null), value);
 			}
 		}
 
@@ -227,11 +227,11 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_DeactivateAllActionSetLayers>(typeof(global::Steamworks.SteamInput).GetMethod("DeactivateAllActionSetLayers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_DeactivateAllActionSetLayers>(typeof(global::Steamworks.SteamInput).GetMethod("DeactivateAllActionSetLayers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_DeactivateAllActionSetLayers>(typeof(global::Steamworks.SteamInput).GetMethod("DeactivateAllActionSetLayers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_DeactivateAllActionSetLayers>(typeof(global::Steamworks.SteamInput).GetMethod("DeactivateAllActionSetLayers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t)], null), value);
 			}
 		}
 
@@ -241,11 +241,11 @@ namespace IL.Steamworks
 			{
 				// The second parameter is an array of action set handles. An entry of
 				// InputActionSetHandle_t alone would describe a different signature.
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetActiveActionSetLayers>(typeof(global::Steamworks.SteamInput).GetMethod("GetActiveActionSetLayers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(InputActionSetHandle_t[])], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetActiveActionSetLayers>(typeof(global::Steamworks.SteamInput).GetMethod("GetActiveActionSetLayers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.InputActionSetHandle_t[])], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetActiveActionSetLayers>(typeof(global::Steamworks.SteamInput).GetMethod("GetActiveActionSetLayers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(InputActionSetHandle_t[])], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetActiveActionSetLayers>(typeof(global::Steamworks.SteamInput).GetMethod("GetActiveActionSetLayers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.InputActionSetHandle_t[])], null), value);
 			}
 		}
 
@@ -268,11 +268,11 @@ namespace IL.Steamworks
 				// GetDigitalActionData and GetAnalogActionData both take a controller handle
 				// first. The second entry must be the digital or analog action handle type to
 				// match.
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetDigitalActionData>(typeof(global::Steamworks.SteamInput).GetMethod("GetDigitalActionData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(InputDigitalActionHandle_t)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetDigitalActionData>(typeof(global::Steamworks.SteamInput).GetMethod("GetDigitalActionData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.InputDigitalActionHandle_t)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetDigitalActionData>(typeof(global::Steamworks.SteamInput).GetMethod("GetDigitalActionData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(InputDigitalActionHandle_t)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetDigitalActionData>(typeof(global::Steamworks.SteamInput).GetMethod("GetDigitalActionData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.InputDigitalActionHandle_t)], null), value);
 			}
 		}
 
@@ -283,11 +283,11 @@ namespace IL.Steamworks
 				// GetDigitalActionOrigins and GetAnalogActionOrigins differ only in the third
 				// parameter, a digital or an analog action handle. Both end in an
 				// EInputActionOrigin[] array.
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetDigitalActionOrigins>(typeof(global::Steamworks.SteamInput).GetMethod("GetDigitalActionOrigins", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(InputActionSetHandle_t), typeof(InputDigitalActionHandle_t), typeof(EInputActionOrigin[])], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetDigitalActionOrigins>(typeof(global::Steamworks.SteamInput).GetMethod("GetDigitalActionOrigins", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.InputActionSetHandle_t), typeof(global::Steamworks.InputDigitalActionHandle_t), typeof(EInputActionOrigin[])], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetDigitalActionOrigins>(typeof(global::Steamworks.SteamInput).GetMethod("GetDigitalActionOrigins", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(InputActionSetHandle_t), typeof(InputDigitalActionHandle_t), typeof(EInputActionOrigin[])], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetDigitalActionOrigins>(typeof(global::Steamworks.SteamInput).GetMethod("GetDigitalActionOrigins", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.InputActionSetHandle_t), typeof(global::Steamworks.InputDigitalActionHandle_t), typeof(EInputActionOrigin[])], null), value);
 			}
 		}
 
@@ -296,11 +296,11 @@ namespace IL.Steamworks
 			add
 			{
 				// The single parameter is an action handle, not a controller handle.
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetStringForDigitalActionName>(typeof(global::Steamworks.SteamInput).GetMethod("GetStringForDigitalActionName", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputDigitalActionHandle_t)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetStringForDigitalActionName>(typeof(global::Steamworks.SteamInput).GetMethod("GetStringForDigitalActionName", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputDigitalActionHandle_t)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetStringForDigitalActionName>(typeof(global::Steamworks.SteamInput).GetMethod("GetStringForDigitalActionName", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputDigitalActionHandle_t)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetStringForDigitalActionName>(typeof(global::Steamworks.SteamInput).GetMethod("GetStringForDigitalActionName", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputDigitalActionHandle_t)], null), value);
 			}
 		}
 
@@ -320,11 +320,11 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetAnalogActionData>(typeof(global::Steamworks.SteamInput).GetMethod("GetAnalogActionData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(InputAnalogActionHandle_t)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetAnalogActionData>(typeof(global::Steamworks.SteamInput).GetMethod("GetAnalogActionData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.InputAnalogActionHandle_t)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetAnalogActionData>(typeof(global::Steamworks.SteamInput).GetMethod("GetAnalogActionData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(InputAnalogActionHandle_t)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetAnalogActionData>(typeof(global::Steamworks.SteamInput).GetMethod("GetAnalogActionData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.InputAnalogActionHandle_t)], null), value);
 			}
 		}
 
@@ -332,11 +332,11 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetAnalogActionOrigins>(typeof(global::Steamworks.SteamInput).GetMethod("GetAnalogActionOrigins", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(InputActionSetHandle_t), typeof(InputAnalogActionHandle_t), typeof(EInputActionOrigin[])], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetAnalogActionOrigins>(typeof(global::Steamworks.SteamInput).GetMethod("GetAnalogActionOrigins", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.InputActionSetHandle_t), typeof(global::Steamworks.InputAnalogActionHandle_t), typeof(EInputActionOrigin[])], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetAnalogActionOrigins>(typeof(global::Steamworks.SteamInput).GetMethod("GetAnalogActionOrigins", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(InputActionSetHandle_t), typeof(InputAnalogActionHandle_t), typeof(EInputActionOrigin[])], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetAnalogActionOrigins>(typeof(global::Steamworks.SteamInput).GetMethod("GetAnalogActionOrigins", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.InputActionSetHandle_t), typeof(global::Steamworks.InputAnalogActionHandle_t), typeof(EInputActionOrigin[])], null), value);
 			}
 		}
 
@@ -400,11 +400,11 @@ namespace IL.Steamworks
 			{
 				// The analog counterpart of GetStringForDigitalActionName takes an
 				// InputAnalogActionHandle_t.
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetStringForAnalogActionName>(typeof(global::Steamworks.SteamInput).GetMethod("GetStringForAnalogActionName", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputAnalogActionHandle_t)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetStringForAnalogActionName>(typeof(global::Steamworks.SteamInput).GetMethod("GetStringForAnalogActionName", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputAnalogActionHandle_t)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetStringForAnalogActionName>(typeof(global::Steamworks.SteamInput).GetMethod("GetStringForAnalogActionName", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputAnalogActionHandle_t)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetStringForAnalogActionName>(typeof(global::Steamworks.SteamInput).GetMethod("GetStringForAnalogActionName", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputAnalogActionHandle_t)], null), value);
 			}
 		}
 
@@ -414,11 +414,11 @@ namespace IL.Steamworks
 			{
 				// StopAnalogActionMomentum takes the same parameter list as GetAnalogActionData,
 				// so a copied block must have its name changed in all four places.
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_StopAnalogActionMomentum>(typeof(global::Steamworks.SteamInput).GetMethod("StopAnalogActionMomentum", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(InputAnalogActionHandle_t)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_StopAnalogActionMomentum>(typeof(global::Steamworks.SteamInput).GetMethod("StopAnalogActionMomentum", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.InputAnalogActionHandle_t)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_StopAnalogActionMomentum>(typeof(global::Steamworks.SteamInput).GetMethod("StopAnalogActionMomentum", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(InputAnalogActionHandle_t)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_StopAnalogActionMomentum>(typeof(global::Steamworks.SteamInput).GetMethod("StopAnalogActionMomentum", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.InputAnalogActionHandle_t)], null), value);
 			}
 		}
 
@@ -426,11 +426,11 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetMotionData>(typeof(global::Steamworks.SteamInput).GetMethod("GetMotionData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetMotionData>(typeof(global::Steamworks.SteamInput).GetMethod("GetMotionData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetMotionData>(typeof(global::Steamworks.SteamInput).GetMethod("GetMotionData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetMotionData>(typeof(global::Steamworks.SteamInput).GetMethod("GetMotionData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t)], null), value);
 			}
 		}
 
@@ -438,11 +438,11 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_TriggerVibration>(typeof(global::Steamworks.SteamInput).GetMethod("TriggerVibration", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(ushort), typeof(ushort)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_TriggerVibration>(typeof(global::Steamworks.SteamInput).GetMethod("TriggerVibration", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(ushort), typeof(ushort)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_TriggerVibration>(typeof(global::Steamworks.SteamInput).GetMethod("TriggerVibration", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(ushort), typeof(ushort)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_TriggerVibration>(typeof(global::Steamworks.SteamInput).GetMethod("TriggerVibration", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(ushort), typeof(ushort)], null), value);
 			}
 		}
 
@@ -452,11 +452,11 @@ namespace IL.Steamworks
 			{
 				// TriggerVibration takes the handle plus two ushort values, while the Extended
 				// form takes four. The count of ushort entries is what distinguishes them.
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_TriggerVibrationExtended>(typeof(global::Steamworks.SteamInput).GetMethod("TriggerVibrationExtended", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_TriggerVibrationExtended>(typeof(global::Steamworks.SteamInput).GetMethod("TriggerVibrationExtended", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_TriggerVibrationExtended>(typeof(global::Steamworks.SteamInput).GetMethod("TriggerVibrationExtended", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_TriggerVibrationExtended>(typeof(global::Steamworks.SteamInput).GetMethod("TriggerVibrationExtended", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort)], null), value);
 			}
 		}
 
@@ -467,11 +467,11 @@ namespace IL.Steamworks
 				// Six parameters, of which the byte and char values alternate. The char entries
 				// are 16-bit System.Char, so keep them as char while the declared parameters are
 				// char.
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_TriggerSimpleHapticEvent>(typeof(global::Steamworks.SteamInput).GetMethod("TriggerSimpleHapticEvent", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(EControllerHapticLocation), typeof(byte), typeof(char), typeof(byte), typeof(char)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_TriggerSimpleHapticEvent>(typeof(global::Steamworks.SteamInput).GetMethod("TriggerSimpleHapticEvent", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(EControllerHapticLocation), typeof(byte), typeof(char), typeof(byte), typeof(char)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_TriggerSimpleHapticEvent>(typeof(global::Steamworks.SteamInput).GetMethod("TriggerSimpleHapticEvent", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(EControllerHapticLocation), typeof(byte), typeof(char), typeof(byte), typeof(char)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_TriggerSimpleHapticEvent>(typeof(global::Steamworks.SteamInput).GetMethod("TriggerSimpleHapticEvent", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(EControllerHapticLocation), typeof(byte), typeof(char), typeof(byte), typeof(char)], null), value);
 			}
 		}
 
@@ -481,11 +481,11 @@ namespace IL.Steamworks
 			{
 				// The three byte entries come before a trailing uint. The order of the array must
 				// follow the declared parameter order, not only the set of types.
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_SetLEDColor>(typeof(global::Steamworks.SteamInput).GetMethod("SetLEDColor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(byte), typeof(byte), typeof(byte), typeof(uint)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_SetLEDColor>(typeof(global::Steamworks.SteamInput).GetMethod("SetLEDColor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(byte), typeof(byte), typeof(byte), typeof(uint)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_SetLEDColor>(typeof(global::Steamworks.SteamInput).GetMethod("SetLEDColor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(byte), typeof(byte), typeof(byte), typeof(uint)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_SetLEDColor>(typeof(global::Steamworks.SteamInput).GetMethod("SetLEDColor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(byte), typeof(byte), typeof(byte), typeof(uint)], null), value);
 			}
 		}
 
@@ -493,11 +493,11 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_Legacy_TriggerHapticPulse>(typeof(global::Steamworks.SteamInput).GetMethod("Legacy_TriggerHapticPulse", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(ESteamControllerPad), typeof(ushort)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_Legacy_TriggerHapticPulse>(typeof(global::Steamworks.SteamInput).GetMethod("Legacy_TriggerHapticPulse", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(ESteamControllerPad), typeof(ushort)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_Legacy_TriggerHapticPulse>(typeof(global::Steamworks.SteamInput).GetMethod("Legacy_TriggerHapticPulse", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(ESteamControllerPad), typeof(ushort)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_Legacy_TriggerHapticPulse>(typeof(global::Steamworks.SteamInput).GetMethod("Legacy_TriggerHapticPulse", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(ESteamControllerPad), typeof(ushort)], null), value);
 			}
 		}
 
@@ -507,11 +507,11 @@ namespace IL.Steamworks
 			{
 				// Legacy_TriggerHapticPulse takes a pad and one ushort. This repeated form takes
 				// three ushort values and a trailing uint, so each of the two needs its own array.
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_Legacy_TriggerRepeatedHapticPulse>(typeof(global::Steamworks.SteamInput).GetMethod("Legacy_TriggerRepeatedHapticPulse", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(ESteamControllerPad), typeof(ushort), typeof(ushort), typeof(ushort), typeof(uint)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_Legacy_TriggerRepeatedHapticPulse>(typeof(global::Steamworks.SteamInput).GetMethod("Legacy_TriggerRepeatedHapticPulse", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(ESteamControllerPad), typeof(ushort), typeof(ushort), typeof(ushort), typeof(uint)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_Legacy_TriggerRepeatedHapticPulse>(typeof(global::Steamworks.SteamInput).GetMethod("Legacy_TriggerRepeatedHapticPulse", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(ESteamControllerPad), typeof(ushort), typeof(ushort), typeof(ushort), typeof(uint)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_Legacy_TriggerRepeatedHapticPulse>(typeof(global::Steamworks.SteamInput).GetMethod("Legacy_TriggerRepeatedHapticPulse", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(ESteamControllerPad), typeof(ushort), typeof(ushort), typeof(ushort), typeof(uint)], null), value);
 			}
 		}
 
@@ -519,11 +519,11 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_ShowBindingPanel>(typeof(global::Steamworks.SteamInput).GetMethod("ShowBindingPanel", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_ShowBindingPanel>(typeof(global::Steamworks.SteamInput).GetMethod("ShowBindingPanel", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_ShowBindingPanel>(typeof(global::Steamworks.SteamInput).GetMethod("ShowBindingPanel", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_ShowBindingPanel>(typeof(global::Steamworks.SteamInput).GetMethod("ShowBindingPanel", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t)], null), value);
 			}
 		}
 
@@ -531,11 +531,11 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetInputTypeForHandle>(typeof(global::Steamworks.SteamInput).GetMethod("GetInputTypeForHandle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetInputTypeForHandle>(typeof(global::Steamworks.SteamInput).GetMethod("GetInputTypeForHandle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetInputTypeForHandle>(typeof(global::Steamworks.SteamInput).GetMethod("GetInputTypeForHandle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetInputTypeForHandle>(typeof(global::Steamworks.SteamInput).GetMethod("GetInputTypeForHandle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t)], null), value);
 			}
 		}
 
@@ -557,11 +557,11 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetGamepadIndexForController>(typeof(global::Steamworks.SteamInput).GetMethod("GetGamepadIndexForController", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetGamepadIndexForController>(typeof(global::Steamworks.SteamInput).GetMethod("GetGamepadIndexForController", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetGamepadIndexForController>(typeof(global::Steamworks.SteamInput).GetMethod("GetGamepadIndexForController", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetGamepadIndexForController>(typeof(global::Steamworks.SteamInput).GetMethod("GetGamepadIndexForController", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t)], null), value);
 			}
 		}
 
@@ -596,11 +596,11 @@ namespace IL.Steamworks
 			add
 			{
 				// The handle comes first, then the EXboxOrigin value.
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetActionOriginFromXboxOrigin>(typeof(global::Steamworks.SteamInput).GetMethod("GetActionOriginFromXboxOrigin", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(EXboxOrigin)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetActionOriginFromXboxOrigin>(typeof(global::Steamworks.SteamInput).GetMethod("GetActionOriginFromXboxOrigin", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(EXboxOrigin)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetActionOriginFromXboxOrigin>(typeof(global::Steamworks.SteamInput).GetMethod("GetActionOriginFromXboxOrigin", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(EXboxOrigin)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetActionOriginFromXboxOrigin>(typeof(global::Steamworks.SteamInput).GetMethod("GetActionOriginFromXboxOrigin", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(EXboxOrigin)], null), value);
 			}
 		}
 
@@ -624,11 +624,11 @@ namespace IL.Steamworks
 				// ref and out parameters have the by-reference type int&, which is what
 				// MakeByRefType produces. Reflection cannot tell ref from out, so this array
 				// describes either.
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetDeviceBindingRevision>(typeof(global::Steamworks.SteamInput).GetMethod("GetDeviceBindingRevision", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetDeviceBindingRevision>(typeof(global::Steamworks.SteamInput).GetMethod("GetDeviceBindingRevision", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetDeviceBindingRevision>(typeof(global::Steamworks.SteamInput).GetMethod("GetDeviceBindingRevision", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetDeviceBindingRevision>(typeof(global::Steamworks.SteamInput).GetMethod("GetDeviceBindingRevision", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()], null), value);
 			}
 		}
 
@@ -636,11 +636,11 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetRemotePlaySessionID>(typeof(global::Steamworks.SteamInput).GetMethod("GetRemotePlaySessionID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_GetRemotePlaySessionID>(typeof(global::Steamworks.SteamInput).GetMethod("GetRemotePlaySessionID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetRemotePlaySessionID>(typeof(global::Steamworks.SteamInput).GetMethod("GetRemotePlaySessionID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_GetRemotePlaySessionID>(typeof(global::Steamworks.SteamInput).GetMethod("GetRemotePlaySessionID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t)], null), value);
 			}
 		}
 
@@ -662,11 +662,11 @@ namespace IL.Steamworks
 			{
 				// nint is the same runtime type as System.IntPtr, so this array describes a
 				// parameter declared as IntPtr.
-				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_SetDualSenseTriggerEffect>(typeof(global::Steamworks.SteamInput).GetMethod("SetDualSenseTriggerEffect", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(nint)], null), value);
+				HookEndpointManager.Modify<On.Steamworks.SteamInput.hook_SetDualSenseTriggerEffect>(typeof(global::Steamworks.SteamInput).GetMethod("SetDualSenseTriggerEffect", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(nint)], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_SetDualSenseTriggerEffect>(typeof(global::Steamworks.SteamInput).GetMethod("SetDualSenseTriggerEffect", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(InputHandle_t), typeof(nint)], null), value);
+				HookEndpointManager.Unmodify<On.Steamworks.SteamInput.hook_SetDualSenseTriggerEffect>(typeof(global::Steamworks.SteamInput).GetMethod("SetDualSenseTriggerEffect", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Steamworks.InputHandle_t), typeof(nint)], null), value);
 			}
 		}
 	}

@@ -141,7 +141,7 @@ namespace IL.Steamworks
                 // starts the read is a separate method with its own event.
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_FileReadAsyncComplete>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("FileReadAsyncComplete", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(SteamAPICall_t),
+                    typeof(global::Steamworks.SteamAPICall_t),
                     typeof(byte[]),
                     typeof(uint)
                 }, null), value);
@@ -150,7 +150,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_FileReadAsyncComplete>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("FileReadAsyncComplete", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(SteamAPICall_t),
+                    typeof(global::Steamworks.SteamAPICall_t),
                     typeof(byte[]),
                     typeof(uint)
                 }, null), value);
@@ -277,7 +277,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_FileWriteStreamWriteChunk>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("FileWriteStreamWriteChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(UGCFileWriteStreamHandle_t),
+                    typeof(global::Steamworks.UGCFileWriteStreamHandle_t),
                     typeof(byte[]),
                     typeof(int)
                 }, null), value);
@@ -286,7 +286,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_FileWriteStreamWriteChunk>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("FileWriteStreamWriteChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(UGCFileWriteStreamHandle_t),
+                    typeof(global::Steamworks.UGCFileWriteStreamHandle_t),
                     typeof(byte[]),
                     typeof(int)
                 }, null), value);
@@ -303,14 +303,14 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_FileWriteStreamClose>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("FileWriteStreamClose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(UGCFileWriteStreamHandle_t)
+                    typeof(global::Steamworks.UGCFileWriteStreamHandle_t)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_FileWriteStreamClose>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("FileWriteStreamClose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(UGCFileWriteStreamHandle_t)
+                    typeof(global::Steamworks.UGCFileWriteStreamHandle_t)
                 }, null), value);
             }
         }
@@ -324,14 +324,14 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_FileWriteStreamCancel>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("FileWriteStreamCancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(UGCFileWriteStreamHandle_t)
+                    typeof(global::Steamworks.UGCFileWriteStreamHandle_t)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_FileWriteStreamCancel>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("FileWriteStreamCancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(UGCFileWriteStreamHandle_t)
+                    typeof(global::Steamworks.UGCFileWriteStreamHandle_t)
                 }, null), value);
             }
         }
@@ -570,7 +570,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_UGCDownload>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UGCDownload", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(UGCHandle_t),
+                    typeof(global::Steamworks.UGCHandle_t),
                     typeof(uint)
                 }, null), value);
             }
@@ -578,7 +578,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_UGCDownload>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UGCDownload", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(UGCHandle_t),
+                    typeof(global::Steamworks.UGCHandle_t),
                     typeof(uint)
                 }, null), value);
             }
@@ -593,7 +593,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_GetUGCDownloadProgress>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("GetUGCDownloadProgress", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(UGCHandle_t),
+                    typeof(global::Steamworks.UGCHandle_t),
                     typeof(int).MakeByRefType(),
                     typeof(int).MakeByRefType()
                 }, null), value);
@@ -602,7 +602,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_GetUGCDownloadProgress>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("GetUGCDownloadProgress", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(UGCHandle_t),
+                    typeof(global::Steamworks.UGCHandle_t),
                     typeof(int).MakeByRefType(),
                     typeof(int).MakeByRefType()
                 }, null), value);
@@ -621,8 +621,8 @@ namespace IL.Steamworks
                 // by-value handle.
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_GetUGCDetails>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("GetUGCDetails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(UGCHandle_t),
-                    typeof(AppId_t).MakeByRefType(),
+                    typeof(global::Steamworks.UGCHandle_t),
+                    typeof(global::Steamworks.AppId_t).MakeByRefType(),
                     typeof(string).MakeByRefType(),
                     typeof(int).MakeByRefType(),
                     typeof(CSteamID).MakeByRefType()
@@ -632,8 +632,8 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_GetUGCDetails>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("GetUGCDetails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(UGCHandle_t),
-                    typeof(AppId_t).MakeByRefType(),
+                    typeof(global::Steamworks.UGCHandle_t),
+                    typeof(global::Steamworks.AppId_t).MakeByRefType(),
                     typeof(string).MakeByRefType(),
                     typeof(int).MakeByRefType(),
                     typeof(CSteamID).MakeByRefType()
@@ -651,7 +651,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_UGCRead>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UGCRead", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(UGCHandle_t),
+                    typeof(global::Steamworks.UGCHandle_t),
                     typeof(byte[]),
                     typeof(int),
                     typeof(uint),
@@ -662,7 +662,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_UGCRead>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UGCRead", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(UGCHandle_t),
+                    typeof(global::Steamworks.UGCHandle_t),
                     typeof(byte[]),
                     typeof(int),
                     typeof(uint),
@@ -721,7 +721,7 @@ namespace IL.Steamworks
                 {
                     typeof(string),
                     typeof(string),
-                    typeof(AppId_t),
+                    typeof(global::Steamworks.AppId_t),
                     typeof(string),
                     typeof(string),
                     typeof(ERemoteStoragePublishedFileVisibility),
@@ -735,7 +735,7 @@ namespace IL.Steamworks
                 {
                     typeof(string),
                     typeof(string),
-                    typeof(AppId_t),
+                    typeof(global::Steamworks.AppId_t),
                     typeof(string),
                     typeof(string),
                     typeof(ERemoteStoragePublishedFileVisibility),
@@ -755,14 +755,14 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_CreatePublishedFileUpdateRequest>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("CreatePublishedFileUpdateRequest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileId_t)
+                    typeof(global::Steamworks.PublishedFileId_t)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_CreatePublishedFileUpdateRequest>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("CreatePublishedFileUpdateRequest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileId_t)
+                    typeof(global::Steamworks.PublishedFileId_t)
                 }, null), value);
             }
         }
@@ -777,7 +777,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_UpdatePublishedFileFile>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UpdatePublishedFileFile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileUpdateHandle_t),
+                    typeof(global::Steamworks.PublishedFileUpdateHandle_t),
                     typeof(string)
                 }, null), value);
             }
@@ -785,7 +785,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_UpdatePublishedFileFile>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UpdatePublishedFileFile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileUpdateHandle_t),
+                    typeof(global::Steamworks.PublishedFileUpdateHandle_t),
                     typeof(string)
                 }, null), value);
             }
@@ -800,7 +800,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_UpdatePublishedFilePreviewFile>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UpdatePublishedFilePreviewFile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileUpdateHandle_t),
+                    typeof(global::Steamworks.PublishedFileUpdateHandle_t),
                     typeof(string)
                 }, null), value);
             }
@@ -808,7 +808,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_UpdatePublishedFilePreviewFile>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UpdatePublishedFilePreviewFile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileUpdateHandle_t),
+                    typeof(global::Steamworks.PublishedFileUpdateHandle_t),
                     typeof(string)
                 }, null), value);
             }
@@ -823,7 +823,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_UpdatePublishedFileTitle>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UpdatePublishedFileTitle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileUpdateHandle_t),
+                    typeof(global::Steamworks.PublishedFileUpdateHandle_t),
                     typeof(string)
                 }, null), value);
             }
@@ -831,7 +831,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_UpdatePublishedFileTitle>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UpdatePublishedFileTitle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileUpdateHandle_t),
+                    typeof(global::Steamworks.PublishedFileUpdateHandle_t),
                     typeof(string)
                 }, null), value);
             }
@@ -846,7 +846,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_UpdatePublishedFileDescription>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UpdatePublishedFileDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileUpdateHandle_t),
+                    typeof(global::Steamworks.PublishedFileUpdateHandle_t),
                     typeof(string)
                 }, null), value);
             }
@@ -854,7 +854,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_UpdatePublishedFileDescription>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UpdatePublishedFileDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileUpdateHandle_t),
+                    typeof(global::Steamworks.PublishedFileUpdateHandle_t),
                     typeof(string)
                 }, null), value);
             }
@@ -869,7 +869,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_UpdatePublishedFileVisibility>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UpdatePublishedFileVisibility", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileUpdateHandle_t),
+                    typeof(global::Steamworks.PublishedFileUpdateHandle_t),
                     typeof(ERemoteStoragePublishedFileVisibility)
                 }, null), value);
             }
@@ -877,7 +877,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_UpdatePublishedFileVisibility>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UpdatePublishedFileVisibility", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileUpdateHandle_t),
+                    typeof(global::Steamworks.PublishedFileUpdateHandle_t),
                     typeof(ERemoteStoragePublishedFileVisibility)
                 }, null), value);
             }
@@ -893,7 +893,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_UpdatePublishedFileTags>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UpdatePublishedFileTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileUpdateHandle_t),
+                    typeof(global::Steamworks.PublishedFileUpdateHandle_t),
                     typeof(IList<string>)
                 }, null), value);
             }
@@ -901,7 +901,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_UpdatePublishedFileTags>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UpdatePublishedFileTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileUpdateHandle_t),
+                    typeof(global::Steamworks.PublishedFileUpdateHandle_t),
                     typeof(IList<string>)
                 }, null), value);
             }
@@ -916,14 +916,14 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_CommitPublishedFileUpdate>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("CommitPublishedFileUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileUpdateHandle_t)
+                    typeof(global::Steamworks.PublishedFileUpdateHandle_t)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_CommitPublishedFileUpdate>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("CommitPublishedFileUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileUpdateHandle_t)
+                    typeof(global::Steamworks.PublishedFileUpdateHandle_t)
                 }, null), value);
             }
         }
@@ -937,7 +937,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_GetPublishedFileDetails>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("GetPublishedFileDetails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileId_t),
+                    typeof(global::Steamworks.PublishedFileId_t),
                     typeof(uint)
                 }, null), value);
             }
@@ -945,7 +945,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_GetPublishedFileDetails>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("GetPublishedFileDetails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileId_t),
+                    typeof(global::Steamworks.PublishedFileId_t),
                     typeof(uint)
                 }, null), value);
             }
@@ -961,14 +961,14 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_DeletePublishedFile>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("DeletePublishedFile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileId_t)
+                    typeof(global::Steamworks.PublishedFileId_t)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_DeletePublishedFile>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("DeletePublishedFile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileId_t)
+                    typeof(global::Steamworks.PublishedFileId_t)
                 }, null), value);
             }
         }
@@ -1003,14 +1003,14 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_SubscribePublishedFile>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("SubscribePublishedFile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileId_t)
+                    typeof(global::Steamworks.PublishedFileId_t)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_SubscribePublishedFile>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("SubscribePublishedFile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileId_t)
+                    typeof(global::Steamworks.PublishedFileId_t)
                 }, null), value);
             }
         }
@@ -1045,14 +1045,14 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_UnsubscribePublishedFile>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UnsubscribePublishedFile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileId_t)
+                    typeof(global::Steamworks.PublishedFileId_t)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_UnsubscribePublishedFile>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UnsubscribePublishedFile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileId_t)
+                    typeof(global::Steamworks.PublishedFileId_t)
                 }, null), value);
             }
         }
@@ -1066,7 +1066,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_UpdatePublishedFileSetChangeDescription>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UpdatePublishedFileSetChangeDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileUpdateHandle_t),
+                    typeof(global::Steamworks.PublishedFileUpdateHandle_t),
                     typeof(string)
                 }, null), value);
             }
@@ -1074,7 +1074,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_UpdatePublishedFileSetChangeDescription>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UpdatePublishedFileSetChangeDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileUpdateHandle_t),
+                    typeof(global::Steamworks.PublishedFileUpdateHandle_t),
                     typeof(string)
                 }, null), value);
             }
@@ -1090,14 +1090,14 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_GetPublishedItemVoteDetails>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("GetPublishedItemVoteDetails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileId_t)
+                    typeof(global::Steamworks.PublishedFileId_t)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_GetPublishedItemVoteDetails>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("GetPublishedItemVoteDetails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileId_t)
+                    typeof(global::Steamworks.PublishedFileId_t)
                 }, null), value);
             }
         }
@@ -1111,7 +1111,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_UpdateUserPublishedItemVote>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UpdateUserPublishedItemVote", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileId_t),
+                    typeof(global::Steamworks.PublishedFileId_t),
                     typeof(bool)
                 }, null), value);
             }
@@ -1119,7 +1119,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_UpdateUserPublishedItemVote>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UpdateUserPublishedItemVote", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileId_t),
+                    typeof(global::Steamworks.PublishedFileId_t),
                     typeof(bool)
                 }, null), value);
             }
@@ -1134,14 +1134,14 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_GetUserPublishedItemVoteDetails>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("GetUserPublishedItemVoteDetails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileId_t)
+                    typeof(global::Steamworks.PublishedFileId_t)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_GetUserPublishedItemVoteDetails>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("GetUserPublishedItemVoteDetails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileId_t)
+                    typeof(global::Steamworks.PublishedFileId_t)
                 }, null), value);
             }
         }
@@ -1190,7 +1190,7 @@ namespace IL.Steamworks
                     typeof(string),
                     typeof(string),
                     typeof(string),
-                    typeof(AppId_t),
+                    typeof(global::Steamworks.AppId_t),
                     typeof(string),
                     typeof(string),
                     typeof(ERemoteStoragePublishedFileVisibility),
@@ -1205,7 +1205,7 @@ namespace IL.Steamworks
                     typeof(string),
                     typeof(string),
                     typeof(string),
-                    typeof(AppId_t),
+                    typeof(global::Steamworks.AppId_t),
                     typeof(string),
                     typeof(string),
                     typeof(ERemoteStoragePublishedFileVisibility),
@@ -1223,7 +1223,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_SetUserPublishedFileAction>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("SetUserPublishedFileAction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileId_t),
+                    typeof(global::Steamworks.PublishedFileId_t),
                     typeof(EWorkshopFileAction)
                 }, null), value);
             }
@@ -1231,7 +1231,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_SetUserPublishedFileAction>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("SetUserPublishedFileAction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(PublishedFileId_t),
+                    typeof(global::Steamworks.PublishedFileId_t),
                     typeof(EWorkshopFileAction)
                 }, null), value);
             }
@@ -1303,7 +1303,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Modify<On.Steamworks.SteamRemoteStorage.hook_UGCDownloadToLocation>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UGCDownloadToLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(UGCHandle_t),
+                    typeof(global::Steamworks.UGCHandle_t),
                     typeof(string),
                     typeof(uint)
                 }, null), value);
@@ -1312,7 +1312,7 @@ namespace IL.Steamworks
             {
                 HookEndpointManager.Unmodify<On.Steamworks.SteamRemoteStorage.hook_UGCDownloadToLocation>(typeof(global::Steamworks.SteamRemoteStorage).GetMethod("UGCDownloadToLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                 {
-                    typeof(UGCHandle_t),
+                    typeof(global::Steamworks.UGCHandle_t),
                     typeof(string),
                     typeof(uint)
                 }, null), value);

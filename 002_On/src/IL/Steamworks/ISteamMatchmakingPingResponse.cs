@@ -68,12 +68,12 @@ public static class ISteamMatchmakingPingResponse
         {
             // typeof(nint) is the same Type as typeof(IntPtr), so this matches a pointer-sized
             // first parameter followed by the gameserveritem_t struct.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamMatchmakingPingResponse.hook_InternalOnServerResponded>(typeof(global::Steamworks.ISteamMatchmakingPingResponse).GetMethod("InternalOnServerResponded", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(nint), typeof(gameserveritem_t) }, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamMatchmakingPingResponse.hook_InternalOnServerResponded>(typeof(global::Steamworks.ISteamMatchmakingPingResponse).GetMethod("InternalOnServerResponded", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(nint), typeof(global::Steamworks.gameserveritem_t) }, null), value);
         }
 
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamMatchmakingPingResponse.hook_InternalOnServerResponded>(typeof(global::Steamworks.ISteamMatchmakingPingResponse).GetMethod("InternalOnServerResponded", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(nint), typeof(gameserveritem_t) }, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamMatchmakingPingResponse.hook_InternalOnServerResponded>(typeof(global::Steamworks.ISteamMatchmakingPingResponse).GetMethod("InternalOnServerResponded", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(nint), typeof(global::Steamworks.gameserveritem_t) }, null), value);
         }
     }
 
@@ -122,12 +122,12 @@ public static class ISteamMatchmakingPingResponse
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamMatchmakingPingResponse.ServerResponded.hook_Invoke>(typeof(global::Steamworks.ISteamMatchmakingPingResponse.ServerResponded).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(gameserveritem_t) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamMatchmakingPingResponse.ServerResponded.hook_Invoke>(typeof(global::Steamworks.ISteamMatchmakingPingResponse.ServerResponded).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.gameserveritem_t) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamMatchmakingPingResponse.ServerResponded.hook_Invoke>(typeof(global::Steamworks.ISteamMatchmakingPingResponse.ServerResponded).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(gameserveritem_t) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamMatchmakingPingResponse.ServerResponded.hook_Invoke>(typeof(global::Steamworks.ISteamMatchmakingPingResponse.ServerResponded).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.gameserveritem_t) }, null), value);
             }
         }
 
@@ -137,12 +137,12 @@ public static class ISteamMatchmakingPingResponse
             {
                 // Order matters here: the gameserveritem_t argument of Invoke comes first, then
                 // the AsyncCallback, then the state object.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamMatchmakingPingResponse.ServerResponded.hook_BeginInvoke>(typeof(global::Steamworks.ISteamMatchmakingPingResponse.ServerResponded).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(gameserveritem_t), typeof(AsyncCallback), typeof(object) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamMatchmakingPingResponse.ServerResponded.hook_BeginInvoke>(typeof(global::Steamworks.ISteamMatchmakingPingResponse.ServerResponded).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.gameserveritem_t), typeof(AsyncCallback), typeof(object) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamMatchmakingPingResponse.ServerResponded.hook_BeginInvoke>(typeof(global::Steamworks.ISteamMatchmakingPingResponse.ServerResponded).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(gameserveritem_t), typeof(AsyncCallback), typeof(object) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamMatchmakingPingResponse.ServerResponded.hook_BeginInvoke>(typeof(global::Steamworks.ISteamMatchmakingPingResponse.ServerResponded).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Steamworks.gameserveritem_t), typeof(AsyncCallback), typeof(object) }, null), value);
             }
         }
 
@@ -252,12 +252,12 @@ public static class ISteamMatchmakingPingResponse
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamMatchmakingPingResponse.InternalServerResponded.hook_Invoke>(typeof(global::Steamworks.ISteamMatchmakingPingResponse.InternalServerResponded).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(nint), typeof(gameserveritem_t) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamMatchmakingPingResponse.InternalServerResponded.hook_Invoke>(typeof(global::Steamworks.ISteamMatchmakingPingResponse.InternalServerResponded).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(nint), typeof(global::Steamworks.gameserveritem_t) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamMatchmakingPingResponse.InternalServerResponded.hook_Invoke>(typeof(global::Steamworks.ISteamMatchmakingPingResponse.InternalServerResponded).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(nint), typeof(gameserveritem_t) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamMatchmakingPingResponse.InternalServerResponded.hook_Invoke>(typeof(global::Steamworks.ISteamMatchmakingPingResponse.InternalServerResponded).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(nint), typeof(global::Steamworks.gameserveritem_t) }, null), value);
             }
         }
 
@@ -269,12 +269,12 @@ public static class ISteamMatchmakingPingResponse
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamMatchmakingPingResponse.InternalServerResponded.hook_BeginInvoke>(typeof(global::Steamworks.ISteamMatchmakingPingResponse.InternalServerResponded).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(nint), typeof(gameserveritem_t), typeof(AsyncCallback), typeof(object) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.ISteamMatchmakingPingResponse.InternalServerResponded.hook_BeginInvoke>(typeof(global::Steamworks.ISteamMatchmakingPingResponse.InternalServerResponded).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(nint), typeof(global::Steamworks.gameserveritem_t), typeof(AsyncCallback), typeof(object) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamMatchmakingPingResponse.InternalServerResponded.hook_BeginInvoke>(typeof(global::Steamworks.ISteamMatchmakingPingResponse.InternalServerResponded).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(nint), typeof(gameserveritem_t), typeof(AsyncCallback), typeof(object) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.ISteamMatchmakingPingResponse.InternalServerResponded.hook_BeginInvoke>(typeof(global::Steamworks.ISteamMatchmakingPingResponse.InternalServerResponded).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(nint), typeof(global::Steamworks.gameserveritem_t), typeof(AsyncCallback), typeof(object) }, null), value);
             }
         }
 

@@ -77,8 +77,8 @@ namespace IL.Steamworks
                 HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamRemoteStorage_UGCDownloadToLocation>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamRemoteStorage_UGCDownloadToLocation", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]
                 {
                     typeof(IntPtr),
-                    typeof(UGCHandle_t),
-                    typeof(InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.UGCHandle_t),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
                     typeof(uint)
                 }, null), value);
             }
@@ -87,8 +87,8 @@ namespace IL.Steamworks
                 HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamRemoteStorage_UGCDownloadToLocation>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamRemoteStorage_UGCDownloadToLocation", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]
                 {
                     typeof(IntPtr),
-                    typeof(UGCHandle_t),
-                    typeof(InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.UGCHandle_t),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
                     typeof(uint)
                 }, null), value);
             }
@@ -221,8 +221,8 @@ namespace IL.Steamworks
                 HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamScreenshots_AddScreenshotToLibrary>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_AddScreenshotToLibrary", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]
                 {
                     typeof(IntPtr),
-                    typeof(InteropHelp.UTF8StringHandle),
-                    typeof(InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
                     typeof(int),
                     typeof(int)
                 }, null), value);
@@ -232,8 +232,8 @@ namespace IL.Steamworks
                 HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamScreenshots_AddScreenshotToLibrary>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_AddScreenshotToLibrary", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]
                 {
                     typeof(IntPtr),
-                    typeof(InteropHelp.UTF8StringHandle),
-                    typeof(InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
                     typeof(int),
                     typeof(int)
                 }, null), value);
@@ -291,8 +291,8 @@ namespace IL.Steamworks
                 HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamScreenshots_SetLocation>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_SetLocation", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]
                 {
                     typeof(IntPtr),
-                    typeof(ScreenshotHandle),
-                    typeof(InteropHelp.UTF8StringHandle)
+                    typeof(global::Steamworks.ScreenshotHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle)
                 }, null), value);
             }
             remove
@@ -300,8 +300,8 @@ namespace IL.Steamworks
                 HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamScreenshots_SetLocation>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_SetLocation", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]
                 {
                     typeof(IntPtr),
-                    typeof(ScreenshotHandle),
-                    typeof(InteropHelp.UTF8StringHandle)
+                    typeof(global::Steamworks.ScreenshotHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle)
                 }, null), value);
             }
         }
@@ -315,8 +315,8 @@ namespace IL.Steamworks
                 HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamScreenshots_TagUser>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_TagUser", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]
                 {
                     typeof(IntPtr),
-                    typeof(ScreenshotHandle),
-                    typeof(CSteamID)
+                    typeof(global::Steamworks.ScreenshotHandle),
+                    typeof(global::Steamworks.CSteamID)
                 }, null), value);
             }
             remove
@@ -324,8 +324,8 @@ namespace IL.Steamworks
                 HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamScreenshots_TagUser>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_TagUser", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]
                 {
                     typeof(IntPtr),
-                    typeof(ScreenshotHandle),
-                    typeof(CSteamID)
+                    typeof(global::Steamworks.ScreenshotHandle),
+                    typeof(global::Steamworks.CSteamID)
                 }, null), value);
             }
         }
@@ -339,8 +339,8 @@ namespace IL.Steamworks
                 HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamScreenshots_TagPublishedFile>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_TagPublishedFile", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]
                 {
                     typeof(IntPtr),
-                    typeof(ScreenshotHandle),
-                    typeof(PublishedFileId_t)
+                    typeof(global::Steamworks.ScreenshotHandle),
+                    typeof(global::Steamworks.PublishedFileId_t)
                 }, null), value);
             }
             remove
@@ -348,8 +348,8 @@ namespace IL.Steamworks
                 HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamScreenshots_TagPublishedFile>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_TagPublishedFile", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]
                 {
                     typeof(IntPtr),
-                    typeof(ScreenshotHandle),
-                    typeof(PublishedFileId_t)
+                    typeof(global::Steamworks.ScreenshotHandle),
+                    typeof(global::Steamworks.PublishedFileId_t)
                 }, null), value);
             }
         }
@@ -384,8 +384,8 @@ namespace IL.Steamworks
                 {
                     typeof(IntPtr),
                     typeof(EVRScreenshotType),
-                    typeof(InteropHelp.UTF8StringHandle),
-                    typeof(InteropHelp.UTF8StringHandle)
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle)
                 }, null), value);
             }
             remove
@@ -394,8 +394,8 @@ namespace IL.Steamworks
                 {
                     typeof(IntPtr),
                     typeof(EVRScreenshotType),
-                    typeof(InteropHelp.UTF8StringHandle),
-                    typeof(InteropHelp.UTF8StringHandle)
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle)
                 }, null), value);
             }
         }
@@ -408,7 +408,7 @@ namespace IL.Steamworks
                 HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamTimeline_SetTimelineTooltip>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamTimeline_SetTimelineTooltip", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]
                 {
                     typeof(IntPtr),
-                    typeof(InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
                     typeof(float)
                 }, null), value);
             }
@@ -417,7 +417,7 @@ namespace IL.Steamworks
                 HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamTimeline_SetTimelineTooltip>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamTimeline_SetTimelineTooltip", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]
                 {
                     typeof(IntPtr),
-                    typeof(InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
                     typeof(float)
                 }, null), value);
             }
@@ -477,9 +477,9 @@ namespace IL.Steamworks
                 HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamTimeline_AddInstantaneousTimelineEvent>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamTimeline_AddInstantaneousTimelineEvent", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]
                 {
                     typeof(IntPtr),
-                    typeof(InteropHelp.UTF8StringHandle),
-                    typeof(InteropHelp.UTF8StringHandle),
-                    typeof(InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
                     typeof(uint),
                     typeof(float),
                     typeof(ETimelineEventClipPriority)
@@ -490,9 +490,9 @@ namespace IL.Steamworks
                 HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamTimeline_AddInstantaneousTimelineEvent>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamTimeline_AddInstantaneousTimelineEvent", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]
                 {
                     typeof(IntPtr),
-                    typeof(InteropHelp.UTF8StringHandle),
-                    typeof(InteropHelp.UTF8StringHandle),
-                    typeof(InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
                     typeof(uint),
                     typeof(float),
                     typeof(ETimelineEventClipPriority)
@@ -509,9 +509,9 @@ namespace IL.Steamworks
                 HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamTimeline_AddRangeTimelineEvent>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamTimeline_AddRangeTimelineEvent", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]
                 {
                     typeof(IntPtr),
-                    typeof(InteropHelp.UTF8StringHandle),
-                    typeof(InteropHelp.UTF8StringHandle),
-                    typeof(InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
                     typeof(uint),
                     typeof(float),
                     typeof(float),
@@ -523,9 +523,9 @@ namespace IL.Steamworks
                 HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamTimeline_AddRangeTimelineEvent>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamTimeline_AddRangeTimelineEvent", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]
                 {
                     typeof(IntPtr),
-                    typeof(InteropHelp.UTF8StringHandle),
-                    typeof(InteropHelp.UTF8StringHandle),
-                    typeof(InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
                     typeof(uint),
                     typeof(float),
                     typeof(float),
@@ -544,9 +544,9 @@ namespace IL.Steamworks
                 HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamTimeline_StartRangeTimelineEvent>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamTimeline_StartRangeTimelineEvent", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]
                 {
                     typeof(IntPtr),
-                    typeof(InteropHelp.UTF8StringHandle),
-                    typeof(InteropHelp.UTF8StringHandle),
-                    typeof(InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
                     typeof(uint),
                     typeof(float),
                     typeof(ETimelineEventClipPriority)
@@ -557,9 +557,9 @@ namespace IL.Steamworks
                 HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamTimeline_StartRangeTimelineEvent>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamTimeline_StartRangeTimelineEvent", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]
                 {
                     typeof(IntPtr),
-                    typeof(InteropHelp.UTF8StringHandle),
-                    typeof(InteropHelp.UTF8StringHandle),
-                    typeof(InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
                     typeof(uint),
                     typeof(float),
                     typeof(ETimelineEventClipPriority)
@@ -577,10 +577,10 @@ namespace IL.Steamworks
                 HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamTimeline_UpdateRangeTimelineEvent>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamTimeline_UpdateRangeTimelineEvent", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]
                 {
                     typeof(IntPtr),
-                    typeof(TimelineEventHandle_t),
-                    typeof(InteropHelp.UTF8StringHandle),
-                    typeof(InteropHelp.UTF8StringHandle),
-                    typeof(InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.TimelineEventHandle_t),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
                     typeof(uint),
                     typeof(ETimelineEventClipPriority)
                 }, null), value);
@@ -590,10 +590,10 @@ namespace IL.Steamworks
                 HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamTimeline_UpdateRangeTimelineEvent>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamTimeline_UpdateRangeTimelineEvent", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]
                 {
                     typeof(IntPtr),
-                    typeof(TimelineEventHandle_t),
-                    typeof(InteropHelp.UTF8StringHandle),
-                    typeof(InteropHelp.UTF8StringHandle),
-                    typeof(InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.TimelineEventHandle_t),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+                    typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
                     typeof(uint),
                     typeof(ETimelineEventClipPriority)
                 }, null), value);

@@ -54,14 +54,14 @@ namespace IL.Steamworks
 				// the overload by exact parameter types.
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_Clear>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_Clear", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_Clear>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_Clear", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 		}
@@ -72,14 +72,14 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_IsInvalid>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_IsInvalid", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_IsInvalid>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_IsInvalid", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 		}
@@ -97,7 +97,7 @@ namespace IL.Steamworks
 				// match this declaration.
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_SetSteamID>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_SetSteamID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType(),
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(),
 					typeof(ulong)
 				}, null), value);
 			}
@@ -105,7 +105,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_SetSteamID>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_SetSteamID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType(),
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(),
 					typeof(ulong)
 				}, null), value);
 			}
@@ -121,14 +121,14 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_GetSteamID>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_GetSteamID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_GetSteamID>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_GetSteamID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 		}
@@ -139,7 +139,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_SetSteamID64>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_SetSteamID64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType(),
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(),
 					typeof(ulong)
 				}, null), value);
 			}
@@ -147,7 +147,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_SetSteamID64>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_SetSteamID64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType(),
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(),
 					typeof(ulong)
 				}, null), value);
 			}
@@ -159,14 +159,14 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_GetSteamID64>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_GetSteamID64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_GetSteamID64>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_GetSteamID64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 		}
@@ -179,16 +179,16 @@ namespace IL.Steamworks
 				// the lookup has to name the handle type. Using typeof(string) would find nothing.
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_SetXboxPairwiseID>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_SetXboxPairwiseID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType(),
-					typeof(InteropHelp.UTF8StringHandle)
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(),
+					typeof(global::Steamworks.InteropHelp.UTF8StringHandle)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_SetXboxPairwiseID>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_SetXboxPairwiseID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType(),
-					typeof(InteropHelp.UTF8StringHandle)
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(),
+					typeof(global::Steamworks.InteropHelp.UTF8StringHandle)
 				}, null), value);
 			}
 		}
@@ -201,14 +201,14 @@ namespace IL.Steamworks
 				// GetMethod matching, so it is not listed.
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_GetXboxPairwiseID>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_GetXboxPairwiseID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_GetXboxPairwiseID>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_GetXboxPairwiseID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 		}
@@ -221,7 +221,7 @@ namespace IL.Steamworks
 				// ulong. Only the name distinguishes it.
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_SetPSNID>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_SetPSNID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType(),
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(),
 					typeof(ulong)
 				}, null), value);
 			}
@@ -229,7 +229,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_SetPSNID>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_SetPSNID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType(),
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(),
 					typeof(ulong)
 				}, null), value);
 			}
@@ -241,14 +241,14 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_GetPSNID>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_GetPSNID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_GetPSNID>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_GetPSNID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 		}
@@ -261,7 +261,7 @@ namespace IL.Steamworks
 				// order must follow the declaration, identity first and address second.
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_SetIPAddr>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_SetIPAddr", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType(),
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(),
 					typeof(SteamNetworkingIPAddr).MakeByRefType()
 				}, null), value);
 			}
@@ -269,7 +269,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_SetIPAddr>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_SetIPAddr", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType(),
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(),
 					typeof(SteamNetworkingIPAddr).MakeByRefType()
 				}, null), value);
 			}
@@ -281,14 +281,14 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_GetIPAddr>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_GetIPAddr", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_GetIPAddr>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_GetIPAddr", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 		}
@@ -301,7 +301,7 @@ namespace IL.Steamworks
 				// ushort to int, makes GetMethod return null.
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_SetIPv4Addr>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_SetIPv4Addr", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType(),
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(),
 					typeof(uint),
 					typeof(ushort)
 				}, null), value);
@@ -310,7 +310,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_SetIPv4Addr>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_SetIPv4Addr", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType(),
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(),
 					typeof(uint),
 					typeof(ushort)
 				}, null), value);
@@ -323,14 +323,14 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_GetIPv4>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_GetIPv4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_GetIPv4>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_GetIPv4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 		}
@@ -341,14 +341,14 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_GetFakeIPType>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_GetFakeIPType", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_GetFakeIPType>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_GetFakeIPType", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 		}
@@ -365,14 +365,14 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_IsFakeIP>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_IsFakeIP", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_IsFakeIP>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_IsFakeIP", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 		}
@@ -383,14 +383,14 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_SetLocalHost>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_SetLocalHost", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_SetLocalHost>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_SetLocalHost", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 		}
@@ -401,14 +401,14 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_IsLocalHost>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_IsLocalHost", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_IsLocalHost>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_IsLocalHost", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 		}
@@ -421,16 +421,16 @@ namespace IL.Steamworks
 				// so the lookup names that type.
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_SetGenericString>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_SetGenericString", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType(),
-					typeof(InteropHelp.UTF8StringHandle)
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(),
+					typeof(global::Steamworks.InteropHelp.UTF8StringHandle)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_SetGenericString>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_SetGenericString", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType(),
-					typeof(InteropHelp.UTF8StringHandle)
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(),
+					typeof(global::Steamworks.InteropHelp.UTF8StringHandle)
 				}, null), value);
 			}
 		}
@@ -441,14 +441,14 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_GetGenericString>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_GetGenericString", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_GetGenericString>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_GetGenericString", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType()
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()
 				}, null), value);
 			}
 		}
@@ -462,7 +462,7 @@ namespace IL.Steamworks
 				// the lookup to match.
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_SetGenericBytes>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_SetGenericBytes", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType(),
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(),
 					typeof(byte[]),
 					typeof(uint)
 				}, null), value);
@@ -474,7 +474,7 @@ namespace IL.Steamworks
 				// for removal.
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_SteamAPI_SteamNetworkingIdentity_SetGenericBytes>(typeof(global::Steamworks.NativeMethods).GetMethod("SteamAPI_SteamNetworkingIdentity_SetGenericBytes", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(SteamNetworkingIdentity).MakeByRefType(),
+					typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(),
 					typeof(byte[]),
 					typeof(uint)
 				}, null), value);

@@ -56,8 +56,8 @@ namespace IL.Steamworks
             // The message parameter is declared as InteropHelp.UTF8StringHandle, not string, so
             // the type list must name that handle type. With typeof(string) in this slot, the
             // lookup finds no method.
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamFriends_SendClanChatMessage>(typeof(global::Steamworks.NativeMethods).GetMethod(nameof(global::Steamworks.NativeMethods.ISteamFriends_SendClanChatMessage), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(CSteamID), typeof(InteropHelp.UTF8StringHandle) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamFriends_SendClanChatMessage>(typeof(global::Steamworks.NativeMethods).GetMethod(nameof(global::Steamworks.NativeMethods.ISteamFriends_SendClanChatMessage), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(CSteamID), typeof(InteropHelp.UTF8StringHandle) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamFriends_SendClanChatMessage>(typeof(global::Steamworks.NativeMethods).GetMethod(nameof(global::Steamworks.NativeMethods.ISteamFriends_SendClanChatMessage), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(CSteamID), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamFriends_SendClanChatMessage>(typeof(global::Steamworks.NativeMethods).GetMethod(nameof(global::Steamworks.NativeMethods.ISteamFriends_SendClanChatMessage), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(CSteamID), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
         }
 
         public static event ILContext.Manipulator ISteamFriends_GetClanChatMessage
@@ -106,8 +106,8 @@ namespace IL.Steamworks
 
         public static event ILContext.Manipulator ISteamFriends_ReplyToFriendMessage
         {
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamFriends_ReplyToFriendMessage>(typeof(global::Steamworks.NativeMethods).GetMethod(nameof(global::Steamworks.NativeMethods.ISteamFriends_ReplyToFriendMessage), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(CSteamID), typeof(InteropHelp.UTF8StringHandle) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamFriends_ReplyToFriendMessage>(typeof(global::Steamworks.NativeMethods).GetMethod(nameof(global::Steamworks.NativeMethods.ISteamFriends_ReplyToFriendMessage), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(CSteamID), typeof(InteropHelp.UTF8StringHandle) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamFriends_ReplyToFriendMessage>(typeof(global::Steamworks.NativeMethods).GetMethod(nameof(global::Steamworks.NativeMethods.ISteamFriends_ReplyToFriendMessage), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(CSteamID), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamFriends_ReplyToFriendMessage>(typeof(global::Steamworks.NativeMethods).GetMethod(nameof(global::Steamworks.NativeMethods.ISteamFriends_ReplyToFriendMessage), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(CSteamID), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
         }
 
         public static event ILContext.Manipulator ISteamFriends_GetFriendMessage
@@ -174,16 +174,16 @@ namespace IL.Steamworks
         {
             // This is the same IntPtr-plus-UTF8StringHandle shape as the invite dialog lookup
             // below. Only the name tells the two apart, so the nameof target must stay correct.
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamFriends_RegisterProtocolInOverlayBrowser>(typeof(global::Steamworks.NativeMethods).GetMethod(nameof(global::Steamworks.NativeMethods.ISteamFriends_RegisterProtocolInOverlayBrowser), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(InteropHelp.UTF8StringHandle) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamFriends_RegisterProtocolInOverlayBrowser>(typeof(global::Steamworks.NativeMethods).GetMethod(nameof(global::Steamworks.NativeMethods.ISteamFriends_RegisterProtocolInOverlayBrowser), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(InteropHelp.UTF8StringHandle) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamFriends_RegisterProtocolInOverlayBrowser>(typeof(global::Steamworks.NativeMethods).GetMethod(nameof(global::Steamworks.NativeMethods.ISteamFriends_RegisterProtocolInOverlayBrowser), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamFriends_RegisterProtocolInOverlayBrowser>(typeof(global::Steamworks.NativeMethods).GetMethod(nameof(global::Steamworks.NativeMethods.ISteamFriends_RegisterProtocolInOverlayBrowser), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
         }
 
         public static event ILContext.Manipulator ISteamFriends_ActivateGameOverlayInviteDialogConnectString
         {
             // The connect string is passed as a UTF8StringHandle like the other string parameters
             // in this file, so the handle type stays in the array.
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamFriends_ActivateGameOverlayInviteDialogConnectString>(typeof(global::Steamworks.NativeMethods).GetMethod(nameof(global::Steamworks.NativeMethods.ISteamFriends_ActivateGameOverlayInviteDialogConnectString), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(InteropHelp.UTF8StringHandle) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamFriends_ActivateGameOverlayInviteDialogConnectString>(typeof(global::Steamworks.NativeMethods).GetMethod(nameof(global::Steamworks.NativeMethods.ISteamFriends_ActivateGameOverlayInviteDialogConnectString), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(InteropHelp.UTF8StringHandle) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamFriends_ActivateGameOverlayInviteDialogConnectString>(typeof(global::Steamworks.NativeMethods).GetMethod(nameof(global::Steamworks.NativeMethods.ISteamFriends_ActivateGameOverlayInviteDialogConnectString), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamFriends_ActivateGameOverlayInviteDialogConnectString>(typeof(global::Steamworks.NativeMethods).GetMethod(nameof(global::Steamworks.NativeMethods.ISteamFriends_ActivateGameOverlayInviteDialogConnectString), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
         }
 
         public static event ILContext.Manipulator ISteamFriends_RequestEquippedProfileItems

@@ -33,7 +33,7 @@ namespace On.Steamworks
 		/// the same native instance.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate int hook_ISteamNetworkingUtils_GetDirectPingToPOP(orig_ISteamNetworkingUtils_GetDirectPingToPOP orig, nint instancePtr, SteamNetworkingPOPID popID);
+		public delegate int hook_ISteamNetworkingUtils_GetDirectPingToPOP(orig_ISteamNetworkingUtils_GetDirectPingToPOP orig, nint instancePtr, global::Steamworks.SteamNetworkingPOPID popID);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate ESteamNetworkingFakeIPType hook_ISteamNetworkingUtils_GetIPv4FakeIPType(orig_ISteamNetworkingUtils_GetIPv4FakeIPType orig, nint instancePtr, uint nIPv4);
@@ -56,17 +56,17 @@ namespace On.Steamworks
 		/// changes nListSz before calling orig changes how much the native side may write.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate int hook_ISteamNetworkingUtils_GetPOPList(orig_ISteamNetworkingUtils_GetPOPList orig, nint instancePtr, out SteamNetworkingPOPID list, int nListSz);
+		public delegate int hook_ISteamNetworkingUtils_GetPOPList(orig_ISteamNetworkingUtils_GetPOPList orig, nint instancePtr, out global::Steamworks.SteamNetworkingPOPID list, int nListSz);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate int hook_ISteamNetworkingUtils_GetPingToDataCenter(orig_ISteamNetworkingUtils_GetPingToDataCenter orig, nint instancePtr, SteamNetworkingPOPID popID, out SteamNetworkingPOPID pViaRelayPoP);
+		public delegate int hook_ISteamNetworkingUtils_GetPingToDataCenter(orig_ISteamNetworkingUtils_GetPingToDataCenter orig, nint instancePtr, global::Steamworks.SteamNetworkingPOPID popID, out global::Steamworks.SteamNetworkingPOPID pViaRelayPoP);
 
 		/// <summary>
 		/// fakeIP is passed by ref, so changes a hook makes before calling orig reach the native
 		/// call, and changes orig makes are visible to the hook afterwards.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate EResult hook_ISteamNetworkingUtils_GetRealIdentityForFakeIP(orig_ISteamNetworkingUtils_GetRealIdentityForFakeIP orig, nint instancePtr, ref SteamNetworkingIPAddr fakeIP, out SteamNetworkingIdentity pOutRealIdentity);
+		public delegate EResult hook_ISteamNetworkingUtils_GetRealIdentityForFakeIP(orig_ISteamNetworkingUtils_GetRealIdentityForFakeIP orig, nint instancePtr, ref global::Steamworks.SteamNetworkingIPAddr fakeIP, out global::Steamworks.SteamNetworkingIdentity pOutRealIdentity);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate ESteamNetworkingAvailability hook_ISteamNetworkingUtils_GetRelayNetworkStatus(orig_ISteamNetworkingUtils_GetRelayNetworkStatus orig, nint instancePtr, out SteamRelayNetworkStatus_t pDetails);
@@ -93,7 +93,7 @@ namespace On.Steamworks
 		/// orig as is and not keep it past the call.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworkingUtils_ParsePingLocationString(orig_ISteamNetworkingUtils_ParsePingLocationString orig, nint instancePtr, InteropHelp.UTF8StringHandle pszString, out SteamNetworkPingLocation_t result);
+		public delegate bool hook_ISteamNetworkingUtils_ParsePingLocationString(orig_ISteamNetworkingUtils_ParsePingLocationString orig, nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pszString, out SteamNetworkPingLocation_t result);
 
 		/// <summary>
 		/// pArg and scopeObj are raw pointers whose meaning depends on eDataType and eScopeType. A
@@ -108,74 +108,74 @@ namespace On.Steamworks
 		/// referenced for as long as native code may call it.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void hook_ISteamNetworkingUtils_SetDebugOutputFunction(orig_ISteamNetworkingUtils_SetDebugOutputFunction orig, nint instancePtr, ESteamNetworkingSocketsDebugOutputType eDetailLevel, FSteamNetworkingSocketsDebugOutput pfnFunc);
+		public delegate void hook_ISteamNetworkingUtils_SetDebugOutputFunction(orig_ISteamNetworkingUtils_SetDebugOutputFunction orig, nint instancePtr, ESteamNetworkingSocketsDebugOutputType eDetailLevel, global::Steamworks.FSteamNetworkingSocketsDebugOutput pfnFunc);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate ESteamNetworkingFakeIPType hook_ISteamNetworkingUtils_SteamNetworkingIPAddr_GetFakeIPType(orig_ISteamNetworkingUtils_SteamNetworkingIPAddr_GetFakeIPType orig, nint instancePtr, ref SteamNetworkingIPAddr addr);
+		public delegate ESteamNetworkingFakeIPType hook_ISteamNetworkingUtils_SteamNetworkingIPAddr_GetFakeIPType(orig_ISteamNetworkingUtils_SteamNetworkingIPAddr_GetFakeIPType orig, nint instancePtr, ref global::Steamworks.SteamNetworkingIPAddr addr);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworkingUtils_SteamNetworkingIPAddr_ParseString(orig_ISteamNetworkingUtils_SteamNetworkingIPAddr_ParseString orig, nint instancePtr, out SteamNetworkingIPAddr pAddr, InteropHelp.UTF8StringHandle pszStr);
+		public delegate bool hook_ISteamNetworkingUtils_SteamNetworkingIPAddr_ParseString(orig_ISteamNetworkingUtils_SteamNetworkingIPAddr_ParseString orig, nint instancePtr, out global::Steamworks.SteamNetworkingIPAddr pAddr, global::Steamworks.InteropHelp.UTF8StringHandle pszStr);
 
 		/// <summary>
 		/// buf is a raw buffer of cbBuf bytes filled by native code. Shrinking cbBuf is harmless,
 		/// but growing it beyond the real allocation is not.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void hook_ISteamNetworkingUtils_SteamNetworkingIPAddr_ToString(orig_ISteamNetworkingUtils_SteamNetworkingIPAddr_ToString orig, nint instancePtr, ref SteamNetworkingIPAddr addr, nint buf, uint cbBuf, bool bWithPort);
+		public delegate void hook_ISteamNetworkingUtils_SteamNetworkingIPAddr_ToString(orig_ISteamNetworkingUtils_SteamNetworkingIPAddr_ToString orig, nint instancePtr, ref global::Steamworks.SteamNetworkingIPAddr addr, nint buf, uint cbBuf, bool bWithPort);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworkingUtils_SteamNetworkingIdentity_ParseString(orig_ISteamNetworkingUtils_SteamNetworkingIdentity_ParseString orig, nint instancePtr, out SteamNetworkingIdentity pIdentity, InteropHelp.UTF8StringHandle pszStr);
+		public delegate bool hook_ISteamNetworkingUtils_SteamNetworkingIdentity_ParseString(orig_ISteamNetworkingUtils_SteamNetworkingIdentity_ParseString orig, nint instancePtr, out global::Steamworks.SteamNetworkingIdentity pIdentity, global::Steamworks.InteropHelp.UTF8StringHandle pszStr);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void hook_ISteamNetworkingUtils_SteamNetworkingIdentity_ToString(orig_ISteamNetworkingUtils_SteamNetworkingIdentity_ToString orig, nint instancePtr, ref SteamNetworkingIdentity identity, nint buf, uint cbBuf);
+		public delegate void hook_ISteamNetworkingUtils_SteamNetworkingIdentity_ToString(orig_ISteamNetworkingUtils_SteamNetworkingIdentity_ToString orig, nint instancePtr, ref global::Steamworks.SteamNetworkingIdentity identity, nint buf, uint cbBuf);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworking_AcceptP2PSessionWithUser(orig_ISteamNetworking_AcceptP2PSessionWithUser orig, nint instancePtr, CSteamID steamIDRemote);
+		public delegate bool hook_ISteamNetworking_AcceptP2PSessionWithUser(orig_ISteamNetworking_AcceptP2PSessionWithUser orig, nint instancePtr, global::Steamworks.CSteamID steamIDRemote);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamNetworking_AllowP2PPacketRelay(orig_ISteamNetworking_AllowP2PPacketRelay orig, nint instancePtr, bool bAllow);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworking_CloseP2PChannelWithUser(orig_ISteamNetworking_CloseP2PChannelWithUser orig, nint instancePtr, CSteamID steamIDRemote, int nChannel);
+		public delegate bool hook_ISteamNetworking_CloseP2PChannelWithUser(orig_ISteamNetworking_CloseP2PChannelWithUser orig, nint instancePtr, global::Steamworks.CSteamID steamIDRemote, int nChannel);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworking_CloseP2PSessionWithUser(orig_ISteamNetworking_CloseP2PSessionWithUser orig, nint instancePtr, CSteamID steamIDRemote);
+		public delegate bool hook_ISteamNetworking_CloseP2PSessionWithUser(orig_ISteamNetworking_CloseP2PSessionWithUser orig, nint instancePtr, global::Steamworks.CSteamID steamIDRemote);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate uint hook_ISteamNetworking_CreateConnectionSocket(orig_ISteamNetworking_CreateConnectionSocket orig, nint instancePtr, SteamIPAddress_t nIP, ushort nPort, int nTimeoutSec);
+		public delegate uint hook_ISteamNetworking_CreateConnectionSocket(orig_ISteamNetworking_CreateConnectionSocket orig, nint instancePtr, global::Steamworks.SteamIPAddress_t nIP, ushort nPort, int nTimeoutSec);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate uint hook_ISteamNetworking_CreateListenSocket(orig_ISteamNetworking_CreateListenSocket orig, nint instancePtr, int nVirtualP2PPort, SteamIPAddress_t nIP, ushort nPort, bool bAllowUseOfPacketRelay);
+		public delegate uint hook_ISteamNetworking_CreateListenSocket(orig_ISteamNetworking_CreateListenSocket orig, nint instancePtr, int nVirtualP2PPort, global::Steamworks.SteamIPAddress_t nIP, ushort nPort, bool bAllowUseOfPacketRelay);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate uint hook_ISteamNetworking_CreateP2PConnectionSocket(orig_ISteamNetworking_CreateP2PConnectionSocket orig, nint instancePtr, CSteamID steamIDTarget, int nVirtualPort, int nTimeoutSec, bool bAllowUseOfPacketRelay);
+		public delegate uint hook_ISteamNetworking_CreateP2PConnectionSocket(orig_ISteamNetworking_CreateP2PConnectionSocket orig, nint instancePtr, global::Steamworks.CSteamID steamIDTarget, int nVirtualPort, int nTimeoutSec, bool bAllowUseOfPacketRelay);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworking_DestroyListenSocket(orig_ISteamNetworking_DestroyListenSocket orig, nint instancePtr, SNetListenSocket_t hSocket, bool bNotifyRemoteEnd);
+		public delegate bool hook_ISteamNetworking_DestroyListenSocket(orig_ISteamNetworking_DestroyListenSocket orig, nint instancePtr, global::Steamworks.SNetListenSocket_t hSocket, bool bNotifyRemoteEnd);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworking_DestroySocket(orig_ISteamNetworking_DestroySocket orig, nint instancePtr, SNetSocket_t hSocket, bool bNotifyRemoteEnd);
+		public delegate bool hook_ISteamNetworking_DestroySocket(orig_ISteamNetworking_DestroySocket orig, nint instancePtr, global::Steamworks.SNetSocket_t hSocket, bool bNotifyRemoteEnd);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworking_GetListenSocketInfo(orig_ISteamNetworking_GetListenSocketInfo orig, nint instancePtr, SNetListenSocket_t hListenSocket, out SteamIPAddress_t pnIP, out ushort pnPort);
+		public delegate bool hook_ISteamNetworking_GetListenSocketInfo(orig_ISteamNetworking_GetListenSocketInfo orig, nint instancePtr, global::Steamworks.SNetListenSocket_t hListenSocket, out global::Steamworks.SteamIPAddress_t pnIP, out ushort pnPort);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate int hook_ISteamNetworking_GetMaxPacketSize(orig_ISteamNetworking_GetMaxPacketSize orig, nint instancePtr, SNetSocket_t hSocket);
+		public delegate int hook_ISteamNetworking_GetMaxPacketSize(orig_ISteamNetworking_GetMaxPacketSize orig, nint instancePtr, global::Steamworks.SNetSocket_t hSocket);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworking_GetP2PSessionState(orig_ISteamNetworking_GetP2PSessionState orig, nint instancePtr, CSteamID steamIDRemote, out P2PSessionState_t pConnectionState);
+		public delegate bool hook_ISteamNetworking_GetP2PSessionState(orig_ISteamNetworking_GetP2PSessionState orig, nint instancePtr, global::Steamworks.CSteamID steamIDRemote, out P2PSessionState_t pConnectionState);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate ESNetSocketConnectionType hook_ISteamNetworking_GetSocketConnectionType(orig_ISteamNetworking_GetSocketConnectionType orig, nint instancePtr, SNetSocket_t hSocket);
+		public delegate ESNetSocketConnectionType hook_ISteamNetworking_GetSocketConnectionType(orig_ISteamNetworking_GetSocketConnectionType orig, nint instancePtr, global::Steamworks.SNetSocket_t hSocket);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworking_GetSocketInfo(orig_ISteamNetworking_GetSocketInfo orig, nint instancePtr, SNetSocket_t hSocket, out CSteamID pSteamIDRemote, out int peSocketStatus, out SteamIPAddress_t punIPRemote, out ushort punPortRemote);
+		public delegate bool hook_ISteamNetworking_GetSocketInfo(orig_ISteamNetworking_GetSocketInfo orig, nint instancePtr, global::Steamworks.SNetSocket_t hSocket, out global::Steamworks.CSteamID pSteamIDRemote, out int peSocketStatus, out global::Steamworks.SteamIPAddress_t punIPRemote, out ushort punPortRemote);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworking_IsDataAvailable(orig_ISteamNetworking_IsDataAvailable orig, nint instancePtr, SNetListenSocket_t hListenSocket, out uint pcubMsgSize, out SNetSocket_t phSocket);
+		public delegate bool hook_ISteamNetworking_IsDataAvailable(orig_ISteamNetworking_IsDataAvailable orig, nint instancePtr, global::Steamworks.SNetListenSocket_t hListenSocket, out uint pcubMsgSize, out global::Steamworks.SNetSocket_t phSocket);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworking_IsDataAvailableOnSocket(orig_ISteamNetworking_IsDataAvailableOnSocket orig, nint instancePtr, SNetSocket_t hSocket, out uint pcubMsgSize);
+		public delegate bool hook_ISteamNetworking_IsDataAvailableOnSocket(orig_ISteamNetworking_IsDataAvailableOnSocket orig, nint instancePtr, global::Steamworks.SNetSocket_t hSocket, out uint pcubMsgSize);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamNetworking_IsP2PPacketAvailable(orig_ISteamNetworking_IsP2PPacketAvailable orig, nint instancePtr, out uint pcubMsgSize, int nChannel);
@@ -185,41 +185,41 @@ namespace On.Steamworks
 		/// it. pcubMsgSize and psteamIDRemote must be assigned even when the hook returns false.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworking_ReadP2PPacket(orig_ISteamNetworking_ReadP2PPacket orig, nint instancePtr, byte[] pubDest, uint cubDest, out uint pcubMsgSize, out CSteamID psteamIDRemote, int nChannel);
+		public delegate bool hook_ISteamNetworking_ReadP2PPacket(orig_ISteamNetworking_ReadP2PPacket orig, nint instancePtr, byte[] pubDest, uint cubDest, out uint pcubMsgSize, out global::Steamworks.CSteamID psteamIDRemote, int nChannel);
 
 		/// <summary>
 		/// Same buffer rule as ReadP2PPacket: cubDest bounds the write into pubDest, and the out
 		/// socket handle must be set on every path.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworking_RetrieveData(orig_ISteamNetworking_RetrieveData orig, nint instancePtr, SNetListenSocket_t hListenSocket, byte[] pubDest, uint cubDest, out uint pcubMsgSize, out SNetSocket_t phSocket);
+		public delegate bool hook_ISteamNetworking_RetrieveData(orig_ISteamNetworking_RetrieveData orig, nint instancePtr, global::Steamworks.SNetListenSocket_t hListenSocket, byte[] pubDest, uint cubDest, out uint pcubMsgSize, out global::Steamworks.SNetSocket_t phSocket);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworking_RetrieveDataFromSocket(orig_ISteamNetworking_RetrieveDataFromSocket orig, nint instancePtr, SNetSocket_t hSocket, byte[] pubDest, uint cubDest, out uint pcubMsgSize);
+		public delegate bool hook_ISteamNetworking_RetrieveDataFromSocket(orig_ISteamNetworking_RetrieveDataFromSocket orig, nint instancePtr, global::Steamworks.SNetSocket_t hSocket, byte[] pubDest, uint cubDest, out uint pcubMsgSize);
 
 		/// <summary>
 		/// cubData states how many bytes of pubData are sent. It should not exceed pubData.Length
 		/// if a hook rebuilds the array.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworking_SendDataOnSocket(orig_ISteamNetworking_SendDataOnSocket orig, nint instancePtr, SNetSocket_t hSocket, byte[] pubData, uint cubData, bool bReliable);
+		public delegate bool hook_ISteamNetworking_SendDataOnSocket(orig_ISteamNetworking_SendDataOnSocket orig, nint instancePtr, global::Steamworks.SNetSocket_t hSocket, byte[] pubData, uint cubData, bool bReliable);
 
 		/// <summary>
 		/// Rewriting pubData or cubData here changes what the remote peer receives. The two must
 		/// stay consistent with each other.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworking_SendP2PPacket(orig_ISteamNetworking_SendP2PPacket orig, nint instancePtr, CSteamID steamIDRemote, byte[] pubData, uint cubData, EP2PSend eP2PSendType, int nChannel);
+		public delegate bool hook_ISteamNetworking_SendP2PPacket(orig_ISteamNetworking_SendP2PPacket orig, nint instancePtr, global::Steamworks.CSteamID steamIDRemote, byte[] pubData, uint cubData, EP2PSend eP2PSendType, int nChannel);
 
 		/// <summary>
 		/// Parental-control queries return plain bools. Whatever a hook returns replaces the native
 		/// answer for the game.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamParentalSettings_BIsAppBlocked(orig_ISteamParentalSettings_BIsAppBlocked orig, nint instancePtr, AppId_t nAppID);
+		public delegate bool hook_ISteamParentalSettings_BIsAppBlocked(orig_ISteamParentalSettings_BIsAppBlocked orig, nint instancePtr, global::Steamworks.AppId_t nAppID);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamParentalSettings_BIsAppInBlockList(orig_ISteamParentalSettings_BIsAppInBlockList orig, nint instancePtr, AppId_t nAppID);
+		public delegate bool hook_ISteamParentalSettings_BIsAppInBlockList(orig_ISteamParentalSettings_BIsAppInBlockList orig, nint instancePtr, global::Steamworks.AppId_t nAppID);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamParentalSettings_BIsFeatureBlocked(orig_ISteamParentalSettings_BIsFeatureBlocked orig, nint instancePtr, EParentalFeature eFeature);
@@ -234,7 +234,7 @@ namespace On.Steamworks
 		public delegate bool hook_ISteamParentalSettings_BIsParentalLockLocked(orig_ISteamParentalSettings_BIsParentalLockLocked orig, nint instancePtr);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void hook_ISteamParties_CancelReservation(orig_ISteamParties_CancelReservation orig, nint instancePtr, PartyBeaconID_t ulBeacon, CSteamID steamIDUser);
+		public delegate void hook_ISteamParties_CancelReservation(orig_ISteamParties_CancelReservation orig, nint instancePtr, global::Steamworks.PartyBeaconID_t ulBeacon, global::Steamworks.CSteamID steamIDUser);
 
 		/// <summary>
 		/// Returns ulong rather than a typed handle, and several other hooks here do the same. A
@@ -242,17 +242,17 @@ namespace On.Steamworks
 		/// expected result.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamParties_ChangeNumOpenSlots(orig_ISteamParties_ChangeNumOpenSlots orig, nint instancePtr, PartyBeaconID_t ulBeacon, uint unOpenSlots);
+		public delegate ulong hook_ISteamParties_ChangeNumOpenSlots(orig_ISteamParties_ChangeNumOpenSlots orig, nint instancePtr, global::Steamworks.PartyBeaconID_t ulBeacon, uint unOpenSlots);
 
 		/// <summary>
 		/// pBeaconLocation is by ref and the two strings are UTF8StringHandle. The handles stay
 		/// valid only for the duration of the call.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamParties_CreateBeacon(orig_ISteamParties_CreateBeacon orig, nint instancePtr, uint unOpenSlots, ref SteamPartyBeaconLocation_t pBeaconLocation, InteropHelp.UTF8StringHandle pchConnectString, InteropHelp.UTF8StringHandle pchMetadata);
+		public delegate ulong hook_ISteamParties_CreateBeacon(orig_ISteamParties_CreateBeacon orig, nint instancePtr, uint unOpenSlots, ref SteamPartyBeaconLocation_t pBeaconLocation, global::Steamworks.InteropHelp.UTF8StringHandle pchConnectString, global::Steamworks.InteropHelp.UTF8StringHandle pchMetadata);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamParties_DestroyBeacon(orig_ISteamParties_DestroyBeacon orig, nint instancePtr, PartyBeaconID_t ulBeacon);
+		public delegate bool hook_ISteamParties_DestroyBeacon(orig_ISteamParties_DestroyBeacon orig, nint instancePtr, global::Steamworks.PartyBeaconID_t ulBeacon);
 
 		/// <summary>
 		/// The array is marshalled [In, Out], so native writes into pLocationList are copied back
@@ -269,7 +269,7 @@ namespace On.Steamworks
 		/// assigned if the hook skips orig.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamParties_GetBeaconDetails(orig_ISteamParties_GetBeaconDetails orig, nint instancePtr, PartyBeaconID_t ulBeaconID, out CSteamID pSteamIDBeaconOwner, out SteamPartyBeaconLocation_t pLocation, nint pchMetadata, int cchMetadata);
+		public delegate bool hook_ISteamParties_GetBeaconDetails(orig_ISteamParties_GetBeaconDetails orig, nint instancePtr, global::Steamworks.PartyBeaconID_t ulBeaconID, out global::Steamworks.CSteamID pSteamIDBeaconOwner, out SteamPartyBeaconLocation_t pLocation, nint pchMetadata, int cchMetadata);
 
 		/// <summary>
 		/// Same raw output buffer pattern as GetBeaconDetails, with cchDataStringOut as its
@@ -285,19 +285,19 @@ namespace On.Steamworks
 		public delegate bool hook_ISteamParties_GetNumAvailableBeaconLocations(orig_ISteamParties_GetNumAvailableBeaconLocations orig, nint instancePtr, out uint puNumLocations);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamParties_JoinParty(orig_ISteamParties_JoinParty orig, nint instancePtr, PartyBeaconID_t ulBeaconID);
+		public delegate ulong hook_ISteamParties_JoinParty(orig_ISteamParties_JoinParty orig, nint instancePtr, global::Steamworks.PartyBeaconID_t ulBeaconID);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void hook_ISteamParties_OnReservationCompleted(orig_ISteamParties_OnReservationCompleted orig, nint instancePtr, PartyBeaconID_t ulBeacon, CSteamID steamIDUser);
+		public delegate void hook_ISteamParties_OnReservationCompleted(orig_ISteamParties_OnReservationCompleted orig, nint instancePtr, global::Steamworks.PartyBeaconID_t ulBeacon, global::Steamworks.CSteamID steamIDUser);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamRemotePlay_BEnableRemotePlayTogetherDirectInput(orig_ISteamRemotePlay_BEnableRemotePlayTogetherDirectInput orig, nint instancePtr);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamRemotePlay_BGetSessionClientResolution(orig_ISteamRemotePlay_BGetSessionClientResolution orig, nint instancePtr, RemotePlaySessionID_t unSessionID, out int pnResolutionX, out int pnResolutionY);
+		public delegate bool hook_ISteamRemotePlay_BGetSessionClientResolution(orig_ISteamRemotePlay_BGetSessionClientResolution orig, nint instancePtr, global::Steamworks.RemotePlaySessionID_t unSessionID, out int pnResolutionX, out int pnResolutionY);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamRemotePlay_BSendRemotePlayTogetherInvite(orig_ISteamRemotePlay_BSendRemotePlayTogetherInvite orig, nint instancePtr, CSteamID steamIDFriend);
+		public delegate bool hook_ISteamRemotePlay_BSendRemotePlayTogetherInvite(orig_ISteamRemotePlay_BSendRemotePlayTogetherInvite orig, nint instancePtr, global::Steamworks.CSteamID steamIDFriend);
 
 		/// <summary>
 		/// pBGRA points to pixel data described by nWidth, nHeight and nPitch. A hook that alters
@@ -317,14 +317,14 @@ namespace On.Steamworks
 		public delegate uint hook_ISteamRemotePlay_GetInput(orig_ISteamRemotePlay_GetInput orig, nint instancePtr, [In, Out] RemotePlayInput_t[] pInput, uint unMaxEvents);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate ESteamDeviceFormFactor hook_ISteamRemotePlay_GetSessionClientFormFactor(orig_ISteamRemotePlay_GetSessionClientFormFactor orig, nint instancePtr, RemotePlaySessionID_t unSessionID);
+		public delegate ESteamDeviceFormFactor hook_ISteamRemotePlay_GetSessionClientFormFactor(orig_ISteamRemotePlay_GetSessionClientFormFactor orig, nint instancePtr, global::Steamworks.RemotePlaySessionID_t unSessionID);
 
 		/// <summary>
 		/// Returns a native string pointer rather than a managed string. The hook returns that
 		/// pointer as is and does not own the memory behind it.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate nint hook_ISteamRemotePlay_GetSessionClientName(orig_ISteamRemotePlay_GetSessionClientName orig, nint instancePtr, RemotePlaySessionID_t unSessionID);
+		public delegate nint hook_ISteamRemotePlay_GetSessionClientName(orig_ISteamRemotePlay_GetSessionClientName orig, nint instancePtr, global::Steamworks.RemotePlaySessionID_t unSessionID);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate uint hook_ISteamRemotePlay_GetSessionCount(orig_ISteamRemotePlay_GetSessionCount orig, nint instancePtr);
@@ -333,20 +333,20 @@ namespace On.Steamworks
 		public delegate uint hook_ISteamRemotePlay_GetSessionID(orig_ISteamRemotePlay_GetSessionID orig, nint instancePtr, int iSessionIndex);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamRemotePlay_GetSessionSteamID(orig_ISteamRemotePlay_GetSessionSteamID orig, nint instancePtr, RemotePlaySessionID_t unSessionID);
+		public delegate ulong hook_ISteamRemotePlay_GetSessionSteamID(orig_ISteamRemotePlay_GetSessionSteamID orig, nint instancePtr, global::Steamworks.RemotePlaySessionID_t unSessionID);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void hook_ISteamRemotePlay_SetMouseCursor(orig_ISteamRemotePlay_SetMouseCursor orig, nint instancePtr, RemotePlaySessionID_t unSessionID, RemotePlayCursorID_t unCursorID);
+		public delegate void hook_ISteamRemotePlay_SetMouseCursor(orig_ISteamRemotePlay_SetMouseCursor orig, nint instancePtr, global::Steamworks.RemotePlaySessionID_t unSessionID, global::Steamworks.RemotePlayCursorID_t unCursorID);
 
 		/// <summary>
 		/// The coordinates are named as normalized, so hooks that compute positions should keep
 		/// them in that form.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void hook_ISteamRemotePlay_SetMousePosition(orig_ISteamRemotePlay_SetMousePosition orig, nint instancePtr, RemotePlaySessionID_t unSessionID, float flNormalizedX, float flNormalizedY);
+		public delegate void hook_ISteamRemotePlay_SetMousePosition(orig_ISteamRemotePlay_SetMousePosition orig, nint instancePtr, global::Steamworks.RemotePlaySessionID_t unSessionID, float flNormalizedX, float flNormalizedY);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void hook_ISteamRemotePlay_SetMouseVisibility(orig_ISteamRemotePlay_SetMouseVisibility orig, nint instancePtr, RemotePlaySessionID_t unSessionID, bool bVisible);
+		public delegate void hook_ISteamRemotePlay_SetMouseVisibility(orig_ISteamRemotePlay_SetMouseVisibility orig, nint instancePtr, global::Steamworks.RemotePlaySessionID_t unSessionID, bool bVisible);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamRemotePlay_ShowRemotePlayTogetherUI(orig_ISteamRemotePlay_ShowRemotePlayTogetherUI orig, nint instancePtr);
@@ -359,13 +359,13 @@ namespace On.Steamworks
 		public delegate bool hook_ISteamRemoteStorage_BeginFileWriteBatch(orig_ISteamRemoteStorage_BeginFileWriteBatch orig, nint instancePtr);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamRemoteStorage_CommitPublishedFileUpdate(orig_ISteamRemoteStorage_CommitPublishedFileUpdate orig, nint instancePtr, PublishedFileUpdateHandle_t updateHandle);
+		public delegate ulong hook_ISteamRemoteStorage_CommitPublishedFileUpdate(orig_ISteamRemoteStorage_CommitPublishedFileUpdate orig, nint instancePtr, global::Steamworks.PublishedFileUpdateHandle_t updateHandle);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamRemoteStorage_CreatePublishedFileUpdateRequest(orig_ISteamRemoteStorage_CreatePublishedFileUpdateRequest orig, nint instancePtr, PublishedFileId_t unPublishedFileId);
+		public delegate ulong hook_ISteamRemoteStorage_CreatePublishedFileUpdateRequest(orig_ISteamRemoteStorage_CreatePublishedFileUpdateRequest orig, nint instancePtr, global::Steamworks.PublishedFileId_t unPublishedFileId);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamRemoteStorage_DeletePublishedFile(orig_ISteamRemoteStorage_DeletePublishedFile orig, nint instancePtr, PublishedFileId_t unPublishedFileId);
+		public delegate ulong hook_ISteamRemoteStorage_DeletePublishedFile(orig_ISteamRemoteStorage_DeletePublishedFile orig, nint instancePtr, global::Steamworks.PublishedFileId_t unPublishedFileId);
 
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamRemoteStorage_EndFileWriteBatch(orig_ISteamRemoteStorage_EndFileWriteBatch orig, nint instancePtr);
@@ -388,6 +388,6 @@ namespace On.Steamworks
 		/// required and excluded tag lists.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamRemoteStorage_EnumerateUserSharedWorkshopFiles(orig_ISteamRemoteStorage_EnumerateUserSharedWorkshopFiles orig, nint instancePtr, CSteamID steamId, uint unStartIndex, nint pRequiredTags, nint pExcludedTags);
+		public delegate ulong hook_ISteamRemoteStorage_EnumerateUserSharedWorkshopFiles(orig_ISteamRemoteStorage_EnumerateUserSharedWorkshopFiles orig, nint instancePtr, global::Steamworks.CSteamID steamId, uint unStartIndex, nint pRequiredTags, nint pExcludedTags);
 	}
 }

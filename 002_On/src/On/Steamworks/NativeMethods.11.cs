@@ -25,14 +25,14 @@ namespace On.Steamworks
                 // would find no such method. Type.GetMethod with an explicit parameter array
                 // matches only an exact signature, so a renamed method or a changed parameter list
                 // yields null rather than a near match.
-                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetMotionData", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t) }, null), value);
+                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetMotionData", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t) }, null), value);
             }
             remove
             {
                 // Removal repeats the lookup from add, so both resolve to the same method. Keep
                 // the name, flags and types of the two accessors identical when editing either
                 // one. Detaching needs the same delegate instance that was attached.
-                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetMotionData", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetMotionData", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t) }, null), value);
             }
         }
 
@@ -40,11 +40,11 @@ namespace On.Steamworks
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_TriggerVibration", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t), typeof(ushort), typeof(ushort) }, null), value);
+                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_TriggerVibration", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t), typeof(ushort), typeof(ushort) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_TriggerVibration", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t), typeof(ushort), typeof(ushort) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_TriggerVibration", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t), typeof(ushort), typeof(ushort) }, null), value);
             }
         }
 
@@ -54,11 +54,11 @@ namespace On.Steamworks
             {
                 // All four ushort parameters must be listed. The array length has to equal the
                 // declared parameter count, or no method matches.
-                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_TriggerVibrationExtended", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort) }, null), value);
+                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_TriggerVibrationExtended", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_TriggerVibrationExtended", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_TriggerVibrationExtended", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort) }, null), value);
             }
         }
 
@@ -69,11 +69,11 @@ namespace On.Steamworks
                 // Byte and char are distinct types here, so the order byte, char, byte, char must
                 // be kept exactly. The enum is written with global:: because Steamworks alone
                 // would first resolve to On.Steamworks from inside this namespace.
-                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_TriggerSimpleHapticEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t), typeof(global::Steamworks.EControllerHapticLocation), typeof(byte), typeof(char), typeof(byte), typeof(char) }, null), value);
+                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_TriggerSimpleHapticEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.EControllerHapticLocation), typeof(byte), typeof(char), typeof(byte), typeof(char) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_TriggerSimpleHapticEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t), typeof(global::Steamworks.EControllerHapticLocation), typeof(byte), typeof(char), typeof(byte), typeof(char) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_TriggerSimpleHapticEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.EControllerHapticLocation), typeof(byte), typeof(char), typeof(byte), typeof(char) }, null), value);
             }
         }
 
@@ -83,11 +83,11 @@ namespace On.Steamworks
             {
                 // The last parameter is a uint, unlike the three byte color components before it.
                 // Listing it as byte would make the lookup fail.
-                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_SetLEDColor", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t), typeof(byte), typeof(byte), typeof(byte), typeof(uint) }, null), value);
+                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_SetLEDColor", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t), typeof(byte), typeof(byte), typeof(byte), typeof(uint) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_SetLEDColor", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t), typeof(byte), typeof(byte), typeof(byte), typeof(uint) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_SetLEDColor", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t), typeof(byte), typeof(byte), typeof(byte), typeof(uint) }, null), value);
             }
         }
 
@@ -97,11 +97,11 @@ namespace On.Steamworks
             {
                 // ESteamControllerPad is qualified with global:: for the same reason: a bare
                 // Steamworks prefix would be looked up under On first.
-                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_Legacy_TriggerHapticPulse", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t), typeof(global::Steamworks.ESteamControllerPad), typeof(ushort) }, null), value);
+                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_Legacy_TriggerHapticPulse", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.ESteamControllerPad), typeof(ushort) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_Legacy_TriggerHapticPulse", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t), typeof(global::Steamworks.ESteamControllerPad), typeof(ushort) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_Legacy_TriggerHapticPulse", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.ESteamControllerPad), typeof(ushort) }, null), value);
             }
         }
 
@@ -111,11 +111,11 @@ namespace On.Steamworks
             {
                 // The order is three ushort values followed by a uint. Swapping any of them breaks
                 // the exact match.
-                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_Legacy_TriggerRepeatedHapticPulse", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t), typeof(global::Steamworks.ESteamControllerPad), typeof(ushort), typeof(ushort), typeof(ushort), typeof(uint) }, null), value);
+                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_Legacy_TriggerRepeatedHapticPulse", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.ESteamControllerPad), typeof(ushort), typeof(ushort), typeof(ushort), typeof(uint) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_Legacy_TriggerRepeatedHapticPulse", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t), typeof(global::Steamworks.ESteamControllerPad), typeof(ushort), typeof(ushort), typeof(ushort), typeof(uint) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_Legacy_TriggerRepeatedHapticPulse", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t), typeof(global::Steamworks.ESteamControllerPad), typeof(ushort), typeof(ushort), typeof(ushort), typeof(uint) }, null), value);
             }
         }
 
@@ -123,11 +123,11 @@ namespace On.Steamworks
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_ShowBindingPanel", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t) }, null), value);
+                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_ShowBindingPanel", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_ShowBindingPanel", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_ShowBindingPanel", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t) }, null), value);
             }
         }
 
@@ -135,11 +135,11 @@ namespace On.Steamworks
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetInputTypeForHandle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t) }, null), value);
+                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetInputTypeForHandle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetInputTypeForHandle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetInputTypeForHandle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t) }, null), value);
             }
         }
 
@@ -161,11 +161,11 @@ namespace On.Steamworks
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetGamepadIndexForController", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t) }, null), value);
+                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetGamepadIndexForController", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetGamepadIndexForController", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetGamepadIndexForController", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t) }, null), value);
             }
         }
 
@@ -199,11 +199,11 @@ namespace On.Steamworks
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetActionOriginFromXboxOrigin", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t), typeof(EXboxOrigin) }, null), value);
+                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetActionOriginFromXboxOrigin", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t), typeof(EXboxOrigin) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetActionOriginFromXboxOrigin", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t), typeof(EXboxOrigin) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetActionOriginFromXboxOrigin", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t), typeof(EXboxOrigin) }, null), value);
             }
         }
 
@@ -228,11 +228,11 @@ namespace On.Steamworks
                 // Ref and out parameters must be listed with MakeByRefType. A plain typeof(int)
                 // would not match the two by-reference int parameters, and the lookup would return
                 // null.
-                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetDeviceBindingRevision", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetDeviceBindingRevision", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetDeviceBindingRevision", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetDeviceBindingRevision", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
             }
         }
 
@@ -240,11 +240,11 @@ namespace On.Steamworks
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetRemotePlaySessionID", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t) }, null), value);
+                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetRemotePlaySessionID", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetRemotePlaySessionID", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_GetRemotePlaySessionID", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t) }, null), value);
             }
         }
 
@@ -268,11 +268,11 @@ namespace On.Steamworks
             {
                 // The trigger effect is passed as a raw IntPtr, so the lookup lists IntPtr for it
                 // rather than any struct type.
-                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_SetDualSenseTriggerEffect", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t), typeof(IntPtr) }, null), value);
+                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_SetDualSenseTriggerEffect", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t), typeof(IntPtr) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_SetDualSenseTriggerEffect", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(InputHandle_t), typeof(IntPtr) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInput_SetDualSenseTriggerEffect", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.InputHandle_t), typeof(IntPtr) }, null), value);
             }
         }
         #endregion
@@ -284,11 +284,11 @@ namespace On.Steamworks
             {
                 // Inventory calls take a SteamInventoryResult_t after the leading IntPtr, where
                 // the input calls take an InputHandle_t.
-                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInventory_GetResultStatus", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(SteamInventoryResult_t) }, null), value);
+                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInventory_GetResultStatus", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.SteamInventoryResult_t) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInventory_GetResultStatus", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(SteamInventoryResult_t) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInventory_GetResultStatus", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.SteamInventoryResult_t) }, null), value);
             }
         }
 
@@ -298,11 +298,11 @@ namespace On.Steamworks
             {
                 // The item buffer is matched as an array of SteamItemDetails_t and the count as a
                 // by-reference uint. Both must stay exactly as declared for the lookup to succeed.
-                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInventory_GetResultItems", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(SteamInventoryResult_t), typeof(SteamItemDetails_t[]), typeof(uint).MakeByRefType() }, null), value);
+                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInventory_GetResultItems", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.SteamInventoryResult_t), typeof(SteamItemDetails_t[]), typeof(uint).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInventory_GetResultItems", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(SteamInventoryResult_t), typeof(SteamItemDetails_t[]), typeof(uint).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInventory_GetResultItems", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.SteamInventoryResult_t), typeof(SteamItemDetails_t[]), typeof(uint).MakeByRefType() }, null), value);
             }
         }
 
@@ -313,11 +313,11 @@ namespace On.Steamworks
                 // The property name is matched as InteropHelp.UTF8StringHandle, the marshaling
                 // wrapper, and not as string. The value buffer is a raw IntPtr followed by a
                 // by-reference uint size.
-                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInventory_GetResultItemProperty", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(SteamInventoryResult_t), typeof(uint), typeof(InteropHelp.UTF8StringHandle), typeof(IntPtr), typeof(uint).MakeByRefType() }, null), value);
+                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInventory_GetResultItemProperty", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.SteamInventoryResult_t), typeof(uint), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(IntPtr), typeof(uint).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInventory_GetResultItemProperty", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(SteamInventoryResult_t), typeof(uint), typeof(InteropHelp.UTF8StringHandle), typeof(IntPtr), typeof(uint).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInventory_GetResultItemProperty", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.SteamInventoryResult_t), typeof(uint), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(IntPtr), typeof(uint).MakeByRefType() }, null), value);
             }
         }
 
@@ -325,11 +325,11 @@ namespace On.Steamworks
         {
             add
             {
-                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInventory_GetResultTimestamp", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(SteamInventoryResult_t) }, null), value);
+                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInventory_GetResultTimestamp", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.SteamInventoryResult_t) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInventory_GetResultTimestamp", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(SteamInventoryResult_t) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInventory_GetResultTimestamp", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.SteamInventoryResult_t) }, null), value);
             }
         }
 
@@ -338,11 +338,11 @@ namespace On.Steamworks
             add
             {
                 // CSteamID is matched by value as the third parameter, not by reference.
-                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInventory_CheckResultSteamID", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(SteamInventoryResult_t), typeof(CSteamID) }, null), value);
+                HookEndpointManager.Add(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInventory_CheckResultSteamID", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.SteamInventoryResult_t), typeof(global::Steamworks.CSteamID) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInventory_CheckResultSteamID", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(SteamInventoryResult_t), typeof(CSteamID) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamInventory_CheckResultSteamID", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.SteamInventoryResult_t), typeof(global::Steamworks.CSteamID) }, null), value);
             }
         }
         #endregion

@@ -24,11 +24,11 @@ namespace On.Steamworks {
             // Public and NonPublic are both set so the lookup finds the native method whatever its
             // access. Static is required because reflection matches nothing when neither Static
             // nor Instance is given.
-            add => HookEndpointManager.Add<hook_ISteamMatchmaking_GetLobbyOwner>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetLobbyOwner", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(CSteamID) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmaking_GetLobbyOwner>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetLobbyOwner", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.CSteamID) }, null), (Delegate)value);
             // Remove repeats the lookup from add. Any change to the name or the type list must be
             // made on both lines, or the handler is detached from a different method than the one
             // it was attached to.
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_GetLobbyOwner>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetLobbyOwner", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(CSteamID) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_GetLobbyOwner>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetLobbyOwner", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.CSteamID) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -39,13 +39,13 @@ namespace On.Steamworks {
             // Every subscribe and unsubscribe runs the reflection lookup again, since nothing is
             // cached between calls. The value is cast to Delegate because Add takes the handler
             // untyped.
-            add => HookEndpointManager.Add<hook_ISteamMatchmaking_SetLobbyOwner>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_SetLobbyOwner", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(CSteamID), typeof(CSteamID) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_SetLobbyOwner>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_SetLobbyOwner", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(CSteamID), typeof(CSteamID) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmaking_SetLobbyOwner>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_SetLobbyOwner", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.CSteamID) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_SetLobbyOwner>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_SetLobbyOwner", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.CSteamID) }, null), (Delegate)value);
         }
 
         public static event hook_ISteamMatchmaking_SetLinkedLobby ISteamMatchmaking_SetLinkedLobby {
-            add => HookEndpointManager.Add<hook_ISteamMatchmaking_SetLinkedLobby>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_SetLinkedLobby", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(CSteamID), typeof(CSteamID) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_SetLinkedLobby>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_SetLinkedLobby", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(CSteamID), typeof(CSteamID) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmaking_SetLinkedLobby>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_SetLinkedLobby", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.CSteamID) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_SetLinkedLobby>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_SetLinkedLobby", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.CSteamID) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -53,8 +53,8 @@ namespace On.Steamworks {
         /// declared type, so typeof(uint) in that slot would find nothing.
         /// </summary>
         public static event hook_ISteamMatchmakingServers_RequestInternetServerList ISteamMatchmakingServers_RequestInternetServerList {
-            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_RequestInternetServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestInternetServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(AppId_t), typeof(IntPtr), typeof(uint), typeof(IntPtr) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_RequestInternetServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestInternetServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(AppId_t), typeof(IntPtr), typeof(uint), typeof(IntPtr) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_RequestInternetServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestInternetServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.AppId_t), typeof(IntPtr), typeof(uint), typeof(IntPtr) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_RequestInternetServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestInternetServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.AppId_t), typeof(IntPtr), typeof(uint), typeof(IntPtr) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -62,8 +62,8 @@ namespace On.Steamworks {
         /// the five-type list from a neighbouring request would make this lookup fail.
         /// </summary>
         public static event hook_ISteamMatchmakingServers_RequestLANServerList ISteamMatchmakingServers_RequestLANServerList {
-            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_RequestLANServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestLANServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(AppId_t), typeof(IntPtr) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_RequestLANServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestLANServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(AppId_t), typeof(IntPtr) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_RequestLANServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestLANServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.AppId_t), typeof(IntPtr) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_RequestLANServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestLANServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.AppId_t), typeof(IntPtr) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -71,8 +71,8 @@ namespace On.Steamworks {
         /// mistyped name that matches another request still resolves, but to the wrong method.
         /// </summary>
         public static event hook_ISteamMatchmakingServers_RequestFriendsServerList ISteamMatchmakingServers_RequestFriendsServerList {
-            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_RequestFriendsServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestFriendsServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(AppId_t), typeof(IntPtr), typeof(uint), typeof(IntPtr) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_RequestFriendsServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestFriendsServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(AppId_t), typeof(IntPtr), typeof(uint), typeof(IntPtr) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_RequestFriendsServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestFriendsServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.AppId_t), typeof(IntPtr), typeof(uint), typeof(IntPtr) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_RequestFriendsServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestFriendsServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.AppId_t), typeof(IntPtr), typeof(uint), typeof(IntPtr) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -80,8 +80,8 @@ namespace On.Steamworks {
         /// them.
         /// </summary>
         public static event hook_ISteamMatchmakingServers_RequestFavoritesServerList ISteamMatchmakingServers_RequestFavoritesServerList {
-            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_RequestFavoritesServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestFavoritesServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(AppId_t), typeof(IntPtr), typeof(uint), typeof(IntPtr) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_RequestFavoritesServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestFavoritesServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(AppId_t), typeof(IntPtr), typeof(uint), typeof(IntPtr) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_RequestFavoritesServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestFavoritesServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.AppId_t), typeof(IntPtr), typeof(uint), typeof(IntPtr) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_RequestFavoritesServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestFavoritesServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.AppId_t), typeof(IntPtr), typeof(uint), typeof(IntPtr) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -89,8 +89,8 @@ namespace On.Steamworks {
         /// one.
         /// </summary>
         public static event hook_ISteamMatchmakingServers_RequestHistoryServerList ISteamMatchmakingServers_RequestHistoryServerList {
-            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_RequestHistoryServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestHistoryServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(AppId_t), typeof(IntPtr), typeof(uint), typeof(IntPtr) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_RequestHistoryServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestHistoryServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(AppId_t), typeof(IntPtr), typeof(uint), typeof(IntPtr) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_RequestHistoryServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestHistoryServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.AppId_t), typeof(IntPtr), typeof(uint), typeof(IntPtr) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_RequestHistoryServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestHistoryServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.AppId_t), typeof(IntPtr), typeof(uint), typeof(IntPtr) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -98,8 +98,8 @@ namespace On.Steamworks {
         /// them.
         /// </summary>
         public static event hook_ISteamMatchmakingServers_RequestSpectatorServerList ISteamMatchmakingServers_RequestSpectatorServerList {
-            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_RequestSpectatorServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestSpectatorServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(AppId_t), typeof(IntPtr), typeof(uint), typeof(IntPtr) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_RequestSpectatorServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestSpectatorServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(AppId_t), typeof(IntPtr), typeof(uint), typeof(IntPtr) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_RequestSpectatorServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestSpectatorServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.AppId_t), typeof(IntPtr), typeof(uint), typeof(IntPtr) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_RequestSpectatorServerList>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RequestSpectatorServerList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.AppId_t), typeof(IntPtr), typeof(uint), typeof(IntPtr) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -108,8 +108,8 @@ namespace On.Steamworks {
         /// cannot stand in for it in the type array.
         /// </summary>
         public static event hook_ISteamMatchmakingServers_ReleaseRequest ISteamMatchmakingServers_ReleaseRequest {
-            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_ReleaseRequest>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_ReleaseRequest", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(HServerListRequest) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_ReleaseRequest>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_ReleaseRequest", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(HServerListRequest) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_ReleaseRequest>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_ReleaseRequest", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.HServerListRequest) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_ReleaseRequest>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_ReleaseRequest", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.HServerListRequest) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -117,16 +117,16 @@ namespace On.Steamworks {
         /// same list, so only the name separates them.
         /// </summary>
         public static event hook_ISteamMatchmakingServers_GetServerDetails ISteamMatchmakingServers_GetServerDetails {
-            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_GetServerDetails>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_GetServerDetails", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(HServerListRequest), typeof(int) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_GetServerDetails>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_GetServerDetails", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(HServerListRequest), typeof(int) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_GetServerDetails>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_GetServerDetails", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.HServerListRequest), typeof(int) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_GetServerDetails>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_GetServerDetails", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.HServerListRequest), typeof(int) }, null), (Delegate)value);
         }
 
         /// <summary>
         /// Shares its signature with ReleaseRequest, RefreshQuery, IsRefreshing and GetServerCount.
         /// </summary>
         public static event hook_ISteamMatchmakingServers_CancelQuery ISteamMatchmakingServers_CancelQuery {
-            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_CancelQuery>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_CancelQuery", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(HServerListRequest) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_CancelQuery>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_CancelQuery", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(HServerListRequest) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_CancelQuery>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_CancelQuery", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.HServerListRequest) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_CancelQuery>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_CancelQuery", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.HServerListRequest) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -134,8 +134,8 @@ namespace On.Steamworks {
         /// with no error.
         /// </summary>
         public static event hook_ISteamMatchmakingServers_RefreshQuery ISteamMatchmakingServers_RefreshQuery {
-            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_RefreshQuery>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RefreshQuery", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(HServerListRequest) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_RefreshQuery>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RefreshQuery", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(HServerListRequest) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_RefreshQuery>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RefreshQuery", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.HServerListRequest) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_RefreshQuery>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RefreshQuery", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.HServerListRequest) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -143,8 +143,8 @@ namespace On.Steamworks {
         /// single-handle calls.
         /// </summary>
         public static event hook_ISteamMatchmakingServers_IsRefreshing ISteamMatchmakingServers_IsRefreshing {
-            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_IsRefreshing>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_IsRefreshing", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(HServerListRequest) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_IsRefreshing>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_IsRefreshing", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(HServerListRequest) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_IsRefreshing>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_IsRefreshing", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.HServerListRequest) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_IsRefreshing>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_IsRefreshing", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.HServerListRequest) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -152,16 +152,16 @@ namespace On.Steamworks {
         /// selects this one.
         /// </summary>
         public static event hook_ISteamMatchmakingServers_GetServerCount ISteamMatchmakingServers_GetServerCount {
-            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_GetServerCount>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_GetServerCount", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(HServerListRequest) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_GetServerCount>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_GetServerCount", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(HServerListRequest) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_GetServerCount>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_GetServerCount", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.HServerListRequest) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_GetServerCount>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_GetServerCount", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.HServerListRequest) }, null), (Delegate)value);
         }
 
         /// <summary>
         /// Matches GetServerDetails exactly, with the int following the handle in both.
         /// </summary>
         public static event hook_ISteamMatchmakingServers_RefreshServer ISteamMatchmakingServers_RefreshServer {
-            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_RefreshServer>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RefreshServer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(HServerListRequest), typeof(int) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_RefreshServer>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RefreshServer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(HServerListRequest), typeof(int) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_RefreshServer>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RefreshServer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.HServerListRequest), typeof(int) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_RefreshServer>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_RefreshServer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.HServerListRequest), typeof(int) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -195,8 +195,8 @@ namespace On.Steamworks {
         /// The two cancel methods are different targets and are not interchangeable.
         /// </summary>
         public static event hook_ISteamMatchmakingServers_CancelServerQuery ISteamMatchmakingServers_CancelServerQuery {
-            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_CancelServerQuery>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_CancelServerQuery", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(HServerQuery) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_CancelServerQuery>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_CancelServerQuery", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(HServerQuery) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmakingServers_CancelServerQuery>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_CancelServerQuery", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.HServerQuery) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmakingServers_CancelServerQuery>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmakingServers_CancelServerQuery", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.HServerQuery) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -213,8 +213,8 @@ namespace On.Steamworks {
         /// identical to the solo search below and hook that method instead.
         /// </summary>
         public static event hook_ISteamGameSearch_SearchForGameWithLobby ISteamGameSearch_SearchForGameWithLobby {
-            add => HookEndpointManager.Add<hook_ISteamGameSearch_SearchForGameWithLobby>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamGameSearch_SearchForGameWithLobby", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(CSteamID), typeof(int), typeof(int) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ISteamGameSearch_SearchForGameWithLobby>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamGameSearch_SearchForGameWithLobby", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(CSteamID), typeof(int), typeof(int) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ISteamGameSearch_SearchForGameWithLobby>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamGameSearch_SearchForGameWithLobby", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.CSteamID), typeof(int), typeof(int) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_ISteamGameSearch_SearchForGameWithLobby>((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamGameSearch_SearchForGameWithLobby", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(IntPtr), typeof(global::Steamworks.CSteamID), typeof(int), typeof(int) }, null), (Delegate)value);
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace On.Steamworks
                 // Steamworks.NativeMethods would resolve to this hook class rather than the
                 // Steamworks.NET one. NonPublic is included so the lookup still finds the target
                 // if it is not public.
-                var method = typeof(global::Steamworks.NativeMethods).GetMethod("ISteamVideo_GetOPFStringForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(AppId_t), typeof(IntPtr), typeof(int).MakeByRefType() }, null);
+                var method = typeof(global::Steamworks.NativeMethods).GetMethod("ISteamVideo_GetOPFStringForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.AppId_t), typeof(IntPtr), typeof(int).MakeByRefType() }, null);
                 // HookEndpointManager.Add detours the target so that every later call goes through
                 // value, which receives orig as its first argument. Subscribing with += is all a
                 // mod needs to do.
@@ -33,7 +33,7 @@ namespace On.Steamworks
                 // This lookup must stay identical to the one in add, with the same name, flags and
                 // type array. Remove can only undo a hook registered against the same method that
                 // add resolved.
-                var method = typeof(global::Steamworks.NativeMethods).GetMethod("ISteamVideo_GetOPFStringForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(AppId_t), typeof(IntPtr), typeof(int).MakeByRefType() }, null);
+                var method = typeof(global::Steamworks.NativeMethods).GetMethod("ISteamVideo_GetOPFStringForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.AppId_t), typeof(IntPtr), typeof(int).MakeByRefType() }, null);
                 // To detach a hook, unsubscribe the delegate that was used to subscribe. Other
                 // hooks on the same method keep running.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ISteamVideo_GetOPFStringForApp>(method, value);

@@ -14,17 +14,17 @@ namespace On.Steamworks {
 		/// EditorBrowsable(Never) keeps these types out of code completion.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamUGC_SetReturnPlaytimeStats(orig_ISteamUGC_SetReturnPlaytimeStats orig, IntPtr instancePtr, UGCQueryHandle_t handle, uint unDays);
+		public delegate bool hook_ISteamUGC_SetReturnPlaytimeStats(orig_ISteamUGC_SetReturnPlaytimeStats orig, IntPtr instancePtr, global::Steamworks.UGCQueryHandle_t handle, uint unDays);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamUGC_SetReturnTotalOnly(orig_ISteamUGC_SetReturnTotalOnly orig, IntPtr instancePtr, UGCQueryHandle_t handle, bool bReturnTotalOnly);
+		public delegate bool hook_ISteamUGC_SetReturnTotalOnly(orig_ISteamUGC_SetReturnTotalOnly orig, IntPtr instancePtr, global::Steamworks.UGCQueryHandle_t handle, bool bReturnTotalOnly);
 
 		/// <summary>
 		/// UTF8StringHandle wraps string memory that belongs to the caller. Read it inside the hook
 		/// rather than keeping the handle after returning.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamUGC_SetSearchText(orig_ISteamUGC_SetSearchText orig, IntPtr instancePtr, UGCQueryHandle_t handle, UTF8StringHandle pSearchText);
+		public delegate bool hook_ISteamUGC_SetSearchText(orig_ISteamUGC_SetSearchText orig, IntPtr instancePtr, global::Steamworks.UGCQueryHandle_t handle, UTF8StringHandle pSearchText);
 
 		/// <summary>
 		/// [In, Out] marshals the array both ways. Changes to its elements reach the caller, but
@@ -32,13 +32,13 @@ namespace On.Steamworks {
 		/// separately from the array's Length and must not exceed it when passed on to orig.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamUGC_SetSubscriptionsLoadOrder(orig_ISteamUGC_SetSubscriptionsLoadOrder orig, IntPtr instancePtr, [In, Out] PublishedFileId_t[] pvecPublishedFileIDs, uint unNumPublishedFileIDs);
+		public delegate bool hook_ISteamUGC_SetSubscriptionsLoadOrder(orig_ISteamUGC_SetSubscriptionsLoadOrder orig, IntPtr instancePtr, [In, Out] global::Steamworks.PublishedFileId_t[] pvecPublishedFileIDs, uint unNumPublishedFileIDs);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamUGC_SetTimeCreatedDateRange(orig_ISteamUGC_SetTimeCreatedDateRange orig, IntPtr instancePtr, UGCQueryHandle_t handle, uint rtStart, uint rtEnd);
+		public delegate bool hook_ISteamUGC_SetTimeCreatedDateRange(orig_ISteamUGC_SetTimeCreatedDateRange orig, IntPtr instancePtr, global::Steamworks.UGCQueryHandle_t handle, uint rtStart, uint rtEnd);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamUGC_SetTimeUpdatedDateRange(orig_ISteamUGC_SetTimeUpdatedDateRange orig, IntPtr instancePtr, UGCQueryHandle_t handle, uint rtStart, uint rtEnd);
+		public delegate bool hook_ISteamUGC_SetTimeUpdatedDateRange(orig_ISteamUGC_SetTimeUpdatedDateRange orig, IntPtr instancePtr, global::Steamworks.UGCQueryHandle_t handle, uint rtStart, uint rtEnd);
 
 		/// <summary>
 		/// A ulong return on these calls is the raw handle of an asynchronous Steam call. The
@@ -46,32 +46,32 @@ namespace On.Steamworks {
 		/// caller will wait on.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamUGC_SetUserItemVote(orig_ISteamUGC_SetUserItemVote orig, IntPtr instancePtr, PublishedFileId_t nPublishedFileID, bool bVoteUp);
+		public delegate ulong hook_ISteamUGC_SetUserItemVote(orig_ISteamUGC_SetUserItemVote orig, IntPtr instancePtr, global::Steamworks.PublishedFileId_t nPublishedFileID, bool bVoteUp);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamUGC_ShowWorkshopEULA(orig_ISteamUGC_ShowWorkshopEULA orig, IntPtr instancePtr);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamUGC_StartItemUpdate(orig_ISteamUGC_StartItemUpdate orig, IntPtr instancePtr, AppId_t nConsumerAppId, PublishedFileId_t nPublishedFileID);
+		public delegate ulong hook_ISteamUGC_StartItemUpdate(orig_ISteamUGC_StartItemUpdate orig, IntPtr instancePtr, global::Steamworks.AppId_t nConsumerAppId, global::Steamworks.PublishedFileId_t nPublishedFileID);
 
 		/// <summary>
 		/// The array and its count follow the same [In, Out] and length rules as
 		/// SetSubscriptionsLoadOrder.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamUGC_StartPlaytimeTracking(orig_ISteamUGC_StartPlaytimeTracking orig, IntPtr instancePtr, [In, Out] PublishedFileId_t[] pvecPublishedFileID, uint unNumPublishedFileIDs);
+		public delegate ulong hook_ISteamUGC_StartPlaytimeTracking(orig_ISteamUGC_StartPlaytimeTracking orig, IntPtr instancePtr, [In, Out] global::Steamworks.PublishedFileId_t[] pvecPublishedFileID, uint unNumPublishedFileIDs);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamUGC_StopPlaytimeTracking(orig_ISteamUGC_StopPlaytimeTracking orig, IntPtr instancePtr, [In, Out] PublishedFileId_t[] pvecPublishedFileID, uint unNumPublishedFileIDs);
+		public delegate ulong hook_ISteamUGC_StopPlaytimeTracking(orig_ISteamUGC_StopPlaytimeTracking orig, IntPtr instancePtr, [In, Out] global::Steamworks.PublishedFileId_t[] pvecPublishedFileID, uint unNumPublishedFileIDs);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate ulong hook_ISteamUGC_StopPlaytimeTrackingForAllItems(orig_ISteamUGC_StopPlaytimeTrackingForAllItems orig, IntPtr instancePtr);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamUGC_SubmitItemUpdate(orig_ISteamUGC_SubmitItemUpdate orig, IntPtr instancePtr, UGCUpdateHandle_t handle, UTF8StringHandle pchChangeNote);
+		public delegate ulong hook_ISteamUGC_SubmitItemUpdate(orig_ISteamUGC_SubmitItemUpdate orig, IntPtr instancePtr, global::Steamworks.UGCUpdateHandle_t handle, UTF8StringHandle pchChangeNote);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamUGC_SubscribeItem(orig_ISteamUGC_SubscribeItem orig, IntPtr instancePtr, PublishedFileId_t nPublishedFileID);
+		public delegate ulong hook_ISteamUGC_SubscribeItem(orig_ISteamUGC_SubscribeItem orig, IntPtr instancePtr, global::Steamworks.PublishedFileId_t nPublishedFileID);
 
 		/// <summary>
 		/// This call returns nothing. Skipping orig simply means the native side never sees the
@@ -81,29 +81,29 @@ namespace On.Steamworks {
 		public delegate void hook_ISteamUGC_SuspendDownloads(orig_ISteamUGC_SuspendDownloads orig, IntPtr instancePtr, bool bSuspend);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamUGC_UnsubscribeItem(orig_ISteamUGC_UnsubscribeItem orig, IntPtr instancePtr, PublishedFileId_t nPublishedFileID);
+		public delegate ulong hook_ISteamUGC_UnsubscribeItem(orig_ISteamUGC_UnsubscribeItem orig, IntPtr instancePtr, global::Steamworks.PublishedFileId_t nPublishedFileID);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamUGC_UpdateItemPreviewFile(orig_ISteamUGC_UpdateItemPreviewFile orig, IntPtr instancePtr, UGCUpdateHandle_t handle, uint index, UTF8StringHandle pszPreviewFile);
+		public delegate bool hook_ISteamUGC_UpdateItemPreviewFile(orig_ISteamUGC_UpdateItemPreviewFile orig, IntPtr instancePtr, global::Steamworks.UGCUpdateHandle_t handle, uint index, UTF8StringHandle pszPreviewFile);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamUGC_UpdateItemPreviewVideo(orig_ISteamUGC_UpdateItemPreviewVideo orig, IntPtr instancePtr, UGCUpdateHandle_t handle, uint index, UTF8StringHandle pszVideoID);
+		public delegate bool hook_ISteamUGC_UpdateItemPreviewVideo(orig_ISteamUGC_UpdateItemPreviewVideo orig, IntPtr instancePtr, global::Steamworks.UGCUpdateHandle_t handle, uint index, UTF8StringHandle pszVideoID);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamUserStats_AttachLeaderboardUGC(orig_ISteamUserStats_AttachLeaderboardUGC orig, IntPtr instancePtr, SteamLeaderboard_t hSteamLeaderboard, UGCHandle_t hUGC);
+		public delegate ulong hook_ISteamUserStats_AttachLeaderboardUGC(orig_ISteamUserStats_AttachLeaderboardUGC orig, IntPtr instancePtr, global::Steamworks.SteamLeaderboard_t hSteamLeaderboard, global::Steamworks.UGCHandle_t hUGC);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamUserStats_ClearAchievement(orig_ISteamUserStats_ClearAchievement orig, IntPtr instancePtr, UTF8StringHandle pchName);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamUserStats_DownloadLeaderboardEntries(orig_ISteamUserStats_DownloadLeaderboardEntries orig, IntPtr instancePtr, SteamLeaderboard_t hSteamLeaderboard, ELeaderboardDataRequest eLeaderboardDataRequest, int nRangeStart, int nRangeEnd);
+		public delegate ulong hook_ISteamUserStats_DownloadLeaderboardEntries(orig_ISteamUserStats_DownloadLeaderboardEntries orig, IntPtr instancePtr, global::Steamworks.SteamLeaderboard_t hSteamLeaderboard, ELeaderboardDataRequest eLeaderboardDataRequest, int nRangeStart, int nRangeEnd);
 
 		/// <summary>
 		/// cUsers is taken as the number of entries in prgUsers. It must not exceed prgUsers.Length
 		/// when forwarded.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamUserStats_DownloadLeaderboardEntriesForUsers(orig_ISteamUserStats_DownloadLeaderboardEntriesForUsers orig, IntPtr instancePtr, SteamLeaderboard_t hSteamLeaderboard, [In, Out] CSteamID[] prgUsers, int cUsers);
+		public delegate ulong hook_ISteamUserStats_DownloadLeaderboardEntriesForUsers(orig_ISteamUserStats_DownloadLeaderboardEntriesForUsers orig, IntPtr instancePtr, global::Steamworks.SteamLeaderboard_t hSteamLeaderboard, [In, Out] global::Steamworks.CSteamID[] prgUsers, int cUsers);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate ulong hook_ISteamUserStats_FindLeaderboard(orig_ISteamUserStats_FindLeaderboard orig, IntPtr instancePtr, UTF8StringHandle pchLeaderboardName);
@@ -152,7 +152,7 @@ namespace On.Steamworks {
 		/// most cDetailsMax values, and that count must fit within the array.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamUserStats_GetDownloadedLeaderboardEntry(orig_ISteamUserStats_GetDownloadedLeaderboardEntry orig, IntPtr instancePtr, SteamLeaderboardEntries_t hSteamLeaderboardEntries, int index, out LeaderboardEntry_t pLeaderboardEntry, [In, Out] int[] pDetails, int cDetailsMax);
+		public delegate bool hook_ISteamUserStats_GetDownloadedLeaderboardEntry(orig_ISteamUserStats_GetDownloadedLeaderboardEntry orig, IntPtr instancePtr, global::Steamworks.SteamLeaderboardEntries_t hSteamLeaderboardEntries, int index, out LeaderboardEntry_t pLeaderboardEntry, [In, Out] int[] pDetails, int cDetailsMax);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamUserStats_GetGlobalStatDouble(orig_ISteamUserStats_GetGlobalStatDouble orig, IntPtr instancePtr, UTF8StringHandle pchStatName, out double pData);
@@ -171,19 +171,19 @@ namespace On.Steamworks {
 		public delegate bool hook_ISteamUserStats_GetGlobalStatInt64(orig_ISteamUserStats_GetGlobalStatInt64 orig, IntPtr instancePtr, UTF8StringHandle pchStatName, out long pData);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ELeaderboardDisplayType hook_ISteamUserStats_GetLeaderboardDisplayType(orig_ISteamUserStats_GetLeaderboardDisplayType orig, IntPtr instancePtr, SteamLeaderboard_t hSteamLeaderboard);
+		public delegate ELeaderboardDisplayType hook_ISteamUserStats_GetLeaderboardDisplayType(orig_ISteamUserStats_GetLeaderboardDisplayType orig, IntPtr instancePtr, global::Steamworks.SteamLeaderboard_t hSteamLeaderboard);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int hook_ISteamUserStats_GetLeaderboardEntryCount(orig_ISteamUserStats_GetLeaderboardEntryCount orig, IntPtr instancePtr, SteamLeaderboard_t hSteamLeaderboard);
+		public delegate int hook_ISteamUserStats_GetLeaderboardEntryCount(orig_ISteamUserStats_GetLeaderboardEntryCount orig, IntPtr instancePtr, global::Steamworks.SteamLeaderboard_t hSteamLeaderboard);
 
 		/// <summary>
 		/// Same pointer rule: the returned name pointer is read after the hook has returned.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate IntPtr hook_ISteamUserStats_GetLeaderboardName(orig_ISteamUserStats_GetLeaderboardName orig, IntPtr instancePtr, SteamLeaderboard_t hSteamLeaderboard);
+		public delegate IntPtr hook_ISteamUserStats_GetLeaderboardName(orig_ISteamUserStats_GetLeaderboardName orig, IntPtr instancePtr, global::Steamworks.SteamLeaderboard_t hSteamLeaderboard);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ELeaderboardSortMethod hook_ISteamUserStats_GetLeaderboardSortMethod(orig_ISteamUserStats_GetLeaderboardSortMethod orig, IntPtr instancePtr, SteamLeaderboard_t hSteamLeaderboard);
+		public delegate ELeaderboardSortMethod hook_ISteamUserStats_GetLeaderboardSortMethod(orig_ISteamUserStats_GetLeaderboardSortMethod orig, IntPtr instancePtr, global::Steamworks.SteamLeaderboard_t hSteamLeaderboard);
 
 		/// <summary>
 		/// pchName is a caller-owned raw buffer of unNameBufLen bytes. A replacement that writes a
@@ -215,16 +215,16 @@ namespace On.Steamworks {
 		public delegate bool hook_ISteamUserStats_GetStatInt32(orig_ISteamUserStats_GetStatInt32 orig, IntPtr instancePtr, UTF8StringHandle pchName, out int pData);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamUserStats_GetUserAchievement(orig_ISteamUserStats_GetUserAchievement orig, IntPtr instancePtr, CSteamID steamIDUser, UTF8StringHandle pchName, out bool pbAchieved);
+		public delegate bool hook_ISteamUserStats_GetUserAchievement(orig_ISteamUserStats_GetUserAchievement orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDUser, UTF8StringHandle pchName, out bool pbAchieved);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamUserStats_GetUserAchievementAndUnlockTime(orig_ISteamUserStats_GetUserAchievementAndUnlockTime orig, IntPtr instancePtr, CSteamID steamIDUser, UTF8StringHandle pchName, out bool pbAchieved, out uint punUnlockTime);
+		public delegate bool hook_ISteamUserStats_GetUserAchievementAndUnlockTime(orig_ISteamUserStats_GetUserAchievementAndUnlockTime orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDUser, UTF8StringHandle pchName, out bool pbAchieved, out uint punUnlockTime);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamUserStats_GetUserStatFloat(orig_ISteamUserStats_GetUserStatFloat orig, IntPtr instancePtr, CSteamID steamIDUser, UTF8StringHandle pchName, out float pData);
+		public delegate bool hook_ISteamUserStats_GetUserStatFloat(orig_ISteamUserStats_GetUserStatFloat orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDUser, UTF8StringHandle pchName, out float pData);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamUserStats_GetUserStatInt32(orig_ISteamUserStats_GetUserStatInt32 orig, IntPtr instancePtr, CSteamID steamIDUser, UTF8StringHandle pchName, out int pData);
+		public delegate bool hook_ISteamUserStats_GetUserStatInt32(orig_ISteamUserStats_GetUserStatInt32 orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDUser, UTF8StringHandle pchName, out int pData);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamUserStats_IndicateAchievementProgress(orig_ISteamUserStats_IndicateAchievementProgress orig, IntPtr instancePtr, UTF8StringHandle pchName, uint nCurProgress, uint nMaxProgress);
@@ -236,7 +236,7 @@ namespace On.Steamworks {
 		public delegate ulong hook_ISteamUserStats_RequestGlobalStats(orig_ISteamUserStats_RequestGlobalStats orig, IntPtr instancePtr, int nHistoryDays);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamUserStats_RequestUserStats(orig_ISteamUserStats_RequestUserStats orig, IntPtr instancePtr, CSteamID steamIDUser);
+		public delegate ulong hook_ISteamUserStats_RequestUserStats(orig_ISteamUserStats_RequestUserStats orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDUser);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamUserStats_ResetAllStats(orig_ISteamUserStats_ResetAllStats orig, IntPtr instancePtr, bool bAchievementsToo);
@@ -261,10 +261,10 @@ namespace On.Steamworks {
 		/// be larger than the array.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ulong hook_ISteamUserStats_UploadLeaderboardScore(orig_ISteamUserStats_UploadLeaderboardScore orig, IntPtr instancePtr, SteamLeaderboard_t hSteamLeaderboard, ELeaderboardUploadScoreMethod eLeaderboardUploadScoreMethod, int nScore, [In, Out] int[] pScoreDetails, int cScoreDetailsCount);
+		public delegate ulong hook_ISteamUserStats_UploadLeaderboardScore(orig_ISteamUserStats_UploadLeaderboardScore orig, IntPtr instancePtr, global::Steamworks.SteamLeaderboard_t hSteamLeaderboard, ELeaderboardUploadScoreMethod eLeaderboardUploadScoreMethod, int nScore, [In, Out] int[] pScoreDetails, int cScoreDetailsCount);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ISteamUser_AdvertiseGame(orig_ISteamUser_AdvertiseGame orig, IntPtr instancePtr, CSteamID steamIDGameServer, uint unIPServer, ushort usPortServer);
+		public delegate void hook_ISteamUser_AdvertiseGame(orig_ISteamUser_AdvertiseGame orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDGameServer, uint unIPServer, ushort usPortServer);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamUser_BIsBehindNAT(orig_ISteamUser_BIsBehindNAT orig, IntPtr instancePtr);
@@ -292,10 +292,10 @@ namespace On.Steamworks {
 		/// cbAuthTicket, not the array length, sets how many bytes are read.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate EBeginAuthSessionResult hook_ISteamUser_BeginAuthSession(orig_ISteamUser_BeginAuthSession orig, IntPtr instancePtr, byte[] pAuthTicket, int cbAuthTicket, CSteamID steamID);
+		public delegate EBeginAuthSessionResult hook_ISteamUser_BeginAuthSession(orig_ISteamUser_BeginAuthSession orig, IntPtr instancePtr, byte[] pAuthTicket, int cbAuthTicket, global::Steamworks.CSteamID steamID);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ISteamUser_CancelAuthTicket(orig_ISteamUser_CancelAuthTicket orig, IntPtr instancePtr, HAuthTicket hAuthTicket);
+		public delegate void hook_ISteamUser_CancelAuthTicket(orig_ISteamUser_CancelAuthTicket orig, IntPtr instancePtr, global::Steamworks.HAuthTicket hAuthTicket);
 
 		/// <summary>
 		/// nBytesWritten is out, so a replacement must set it. It must not report more than
@@ -305,14 +305,14 @@ namespace On.Steamworks {
 		public delegate EVoiceResult hook_ISteamUser_DecompressVoice(orig_ISteamUser_DecompressVoice orig, IntPtr instancePtr, byte[] pCompressed, uint cbCompressed, byte[] pDestBuffer, uint cbDestBufferSize, out uint nBytesWritten, uint nDesiredSampleRate);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ISteamUser_EndAuthSession(orig_ISteamUser_EndAuthSession orig, IntPtr instancePtr, CSteamID steamID);
+		public delegate void hook_ISteamUser_EndAuthSession(orig_ISteamUser_EndAuthSession orig, IntPtr instancePtr, global::Steamworks.CSteamID steamID);
 
 		/// <summary>
 		/// pcbTicket is out and must be assigned. pSteamNetworkingIdentity is passed by ref, so any
 		/// change the hook makes reaches the caller's copy.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate uint hook_ISteamUser_GetAuthSessionTicket(orig_ISteamUser_GetAuthSessionTicket orig, IntPtr instancePtr, byte[] pTicket, int cbMaxTicket, out uint pcbTicket, ref SteamNetworkingIdentity pSteamNetworkingIdentity);
+		public delegate uint hook_ISteamUser_GetAuthSessionTicket(orig_ISteamUser_GetAuthSessionTicket orig, IntPtr instancePtr, byte[] pTicket, int cbMaxTicket, out uint pcbTicket, ref global::Steamworks.SteamNetworkingIdentity pSteamNetworkingIdentity);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate uint hook_ISteamUser_GetAuthTicketForWebApi(orig_ISteamUser_GetAuthTicketForWebApi orig, IntPtr instancePtr, UTF8StringHandle pchIdentity);

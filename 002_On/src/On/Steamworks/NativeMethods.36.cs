@@ -47,7 +47,7 @@ namespace On.Steamworks {
         public delegate bool orig_SteamAPI_SteamNetworkingIPAddr_IsLocalHost(ref global::Steamworks.SteamNetworkingIPAddr self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SteamAPI_SteamNetworkingIPAddr_ParseString(ref global::Steamworks.SteamNetworkingIPAddr self, InteropHelp.UTF8StringHandle pszStr);
+        public delegate bool orig_SteamAPI_SteamNetworkingIPAddr_ParseString(ref global::Steamworks.SteamNetworkingIPAddr self, global::Steamworks.InteropHelp.UTF8StringHandle pszStr);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_SteamAPI_SteamNetworkingIPAddr_SetIPv4(ref global::Steamworks.SteamNetworkingIPAddr self, uint nIP, ushort nPort);
@@ -56,100 +56,100 @@ namespace On.Steamworks {
         /// ipv6 is expected to hold the 16 bytes of an IPv6 address.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SteamAPI_SteamNetworkingIPAddr_SetIPv6(ref SteamNetworkingIPAddr self, [In, Out] byte[] ipv6, ushort nPort);
+        public delegate void orig_SteamAPI_SteamNetworkingIPAddr_SetIPv6(ref global::Steamworks.SteamNetworkingIPAddr self, [In, Out] byte[] ipv6, ushort nPort);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SteamAPI_SteamNetworkingIPAddr_SetIPv6LocalHost(ref SteamNetworkingIPAddr self, ushort nPort);
+        public delegate void orig_SteamAPI_SteamNetworkingIPAddr_SetIPv6LocalHost(ref global::Steamworks.SteamNetworkingIPAddr self, ushort nPort);
 
         /// <summary>
         /// buf is caller-owned memory of cbBuf bytes. A hook that writes the text itself must stay
         /// within cbBuf, terminator included.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SteamAPI_SteamNetworkingIPAddr_ToString(ref SteamNetworkingIPAddr self, IntPtr buf, uint cbBuf, bool bWithPort);
+        public delegate void orig_SteamAPI_SteamNetworkingIPAddr_ToString(ref global::Steamworks.SteamNetworkingIPAddr self, IntPtr buf, uint cbBuf, bool bWithPort);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SteamAPI_SteamNetworkingIdentity_Clear(ref SteamNetworkingIdentity self);
+        public delegate void orig_SteamAPI_SteamNetworkingIdentity_Clear(ref global::Steamworks.SteamNetworkingIdentity self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ESteamNetworkingFakeIPType orig_SteamAPI_SteamNetworkingIdentity_GetFakeIPType(ref SteamNetworkingIdentity self);
+        public delegate ESteamNetworkingFakeIPType orig_SteamAPI_SteamNetworkingIdentity_GetFakeIPType(ref global::Steamworks.SteamNetworkingIdentity self);
 
         /// <summary>
         /// The returned pointer and cbLen describe one block together. C# requires a hook to assign
         /// cbLen on every path, even one that returns IntPtr.Zero.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IntPtr orig_SteamAPI_SteamNetworkingIdentity_GetGenericBytes(ref SteamNetworkingIdentity self, out int cbLen);
+        public delegate IntPtr orig_SteamAPI_SteamNetworkingIdentity_GetGenericBytes(ref global::Steamworks.SteamNetworkingIdentity self, out int cbLen);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IntPtr orig_SteamAPI_SteamNetworkingIdentity_GetGenericString(ref SteamNetworkingIdentity self);
+        public delegate IntPtr orig_SteamAPI_SteamNetworkingIdentity_GetGenericString(ref global::Steamworks.SteamNetworkingIdentity self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IntPtr orig_SteamAPI_SteamNetworkingIdentity_GetIPAddr(ref SteamNetworkingIdentity self);
+        public delegate IntPtr orig_SteamAPI_SteamNetworkingIdentity_GetIPAddr(ref global::Steamworks.SteamNetworkingIdentity self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint orig_SteamAPI_SteamNetworkingIdentity_GetIPv4(ref SteamNetworkingIdentity self);
+        public delegate uint orig_SteamAPI_SteamNetworkingIdentity_GetIPv4(ref global::Steamworks.SteamNetworkingIdentity self);
 
         /// <summary>
         /// GetSteamID and GetSteamID64 both hand back the 64-bit ID as a bare ulong, not a
         /// CSteamID.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong orig_SteamAPI_SteamNetworkingIdentity_GetPSNID(ref SteamNetworkingIdentity self);
+        public delegate ulong orig_SteamAPI_SteamNetworkingIdentity_GetPSNID(ref global::Steamworks.SteamNetworkingIdentity self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong orig_SteamAPI_SteamNetworkingIdentity_GetSteamID(ref SteamNetworkingIdentity self);
+        public delegate ulong orig_SteamAPI_SteamNetworkingIdentity_GetSteamID(ref global::Steamworks.SteamNetworkingIdentity self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong orig_SteamAPI_SteamNetworkingIdentity_GetSteamID64(ref SteamNetworkingIdentity self);
+        public delegate ulong orig_SteamAPI_SteamNetworkingIdentity_GetSteamID64(ref global::Steamworks.SteamNetworkingIdentity self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IntPtr orig_SteamAPI_SteamNetworkingIdentity_GetXboxPairwiseID(ref SteamNetworkingIdentity self);
+        public delegate IntPtr orig_SteamAPI_SteamNetworkingIdentity_GetXboxPairwiseID(ref global::Steamworks.SteamNetworkingIdentity self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SteamAPI_SteamNetworkingIdentity_IsEqualTo(ref SteamNetworkingIdentity self, ref SteamNetworkingIdentity x);
+        public delegate bool orig_SteamAPI_SteamNetworkingIdentity_IsEqualTo(ref global::Steamworks.SteamNetworkingIdentity self, ref global::Steamworks.SteamNetworkingIdentity x);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SteamAPI_SteamNetworkingIdentity_IsFakeIP(ref SteamNetworkingIdentity self);
+        public delegate bool orig_SteamAPI_SteamNetworkingIdentity_IsFakeIP(ref global::Steamworks.SteamNetworkingIdentity self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SteamAPI_SteamNetworkingIdentity_IsInvalid(ref SteamNetworkingIdentity self);
+        public delegate bool orig_SteamAPI_SteamNetworkingIdentity_IsInvalid(ref global::Steamworks.SteamNetworkingIdentity self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SteamAPI_SteamNetworkingIdentity_IsLocalHost(ref SteamNetworkingIdentity self);
+        public delegate bool orig_SteamAPI_SteamNetworkingIdentity_IsLocalHost(ref global::Steamworks.SteamNetworkingIdentity self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SteamAPI_SteamNetworkingIdentity_ParseString(ref SteamNetworkingIdentity self, InteropHelp.UTF8StringHandle pszStr);
+        public delegate bool orig_SteamAPI_SteamNetworkingIdentity_ParseString(ref global::Steamworks.SteamNetworkingIdentity self, global::Steamworks.InteropHelp.UTF8StringHandle pszStr);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_SteamAPI_SteamNetworkingIdentity_SetGenericBytes(ref global::Steamworks.SteamNetworkingIdentity self, [In, Out] byte[] data, uint cbLen);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SteamAPI_SteamNetworkingIdentity_SetGenericString(ref SteamNetworkingIdentity self, InteropHelp.UTF8StringHandle pszString);
+        public delegate bool orig_SteamAPI_SteamNetworkingIdentity_SetGenericString(ref global::Steamworks.SteamNetworkingIdentity self, global::Steamworks.InteropHelp.UTF8StringHandle pszString);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IntPtr orig_SteamAPI_SteamNetworkingIdentity_SetIPAddr(ref SteamNetworkingIdentity self, ref SteamNetworkingIPAddr addr);
+        public delegate IntPtr orig_SteamAPI_SteamNetworkingIdentity_SetIPAddr(ref global::Steamworks.SteamNetworkingIdentity self, ref global::Steamworks.SteamNetworkingIPAddr addr);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SteamAPI_SteamNetworkingIdentity_SetIPv4Addr(ref SteamNetworkingIdentity self, uint nIPv4, ushort nPort);
+        public delegate void orig_SteamAPI_SteamNetworkingIdentity_SetIPv4Addr(ref global::Steamworks.SteamNetworkingIdentity self, uint nIPv4, ushort nPort);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SteamAPI_SteamNetworkingIdentity_SetLocalHost(ref SteamNetworkingIdentity self);
+        public delegate void orig_SteamAPI_SteamNetworkingIdentity_SetLocalHost(ref global::Steamworks.SteamNetworkingIdentity self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SteamAPI_SteamNetworkingIdentity_SetPSNID(ref SteamNetworkingIdentity self, ulong id);
+        public delegate void orig_SteamAPI_SteamNetworkingIdentity_SetPSNID(ref global::Steamworks.SteamNetworkingIdentity self, ulong id);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SteamAPI_SteamNetworkingIdentity_SetSteamID(ref SteamNetworkingIdentity self, ulong steamID);
+        public delegate void orig_SteamAPI_SteamNetworkingIdentity_SetSteamID(ref global::Steamworks.SteamNetworkingIdentity self, ulong steamID);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SteamAPI_SteamNetworkingIdentity_SetSteamID64(ref SteamNetworkingIdentity self, ulong steamID);
+        public delegate void orig_SteamAPI_SteamNetworkingIdentity_SetSteamID64(ref global::Steamworks.SteamNetworkingIdentity self, ulong steamID);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SteamAPI_SteamNetworkingIdentity_SetXboxPairwiseID(ref SteamNetworkingIdentity self, InteropHelp.UTF8StringHandle pszString);
+        public delegate bool orig_SteamAPI_SteamNetworkingIdentity_SetXboxPairwiseID(ref global::Steamworks.SteamNetworkingIdentity self, global::Steamworks.InteropHelp.UTF8StringHandle pszString);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SteamAPI_SteamNetworkingIdentity_ToString(ref SteamNetworkingIdentity self, IntPtr buf, uint cbBuf);
+        public delegate void orig_SteamAPI_SteamNetworkingIdentity_ToString(ref global::Steamworks.SteamNetworkingIdentity self, IntPtr buf, uint cbBuf);
 
         /// <summary>
         /// self is a raw pointer here, unlike the address and identity calls, which take a ref
@@ -172,7 +172,7 @@ namespace On.Steamworks {
         public delegate void orig_SteamAPI_UnregisterCallback(IntPtr pCallback);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SteamAPI_UseBreakpadCrashHandler(InteropHelp.UTF8StringHandle pchVersion, InteropHelp.UTF8StringHandle pchDate, InteropHelp.UTF8StringHandle pchTime, bool bFullMemoryDumps, IntPtr pvContext, IntPtr m_pfnPreMinidumpCallback);
+        public delegate void orig_SteamAPI_UseBreakpadCrashHandler(global::Steamworks.InteropHelp.UTF8StringHandle pchVersion, global::Steamworks.InteropHelp.UTF8StringHandle pchDate, global::Steamworks.InteropHelp.UTF8StringHandle pchTime, bool bFullMemoryDumps, IntPtr pvContext, IntPtr m_pfnPreMinidumpCallback);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_SteamAPI_WriteMiniDump(uint uStructuredExceptionCode, IntPtr pvExceptionInfo, uint uBuildID);
@@ -261,26 +261,26 @@ namespace On.Steamworks {
         public delegate IntPtr orig_SteamInternal_ContextInit(IntPtr pContextInitData);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IntPtr orig_SteamInternal_CreateInterface(InteropHelp.UTF8StringHandle ver);
+        public delegate IntPtr orig_SteamInternal_CreateInterface(global::Steamworks.InteropHelp.UTF8StringHandle ver);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IntPtr orig_SteamInternal_FindOrCreateGameServerInterface(global::Steamworks.HSteamUser hSteamUser, InteropHelp.UTF8StringHandle pszVersion);
+        public delegate IntPtr orig_SteamInternal_FindOrCreateGameServerInterface(global::Steamworks.HSteamUser hSteamUser, global::Steamworks.InteropHelp.UTF8StringHandle pszVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IntPtr orig_SteamInternal_FindOrCreateUserInterface(global::Steamworks.HSteamUser hSteamUser, InteropHelp.UTF8StringHandle pszVersion);
+        public delegate IntPtr orig_SteamInternal_FindOrCreateUserInterface(global::Steamworks.HSteamUser hSteamUser, global::Steamworks.InteropHelp.UTF8StringHandle pszVersion);
 
         /// <summary>
         /// unIP is an IPv4 address packed into a uint. Both ports are ushort, so each falls between
         /// 0 and 65535.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Steamworks.ESteamAPIInitResult orig_SteamInternal_GameServer_Init_V2(uint unIP, ushort usGamePort, ushort usQueryPort, global::Steamworks.EServerMode eServerMode, InteropHelp.UTF8StringHandle pchVersionString, InteropHelp.UTF8StringHandle pszInternalCheckInterfaceVersions, IntPtr pOutErrMsg);
+        public delegate global::Steamworks.ESteamAPIInitResult orig_SteamInternal_GameServer_Init_V2(uint unIP, ushort usGamePort, ushort usQueryPort, global::Steamworks.EServerMode eServerMode, global::Steamworks.InteropHelp.UTF8StringHandle pchVersionString, global::Steamworks.InteropHelp.UTF8StringHandle pszInternalCheckInterfaceVersions, IntPtr pOutErrMsg);
 
         /// <summary>
         /// Returns ESteamAPIInitResult rather than bool. A hook that fakes the outcome must return
         /// a member of that enum, not a bare nonzero value.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Steamworks.ESteamAPIInitResult orig_SteamInternal_SteamAPI_Init(InteropHelp.UTF8StringHandle pszInternalCheckInterfaceVersions, IntPtr pOutErrMsg);
+        public delegate global::Steamworks.ESteamAPIInitResult orig_SteamInternal_SteamAPI_Init(global::Steamworks.InteropHelp.UTF8StringHandle pszInternalCheckInterfaceVersions, IntPtr pOutErrMsg);
     }
 }

@@ -13,10 +13,10 @@ public static partial class NativeMethods
     /// not change behavior.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamGameServerStats_UpdateUserAvgRateStat(IntPtr instancePtr, CSteamID steamIDUser, InteropHelp.UTF8StringHandle pchName, float flCountThisSession, double dSessionLength);
+    public delegate bool orig_ISteamGameServerStats_UpdateUserAvgRateStat(IntPtr instancePtr, global::Steamworks.CSteamID steamIDUser, global::Steamworks.InteropHelp.UTF8StringHandle pchName, float flCountThisSession, double dSessionLength);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate ulong orig_ISteamGameServer_AssociateWithClan(IntPtr instancePtr, CSteamID steamIDClan);
+    public delegate ulong orig_ISteamGameServer_AssociateWithClan(IntPtr instancePtr, global::Steamworks.CSteamID steamIDClan);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_ISteamGameServer_BLoggedOn(IntPtr instancePtr);
@@ -25,13 +25,13 @@ public static partial class NativeMethods
     public delegate bool orig_ISteamGameServer_BSecure(IntPtr instancePtr);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamGameServer_BUpdateUserData(IntPtr instancePtr, CSteamID steamIDUser, InteropHelp.UTF8StringHandle pchPlayerName, uint uScore);
+    public delegate bool orig_ISteamGameServer_BUpdateUserData(IntPtr instancePtr, global::Steamworks.CSteamID steamIDUser, global::Steamworks.InteropHelp.UTF8StringHandle pchPlayerName, uint uScore);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate EBeginAuthSessionResult orig_ISteamGameServer_BeginAuthSession(IntPtr instancePtr, byte[] pAuthTicket, int cbAuthTicket, CSteamID steamID);
+    public delegate EBeginAuthSessionResult orig_ISteamGameServer_BeginAuthSession(IntPtr instancePtr, byte[] pAuthTicket, int cbAuthTicket, global::Steamworks.CSteamID steamID);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamGameServer_CancelAuthTicket(IntPtr instancePtr, HAuthTicket hAuthTicket);
+    public delegate void orig_ISteamGameServer_CancelAuthTicket(IntPtr instancePtr, global::Steamworks.HAuthTicket hAuthTicket);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ISteamGameServer_ClearAllKeyValues(IntPtr instancePtr);
@@ -41,13 +41,13 @@ public static partial class NativeMethods
     /// with a made-up number gives the caller a handle that no pending result will ever match.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate ulong orig_ISteamGameServer_ComputeNewPlayerCompatibility(IntPtr instancePtr, CSteamID steamIDNewPlayer);
+    public delegate ulong orig_ISteamGameServer_ComputeNewPlayerCompatibility(IntPtr instancePtr, global::Steamworks.CSteamID steamIDNewPlayer);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate ulong orig_ISteamGameServer_CreateUnauthenticatedUserConnection(IntPtr instancePtr);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamGameServer_EndAuthSession(IntPtr instancePtr, CSteamID steamID);
+    public delegate void orig_ISteamGameServer_EndAuthSession(IntPtr instancePtr, global::Steamworks.CSteamID steamID);
     
     /// <summary>
     /// The out parameter pcbTicket and the ref identity must keep their modifiers, because a hook
@@ -55,7 +55,7 @@ public static partial class NativeMethods
     /// through pcbTicket, not through the uint return value.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate uint orig_ISteamGameServer_GetAuthSessionTicket(IntPtr instancePtr, byte[] pTicket, int cbMaxTicket, out uint pcbTicket, ref SteamNetworkingIdentity pSnid);
+    public delegate uint orig_ISteamGameServer_GetAuthSessionTicket(IntPtr instancePtr, byte[] pTicket, int cbMaxTicket, out uint pcbTicket, ref global::Steamworks.SteamNetworkingIdentity pSnid);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ISteamGameServer_GetGameplayStats(IntPtr instancePtr);
@@ -69,7 +69,7 @@ public static partial class NativeMethods
     public delegate int orig_ISteamGameServer_GetNextOutgoingPacket(IntPtr instancePtr, byte[] pOut, int cbMaxOut, out uint pNetAdr, out ushort pPort);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate SteamIPAddress_t orig_ISteamGameServer_GetPublicIP(IntPtr instancePtr);
+    public delegate global::Steamworks.SteamIPAddress_t orig_ISteamGameServer_GetPublicIP(IntPtr instancePtr);
     
     /// <summary>
     /// This ulong return is a raw call handle, like the other ulong returns in this class.
@@ -96,19 +96,19 @@ public static partial class NativeMethods
     public delegate void orig_ISteamGameServer_LogOff(IntPtr instancePtr);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamGameServer_LogOn(IntPtr instancePtr, InteropHelp.UTF8StringHandle pszToken);
+    public delegate void orig_ISteamGameServer_LogOn(IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pszToken);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ISteamGameServer_LogOnAnonymous(IntPtr instancePtr);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamGameServer_RequestUserGroupStatus(IntPtr instancePtr, CSteamID steamIDUser, CSteamID steamIDGroup);
+    public delegate bool orig_ISteamGameServer_RequestUserGroupStatus(IntPtr instancePtr, global::Steamworks.CSteamID steamIDUser, global::Steamworks.CSteamID steamIDGroup);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamGameServer_SendUserConnectAndAuthenticate_DEPRECATED(IntPtr instancePtr, uint unIPClient, byte[] pvAuthBlob, uint cubAuthBlobSize, out CSteamID pSteamIDUser);
+    public delegate bool orig_ISteamGameServer_SendUserConnectAndAuthenticate_DEPRECATED(IntPtr instancePtr, uint unIPClient, byte[] pvAuthBlob, uint cubAuthBlobSize, out global::Steamworks.CSteamID pSteamIDUser);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamGameServer_SendUserDisconnect_DEPRECATED(IntPtr instancePtr, CSteamID steamIDUser);
+    public delegate void orig_ISteamGameServer_SendUserDisconnect_DEPRECATED(IntPtr instancePtr, global::Steamworks.CSteamID steamIDUser);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ISteamGameServer_SetAdvertiseServerActive(IntPtr instancePtr, bool bActive);
@@ -120,245 +120,245 @@ public static partial class NativeMethods
     public delegate void orig_ISteamGameServer_SetDedicatedServer(IntPtr instancePtr, bool bDedicated);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamGameServer_SetGameData(IntPtr instancePtr, InteropHelp.UTF8StringHandle pchGameData);
+    public delegate void orig_ISteamGameServer_SetGameData(IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchGameData);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamGameServer_SetGameDescription(IntPtr instancePtr, InteropHelp.UTF8StringHandle pszGameDescription);
+    public delegate void orig_ISteamGameServer_SetGameDescription(IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pszGameDescription);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamGameServer_SetGameTags(IntPtr instancePtr, InteropHelp.UTF8StringHandle pchGameTags);
+    public delegate void orig_ISteamGameServer_SetGameTags(IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchGameTags);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamGameServer_SetKeyValue(IntPtr instancePtr, InteropHelp.UTF8StringHandle pKey, InteropHelp.UTF8StringHandle pValue);
+    public delegate void orig_ISteamGameServer_SetKeyValue(IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pKey, global::Steamworks.InteropHelp.UTF8StringHandle pValue);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamGameServer_SetMapName(IntPtr instancePtr, InteropHelp.UTF8StringHandle pszMapName);
+    public delegate void orig_ISteamGameServer_SetMapName(IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pszMapName);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ISteamGameServer_SetMaxPlayerCount(IntPtr instancePtr, int cPlayersMax);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamGameServer_SetModDir(IntPtr instancePtr, InteropHelp.UTF8StringHandle pszModDir);
+    public delegate void orig_ISteamGameServer_SetModDir(IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pszModDir);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ISteamGameServer_SetPasswordProtected(IntPtr instancePtr, bool bPasswordProtected);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamGameServer_SetProduct(IntPtr instancePtr, InteropHelp.UTF8StringHandle pszProduct);
+    public delegate void orig_ISteamGameServer_SetProduct(IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pszProduct);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamGameServer_SetRegion(IntPtr instancePtr, InteropHelp.UTF8StringHandle pszRegion);
+    public delegate void orig_ISteamGameServer_SetRegion(IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pszRegion);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamGameServer_SetServerName(IntPtr instancePtr, InteropHelp.UTF8StringHandle pszServerName);
+    public delegate void orig_ISteamGameServer_SetServerName(IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pszServerName);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ISteamGameServer_SetSpectatorPort(IntPtr instancePtr, ushort unSpectatorPort);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamGameServer_SetSpectatorServerName(IntPtr instancePtr, InteropHelp.UTF8StringHandle pszSpectatorServerName);
+    public delegate void orig_ISteamGameServer_SetSpectatorServerName(IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pszSpectatorServerName);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate EUserHasLicenseForAppResult orig_ISteamGameServer_UserHasLicenseForApp(IntPtr instancePtr, CSteamID steamID, AppId_t appID);
+    public delegate EUserHasLicenseForAppResult orig_ISteamGameServer_UserHasLicenseForApp(IntPtr instancePtr, global::Steamworks.CSteamID steamID, global::Steamworks.AppId_t appID);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_ISteamGameServer_WasRestartRequested(IntPtr instancePtr);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_AddHeader(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, InteropHelp.UTF8StringHandle pchKey, InteropHelp.UTF8StringHandle pchValue);
+    public delegate void orig_ISteamHTMLSurface_AddHeader(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, global::Steamworks.InteropHelp.UTF8StringHandle pchKey, global::Steamworks.InteropHelp.UTF8StringHandle pchValue);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_AllowStartRequest(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, bool bAllowed);
+    public delegate void orig_ISteamHTMLSurface_AllowStartRequest(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, bool bAllowed);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_CopyToClipboard(IntPtr instancePtr, HHTMLBrowser unBrowserHandle);
+    public delegate void orig_ISteamHTMLSurface_CopyToClipboard(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate ulong orig_ISteamHTMLSurface_CreateBrowser(IntPtr instancePtr, InteropHelp.UTF8StringHandle pchUserAgent, InteropHelp.UTF8StringHandle pchUserCSS);
+    public delegate ulong orig_ISteamHTMLSurface_CreateBrowser(IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchUserAgent, global::Steamworks.InteropHelp.UTF8StringHandle pchUserCSS);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_ExecuteJavascript(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, InteropHelp.UTF8StringHandle pchScript);
+    public delegate void orig_ISteamHTMLSurface_ExecuteJavascript(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, global::Steamworks.InteropHelp.UTF8StringHandle pchScript);
     
     /// <summary>
     /// pchSelectedFiles is a raw IntPtr rather than a string handle. Its memory stays owned by the
     /// caller, so a hook must not free it or keep it past the call.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_FileLoadDialogResponse(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, IntPtr pchSelectedFiles);
+    public delegate void orig_ISteamHTMLSurface_FileLoadDialogResponse(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, IntPtr pchSelectedFiles);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_Find(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, InteropHelp.UTF8StringHandle pchSearchStr, bool bCurrentlyInFind, bool bReverse);
+    public delegate void orig_ISteamHTMLSurface_Find(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, global::Steamworks.InteropHelp.UTF8StringHandle pchSearchStr, bool bCurrentlyInFind, bool bReverse);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_GetLinkAtPosition(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, int x, int y);
+    public delegate void orig_ISteamHTMLSurface_GetLinkAtPosition(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, int x, int y);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_GoBack(IntPtr instancePtr, HHTMLBrowser unBrowserHandle);
+    public delegate void orig_ISteamHTMLSurface_GoBack(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_GoForward(IntPtr instancePtr, HHTMLBrowser unBrowserHandle);
+    public delegate void orig_ISteamHTMLSurface_GoForward(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_ISteamHTMLSurface_Init(IntPtr instancePtr);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_JSDialogResponse(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, bool bResult);
+    public delegate void orig_ISteamHTMLSurface_JSDialogResponse(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, bool bResult);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_KeyChar(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, uint cUnicodeChar, EHTMLKeyModifiers eHTMLKeyModifiers);
+    public delegate void orig_ISteamHTMLSurface_KeyChar(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, uint cUnicodeChar, EHTMLKeyModifiers eHTMLKeyModifiers);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_KeyDown(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, uint nNativeKeyCode, EHTMLKeyModifiers eHTMLKeyModifiers, bool bIsSystemKey);
+    public delegate void orig_ISteamHTMLSurface_KeyDown(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, uint nNativeKeyCode, EHTMLKeyModifiers eHTMLKeyModifiers, bool bIsSystemKey);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_KeyUp(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, uint nNativeKeyCode, EHTMLKeyModifiers eHTMLKeyModifiers);
+    public delegate void orig_ISteamHTMLSurface_KeyUp(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, uint nNativeKeyCode, EHTMLKeyModifiers eHTMLKeyModifiers);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_LoadURL(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, InteropHelp.UTF8StringHandle pchURL, InteropHelp.UTF8StringHandle pchPostData);
+    public delegate void orig_ISteamHTMLSurface_LoadURL(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, global::Steamworks.InteropHelp.UTF8StringHandle pchURL, global::Steamworks.InteropHelp.UTF8StringHandle pchPostData);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_MouseDoubleClick(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, EHTMLMouseButton eMouseButton);
+    public delegate void orig_ISteamHTMLSurface_MouseDoubleClick(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, EHTMLMouseButton eMouseButton);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_MouseDown(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, EHTMLMouseButton eMouseButton);
+    public delegate void orig_ISteamHTMLSurface_MouseDown(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, EHTMLMouseButton eMouseButton);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_MouseMove(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, int x, int y);
+    public delegate void orig_ISteamHTMLSurface_MouseMove(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, int x, int y);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_MouseUp(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, EHTMLMouseButton eMouseButton);
+    public delegate void orig_ISteamHTMLSurface_MouseUp(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, EHTMLMouseButton eMouseButton);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_MouseWheel(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, int nDelta);
+    public delegate void orig_ISteamHTMLSurface_MouseWheel(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, int nDelta);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_OpenDeveloperTools(IntPtr instancePtr, HHTMLBrowser unBrowserHandle);
+    public delegate void orig_ISteamHTMLSurface_OpenDeveloperTools(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_PasteFromClipboard(IntPtr instancePtr, HHTMLBrowser unBrowserHandle);
+    public delegate void orig_ISteamHTMLSurface_PasteFromClipboard(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_Reload(IntPtr instancePtr, HHTMLBrowser unBrowserHandle);
+    public delegate void orig_ISteamHTMLSurface_Reload(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_RemoveBrowser(IntPtr instancePtr, HHTMLBrowser unBrowserHandle);
+    public delegate void orig_ISteamHTMLSurface_RemoveBrowser(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_SetBackgroundMode(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, bool bBackgroundMode);
+    public delegate void orig_ISteamHTMLSurface_SetBackgroundMode(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, bool bBackgroundMode);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_SetCookie(IntPtr instancePtr, InteropHelp.UTF8StringHandle pchHostname, InteropHelp.UTF8StringHandle pchKey, InteropHelp.UTF8StringHandle pchValue, InteropHelp.UTF8StringHandle pchPath, uint nExpires, bool bSecure, bool bHTTPOnly);
+    public delegate void orig_ISteamHTMLSurface_SetCookie(IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchHostname, global::Steamworks.InteropHelp.UTF8StringHandle pchKey, global::Steamworks.InteropHelp.UTF8StringHandle pchValue, global::Steamworks.InteropHelp.UTF8StringHandle pchPath, uint nExpires, bool bSecure, bool bHTTPOnly);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_SetDPIScalingFactor(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, float flDPIScaling);
+    public delegate void orig_ISteamHTMLSurface_SetDPIScalingFactor(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, float flDPIScaling);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_SetHorizontalScroll(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, uint nAbsolutePixelScroll);
+    public delegate void orig_ISteamHTMLSurface_SetHorizontalScroll(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, uint nAbsolutePixelScroll);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_SetKeyFocus(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, bool bHasKeyFocus);
+    public delegate void orig_ISteamHTMLSurface_SetKeyFocus(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, bool bHasKeyFocus);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_SetPageScaleFactor(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, float flZoom, int nPointX, int nPointY);
+    public delegate void orig_ISteamHTMLSurface_SetPageScaleFactor(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, float flZoom, int nPointX, int nPointY);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_SetSize(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, uint unWidth, uint unHeight);
+    public delegate void orig_ISteamHTMLSurface_SetSize(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, uint unWidth, uint unHeight);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_SetVerticalScroll(IntPtr instancePtr, HHTMLBrowser unBrowserHandle, uint nAbsolutePixelScroll);
+    public delegate void orig_ISteamHTMLSurface_SetVerticalScroll(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, uint nAbsolutePixelScroll);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_ISteamHTMLSurface_Shutdown(IntPtr instancePtr);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_StopFind(IntPtr instancePtr, HHTMLBrowser unBrowserHandle);
+    public delegate void orig_ISteamHTMLSurface_StopFind(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_StopLoad(IntPtr instancePtr, HHTMLBrowser unBrowserHandle);
+    public delegate void orig_ISteamHTMLSurface_StopLoad(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamHTMLSurface_ViewSource(IntPtr instancePtr, HHTMLBrowser unBrowserHandle);
+    public delegate void orig_ISteamHTMLSurface_ViewSource(IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate uint orig_ISteamHTTP_CreateCookieContainer(IntPtr instancePtr, bool bAllowResponsesToModify);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate uint orig_ISteamHTTP_CreateHTTPRequest(IntPtr instancePtr, EHTTPMethod eHTTPRequestMethod, InteropHelp.UTF8StringHandle pchAbsoluteURL);
+    public delegate uint orig_ISteamHTTP_CreateHTTPRequest(IntPtr instancePtr, EHTTPMethod eHTTPRequestMethod, global::Steamworks.InteropHelp.UTF8StringHandle pchAbsoluteURL);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_DeferHTTPRequest(IntPtr instancePtr, HTTPRequestHandle hRequest);
+    public delegate bool orig_ISteamHTTP_DeferHTTPRequest(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_GetHTTPDownloadProgressPct(IntPtr instancePtr, HTTPRequestHandle hRequest, out float pflPercentOut);
+    public delegate bool orig_ISteamHTTP_GetHTTPDownloadProgressPct(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, out float pflPercentOut);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_GetHTTPRequestWasTimedOut(IntPtr instancePtr, HTTPRequestHandle hRequest, out bool pbWasTimedOut);
+    public delegate bool orig_ISteamHTTP_GetHTTPRequestWasTimedOut(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, out bool pbWasTimedOut);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_GetHTTPResponseBodyData(IntPtr instancePtr, HTTPRequestHandle hRequest, byte[] pBodyDataBuffer, uint unBufferSize);
+    public delegate bool orig_ISteamHTTP_GetHTTPResponseBodyData(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, byte[] pBodyDataBuffer, uint unBufferSize);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_GetHTTPResponseBodySize(IntPtr instancePtr, HTTPRequestHandle hRequest, out uint unBodySize);
+    public delegate bool orig_ISteamHTTP_GetHTTPResponseBodySize(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, out uint unBodySize);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_GetHTTPResponseHeaderSize(IntPtr instancePtr, HTTPRequestHandle hRequest, InteropHelp.UTF8StringHandle pchHeaderName, out uint unResponseHeaderSize);
+    public delegate bool orig_ISteamHTTP_GetHTTPResponseHeaderSize(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.InteropHelp.UTF8StringHandle pchHeaderName, out uint unResponseHeaderSize);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_GetHTTPResponseHeaderValue(IntPtr instancePtr, HTTPRequestHandle hRequest, InteropHelp.UTF8StringHandle pchHeaderName, byte[] pHeaderValueBuffer, uint unBufferSize);
+    public delegate bool orig_ISteamHTTP_GetHTTPResponseHeaderValue(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.InteropHelp.UTF8StringHandle pchHeaderName, byte[] pHeaderValueBuffer, uint unBufferSize);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_GetHTTPStreamingResponseBodyData(IntPtr instancePtr, HTTPRequestHandle hRequest, uint cOffset, byte[] pBodyDataBuffer, uint unBufferSize);
+    public delegate bool orig_ISteamHTTP_GetHTTPStreamingResponseBodyData(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, uint cOffset, byte[] pBodyDataBuffer, uint unBufferSize);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_PrioritizeHTTPRequest(IntPtr instancePtr, HTTPRequestHandle hRequest);
+    public delegate bool orig_ISteamHTTP_PrioritizeHTTPRequest(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_ReleaseCookieContainer(IntPtr instancePtr, HTTPCookieContainerHandle hCookieContainer);
+    public delegate bool orig_ISteamHTTP_ReleaseCookieContainer(IntPtr instancePtr, global::Steamworks.HTTPCookieContainerHandle hCookieContainer);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_ReleaseHTTPRequest(IntPtr instancePtr, HTTPRequestHandle hRequest);
+    public delegate bool orig_ISteamHTTP_ReleaseHTTPRequest(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_SendHTTPRequest(IntPtr instancePtr, HTTPRequestHandle hRequest, out SteamAPICall_t pCallHandle);
+    public delegate bool orig_ISteamHTTP_SendHTTPRequest(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, out global::Steamworks.SteamAPICall_t pCallHandle);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_SendHTTPRequestAndStreamResponse(IntPtr instancePtr, HTTPRequestHandle hRequest, out SteamAPICall_t pCallHandle);
+    public delegate bool orig_ISteamHTTP_SendHTTPRequestAndStreamResponse(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, out global::Steamworks.SteamAPICall_t pCallHandle);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_SetCookie(IntPtr instancePtr, HTTPCookieContainerHandle hCookieContainer, InteropHelp.UTF8StringHandle pchHost, InteropHelp.UTF8StringHandle pchUrl, InteropHelp.UTF8StringHandle pchCookie);
+    public delegate bool orig_ISteamHTTP_SetCookie(IntPtr instancePtr, global::Steamworks.HTTPCookieContainerHandle hCookieContainer, global::Steamworks.InteropHelp.UTF8StringHandle pchHost, global::Steamworks.InteropHelp.UTF8StringHandle pchUrl, global::Steamworks.InteropHelp.UTF8StringHandle pchCookie);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_SetHTTPRequestAbsoluteTimeoutMS(IntPtr instancePtr, HTTPRequestHandle hRequest, uint unMilliseconds);
+    public delegate bool orig_ISteamHTTP_SetHTTPRequestAbsoluteTimeoutMS(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, uint unMilliseconds);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_SetHTTPRequestContextValue(IntPtr instancePtr, HTTPRequestHandle hRequest, ulong ulContextValue);
+    public delegate bool orig_ISteamHTTP_SetHTTPRequestContextValue(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, ulong ulContextValue);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_SetHTTPRequestCookieContainer(IntPtr instancePtr, HTTPRequestHandle hRequest, HTTPCookieContainerHandle hCookieContainer);
+    public delegate bool orig_ISteamHTTP_SetHTTPRequestCookieContainer(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.HTTPCookieContainerHandle hCookieContainer);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_SetHTTPRequestGetOrPostParameter(IntPtr instancePtr, HTTPRequestHandle hRequest, InteropHelp.UTF8StringHandle pchParamName, InteropHelp.UTF8StringHandle pchParamValue);
+    public delegate bool orig_ISteamHTTP_SetHTTPRequestGetOrPostParameter(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.InteropHelp.UTF8StringHandle pchParamName, global::Steamworks.InteropHelp.UTF8StringHandle pchParamValue);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_SetHTTPRequestHeaderValue(IntPtr instancePtr, HTTPRequestHandle hRequest, InteropHelp.UTF8StringHandle pchHeaderName, InteropHelp.UTF8StringHandle pchHeaderValue);
+    public delegate bool orig_ISteamHTTP_SetHTTPRequestHeaderValue(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.InteropHelp.UTF8StringHandle pchHeaderName, global::Steamworks.InteropHelp.UTF8StringHandle pchHeaderValue);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_SetHTTPRequestNetworkActivityTimeout(IntPtr instancePtr, HTTPRequestHandle hRequest, uint unTimeoutSeconds);
+    public delegate bool orig_ISteamHTTP_SetHTTPRequestNetworkActivityTimeout(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, uint unTimeoutSeconds);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_SetHTTPRequestRawPostBody(IntPtr instancePtr, HTTPRequestHandle hRequest, InteropHelp.UTF8StringHandle pchContentType, byte[] pubBody, uint unBodyLen);
+    public delegate bool orig_ISteamHTTP_SetHTTPRequestRawPostBody(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.InteropHelp.UTF8StringHandle pchContentType, byte[] pubBody, uint unBodyLen);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_SetHTTPRequestRequiresVerifiedCertificate(IntPtr instancePtr, HTTPRequestHandle hRequest, bool bRequireVerifiedCertificate);
+    public delegate bool orig_ISteamHTTP_SetHTTPRequestRequiresVerifiedCertificate(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, bool bRequireVerifiedCertificate);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ISteamHTTP_SetHTTPRequestUserAgentInfo(IntPtr instancePtr, HTTPRequestHandle hRequest, InteropHelp.UTF8StringHandle pchUserAgentInfo);
+    public delegate bool orig_ISteamHTTP_SetHTTPRequestUserAgentInfo(IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.InteropHelp.UTF8StringHandle pchUserAgentInfo);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamInput_ActivateActionSet(IntPtr instancePtr, InputHandle_t inputHandle, InputActionSetHandle_t actionSetHandle);
+    public delegate void orig_ISteamInput_ActivateActionSet(IntPtr instancePtr, global::Steamworks.InputHandle_t inputHandle, global::Steamworks.InputActionSetHandle_t actionSetHandle);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamInput_ActivateActionSetLayer(IntPtr instancePtr, InputHandle_t inputHandle, InputActionSetHandle_t actionSetLayerHandle);
+    public delegate void orig_ISteamInput_ActivateActionSetLayer(IntPtr instancePtr, global::Steamworks.InputHandle_t inputHandle, global::Steamworks.InputActionSetHandle_t actionSetLayerHandle);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_ISteamInput_BNewDataAvailable(IntPtr instancePtr);
@@ -367,8 +367,8 @@ public static partial class NativeMethods
     public delegate bool orig_ISteamInput_BWaitForData(IntPtr instancePtr, bool bWaitForever, uint unTimeout);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamInput_DeactivateActionSetLayer(IntPtr instancePtr, InputHandle_t inputHandle, InputActionSetHandle_t actionSetLayerHandle);
+    public delegate void orig_ISteamInput_DeactivateActionSetLayer(IntPtr instancePtr, global::Steamworks.InputHandle_t inputHandle, global::Steamworks.InputActionSetHandle_t actionSetLayerHandle);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ISteamInput_DeactivateAllActionSetLayers(IntPtr instancePtr, InputHandle_t inputHandle);
+    public delegate void orig_ISteamInput_DeactivateAllActionSetLayers(IntPtr instancePtr, global::Steamworks.InputHandle_t inputHandle);
 }

@@ -14,69 +14,69 @@ public static partial class NativeMethods {
 	/// has returned.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate nint orig_ISteamClient_GetISteamRemoteStorage(nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+	public delegate nint orig_ISteamClient_GetISteamRemoteStorage(nint instancePtr, global::Steamworks.HSteamUser hSteamuser, global::Steamworks.HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate nint orig_ISteamClient_GetISteamScreenshots(nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+	public delegate nint orig_ISteamClient_GetISteamScreenshots(nint instancePtr, global::Steamworks.HSteamUser hSteamuser, global::Steamworks.HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate nint orig_ISteamClient_GetISteamUGC(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+	public delegate nint orig_ISteamClient_GetISteamUGC(nint instancePtr, global::Steamworks.HSteamUser hSteamUser, global::Steamworks.HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate nint orig_ISteamClient_GetISteamUser(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+	public delegate nint orig_ISteamClient_GetISteamUser(nint instancePtr, global::Steamworks.HSteamUser hSteamUser, global::Steamworks.HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate nint orig_ISteamClient_GetISteamUserStats(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+	public delegate nint orig_ISteamClient_GetISteamUserStats(nint instancePtr, global::Steamworks.HSteamUser hSteamUser, global::Steamworks.HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 	/// <summary>
 	/// Unlike its sibling interface getters, this one takes no HSteamUser, only the pipe, so a hook
 	/// shared across these getters cannot assume a user handle is present.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate nint orig_ISteamClient_GetISteamUtils(nint instancePtr, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+	public delegate nint orig_ISteamClient_GetISteamUtils(nint instancePtr, global::Steamworks.HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate nint orig_ISteamClient_GetISteamVideo(nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+	public delegate nint orig_ISteamClient_GetISteamVideo(nint instancePtr, global::Steamworks.HSteamUser hSteamuser, global::Steamworks.HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ISteamClient_ReleaseUser(nint instancePtr, HSteamPipe hSteamPipe, HSteamUser hUser);
+	public delegate void orig_ISteamClient_ReleaseUser(nint instancePtr, global::Steamworks.HSteamPipe hSteamPipe, global::Steamworks.HSteamUser hUser);
 	/// <summary>
 	/// unIP is passed by ref, so a hook can change the address the original call receives; the
 	/// caller's variable reflects any such change.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ISteamClient_SetLocalIPBinding(nint instancePtr, ref SteamIPAddress_t unIP, ushort usPort);
+	public delegate void orig_ISteamClient_SetLocalIPBinding(nint instancePtr, ref global::Steamworks.SteamIPAddress_t unIP, ushort usPort);
 	/// <summary>
 	/// The function pointer given here is handed to native code, which may call it later. A hook
 	/// that swaps in its own delegate must keep a reference to it for as long as native code might
 	/// use it, or the garbage collector can reclaim it.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ISteamClient_SetWarningMessageHook(nint instancePtr, SteamAPIWarningMessageHook_t pFunction);
+	public delegate void orig_ISteamClient_SetWarningMessageHook(nint instancePtr, global::Steamworks.SteamAPIWarningMessageHook_t pFunction);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ISteamFriends_ActivateGameOverlay(nint instancePtr, InteropHelp.UTF8StringHandle pchDialog);
+	public delegate void orig_ISteamFriends_ActivateGameOverlay(nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchDialog);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ISteamFriends_ActivateGameOverlayInviteDialog(nint instancePtr, CSteamID steamIDLobby);
+	public delegate void orig_ISteamFriends_ActivateGameOverlayInviteDialog(nint instancePtr, global::Steamworks.CSteamID steamIDLobby);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ISteamFriends_ActivateGameOverlayInviteDialogConnectString(nint instancePtr, InteropHelp.UTF8StringHandle pchConnectString);
+	public delegate void orig_ISteamFriends_ActivateGameOverlayInviteDialogConnectString(nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchConnectString);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ISteamFriends_ActivateGameOverlayRemotePlayTogetherInviteDialog(nint instancePtr, CSteamID steamIDLobby);
+	public delegate void orig_ISteamFriends_ActivateGameOverlayRemotePlayTogetherInviteDialog(nint instancePtr, global::Steamworks.CSteamID steamIDLobby);
 	/// <summary>
 	/// AppId_t and EOverlayToStoreFlag pass straight through to the native call, so a hook sees
 	/// exactly the values the caller gave.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ISteamFriends_ActivateGameOverlayToStore(nint instancePtr, AppId_t nAppID, EOverlayToStoreFlag eFlag);
+	public delegate void orig_ISteamFriends_ActivateGameOverlayToStore(nint instancePtr, global::Steamworks.AppId_t nAppID, EOverlayToStoreFlag eFlag);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ISteamFriends_ActivateGameOverlayToUser(nint instancePtr, InteropHelp.UTF8StringHandle pchDialog, CSteamID steamID);
+	public delegate void orig_ISteamFriends_ActivateGameOverlayToUser(nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchDialog, global::Steamworks.CSteamID steamID);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ISteamFriends_ActivateGameOverlayToWebPage(nint instancePtr, InteropHelp.UTF8StringHandle pchURL, EActivateGameOverlayToWebPageMode eMode);
+	public delegate void orig_ISteamFriends_ActivateGameOverlayToWebPage(nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchURL, EActivateGameOverlayToWebPageMode eMode);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamFriends_BHasEquippedProfileItem(nint instancePtr, CSteamID steamID, ECommunityProfileItemType itemType);
+	public delegate bool orig_ISteamFriends_BHasEquippedProfileItem(nint instancePtr, global::Steamworks.CSteamID steamID, ECommunityProfileItemType itemType);
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_ISteamFriends_ClearRichPresence(nint instancePtr);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamFriends_CloseClanChatWindowInSteam(nint instancePtr, CSteamID steamIDClanChat);
+	public delegate bool orig_ISteamFriends_CloseClanChatWindowInSteam(nint instancePtr, global::Steamworks.CSteamID steamIDClanChat);
 	/// <summary>
 	/// The array is marshalled [In][Out], so the native side both reads it and writes back into it.
 	/// cClansToRequest must not exceed the array length, or native code would run past the buffer.
 	/// The ulong result is the raw 64-bit value, not a wrapper struct.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate ulong orig_ISteamFriends_DownloadClanActivityCounts(nint instancePtr, [In][Out] CSteamID[] psteamIDClans, int cClansToRequest);
+	public delegate ulong orig_ISteamFriends_DownloadClanActivityCounts(nint instancePtr, [In][Out] global::Steamworks.CSteamID[] psteamIDClans, int cClansToRequest);
 	/// <summary>
 	/// The ulong here is a raw 64-bit call handle, not an ID. Returning a made-up value from a hook
 	/// means the caller gets a handle that no result will ever match.
@@ -88,81 +88,81 @@ public static partial class NativeMethods {
 	/// result must be the full 64-bit ID value.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate ulong orig_ISteamFriends_GetChatMemberByIndex(nint instancePtr, CSteamID steamIDClan, int iUser);
+	public delegate ulong orig_ISteamFriends_GetChatMemberByIndex(nint instancePtr, global::Steamworks.CSteamID steamIDClan, int iUser);
 	/// <summary>
 	/// All three counts are out parameters, so a hook must set each one, even on the path where it
 	/// returns false.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamFriends_GetClanActivityCounts(nint instancePtr, CSteamID steamIDClan, out int pnOnline, out int pnInGame, out int pnChatting);
+	public delegate bool orig_ISteamFriends_GetClanActivityCounts(nint instancePtr, global::Steamworks.CSteamID steamIDClan, out int pnOnline, out int pnInGame, out int pnChatting);
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate ulong orig_ISteamFriends_GetClanByIndex(nint instancePtr, int iClan);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate int orig_ISteamFriends_GetClanChatMemberCount(nint instancePtr, CSteamID steamIDClan);
+	public delegate int orig_ISteamFriends_GetClanChatMemberCount(nint instancePtr, global::Steamworks.CSteamID steamIDClan);
 	/// <summary>
 	/// prgchText is a caller-owned native buffer of cchTextMax bytes. A hook that writes into it
 	/// must stay within that size. Both out parameters must be assigned before the hook returns, as
 	/// C# requires for every out argument.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate int orig_ISteamFriends_GetClanChatMessage(nint instancePtr, CSteamID steamIDClanChat, int iMessage, IntPtr prgchText, int cchTextMax, out EChatEntryType peChatEntryType, out CSteamID psteamidChatter);
+	public delegate int orig_ISteamFriends_GetClanChatMessage(nint instancePtr, global::Steamworks.CSteamID steamIDClanChat, int iMessage, IntPtr prgchText, int cchTextMax, out EChatEntryType peChatEntryType, out global::Steamworks.CSteamID psteamidChatter);
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate int orig_ISteamFriends_GetClanCount(nint instancePtr);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate nint orig_ISteamFriends_GetClanName(nint instancePtr, CSteamID steamIDClan);
+	public delegate nint orig_ISteamFriends_GetClanName(nint instancePtr, global::Steamworks.CSteamID steamIDClan);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate ulong orig_ISteamFriends_GetClanOfficerByIndex(nint instancePtr, CSteamID steamIDClan, int iOfficer);
+	public delegate ulong orig_ISteamFriends_GetClanOfficerByIndex(nint instancePtr, global::Steamworks.CSteamID steamIDClan, int iOfficer);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate int orig_ISteamFriends_GetClanOfficerCount(nint instancePtr, CSteamID steamIDClan);
+	public delegate int orig_ISteamFriends_GetClanOfficerCount(nint instancePtr, global::Steamworks.CSteamID steamIDClan);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate ulong orig_ISteamFriends_GetClanOwner(nint instancePtr, CSteamID steamIDClan);
+	public delegate ulong orig_ISteamFriends_GetClanOwner(nint instancePtr, global::Steamworks.CSteamID steamIDClan);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate nint orig_ISteamFriends_GetClanTag(nint instancePtr, CSteamID steamIDClan);
+	public delegate nint orig_ISteamFriends_GetClanTag(nint instancePtr, global::Steamworks.CSteamID steamIDClan);
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate ulong orig_ISteamFriends_GetCoplayFriend(nint instancePtr, int iCoplayFriend);
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate int orig_ISteamFriends_GetCoplayFriendCount(nint instancePtr);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate ulong orig_ISteamFriends_GetFollowerCount(nint instancePtr, CSteamID steamID);
+	public delegate ulong orig_ISteamFriends_GetFollowerCount(nint instancePtr, global::Steamworks.CSteamID steamID);
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate ulong orig_ISteamFriends_GetFriendByIndex(nint instancePtr, int iFriend, EFriendFlags iFriendFlags);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate uint orig_ISteamFriends_GetFriendCoplayGame(nint instancePtr, CSteamID steamIDFriend);
+	public delegate uint orig_ISteamFriends_GetFriendCoplayGame(nint instancePtr, global::Steamworks.CSteamID steamIDFriend);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate int orig_ISteamFriends_GetFriendCoplayTime(nint instancePtr, CSteamID steamIDFriend);
+	public delegate int orig_ISteamFriends_GetFriendCoplayTime(nint instancePtr, global::Steamworks.CSteamID steamIDFriend);
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate int orig_ISteamFriends_GetFriendCount(nint instancePtr, EFriendFlags iFriendFlags);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate int orig_ISteamFriends_GetFriendCountFromSource(nint instancePtr, CSteamID steamIDSource);
+	public delegate int orig_ISteamFriends_GetFriendCountFromSource(nint instancePtr, global::Steamworks.CSteamID steamIDSource);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate ulong orig_ISteamFriends_GetFriendFromSourceByIndex(nint instancePtr, CSteamID steamIDSource, int iFriend);
+	public delegate ulong orig_ISteamFriends_GetFriendFromSourceByIndex(nint instancePtr, global::Steamworks.CSteamID steamIDSource, int iFriend);
 	/// <summary>
 	/// pFriendGameInfo is out, so a hook has to fill the struct even when it returns false.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamFriends_GetFriendGamePlayed(nint instancePtr, CSteamID steamIDFriend, out FriendGameInfo_t pFriendGameInfo);
+	public delegate bool orig_ISteamFriends_GetFriendGamePlayed(nint instancePtr, global::Steamworks.CSteamID steamIDFriend, out FriendGameInfo_t pFriendGameInfo);
 	/// <summary>
 	/// pvData is a raw caller-owned buffer of cubData bytes, so any write must stay within cubData.
 	/// peChatEntryType must be assigned on every return path.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate int orig_ISteamFriends_GetFriendMessage(nint instancePtr, CSteamID steamIDFriend, int iMessageID, IntPtr pvData, int cubData, out EChatEntryType peChatEntryType);
+	public delegate int orig_ISteamFriends_GetFriendMessage(nint instancePtr, global::Steamworks.CSteamID steamIDFriend, int iMessageID, IntPtr pvData, int cubData, out EChatEntryType peChatEntryType);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate nint orig_ISteamFriends_GetFriendPersonaName(nint instancePtr, CSteamID steamIDFriend);
+	public delegate nint orig_ISteamFriends_GetFriendPersonaName(nint instancePtr, global::Steamworks.CSteamID steamIDFriend);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate nint orig_ISteamFriends_GetFriendPersonaNameHistory(nint instancePtr, CSteamID steamIDFriend, int iPersonaName);
+	public delegate nint orig_ISteamFriends_GetFriendPersonaNameHistory(nint instancePtr, global::Steamworks.CSteamID steamIDFriend, int iPersonaName);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate EPersonaState orig_ISteamFriends_GetFriendPersonaState(nint instancePtr, CSteamID steamIDFriend);
+	public delegate EPersonaState orig_ISteamFriends_GetFriendPersonaState(nint instancePtr, global::Steamworks.CSteamID steamIDFriend);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate EFriendRelationship orig_ISteamFriends_GetFriendRelationship(nint instancePtr, CSteamID steamIDFriend);
+	public delegate EFriendRelationship orig_ISteamFriends_GetFriendRelationship(nint instancePtr, global::Steamworks.CSteamID steamIDFriend);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate nint orig_ISteamFriends_GetFriendRichPresence(nint instancePtr, CSteamID steamIDFriend, InteropHelp.UTF8StringHandle pchKey);
+	public delegate nint orig_ISteamFriends_GetFriendRichPresence(nint instancePtr, global::Steamworks.CSteamID steamIDFriend, global::Steamworks.InteropHelp.UTF8StringHandle pchKey);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate nint orig_ISteamFriends_GetFriendRichPresenceKeyByIndex(nint instancePtr, CSteamID steamIDFriend, int iKey);
+	public delegate nint orig_ISteamFriends_GetFriendRichPresenceKeyByIndex(nint instancePtr, global::Steamworks.CSteamID steamIDFriend, int iKey);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate int orig_ISteamFriends_GetFriendRichPresenceKeyCount(nint instancePtr, CSteamID steamIDFriend);
+	public delegate int orig_ISteamFriends_GetFriendRichPresenceKeyCount(nint instancePtr, global::Steamworks.CSteamID steamIDFriend);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate int orig_ISteamFriends_GetFriendSteamLevel(nint instancePtr, CSteamID steamIDFriend);
+	public delegate int orig_ISteamFriends_GetFriendSteamLevel(nint instancePtr, global::Steamworks.CSteamID steamIDFriend);
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate int orig_ISteamFriends_GetFriendsGroupCount(nint instancePtr);
 	/// <summary>
@@ -172,19 +172,19 @@ public static partial class NativeMethods {
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate short orig_ISteamFriends_GetFriendsGroupIDByIndex(nint instancePtr, int iFG);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate int orig_ISteamFriends_GetFriendsGroupMembersCount(nint instancePtr, FriendsGroupID_t friendsGroupID);
+	public delegate int orig_ISteamFriends_GetFriendsGroupMembersCount(nint instancePtr, global::Steamworks.FriendsGroupID_t friendsGroupID);
 	/// <summary>
 	/// pOutSteamIDMembers is filled in place. nMembersCount must not exceed its length, and is
 	/// normally the value from GetFriendsGroupMembersCount for the same group.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ISteamFriends_GetFriendsGroupMembersList(nint instancePtr, FriendsGroupID_t friendsGroupID, [In][Out] CSteamID[] pOutSteamIDMembers, int nMembersCount);
+	public delegate void orig_ISteamFriends_GetFriendsGroupMembersList(nint instancePtr, global::Steamworks.FriendsGroupID_t friendsGroupID, [In][Out] global::Steamworks.CSteamID[] pOutSteamIDMembers, int nMembersCount);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate nint orig_ISteamFriends_GetFriendsGroupName(nint instancePtr, FriendsGroupID_t friendsGroupID);
+	public delegate nint orig_ISteamFriends_GetFriendsGroupName(nint instancePtr, global::Steamworks.FriendsGroupID_t friendsGroupID);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate int orig_ISteamFriends_GetLargeFriendAvatar(nint instancePtr, CSteamID steamIDFriend);
+	public delegate int orig_ISteamFriends_GetLargeFriendAvatar(nint instancePtr, global::Steamworks.CSteamID steamIDFriend);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate int orig_ISteamFriends_GetMediumFriendAvatar(nint instancePtr, CSteamID steamIDFriend);
+	public delegate int orig_ISteamFriends_GetMediumFriendAvatar(nint instancePtr, global::Steamworks.CSteamID steamIDFriend);
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate int orig_ISteamFriends_GetNumChatsWithUnreadPriorityMessages(nint instancePtr);
 	[EditorBrowsable(EditorBrowsableState.Never)]
@@ -192,65 +192,65 @@ public static partial class NativeMethods {
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate EPersonaState orig_ISteamFriends_GetPersonaState(nint instancePtr);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate nint orig_ISteamFriends_GetPlayerNickname(nint instancePtr, CSteamID steamIDPlayer);
+	public delegate nint orig_ISteamFriends_GetPlayerNickname(nint instancePtr, global::Steamworks.CSteamID steamIDPlayer);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate nint orig_ISteamFriends_GetProfileItemPropertyString(nint instancePtr, CSteamID steamID, ECommunityProfileItemType itemType, ECommunityProfileItemProperty prop);
+	public delegate nint orig_ISteamFriends_GetProfileItemPropertyString(nint instancePtr, global::Steamworks.CSteamID steamID, ECommunityProfileItemType itemType, ECommunityProfileItemProperty prop);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate uint orig_ISteamFriends_GetProfileItemPropertyUint(nint instancePtr, CSteamID steamID, ECommunityProfileItemType itemType, ECommunityProfileItemProperty prop);
+	public delegate uint orig_ISteamFriends_GetProfileItemPropertyUint(nint instancePtr, global::Steamworks.CSteamID steamID, ECommunityProfileItemType itemType, ECommunityProfileItemProperty prop);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate int orig_ISteamFriends_GetSmallFriendAvatar(nint instancePtr, CSteamID steamIDFriend);
+	public delegate int orig_ISteamFriends_GetSmallFriendAvatar(nint instancePtr, global::Steamworks.CSteamID steamIDFriend);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamFriends_HasFriend(nint instancePtr, CSteamID steamIDFriend, EFriendFlags iFriendFlags);
+	public delegate bool orig_ISteamFriends_HasFriend(nint instancePtr, global::Steamworks.CSteamID steamIDFriend, EFriendFlags iFriendFlags);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamFriends_InviteUserToGame(nint instancePtr, CSteamID steamIDFriend, InteropHelp.UTF8StringHandle pchConnectString);
+	public delegate bool orig_ISteamFriends_InviteUserToGame(nint instancePtr, global::Steamworks.CSteamID steamIDFriend, global::Steamworks.InteropHelp.UTF8StringHandle pchConnectString);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamFriends_IsClanChatAdmin(nint instancePtr, CSteamID steamIDClanChat, CSteamID steamIDUser);
+	public delegate bool orig_ISteamFriends_IsClanChatAdmin(nint instancePtr, global::Steamworks.CSteamID steamIDClanChat, global::Steamworks.CSteamID steamIDUser);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamFriends_IsClanChatWindowOpenInSteam(nint instancePtr, CSteamID steamIDClanChat);
+	public delegate bool orig_ISteamFriends_IsClanChatWindowOpenInSteam(nint instancePtr, global::Steamworks.CSteamID steamIDClanChat);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamFriends_IsClanOfficialGameGroup(nint instancePtr, CSteamID steamIDClan);
+	public delegate bool orig_ISteamFriends_IsClanOfficialGameGroup(nint instancePtr, global::Steamworks.CSteamID steamIDClan);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamFriends_IsClanPublic(nint instancePtr, CSteamID steamIDClan);
+	public delegate bool orig_ISteamFriends_IsClanPublic(nint instancePtr, global::Steamworks.CSteamID steamIDClan);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate ulong orig_ISteamFriends_IsFollowing(nint instancePtr, CSteamID steamID);
+	public delegate ulong orig_ISteamFriends_IsFollowing(nint instancePtr, global::Steamworks.CSteamID steamID);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamFriends_IsUserInSource(nint instancePtr, CSteamID steamIDUser, CSteamID steamIDSource);
+	public delegate bool orig_ISteamFriends_IsUserInSource(nint instancePtr, global::Steamworks.CSteamID steamIDUser, global::Steamworks.CSteamID steamIDSource);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate ulong orig_ISteamFriends_JoinClanChatRoom(nint instancePtr, CSteamID steamIDClan);
+	public delegate ulong orig_ISteamFriends_JoinClanChatRoom(nint instancePtr, global::Steamworks.CSteamID steamIDClan);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamFriends_LeaveClanChatRoom(nint instancePtr, CSteamID steamIDClan);
+	public delegate bool orig_ISteamFriends_LeaveClanChatRoom(nint instancePtr, global::Steamworks.CSteamID steamIDClan);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamFriends_OpenClanChatWindowInSteam(nint instancePtr, CSteamID steamIDClanChat);
+	public delegate bool orig_ISteamFriends_OpenClanChatWindowInSteam(nint instancePtr, global::Steamworks.CSteamID steamIDClanChat);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamFriends_RegisterProtocolInOverlayBrowser(nint instancePtr, InteropHelp.UTF8StringHandle pchProtocol);
+	public delegate bool orig_ISteamFriends_RegisterProtocolInOverlayBrowser(nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchProtocol);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamFriends_ReplyToFriendMessage(nint instancePtr, CSteamID steamIDFriend, InteropHelp.UTF8StringHandle pchMsgToSend);
+	public delegate bool orig_ISteamFriends_ReplyToFriendMessage(nint instancePtr, global::Steamworks.CSteamID steamIDFriend, global::Steamworks.InteropHelp.UTF8StringHandle pchMsgToSend);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate ulong orig_ISteamFriends_RequestClanOfficerList(nint instancePtr, CSteamID steamIDClan);
+	public delegate ulong orig_ISteamFriends_RequestClanOfficerList(nint instancePtr, global::Steamworks.CSteamID steamIDClan);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate ulong orig_ISteamFriends_RequestEquippedProfileItems(nint instancePtr, CSteamID steamID);
+	public delegate ulong orig_ISteamFriends_RequestEquippedProfileItems(nint instancePtr, global::Steamworks.CSteamID steamID);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ISteamFriends_RequestFriendRichPresence(nint instancePtr, CSteamID steamIDFriend);
+	public delegate void orig_ISteamFriends_RequestFriendRichPresence(nint instancePtr, global::Steamworks.CSteamID steamIDFriend);
 	/// <summary>
 	/// bRequireNameOnly is a managed bool here. How it crosses to native code is left to the
 	/// default marshalling of the underlying call.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamFriends_RequestUserInformation(nint instancePtr, CSteamID steamIDUser, bool bRequireNameOnly);
+	public delegate bool orig_ISteamFriends_RequestUserInformation(nint instancePtr, global::Steamworks.CSteamID steamIDUser, bool bRequireNameOnly);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamFriends_SendClanChatMessage(nint instancePtr, CSteamID steamIDClanChat, InteropHelp.UTF8StringHandle pchText);
+	public delegate bool orig_ISteamFriends_SendClanChatMessage(nint instancePtr, global::Steamworks.CSteamID steamIDClanChat, global::Steamworks.InteropHelp.UTF8StringHandle pchText);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ISteamFriends_SetInGameVoiceSpeaking(nint instancePtr, CSteamID steamIDUser, bool bSpeaking);
+	public delegate void orig_ISteamFriends_SetInGameVoiceSpeaking(nint instancePtr, global::Steamworks.CSteamID steamIDUser, bool bSpeaking);
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool orig_ISteamFriends_SetListenForFriendsMessages(nint instancePtr, bool bInterceptEnabled);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ISteamFriends_SetPlayedWith(nint instancePtr, CSteamID steamIDUserPlayedWith);
+	public delegate void orig_ISteamFriends_SetPlayedWith(nint instancePtr, global::Steamworks.CSteamID steamIDUserPlayedWith);
 	/// <summary>
 	/// Both key and value are UTF-8 handles owned by the caller, so a hook should not keep them
 	/// after it returns.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamFriends_SetRichPresence(nint instancePtr, InteropHelp.UTF8StringHandle pchKey, InteropHelp.UTF8StringHandle pchValue);
+	public delegate bool orig_ISteamFriends_SetRichPresence(nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchKey, global::Steamworks.InteropHelp.UTF8StringHandle pchValue);
 	/// <summary>
 	/// The matchmaking calls report failure through EGameSearchErrorCode_t rather than throwing, so
 	/// a hook that skips the original should still return a meaningful code.
@@ -258,7 +258,7 @@ public static partial class NativeMethods {
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate EGameSearchErrorCode_t orig_ISteamGameSearch_AcceptGame(nint instancePtr);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate EGameSearchErrorCode_t orig_ISteamGameSearch_AddGameSearchParams(nint instancePtr, InteropHelp.UTF8StringHandle pchKeyToFind, InteropHelp.UTF8StringHandle pchValuesToFind);
+	public delegate EGameSearchErrorCode_t orig_ISteamGameSearch_AddGameSearchParams(nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchKeyToFind, global::Steamworks.InteropHelp.UTF8StringHandle pchValuesToFind);
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate EGameSearchErrorCode_t orig_ISteamGameSearch_CancelRequestPlayersForGame(nint instancePtr);
 	[EditorBrowsable(EditorBrowsableState.Never)]
@@ -280,52 +280,52 @@ public static partial class NativeMethods {
 	/// error code, not the buffer contents, says whether the call succeeded.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate EGameSearchErrorCode_t orig_ISteamGameSearch_RetrieveConnectionDetails(nint instancePtr, CSteamID steamIDHost, IntPtr pchConnectionDetails, int cubConnectionDetails);
+	public delegate EGameSearchErrorCode_t orig_ISteamGameSearch_RetrieveConnectionDetails(nint instancePtr, global::Steamworks.CSteamID steamIDHost, IntPtr pchConnectionDetails, int cubConnectionDetails);
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate EGameSearchErrorCode_t orig_ISteamGameSearch_SearchForGameSolo(nint instancePtr, int nPlayerMin, int nPlayerMax);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate EGameSearchErrorCode_t orig_ISteamGameSearch_SearchForGameWithLobby(nint instancePtr, CSteamID steamIDLobby, int nPlayerMin, int nPlayerMax);
+	public delegate EGameSearchErrorCode_t orig_ISteamGameSearch_SearchForGameWithLobby(nint instancePtr, global::Steamworks.CSteamID steamIDLobby, int nPlayerMin, int nPlayerMax);
 	/// <summary>
 	/// The connection string travels with an explicit byte count. A hook that substitutes the text
 	/// should keep the two consistent.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate EGameSearchErrorCode_t orig_ISteamGameSearch_SetConnectionDetails(nint instancePtr, InteropHelp.UTF8StringHandle pchConnectionDetails, int cubConnectionDetails);
+	public delegate EGameSearchErrorCode_t orig_ISteamGameSearch_SetConnectionDetails(nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchConnectionDetails, int cubConnectionDetails);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate EGameSearchErrorCode_t orig_ISteamGameSearch_SetGameHostParams(nint instancePtr, InteropHelp.UTF8StringHandle pchKey, InteropHelp.UTF8StringHandle pchValue);
+	public delegate EGameSearchErrorCode_t orig_ISteamGameSearch_SetGameHostParams(nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchKey, global::Steamworks.InteropHelp.UTF8StringHandle pchValue);
 	/// <summary>
 	/// The same ullUniqueGameID is used by HostConfirmGameStart, SubmitPlayerResult and EndGame, so
 	/// a hook altering it in one call must alter it consistently in all three.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate EGameSearchErrorCode_t orig_ISteamGameSearch_SubmitPlayerResult(nint instancePtr, ulong ullUniqueGameID, CSteamID steamIDPlayer, EPlayerResult_t EPlayerResult);
+	public delegate EGameSearchErrorCode_t orig_ISteamGameSearch_SubmitPlayerResult(nint instancePtr, ulong ullUniqueGameID, global::Steamworks.CSteamID steamIDPlayer, EPlayerResult_t EPlayerResult);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamGameServerStats_ClearUserAchievement(nint instancePtr, CSteamID steamIDUser, InteropHelp.UTF8StringHandle pchName);
+	public delegate bool orig_ISteamGameServerStats_ClearUserAchievement(nint instancePtr, global::Steamworks.CSteamID steamIDUser, global::Steamworks.InteropHelp.UTF8StringHandle pchName);
 	/// <summary>
 	/// pbAchieved is out and must be set even when the lookup reports failure.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamGameServerStats_GetUserAchievement(nint instancePtr, CSteamID steamIDUser, InteropHelp.UTF8StringHandle pchName, out bool pbAchieved);
+	public delegate bool orig_ISteamGameServerStats_GetUserAchievement(nint instancePtr, global::Steamworks.CSteamID steamIDUser, global::Steamworks.InteropHelp.UTF8StringHandle pchName, out bool pbAchieved);
 	/// <summary>
 	/// The float and int stat getters share the shape of name plus out value. The bool result says
 	/// whether pData holds a real value.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamGameServerStats_GetUserStatFloat(nint instancePtr, CSteamID steamIDUser, InteropHelp.UTF8StringHandle pchName, out float pData);
+	public delegate bool orig_ISteamGameServerStats_GetUserStatFloat(nint instancePtr, global::Steamworks.CSteamID steamIDUser, global::Steamworks.InteropHelp.UTF8StringHandle pchName, out float pData);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamGameServerStats_GetUserStatInt32(nint instancePtr, CSteamID steamIDUser, InteropHelp.UTF8StringHandle pchName, out int pData);
+	public delegate bool orig_ISteamGameServerStats_GetUserStatInt32(nint instancePtr, global::Steamworks.CSteamID steamIDUser, global::Steamworks.InteropHelp.UTF8StringHandle pchName, out int pData);
 	/// <summary>
 	/// Request and store return raw 64-bit call handles, like the other asynchronous calls in this
 	/// file.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate ulong orig_ISteamGameServerStats_RequestUserStats(nint instancePtr, CSteamID steamIDUser);
+	public delegate ulong orig_ISteamGameServerStats_RequestUserStats(nint instancePtr, global::Steamworks.CSteamID steamIDUser);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamGameServerStats_SetUserAchievement(nint instancePtr, CSteamID steamIDUser, InteropHelp.UTF8StringHandle pchName);
+	public delegate bool orig_ISteamGameServerStats_SetUserAchievement(nint instancePtr, global::Steamworks.CSteamID steamIDUser, global::Steamworks.InteropHelp.UTF8StringHandle pchName);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamGameServerStats_SetUserStatFloat(nint instancePtr, CSteamID steamIDUser, InteropHelp.UTF8StringHandle pchName, float fData);
+	public delegate bool orig_ISteamGameServerStats_SetUserStatFloat(nint instancePtr, global::Steamworks.CSteamID steamIDUser, global::Steamworks.InteropHelp.UTF8StringHandle pchName, float fData);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ISteamGameServerStats_SetUserStatInt32(nint instancePtr, CSteamID steamIDUser, InteropHelp.UTF8StringHandle pchName, int nData);
+	public delegate bool orig_ISteamGameServerStats_SetUserStatInt32(nint instancePtr, global::Steamworks.CSteamID steamIDUser, global::Steamworks.InteropHelp.UTF8StringHandle pchName, int nData);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate ulong orig_ISteamGameServerStats_StoreUserStats(nint instancePtr, CSteamID steamIDUser);
+	public delegate ulong orig_ISteamGameServerStats_StoreUserStats(nint instancePtr, global::Steamworks.CSteamID steamIDUser);
 }

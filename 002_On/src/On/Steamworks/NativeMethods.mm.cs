@@ -18,13 +18,13 @@ namespace On.Steamworks {
     /// bytes actually written.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate int hook_ISteamUser_InitiateGameConnection_DEPRECATED(orig_ISteamUser_InitiateGameConnection_DEPRECATED orig, IntPtr instancePtr, byte[] pAuthBlob, int cbMaxAuthBlob, CSteamID steamIDGameServer, uint unIPServer, ushort usPortServer, bool bSecure);
+    public delegate int hook_ISteamUser_InitiateGameConnection_DEPRECATED(orig_ISteamUser_InitiateGameConnection_DEPRECATED orig, IntPtr instancePtr, byte[] pAuthBlob, int cbMaxAuthBlob, global::Steamworks.CSteamID steamIDGameServer, uint unIPServer, ushort usPortServer, bool bSecure);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate ulong hook_ISteamUser_RequestEncryptedAppTicket(orig_ISteamUser_RequestEncryptedAppTicket orig, IntPtr instancePtr, byte[] pDataToInclude, int cbDataToInclude);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate ulong hook_ISteamUser_RequestStoreAuthURL(orig_ISteamUser_RequestStoreAuthURL orig, IntPtr instancePtr, InteropHelp.UTF8StringHandle pchRedirectURL);
+    public delegate ulong hook_ISteamUser_RequestStoreAuthURL(orig_ISteamUser_RequestStoreAuthURL orig, IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchRedirectURL);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_ISteamUser_StartVoiceRecording(orig_ISteamUser_StartVoiceRecording orig, IntPtr instancePtr);

@@ -30,14 +30,14 @@ namespace On.Steamworks
 				// The global:: prefix is required. Inside namespace On.Steamworks, a bare
 				// Steamworks.SteamMatchmakingServers binds to this class, not the Steamworks.NET
 				// one, so the reflection lookup would search the wrong type.
-				HookEndpointManager.Add<hook_RequestInternetServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestInternetServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AppId_t), typeof(MatchMakingKeyValuePair_t[]), typeof(uint), typeof(ISteamMatchmakingServerListResponse) }, null), value);
+				HookEndpointManager.Add<hook_RequestInternetServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestInternetServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.AppId_t), typeof(global::Steamworks.MatchMakingKeyValuePair_t[]), typeof(uint), typeof(global::Steamworks.ISteamMatchmakingServerListResponse) }, null), value);
 			}
 				remove
 			{
 				// Remove must repeat add's lookup exactly (name, flags and Type[]) so that it
 				// resolves the same MethodInfo. The delegate passed here must be the same instance
 				// that was added.
-				HookEndpointManager.Remove<hook_RequestInternetServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestInternetServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AppId_t), typeof(MatchMakingKeyValuePair_t[]), typeof(uint), typeof(ISteamMatchmakingServerListResponse) }, null), value);
+				HookEndpointManager.Remove<hook_RequestInternetServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestInternetServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.AppId_t), typeof(global::Steamworks.MatchMakingKeyValuePair_t[]), typeof(uint), typeof(global::Steamworks.ISteamMatchmakingServerListResponse) }, null), value);
 			}
 		}
 
@@ -48,11 +48,11 @@ namespace On.Steamworks
 				// GetMethod returns null when no static method has this name and these parameter
 				// types. That happens if the Steamworks.NET signature changes, for example if a
 				// filter array is added to the LAN call.
-				HookEndpointManager.Add<hook_RequestLANServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestLANServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AppId_t), typeof(ISteamMatchmakingServerListResponse) }, null), value);
+				HookEndpointManager.Add<hook_RequestLANServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestLANServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.AppId_t), typeof(global::Steamworks.ISteamMatchmakingServerListResponse) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_RequestLANServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestLANServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AppId_t), typeof(ISteamMatchmakingServerListResponse) }, null), value);
+				HookEndpointManager.Remove<hook_RequestLANServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestLANServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.AppId_t), typeof(global::Steamworks.ISteamMatchmakingServerListResponse) }, null), value);
 			}
 		}
 
@@ -60,11 +60,11 @@ namespace On.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_RequestFriendsServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestFriendsServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AppId_t), typeof(MatchMakingKeyValuePair_t[]), typeof(uint), typeof(ISteamMatchmakingServerListResponse) }, null), value);
+				HookEndpointManager.Add<hook_RequestFriendsServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestFriendsServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.AppId_t), typeof(global::Steamworks.MatchMakingKeyValuePair_t[]), typeof(uint), typeof(global::Steamworks.ISteamMatchmakingServerListResponse) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_RequestFriendsServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestFriendsServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AppId_t), typeof(MatchMakingKeyValuePair_t[]), typeof(uint), typeof(ISteamMatchmakingServerListResponse) }, null), value);
+				HookEndpointManager.Remove<hook_RequestFriendsServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestFriendsServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.AppId_t), typeof(global::Steamworks.MatchMakingKeyValuePair_t[]), typeof(uint), typeof(global::Steamworks.ISteamMatchmakingServerListResponse) }, null), value);
 			}
 		}
 
@@ -72,11 +72,11 @@ namespace On.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_RequestFavoritesServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestFavoritesServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AppId_t), typeof(MatchMakingKeyValuePair_t[]), typeof(uint), typeof(ISteamMatchmakingServerListResponse) }, null), value);
+				HookEndpointManager.Add<hook_RequestFavoritesServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestFavoritesServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.AppId_t), typeof(global::Steamworks.MatchMakingKeyValuePair_t[]), typeof(uint), typeof(global::Steamworks.ISteamMatchmakingServerListResponse) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_RequestFavoritesServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestFavoritesServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AppId_t), typeof(MatchMakingKeyValuePair_t[]), typeof(uint), typeof(ISteamMatchmakingServerListResponse) }, null), value);
+				HookEndpointManager.Remove<hook_RequestFavoritesServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestFavoritesServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.AppId_t), typeof(global::Steamworks.MatchMakingKeyValuePair_t[]), typeof(uint), typeof(global::Steamworks.ISteamMatchmakingServerListResponse) }, null), value);
 			}
 		}
 
@@ -84,11 +84,11 @@ namespace On.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_RequestHistoryServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestHistoryServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AppId_t), typeof(MatchMakingKeyValuePair_t[]), typeof(uint), typeof(ISteamMatchmakingServerListResponse) }, null), value);
+				HookEndpointManager.Add<hook_RequestHistoryServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestHistoryServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.AppId_t), typeof(global::Steamworks.MatchMakingKeyValuePair_t[]), typeof(uint), typeof(global::Steamworks.ISteamMatchmakingServerListResponse) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_RequestHistoryServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestHistoryServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AppId_t), typeof(MatchMakingKeyValuePair_t[]), typeof(uint), typeof(ISteamMatchmakingServerListResponse) }, null), value);
+				HookEndpointManager.Remove<hook_RequestHistoryServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestHistoryServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.AppId_t), typeof(global::Steamworks.MatchMakingKeyValuePair_t[]), typeof(uint), typeof(global::Steamworks.ISteamMatchmakingServerListResponse) }, null), value);
 			}
 		}
 
@@ -96,11 +96,11 @@ namespace On.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_RequestSpectatorServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestSpectatorServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AppId_t), typeof(MatchMakingKeyValuePair_t[]), typeof(uint), typeof(ISteamMatchmakingServerListResponse) }, null), value);
+				HookEndpointManager.Add<hook_RequestSpectatorServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestSpectatorServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.AppId_t), typeof(global::Steamworks.MatchMakingKeyValuePair_t[]), typeof(uint), typeof(global::Steamworks.ISteamMatchmakingServerListResponse) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_RequestSpectatorServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestSpectatorServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AppId_t), typeof(MatchMakingKeyValuePair_t[]), typeof(uint), typeof(ISteamMatchmakingServerListResponse) }, null), value);
+				HookEndpointManager.Remove<hook_RequestSpectatorServerList>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RequestSpectatorServerList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.AppId_t), typeof(global::Steamworks.MatchMakingKeyValuePair_t[]), typeof(uint), typeof(global::Steamworks.ISteamMatchmakingServerListResponse) }, null), value);
 			}
 		}
 
@@ -108,11 +108,11 @@ namespace On.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_ReleaseRequest>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("ReleaseRequest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(HServerListRequest) }, null), value);
+				HookEndpointManager.Add<hook_ReleaseRequest>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("ReleaseRequest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.HServerListRequest) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ReleaseRequest>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("ReleaseRequest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(HServerListRequest) }, null), value);
+				HookEndpointManager.Remove<hook_ReleaseRequest>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("ReleaseRequest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.HServerListRequest) }, null), value);
 			}
 		}
 
@@ -122,11 +122,11 @@ namespace On.Steamworks
 			{
 				// The order here must be handle, then index. Swapping the two entries in this
 				// Type[] makes the lookup miss.
-				HookEndpointManager.Add<hook_GetServerDetails>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("GetServerDetails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(HServerListRequest), typeof(int) }, null), value);
+				HookEndpointManager.Add<hook_GetServerDetails>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("GetServerDetails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.HServerListRequest), typeof(int) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_GetServerDetails>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("GetServerDetails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(HServerListRequest), typeof(int) }, null), value);
+				HookEndpointManager.Remove<hook_GetServerDetails>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("GetServerDetails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.HServerListRequest), typeof(int) }, null), value);
 			}
 		}
 
@@ -134,11 +134,11 @@ namespace On.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_CancelQuery>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("CancelQuery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(HServerListRequest) }, null), value);
+				HookEndpointManager.Add<hook_CancelQuery>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("CancelQuery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.HServerListRequest) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_CancelQuery>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("CancelQuery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(HServerListRequest) }, null), value);
+				HookEndpointManager.Remove<hook_CancelQuery>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("CancelQuery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.HServerListRequest) }, null), value);
 			}
 		}
 
@@ -146,11 +146,11 @@ namespace On.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_RefreshQuery>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RefreshQuery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(HServerListRequest) }, null), value);
+				HookEndpointManager.Add<hook_RefreshQuery>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RefreshQuery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.HServerListRequest) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_RefreshQuery>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RefreshQuery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(HServerListRequest) }, null), value);
+				HookEndpointManager.Remove<hook_RefreshQuery>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RefreshQuery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.HServerListRequest) }, null), value);
 			}
 		}
 
@@ -158,11 +158,11 @@ namespace On.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_IsRefreshing>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("IsRefreshing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(HServerListRequest) }, null), value);
+				HookEndpointManager.Add<hook_IsRefreshing>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("IsRefreshing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.HServerListRequest) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_IsRefreshing>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("IsRefreshing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(HServerListRequest) }, null), value);
+				HookEndpointManager.Remove<hook_IsRefreshing>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("IsRefreshing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.HServerListRequest) }, null), value);
 			}
 		}
 
@@ -170,11 +170,11 @@ namespace On.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_GetServerCount>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("GetServerCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(HServerListRequest) }, null), value);
+				HookEndpointManager.Add<hook_GetServerCount>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("GetServerCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.HServerListRequest) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_GetServerCount>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("GetServerCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(HServerListRequest) }, null), value);
+				HookEndpointManager.Remove<hook_GetServerCount>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("GetServerCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.HServerListRequest) }, null), value);
 			}
 		}
 
@@ -182,11 +182,11 @@ namespace On.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_RefreshServer>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RefreshServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(HServerListRequest), typeof(int) }, null), value);
+				HookEndpointManager.Add<hook_RefreshServer>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RefreshServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.HServerListRequest), typeof(int) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_RefreshServer>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RefreshServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(HServerListRequest), typeof(int) }, null), value);
+				HookEndpointManager.Remove<hook_RefreshServer>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("RefreshServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.HServerListRequest), typeof(int) }, null), value);
 			}
 		}
 
@@ -194,11 +194,11 @@ namespace On.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_PingServer>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("PingServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(ushort), typeof(ISteamMatchmakingPingResponse) }, null), value);
+				HookEndpointManager.Add<hook_PingServer>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("PingServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(ushort), typeof(global::Steamworks.ISteamMatchmakingPingResponse) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_PingServer>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("PingServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(ushort), typeof(ISteamMatchmakingPingResponse) }, null), value);
+				HookEndpointManager.Remove<hook_PingServer>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("PingServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(ushort), typeof(global::Steamworks.ISteamMatchmakingPingResponse) }, null), value);
 			}
 		}
 
@@ -206,11 +206,11 @@ namespace On.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_PlayerDetails>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("PlayerDetails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(ushort), typeof(ISteamMatchmakingPlayersResponse) }, null), value);
+				HookEndpointManager.Add<hook_PlayerDetails>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("PlayerDetails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(ushort), typeof(global::Steamworks.ISteamMatchmakingPlayersResponse) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_PlayerDetails>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("PlayerDetails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(ushort), typeof(ISteamMatchmakingPlayersResponse) }, null), value);
+				HookEndpointManager.Remove<hook_PlayerDetails>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("PlayerDetails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(ushort), typeof(global::Steamworks.ISteamMatchmakingPlayersResponse) }, null), value);
 			}
 		}
 
@@ -218,11 +218,11 @@ namespace On.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_ServerRules>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("ServerRules", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(ushort), typeof(ISteamMatchmakingRulesResponse) }, null), value);
+				HookEndpointManager.Add<hook_ServerRules>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("ServerRules", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(ushort), typeof(global::Steamworks.ISteamMatchmakingRulesResponse) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ServerRules>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("ServerRules", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(ushort), typeof(ISteamMatchmakingRulesResponse) }, null), value);
+				HookEndpointManager.Remove<hook_ServerRules>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("ServerRules", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(ushort), typeof(global::Steamworks.ISteamMatchmakingRulesResponse) }, null), value);
 			}
 		}
 
@@ -234,11 +234,11 @@ namespace On.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_CancelServerQuery>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("CancelServerQuery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(HServerQuery) }, null), value);
+				HookEndpointManager.Add<hook_CancelServerQuery>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("CancelServerQuery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.HServerQuery) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_CancelServerQuery>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("CancelServerQuery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(HServerQuery) }, null), value);
+				HookEndpointManager.Remove<hook_CancelServerQuery>(typeof(global::Steamworks.SteamMatchmakingServers).GetMethod("CancelServerQuery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.HServerQuery) }, null), value);
 			}
 		}
     }

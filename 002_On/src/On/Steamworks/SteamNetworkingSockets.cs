@@ -21,7 +21,7 @@ namespace On.Steamworks {
         /// time.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate HSteamListenSocket orig_CreateListenSocketIP(ref SteamNetworkingIPAddr localAddress, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamListenSocket orig_CreateListenSocketIP(ref global::Steamworks.SteamNetworkingIPAddr localAddress, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
         /// <summary>
         /// The hook_ delegate takes the orig_ delegate first, then the target's parameters in the
         /// same order. The caller gets whatever the hook returns. A hook that wants the original
@@ -30,7 +30,7 @@ namespace On.Steamworks {
         /// reaches the target.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate HSteamListenSocket hook_CreateListenSocketIP(orig_CreateListenSocketIP orig, ref SteamNetworkingIPAddr localAddress, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamListenSocket hook_CreateListenSocketIP(orig_CreateListenSocketIP orig, ref global::Steamworks.SteamNetworkingIPAddr localAddress, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
         /// <summary>
         /// localAddress is ref, so it is shared with the caller. A hook may change it before
         /// calling orig, and the caller sees whatever value it holds when the hook returns.
@@ -53,9 +53,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate HSteamNetConnection orig_ConnectByIPAddress(ref SteamNetworkingIPAddr address, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamNetConnection orig_ConnectByIPAddress(ref global::Steamworks.SteamNetworkingIPAddr address, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate HSteamNetConnection hook_ConnectByIPAddress(orig_ConnectByIPAddress orig, ref SteamNetworkingIPAddr address, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamNetConnection hook_ConnectByIPAddress(orig_ConnectByIPAddress orig, ref global::Steamworks.SteamNetworkingIPAddr address, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
         /// <summary>
         /// This takes the same argument types as CreateListenSocketIP but returns
         /// HSteamNetConnection, so it has its own orig_/hook_ pair. A hook can only be attached
@@ -67,9 +67,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate HSteamListenSocket orig_CreateListenSocketP2P(int nLocalVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamListenSocket orig_CreateListenSocketP2P(int nLocalVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate HSteamListenSocket hook_CreateListenSocketP2P(orig_CreateListenSocketP2P orig, int nLocalVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamListenSocket hook_CreateListenSocketP2P(orig_CreateListenSocketP2P orig, int nLocalVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
         /// <summary>
         /// pOptions is an array reference shared with the caller. If a hook changes elements, the
         /// caller sees those changes afterwards. If a hook points its own parameter at a new array,
@@ -81,9 +81,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate HSteamNetConnection orig_ConnectP2P(ref SteamNetworkingIdentity identityRemote, int nRemoteVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamNetConnection orig_ConnectP2P(ref global::Steamworks.SteamNetworkingIdentity identityRemote, int nRemoteVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate HSteamNetConnection hook_ConnectP2P(orig_ConnectP2P orig, ref SteamNetworkingIdentity identityRemote, int nRemoteVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamNetConnection hook_ConnectP2P(orig_ConnectP2P orig, ref global::Steamworks.SteamNetworkingIdentity identityRemote, int nRemoteVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
         /// <summary>
         /// identityRemote is ref, so an identity a hook writes into it reaches both orig and the
         /// caller. nRemoteVirtualPort and nOptions are copies; changing them affects only the call
@@ -95,9 +95,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate EResult orig_AcceptConnection(HSteamNetConnection hConn);
+        public delegate EResult orig_AcceptConnection(global::Steamworks.HSteamNetConnection hConn);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate EResult hook_AcceptConnection(orig_AcceptConnection orig, HSteamNetConnection hConn);
+        public delegate EResult hook_AcceptConnection(orig_AcceptConnection orig, global::Steamworks.HSteamNetConnection hConn);
         /// <summary>
         /// The connection handle is passed by value. A hook that passes a different handle to orig
         /// changes only that inner call, not the caller's variable. The EResult the hook returns is
@@ -109,9 +109,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_CloseConnection(HSteamNetConnection hPeer, int nReason, string pszDebug, bool bEnableLinger);
+        public delegate bool orig_CloseConnection(global::Steamworks.HSteamNetConnection hPeer, int nReason, string pszDebug, bool bEnableLinger);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_CloseConnection(orig_CloseConnection orig, HSteamNetConnection hPeer, int nReason, string pszDebug, bool bEnableLinger);
+        public delegate bool hook_CloseConnection(orig_CloseConnection orig, global::Steamworks.HSteamNetConnection hPeer, int nReason, string pszDebug, bool bEnableLinger);
         /// <summary>
         /// Nothing here checks pszDebug, nReason or bEnableLinger. Each goes to the hook exactly as
         /// the caller gave it, null string included, and on to orig only as the hook passes it.
@@ -122,9 +122,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_CloseListenSocket(HSteamListenSocket hSocket);
+        public delegate bool orig_CloseListenSocket(global::Steamworks.HSteamListenSocket hSocket);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_CloseListenSocket(orig_CloseListenSocket orig, HSteamListenSocket hSocket);
+        public delegate bool hook_CloseListenSocket(orig_CloseListenSocket orig, global::Steamworks.HSteamListenSocket hSocket);
         /// <summary>
         /// This takes a listen socket handle, not a connection handle. Its Type[] names
         /// HSteamListenSocket, so it cannot bind to a connection overload even though the name
@@ -136,9 +136,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_SetConnectionUserData(HSteamNetConnection hPeer, long nUserData);
+        public delegate bool orig_SetConnectionUserData(global::Steamworks.HSteamNetConnection hPeer, long nUserData);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_SetConnectionUserData(orig_SetConnectionUserData orig, HSteamNetConnection hPeer, long nUserData);
+        public delegate bool hook_SetConnectionUserData(orig_SetConnectionUserData orig, global::Steamworks.HSteamNetConnection hPeer, long nUserData);
         /// <summary>
         /// Setting and reading the per-connection long are hooked independently. A hook on this
         /// event does not see GetConnectionUserData calls, and the reverse also holds.
@@ -149,9 +149,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate long orig_GetConnectionUserData(HSteamNetConnection hPeer);
+        public delegate long orig_GetConnectionUserData(global::Steamworks.HSteamNetConnection hPeer);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate long hook_GetConnectionUserData(orig_GetConnectionUserData orig, HSteamNetConnection hPeer);
+        public delegate long hook_GetConnectionUserData(orig_GetConnectionUserData orig, global::Steamworks.HSteamNetConnection hPeer);
         /// <summary>
         /// The long returned here is whatever the hook returns. A hook that skips orig decides the
         /// value alone.
@@ -162,9 +162,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_SetConnectionName(HSteamNetConnection hPeer, string pszName);
+        public delegate void orig_SetConnectionName(global::Steamworks.HSteamNetConnection hPeer, string pszName);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_SetConnectionName(orig_SetConnectionName orig, HSteamNetConnection hPeer, string pszName);
+        public delegate void hook_SetConnectionName(orig_SetConnectionName orig, global::Steamworks.HSteamNetConnection hPeer, string pszName);
         /// <summary>
         /// The target returns void, so a hook has no result to forward. It controls only whether
         /// orig runs and with which handle and name.
@@ -179,9 +179,9 @@ namespace On.Steamworks {
         /// copy.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_GetConnectionName(HSteamNetConnection hPeer, out string pszName, int nMaxLen);
+        public delegate bool orig_GetConnectionName(global::Steamworks.HSteamNetConnection hPeer, out string pszName, int nMaxLen);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_GetConnectionName(orig_GetConnectionName orig, HSteamNetConnection hPeer, out string pszName, int nMaxLen);
+        public delegate bool hook_GetConnectionName(orig_GetConnectionName orig, global::Steamworks.HSteamNetConnection hPeer, out string pszName, int nMaxLen);
         /// <summary>
         /// A hook must assign pszName on every path before it returns, including paths that skip
         /// orig. Passing it on as out to orig satisfies the compiler. In the Type[], the out string
@@ -193,9 +193,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate EResult orig_SendMessageToConnection(HSteamNetConnection hConn, IntPtr pData, uint cbData, int nSendFlags, out long pOutMessageNumber);
+        public delegate EResult orig_SendMessageToConnection(global::Steamworks.HSteamNetConnection hConn, IntPtr pData, uint cbData, int nSendFlags, out long pOutMessageNumber);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate EResult hook_SendMessageToConnection(orig_SendMessageToConnection orig, HSteamNetConnection hConn, IntPtr pData, uint cbData, int nSendFlags, out long pOutMessageNumber);
+        public delegate EResult hook_SendMessageToConnection(orig_SendMessageToConnection orig, global::Steamworks.HSteamNetConnection hConn, IntPtr pData, uint cbData, int nSendFlags, out long pOutMessageNumber);
         /// <summary>
         /// pData is a raw address and cbData a count. The hook sees only the pointer, so it can
         /// reach the payload only through unmanaged access. pOutMessageNumber is out and must be
@@ -223,9 +223,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate EResult orig_FlushMessagesOnConnection(HSteamNetConnection hConn);
+        public delegate EResult orig_FlushMessagesOnConnection(global::Steamworks.HSteamNetConnection hConn);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate EResult hook_FlushMessagesOnConnection(orig_FlushMessagesOnConnection orig, HSteamNetConnection hConn);
+        public delegate EResult hook_FlushMessagesOnConnection(orig_FlushMessagesOnConnection orig, global::Steamworks.HSteamNetConnection hConn);
         /// <summary>
         /// The handle is a copy and the EResult the hook returns goes straight back to the caller.
         /// </summary>
@@ -235,9 +235,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int orig_ReceiveMessagesOnConnection(HSteamNetConnection hConn, IntPtr[] ppOutMessages, int nMaxMessages);
+        public delegate int orig_ReceiveMessagesOnConnection(global::Steamworks.HSteamNetConnection hConn, IntPtr[] ppOutMessages, int nMaxMessages);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int hook_ReceiveMessagesOnConnection(orig_ReceiveMessagesOnConnection orig, HSteamNetConnection hConn, IntPtr[] ppOutMessages, int nMaxMessages);
+        public delegate int hook_ReceiveMessagesOnConnection(orig_ReceiveMessagesOnConnection orig, global::Steamworks.HSteamNetConnection hConn, IntPtr[] ppOutMessages, int nMaxMessages);
         /// <summary>
         /// ppOutMessages is a shared array. Entries orig writes into it are visible to the caller
         /// only if the hook passes the caller's array through. The int the hook returns is the
@@ -249,9 +249,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_GetConnectionInfo(HSteamNetConnection hConn, out SteamNetConnectionInfo_t pInfo);
+        public delegate bool orig_GetConnectionInfo(global::Steamworks.HSteamNetConnection hConn, out SteamNetConnectionInfo_t pInfo);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_GetConnectionInfo(orig_GetConnectionInfo orig, HSteamNetConnection hConn, out SteamNetConnectionInfo_t pInfo);
+        public delegate bool hook_GetConnectionInfo(orig_GetConnectionInfo orig, global::Steamworks.HSteamNetConnection hConn, out SteamNetConnectionInfo_t pInfo);
         /// <summary>
         /// pInfo is out. A hook must assign it on every path. Calling orig with out pInfo does so,
         /// and a hook may still overwrite the value afterwards before returning.
@@ -262,9 +262,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate EResult orig_GetConnectionRealTimeStatus(HSteamNetConnection hConn, ref SteamNetConnectionRealTimeStatus_t pStatus, int nLanes, ref SteamNetConnectionRealTimeLaneStatus_t pLanes);
+        public delegate EResult orig_GetConnectionRealTimeStatus(global::Steamworks.HSteamNetConnection hConn, ref SteamNetConnectionRealTimeStatus_t pStatus, int nLanes, ref SteamNetConnectionRealTimeLaneStatus_t pLanes);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate EResult hook_GetConnectionRealTimeStatus(orig_GetConnectionRealTimeStatus orig, HSteamNetConnection hConn, ref SteamNetConnectionRealTimeStatus_t pStatus, int nLanes, ref SteamNetConnectionRealTimeLaneStatus_t pLanes);
+        public delegate EResult hook_GetConnectionRealTimeStatus(orig_GetConnectionRealTimeStatus orig, global::Steamworks.HSteamNetConnection hConn, ref SteamNetConnectionRealTimeStatus_t pStatus, int nLanes, ref SteamNetConnectionRealTimeLaneStatus_t pLanes);
         /// <summary>
         /// pStatus and pLanes are both ref. A hook sees what the caller passed in, and the caller
         /// sees whatever values remain when the hook returns. nLanes is a copy.
@@ -275,9 +275,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int orig_GetDetailedConnectionStatus(HSteamNetConnection hConn, out string pszBuf, int cbBuf);
+        public delegate int orig_GetDetailedConnectionStatus(global::Steamworks.HSteamNetConnection hConn, out string pszBuf, int cbBuf);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int hook_GetDetailedConnectionStatus(orig_GetDetailedConnectionStatus orig, HSteamNetConnection hConn, out string pszBuf, int cbBuf);
+        public delegate int hook_GetDetailedConnectionStatus(orig_GetDetailedConnectionStatus orig, global::Steamworks.HSteamNetConnection hConn, out string pszBuf, int cbBuf);
         /// <summary>
         /// pszBuf is out and must be assigned on every path. cbBuf is a copy, and the int the hook
         /// returns is what the caller gets.
@@ -288,9 +288,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_GetListenSocketAddress(HSteamListenSocket hSocket, out SteamNetworkingIPAddr address);
+        public delegate bool orig_GetListenSocketAddress(global::Steamworks.HSteamListenSocket hSocket, out global::Steamworks.SteamNetworkingIPAddr address);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_GetListenSocketAddress(orig_GetListenSocketAddress orig, HSteamListenSocket hSocket, out SteamNetworkingIPAddr address);
+        public delegate bool hook_GetListenSocketAddress(orig_GetListenSocketAddress orig, global::Steamworks.HSteamListenSocket hSocket, out global::Steamworks.SteamNetworkingIPAddr address);
         /// <summary>
         /// address is out. A hook that declines to call orig still has to give it a value before
         /// returning.
@@ -301,9 +301,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_CreateSocketPair(out HSteamNetConnection pOutConnection1, out HSteamNetConnection pOutConnection2, bool bUseNetworkLoopback, ref SteamNetworkingIdentity pIdentity1, ref SteamNetworkingIdentity pIdentity2);
+        public delegate bool orig_CreateSocketPair(out global::Steamworks.HSteamNetConnection pOutConnection1, out global::Steamworks.HSteamNetConnection pOutConnection2, bool bUseNetworkLoopback, ref global::Steamworks.SteamNetworkingIdentity pIdentity1, ref global::Steamworks.SteamNetworkingIdentity pIdentity2);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_CreateSocketPair(orig_CreateSocketPair orig, out HSteamNetConnection pOutConnection1, out HSteamNetConnection pOutConnection2, bool bUseNetworkLoopback, ref SteamNetworkingIdentity pIdentity1, ref SteamNetworkingIdentity pIdentity2);
+        public delegate bool hook_CreateSocketPair(orig_CreateSocketPair orig, out global::Steamworks.HSteamNetConnection pOutConnection1, out global::Steamworks.HSteamNetConnection pOutConnection2, bool bUseNetworkLoopback, ref global::Steamworks.SteamNetworkingIdentity pIdentity1, ref global::Steamworks.SteamNetworkingIdentity pIdentity2);
         /// <summary>
         /// Both connection handles are out, so a hook must assign both on every path. The two
         /// identities are ref and shared with the caller. Their Type[] entries all use
@@ -315,9 +315,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate EResult orig_ConfigureConnectionLanes(HSteamNetConnection hConn, int nNumLanes, int[] pLanePriorities, ushort[] pLaneWeights);
+        public delegate EResult orig_ConfigureConnectionLanes(global::Steamworks.HSteamNetConnection hConn, int nNumLanes, int[] pLanePriorities, ushort[] pLaneWeights);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate EResult hook_ConfigureConnectionLanes(orig_ConfigureConnectionLanes orig, HSteamNetConnection hConn, int nNumLanes, int[] pLanePriorities, ushort[] pLaneWeights);
+        public delegate EResult hook_ConfigureConnectionLanes(orig_ConfigureConnectionLanes orig, global::Steamworks.HSteamNetConnection hConn, int nNumLanes, int[] pLanePriorities, ushort[] pLaneWeights);
         /// <summary>
         /// pLanePriorities and pLaneWeights are shared arrays. nNumLanes is a copy and is not
         /// checked against either length here.
@@ -328,9 +328,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_GetIdentity(out SteamNetworkingIdentity pIdentity);
+        public delegate bool orig_GetIdentity(out global::Steamworks.SteamNetworkingIdentity pIdentity);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_GetIdentity(orig_GetIdentity orig, out SteamNetworkingIdentity pIdentity);
+        public delegate bool hook_GetIdentity(orig_GetIdentity orig, out global::Steamworks.SteamNetworkingIdentity pIdentity);
         /// <summary>
         /// pIdentity is out, the only argument. A hook must assign it on every path.
         /// </summary>
@@ -366,9 +366,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate HSteamNetPollGroup orig_CreatePollGroup();
+        public delegate global::Steamworks.HSteamNetPollGroup orig_CreatePollGroup();
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate HSteamNetPollGroup hook_CreatePollGroup(orig_CreatePollGroup orig);
+        public delegate global::Steamworks.HSteamNetPollGroup hook_CreatePollGroup(orig_CreatePollGroup orig);
         /// <summary>
         /// Parameterless, like InitAuthentication. The handle the hook returns is the one the
         /// caller keeps.
@@ -379,9 +379,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_DestroyPollGroup(HSteamNetPollGroup hPollGroup);
+        public delegate bool orig_DestroyPollGroup(global::Steamworks.HSteamNetPollGroup hPollGroup);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_DestroyPollGroup(orig_DestroyPollGroup orig, HSteamNetPollGroup hPollGroup);
+        public delegate bool hook_DestroyPollGroup(orig_DestroyPollGroup orig, global::Steamworks.HSteamNetPollGroup hPollGroup);
         /// <summary>
         /// The poll group handle is a copy. Returning a bool without calling orig leaves the target
         /// unrun for that call.
@@ -392,9 +392,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_SetConnectionPollGroup(HSteamNetConnection hConn, HSteamNetPollGroup hPollGroup);
+        public delegate bool orig_SetConnectionPollGroup(global::Steamworks.HSteamNetConnection hConn, global::Steamworks.HSteamNetPollGroup hPollGroup);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_SetConnectionPollGroup(orig_SetConnectionPollGroup orig, HSteamNetConnection hConn, HSteamNetPollGroup hPollGroup);
+        public delegate bool hook_SetConnectionPollGroup(orig_SetConnectionPollGroup orig, global::Steamworks.HSteamNetConnection hConn, global::Steamworks.HSteamNetPollGroup hPollGroup);
         /// <summary>
         /// Both handles are copies. Changing either affects only the hook's own call to orig.
         /// </summary>
@@ -404,9 +404,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int orig_ReceiveMessagesOnPollGroup(HSteamNetPollGroup hPollGroup, IntPtr[] ppOutMessages, int nMaxMessages);
+        public delegate int orig_ReceiveMessagesOnPollGroup(global::Steamworks.HSteamNetPollGroup hPollGroup, IntPtr[] ppOutMessages, int nMaxMessages);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int hook_ReceiveMessagesOnPollGroup(orig_ReceiveMessagesOnPollGroup orig, HSteamNetPollGroup hPollGroup, IntPtr[] ppOutMessages, int nMaxMessages);
+        public delegate int hook_ReceiveMessagesOnPollGroup(orig_ReceiveMessagesOnPollGroup orig, global::Steamworks.HSteamNetPollGroup hPollGroup, IntPtr[] ppOutMessages, int nMaxMessages);
         /// <summary>
         /// ppOutMessages is a shared array, as with ReceiveMessagesOnConnection. Its Type[] differs
         /// only in the first entry, HSteamNetPollGroup, and that entry keeps the two lookups apart.
@@ -417,9 +417,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_ReceivedRelayAuthTicket(IntPtr pvTicket, int cbTicket, out SteamDatagramRelayAuthTicket pOutParsedTicket);
+        public delegate bool orig_ReceivedRelayAuthTicket(IntPtr pvTicket, int cbTicket, out global::Steamworks.SteamDatagramRelayAuthTicket pOutParsedTicket);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_ReceivedRelayAuthTicket(orig_ReceivedRelayAuthTicket orig, IntPtr pvTicket, int cbTicket, out SteamDatagramRelayAuthTicket pOutParsedTicket);
+        public delegate bool hook_ReceivedRelayAuthTicket(orig_ReceivedRelayAuthTicket orig, IntPtr pvTicket, int cbTicket, out global::Steamworks.SteamDatagramRelayAuthTicket pOutParsedTicket);
         /// <summary>
         /// pvTicket is a raw address and cbTicket a count passed separately. pOutParsedTicket is
         /// out and must be assigned on every path.
@@ -430,9 +430,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int orig_FindRelayAuthTicketForServer(ref SteamNetworkingIdentity identityGameServer, int nRemoteVirtualPort, out SteamDatagramRelayAuthTicket pOutParsedTicket);
+        public delegate int orig_FindRelayAuthTicketForServer(ref global::Steamworks.SteamNetworkingIdentity identityGameServer, int nRemoteVirtualPort, out global::Steamworks.SteamDatagramRelayAuthTicket pOutParsedTicket);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int hook_FindRelayAuthTicketForServer(orig_FindRelayAuthTicketForServer orig, ref SteamNetworkingIdentity identityGameServer, int nRemoteVirtualPort, out SteamDatagramRelayAuthTicket pOutParsedTicket);
+        public delegate int hook_FindRelayAuthTicketForServer(orig_FindRelayAuthTicketForServer orig, ref global::Steamworks.SteamNetworkingIdentity identityGameServer, int nRemoteVirtualPort, out global::Steamworks.SteamDatagramRelayAuthTicket pOutParsedTicket);
         /// <summary>
         /// identityGameServer is ref and shared with the caller. pOutParsedTicket is out and must
         /// be assigned on every path. The returned int is whatever the hook returns.
@@ -443,9 +443,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate HSteamNetConnection orig_ConnectToHostedDedicatedServer(ref SteamNetworkingIdentity identityTarget, int nRemoteVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamNetConnection orig_ConnectToHostedDedicatedServer(ref global::Steamworks.SteamNetworkingIdentity identityTarget, int nRemoteVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate HSteamNetConnection hook_ConnectToHostedDedicatedServer(orig_ConnectToHostedDedicatedServer orig, ref SteamNetworkingIdentity identityTarget, int nRemoteVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamNetConnection hook_ConnectToHostedDedicatedServer(orig_ConnectToHostedDedicatedServer orig, ref global::Steamworks.SteamNetworkingIdentity identityTarget, int nRemoteVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
         /// <summary>
         /// This has the same argument types as ConnectP2P. The name string passed to GetMethod is
         /// what selects this target, and add and remove must carry the same string.
@@ -469,9 +469,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate SteamNetworkingPOPID orig_GetHostedDedicatedServerPOPID();
+        public delegate global::Steamworks.SteamNetworkingPOPID orig_GetHostedDedicatedServerPOPID();
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate SteamNetworkingPOPID hook_GetHostedDedicatedServerPOPID(orig_GetHostedDedicatedServerPOPID orig);
+        public delegate global::Steamworks.SteamNetworkingPOPID hook_GetHostedDedicatedServerPOPID(orig_GetHostedDedicatedServerPOPID orig);
         /// <summary>
         /// Parameterless. The SteamNetworkingPOPID the hook returns is passed back unchanged.
         /// </summary>
@@ -481,9 +481,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate EResult orig_GetHostedDedicatedServerAddress(out SteamDatagramHostedAddress pRouting);
+        public delegate EResult orig_GetHostedDedicatedServerAddress(out global::Steamworks.SteamDatagramHostedAddress pRouting);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate EResult hook_GetHostedDedicatedServerAddress(orig_GetHostedDedicatedServerAddress orig, out SteamDatagramHostedAddress pRouting);
+        public delegate EResult hook_GetHostedDedicatedServerAddress(orig_GetHostedDedicatedServerAddress orig, out global::Steamworks.SteamDatagramHostedAddress pRouting);
         /// <summary>
         /// pRouting is out and must be assigned on every path, even when the hook returns a failing
         /// EResult without calling orig.
@@ -494,9 +494,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate HSteamListenSocket orig_CreateHostedDedicatedServerListenSocket(int nLocalVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamListenSocket orig_CreateHostedDedicatedServerListenSocket(int nLocalVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate HSteamListenSocket hook_CreateHostedDedicatedServerListenSocket(orig_CreateHostedDedicatedServerListenSocket orig, int nLocalVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamListenSocket hook_CreateHostedDedicatedServerListenSocket(orig_CreateHostedDedicatedServerListenSocket orig, int nLocalVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
         /// <summary>
         /// This has the same Type[] as CreateListenSocketP2P and CreateListenSocketP2PFakeIP. Only
         /// the name string tells the three lookups apart.
@@ -520,9 +520,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate HSteamNetConnection orig_ConnectP2PCustomSignaling(out ISteamNetworkingConnectionSignaling pSignaling, ref SteamNetworkingIdentity pPeerIdentity, int nRemoteVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamNetConnection orig_ConnectP2PCustomSignaling(out global::Steamworks.ISteamNetworkingConnectionSignaling pSignaling, ref global::Steamworks.SteamNetworkingIdentity pPeerIdentity, int nRemoteVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate HSteamNetConnection hook_ConnectP2PCustomSignaling(orig_ConnectP2PCustomSignaling orig, out ISteamNetworkingConnectionSignaling pSignaling, ref SteamNetworkingIdentity pPeerIdentity, int nRemoteVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamNetConnection hook_ConnectP2PCustomSignaling(orig_ConnectP2PCustomSignaling orig, out global::Steamworks.ISteamNetworkingConnectionSignaling pSignaling, ref global::Steamworks.SteamNetworkingIdentity pPeerIdentity, int nRemoteVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
         /// <summary>
         /// pSignaling is out and comes first, ahead of the ref identity. A hook must assign it on
         /// every path; null satisfies the compiler. Its Type[] uses MakeByRefType on an interface
@@ -534,9 +534,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool orig_ReceivedP2PCustomSignal(IntPtr pMsg, int cbMsg, out ISteamNetworkingSignalingRecvContext pContext);
+        public delegate bool orig_ReceivedP2PCustomSignal(IntPtr pMsg, int cbMsg, out global::Steamworks.ISteamNetworkingSignalingRecvContext pContext);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_ReceivedP2PCustomSignal(orig_ReceivedP2PCustomSignal orig, IntPtr pMsg, int cbMsg, out ISteamNetworkingSignalingRecvContext pContext);
+        public delegate bool hook_ReceivedP2PCustomSignal(orig_ReceivedP2PCustomSignal orig, IntPtr pMsg, int cbMsg, out global::Steamworks.ISteamNetworkingSignalingRecvContext pContext);
         /// <summary>
         /// pMsg is a raw address with cbMsg as a separate count. pContext is out and must be
         /// assigned on every path.
@@ -573,9 +573,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_ResetIdentity(ref SteamNetworkingIdentity pIdentity);
+        public delegate void orig_ResetIdentity(ref global::Steamworks.SteamNetworkingIdentity pIdentity);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ResetIdentity(orig_ResetIdentity orig, ref SteamNetworkingIdentity pIdentity);
+        public delegate void hook_ResetIdentity(orig_ResetIdentity orig, ref global::Steamworks.SteamNetworkingIdentity pIdentity);
         /// <summary>
         /// pIdentity is ref and the target returns void. A hook's only effects are on that shared
         /// struct and on whether orig runs.
@@ -624,9 +624,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate HSteamListenSocket orig_CreateListenSocketP2PFakeIP(int idxFakePort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamListenSocket orig_CreateListenSocketP2PFakeIP(int idxFakePort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate HSteamListenSocket hook_CreateListenSocketP2PFakeIP(orig_CreateListenSocketP2PFakeIP orig, int idxFakePort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamListenSocket hook_CreateListenSocketP2PFakeIP(orig_CreateListenSocketP2PFakeIP orig, int idxFakePort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
         /// <summary>
         /// idxFakePort is a copy. The listen socket handle the hook returns is the one the caller
         /// keeps.
@@ -637,9 +637,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate EResult orig_GetRemoteFakeIPForConnection(HSteamNetConnection hConn, out SteamNetworkingIPAddr pOutAddr);
+        public delegate EResult orig_GetRemoteFakeIPForConnection(global::Steamworks.HSteamNetConnection hConn, out global::Steamworks.SteamNetworkingIPAddr pOutAddr);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate EResult hook_GetRemoteFakeIPForConnection(orig_GetRemoteFakeIPForConnection orig, HSteamNetConnection hConn, out SteamNetworkingIPAddr pOutAddr);
+        public delegate EResult hook_GetRemoteFakeIPForConnection(orig_GetRemoteFakeIPForConnection orig, global::Steamworks.HSteamNetConnection hConn, out global::Steamworks.SteamNetworkingIPAddr pOutAddr);
         /// <summary>
         /// pOutAddr is out and must be assigned on every path. The EResult the hook returns goes
         /// back to the caller.

@@ -49,7 +49,7 @@ namespace On.Steamworks {
         public delegate bool hook_BIsParentalLockLocked(orig_BIsParentalLockLocked orig);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_BIsAppBlocked(AppId_t nAppID);
+        public delegate bool orig_BIsAppBlocked(global::Steamworks.AppId_t nAppID);
         public static event hook_BIsAppBlocked BIsAppBlocked {
             // The AppId_t entry must equal the Steamworks parameter type, or the overload lookup
             // misses.
@@ -58,17 +58,17 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_BIsAppBlocked(orig_BIsAppBlocked orig, AppId_t nAppID);
+        public delegate bool hook_BIsAppBlocked(orig_BIsAppBlocked orig, global::Steamworks.AppId_t nAppID);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_BIsAppInBlockList(AppId_t nAppID);
+        public delegate bool orig_BIsAppInBlockList(global::Steamworks.AppId_t nAppID);
         public static event hook_BIsAppInBlockList BIsAppInBlockList {
             add => HookEndpointManager.Add<hook_BIsAppInBlockList>(typeof(global::Steamworks.SteamParentalSettings).GetMethod("BIsAppInBlockList", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]{ typeof(global::Steamworks.AppId_t) }, null), value);
             remove => HookEndpointManager.Remove<hook_BIsAppInBlockList>(typeof(global::Steamworks.SteamParentalSettings).GetMethod("BIsAppInBlockList", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]{ typeof(global::Steamworks.AppId_t) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_BIsAppInBlockList(orig_BIsAppInBlockList orig, AppId_t nAppID);
+        public delegate bool hook_BIsAppInBlockList(orig_BIsAppInBlockList orig, global::Steamworks.AppId_t nAppID);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_BIsFeatureBlocked(EParentalFeature eFeature);

@@ -22,20 +22,20 @@ namespace On.Steamworks {
     /// </summary>
     public static class SteamScreenshots {
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ScreenshotHandle orig_AddScreenshotToLibrary(string pchFilename, string pchThumbnailFilename, int nWidth, int nHeight);
+        public delegate global::Steamworks.ScreenshotHandle orig_AddScreenshotToLibrary(string pchFilename, string pchThumbnailFilename, int nWidth, int nHeight);
 
         /// <summary>
         /// A hook that skips orig and returns a default handle leaves no library entry behind, so
         /// later SetLocation or Tag calls receive that handle instead.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ScreenshotHandle hook_AddScreenshotToLibrary(orig_AddScreenshotToLibrary orig, string pchFilename, string pchThumbnailFilename, int nWidth, int nHeight);
+        public delegate global::Steamworks.ScreenshotHandle hook_AddScreenshotToLibrary(orig_AddScreenshotToLibrary orig, string pchFilename, string pchThumbnailFilename, int nWidth, int nHeight);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ScreenshotHandle orig_AddVRScreenshotToLibrary(EVRScreenshotType eType, string pchFilename, string pchVRFilename);
+        public delegate global::Steamworks.ScreenshotHandle orig_AddVRScreenshotToLibrary(EVRScreenshotType eType, string pchFilename, string pchVRFilename);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ScreenshotHandle hook_AddVRScreenshotToLibrary(orig_AddVRScreenshotToLibrary orig, EVRScreenshotType eType, string pchFilename, string pchVRFilename);
+        public delegate global::Steamworks.ScreenshotHandle hook_AddVRScreenshotToLibrary(orig_AddVRScreenshotToLibrary orig, EVRScreenshotType eType, string pchFilename, string pchVRFilename);
 
         /// <summary>
         /// bHook is passed to orig unchanged. A hook that alters it changes what later
@@ -58,22 +58,22 @@ namespace On.Steamworks {
         /// is only valid if that call was not replaced.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SetLocation(ScreenshotHandle hScreenshot, string pchLocation);
+        public delegate bool orig_SetLocation(global::Steamworks.ScreenshotHandle hScreenshot, string pchLocation);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SetLocation(orig_SetLocation orig, ScreenshotHandle hScreenshot, string pchLocation);
+        public delegate bool hook_SetLocation(orig_SetLocation orig, global::Steamworks.ScreenshotHandle hScreenshot, string pchLocation);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_TagPublishedFile(ScreenshotHandle hScreenshot, PublishedFileId_t unPublishedFileID);
+        public delegate bool orig_TagPublishedFile(global::Steamworks.ScreenshotHandle hScreenshot, global::Steamworks.PublishedFileId_t unPublishedFileID);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_TagPublishedFile(orig_TagPublishedFile orig, ScreenshotHandle hScreenshot, PublishedFileId_t unPublishedFileID);
+        public delegate bool hook_TagPublishedFile(orig_TagPublishedFile orig, global::Steamworks.ScreenshotHandle hScreenshot, global::Steamworks.PublishedFileId_t unPublishedFileID);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_TagUser(ScreenshotHandle hScreenshot, CSteamID steamID);
+        public delegate bool orig_TagUser(global::Steamworks.ScreenshotHandle hScreenshot, global::Steamworks.CSteamID steamID);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_TagUser(orig_TagUser orig, ScreenshotHandle hScreenshot, CSteamID steamID);
+        public delegate bool hook_TagUser(orig_TagUser orig, global::Steamworks.ScreenshotHandle hScreenshot, global::Steamworks.CSteamID steamID);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_TriggerScreenshot();
@@ -86,9 +86,9 @@ namespace On.Steamworks {
         /// 3-byte RGB at 4 by 2 pixels needs 24 bytes.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ScreenshotHandle orig_WriteScreenshot(byte[] pubRGB, uint cubRGB, int nWidth, int nHeight);
+        public delegate global::Steamworks.ScreenshotHandle orig_WriteScreenshot(byte[] pubRGB, uint cubRGB, int nWidth, int nHeight);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ScreenshotHandle hook_WriteScreenshot(orig_WriteScreenshot orig, byte[] pubRGB, uint cubRGB, int nWidth, int nHeight);
+        public delegate global::Steamworks.ScreenshotHandle hook_WriteScreenshot(orig_WriteScreenshot orig, byte[] pubRGB, uint cubRGB, int nWidth, int nHeight);
     }
 }

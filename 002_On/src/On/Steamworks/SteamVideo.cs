@@ -15,9 +15,9 @@ public static class SteamVideo
     /// method, or the next hook in the chain.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_GetVideoURL(AppId_t unVideoAppID);
+    public delegate void orig_GetVideoURL(global::Steamworks.AppId_t unVideoAppID);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_GetVideoURL(orig_GetVideoURL orig, AppId_t unVideoAppID);
+    public delegate void hook_GetVideoURL(orig_GetVideoURL orig, global::Steamworks.AppId_t unVideoAppID);
 
     /// <summary>
     /// Subscribing attaches a detour. Unsubscribing only detaches it when given the same delegate
@@ -29,11 +29,11 @@ public static class SteamVideo
         {
             // The parameter-type array selects one exact overload. If nothing matches, GetMethod
             // returns null.
-            HookEndpointManager.Add<hook_GetVideoURL>(typeof(global::Steamworks.SteamVideo).GetMethod("GetVideoURL", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, [typeof(AppId_t)], null), value);
+            HookEndpointManager.Add<hook_GetVideoURL>(typeof(global::Steamworks.SteamVideo).GetMethod("GetVideoURL", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, [typeof(global::Steamworks.AppId_t)], null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_GetVideoURL>(typeof(global::Steamworks.SteamVideo).GetMethod("GetVideoURL", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, [typeof(AppId_t)], null), value);
+            HookEndpointManager.Remove<hook_GetVideoURL>(typeof(global::Steamworks.SteamVideo).GetMethod("GetVideoURL", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, [typeof(global::Steamworks.AppId_t)], null), value);
         }
     }
 
@@ -61,19 +61,19 @@ public static class SteamVideo
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_GetOPFSettings(AppId_t unVideoAppID);
+    public delegate void orig_GetOPFSettings(global::Steamworks.AppId_t unVideoAppID);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_GetOPFSettings(orig_GetOPFSettings orig, AppId_t unVideoAppID);
+    public delegate void hook_GetOPFSettings(orig_GetOPFSettings orig, global::Steamworks.AppId_t unVideoAppID);
 
     public static event hook_GetOPFSettings GetOPFSettings
     {
         add
         {
-            HookEndpointManager.Add<hook_GetOPFSettings>(typeof(global::Steamworks.SteamVideo).GetMethod("GetOPFSettings", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, [typeof(AppId_t)], null), value);
+            HookEndpointManager.Add<hook_GetOPFSettings>(typeof(global::Steamworks.SteamVideo).GetMethod("GetOPFSettings", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, [typeof(global::Steamworks.AppId_t)], null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_GetOPFSettings>(typeof(global::Steamworks.SteamVideo).GetMethod("GetOPFSettings", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, [typeof(AppId_t)], null), value);
+            HookEndpointManager.Remove<hook_GetOPFSettings>(typeof(global::Steamworks.SteamVideo).GetMethod("GetOPFSettings", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, [typeof(global::Steamworks.AppId_t)], null), value);
         }
     }
 
@@ -82,19 +82,19 @@ public static class SteamVideo
     /// back.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_GetOPFStringForApp(AppId_t unVideoAppID, out string pchBuffer, ref int pnBufferSize);
+    public delegate bool orig_GetOPFStringForApp(global::Steamworks.AppId_t unVideoAppID, out string pchBuffer, ref int pnBufferSize);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_GetOPFStringForApp(orig_GetOPFStringForApp orig, AppId_t unVideoAppID, out string pchBuffer, ref int pnBufferSize);
+    public delegate bool hook_GetOPFStringForApp(orig_GetOPFStringForApp orig, global::Steamworks.AppId_t unVideoAppID, out string pchBuffer, ref int pnBufferSize);
 
     public static event hook_GetOPFStringForApp GetOPFStringForApp
     {
         add
         {
-            HookEndpointManager.Add<hook_GetOPFStringForApp>(typeof(global::Steamworks.SteamVideo).GetMethod("GetOPFStringForApp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, [typeof(AppId_t), typeof(string).MakeByRefType(), typeof(int).MakeByRefType()], null), value);
+            HookEndpointManager.Add<hook_GetOPFStringForApp>(typeof(global::Steamworks.SteamVideo).GetMethod("GetOPFStringForApp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, [typeof(global::Steamworks.AppId_t), typeof(string).MakeByRefType(), typeof(int).MakeByRefType()], null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_GetOPFStringForApp>(typeof(global::Steamworks.SteamVideo).GetMethod("GetOPFStringForApp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, [typeof(AppId_t), typeof(string).MakeByRefType(), typeof(int).MakeByRefType()], null), value);
+            HookEndpointManager.Remove<hook_GetOPFStringForApp>(typeof(global::Steamworks.SteamVideo).GetMethod("GetOPFStringForApp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, [typeof(global::Steamworks.AppId_t), typeof(string).MakeByRefType(), typeof(int).MakeByRefType()], null), value);
         }
     }
 }
