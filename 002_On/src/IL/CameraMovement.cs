@@ -63,8 +63,8 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator ApplyRotation
 		{
-			add { HookEndpointManager.Modify<On.CameraMovement.hook_ApplyRotation>((MethodBase)typeof(global::CameraMovement).GetMethod("ApplyRotation", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Vector3) }, null), (Delegate)value); }
-			remove { HookEndpointManager.Unmodify<On.CameraMovement.hook_ApplyRotation>((MethodBase)typeof(global::CameraMovement).GetMethod("ApplyRotation", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Vector3) }, null), (Delegate)value); }
+			add { HookEndpointManager.Modify<On.CameraMovement.hook_ApplyRotation>((MethodBase)typeof(global::CameraMovement).GetMethod("ApplyRotation", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3) }, null), (Delegate)value); }
+			remove { HookEndpointManager.Unmodify<On.CameraMovement.hook_ApplyRotation>((MethodBase)typeof(global::CameraMovement).GetMethod("ApplyRotation", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3) }, null), (Delegate)value); }
 		}
 
 		/// <summary>
@@ -73,8 +73,8 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator Move
 		{
-			add { HookEndpointManager.Modify<On.CameraMovement.hook_Move>((MethodBase)typeof(global::CameraMovement).GetMethod("Move", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::PlayerCharacter), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, null), (Delegate)value); }
-			remove { HookEndpointManager.Unmodify<On.CameraMovement.hook_Move>((MethodBase)typeof(global::CameraMovement).GetMethod("Move", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::PlayerCharacter), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, null), (Delegate)value); }
+			add { HookEndpointManager.Modify<On.CameraMovement.hook_Move>((MethodBase)typeof(global::CameraMovement).GetMethod("Move", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::PlayerCharacter), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), (Delegate)value); }
+			remove { HookEndpointManager.Unmodify<On.CameraMovement.hook_Move>((MethodBase)typeof(global::CameraMovement).GetMethod("Move", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::PlayerCharacter), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), (Delegate)value); }
 		}
 
 		/// <summary>
@@ -95,8 +95,8 @@ namespace IL
 
 		public static event ILContext.Manipulator AddForce
 		{
-			add { HookEndpointManager.Modify<On.CameraMovement.hook_AddForce>((MethodBase)typeof(global::CameraMovement).GetMethod("AddForce", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Vector3) }, null), (Delegate)value); }
-			remove { HookEndpointManager.Unmodify<On.CameraMovement.hook_AddForce>((MethodBase)typeof(global::CameraMovement).GetMethod("AddForce", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Vector3) }, null), (Delegate)value); }
+			add { HookEndpointManager.Modify<On.CameraMovement.hook_AddForce>((MethodBase)typeof(global::CameraMovement).GetMethod("AddForce", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3) }, null), (Delegate)value); }
+			remove { HookEndpointManager.Unmodify<On.CameraMovement.hook_AddForce>((MethodBase)typeof(global::CameraMovement).GetMethod("AddForce", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3) }, null), (Delegate)value); }
 		}
 
 		/// <summary>
@@ -110,8 +110,8 @@ namespace IL
 
 		public static event ILContext.Manipulator LookAt
 		{
-			add { HookEndpointManager.Modify<On.CameraMovement.hook_LookAt>((MethodBase)typeof(global::CameraMovement).GetMethod("LookAt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Vector3) }, null), (Delegate)value); }
-			remove { HookEndpointManager.Unmodify<On.CameraMovement.hook_LookAt>((MethodBase)typeof(global::CameraMovement).GetMethod("LookAt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Vector3) }, null), (Delegate)value); }
+			add { HookEndpointManager.Modify<On.CameraMovement.hook_LookAt>((MethodBase)typeof(global::CameraMovement).GetMethod("LookAt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3) }, null), (Delegate)value); }
+			remove { HookEndpointManager.Unmodify<On.CameraMovement.hook_LookAt>((MethodBase)typeof(global::CameraMovement).GetMethod("LookAt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3) }, null), (Delegate)value); }
 		}
 
 		public static event ILContext.Manipulator MoveOnce

@@ -76,8 +76,8 @@ public static class Challenge_ForestBoss
     public static event MonoMod.Cil.ILContext.Manipulator WinCharacterAnimation
     {
         // The parameter types must match exactly: a float followed by a UnityEngine.Vector3.
-        add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Challenge_ForestBoss.hook_WinCharacterAnimation>((global::System.Reflection.MethodBase)typeof(global::Challenge_ForestBoss).GetMethod("WinCharacterAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[]{ typeof(float), typeof(UnityEngine.Vector3) }, null), value); }
-        remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Challenge_ForestBoss.hook_WinCharacterAnimation>((global::System.Reflection.MethodBase)typeof(global::Challenge_ForestBoss).GetMethod("WinCharacterAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[]{ typeof(float), typeof(UnityEngine.Vector3) }, null), value); }
+        add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Challenge_ForestBoss.hook_WinCharacterAnimation>((global::System.Reflection.MethodBase)typeof(global::Challenge_ForestBoss).GetMethod("WinCharacterAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[]{ typeof(float), typeof(global::UnityEngine.Vector3) }, null), value); }
+        remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Challenge_ForestBoss.hook_WinCharacterAnimation>((global::System.Reflection.MethodBase)typeof(global::Challenge_ForestBoss).GetMethod("WinCharacterAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[]{ typeof(float), typeof(global::UnityEngine.Vector3) }, null), value); }
     }
 
     /// <summary>

@@ -59,7 +59,7 @@ namespace IL {
                      null,
                      new Type[2]
                      {
-             typeof (Unity.Mathematics.float2),
+             typeof (global::Unity.Mathematics.float2),
              typeof (global::MjCurvedRadius.ArgsS)
                      },
                      null),
@@ -74,7 +74,7 @@ namespace IL {
                      null,
                      new Type[2]
                      {
-             typeof (Unity.Mathematics.float2),
+             typeof (global::Unity.Mathematics.float2),
              typeof (global::MjCurvedRadius.ArgsS)
                      },
                      null),

@@ -54,7 +54,7 @@ namespace IL {
                      null,
                      new Type[2]
                      {
-             typeof (Unity.Mathematics.float2),
+             typeof (global::Unity.Mathematics.float2),
              typeof (global::MjHeightPerlin.ArgsS)
                      },
                      null),
@@ -69,7 +69,7 @@ namespace IL {
                      null,
                      new Type[2]
                      {
-             typeof (Unity.Mathematics.float2),
+             typeof (global::Unity.Mathematics.float2),
              typeof (global::MjHeightPerlin.ArgsS)
                      },
                      null),

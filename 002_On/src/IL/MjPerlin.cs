@@ -55,7 +55,7 @@ namespace IL {
                      null,
                      new Type[2]
                      {
-             typeof (Unity.Mathematics.float2),
+             typeof (global::Unity.Mathematics.float2),
              typeof (global::MjPerlin.ArgsS)
                      },
                      null),
@@ -70,7 +70,7 @@ namespace IL {
                      null,
                      new Type[2]
                      {
-             typeof (Unity.Mathematics.float2),
+             typeof (global::Unity.Mathematics.float2),
              typeof (global::MjPerlin.ArgsS)
                      },
                      null),

@@ -28,16 +28,16 @@ namespace IL
 
 		public static event ILContext.Manipulator ItemEnter
 		{
-			add => HookEndpointManager.Modify<On.UI_ItemLookPreview.hook_ItemEnter>(typeof(global::UI_ItemLookPreview).GetMethod("ItemEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance), typeof(UnityEngine.Vector2), typeof(global::UI_ItemLookPreview.ShopData) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.UI_ItemLookPreview.hook_ItemEnter>(typeof(global::UI_ItemLookPreview).GetMethod("ItemEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance), typeof(UnityEngine.Vector2), typeof(global::UI_ItemLookPreview.ShopData) }, null), value);
+			add => HookEndpointManager.Modify<On.UI_ItemLookPreview.hook_ItemEnter>(typeof(global::UI_ItemLookPreview).GetMethod("ItemEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance), typeof(global::UnityEngine.Vector2), typeof(global::UI_ItemLookPreview.ShopData) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.UI_ItemLookPreview.hook_ItemEnter>(typeof(global::UI_ItemLookPreview).GetMethod("ItemEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance), typeof(global::UnityEngine.Vector2), typeof(global::UI_ItemLookPreview.ShopData) }, null), value);
 		}
 
 		public static event ILContext.Manipulator ItemEnterScreenPercentage
 		{
 			// The parameter types are identical to ItemEnter's, so the name alone selects this
 			// method.
-			add => HookEndpointManager.Modify<On.UI_ItemLookPreview.hook_ItemEnterScreenPercentage>(typeof(global::UI_ItemLookPreview).GetMethod("ItemEnterScreenPercentage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance), typeof(UnityEngine.Vector2), typeof(global::UI_ItemLookPreview.ShopData) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.UI_ItemLookPreview.hook_ItemEnterScreenPercentage>(typeof(global::UI_ItemLookPreview).GetMethod("ItemEnterScreenPercentage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance), typeof(UnityEngine.Vector2), typeof(global::UI_ItemLookPreview.ShopData) }, null), value);
+			add => HookEndpointManager.Modify<On.UI_ItemLookPreview.hook_ItemEnterScreenPercentage>(typeof(global::UI_ItemLookPreview).GetMethod("ItemEnterScreenPercentage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance), typeof(global::UnityEngine.Vector2), typeof(global::UI_ItemLookPreview.ShopData) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.UI_ItemLookPreview.hook_ItemEnterScreenPercentage>(typeof(global::UI_ItemLookPreview).GetMethod("ItemEnterScreenPercentage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance), typeof(global::UnityEngine.Vector2), typeof(global::UI_ItemLookPreview.ShopData) }, null), value);
 		}
 
 		public static event ILContext.Manipulator ItemExit

@@ -33,17 +33,17 @@ namespace On
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Collide(global::DynamicBonePlaneCollider self, ref UnityEngine.Vector3 particlePosition, float particleRadius);
+        public delegate bool orig_Collide(global::DynamicBonePlaneCollider self, ref global::UnityEngine.Vector3 particlePosition, float particleRadius);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Collide(orig_Collide orig, global::DynamicBonePlaneCollider self, ref UnityEngine.Vector3 particlePosition, float particleRadius);
+        public delegate bool hook_Collide(orig_Collide orig, global::DynamicBonePlaneCollider self, ref global::UnityEngine.Vector3 particlePosition, float particleRadius);
 
         public static event hook_Collide Collide
         {
             // Collide takes its position by reference, so the lookup must use MakeByRefType; a
             // plain Vector3 in the type list would match no overload and the hook would get a null
             // method.
-            add => HookEndpointManager.Add<hook_Collide>(typeof(global::DynamicBonePlaneCollider).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(UnityEngine.Vector3).MakeByRefType(), typeof(float) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Collide>(typeof(global::DynamicBonePlaneCollider).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(UnityEngine.Vector3).MakeByRefType(), typeof(float) }, null), value);
+            add => HookEndpointManager.Add<hook_Collide>(typeof(global::DynamicBonePlaneCollider).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::UnityEngine.Vector3).MakeByRefType(), typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Collide>(typeof(global::DynamicBonePlaneCollider).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::UnityEngine.Vector3).MakeByRefType(), typeof(float) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -98,8 +98,8 @@ namespace IL
         {
             // The by-ref parameter type has to match the On lookup exactly, or the IL edit and the
             // On hook would target different methods.
-            add => HookEndpointManager.Modify<On.DynamicBonePlaneCollider.hook_Collide>(typeof(global::DynamicBonePlaneCollider).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(UnityEngine.Vector3).MakeByRefType(), typeof(float) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.DynamicBonePlaneCollider.hook_Collide>(typeof(global::DynamicBonePlaneCollider).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(UnityEngine.Vector3).MakeByRefType(), typeof(float) }, null), value);
+            add => HookEndpointManager.Modify<On.DynamicBonePlaneCollider.hook_Collide>(typeof(global::DynamicBonePlaneCollider).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::UnityEngine.Vector3).MakeByRefType(), typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.DynamicBonePlaneCollider.hook_Collide>(typeof(global::DynamicBonePlaneCollider).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::UnityEngine.Vector3).MakeByRefType(), typeof(float) }, null), value);
         }
 
         public static event ILContext.Manipulator OnDrawGizmosSelected

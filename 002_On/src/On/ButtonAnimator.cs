@@ -337,7 +337,7 @@ namespace On
         /// orig replaces the fade distance computed by the original.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 hook_GetFadeDistance(CaptainUnlockHelpUI.orig_GetFadeDistance orig, global::CaptainUnlockHelpUI self);
+        public delegate global::Unity.Mathematics.float2 hook_GetFadeDistance(CaptainUnlockHelpUI.orig_GetFadeDistance orig, global::CaptainUnlockHelpUI self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Start(CaptainUnlockHelpUI.orig_Start orig, global::CaptainUnlockHelpUI self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -349,7 +349,7 @@ namespace On
         /// rather than rebuild it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 orig_GetFadeDistance(global::CaptainUnlockHelpUI self);
+        public delegate global::Unity.Mathematics.float2 orig_GetFadeDistance(global::CaptainUnlockHelpUI self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Start(global::CaptainUnlockHelpUI self);
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -29,12 +29,12 @@ public static class Challenge_ForestBoss
     /// unchanged. dropLoot is passed the same way.
     /// </summary>
     public delegate void hook_BossTakeDamage_Nullable1_bool(orig_BossTakeDamage_Nullable1_bool orig, global::Challenge_ForestBoss self, int? overrideHp, bool dropLoot);
-    public delegate void orig_WinCharacterAnimation(global::Challenge_ForestBoss self, float delay, UnityEngine.Vector3 posPerc);
+    public delegate void orig_WinCharacterAnimation(global::Challenge_ForestBoss self, float delay, global::UnityEngine.Vector3 posPerc);
     /// <summary>
     /// posPerc is a Vector3 passed by value, so changing it inside the hook only affects what this
     /// hook passes on to orig.
     /// </summary>
-    public delegate void hook_WinCharacterAnimation(orig_WinCharacterAnimation orig, global::Challenge_ForestBoss self, float delay, UnityEngine.Vector3 posPerc);
+    public delegate void hook_WinCharacterAnimation(orig_WinCharacterAnimation orig, global::Challenge_ForestBoss self, float delay, global::UnityEngine.Vector3 posPerc);
     public delegate void orig_ctor(global::Challenge_ForestBoss self);
     public delegate void hook_ctor(orig_ctor orig, global::Challenge_ForestBoss self);
 
@@ -90,8 +90,8 @@ public static class Challenge_ForestBoss
 
     public static event hook_WinCharacterAnimation WinCharacterAnimation
     {
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WinCharacterAnimation>((global::System.Reflection.MethodBase)typeof(global::Challenge_ForestBoss).GetMethod("WinCharacterAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[]{ typeof(float), typeof(UnityEngine.Vector3) }, null), value);
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WinCharacterAnimation>((global::System.Reflection.MethodBase)typeof(global::Challenge_ForestBoss).GetMethod("WinCharacterAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[]{ typeof(float), typeof(UnityEngine.Vector3) }, null), value);
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WinCharacterAnimation>((global::System.Reflection.MethodBase)typeof(global::Challenge_ForestBoss).GetMethod("WinCharacterAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[]{ typeof(float), typeof(global::UnityEngine.Vector3) }, null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WinCharacterAnimation>((global::System.Reflection.MethodBase)typeof(global::Challenge_ForestBoss).GetMethod("WinCharacterAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[]{ typeof(float), typeof(global::UnityEngine.Vector3) }, null), value);
     }
 
     /// <summary>

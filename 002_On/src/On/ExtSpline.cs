@@ -43,8 +43,8 @@ namespace On {
         public static event hook_Flip Flip {
             // The lookup spells out Unity.Mathematics.Random in full. System and UnityEngine are
             // imported as well, and each has its own Random, so the short name would be ambiguous.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Flip>(typeof(global::ExtSpline).GetMethod("Flip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Unity.Mathematics.Random) }, null), (Delegate) value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Flip>(typeof(global::ExtSpline).GetMethod("Flip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Unity.Mathematics.Random) }, null), (Delegate) value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Flip>(typeof(global::ExtSpline).GetMethod("Flip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.Random) }, null), (Delegate) value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Flip>(typeof(global::ExtSpline).GetMethod("Flip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.Random) }, null), (Delegate) value);
         }
 
         /// <summary>

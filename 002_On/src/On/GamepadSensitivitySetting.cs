@@ -63,12 +63,12 @@ namespace On
         /// Delegate type for <c>Unity.Mathematics.float2 GamepadSensitivitySetting.GetMinMaxValue()</c> hooks.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 orig_GetMinMaxValue(global::GamepadSensitivitySetting self);
+        public delegate global::Unity.Mathematics.float2 orig_GetMinMaxValue(global::GamepadSensitivitySetting self);
         /// <summary>
         /// Delegate type for <c>Unity.Mathematics.float2 GamepadSensitivitySetting.GetMinMaxValue()</c> hooks.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 hook_GetMinMaxValue(orig_GetMinMaxValue orig, global::GamepadSensitivitySetting self);
+        public delegate global::Unity.Mathematics.float2 hook_GetMinMaxValue(orig_GetMinMaxValue orig, global::GamepadSensitivitySetting self);
         /// <summary>
         /// Hooks <c>Unity.Mathematics.float2 GamepadSensitivitySetting.GetMinMaxValue()</c> allowing for tampering with method inputs, outputs, and behavior.
         /// </summary>

@@ -41,7 +41,7 @@ namespace On
         /// public and callable.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_AreLinesIntersecting(Unity.Mathematics.float2 l1_p1, Unity.Mathematics.float2 l1_p2, Unity.Mathematics.float2 l2_p1, Unity.Mathematics.float2 l2_p2, bool shouldIncludeEndPoints);
+        public delegate bool orig_AreLinesIntersecting(global::Unity.Mathematics.float2 l1_p1, global::Unity.Mathematics.float2 l1_p2, global::Unity.Mathematics.float2 l2_p1, global::Unity.Mathematics.float2 l2_p2, bool shouldIncludeEndPoints);
 
         /// <summary>
         /// The hook receives every argument the original gets, including shouldIncludeEndPoints,
@@ -49,7 +49,7 @@ namespace On
         /// original result.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_AreLinesIntersecting(orig_AreLinesIntersecting orig, Unity.Mathematics.float2 l1_p1, Unity.Mathematics.float2 l1_p2, Unity.Mathematics.float2 l2_p1, Unity.Mathematics.float2 l2_p2, bool shouldIncludeEndPoints);
+        public delegate bool hook_AreLinesIntersecting(orig_AreLinesIntersecting orig, global::Unity.Mathematics.float2 l1_p1, global::Unity.Mathematics.float2 l1_p2, global::Unity.Mathematics.float2 l2_p1, global::Unity.Mathematics.float2 l2_p2, bool shouldIncludeEndPoints);
 
         /// <summary>
         /// NativeSpline is taken by value here, with no ref, so the hook gets the struct as the
@@ -68,10 +68,10 @@ namespace On
         /// hook or inside orig stays on that copy and does not reach the caller's generator.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_Flip(Unity.Mathematics.Random me);
+        public delegate float orig_Flip(global::Unity.Mathematics.Random me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_Flip(orig_Flip orig, Unity.Mathematics.Random me);
+        public delegate float hook_Flip(orig_Flip orig, global::Unity.Mathematics.Random me);
 
         /// <summary>
         /// System.Random is a reference type. Every draw made by the hook or by orig advances the
@@ -79,50 +79,50 @@ namespace On
         /// seed.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 orig_Gaussian(System.Random random);
+        public delegate global::UnityEngine.Vector2 orig_Gaussian(System.Random random);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 hook_Gaussian(orig_Gaussian orig, System.Random random);
+        public delegate global::UnityEngine.Vector2 hook_Gaussian(orig_Gaussian orig, System.Random random);
 
         /// <summary>
         /// The pixel buffer arrives as a NativeArray together with an explicit int2 size. The hook
         /// sees x, y and size exactly as given and can remap them before calling orig.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Color32 orig_GetPixel(Unity.Collections.NativeArray<UnityEngine.Color32> me, int x, int y, Unity.Mathematics.int2 size);
+        public delegate global::UnityEngine.Color32 orig_GetPixel(Unity.Collections.NativeArray<global::UnityEngine.Color32> me, int x, int y, global::Unity.Mathematics.int2 size);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Color32 hook_GetPixel(orig_GetPixel orig, Unity.Collections.NativeArray<UnityEngine.Color32> me, int x, int y, Unity.Mathematics.int2 size);
+        public delegate global::UnityEngine.Color32 hook_GetPixel(orig_GetPixel orig, Unity.Collections.NativeArray<global::UnityEngine.Color32> me, int x, int y, global::Unity.Mathematics.int2 size);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 orig_GetRight(UnityEngine.Vector2 me);
+        public delegate global::UnityEngine.Vector2 orig_GetRight(global::UnityEngine.Vector2 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 hook_GetRight(orig_GetRight orig, UnityEngine.Vector2 me);
+        public delegate global::UnityEngine.Vector2 hook_GetRight(orig_GetRight orig, global::UnityEngine.Vector2 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 orig_InsideUnitCircle(System.Random random);
+        public delegate global::UnityEngine.Vector2 orig_InsideUnitCircle(System.Random random);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 hook_InsideUnitCircle(orig_InsideUnitCircle orig, System.Random random);
+        public delegate global::UnityEngine.Vector2 hook_InsideUnitCircle(orig_InsideUnitCircle orig, System.Random random);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 orig_NearestPointOnLine(Unity.Mathematics.float3 linePnt, Unity.Mathematics.float3 lineDir, Unity.Mathematics.float3 pnt);
+        public delegate global::Unity.Mathematics.float3 orig_NearestPointOnLine(global::Unity.Mathematics.float3 linePnt, global::Unity.Mathematics.float3 lineDir, global::Unity.Mathematics.float3 pnt);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 hook_NearestPointOnLine(orig_NearestPointOnLine orig, Unity.Mathematics.float3 linePnt, Unity.Mathematics.float3 lineDir, Unity.Mathematics.float3 pnt);
+        public delegate global::Unity.Mathematics.float3 hook_NearestPointOnLine(orig_NearestPointOnLine orig, global::Unity.Mathematics.float3 linePnt, global::Unity.Mathematics.float3 lineDir, global::Unity.Mathematics.float3 pnt);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 orig_NearestPointOnLineDir(Unity.Mathematics.float2 linePnt, Unity.Mathematics.float2 lineDir, Unity.Mathematics.float2 pnt);
+        public delegate global::Unity.Mathematics.float2 orig_NearestPointOnLineDir(global::Unity.Mathematics.float2 linePnt, global::Unity.Mathematics.float2 lineDir, global::Unity.Mathematics.float2 pnt);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 hook_NearestPointOnLineDir(orig_NearestPointOnLineDir orig, Unity.Mathematics.float2 linePnt, Unity.Mathematics.float2 lineDir, Unity.Mathematics.float2 pnt);
+        public delegate global::Unity.Mathematics.float2 hook_NearestPointOnLineDir(orig_NearestPointOnLineDir orig, global::Unity.Mathematics.float2 linePnt, global::Unity.Mathematics.float2 lineDir, global::Unity.Mathematics.float2 pnt);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 orig_NearestPointOnLineSegment(UnityEngine.Vector2 origin, UnityEngine.Vector2 end, UnityEngine.Vector2 point);
+        public delegate global::UnityEngine.Vector2 orig_NearestPointOnLineSegment(global::UnityEngine.Vector2 origin, global::UnityEngine.Vector2 end, global::UnityEngine.Vector2 point);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 hook_NearestPointOnLineSegment(orig_NearestPointOnLineSegment orig, UnityEngine.Vector2 origin, UnityEngine.Vector2 end, UnityEngine.Vector2 point);
+        public delegate global::UnityEngine.Vector2 hook_NearestPointOnLineSegment(orig_NearestPointOnLineSegment orig, global::UnityEngine.Vector2 origin, global::UnityEngine.Vector2 end, global::UnityEngine.Vector2 point);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float orig_NextFloat(System.Random random);
@@ -136,10 +136,10 @@ namespace On
         /// two delegate pairs distinct. Renaming either one detaches it from its overload.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds(UnityEngine.Splines.SplineContainer me, int totalSamples, Unity.Mathematics.float3 worldPositionOfSpline, UnityEngine.Bounds bounds);
+        public delegate float orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds(UnityEngine.Splines.SplineContainer me, int totalSamples, global::Unity.Mathematics.float3 worldPositionOfSpline, global::UnityEngine.Bounds bounds);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds(orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds orig, UnityEngine.Splines.SplineContainer me, int totalSamples, Unity.Mathematics.float3 worldPositionOfSpline, UnityEngine.Bounds bounds);
+        public delegate float hook_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds(orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds orig, UnityEngine.Splines.SplineContainer me, int totalSamples, global::Unity.Mathematics.float3 worldPositionOfSpline, global::UnityEngine.Bounds bounds);
 
         /// <summary>
         /// This overload adds an explicit Spline after the bounds, and everything before it matches
@@ -147,10 +147,10 @@ namespace On
         /// other.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds_Spline(UnityEngine.Splines.SplineContainer me, int totalSamples, Unity.Mathematics.float3 worldPositionOfSpline, UnityEngine.Bounds bounds, UnityEngine.Splines.Spline spline);
+        public delegate float orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds_Spline(UnityEngine.Splines.SplineContainer me, int totalSamples, global::Unity.Mathematics.float3 worldPositionOfSpline, global::UnityEngine.Bounds bounds, UnityEngine.Splines.Spline spline);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds_Spline(orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds_Spline orig, UnityEngine.Splines.SplineContainer me, int totalSamples, Unity.Mathematics.float3 worldPositionOfSpline, UnityEngine.Bounds bounds, UnityEngine.Splines.Spline spline);
+        public delegate float hook_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds_Spline(orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds_Spline orig, UnityEngine.Splines.SplineContainer me, int totalSamples, global::Unity.Mathematics.float3 worldPositionOfSpline, global::UnityEngine.Bounds bounds, UnityEngine.Splines.Spline spline);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float orig_PDistanceToSpline(UnityEngine.Splines.SplineContainer me, int samplesPerMeter, Vector3 worldPosition);
@@ -170,10 +170,10 @@ namespace On
         public delegate float hook_PLoopMe(orig_PLoopMe orig, ref float me, float min, float max);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 orig_PSetY(Unity.Mathematics.float3 me, float y);
+        public delegate global::Unity.Mathematics.float3 orig_PSetY(global::Unity.Mathematics.float3 me, float y);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 hook_PSetY(orig_PSetY orig, Unity.Mathematics.float3 me, float y);
+        public delegate global::Unity.Mathematics.float3 hook_PSetY(orig_PSetY orig, global::Unity.Mathematics.float3 me, float y);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float orig_Range(System.Random random, float min, float max);
@@ -193,64 +193,64 @@ namespace On
         /// with the orig of the same suffix.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 orig_ToF3_Vector3(UnityEngine.Vector3 me);
+        public delegate global::Unity.Mathematics.float3 orig_ToF3_Vector3(global::UnityEngine.Vector3 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 orig_ToF3_Vector4(UnityEngine.Vector4 me);
+        public delegate global::Unity.Mathematics.float3 orig_ToF3_Vector4(global::UnityEngine.Vector4 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 hook_ToF3_Vector3(orig_ToF3_Vector3 orig, UnityEngine.Vector3 me);
+        public delegate global::Unity.Mathematics.float3 hook_ToF3_Vector3(orig_ToF3_Vector3 orig, global::UnityEngine.Vector3 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 hook_ToF3_Vector4(orig_ToF3_Vector4 orig, UnityEngine.Vector4 me);
+        public delegate global::Unity.Mathematics.float3 hook_ToF3_Vector4(orig_ToF3_Vector4 orig, global::UnityEngine.Vector4 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 orig_ToFloat2XZ_Vector3(Vector3 me);
+        public delegate global::Unity.Mathematics.float2 orig_ToFloat2XZ_Vector3(Vector3 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 hook_ToFloat2XZ_Vector3(orig_ToFloat2XZ_Vector3 orig, Vector3 me);
+        public delegate global::Unity.Mathematics.float2 hook_ToFloat2XZ_Vector3(orig_ToFloat2XZ_Vector3 orig, Vector3 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 orig_ToFloat2XZ_float3(Unity.Mathematics.float3 me);
+        public delegate global::Unity.Mathematics.float2 orig_ToFloat2XZ_float3(global::Unity.Mathematics.float3 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 hook_ToFloat2XZ_float3(orig_ToFloat2XZ_float3 orig, Unity.Mathematics.float3 me);
+        public delegate global::Unity.Mathematics.float2 hook_ToFloat2XZ_float3(orig_ToFloat2XZ_float3 orig, global::Unity.Mathematics.float3 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 orig_ToVec2XZ(Vector3 me);
+        public delegate global::UnityEngine.Vector2 orig_ToVec2XZ(Vector3 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 hook_ToVec2XZ(orig_ToVec2XZ orig, Vector3 me);
+        public delegate global::UnityEngine.Vector2 hook_ToVec2XZ(orig_ToVec2XZ orig, Vector3 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_ToVec3(Unity.Mathematics.float3 me);
+        public delegate global::UnityEngine.Vector3 orig_ToVec3(global::Unity.Mathematics.float3 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 hook_ToVec3(orig_ToVec3 orig, Unity.Mathematics.float3 me);
+        public delegate global::UnityEngine.Vector3 hook_ToVec3(orig_ToVec3 orig, global::Unity.Mathematics.float3 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_ToVec3XOY(UnityEngine.Vector2 me);
+        public delegate global::UnityEngine.Vector3 orig_ToVec3XOY(global::UnityEngine.Vector2 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector3 hook_ToVec3XOY(orig_ToVec3XOY orig, UnityEngine.Vector2 me);
+        public delegate Vector3 hook_ToVec3XOY(orig_ToVec3XOY orig, global::UnityEngine.Vector2 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_ToVec3xoy(Unity.Mathematics.float2 me);
+        public delegate global::UnityEngine.Vector3 orig_ToVec3xoy(global::Unity.Mathematics.float2 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 hook_ToVec3xoy(orig_ToVec3xoy orig, Unity.Mathematics.float2 me);
+        public delegate global::UnityEngine.Vector3 hook_ToVec3xoy(orig_ToVec3xoy orig, global::Unity.Mathematics.float2 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_ToWorld_Matrix4x4_Vector3(UnityEngine.Matrix4x4 me, Vector3 position);
+        public delegate global::UnityEngine.Vector3 orig_ToWorld_Matrix4x4_Vector3(global::UnityEngine.Matrix4x4 me, Vector3 position);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector3 hook_ToWorld_Matrix4x4_Vector3(orig_ToWorld_Matrix4x4_Vector3 orig, UnityEngine.Matrix4x4 me, Vector3 position);
+        public delegate Vector3 hook_ToWorld_Matrix4x4_Vector3(orig_ToWorld_Matrix4x4_Vector3 orig, global::UnityEngine.Matrix4x4 me, Vector3 position);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 orig_ToWorld_float3_Matrix4x4(Unity.Mathematics.float3 me, UnityEngine.Matrix4x4 localToWorld);
+        public delegate global::Unity.Mathematics.float3 orig_ToWorld_float3_Matrix4x4(global::Unity.Mathematics.float3 me, global::UnityEngine.Matrix4x4 localToWorld);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 hook_ToWorld_float3_Matrix4x4(orig_ToWorld_float3_Matrix4x4 orig, Unity.Mathematics.float3 me, UnityEngine.Matrix4x4 localToWorld);
+        public delegate global::Unity.Mathematics.float3 hook_ToWorld_float3_Matrix4x4(orig_ToWorld_float3_Matrix4x4 orig, global::Unity.Mathematics.float3 me, global::UnityEngine.Matrix4x4 localToWorld);
     }
 
     /// <summary>
@@ -442,10 +442,10 @@ public delegate void hook_ctor_NativeArray1_int2_int_float_float3(orig_ctor_Nati
         public delegate void hook_Execute(orig_Execute orig, ref global::GrassPerlinMaskJob self, int index);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ShouldExist(ref global::GrassPerlinMaskJob self, Unity.Mathematics.float3 worldPos);
+        public delegate bool orig_ShouldExist(ref global::GrassPerlinMaskJob self, global::Unity.Mathematics.float3 worldPos);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ShouldExist(orig_ShouldExist orig, ref global::GrassPerlinMaskJob self, Unity.Mathematics.float3 worldPos);
+        public delegate bool hook_ShouldExist(orig_ShouldExist orig, ref global::GrassPerlinMaskJob self, global::Unity.Mathematics.float3 worldPos);
     }
 
     public static partial class GrassPlacementJob

@@ -18,13 +18,13 @@ namespace On
         /// static-shaped call.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 orig_GetAspect(global::UniversalBar self);
+        public delegate global::UnityEngine.Vector2 orig_GetAspect(global::UniversalBar self);
         /// <summary>
         /// A handler must return the Vector2 itself, so a hook that never calls orig decides the
         /// aspect on its own.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 hook_GetAspect(orig_GetAspect orig, global::UniversalBar self);
+        public delegate global::UnityEngine.Vector2 hook_GetAspect(orig_GetAspect orig, global::UniversalBar self);
         /// <summary>
         /// Each add looks the method up again by name; a rename or a changed parameter list in the
         /// game makes the lookup return null, and registration then fails instead of binding to the

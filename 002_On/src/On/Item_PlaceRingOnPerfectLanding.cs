@@ -81,9 +81,9 @@ namespace On
         /// one itself.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.RaycastHit orig_FindGroundPos(global::Item_PlaceRingOnPerfectLanding self, UnityEngine.Vector3 goPos);
+        public delegate UnityEngine.RaycastHit orig_FindGroundPos(global::Item_PlaceRingOnPerfectLanding self, global::UnityEngine.Vector3 goPos);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.RaycastHit hook_FindGroundPos(orig_FindGroundPos orig, global::Item_PlaceRingOnPerfectLanding self, UnityEngine.Vector3 goPos);
+        public delegate UnityEngine.RaycastHit hook_FindGroundPos(orig_FindGroundPos orig, global::Item_PlaceRingOnPerfectLanding self, global::UnityEngine.Vector3 goPos);
         /// <summary>
         /// A handler can change goPos before passing it to orig, or change the hit that orig
         /// returns.
@@ -94,13 +94,13 @@ namespace On
             {
                 // The one-element type array matches only FindGroundPos(Vector3). Any other
                 // overload is ignored.
-                HookEndpointManager.Add<hook_FindGroundPos>(typeof(global::Item_PlaceRingOnPerfectLanding).GetMethod("FindGroundPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, CallingConventions.Any, new Type[] { typeof(UnityEngine.Vector3) }, null), value);
+                HookEndpointManager.Add<hook_FindGroundPos>(typeof(global::Item_PlaceRingOnPerfectLanding).GetMethod("FindGroundPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, CallingConventions.Any, new Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
             }
             remove
             {
                 // The same single Vector3 type is used here, so removal resolves the same overload
                 // as add.
-                HookEndpointManager.Remove<hook_FindGroundPos>(typeof(global::Item_PlaceRingOnPerfectLanding).GetMethod("FindGroundPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, CallingConventions.Any, new Type[] { typeof(UnityEngine.Vector3) }, null), value);
+                HookEndpointManager.Remove<hook_FindGroundPos>(typeof(global::Item_PlaceRingOnPerfectLanding).GetMethod("FindGroundPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, CallingConventions.Any, new Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
             }
         }
 

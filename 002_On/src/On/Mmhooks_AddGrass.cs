@@ -26,13 +26,13 @@ namespace On {
 /// </summary>
 public static class AddGrass {
     [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate Unity.Jobs.JobHandle orig_GenerateChunk(global::AddGrass self, Unity.Mathematics.int2 chunkID, global::WorldData worldData);
+public delegate Unity.Jobs.JobHandle orig_GenerateChunk(global::AddGrass self, global::Unity.Mathematics.int2 chunkID, global::WorldData worldData);
 /// <summary>
 /// The returned JobHandle is what the caller schedules against, so a handle not taken from orig's
 /// result detaches the caller from jobs orig scheduled.
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate Unity.Jobs.JobHandle hook_GenerateChunk(orig_GenerateChunk orig, global::AddGrass self, Unity.Mathematics.int2 chunkID, global::WorldData worldData);
+public delegate Unity.Jobs.JobHandle hook_GenerateChunk(orig_GenerateChunk orig, global::AddGrass self, global::Unity.Mathematics.int2 chunkID, global::WorldData worldData);
 		public static event hook_GenerateChunk GenerateChunk {
 		// The method is looked up again on every add and remove; the exact parameter list picks
 		// this one, and Instance with both visibilities finds it whatever its access.
@@ -41,7 +41,7 @@ public delegate Unity.Jobs.JobHandle hook_GenerateChunk(orig_GenerateChunk orig,
 				typeof(global::AddGrass).GetMethod("GenerateChunk",
 					global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 					null,
-					new Type[] { typeof(Unity.Mathematics.int2), typeof(global::WorldData) },
+					new Type[] { typeof(global::Unity.Mathematics.int2), typeof(global::WorldData) },
 					null
 				), value
 			);
@@ -52,7 +52,7 @@ public delegate Unity.Jobs.JobHandle hook_GenerateChunk(orig_GenerateChunk orig,
 				typeof(global::AddGrass).GetMethod("GenerateChunk",
 					global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 					null,
-					new Type[] { typeof(Unity.Mathematics.int2), typeof(global::WorldData) },
+					new Type[] { typeof(global::Unity.Mathematics.int2), typeof(global::WorldData) },
 					null
 				), value
 			);
@@ -103,7 +103,7 @@ namespace IL {
 				typeof(global::AddGrass).GetMethod("GenerateChunk",
 					global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 					null,
-					new Type[] { typeof(Unity.Mathematics.int2), typeof(global::WorldData) },
+					new Type[] { typeof(global::Unity.Mathematics.int2), typeof(global::WorldData) },
 					null
 				), value
 			);
@@ -114,7 +114,7 @@ namespace IL {
 				typeof(global::AddGrass).GetMethod("GenerateChunk",
 					global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 					null,
-					new Type[] { typeof(Unity.Mathematics.int2), typeof(global::WorldData) },
+					new Type[] { typeof(global::Unity.Mathematics.int2), typeof(global::WorldData) },
 					null
 				), value
 			);

@@ -35,7 +35,7 @@ public static partial class GrassChunk {
 				typeof(global::GrassChunk).GetConstructor(
 					global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 					null,
-					new Type[] { typeof(Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel>), typeof(global::WorldDataConfig), typeof(Unity.Mathematics.int2) },
+					new Type[] { typeof(Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel>), typeof(global::WorldDataConfig), typeof(global::Unity.Mathematics.int2) },
 					null
 				), value
 			);
@@ -45,7 +45,7 @@ public static partial class GrassChunk {
 				typeof(global::GrassChunk).GetConstructor(
 					global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 					null,
-					new Type[] { typeof(Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel>), typeof(global::WorldDataConfig), typeof(Unity.Mathematics.int2) },
+					new Type[] { typeof(Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel>), typeof(global::WorldDataConfig), typeof(global::Unity.Mathematics.int2) },
 					null
 				), value
 			);
@@ -57,7 +57,7 @@ public static partial class GrassChunk {
 				typeof(global::GrassChunk).GetConstructor(
 					global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 					null,
-					new Type[] { typeof(Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel>), typeof(Unity.Mathematics.int2), typeof(int), typeof(float), typeof(Unity.Mathematics.float3) },
+					new Type[] { typeof(Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel>), typeof(global::Unity.Mathematics.int2), typeof(int), typeof(float), typeof(global::Unity.Mathematics.float3) },
 					null
 				), value
 			);
@@ -67,7 +67,7 @@ public static partial class GrassChunk {
 				typeof(global::GrassChunk).GetConstructor(
 					global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 					null,
-					new Type[] { typeof(Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel>), typeof(Unity.Mathematics.int2), typeof(int), typeof(float), typeof(Unity.Mathematics.float3) },
+					new Type[] { typeof(Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel>), typeof(global::Unity.Mathematics.int2), typeof(int), typeof(float), typeof(global::Unity.Mathematics.float3) },
 					null
 				), value
 			);
@@ -168,7 +168,7 @@ public static partial class GrassChunk {
 				typeof(global::GrassChunk).GetMethod("GetWorldPos",
 					global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 					null,
-					new Type[] { typeof(Unity.Mathematics.int2) },
+					new Type[] { typeof(global::Unity.Mathematics.int2) },
 					null
 				), value
 			);
@@ -178,7 +178,7 @@ public static partial class GrassChunk {
 				typeof(global::GrassChunk).GetMethod("GetWorldPos",
 					global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 					null,
-					new Type[] { typeof(Unity.Mathematics.int2) },
+					new Type[] { typeof(global::Unity.Mathematics.int2) },
 					null
 				), value
 			);

@@ -394,13 +394,13 @@ namespace On
         /// Delegate type to hook global::WorldGenerator.GetChunkIDFromWorldPos. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.int2 hook_GetChunkIDFromWorldPos(orig_GetChunkIDFromWorldPos orig, global::WorldGenerator self, UnityEngine.Vector3 point);
+        public delegate global::Unity.Mathematics.int2 hook_GetChunkIDFromWorldPos(orig_GetChunkIDFromWorldPos orig, global::WorldGenerator self, global::UnityEngine.Vector3 point);
 
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.GetChunkIDFromWorldPos. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.int2 orig_GetChunkIDFromWorldPos(global::WorldGenerator self, UnityEngine.Vector3 point);
+        public delegate global::Unity.Mathematics.int2 orig_GetChunkIDFromWorldPos(global::WorldGenerator self, global::UnityEngine.Vector3 point);
 
         /// <summary>
         /// Add a hook to run before (and/or after, and/or instead of) all invocations of global::WorldGenerator.GetChunkIDFromWorldPos. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
@@ -410,22 +410,22 @@ namespace On
         {
             // The parameter is UnityEngine.Vector3. The int2 return type plays no part in the
             // lookup, because GetMethod matches on name and parameter types only.
-            add => MethodBase_Add<global::On.WorldGenerator.hook_GetChunkIDFromWorldPos>(typeof(global::WorldGenerator).GetMethod("GetChunkIDFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Vector3) }, null), value);
+            add => MethodBase_Add<global::On.WorldGenerator.hook_GetChunkIDFromWorldPos>(typeof(global::WorldGenerator).GetMethod("GetChunkIDFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
             // Same Vector3 lookup as the add accessor.
-            remove => MethodBase_Remove<global::On.WorldGenerator.hook_GetChunkIDFromWorldPos>(typeof(global::WorldGenerator).GetMethod("GetChunkIDFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Vector3) }, null), value);
+            remove => MethodBase_Remove<global::On.WorldGenerator.hook_GetChunkIDFromWorldPos>(typeof(global::WorldGenerator).GetMethod("GetChunkIDFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
         }
 
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.TryGetChunkIDFromWorldPos. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_TryGetChunkIDFromWorldPos(orig_TryGetChunkIDFromWorldPos orig, global::WorldGenerator self, UnityEngine.Vector3 point, out global::Unity.Mathematics.int2 chunkId);
+        public delegate bool hook_TryGetChunkIDFromWorldPos(orig_TryGetChunkIDFromWorldPos orig, global::WorldGenerator self, global::UnityEngine.Vector3 point, out global::Unity.Mathematics.int2 chunkId);
 
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.TryGetChunkIDFromWorldPos. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_TryGetChunkIDFromWorldPos(global::WorldGenerator self, UnityEngine.Vector3 point, out global::Unity.Mathematics.int2 chunkId);
+        public delegate bool orig_TryGetChunkIDFromWorldPos(global::WorldGenerator self, global::UnityEngine.Vector3 point, out global::Unity.Mathematics.int2 chunkId);
 
         /// <summary>
         /// Add a hook to run before (and/or after, and/or instead of) all invocations of global::WorldGenerator.TryGetChunkIDFromWorldPos. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
@@ -437,9 +437,9 @@ namespace On
             // MakeByRefType. A hook that returns without calling orig must still assign chunkId,
             // because C# requires every out parameter to be set before return. The bool it returns
             // is the caller's only signal that chunkId is meaningful.
-            add => MethodBase_Add<global::On.WorldGenerator.hook_TryGetChunkIDFromWorldPos>(typeof(global::WorldGenerator).GetMethod("TryGetChunkIDFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Vector3), typeof(global::Unity.Mathematics.int2).MakeByRefType() }, null), value);
+            add => MethodBase_Add<global::On.WorldGenerator.hook_TryGetChunkIDFromWorldPos>(typeof(global::WorldGenerator).GetMethod("TryGetChunkIDFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector3), typeof(global::Unity.Mathematics.int2).MakeByRefType() }, null), value);
             // This mirrors the add lookup, by-ref int2 included.
-            remove => MethodBase_Remove<global::On.WorldGenerator.hook_TryGetChunkIDFromWorldPos>(typeof(global::WorldGenerator).GetMethod("TryGetChunkIDFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Vector3), typeof(global::Unity.Mathematics.int2).MakeByRefType() }, null), value);
+            remove => MethodBase_Remove<global::On.WorldGenerator.hook_TryGetChunkIDFromWorldPos>(typeof(global::WorldGenerator).GetMethod("TryGetChunkIDFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector3), typeof(global::Unity.Mathematics.int2).MakeByRefType() }, null), value);
         }
 
         /// <summary>
@@ -497,13 +497,13 @@ namespace On
         /// Delegate type to hook global::WorldGenerator.GetBiomeTypeFromWorldPos. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Biome.BiomeType hook_GetBiomeTypeFromWorldPos(orig_GetBiomeTypeFromWorldPos orig, UnityEngine.Vector3 worldPosition);
+        public delegate global::Biome.BiomeType hook_GetBiomeTypeFromWorldPos(orig_GetBiomeTypeFromWorldPos orig, global::UnityEngine.Vector3 worldPosition);
 
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.GetBiomeTypeFromWorldPos. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Biome.BiomeType orig_GetBiomeTypeFromWorldPos(UnityEngine.Vector3 worldPosition);
+        public delegate global::Biome.BiomeType orig_GetBiomeTypeFromWorldPos(global::UnityEngine.Vector3 worldPosition);
 
         /// <summary>
         /// Add a hook to run before (and/or after, and/or instead of) all invocations of global::WorldGenerator.GetBiomeTypeFromWorldPos. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
@@ -514,9 +514,9 @@ namespace On
             // GetBiomeTypeFromWorldPos is static, so the flags say Static and the hook has no self
             // parameter, only the position. Its parameter is UnityEngine.Vector3, not a
             // Unity.Mathematics type, and the types array must name exactly that.
-            add => MethodBase_Add<global::On.WorldGenerator.hook_GetBiomeTypeFromWorldPos>(typeof(global::WorldGenerator).GetMethod("GetBiomeTypeFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Vector3) }, null), value);
+            add => MethodBase_Add<global::On.WorldGenerator.hook_GetBiomeTypeFromWorldPos>(typeof(global::WorldGenerator).GetMethod("GetBiomeTypeFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
             // This mirrors the static add lookup.
-            remove => MethodBase_Remove<global::On.WorldGenerator.hook_GetBiomeTypeFromWorldPos>(typeof(global::WorldGenerator).GetMethod("GetBiomeTypeFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Vector3) }, null), value);
+            remove => MethodBase_Remove<global::On.WorldGenerator.hook_GetBiomeTypeFromWorldPos>(typeof(global::WorldGenerator).GetMethod("GetBiomeTypeFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
         }
 
         /// <summary>

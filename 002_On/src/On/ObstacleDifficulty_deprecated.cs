@@ -130,9 +130,9 @@ namespace On {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float hook_GetDefaultValue(orig_GetDefaultValue orig, global::ObstacleDifficulty self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 orig_GetMinMaxValue(global::ObstacleDifficulty self);
+        public delegate global::Unity.Mathematics.float2 orig_GetMinMaxValue(global::ObstacleDifficulty self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 hook_GetMinMaxValue(orig_GetMinMaxValue orig, global::ObstacleDifficulty self);
+        public delegate global::Unity.Mathematics.float2 hook_GetMinMaxValue(orig_GetMinMaxValue orig, global::ObstacleDifficulty self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::ObstacleDifficulty self);
         [EditorBrowsable(EditorBrowsableState.Never)]

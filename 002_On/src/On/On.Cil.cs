@@ -189,10 +189,10 @@ namespace On
         /// imported here.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 orig_GetMinMaxValue(global::FragmentModifierFrequencyDifficulty self);
+        public delegate global::Unity.Mathematics.float2 orig_GetMinMaxValue(global::FragmentModifierFrequencyDifficulty self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 hook_GetMinMaxValue(global::On.FragmentModifierFrequencyDifficulty.orig_GetMinMaxValue orig, global::FragmentModifierFrequencyDifficulty self);
+        public delegate global::Unity.Mathematics.float2 hook_GetMinMaxValue(global::On.FragmentModifierFrequencyDifficulty.orig_GetMinMaxValue orig, global::FragmentModifierFrequencyDifficulty self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::FragmentModifierFrequencyDifficulty self);

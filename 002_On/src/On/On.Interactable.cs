@@ -87,9 +87,9 @@ namespace On {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float hook_GetInteractionMaxAngle(orig_GetInteractionMaxAngle orig, global::Interactable self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_GetPosition(global::Interactable self);
+        public delegate global::UnityEngine.Vector3 orig_GetPosition(global::Interactable self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 hook_GetPosition(orig_GetPosition orig, global::Interactable self);
+        public delegate global::UnityEngine.Vector3 hook_GetPosition(orig_GetPosition orig, global::Interactable self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Interact(global::Interactable self);
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -31,14 +31,14 @@ public static class ReactionLine
     /// argument and must match the target's signature exactly for the detour to bind.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate UnityEngine.Color orig_CharacterColor(global::ReactionLine.ReactionCharacter character);
+    public delegate global::UnityEngine.Color orig_CharacterColor(global::ReactionLine.ReactionCharacter character);
     /// <summary>
     /// A detour hook delegate that handles <c>ReactionLine.CharacterColor</c> by receiving a delegate to its original implementation invoker and working with its result.
     /// </summary>
     /// <param name="orig">A delegate to invoke the method with the unmodified functionality.</param>
     /// <param name="character">The <c>ReactionLine.ReactionCharacter</c> taken by the method.</param>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate UnityEngine.Color hook_CharacterColor(orig_CharacterColor orig, global::ReactionLine.ReactionCharacter character);
+    public delegate global::UnityEngine.Color hook_CharacterColor(orig_CharacterColor orig, global::ReactionLine.ReactionCharacter character);
     // Helper orig- delegate.
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::ReactionLine self);

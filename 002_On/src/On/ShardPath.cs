@@ -113,9 +113,9 @@ namespace On
         /// list. Changing it in the hook changes what orig and the caller see.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Regenerate(global::ShardPath self, System.Collections.Generic.List<UnityEngine.Vector3> playedNodePositions);
+        public delegate void orig_Regenerate(global::ShardPath self, System.Collections.Generic.List<global::UnityEngine.Vector3> playedNodePositions);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Regenerate(orig_Regenerate orig, global::ShardPath self, System.Collections.Generic.List<UnityEngine.Vector3> playedNodePositions);
+        public delegate void hook_Regenerate(orig_Regenerate orig, global::ShardPath self, System.Collections.Generic.List<global::UnityEngine.Vector3> playedNodePositions);
         /// <summary>Add a hook that gets run inside `Regenerate`.</summary>
         /// <param name="value">The hook to add. Receives as its parameters a delegate for the original method and all of the original method's parameters. It shares the original method's return type.</param>
         public static event hook_Regenerate Regenerate { add => HookEndpointManager.Add<hook_Regenerate>(typeof(global::ShardPath).GetMethod("Regenerate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Collections.Generic.List<global::UnityEngine.Vector3>) }, null), value); remove => HookEndpointManager.Remove<hook_Regenerate>(typeof(global::ShardPath).GetMethod("Regenerate", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Collections.Generic.List<global::UnityEngine.Vector3>) }, null), value); }
@@ -126,9 +126,9 @@ namespace On
         /// swapping them in a call to orig still compiles.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CreatePathBetweenInstant(global::ShardPath self, UnityEngine.Vector3 start, UnityEngine.Vector3 end, float pathSpeed, float delayComplete, float deltaTime);
+        public delegate void orig_CreatePathBetweenInstant(global::ShardPath self, global::UnityEngine.Vector3 start, global::UnityEngine.Vector3 end, float pathSpeed, float delayComplete, float deltaTime);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CreatePathBetweenInstant(orig_CreatePathBetweenInstant orig, global::ShardPath self, UnityEngine.Vector3 start, UnityEngine.Vector3 end, float pathSpeed, float delayComplete, float deltaTime);
+        public delegate void hook_CreatePathBetweenInstant(orig_CreatePathBetweenInstant orig, global::ShardPath self, global::UnityEngine.Vector3 start, global::UnityEngine.Vector3 end, float pathSpeed, float delayComplete, float deltaTime);
         /// <summary>Add a hook that gets run inside `CreatePathBetweenInstant`.</summary>
         /// <param name="value">The hook to add. Receives as its parameters a delegate for the original method and all of the original method's parameters. It shares the original method's return type.</param>
         public static event hook_CreatePathBetweenInstant CreatePathBetweenInstant { add => HookEndpointManager.Add<hook_CreatePathBetweenInstant>(typeof(global::ShardPath).GetMethod("CreatePathBetweenInstant", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(float), typeof(float), typeof(float) }, null), value); remove => HookEndpointManager.Remove<hook_CreatePathBetweenInstant>(typeof(global::ShardPath).GetMethod("CreatePathBetweenInstant", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(float), typeof(float), typeof(float) }, null), value); }
@@ -139,13 +139,13 @@ namespace On
         /// from the method name for that reason.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CreatePathBetween_List1_Vector3_Action(global::ShardPath self, System.Collections.Generic.List<UnityEngine.Vector3> paths, UnityEngine.Vector3 start, System.Action OnComplete);
+        public delegate void orig_CreatePathBetween_List1_Vector3_Action(global::ShardPath self, System.Collections.Generic.List<global::UnityEngine.Vector3> paths, global::UnityEngine.Vector3 start, System.Action OnComplete);
         /// <summary>
         /// OnComplete may be held and invoked later by orig. A hook that wraps or replaces it
         /// changes what runs on completion.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CreatePathBetween_List1_Vector3_Action(orig_CreatePathBetween_List1_Vector3_Action orig, global::ShardPath self, System.Collections.Generic.List<UnityEngine.Vector3> paths, UnityEngine.Vector3 start, System.Action OnComplete);
+        public delegate void hook_CreatePathBetween_List1_Vector3_Action(orig_CreatePathBetween_List1_Vector3_Action orig, global::ShardPath self, System.Collections.Generic.List<global::UnityEngine.Vector3> paths, global::UnityEngine.Vector3 start, System.Action OnComplete);
         /// <summary>Add a hook that gets run inside `CreatePathBetween`.</summary>
         /// <param name="value">The hook to add. Receives as its parameters a delegate for the original method and all of the original method's parameters. It shares the original method's return type.</param>
         public static event hook_CreatePathBetween_List1_Vector3_Action CreatePathBetween_List1_Vector3_Action { add => HookEndpointManager.Add<hook_CreatePathBetween_List1_Vector3_Action>(typeof(global::ShardPath).GetMethod("CreatePathBetween", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Collections.Generic.List<global::UnityEngine.Vector3>), typeof(global::UnityEngine.Vector3), typeof(global::System.Action) }, null), value); remove => HookEndpointManager.Remove<hook_CreatePathBetween_List1_Vector3_Action>(typeof(global::ShardPath).GetMethod("CreatePathBetween", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Collections.Generic.List<global::UnityEngine.Vector3>), typeof(global::UnityEngine.Vector3), typeof(global::System.Action) }, null), value); }
@@ -155,13 +155,13 @@ namespace On
         /// Action, float). Adding a hook here does not affect the list-based overload above.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CreatePathBetween_Vector3_Vector3_float_Action_float(global::ShardPath self, UnityEngine.Vector3 start, UnityEngine.Vector3 end, float pathSpeed, System.Action OnComplete, float delayComplete);
+        public delegate void orig_CreatePathBetween_Vector3_Vector3_float_Action_float(global::ShardPath self, global::UnityEngine.Vector3 start, global::UnityEngine.Vector3 end, float pathSpeed, System.Action OnComplete, float delayComplete);
         /// <summary>
         /// pathSpeed and delayComplete are both floats on either side of OnComplete. Pass them to
         /// orig in the same positions.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CreatePathBetween_Vector3_Vector3_float_Action_float(orig_CreatePathBetween_Vector3_Vector3_float_Action_float orig, global::ShardPath self, UnityEngine.Vector3 start, UnityEngine.Vector3 end, float pathSpeed, System.Action OnComplete, float delayComplete);
+        public delegate void hook_CreatePathBetween_Vector3_Vector3_float_Action_float(orig_CreatePathBetween_Vector3_Vector3_float_Action_float orig, global::ShardPath self, global::UnityEngine.Vector3 start, global::UnityEngine.Vector3 end, float pathSpeed, System.Action OnComplete, float delayComplete);
         /// <summary>Add a hook that gets run inside `CreatePathBetween`.</summary>
         /// <param name="value">The hook to add. Receives as its parameters a delegate for the original method and all of the original method's parameters. It shares the original method's return type.</param>
         public static event hook_CreatePathBetween_Vector3_Vector3_float_Action_float CreatePathBetween_Vector3_Vector3_float_Action_float { add => HookEndpointManager.Add<hook_CreatePathBetween_Vector3_Vector3_float_Action_float>(typeof(global::ShardPath).GetMethod("CreatePathBetween", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(float), typeof(global::System.Action), typeof(float) }, null), value); remove => HookEndpointManager.Remove<hook_CreatePathBetween_Vector3_Vector3_float_Action_float>(typeof(global::ShardPath).GetMethod("CreatePathBetween", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(float), typeof(global::System.Action), typeof(float) }, null), value); }
@@ -171,9 +171,9 @@ namespace On
         /// call.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Draw(global::ShardPath self, UnityEngine.Vector3 point, float deltaTime);
+        public delegate void orig_Draw(global::ShardPath self, global::UnityEngine.Vector3 point, float deltaTime);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Draw(orig_Draw orig, global::ShardPath self, UnityEngine.Vector3 point, float deltaTime);
+        public delegate void hook_Draw(orig_Draw orig, global::ShardPath self, global::UnityEngine.Vector3 point, float deltaTime);
         /// <summary>Add a hook that gets run inside `Draw`.</summary>
         /// <param name="value">The hook to add. Receives as its parameters a delegate for the original method and all of the original method's parameters. It shares the original method's return type.</param>
         public static event hook_Draw Draw { add => HookEndpointManager.Add<hook_Draw>(typeof(global::ShardPath).GetMethod("Draw", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(float) }, null), value); remove => HookEndpointManager.Remove<hook_Draw>(typeof(global::ShardPath).GetMethod("Draw", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(float) }, null), value); }

@@ -110,9 +110,9 @@ namespace On {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float hook_GetDefaultValue(orig_GetDefaultValue orig, global::SpeedDifficulty self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 orig_GetMinMaxValue(global::SpeedDifficulty self);
+        public delegate global::Unity.Mathematics.float2 orig_GetMinMaxValue(global::SpeedDifficulty self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 hook_GetMinMaxValue(orig_GetMinMaxValue orig, global::SpeedDifficulty self);
+        public delegate global::Unity.Mathematics.float2 hook_GetMinMaxValue(orig_GetMinMaxValue orig, global::SpeedDifficulty self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::SpeedDifficulty self);
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -423,20 +423,20 @@ namespace On
         /// </summary>
         public static class SplinePerlinMod {
             [System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
-            public delegate UnityEngine.Vector3 orig_Sample(
+            public delegate global::UnityEngine.Vector3 orig_Sample(
               global::SplineProp.SplinePerlinMod self,
               BezierKnot knot,
-              UnityEngine.Vector3 tangent);
+              global::UnityEngine.Vector3 tangent);
             /// <summary>
             /// The handler must return the Vector3 result. knot and tangent are value copies, so
             /// altering them changes only what orig receives.
             /// </summary>
             [System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
-            public delegate UnityEngine.Vector3 hook_Sample(
+            public delegate global::UnityEngine.Vector3 hook_Sample(
               orig_Sample orig,
               global::SplineProp.SplinePerlinMod self,
               BezierKnot knot,
-              UnityEngine.Vector3 tangent);
+              global::UnityEngine.Vector3 tangent);
             public static event SplineProp.SplinePerlinMod.hook_Sample Sample {
                 add {
       // The reflection target is the nested type itself, so the instance passed to handlers is a
@@ -444,14 +444,14 @@ namespace On
       HookEndpointManager.Add<SplineProp.SplinePerlinMod.hook_Sample>((MethodBase) typeof(global::SplineProp.SplinePerlinMod).GetMethod("Sample", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[2]
       {
         typeof (BezierKnot),
-        typeof (UnityEngine.Vector3)
+        typeof (global::UnityEngine.Vector3)
       }, (ParameterModifier[]) null), (Delegate) value);
     }
                 remove {
       HookEndpointManager.Remove<SplineProp.SplinePerlinMod.hook_Sample>((MethodBase) typeof(global::SplineProp.SplinePerlinMod).GetMethod("Sample", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (System.Reflection.Binder) null, new Type[2]
       {
         typeof (BezierKnot),
-        typeof (UnityEngine.Vector3)
+        typeof (global::UnityEngine.Vector3)
       }, (ParameterModifier[]) null), (Delegate) value);
     }
             }

@@ -40,15 +40,15 @@ namespace On
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::UI_ShopItem orig_ItemEnter(global::UI_ItemLookPreview self, global::ItemInstance item, UnityEngine.Vector2 pos, global::UI_ItemLookPreview.ShopData shopData);
+		public delegate global::UI_ShopItem orig_ItemEnter(global::UI_ItemLookPreview self, global::ItemInstance item, global::UnityEngine.Vector2 pos, global::UI_ItemLookPreview.ShopData shopData);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::UI_ShopItem hook_ItemEnter(orig_ItemEnter orig, global::UI_ItemLookPreview self, global::ItemInstance item, UnityEngine.Vector2 pos, global::UI_ItemLookPreview.ShopData shopData);
+		public delegate global::UI_ShopItem hook_ItemEnter(orig_ItemEnter orig, global::UI_ItemLookPreview self, global::ItemInstance item, global::UnityEngine.Vector2 pos, global::UI_ItemLookPreview.ShopData shopData);
 		public static event hook_ItemEnter ItemEnter
 		{
 			// The type array must list the target's parameters in order. Type.GetMethod returns
 			// null when none match, for example after the game changes a signature.
-			add => HookEndpointManager.Add<hook_ItemEnter>(typeof(global::UI_ItemLookPreview).GetMethod("ItemEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance), typeof(UnityEngine.Vector2), typeof(global::UI_ItemLookPreview.ShopData) }, null), value);
-			remove => HookEndpointManager.Remove<hook_ItemEnter>(typeof(global::UI_ItemLookPreview).GetMethod("ItemEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance), typeof(UnityEngine.Vector2), typeof(global::UI_ItemLookPreview.ShopData) }, null), value);
+			add => HookEndpointManager.Add<hook_ItemEnter>(typeof(global::UI_ItemLookPreview).GetMethod("ItemEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance), typeof(global::UnityEngine.Vector2), typeof(global::UI_ItemLookPreview.ShopData) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ItemEnter>(typeof(global::UI_ItemLookPreview).GetMethod("ItemEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance), typeof(global::UnityEngine.Vector2), typeof(global::UI_ItemLookPreview.ShopData) }, null), value);
 		}
 
 		/// <summary>
@@ -56,13 +56,13 @@ namespace On
 		/// apart. The Vector2 here is a percentage rather than a position.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::UI_ShopItem orig_ItemEnterScreenPercentage(global::UI_ItemLookPreview self, global::ItemInstance item, UnityEngine.Vector2 percentage, global::UI_ItemLookPreview.ShopData shopData);
+		public delegate global::UI_ShopItem orig_ItemEnterScreenPercentage(global::UI_ItemLookPreview self, global::ItemInstance item, global::UnityEngine.Vector2 percentage, global::UI_ItemLookPreview.ShopData shopData);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::UI_ShopItem hook_ItemEnterScreenPercentage(orig_ItemEnterScreenPercentage orig, global::UI_ItemLookPreview self, global::ItemInstance item, UnityEngine.Vector2 percentage, global::UI_ItemLookPreview.ShopData shopData);
+		public delegate global::UI_ShopItem hook_ItemEnterScreenPercentage(orig_ItemEnterScreenPercentage orig, global::UI_ItemLookPreview self, global::ItemInstance item, global::UnityEngine.Vector2 percentage, global::UI_ItemLookPreview.ShopData shopData);
 		public static event hook_ItemEnterScreenPercentage ItemEnterScreenPercentage
 		{
-			add => HookEndpointManager.Add<hook_ItemEnterScreenPercentage>(typeof(global::UI_ItemLookPreview).GetMethod("ItemEnterScreenPercentage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance), typeof(UnityEngine.Vector2), typeof(global::UI_ItemLookPreview.ShopData) }, null), value);
-			remove => HookEndpointManager.Remove<hook_ItemEnterScreenPercentage>(typeof(global::UI_ItemLookPreview).GetMethod("ItemEnterScreenPercentage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance), typeof(UnityEngine.Vector2), typeof(global::UI_ItemLookPreview.ShopData) }, null), value);
+			add => HookEndpointManager.Add<hook_ItemEnterScreenPercentage>(typeof(global::UI_ItemLookPreview).GetMethod("ItemEnterScreenPercentage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance), typeof(global::UnityEngine.Vector2), typeof(global::UI_ItemLookPreview.ShopData) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ItemEnterScreenPercentage>(typeof(global::UI_ItemLookPreview).GetMethod("ItemEnterScreenPercentage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::ItemInstance), typeof(global::UnityEngine.Vector2), typeof(global::UI_ItemLookPreview.ShopData) }, null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

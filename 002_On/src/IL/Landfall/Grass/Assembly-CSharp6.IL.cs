@@ -13,11 +13,11 @@ public static class MeshPoint
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Grass.MeshPoint.hook_ctor>(typeof(global::Landfall.Grass.MeshPoint).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(Unity.Mathematics.float3), typeof(Unity.Mathematics.float3)}, null), (Delegate)value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Grass.MeshPoint.hook_ctor>(typeof(global::Landfall.Grass.MeshPoint).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.float3)}, null), (Delegate)value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Grass.MeshPoint.hook_ctor>(typeof(global::Landfall.Grass.MeshPoint).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(Unity.Mathematics.float3), typeof(Unity.Mathematics.float3)}, null), (Delegate)value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Grass.MeshPoint.hook_ctor>(typeof(global::Landfall.Grass.MeshPoint).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.float3)}, null), (Delegate)value);
         }
     }
 }

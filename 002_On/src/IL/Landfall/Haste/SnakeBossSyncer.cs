@@ -84,16 +84,16 @@ namespace IL.Landfall.Haste {
     public static event MonoMod.Cil.ILContext.Manipulator buy {
       // This and the next event both take two Vector3 values, so only the name string decides
       // which method is rewritten.
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.SnakeBossSyncer.jb>(t_This.GetMethod("<OnNetworkSpawn>b__6_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, null), value);
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.SnakeBossSyncer.jb>(t_This.GetMethod("<OnNetworkSpawn>b__6_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, null), value);
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.SnakeBossSyncer.jb>(t_This.GetMethod("<OnNetworkSpawn>b__6_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.SnakeBossSyncer.jb>(t_This.GetMethod("<OnNetworkSpawn>b__6_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
     }
 
     /// <summary>
     /// IL Hook for &lt;OnNetworkSpawn&gt;b__6_2.
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator buz {
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.SnakeBossSyncer.jd>(t_This.GetMethod("<OnNetworkSpawn>b__6_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, null), value);
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.SnakeBossSyncer.jd>(t_This.GetMethod("<OnNetworkSpawn>b__6_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, null), value);
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.SnakeBossSyncer.jd>(t_This.GetMethod("<OnNetworkSpawn>b__6_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.SnakeBossSyncer.jd>(t_This.GetMethod("<OnNetworkSpawn>b__6_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
     }
 
     /// <summary>

@@ -39,11 +39,11 @@ namespace On.Landfall.Haste
                 // The type array must list the parameters in declaration order with exact types.
                 // For example, a target taking Vector2 instead of Vector3 for placement would not
                 // match, and neither would a reordered list.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetPosition>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.RemotePlayerHudMarkerManager).GetMethod("SetPosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4] { typeof(global::RemotePlayerHudMarker), typeof(string), typeof(global::Landfall.Haste.SkinManager.Skin), typeof(UnityEngine.Vector3) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetPosition>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.RemotePlayerHudMarkerManager).GetMethod("SetPosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4] { typeof(global::RemotePlayerHudMarker), typeof(string), typeof(global::Landfall.Haste.SkinManager.Skin), typeof(global::UnityEngine.Vector3) }, null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetPosition>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.RemotePlayerHudMarkerManager).GetMethod("SetPosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4] { typeof(global::RemotePlayerHudMarker), typeof(string), typeof(global::Landfall.Haste.SkinManager.Skin), typeof(UnityEngine.Vector3) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetPosition>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.RemotePlayerHudMarkerManager).GetMethod("SetPosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4] { typeof(global::RemotePlayerHudMarker), typeof(string), typeof(global::Landfall.Haste.SkinManager.Skin), typeof(global::UnityEngine.Vector3) }, null), (global::System.Delegate)value);
             }
         }
 
@@ -58,11 +58,11 @@ namespace On.Landfall.Haste
                 // This lookup uses Static rather than Instance. If the target became an instance
                 // method, this lookup would no longer find it, and the hook delegate would also
                 // need a self parameter.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clamp>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.RemotePlayerHudMarkerManager).GetMethod("Clamp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2] { typeof(UnityEngine.Rect), typeof(UnityEngine.Vector2) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clamp>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.RemotePlayerHudMarkerManager).GetMethod("Clamp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2] { typeof(global::UnityEngine.Rect), typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clamp>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.RemotePlayerHudMarkerManager).GetMethod("Clamp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2] { typeof(UnityEngine.Rect), typeof(UnityEngine.Vector2) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clamp>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.RemotePlayerHudMarkerManager).GetMethod("Clamp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2] { typeof(global::UnityEngine.Rect), typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
             }
         }
 
@@ -118,11 +118,11 @@ namespace IL.Landfall.Haste
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.RemotePlayerHudMarkerManager.hook_SetPosition>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.RemotePlayerHudMarkerManager).GetMethod("SetPosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4] { typeof(global::RemotePlayerHudMarker), typeof(string), typeof(global::Landfall.Haste.SkinManager.Skin), typeof(UnityEngine.Vector3) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.RemotePlayerHudMarkerManager.hook_SetPosition>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.RemotePlayerHudMarkerManager).GetMethod("SetPosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4] { typeof(global::RemotePlayerHudMarker), typeof(string), typeof(global::Landfall.Haste.SkinManager.Skin), typeof(global::UnityEngine.Vector3) }, null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.RemotePlayerHudMarkerManager.hook_SetPosition>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.RemotePlayerHudMarkerManager).GetMethod("SetPosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4] { typeof(global::RemotePlayerHudMarker), typeof(string), typeof(global::Landfall.Haste.SkinManager.Skin), typeof(UnityEngine.Vector3) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.RemotePlayerHudMarkerManager.hook_SetPosition>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.RemotePlayerHudMarkerManager).GetMethod("SetPosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[4] { typeof(global::RemotePlayerHudMarker), typeof(string), typeof(global::Landfall.Haste.SkinManager.Skin), typeof(global::UnityEngine.Vector3) }, null), (global::System.Delegate)value);
             }
         }
 
@@ -134,11 +134,11 @@ namespace IL.Landfall.Haste
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.RemotePlayerHudMarkerManager.hook_Clamp>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.RemotePlayerHudMarkerManager).GetMethod("Clamp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2] { typeof(UnityEngine.Rect), typeof(UnityEngine.Vector2) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.RemotePlayerHudMarkerManager.hook_Clamp>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.RemotePlayerHudMarkerManager).GetMethod("Clamp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2] { typeof(global::UnityEngine.Rect), typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.RemotePlayerHudMarkerManager.hook_Clamp>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.RemotePlayerHudMarkerManager).GetMethod("Clamp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2] { typeof(UnityEngine.Rect), typeof(UnityEngine.Vector2) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.RemotePlayerHudMarkerManager.hook_Clamp>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.RemotePlayerHudMarkerManager).GetMethod("Clamp", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2] { typeof(global::UnityEngine.Rect), typeof(global::UnityEngine.Vector2) }, null), (global::System.Delegate)value);
             }
         }
 
@@ -179,9 +179,9 @@ namespace On.Landfall.Haste
         /// Swapping their suffixes would silently hook the other method.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnNetworkSpawn_Lambda1(orig_OnNetworkSpawn_Lambda1 orig, global::Landfall.Haste.SnakeBossSyncer self, UnityEngine.Vector3 previousValue, UnityEngine.Vector3 newValue);
+        public delegate void hook_OnNetworkSpawn_Lambda1(orig_OnNetworkSpawn_Lambda1 orig, global::Landfall.Haste.SnakeBossSyncer self, global::UnityEngine.Vector3 previousValue, global::UnityEngine.Vector3 newValue);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnNetworkSpawn_Lambda2(orig_OnNetworkSpawn_Lambda2 orig, global::Landfall.Haste.SnakeBossSyncer self, UnityEngine.Vector3 previousValue, UnityEngine.Vector3 newValue);
+        public delegate void hook_OnNetworkSpawn_Lambda2(orig_OnNetworkSpawn_Lambda2 orig, global::Landfall.Haste.SnakeBossSyncer self, global::UnityEngine.Vector3 previousValue, global::UnityEngine.Vector3 newValue);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnNetworkSpawn_Lambda3(orig_OnNetworkSpawn_Lambda3 orig, global::Landfall.Haste.SnakeBossSyncer self, float previousValue, float newValue);
         /// <summary>
@@ -191,9 +191,9 @@ namespace On.Landfall.Haste
         [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnNetworkSpawn_Lambda0(global::Landfall.Haste.SnakeBossSyncer self, int previousValue, int newValue);
         [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnNetworkSpawn_Lambda1(global::Landfall.Haste.SnakeBossSyncer self, UnityEngine.Vector3 previousValue, UnityEngine.Vector3 newValue);
+        public delegate void orig_OnNetworkSpawn_Lambda1(global::Landfall.Haste.SnakeBossSyncer self, global::UnityEngine.Vector3 previousValue, global::UnityEngine.Vector3 newValue);
         [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnNetworkSpawn_Lambda2(global::Landfall.Haste.SnakeBossSyncer self, UnityEngine.Vector3 previousValue, UnityEngine.Vector3 newValue);
+        public delegate void orig_OnNetworkSpawn_Lambda2(global::Landfall.Haste.SnakeBossSyncer self, global::UnityEngine.Vector3 previousValue, global::UnityEngine.Vector3 newValue);
         [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnNetworkSpawn_Lambda3(global::Landfall.Haste.SnakeBossSyncer self, float previousValue, float newValue);
         /// <summary>
@@ -295,11 +295,11 @@ namespace On.Landfall.Haste
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnNetworkSpawn_Lambda1>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.SnakeBossSyncer).GetMethod("<OnNetworkSpawn>b__6_1", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnNetworkSpawn_Lambda1>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.SnakeBossSyncer).GetMethod("<OnNetworkSpawn>b__6_1", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnNetworkSpawn_Lambda1>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.SnakeBossSyncer).GetMethod("<OnNetworkSpawn>b__6_1", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnNetworkSpawn_Lambda1>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.SnakeBossSyncer).GetMethod("<OnNetworkSpawn>b__6_1", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), (global::System.Delegate)value);
             }
         }
         /// <summary>
@@ -309,11 +309,11 @@ namespace On.Landfall.Haste
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnNetworkSpawn_Lambda2>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.SnakeBossSyncer).GetMethod("<OnNetworkSpawn>b__6_2", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnNetworkSpawn_Lambda2>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.SnakeBossSyncer).GetMethod("<OnNetworkSpawn>b__6_2", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnNetworkSpawn_Lambda2>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.SnakeBossSyncer).GetMethod("<OnNetworkSpawn>b__6_2", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnNetworkSpawn_Lambda2>((global::System.Reflection.MethodBase)typeof(global::Landfall.Haste.SnakeBossSyncer).GetMethod("<OnNetworkSpawn>b__6_2", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), (global::System.Delegate)value);
             }
         }
         /// <summary>

@@ -32,22 +32,22 @@ namespace On.Zorro.Core
         /// can guard against that case before it calls orig.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Keyframe orig_First(UnityEngine.AnimationCurve animationCurve);
+        public delegate global::UnityEngine.Keyframe orig_First(global::UnityEngine.AnimationCurve animationCurve);
     
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Keyframe hook_First(orig_First orig, UnityEngine.AnimationCurve animationCurve);
+        public delegate global::UnityEngine.Keyframe hook_First(orig_First orig, global::UnityEngine.AnimationCurve animationCurve);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_GetEndTime(UnityEngine.AnimationCurve animationCurve);
+        public delegate float orig_GetEndTime(global::UnityEngine.AnimationCurve animationCurve);
     
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_GetEndTime(orig_GetEndTime orig, UnityEngine.AnimationCurve animationCurve);
+        public delegate float hook_GetEndTime(orig_GetEndTime orig, global::UnityEngine.AnimationCurve animationCurve);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_GetStartTime(UnityEngine.AnimationCurve animationCurve);
+        public delegate float orig_GetStartTime(global::UnityEngine.AnimationCurve animationCurve);
     
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_GetStartTime(orig_GetStartTime orig, UnityEngine.AnimationCurve animationCurve);
+        public delegate float hook_GetStartTime(orig_GetStartTime orig, global::UnityEngine.AnimationCurve animationCurve);
 
         /// <summary>
         /// YieldForCurve returns an IEnumerator, which is lazy. A hook that only wraps the
@@ -55,20 +55,20 @@ namespace On.Zorro.Core
         /// iteration.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.IEnumerator orig_YieldForCurve(UnityEngine.AnimationCurve animationCurve, global::System.Action<float> onSampleCurve, bool timeScale, float speed);
+        public delegate global::System.Collections.IEnumerator orig_YieldForCurve(global::UnityEngine.AnimationCurve animationCurve, global::System.Action<float> onSampleCurve, bool timeScale, float speed);
     
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.IEnumerator hook_YieldForCurve(orig_YieldForCurve orig, UnityEngine.AnimationCurve animationCurve, global::System.Action<float> onSampleCurve, bool timeScale, float speed);
+        public delegate global::System.Collections.IEnumerator hook_YieldForCurve(orig_YieldForCurve orig, global::UnityEngine.AnimationCurve animationCurve, global::System.Action<float> onSampleCurve, bool timeScale, float speed);
 
         /// <summary>
         /// The FixedUpdate variant has the same shape as YieldForCurve. Only the timing of its
         /// steps is meant to differ.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.IEnumerator orig_YieldForCurveFixedUpdate(UnityEngine.AnimationCurve animationCurve, global::System.Action<float> onSampleCurve, bool timeScale, float speed);
+        public delegate global::System.Collections.IEnumerator orig_YieldForCurveFixedUpdate(global::UnityEngine.AnimationCurve animationCurve, global::System.Action<float> onSampleCurve, bool timeScale, float speed);
     
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.IEnumerator hook_YieldForCurveFixedUpdate(orig_YieldForCurveFixedUpdate orig, UnityEngine.AnimationCurve animationCurve, global::System.Action<float> onSampleCurve, bool timeScale, float speed);
+        public delegate global::System.Collections.IEnumerator hook_YieldForCurveFixedUpdate(orig_YieldForCurveFixedUpdate orig, global::UnityEngine.AnimationCurve animationCurve, global::System.Action<float> onSampleCurve, bool timeScale, float speed);
 
         
     }
@@ -139,26 +139,26 @@ namespace On.Zorro.Core
         /// array is handled only by whatever the game's methods do.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_GetRandomPoint_TransformArray(UnityEngine.Transform[] array);
+        public delegate global::UnityEngine.Vector3 orig_GetRandomPoint_TransformArray(UnityEngine.Transform[] array);
     
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 hook_GetRandomPoint_TransformArray(orig_GetRandomPoint_TransformArray orig, UnityEngine.Transform[] array);
+        public delegate global::UnityEngine.Vector3 hook_GetRandomPoint_TransformArray(orig_GetRandomPoint_TransformArray orig, UnityEngine.Transform[] array);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_GetRandomPoint_Vector3Array(UnityEngine.Vector3[] array);
+        public delegate global::UnityEngine.Vector3 orig_GetRandomPoint_Vector3Array(global::UnityEngine.Vector3[] array);
     
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 hook_GetRandomPoint_Vector3Array(orig_GetRandomPoint_Vector3Array orig, UnityEngine.Vector3[] array);
+        public delegate global::UnityEngine.Vector3 hook_GetRandomPoint_Vector3Array(orig_GetRandomPoint_Vector3Array orig, global::UnityEngine.Vector3[] array);
 
         /// <summary>
         /// The returned NativeArray is allocated with the allocator the caller passes. Whoever
         /// receives it owns it and has to Dispose it unless the allocator is Temp.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Collections.NativeArray<global::Unity.Mathematics.float3> orig_ToFloat3NativeArray(UnityEngine.Vector3[] array, global::Unity.Collections.Allocator allocator);
+        public delegate global::Unity.Collections.NativeArray<global::Unity.Mathematics.float3> orig_ToFloat3NativeArray(global::UnityEngine.Vector3[] array, global::Unity.Collections.Allocator allocator);
     
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Collections.NativeArray<global::Unity.Mathematics.float3> hook_ToFloat3NativeArray(orig_ToFloat3NativeArray orig, UnityEngine.Vector3[] array, global::Unity.Collections.Allocator allocator);
+        public delegate global::Unity.Collections.NativeArray<global::Unity.Mathematics.float3> hook_ToFloat3NativeArray(orig_ToFloat3NativeArray orig, global::UnityEngine.Vector3[] array, global::Unity.Collections.Allocator allocator);
 
         
     }

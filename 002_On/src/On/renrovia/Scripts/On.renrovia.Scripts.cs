@@ -88,14 +88,14 @@ namespace On.renrovia.Scripts{
         /// not the stored value.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PitchJawInput(global::renrovia.Scripts.PCameraLook self, UnityEngine.Vector2 mouseDelta);
+        public delegate void orig_PitchJawInput(global::renrovia.Scripts.PCameraLook self, global::UnityEngine.Vector2 mouseDelta);
 
         /// <summary>
         /// The orig and mouseDelta arguments arrive in this order, so a hook that forwards the call
         /// must pass self first and then the delta: orig(self, mouseDelta).
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PitchJawInput(orig_PitchJawInput orig, global::renrovia.Scripts.PCameraLook self, UnityEngine.Vector2 mouseDelta);
+        public delegate void hook_PitchJawInput(orig_PitchJawInput orig, global::renrovia.Scripts.PCameraLook self, global::UnityEngine.Vector2 mouseDelta);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Rotate(global::renrovia.Scripts.PCameraLook self);
@@ -209,24 +209,24 @@ namespace On.renrovia.Scripts{
         /// call.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 orig_GetMouseDrag(global::renrovia.Scripts.PChartCameraMover self);
+        public delegate global::UnityEngine.Vector2 orig_GetMouseDrag(global::renrovia.Scripts.PChartCameraMover self);
 
         /// <summary>
         /// Whatever this hook returns is what the PChartCameraMover code that called GetMouseDrag
         /// receives, so a changed value also affects any camera movement computed from it.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 hook_GetMouseDrag(orig_GetMouseDrag orig, global::renrovia.Scripts.PChartCameraMover self);
+        public delegate global::UnityEngine.Vector2 hook_GetMouseDrag(orig_GetMouseDrag orig, global::renrovia.Scripts.PChartCameraMover self);
 
         /// <summary>
         /// positionxz is a Vector2 target, as its name says. A hook may clamp or remap it before
         /// passing it to orig.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GoTo(global::renrovia.Scripts.PChartCameraMover self, UnityEngine.Vector2 positionxz);
+        public delegate void orig_GoTo(global::renrovia.Scripts.PChartCameraMover self, global::UnityEngine.Vector2 positionxz);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GoTo(orig_GoTo orig, global::renrovia.Scripts.PChartCameraMover self, UnityEngine.Vector2 positionxz);
+        public delegate void hook_GoTo(orig_GoTo orig, global::renrovia.Scripts.PChartCameraMover self, global::UnityEngine.Vector2 positionxz);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Start(global::renrovia.Scripts.PChartCameraMover self);

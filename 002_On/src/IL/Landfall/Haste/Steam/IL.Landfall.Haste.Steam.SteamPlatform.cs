@@ -351,7 +351,7 @@ namespace IL.Landfall.Haste.Steam
         {
           typeof (global::Landfall.Haste.OnscreenKeyboardOpenKind),
           typeof (string),
-          typeof (UnityEngine.RectInt)
+          typeof (global::UnityEngine.RectInt)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove
@@ -360,7 +360,7 @@ namespace IL.Landfall.Haste.Steam
         {
           typeof (global::Landfall.Haste.OnscreenKeyboardOpenKind),
           typeof (string),
-          typeof (UnityEngine.RectInt)
+          typeof (global::UnityEngine.RectInt)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
     }
@@ -374,14 +374,14 @@ namespace IL.Landfall.Haste.Steam
       {
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.Steam.SteamPlatform.hook_GameOverlayActivated>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("GameOverlayActivated", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
         {
-          typeof (Steamworks.GameOverlayActivated_t)
+          typeof (global::Steamworks.GameOverlayActivated_t)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove
       {
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.Steam.SteamPlatform.hook_GameOverlayActivated>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("GameOverlayActivated", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
         {
-          typeof (Steamworks.GameOverlayActivated_t)
+          typeof (global::Steamworks.GameOverlayActivated_t)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
     }
@@ -395,14 +395,14 @@ namespace IL.Landfall.Haste.Steam
       {
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.Steam.SteamPlatform.hook_GameRichPresenceJoinRequested>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("GameRichPresenceJoinRequested", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
         {
-          typeof (Steamworks.GameRichPresenceJoinRequested_t)
+          typeof (global::Steamworks.GameRichPresenceJoinRequested_t)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove
       {
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.Steam.SteamPlatform.hook_GameRichPresenceJoinRequested>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("GameRichPresenceJoinRequested", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
         {
-          typeof (Steamworks.GameRichPresenceJoinRequested_t)
+          typeof (global::Steamworks.GameRichPresenceJoinRequested_t)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
     }
@@ -520,7 +520,7 @@ namespace IL.Landfall.Haste.Steam
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.Steam.SteamPlatform.hook_ConfigureClient>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("ConfigureClient", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[2]
         {
           typeof (Unity.Netcode.NetworkManager),
-          typeof (Steamworks.CSteamID)
+          typeof (global::Steamworks.CSteamID)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove
@@ -528,7 +528,7 @@ namespace IL.Landfall.Haste.Steam
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.Steam.SteamPlatform.hook_ConfigureClient>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("ConfigureClient", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[2]
         {
           typeof (Unity.Netcode.NetworkManager),
-          typeof (Steamworks.CSteamID)
+          typeof (global::Steamworks.CSteamID)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
     }
@@ -724,14 +724,14 @@ namespace IL.Landfall.Haste.Steam
       {
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.Steam.SteamPlatform.jt>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("<Initialize>b__22_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
         {
-          typeof (Steamworks.FloatingGamepadTextInputDismissed_t)
+          typeof (global::Steamworks.FloatingGamepadTextInputDismissed_t)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove
       {
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.Steam.SteamPlatform.jt>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("<Initialize>b__22_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
         {
-          typeof (Steamworks.FloatingGamepadTextInputDismissed_t)
+          typeof (global::Steamworks.FloatingGamepadTextInputDismissed_t)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
     }
@@ -746,14 +746,14 @@ namespace IL.Landfall.Haste.Steam
       {
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.Steam.SteamPlatform.jv>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("<Initialize>b__22_2", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
         {
-          typeof (Steamworks.NewUrlLaunchParameters_t)
+          typeof (global::Steamworks.NewUrlLaunchParameters_t)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove
       {
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.Steam.SteamPlatform.jv>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("<Initialize>b__22_2", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
         {
-          typeof (Steamworks.NewUrlLaunchParameters_t)
+          typeof (global::Steamworks.NewUrlLaunchParameters_t)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
     }
@@ -769,14 +769,14 @@ namespace IL.Landfall.Haste.Steam
       {
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.Steam.SteamPlatform.jx>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("<ConfigureServer>g__ValidateConnection|53_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
         {
-          typeof (Steamworks.SteamNetworkingIdentity)
+          typeof (global::Steamworks.SteamNetworkingIdentity)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove
       {
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.Steam.SteamPlatform.jx>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("<ConfigureServer>g__ValidateConnection|53_0", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
         {
-          typeof (Steamworks.SteamNetworkingIdentity)
+          typeof (global::Steamworks.SteamNetworkingIdentity)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
     }

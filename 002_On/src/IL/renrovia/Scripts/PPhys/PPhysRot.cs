@@ -44,17 +44,17 @@ namespace IL.renrovia.Scripts.PPhys {
         /// Only the single-Vector3 overload of AddForce is edited.
         /// </summary>
         public static event ILContext.Manipulator AddForce {
-            add => HookEndpointManager.Modify<On.renrovia.Scripts.PPhys.PPhysRot.hook_AddForce>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("AddForce", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Vector3) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.renrovia.Scripts.PPhys.PPhysRot.hook_AddForce>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("AddForce", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Vector3) }, null), value);
+            add => HookEndpointManager.Modify<On.renrovia.Scripts.PPhys.PPhysRot.hook_AddForce>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("AddForce", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.renrovia.Scripts.PPhys.PPhysRot.hook_AddForce>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("AddForce", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
         }
 
         /// <summary>
         /// Any rewrite must still leave a Vector3 on the stack at each return.
         /// </summary>
         public static event ILContext.Manipulator ConstrainVector {
-            add => HookEndpointManager.Modify<On.renrovia.Scripts.PPhys.PPhysRot.hook_ConstrainVector>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("ConstrainVector", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Transform) }, null), value);
+            add => HookEndpointManager.Modify<On.renrovia.Scripts.PPhys.PPhysRot.hook_ConstrainVector>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("ConstrainVector", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(UnityEngine.Transform) }, null), value);
             // Unmodify needs the same manipulator instance given to add.
-            remove => HookEndpointManager.Unmodify<On.renrovia.Scripts.PPhys.PPhysRot.hook_ConstrainVector>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("ConstrainVector", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Transform) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.renrovia.Scripts.PPhys.PPhysRot.hook_ConstrainVector>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("ConstrainVector", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(UnityEngine.Transform) }, null), value);
         }
 
         /// <summary>

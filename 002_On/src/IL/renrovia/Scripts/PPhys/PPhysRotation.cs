@@ -27,8 +27,8 @@ namespace IL.renrovia.Scripts.PPhys {
         /// Edits only the Rotate overload that takes one Vector3.
         /// </summary>
         public static event ILContext.Manipulator Rotate {
-            add => HookEndpointManager.Modify<On.renrovia.Scripts.PPhys.PPhysRotation.hook_Rotate>(typeof(global::renrovia.Scripts.PPhys.PPhysRotation).GetMethod("Rotate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Vector3) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.renrovia.Scripts.PPhys.PPhysRotation.hook_Rotate>(typeof(global::renrovia.Scripts.PPhys.PPhysRotation).GetMethod("Rotate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Vector3) }, null), value);
+            add => HookEndpointManager.Modify<On.renrovia.Scripts.PPhys.PPhysRotation.hook_Rotate>(typeof(global::renrovia.Scripts.PPhys.PPhysRotation).GetMethod("Rotate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.renrovia.Scripts.PPhys.PPhysRotation.hook_Rotate>(typeof(global::renrovia.Scripts.PPhys.PPhysRotation).GetMethod("Rotate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
         }
 
         /// <summary>

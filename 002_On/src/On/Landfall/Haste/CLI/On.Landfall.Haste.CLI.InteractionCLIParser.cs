@@ -52,13 +52,13 @@ namespace On.Landfall.Haste.CLI
         /// </summary>
         /// <param name="orig">A delegate which calls the original method.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<Zorro.Core.CLI.ParameterAutocomplete>? orig_FindAutocomplete(global::Landfall.Haste.CLI.InteractionCLIParser self, System.String parameterText);
+        public delegate System.Collections.Generic.List<global::Zorro.Core.CLI.ParameterAutocomplete>? orig_FindAutocomplete(global::Landfall.Haste.CLI.InteractionCLIParser self, System.String parameterText);
         /// <summary>
         /// The same chain rule holds for autocomplete. The signature allows returning null rather
         /// than an empty list.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<Zorro.Core.CLI.ParameterAutocomplete>? hook_FindAutocomplete(orig_FindAutocomplete orig, global::Landfall.Haste.CLI.InteractionCLIParser self, System.String parameterText);
+        public delegate System.Collections.Generic.List<global::Zorro.Core.CLI.ParameterAutocomplete>? hook_FindAutocomplete(orig_FindAutocomplete orig, global::Landfall.Haste.CLI.InteractionCLIParser self, System.String parameterText);
 
         /// <summary>
         /// Called when the constructor of <see cref="global::Landfall.Haste.CLI.InteractionCLIParser"/> is invoked.

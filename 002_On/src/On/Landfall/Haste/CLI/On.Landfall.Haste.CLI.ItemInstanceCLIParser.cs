@@ -53,13 +53,13 @@ namespace On.Landfall.Haste.CLI
         /// </summary>
         /// <param name="orig">A delegate which calls the original method.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<Zorro.Core.CLI.ParameterAutocomplete>? orig_FindAutocomplete(global::Landfall.Haste.CLI.ItemInstanceCLIParser self, System.String parameterText);
+        public delegate System.Collections.Generic.List<global::Zorro.Core.CLI.ParameterAutocomplete>? orig_FindAutocomplete(global::Landfall.Haste.CLI.ItemInstanceCLIParser self, System.String parameterText);
         /// <summary>
         /// Not calling orig skips the original autocomplete lookup. The nullable list type lets a
         /// hook return null in place of suggestions.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<Zorro.Core.CLI.ParameterAutocomplete>? hook_FindAutocomplete(orig_FindAutocomplete orig, global::Landfall.Haste.CLI.ItemInstanceCLIParser self, System.String parameterText);
+        public delegate System.Collections.Generic.List<global::Zorro.Core.CLI.ParameterAutocomplete>? hook_FindAutocomplete(orig_FindAutocomplete orig, global::Landfall.Haste.CLI.ItemInstanceCLIParser self, System.String parameterText);
 
         /// <summary>
         /// Called when the constructor of <see cref="global::Landfall.Haste.CLI.ItemInstanceCLIParser"/> is invoked.

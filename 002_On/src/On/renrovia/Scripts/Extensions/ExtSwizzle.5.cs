@@ -36,7 +36,7 @@ namespace On.renrovia.Scripts.Extensions {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector3 orig_xzo_Vector3(Vector3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 orig_xzo_float3(Unity.Mathematics.float3 me);
+        public delegate global::Unity.Mathematics.float3 orig_xzo_float3(global::Unity.Mathematics.float3 me);
         /// <summary>
         /// A name without a suffix means this class holds only one overload of that helper, with a
         /// Vector3 input. Adding another overload would need suffixed names so that the delegate
@@ -70,13 +70,13 @@ namespace On.renrovia.Scripts.Extensions {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector3 orig_yoo_Vector3(Vector3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 orig_yoo_float3(Unity.Mathematics.float3 me);
+        public delegate global::Unity.Mathematics.float3 orig_yoo_float3(global::Unity.Mathematics.float3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector3 orig_yox_Vector2(Vector2 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector3 orig_yox_Vector3(Vector3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 orig_yox_float3(Unity.Mathematics.float3 me);
+        public delegate global::Unity.Mathematics.float3 orig_yox_float3(global::Unity.Mathematics.float3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector3 orig_yoy_Vector2(Vector2 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -84,7 +84,7 @@ namespace On.renrovia.Scripts.Extensions {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector3 orig_yoz_Vector3(Vector3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 orig_yoz_float3(Unity.Mathematics.float3 me);
+        public delegate global::Unity.Mathematics.float3 orig_yoz_float3(global::Unity.Mathematics.float3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector2 orig_yx_Vector2(Vector2 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -100,7 +100,7 @@ namespace On.renrovia.Scripts.Extensions {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector3 orig_yxo_Vector3(Vector3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 orig_yxo_float3(Unity.Mathematics.float3 me);
+        public delegate global::Unity.Mathematics.float3 orig_yxo_float3(global::Unity.Mathematics.float3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector3 orig_yxx_Vector2(Vector2 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -133,7 +133,7 @@ namespace On.renrovia.Scripts.Extensions {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector3 orig_yzo_Vector3(Vector3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 orig_yzo_float3(Unity.Mathematics.float3 me);
+        public delegate global::Unity.Mathematics.float3 orig_yzo_float3(global::Unity.Mathematics.float3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector3 orig_yzx(Vector3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -143,7 +143,7 @@ namespace On.renrovia.Scripts.Extensions {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector3 orig_zoo_Vector3(Vector3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 orig_zoo_float3(Unity.Mathematics.float3 me);
+        public delegate global::Unity.Mathematics.float3 orig_zoo_float3(global::Unity.Mathematics.float3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector3 orig_zox(Vector3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -151,13 +151,13 @@ namespace On.renrovia.Scripts.Extensions {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector3 orig_zoz_Vector3(Vector3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 orig_zoz_float3(Unity.Mathematics.float3 me);
+        public delegate global::Unity.Mathematics.float3 orig_zoz_float3(global::Unity.Mathematics.float3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector2 orig_zx(Vector3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector3 orig_zxo_Vector3(Vector3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 orig_zxo_float3(Unity.Mathematics.float3 me);
+        public delegate global::Unity.Mathematics.float3 orig_zxo_float3(global::Unity.Mathematics.float3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector3 orig_zxx(Vector3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -169,7 +169,7 @@ namespace On.renrovia.Scripts.Extensions {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector3 orig_zyo_Vector3(Vector3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 orig_zyo_float3(Unity.Mathematics.float3 me);
+        public delegate global::Unity.Mathematics.float3 orig_zyo_float3(global::Unity.Mathematics.float3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate Vector3 orig_zyx(Vector3 me);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

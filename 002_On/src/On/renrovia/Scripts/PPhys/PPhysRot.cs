@@ -49,8 +49,8 @@ namespace On.renrovia.Scripts.PPhys {
         /// changes only what is passed on to orig.
         /// </summary>
         public static event hook_AddForce AddForce {
-            add => HookEndpointManager.Add<hook_AddForce>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("AddForce", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Vector3) }, null), value);
-            remove => HookEndpointManager.Remove<hook_AddForce>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("AddForce", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Vector3) }, null), value);
+            add => HookEndpointManager.Add<hook_AddForce>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("AddForce", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
+            remove => HookEndpointManager.Remove<hook_AddForce>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("AddForce", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
         }
 
         /// <summary>
@@ -59,8 +59,8 @@ namespace On.renrovia.Scripts.PPhys {
         /// original computation.
         /// </summary>
         public static event hook_ConstrainVector ConstrainVector {
-            add => HookEndpointManager.Add<hook_ConstrainVector>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("ConstrainVector", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Transform) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ConstrainVector>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("ConstrainVector", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Transform) }, null), value);
+            add => HookEndpointManager.Add<hook_ConstrainVector>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("ConstrainVector", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(UnityEngine.Transform) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ConstrainVector>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("ConstrainVector", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(UnityEngine.Transform) }, null), value);
         }
 
         /// <summary>
