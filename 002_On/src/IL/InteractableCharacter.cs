@@ -118,14 +118,14 @@ namespace IL
                 // This constructor is matched only with a Transform followed by an
                 // InteractableCharacter; the order of the two types in the array matters to the
                 // lookup.
-                add => HookEndpointManager.Modify(typeof(global::InteractableCharacter.StateMachine).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Transform), typeof(global::InteractableCharacter) }, null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify(typeof(global::InteractableCharacter.StateMachine).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Transform), typeof(global::InteractableCharacter) }, null), (Delegate)value);
+                add => HookEndpointManager.Modify(typeof(global::InteractableCharacter.StateMachine).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Transform), typeof(global::InteractableCharacter) }, null), (Delegate)value);
+                remove => HookEndpointManager.Unmodify(typeof(global::InteractableCharacter.StateMachine).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Transform), typeof(global::InteractableCharacter) }, null), (Delegate)value);
             }
 
             public static event ILContext.Manipulator SpawnMark
             {
-                add => HookEndpointManager.Modify(typeof(global::InteractableCharacter.StateMachine).GetMethod("SpawnMark", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.GameObject) }, null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify(typeof(global::InteractableCharacter.StateMachine).GetMethod("SpawnMark", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.GameObject) }, null), (Delegate)value);
+                add => HookEndpointManager.Modify(typeof(global::InteractableCharacter.StateMachine).GetMethod("SpawnMark", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.GameObject) }, null), (Delegate)value);
+                remove => HookEndpointManager.Unmodify(typeof(global::InteractableCharacter.StateMachine).GetMethod("SpawnMark", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.GameObject) }, null), (Delegate)value);
             }
 
             public static event ILContext.Manipulator ClearMark

@@ -151,7 +151,7 @@ namespace IL {
                          {
                            typeof (Bounds),
                            typeof (Vector2),
-                           typeof (Unity.Collections.NativeArray < Vector2 >)
+                           typeof (global::Unity.Collections.NativeArray < Vector2 >)
                          },
                          null),
                      (Delegate)(object)value);
@@ -167,7 +167,7 @@ namespace IL {
                          {
                            typeof (Bounds),
                            typeof (Vector2),
-                           typeof (Unity.Collections.NativeArray < Vector2 >)
+                           typeof (global::Unity.Collections.NativeArray < Vector2 >)
                          },
                          null),
                      (Delegate)(object)value);

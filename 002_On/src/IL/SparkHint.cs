@@ -18,10 +18,10 @@ namespace IL
 		{
 			// The parameter type is written fully qualified because this file does not import
 			// UnityEngine; it must match the GameObject parameter exactly.
-			add { HookEndpointManager.Modify<On.SparkHint.hook_SetTarget>(typeof(global::SparkHint).GetMethod("SetTarget", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(UnityEngine.GameObject) }, null), value); }
+			add { HookEndpointManager.Modify<On.SparkHint.hook_SetTarget>(typeof(global::SparkHint).GetMethod("SetTarget", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.GameObject) }, null), value); }
 			// Unmodify has to receive the same manipulator and member as Modify, otherwise the
 			// edit stays in place.
-			remove { HookEndpointManager.Unmodify<On.SparkHint.hook_SetTarget>(typeof(global::SparkHint).GetMethod("SetTarget", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(UnityEngine.GameObject) }, null), value); }
+			remove { HookEndpointManager.Unmodify<On.SparkHint.hook_SetTarget>(typeof(global::SparkHint).GetMethod("SetTarget", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.GameObject) }, null), value); }
 		}
 
 		public static event ILContext.Manipulator Start

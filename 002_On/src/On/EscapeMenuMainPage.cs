@@ -71,13 +71,13 @@ namespace On
         /// result or a replacement.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.GameObject orig_GetFirstSelectedGameObject(global::EscapeMenuMainPage self);
+        public delegate global::UnityEngine.GameObject orig_GetFirstSelectedGameObject(global::EscapeMenuMainPage self);
         /// <summary>
         /// Whatever this wrapper returns is what the page receives as its first selected object;
         /// returning null passes null on.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.GameObject hook_GetFirstSelectedGameObject(orig_GetFirstSelectedGameObject orig, global::EscapeMenuMainPage self);
+        public delegate global::UnityEngine.GameObject hook_GetFirstSelectedGameObject(orig_GetFirstSelectedGameObject orig, global::EscapeMenuMainPage self);
 
         /// <summary>
         /// The constructor is handled as an instance method taking only self, so the original must

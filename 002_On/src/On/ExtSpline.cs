@@ -173,8 +173,8 @@ namespace On {
         public static event hook_Dispose Dispose {
             // The flags are written with their full namespace here, but they are the same Public |
             // NonPublic | Static combination the other lookups use.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Dispose>(typeof(global::ExtSpline).GetMethod("Dispose", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(NativeSpline), typeof(Unity.Jobs.JobHandle) }, null), (Delegate) value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose>(typeof(global::ExtSpline).GetMethod("Dispose", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(NativeSpline), typeof(Unity.Jobs.JobHandle) }, null), (Delegate) value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Dispose>(typeof(global::ExtSpline).GetMethod("Dispose", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(NativeSpline), typeof(global::Unity.Jobs.JobHandle) }, null), (Delegate) value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose>(typeof(global::ExtSpline).GetMethod("Dispose", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(NativeSpline), typeof(global::Unity.Jobs.JobHandle) }, null), (Delegate) value);
         }
     }
 }

@@ -58,10 +58,10 @@ namespace On
         /// without waiting for the dispose.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Jobs.JobHandle orig_Dispose(UnityEngine.Splines.NativeSpline self, Unity.Jobs.JobHandle jobHandle);
+        public delegate global::Unity.Jobs.JobHandle orig_Dispose(UnityEngine.Splines.NativeSpline self, global::Unity.Jobs.JobHandle jobHandle);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Jobs.JobHandle hook_Dispose(orig_Dispose orig, UnityEngine.Splines.NativeSpline self, Unity.Jobs.JobHandle jobHandle);
+        public delegate global::Unity.Jobs.JobHandle hook_Dispose(orig_Dispose orig, UnityEngine.Splines.NativeSpline self, global::Unity.Jobs.JobHandle jobHandle);
 
         /// <summary>
         /// Unity.Mathematics.Random is a struct passed by value. Random state advanced inside the
@@ -89,10 +89,10 @@ namespace On
         /// sees x, y and size exactly as given and can remap them before calling orig.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color32 orig_GetPixel(Unity.Collections.NativeArray<global::UnityEngine.Color32> me, int x, int y, global::Unity.Mathematics.int2 size);
+        public delegate global::UnityEngine.Color32 orig_GetPixel(global::Unity.Collections.NativeArray<global::UnityEngine.Color32> me, int x, int y, global::Unity.Mathematics.int2 size);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Color32 hook_GetPixel(orig_GetPixel orig, Unity.Collections.NativeArray<global::UnityEngine.Color32> me, int x, int y, global::Unity.Mathematics.int2 size);
+        public delegate global::UnityEngine.Color32 hook_GetPixel(orig_GetPixel orig, global::Unity.Collections.NativeArray<global::UnityEngine.Color32> me, int x, int y, global::Unity.Mathematics.int2 size);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::UnityEngine.Vector2 orig_GetRight(global::UnityEngine.Vector2 me);
@@ -358,10 +358,10 @@ public delegate bool hook_Check(orig_Check orig, ref global::GrassBiomeMask self
         /// must dispose it with a lifetime that matches that allocator.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::GrassChunk orig_Copy(ref global::GrassChunk self, Unity.Collections.Allocator allocator);
+        public delegate global::GrassChunk orig_Copy(ref global::GrassChunk self, global::Unity.Collections.Allocator allocator);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::GrassChunk hook_Copy(orig_Copy orig, ref global::GrassChunk self, Unity.Collections.Allocator allocator);
+        public delegate global::GrassChunk hook_Copy(orig_Copy orig, ref global::GrassChunk self, global::Unity.Collections.Allocator allocator);
 
         /// <summary>
         /// Two Dispose forms exist: the immediate one, and Dispose_JobHandle, which schedules
@@ -405,13 +405,13 @@ public delegate global::Landfall.WorldGen.GrassPixel hook_Lerp(orig_Lerp orig, r
 /// takes a WorldDataConfig, and the second takes resolution, size and world position explicitly.
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void orig_ctor_NativeArray1_WorldDataConfig_int2(ref global::GrassChunk self, Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel> data, global::WorldDataConfig config, global::Unity.Mathematics.int2 chunkID);
+public delegate void orig_ctor_NativeArray1_WorldDataConfig_int2(ref global::GrassChunk self, global::Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel> data, global::WorldDataConfig config, global::Unity.Mathematics.int2 chunkID);
 [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void hook_ctor_NativeArray1_WorldDataConfig_int2(orig_ctor_NativeArray1_WorldDataConfig_int2 orig, ref global::GrassChunk self, Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel> data, global::WorldDataConfig config, global::Unity.Mathematics.int2 chunkID);
+public delegate void hook_ctor_NativeArray1_WorldDataConfig_int2(orig_ctor_NativeArray1_WorldDataConfig_int2 orig, ref global::GrassChunk self, global::Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel> data, global::WorldDataConfig config, global::Unity.Mathematics.int2 chunkID);
 [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void orig_ctor_NativeArray1_int2_int_float_float3(ref global::GrassChunk self, Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel> data, global::Unity.Mathematics.int2 chunkID, int chunkResolution, float chunkSize, global::Unity.Mathematics.float3 chunkWorldPos);
+public delegate void orig_ctor_NativeArray1_int2_int_float_float3(ref global::GrassChunk self, global::Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel> data, global::Unity.Mathematics.int2 chunkID, int chunkResolution, float chunkSize, global::Unity.Mathematics.float3 chunkWorldPos);
 [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void hook_ctor_NativeArray1_int2_int_float_float3(orig_ctor_NativeArray1_int2_int_float_float3 orig, ref global::GrassChunk self, Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel> data, global::Unity.Mathematics.int2 chunkID, int chunkResolution, float chunkSize, global::Unity.Mathematics.float3 chunkWorldPos);
+public delegate void hook_ctor_NativeArray1_int2_int_float_float3(orig_ctor_NativeArray1_int2_int_float_float3 orig, ref global::GrassChunk self, global::Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel> data, global::Unity.Mathematics.int2 chunkID, int chunkResolution, float chunkSize, global::Unity.Mathematics.float3 chunkWorldPos);
     }
 
     public static partial class GrassClampHeightMaskJob

@@ -102,9 +102,9 @@ namespace On {
         /// return an enumerator, either orig's or its own.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate IEnumerator orig_ToggleObject_IToggleObject(UnityEngine.GameObject target, float seconds);
+        public delegate IEnumerator orig_ToggleObject_IToggleObject(global::UnityEngine.GameObject target, float seconds);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate IEnumerator hook_ToggleObject_IToggleObject(orig_ToggleObject_IToggleObject orig, UnityEngine.GameObject target, float seconds);
+        public delegate IEnumerator hook_ToggleObject_IToggleObject(orig_ToggleObject_IToggleObject orig, global::UnityEngine.GameObject target, float seconds);
         public static event hook_ToggleObject_IToggleObject ToggleObject_IToggleObject {
             // The string must exactly match the helper name in the game assembly. If the game
             // renames or reorders its helpers, GetMethod returns null and the hook no longer
@@ -113,9 +113,9 @@ namespace On {
             remove => HookEndpointManager.Remove<hook_ToggleObject_IToggleObject>(typeof(global::MonoFunctions).GetMethod("<ToggleObject>g__IToggleObject|2_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.GameObject), typeof(float) }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate IEnumerator orig_ToggleObjectOff_IToggleObject(UnityEngine.GameObject target, float seconds);
+        public delegate IEnumerator orig_ToggleObjectOff_IToggleObject(global::UnityEngine.GameObject target, float seconds);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate IEnumerator hook_ToggleObjectOff_IToggleObject(orig_ToggleObjectOff_IToggleObject orig, UnityEngine.GameObject target, float seconds);
+        public delegate IEnumerator hook_ToggleObjectOff_IToggleObject(orig_ToggleObjectOff_IToggleObject orig, global::UnityEngine.GameObject target, float seconds);
         public static event hook_ToggleObjectOff_IToggleObject ToggleObjectOff_IToggleObject {
             // The name string differs from the ToggleObject helper only in its enclosing name and
             // number. Both must match the game assembly exactly.

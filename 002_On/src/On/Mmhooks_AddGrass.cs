@@ -26,13 +26,13 @@ namespace On {
 /// </summary>
 public static class AddGrass {
     [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate Unity.Jobs.JobHandle orig_GenerateChunk(global::AddGrass self, global::Unity.Mathematics.int2 chunkID, global::WorldData worldData);
+public delegate global::Unity.Jobs.JobHandle orig_GenerateChunk(global::AddGrass self, global::Unity.Mathematics.int2 chunkID, global::WorldData worldData);
 /// <summary>
 /// The returned JobHandle is what the caller schedules against, so a handle not taken from orig's
 /// result detaches the caller from jobs orig scheduled.
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate Unity.Jobs.JobHandle hook_GenerateChunk(orig_GenerateChunk orig, global::AddGrass self, global::Unity.Mathematics.int2 chunkID, global::WorldData worldData);
+public delegate global::Unity.Jobs.JobHandle hook_GenerateChunk(orig_GenerateChunk orig, global::AddGrass self, global::Unity.Mathematics.int2 chunkID, global::WorldData worldData);
 		public static event hook_GenerateChunk GenerateChunk {
 		// The method is looked up again on every add and remove; the exact parameter list picks
 		// this one, and Instance with both visibilities finds it whatever its access.

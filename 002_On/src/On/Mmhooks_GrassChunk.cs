@@ -35,7 +35,7 @@ public static partial class GrassChunk {
 				typeof(global::GrassChunk).GetConstructor(
 					global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 					null,
-					new Type[] { typeof(Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel>), typeof(global::WorldDataConfig), typeof(global::Unity.Mathematics.int2) },
+					new Type[] { typeof(global::Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel>), typeof(global::WorldDataConfig), typeof(global::Unity.Mathematics.int2) },
 					null
 				), value
 			);
@@ -45,7 +45,7 @@ public static partial class GrassChunk {
 				typeof(global::GrassChunk).GetConstructor(
 					global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 					null,
-					new Type[] { typeof(Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel>), typeof(global::WorldDataConfig), typeof(global::Unity.Mathematics.int2) },
+					new Type[] { typeof(global::Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel>), typeof(global::WorldDataConfig), typeof(global::Unity.Mathematics.int2) },
 					null
 				), value
 			);
@@ -57,7 +57,7 @@ public static partial class GrassChunk {
 				typeof(global::GrassChunk).GetConstructor(
 					global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 					null,
-					new Type[] { typeof(Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel>), typeof(global::Unity.Mathematics.int2), typeof(int), typeof(float), typeof(global::Unity.Mathematics.float3) },
+					new Type[] { typeof(global::Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel>), typeof(global::Unity.Mathematics.int2), typeof(int), typeof(float), typeof(global::Unity.Mathematics.float3) },
 					null
 				), value
 			);
@@ -67,7 +67,7 @@ public static partial class GrassChunk {
 				typeof(global::GrassChunk).GetConstructor(
 					global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 					null,
-					new Type[] { typeof(Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel>), typeof(global::Unity.Mathematics.int2), typeof(int), typeof(float), typeof(global::Unity.Mathematics.float3) },
+					new Type[] { typeof(global::Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel>), typeof(global::Unity.Mathematics.int2), typeof(int), typeof(float), typeof(global::Unity.Mathematics.float3) },
 					null
 				), value
 			);
@@ -102,7 +102,7 @@ public static partial class GrassChunk {
 				typeof(global::GrassChunk).GetMethod("Dispose",
 					global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 					null,
-					new Type[] { typeof(Unity.Jobs.JobHandle) },
+					new Type[] { typeof(global::Unity.Jobs.JobHandle) },
 					null
 				), value
 			);
@@ -112,7 +112,7 @@ public static partial class GrassChunk {
 				typeof(global::GrassChunk).GetMethod("Dispose",
 					global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 					null,
-					new Type[] { typeof(Unity.Jobs.JobHandle) },
+					new Type[] { typeof(global::Unity.Jobs.JobHandle) },
 					null
 				), value
 			);
@@ -234,7 +234,7 @@ public static partial class GrassChunk {
 				typeof(global::GrassChunk).GetMethod("Copy",
 					global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 					null,
-					new Type[] { typeof(Unity.Collections.Allocator) },
+					new Type[] { typeof(global::Unity.Collections.Allocator) },
 					null
 				), value
 			);
@@ -244,7 +244,7 @@ public static partial class GrassChunk {
 				typeof(global::GrassChunk).GetMethod("Copy",
 					global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 					null,
-					new Type[] { typeof(Unity.Collections.Allocator) },
+					new Type[] { typeof(global::Unity.Collections.Allocator) },
 					null
 				), value
 			);

@@ -772,13 +772,13 @@ namespace On
         /// Delegate type to hook global::WorldGenerator.<ClearData>g__Des|68_0. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ClearData_Des(UnityEngine.Object o);
+        public delegate void orig_ClearData_Des(global::UnityEngine.Object o);
 
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.<ClearData>g__Des|68_0. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClearData_Des(orig_ClearData_Des orig, UnityEngine.Object o);
+        public delegate void hook_ClearData_Des(orig_ClearData_Des orig, global::UnityEngine.Object o);
 
         /// <summary>
         /// Add a hook to run before (and/or after, and/or instead of) all invocations of global::WorldGenerator.<ClearData>g__Des|68_0. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
@@ -789,9 +789,9 @@ namespace On
             // The name string is matched exactly, pipe and suffix included. The single parameter
             // is listed as UnityEngine.Object, and that is the type the hook receives, so a hook
             // that needs a more specific type has to test and cast o itself.
-            add => MethodBase_Add<global::On.WorldGenerator.hook_ClearData_Des>(typeof(global::WorldGenerator).GetMethod("<ClearData>g__Des|68_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Object) }, null), value);
+            add => MethodBase_Add<global::On.WorldGenerator.hook_ClearData_Des>(typeof(global::WorldGenerator).GetMethod("<ClearData>g__Des|68_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::UnityEngine.Object) }, null), value);
             // This is the same name, Static flag and parameter type as the add lookup.
-            remove => MethodBase_Remove<global::On.WorldGenerator.hook_ClearData_Des>(typeof(global::WorldGenerator).GetMethod("<ClearData>g__Des|68_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Object) }, null), value);
+            remove => MethodBase_Remove<global::On.WorldGenerator.hook_ClearData_Des>(typeof(global::WorldGenerator).GetMethod("<ClearData>g__Des|68_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::UnityEngine.Object) }, null), value);
         }
 
         /// <summary>

@@ -194,14 +194,14 @@ namespace On
         /// is what the caller receives.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Collections.NativeArray<global::ShardPath.PData> orig_GetPieceDataFromTransforms(global::ShardPath self);
+        public delegate global::Unity.Collections.NativeArray<global::ShardPath.PData> orig_GetPieceDataFromTransforms(global::ShardPath self);
         /// <summary>
         /// A hook that calls orig and then returns a different NativeArray leaves the array from
         /// orig with the hook. Since NativeArray holds native memory, whichever array is not handed
         /// back is the hook's to dispose.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Collections.NativeArray<global::ShardPath.PData> hook_GetPieceDataFromTransforms(orig_GetPieceDataFromTransforms orig, global::ShardPath self);
+        public delegate global::Unity.Collections.NativeArray<global::ShardPath.PData> hook_GetPieceDataFromTransforms(orig_GetPieceDataFromTransforms orig, global::ShardPath self);
         /// <summary>Add a hook that gets run inside `GetPieceDataFromTransforms`.</summary>
         /// <param name="value">The hook to add. Receives as its parameters a delegate for the original method and all of the original method's parameters. It shares the original method's return type.</param>
         public static event hook_GetPieceDataFromTransforms GetPieceDataFromTransforms { add => HookEndpointManager.Add<hook_GetPieceDataFromTransforms>(typeof(global::ShardPath).GetMethod("GetPieceDataFromTransforms", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value); remove => HookEndpointManager.Remove<hook_GetPieceDataFromTransforms>(typeof(global::ShardPath).GetMethod("GetPieceDataFromTransforms", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value); }

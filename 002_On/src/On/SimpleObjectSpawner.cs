@@ -80,10 +80,10 @@ namespace On {
         /// </summary>
         /// <param name="self">Instance of type self.</param>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DoSpawn(orig_DoSpawn orig, global::SimpleObjectSpawner self, UnityEngine.GameObject objToSpawn, global::System.Random random);
+        public delegate void hook_DoSpawn(orig_DoSpawn orig, global::SimpleObjectSpawner self, global::UnityEngine.GameObject objToSpawn, global::System.Random random);
         /// <param name="self">Instance of type self.</param>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DoSpawn(global::SimpleObjectSpawner self, UnityEngine.GameObject objToSpawn, global::System.Random random);
+        public delegate void orig_DoSpawn(global::SimpleObjectSpawner self, global::UnityEngine.GameObject objToSpawn, global::System.Random random);
         /// <summary>
         /// Hook a method.
         /// </summary>
@@ -93,10 +93,10 @@ namespace On {
             // arguments after orig and self, and a hook that skips orig prevents the original
             // DoSpawn from running for that call. The same Random instance passed in is forwarded
             // to orig unless the hook substitutes another.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoSpawn>(typeof(global::SimpleObjectSpawner).GetMethod("DoSpawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,new global::System.Type[]{typeof(UnityEngine.GameObject), typeof(global::System.Random)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoSpawn>(typeof(global::SimpleObjectSpawner).GetMethod("DoSpawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,new global::System.Type[]{typeof(global::UnityEngine.GameObject), typeof(global::System.Random)}, null), value);
             // Removal repeats the two-argument lookup exactly, so the parameter list here must
             // change in step with the add accessor and the delegate types above.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoSpawn>(typeof(global::SimpleObjectSpawner).GetMethod("DoSpawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,new global::System.Type[]{typeof(UnityEngine.GameObject), typeof(global::System.Random)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoSpawn>(typeof(global::SimpleObjectSpawner).GetMethod("DoSpawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,new global::System.Type[]{typeof(global::UnityEngine.GameObject), typeof(global::System.Random)}, null), value);
         }
 
         /// <summary>
@@ -168,9 +168,9 @@ namespace IL {
         public static event MonoMod.Cil.ILContext.Manipulator DoSpawn {
             // The two-type signature must match the On.DoSpawn lookup exactly, or the IL edit and
             // detour hooks would target different methods or none.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SimpleObjectSpawner.hook_DoSpawn>(typeof(global::SimpleObjectSpawner).GetMethod("DoSpawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,new global::System.Type[]{typeof(UnityEngine.GameObject), typeof(global::System.Random)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SimpleObjectSpawner.hook_DoSpawn>(typeof(global::SimpleObjectSpawner).GetMethod("DoSpawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,new global::System.Type[]{typeof(global::UnityEngine.GameObject), typeof(global::System.Random)}, null), value);
             // Keep this parameter list in step with the add accessor above.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SimpleObjectSpawner.hook_DoSpawn>(typeof(global::SimpleObjectSpawner).GetMethod("DoSpawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,new global::System.Type[]{typeof(UnityEngine.GameObject), typeof(global::System.Random)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SimpleObjectSpawner.hook_DoSpawn>(typeof(global::SimpleObjectSpawner).GetMethod("DoSpawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,new global::System.Type[]{typeof(global::UnityEngine.GameObject), typeof(global::System.Random)}, null), value);
         }
         /// <summary>
         /// Modify the IL code of a method.

@@ -120,7 +120,7 @@ namespace On
         
         // Hooks into `GetLines` orig
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Unity.Collections.NativeList<Line> hook_GetLines(orig_GetLines orig, global::SplineChunk self, global::System.Collections.Generic.List<NativeSampledSpline> allSplines);
+        public delegate global::Unity.Collections.NativeList<Line> hook_GetLines(orig_GetLines orig, global::SplineChunk self, global::System.Collections.Generic.List<NativeSampledSpline> allSplines);
         
         /// <summary>
         /// The returned NativeList&lt;Line&gt; holds native memory that garbage collection never
@@ -128,7 +128,7 @@ namespace On
         /// list with its own must Dispose orig's list, or it leaks.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-        public delegate Unity.Collections.NativeList<Line> orig_GetLines(global::SplineChunk self, global::System.Collections.Generic.List<NativeSampledSpline> allSplines);
+        public delegate global::Unity.Collections.NativeList<Line> orig_GetLines(global::SplineChunk self, global::System.Collections.Generic.List<NativeSampledSpline> allSplines);
 
         // Hooks into `Generate` orig
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

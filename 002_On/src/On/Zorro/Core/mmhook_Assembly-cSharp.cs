@@ -139,10 +139,10 @@ namespace On.Zorro.Core
         /// array is handled only by whatever the game's methods do.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 orig_GetRandomPoint_TransformArray(UnityEngine.Transform[] array);
+        public delegate global::UnityEngine.Vector3 orig_GetRandomPoint_TransformArray(global::UnityEngine.Transform[] array);
     
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector3 hook_GetRandomPoint_TransformArray(orig_GetRandomPoint_TransformArray orig, UnityEngine.Transform[] array);
+        public delegate global::UnityEngine.Vector3 hook_GetRandomPoint_TransformArray(orig_GetRandomPoint_TransformArray orig, global::UnityEngine.Transform[] array);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::UnityEngine.Vector3 orig_GetRandomPoint_Vector3Array(global::UnityEngine.Vector3[] array);
@@ -225,16 +225,16 @@ namespace On.Zorro.Core
         /// AsTask bridges a Unity Awaitable to a System.Threading.Tasks.Task.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Threading.Tasks.Task orig_AsTask(UnityEngine.Awaitable a);
+        public delegate global::System.Threading.Tasks.Task orig_AsTask(global::UnityEngine.Awaitable a);
     
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Threading.Tasks.Task hook_AsTask(orig_AsTask orig, UnityEngine.Awaitable a);
+        public delegate global::System.Threading.Tasks.Task hook_AsTask(orig_AsTask orig, global::UnityEngine.Awaitable a);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Awaitable orig_FromException(global::System.Exception ex);
+        public delegate global::UnityEngine.Awaitable orig_FromException(global::System.Exception ex);
     
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Awaitable hook_FromException(orig_FromException orig, global::System.Exception ex);
+        public delegate global::UnityEngine.Awaitable hook_FromException(orig_FromException orig, global::System.Exception ex);
 
         /// <summary>
         /// This hooks the static constructor, which runs once per type. A hook applied after the

@@ -16,10 +16,10 @@ public static class ExtJobs
         add => HookEndpointManager.Modify<global::On.renrovia.Scripts.Extensions.ExtJobs.hook_Rotate>(
             typeof(global::renrovia.Scripts.Extensions.ExtJobs).GetMethod("Rotate",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                new Type[] { typeof(UnityEngine.Jobs.TransformAccess), typeof(global::UnityEngine.Vector3), typeof(UnityEngine.Space) }, null), value);
+                new Type[] { typeof(global::UnityEngine.Jobs.TransformAccess), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Space) }, null), value);
         remove => HookEndpointManager.Unmodify<global::On.renrovia.Scripts.Extensions.ExtJobs.hook_Rotate>(
             typeof(global::renrovia.Scripts.Extensions.ExtJobs).GetMethod("Rotate",
                 BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                new Type[] { typeof(UnityEngine.Jobs.TransformAccess), typeof(global::UnityEngine.Vector3), typeof(UnityEngine.Space) }, null), value);
+                new Type[] { typeof(global::UnityEngine.Jobs.TransformAccess), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Space) }, null), value);
     }
 }

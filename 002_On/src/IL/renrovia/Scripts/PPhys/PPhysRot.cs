@@ -52,9 +52,9 @@ namespace IL.renrovia.Scripts.PPhys {
         /// Any rewrite must still leave a Vector3 on the stack at each return.
         /// </summary>
         public static event ILContext.Manipulator ConstrainVector {
-            add => HookEndpointManager.Modify<On.renrovia.Scripts.PPhys.PPhysRot.hook_ConstrainVector>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("ConstrainVector", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(UnityEngine.Transform) }, null), value);
+            add => HookEndpointManager.Modify<On.renrovia.Scripts.PPhys.PPhysRot.hook_ConstrainVector>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("ConstrainVector", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Transform) }, null), value);
             // Unmodify needs the same manipulator instance given to add.
-            remove => HookEndpointManager.Unmodify<On.renrovia.Scripts.PPhys.PPhysRot.hook_ConstrainVector>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("ConstrainVector", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(UnityEngine.Transform) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.renrovia.Scripts.PPhys.PPhysRot.hook_ConstrainVector>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("ConstrainVector", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Transform) }, null), value);
         }
 
         /// <summary>

@@ -20,12 +20,12 @@ namespace On.Landfall.Core.Masks {
             add {
                 // The parameter types must match Generate exactly, with JobHandle passed by value.
                 // Any mismatch makes GetMethod return null.
-                HookEndpointManager.Add(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(Unity.Jobs.JobHandle) }, null), value);
+                HookEndpointManager.Add(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
             remove {
                 // Remove repeats the lookup from add and needs the same delegate instance that was
                 // added. Change both lookups together.
-                HookEndpointManager.Remove(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(Unity.Jobs.JobHandle) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
         }
         public static event hook_ShouldAddChunk ShouldAddChunk {
@@ -65,10 +65,10 @@ namespace IL.Landfall.Core.Masks {
             add {
                 // Uses the same lookup as the detour event. A signature change has to be mirrored
                 // in both classes.
-                HookEndpointManager.Modify(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(Unity.Jobs.JobHandle) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(Unity.Jobs.JobHandle) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ShouldAddChunk {

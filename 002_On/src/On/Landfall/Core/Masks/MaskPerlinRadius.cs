@@ -15,12 +15,12 @@ namespace On.Landfall.Core.Masks {
             add {
                 // Non-public instance methods are searched too. The type array must match the
                 // target's parameters exactly, or GetMethod yields null.
-                HookEndpointManager.Add(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(Unity.Jobs.JobHandle) }, null), value);
+                HookEndpointManager.Add(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
             remove {
                 // Detaching only works with the same delegate instance given to add, so store the
                 // handler rather than rebuilding it.
-                HookEndpointManager.Remove(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(Unity.Jobs.JobHandle) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
         }
         public static event hook_ShouldAddChunk ShouldAddChunk {
@@ -52,10 +52,10 @@ namespace IL.Landfall.Core.Masks {
     public static class MaskPerlinRadius {
         public static event MonoMod.Cil.ILContext.Manipulator Generate {
             add {
-                HookEndpointManager.Modify(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(Unity.Jobs.JobHandle) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(Unity.Jobs.JobHandle) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ShouldAddChunk {

@@ -59,8 +59,8 @@ namespace On.renrovia.Scripts.PPhys {
         /// original computation.
         /// </summary>
         public static event hook_ConstrainVector ConstrainVector {
-            add => HookEndpointManager.Add<hook_ConstrainVector>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("ConstrainVector", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(UnityEngine.Transform) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ConstrainVector>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("ConstrainVector", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(UnityEngine.Transform) }, null), value);
+            add => HookEndpointManager.Add<hook_ConstrainVector>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("ConstrainVector", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Transform) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ConstrainVector>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("ConstrainVector", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Transform) }, null), value);
         }
 
         /// <summary>
