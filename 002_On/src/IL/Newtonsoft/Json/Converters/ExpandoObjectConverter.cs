@@ -23,7 +23,7 @@ namespace IL.Newtonsoft.Json.Converters {
                 // The On-side hook_WriteJson appears only as the type argument. The manipulator
                 // itself is what gets passed as value. If the target is renamed or its parameters
                 // change, GetMethod returns null and that null is what Modify receives.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_WriteJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_WriteJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[3]
                 {
                     typeof(global::Newtonsoft.Json.JsonWriter),
                     typeof(object),
@@ -33,7 +33,7 @@ namespace IL.Newtonsoft.Json.Converters {
             // The lookup is repeated with identical flags and types so that Unmodify gets the same
             // MethodBase that Modify got. Pass the same manipulator instance that was added.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_WriteJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_WriteJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[3]
                 {
                     typeof(global::Newtonsoft.Json.JsonWriter),
                     typeof(object),
@@ -48,7 +48,7 @@ namespace IL.Newtonsoft.Json.Converters {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ReadJson {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_ReadJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_ReadJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[4]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader),
                     typeof(global::System.Type),
@@ -57,7 +57,7 @@ namespace IL.Newtonsoft.Json.Converters {
                 }, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_ReadJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_ReadJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[4]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader),
                     typeof(global::System.Type),
@@ -73,13 +73,13 @@ namespace IL.Newtonsoft.Json.Converters {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ReadValue {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_ReadValue>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("ReadValue", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_ReadValue>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("ReadValue", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader)
                 }, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_ReadValue>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("ReadValue", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_ReadValue>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("ReadValue", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader)
                 }, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
@@ -92,13 +92,13 @@ namespace IL.Newtonsoft.Json.Converters {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ReadList {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_ReadList>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("ReadList", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_ReadList>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("ReadList", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader)
                 }, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_ReadList>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("ReadList", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_ReadList>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("ReadList", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader)
                 }, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
@@ -111,13 +111,13 @@ namespace IL.Newtonsoft.Json.Converters {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ReadObject {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_ReadObject>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("ReadObject", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_ReadObject>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("ReadObject", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader)
                 }, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_ReadObject>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("ReadObject", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_ReadObject>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("ReadObject", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader)
                 }, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
@@ -129,13 +129,13 @@ namespace IL.Newtonsoft.Json.Converters {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator CanConvert {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_CanConvert>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("CanConvert", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_CanConvert>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("CanConvert", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
                     typeof(global::System.Type)
                 }, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_CanConvert>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("CanConvert", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[1]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_CanConvert>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetMethod("CanConvert", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[1]
                 {
                     typeof(global::System.Type)
                 }, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
@@ -148,12 +148,12 @@ namespace IL.Newtonsoft.Json.Converters {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
             }
             // Removal repeats the parameterless-constructor lookup so that it resolves the same
             // MethodBase as the add.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.ExpandoObjectConverter.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.ExpandoObjectConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
             }
         }
     }

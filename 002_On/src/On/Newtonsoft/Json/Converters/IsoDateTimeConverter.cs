@@ -22,7 +22,7 @@ namespace On.Newtonsoft.Json.Converters {
         /// </summary>
         public static event hook_ReadJson ReadJson {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[4]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader),
                     typeof(global::System.Type),
@@ -33,7 +33,7 @@ namespace On.Newtonsoft.Json.Converters {
             // Remove resolves the method with the same flags and types as Add. The delegate
             // instance identifies which hook to take off, so pass the one that was added.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[4]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader),
                     typeof(global::System.Type),
@@ -48,7 +48,7 @@ namespace On.Newtonsoft.Json.Converters {
         /// </summary>
         public static event hook_WriteJson WriteJson {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[3]
                 {
                     typeof(global::Newtonsoft.Json.JsonWriter),
                     typeof(object),
@@ -56,7 +56,7 @@ namespace On.Newtonsoft.Json.Converters {
                 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[3]
                 {
                     typeof(global::Newtonsoft.Json.JsonWriter),
                     typeof(object),
@@ -71,10 +71,10 @@ namespace On.Newtonsoft.Json.Converters {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
         }
     }
@@ -94,7 +94,7 @@ namespace IL.Newtonsoft.Json.Converters {
             add {
                 // hook_WriteJson serves only as the type argument here. The manipulator passed as
                 // value performs the edit.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_WriteJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_WriteJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[3]
                 {
                     typeof(global::Newtonsoft.Json.JsonWriter),
                     typeof(object),
@@ -104,7 +104,7 @@ namespace IL.Newtonsoft.Json.Converters {
             // Unmodify needs both the same MethodBase and the same manipulator instance as the
             // matching add.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_WriteJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_WriteJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[3]
                 {
                     typeof(global::Newtonsoft.Json.JsonWriter),
                     typeof(object),
@@ -119,7 +119,7 @@ namespace IL.Newtonsoft.Json.Converters {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ReadJson {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_ReadJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_ReadJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[4]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader),
                     typeof(global::System.Type),
@@ -128,7 +128,7 @@ namespace IL.Newtonsoft.Json.Converters {
                 }, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_ReadJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_ReadJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[4]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader),
                     typeof(global::System.Type),
@@ -143,12 +143,12 @@ namespace IL.Newtonsoft.Json.Converters {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
             }
             // Repeats the EmptyTypes lookup so that removal targets the constructor that was
             // edited.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
             }
         }
     }

@@ -24,7 +24,7 @@ namespace On.Newtonsoft.Json.Converters {
             add {
                 // Public, NonPublic and Instance together let the lookup succeed whatever the
                 // method's access level, as long as it is not static.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[4]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader),
                     typeof(global::System.Type),
@@ -35,7 +35,7 @@ namespace On.Newtonsoft.Json.Converters {
             // Removal recomputes the MethodBase the same way as Add. The delegate given must be
             // the one that was added, since it is what identifies the hook.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[4]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader),
                     typeof(global::System.Type),
@@ -50,7 +50,7 @@ namespace On.Newtonsoft.Json.Converters {
         /// </summary>
         public static event hook_WriteJson WriteJson {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[3]
                 {
                     typeof(global::Newtonsoft.Json.JsonWriter),
                     typeof(object),
@@ -59,7 +59,7 @@ namespace On.Newtonsoft.Json.Converters {
             }
             // Mirrors the add lookup so that Remove sees the same method.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[3]
                 {
                     typeof(global::Newtonsoft.Json.JsonWriter),
                     typeof(object),
@@ -73,12 +73,12 @@ namespace On.Newtonsoft.Json.Converters {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             // Same EmptyTypes lookup as add, so the hook comes off the constructor it was placed
             // on.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
         }
     }
@@ -101,7 +101,7 @@ namespace IL.Newtonsoft.Json.Converters {
             add {
                 // The On-side hook_WriteJson is a type argument only. The value passed is the
                 // ILContext.Manipulator doing the edit.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_WriteJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_WriteJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[3]
                 {
                     typeof(global::Newtonsoft.Json.JsonWriter),
                     typeof(object),
@@ -110,7 +110,7 @@ namespace IL.Newtonsoft.Json.Converters {
             }
             // Pass the same manipulator instance used when adding, because Unmodify matches on it.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_WriteJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_WriteJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[3]
                 {
                     typeof(global::Newtonsoft.Json.JsonWriter),
                     typeof(object),
@@ -125,7 +125,7 @@ namespace IL.Newtonsoft.Json.Converters {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ReadJson {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_ReadJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_ReadJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[4]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader),
                     typeof(global::System.Type),
@@ -134,7 +134,7 @@ namespace IL.Newtonsoft.Json.Converters {
                 }, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_ReadJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_ReadJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[4]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader),
                     typeof(global::System.Type),
@@ -149,12 +149,12 @@ namespace IL.Newtonsoft.Json.Converters {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
             }
             // Rebuilds the constructor lookup so that the edit is withdrawn from the same
             // MethodBase.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
             }
         }
     }
