@@ -28,7 +28,7 @@ public static class BigRingsStar
     /// The Collider parameter must match the one in On.BigRingsStar.OnTriggerEnter so both hook
     /// kinds reach the same method.
     /// </summary>
-    public static event ILContext.Manipulator OnTriggerEnter    { add => HookEndpointManager.Modify<On.BigRingsStar.hook_OnTriggerEnter>(Method("OnTriggerEnter", typeof(UnityEngine.Collider)), value); remove => HookEndpointManager.Unmodify<On.BigRingsStar.hook_OnTriggerEnter>(Method("OnTriggerEnter", typeof(UnityEngine.Collider)), value); }
+    public static event ILContext.Manipulator OnTriggerEnter    { add => HookEndpointManager.Modify<On.BigRingsStar.hook_OnTriggerEnter>(Method("OnTriggerEnter", typeof(global::UnityEngine.Collider)), value); remove => HookEndpointManager.Unmodify<On.BigRingsStar.hook_OnTriggerEnter>(Method("OnTriggerEnter", typeof(global::UnityEngine.Collider)), value); }
     /// <summary>
     /// Only the parameterless constructor body is edited.
     /// </summary>

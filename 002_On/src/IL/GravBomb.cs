@@ -30,13 +30,13 @@ public static class GravBomb
     { 
         // The lookup requires exactly one UnityEngine.Collider parameter; a signature change on
         // the game side makes this resolve to nothing rather than to another overload.
-        add => HookEndpointManager.Modify<On.GravBomb.hook_OnTriggerEnter>(typeof(global::GravBomb).GetMethod("OnTriggerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(UnityEngine.Collider) }, null), value); 
-        remove => HookEndpointManager.Unmodify<On.GravBomb.hook_OnTriggerEnter>(typeof(global::GravBomb).GetMethod("OnTriggerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(UnityEngine.Collider) }, null), value); 
+        add => HookEndpointManager.Modify<On.GravBomb.hook_OnTriggerEnter>(typeof(global::GravBomb).GetMethod("OnTriggerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::UnityEngine.Collider) }, null), value); 
+        remove => HookEndpointManager.Unmodify<On.GravBomb.hook_OnTriggerEnter>(typeof(global::GravBomb).GetMethod("OnTriggerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::UnityEngine.Collider) }, null), value); 
     }
     public static event ILContext.Manipulator OnTriggerExit 
     { 
-        add => HookEndpointManager.Modify<On.GravBomb.hook_OnTriggerExit>(typeof(global::GravBomb).GetMethod("OnTriggerExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(UnityEngine.Collider) }, null), value); 
-        remove => HookEndpointManager.Unmodify<On.GravBomb.hook_OnTriggerExit>(typeof(global::GravBomb).GetMethod("OnTriggerExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(UnityEngine.Collider) }, null), value); 
+        add => HookEndpointManager.Modify<On.GravBomb.hook_OnTriggerExit>(typeof(global::GravBomb).GetMethod("OnTriggerExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::UnityEngine.Collider) }, null), value); 
+        remove => HookEndpointManager.Unmodify<On.GravBomb.hook_OnTriggerExit>(typeof(global::GravBomb).GetMethod("OnTriggerExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::UnityEngine.Collider) }, null), value); 
     }
     public static event ILContext.Manipulator OnDestroy 
     { 

@@ -37,13 +37,13 @@ public static class NeighbouringChunkData
         {
       typeof (int2),
       typeof (int),
-      typeof (HeightmapPixel).MakeByRefType()
+      typeof (global::HeightmapPixel).MakeByRefType()
         }, (ParameterModifier[]) null), (Delegate) value);
         remove => HookEndpointManager.Unmodify((MethodBase) typeof (global::NeighbouringChunkData).GetMethod("AttemptSample", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[3]
         {
       typeof (int2),
       typeof (int),
-      typeof (HeightmapPixel).MakeByRefType()
+      typeof (global::HeightmapPixel).MakeByRefType()
         }, (ParameterModifier[]) null), (Delegate) value);
     }
 
@@ -111,12 +111,12 @@ public static class NeighbouringChunkData
         // instead, the lookup returns null.
         add => HookEndpointManager.Modify((MethodBase) typeof (global::NeighbouringChunkData).GetMethod("<Copy>g__CopyHeightmap|14_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new Type[2]
         {
-      typeof (Heightmap),
+      typeof (global::Heightmap),
       typeof (Allocator)
         }, (ParameterModifier[]) null), (Delegate) value);
         remove => HookEndpointManager.Unmodify((MethodBase) typeof (global::NeighbouringChunkData).GetMethod("<Copy>g__CopyHeightmap|14_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new Type[2]
         {
-      typeof (Heightmap),
+      typeof (global::Heightmap),
       typeof (Allocator)
         }, (ParameterModifier[]) null), (Delegate) value);
     }

@@ -23,14 +23,14 @@ namespace IL
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-                    typeof(global::OnTriggerEnter_Rotate).GetMethod("OnTriggerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Collider)}, null),
+                    typeof(global::OnTriggerEnter_Rotate).GetMethod("OnTriggerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Collider)}, null),
                     value
                 );
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-                    typeof(global::OnTriggerEnter_Rotate).GetMethod("OnTriggerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Collider)}, null),
+                    typeof(global::OnTriggerEnter_Rotate).GetMethod("OnTriggerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Collider)}, null),
                     value
                 );
             }

@@ -52,14 +52,14 @@ namespace IL
         {
             // The parameter array must list PointerEventData exactly, or the lookup finds no
             // method.
-            add => HookEndpointManager.Modify<On.SpringInteractions.hook_OnPointerEnter>(typeof(global::SpringInteractions).GetMethod("OnPointerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(UnityEngine.EventSystems.PointerEventData) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.SpringInteractions.hook_OnPointerEnter>(typeof(global::SpringInteractions).GetMethod("OnPointerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(UnityEngine.EventSystems.PointerEventData) }, null), value);
+            add => HookEndpointManager.Modify<On.SpringInteractions.hook_OnPointerEnter>(typeof(global::SpringInteractions).GetMethod("OnPointerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.SpringInteractions.hook_OnPointerEnter>(typeof(global::SpringInteractions).GetMethod("OnPointerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
         }
 
         public static event ILContext.Manipulator OnPointerExit
         {
-            add => HookEndpointManager.Modify<On.SpringInteractions.hook_OnPointerExit>(typeof(global::SpringInteractions).GetMethod("OnPointerExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(UnityEngine.EventSystems.PointerEventData) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.SpringInteractions.hook_OnPointerExit>(typeof(global::SpringInteractions).GetMethod("OnPointerExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(UnityEngine.EventSystems.PointerEventData) }, null), value);
+            add => HookEndpointManager.Modify<On.SpringInteractions.hook_OnPointerExit>(typeof(global::SpringInteractions).GetMethod("OnPointerExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.SpringInteractions.hook_OnPointerExit>(typeof(global::SpringInteractions).GetMethod("OnPointerExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
         }
 
         public static event ILContext.Manipulator Leave

@@ -137,10 +137,10 @@ namespace On
         /// passed on or skip the call when the trigger should be ignored.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnTriggerEnter(global::RecordingStartBall self, UnityEngine.Collider other);
+        public delegate void orig_OnTriggerEnter(global::RecordingStartBall self, global::UnityEngine.Collider other);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnTriggerEnter(global::On.RecordingStartBall.orig_OnTriggerEnter orig, global::RecordingStartBall self, UnityEngine.Collider other);
+        public delegate void hook_OnTriggerEnter(global::On.RecordingStartBall.orig_OnTriggerEnter orig, global::RecordingStartBall self, global::UnityEngine.Collider other);
         
         public static event hook_OnTriggerEnter OnTriggerEnter
         {

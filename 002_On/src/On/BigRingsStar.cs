@@ -29,7 +29,7 @@ public static class BigRingsStar
     /// The Collider type is passed so the lookup picks the one-argument overload and not another
     /// OnTriggerEnter.
     /// </summary>
-    public static event hook_OnTriggerEnter OnTriggerEnter { add => HookEndpointManager.Add<hook_OnTriggerEnter>(Method("OnTriggerEnter", typeof(UnityEngine.Collider)), value); remove => HookEndpointManager.Remove<hook_OnTriggerEnter>(Method("OnTriggerEnter", typeof(UnityEngine.Collider)), value); }
+    public static event hook_OnTriggerEnter OnTriggerEnter { add => HookEndpointManager.Add<hook_OnTriggerEnter>(Method("OnTriggerEnter", typeof(global::UnityEngine.Collider)), value); remove => HookEndpointManager.Remove<hook_OnTriggerEnter>(Method("OnTriggerEnter", typeof(global::UnityEngine.Collider)), value); }
     /// <summary>
     /// Targets only the parameterless constructor. A handler that never calls orig skips the
     /// constructor body.
@@ -40,7 +40,7 @@ public static class BigRingsStar
     /// Hook signatures are orig, then self, then the original arguments in the same order.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Awake(orig_Awake orig, global::BigRingsStar self);
-    [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_OnTriggerEnter(orig_OnTriggerEnter orig, global::BigRingsStar self, UnityEngine.Collider other);
+    [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_OnTriggerEnter(orig_OnTriggerEnter orig, global::BigRingsStar self, global::UnityEngine.Collider other);
     [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Start(orig_Start orig, global::BigRingsStar self);
     [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::BigRingsStar self);
     /// <summary>
@@ -48,7 +48,7 @@ public static class BigRingsStar
     /// chain, or the original method.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Awake(global::BigRingsStar self);
-    [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_OnTriggerEnter(global::BigRingsStar self, UnityEngine.Collider other);
+    [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_OnTriggerEnter(global::BigRingsStar self, global::UnityEngine.Collider other);
     [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Start(global::BigRingsStar self);
     [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::BigRingsStar self);
 }

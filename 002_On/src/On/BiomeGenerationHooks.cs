@@ -25,21 +25,21 @@ namespace On // hooks
         /// remain.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate NativeArray<Color32> orig_GenerateBiomeTypeTextureData(WorldData worldData, NativeParallelHashMap<byte, Biome.BiomeType> biomeIDToBiomeType);
+        public delegate NativeArray<Color32> orig_GenerateBiomeTypeTextureData(global::WorldData worldData, NativeParallelHashMap<byte, global::Biome.BiomeType> biomeIDToBiomeType);
         /// <summary>
         /// A handler receives orig first, then the game method's own arguments in the same order.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate NativeArray<Color32> hook_GenerateBiomeTypeTextureData(orig_GenerateBiomeTypeTextureData orig, WorldData worldData, NativeParallelHashMap<byte, Biome.BiomeType> biomeIDToBiomeType);
+        public delegate NativeArray<Color32> hook_GenerateBiomeTypeTextureData(orig_GenerateBiomeTypeTextureData orig, global::WorldData worldData, NativeParallelHashMap<byte, global::Biome.BiomeType> biomeIDToBiomeType);
         public static event hook_GenerateBiomeTypeTextureData GenerateBiomeTypeTextureData
         {
             // nameof here yields the event's own name, and that string is the game method looked
             // up. Renaming the event would silently retarget the lookup, so the event name must
             // stay identical to the game method's name.
-            add => HookEndpointManager.Add<hook_GenerateBiomeTypeTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateBiomeTypeTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData), typeof(NativeParallelHashMap<byte, Biome.BiomeType>) }, null), value);
+            add => HookEndpointManager.Add<hook_GenerateBiomeTypeTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateBiomeTypeTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData), typeof(NativeParallelHashMap<byte, global::Biome.BiomeType>) }, null), value);
             // Remove repeats the exact lookup from add, so the same method and delegate pair is
             // matched. Any change to the parameter list must be made in both accessors.
-            remove => HookEndpointManager.Remove<hook_GenerateBiomeTypeTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateBiomeTypeTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData), typeof(NativeParallelHashMap<byte, Biome.BiomeType>) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GenerateBiomeTypeTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateBiomeTypeTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData), typeof(NativeParallelHashMap<byte, global::Biome.BiomeType>) }, null), value);
         }
 
         /// <summary>
@@ -82,27 +82,27 @@ namespace On // hooks
         /// nothing else produces one for the caller.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::BiomeTextureGenerator.GlobalTextureData orig_GenerateGlobalBiomeColorAndHeightmapTextureData(WorldData worldData, NativeArray<Color32> biomeColors, List<Biome> biomes);
+        public delegate global::BiomeTextureGenerator.GlobalTextureData orig_GenerateGlobalBiomeColorAndHeightmapTextureData(global::WorldData worldData, NativeArray<Color32> biomeColors, List<global::Biome> biomes);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::BiomeTextureGenerator.GlobalTextureData hook_GenerateGlobalBiomeColorAndHeightmapTextureData(orig_GenerateGlobalBiomeColorAndHeightmapTextureData orig, WorldData worldData, NativeArray<Color32> biomeColors, List<Biome> biomes);
+        public delegate global::BiomeTextureGenerator.GlobalTextureData hook_GenerateGlobalBiomeColorAndHeightmapTextureData(orig_GenerateGlobalBiomeColorAndHeightmapTextureData orig, global::WorldData worldData, NativeArray<Color32> biomeColors, List<global::Biome> biomes);
         public static event hook_GenerateGlobalBiomeColorAndHeightmapTextureData GenerateGlobalBiomeColorAndHeightmapTextureData
         {
             // The three types must match the game signature in order. A List<Biome> parameter
             // changed to another collection type would no longer match.
-            add => HookEndpointManager.Add<hook_GenerateGlobalBiomeColorAndHeightmapTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateGlobalBiomeColorAndHeightmapTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData), typeof(NativeArray<Color32>), typeof(List<Biome>) }, null), value);
-            remove => HookEndpointManager.Remove<hook_GenerateGlobalBiomeColorAndHeightmapTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateGlobalBiomeColorAndHeightmapTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData), typeof(NativeArray<Color32>), typeof(List<Biome>) }, null), value);
+            add => HookEndpointManager.Add<hook_GenerateGlobalBiomeColorAndHeightmapTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateGlobalBiomeColorAndHeightmapTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData), typeof(NativeArray<Color32>), typeof(List<global::Biome>) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GenerateGlobalBiomeColorAndHeightmapTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateGlobalBiomeColorAndHeightmapTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData), typeof(NativeArray<Color32>), typeof(List<global::Biome>) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate NativeArray<half> orig_GenerateGrassSplatTextureData(WorldData worldData, int grassIndex, GrassType grassType);
+        public delegate NativeArray<half> orig_GenerateGrassSplatTextureData(global::WorldData worldData, int grassIndex, GrassType grassType);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate NativeArray<half> hook_GenerateGrassSplatTextureData(orig_GenerateGrassSplatTextureData orig, WorldData worldData, int grassIndex, GrassType grassType);
+        public delegate NativeArray<half> hook_GenerateGrassSplatTextureData(orig_GenerateGrassSplatTextureData orig, global::WorldData worldData, int grassIndex, GrassType grassType);
         public static event hook_GenerateGrassSplatTextureData GenerateGrassSplatTextureData
         {
             // grassIndex is an int and GrassType is a separate argument, so both appear in the
             // type array. Reordering them breaks the match.
-            add => HookEndpointManager.Add<hook_GenerateGrassSplatTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateGrassSplatTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData), typeof(int), typeof(GrassType) }, null), value);
-            remove => HookEndpointManager.Remove<hook_GenerateGrassSplatTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateGrassSplatTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData), typeof(int), typeof(GrassType) }, null), value);
+            add => HookEndpointManager.Add<hook_GenerateGrassSplatTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateGrassSplatTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData), typeof(int), typeof(GrassType) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GenerateGrassSplatTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateGrassSplatTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData), typeof(int), typeof(GrassType) }, null), value);
         }
 
         /// <summary>
@@ -111,40 +111,40 @@ namespace On // hooks
         /// disposing or it leaks native memory.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate NativeArray<Color32> orig_GenerateSplatTextureData(WorldData worldData, NativeParallelHashMap<int, int> biomesToTextureIndexMap);
+        public delegate NativeArray<Color32> orig_GenerateSplatTextureData(global::WorldData worldData, NativeParallelHashMap<int, int> biomesToTextureIndexMap);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate NativeArray<Color32> hook_GenerateSplatTextureData(orig_GenerateSplatTextureData orig, WorldData worldData, NativeParallelHashMap<int, int> biomesToTextureIndexMap);
+        public delegate NativeArray<Color32> hook_GenerateSplatTextureData(orig_GenerateSplatTextureData orig, global::WorldData worldData, NativeParallelHashMap<int, int> biomesToTextureIndexMap);
         public static event hook_GenerateSplatTextureData GenerateSplatTextureData
         {
-            add => HookEndpointManager.Add<hook_GenerateSplatTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateSplatTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData), typeof(NativeParallelHashMap<int, int>) }, null), value);
-            remove => HookEndpointManager.Remove<hook_GenerateSplatTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateSplatTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData), typeof(NativeParallelHashMap<int, int>) }, null), value);
+            add => HookEndpointManager.Add<hook_GenerateSplatTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateSplatTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData), typeof(NativeParallelHashMap<int, int>) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GenerateSplatTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateSplatTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData), typeof(NativeParallelHashMap<int, int>) }, null), value);
         }
 
         /// <summary>
         /// Takes only WorldData, so the type array in the lookup has a single entry.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate NativeArray<float> orig_GenerateWorldHeightmapTextureData(WorldData worldData);
+        public delegate NativeArray<float> orig_GenerateWorldHeightmapTextureData(global::WorldData worldData);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate NativeArray<float> hook_GenerateWorldHeightmapTextureData(orig_GenerateWorldHeightmapTextureData orig, WorldData worldData);
+        public delegate NativeArray<float> hook_GenerateWorldHeightmapTextureData(orig_GenerateWorldHeightmapTextureData orig, global::WorldData worldData);
         public static event hook_GenerateWorldHeightmapTextureData GenerateWorldHeightmapTextureData
         {
             // A one-element array still matters. It stops GetMethod from matching an overload with
             // more parameters.
-            add => HookEndpointManager.Add<hook_GenerateWorldHeightmapTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateWorldHeightmapTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData) }, null), value);
-            remove => HookEndpointManager.Remove<hook_GenerateWorldHeightmapTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateWorldHeightmapTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData) }, null), value);
+            add => HookEndpointManager.Add<hook_GenerateWorldHeightmapTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateWorldHeightmapTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GenerateWorldHeightmapTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateWorldHeightmapTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate NativeArray<float2> orig_GenerateWorldNormalTextureData(WorldData worldData);
+        public delegate NativeArray<float2> orig_GenerateWorldNormalTextureData(global::WorldData worldData);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate NativeArray<float2> hook_GenerateWorldNormalTextureData(orig_GenerateWorldNormalTextureData orig, WorldData worldData);
+        public delegate NativeArray<float2> hook_GenerateWorldNormalTextureData(orig_GenerateWorldNormalTextureData orig, global::WorldData worldData);
         public static event hook_GenerateWorldNormalTextureData GenerateWorldNormalTextureData
         {
             // Same single-parameter lookup as the heightmap event. The two differ only in name and
             // return type, so the name alone selects between them.
-            add => HookEndpointManager.Add<hook_GenerateWorldNormalTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateWorldNormalTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData) }, null), value);
-            remove => HookEndpointManager.Remove<hook_GenerateWorldNormalTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateWorldNormalTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData) }, null), value);
+            add => HookEndpointManager.Add<hook_GenerateWorldNormalTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateWorldNormalTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GenerateWorldNormalTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(GenerateWorldNormalTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData) }, null), value);
         }
     }
 }
@@ -163,8 +163,8 @@ namespace IL // raw IL edits
             // The lookup reuses the On event's name and the same parameter types. The IL edit then
             // lands on the same method that On handlers detour, so renaming or retyping one side
             // must be mirrored in the other.
-            add => HookEndpointManager.Modify<global::On.BiomeTextureGenerator.hook_GenerateBiomeTypeTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateBiomeTypeTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData), typeof(NativeParallelHashMap<byte, Biome.BiomeType>) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.BiomeTextureGenerator.hook_GenerateBiomeTypeTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateBiomeTypeTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData), typeof(NativeParallelHashMap<byte, Biome.BiomeType>) }, null), value);
+            add => HookEndpointManager.Modify<global::On.BiomeTextureGenerator.hook_GenerateBiomeTypeTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateBiomeTypeTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData), typeof(NativeParallelHashMap<byte, global::Biome.BiomeType>) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.BiomeTextureGenerator.hook_GenerateBiomeTypeTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateBiomeTypeTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData), typeof(NativeParallelHashMap<byte, global::Biome.BiomeType>) }, null), value);
         }
 
         public static class GlobalTextureData
@@ -190,32 +190,32 @@ namespace IL // raw IL edits
         {
             // Mirrors the On event's lookup exactly. A drift between the two would attach the IL
             // edit to a different method than the detour.
-            add => HookEndpointManager.Modify<global::On.BiomeTextureGenerator.hook_GenerateGlobalBiomeColorAndHeightmapTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateGlobalBiomeColorAndHeightmapTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData), typeof(NativeArray<Color32>), typeof(List<Biome>) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.BiomeTextureGenerator.hook_GenerateGlobalBiomeColorAndHeightmapTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateGlobalBiomeColorAndHeightmapTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData), typeof(NativeArray<Color32>), typeof(List<Biome>) }, null), value);
+            add => HookEndpointManager.Modify<global::On.BiomeTextureGenerator.hook_GenerateGlobalBiomeColorAndHeightmapTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateGlobalBiomeColorAndHeightmapTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData), typeof(NativeArray<Color32>), typeof(List<global::Biome>) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.BiomeTextureGenerator.hook_GenerateGlobalBiomeColorAndHeightmapTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateGlobalBiomeColorAndHeightmapTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData), typeof(NativeArray<Color32>), typeof(List<global::Biome>) }, null), value);
         }
 
         public static event ILContext.Manipulator GenerateGrassSplatTextureData
         {
-            add => HookEndpointManager.Modify<global::On.BiomeTextureGenerator.hook_GenerateGrassSplatTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateGrassSplatTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData), typeof(int), typeof(GrassType) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.BiomeTextureGenerator.hook_GenerateGrassSplatTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateGrassSplatTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData), typeof(int), typeof(GrassType) }, null), value);
+            add => HookEndpointManager.Modify<global::On.BiomeTextureGenerator.hook_GenerateGrassSplatTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateGrassSplatTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData), typeof(int), typeof(GrassType) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.BiomeTextureGenerator.hook_GenerateGrassSplatTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateGrassSplatTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData), typeof(int), typeof(GrassType) }, null), value);
         }
 
         public static event ILContext.Manipulator GenerateSplatTextureData
         {
-            add => HookEndpointManager.Modify<global::On.BiomeTextureGenerator.hook_GenerateSplatTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateSplatTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData), typeof(NativeParallelHashMap<int, int>) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.BiomeTextureGenerator.hook_GenerateSplatTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateSplatTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData), typeof(NativeParallelHashMap<int, int>) }, null), value);
+            add => HookEndpointManager.Modify<global::On.BiomeTextureGenerator.hook_GenerateSplatTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateSplatTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData), typeof(NativeParallelHashMap<int, int>) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.BiomeTextureGenerator.hook_GenerateSplatTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateSplatTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData), typeof(NativeParallelHashMap<int, int>) }, null), value);
         }
 
         public static event ILContext.Manipulator GenerateWorldHeightmapTextureData
         {
-            add => HookEndpointManager.Modify<global::On.BiomeTextureGenerator.hook_GenerateWorldHeightmapTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateWorldHeightmapTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.BiomeTextureGenerator.hook_GenerateWorldHeightmapTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateWorldHeightmapTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData) }, null), value);
+            add => HookEndpointManager.Modify<global::On.BiomeTextureGenerator.hook_GenerateWorldHeightmapTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateWorldHeightmapTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.BiomeTextureGenerator.hook_GenerateWorldHeightmapTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateWorldHeightmapTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData) }, null), value);
         }
 
         public static event ILContext.Manipulator GenerateWorldNormalTextureData
         {
-            add => HookEndpointManager.Modify<global::On.BiomeTextureGenerator.hook_GenerateWorldNormalTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateWorldNormalTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.BiomeTextureGenerator.hook_GenerateWorldNormalTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateWorldNormalTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(WorldData) }, null), value);
+            add => HookEndpointManager.Modify<global::On.BiomeTextureGenerator.hook_GenerateWorldNormalTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateWorldNormalTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.BiomeTextureGenerator.hook_GenerateWorldNormalTextureData>(typeof(global::BiomeTextureGenerator).GetMethod(nameof(global::On.BiomeTextureGenerator.GenerateWorldNormalTextureData), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::WorldData) }, null), value);
         }
     }
 }

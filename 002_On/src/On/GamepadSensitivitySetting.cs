@@ -87,12 +87,12 @@ namespace On
         /// Delegate type for <c>UnityEngine.Localization.LocalizedString GamepadSensitivitySetting.GetDisplayName()</c> hooks.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::GamepadSensitivitySetting self);
+        public delegate global::UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::GamepadSensitivitySetting self);
         /// <summary>
         /// Delegate type for <c>UnityEngine.Localization.LocalizedString GamepadSensitivitySetting.GetDisplayName()</c> hooks.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Localization.LocalizedString hook_GetDisplayName(orig_GetDisplayName orig, global::GamepadSensitivitySetting self);
+        public delegate global::UnityEngine.Localization.LocalizedString hook_GetDisplayName(orig_GetDisplayName orig, global::GamepadSensitivitySetting self);
         /// <summary>
         /// Hooks <c>UnityEngine.Localization.LocalizedString GamepadSensitivitySetting.GetDisplayName()</c> allowing for tampering with method inputs, outputs, and behavior.
         /// </summary>

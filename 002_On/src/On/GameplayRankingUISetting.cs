@@ -61,12 +61,12 @@ namespace On
         /// Delegate type for <c>System.Collections.Generic.List`1&lt;UnityEngine.Localization.LocalizedString&gt; GameplayRankingUISetting.GetLocalizedChoices()</c> hooks.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<UnityEngine.Localization.LocalizedString> orig_GetLocalizedChoices(global::GameplayRankingUISetting self);
+        public delegate System.Collections.Generic.List<global::UnityEngine.Localization.LocalizedString> orig_GetLocalizedChoices(global::GameplayRankingUISetting self);
         /// <summary>
         /// Delegate type for <c>System.Collections.Generic.List`1&lt;UnityEngine.Localization.LocalizedString&gt; GameplayRankingUISetting.GetLocalizedChoices()</c> hooks.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<UnityEngine.Localization.LocalizedString> hook_GetLocalizedChoices(orig_GetLocalizedChoices orig, global::GameplayRankingUISetting self);
+        public delegate System.Collections.Generic.List<global::UnityEngine.Localization.LocalizedString> hook_GetLocalizedChoices(orig_GetLocalizedChoices orig, global::GameplayRankingUISetting self);
         /// <summary>
         /// Hooks <c>System.Collections.Generic.List`1&lt;UnityEngine.Localization.LocalizedString&gt; GameplayRankingUISetting.GetLocalizedChoices()</c> allowing for tampering with method inputs, outputs, and behavior.
         /// </summary>
@@ -85,12 +85,12 @@ namespace On
         /// Delegate type for <c>UnityEngine.Localization.LocalizedString GameplayRankingUISetting.GetDisplayName()</c> hooks.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::GameplayRankingUISetting self);
+        public delegate global::UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::GameplayRankingUISetting self);
         /// <summary>
         /// Delegate type for <c>UnityEngine.Localization.LocalizedString GameplayRankingUISetting.GetDisplayName()</c> hooks.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Localization.LocalizedString hook_GetDisplayName(orig_GetDisplayName orig, global::GameplayRankingUISetting self);
+        public delegate global::UnityEngine.Localization.LocalizedString hook_GetDisplayName(orig_GetDisplayName orig, global::GameplayRankingUISetting self);
         /// <summary>
         /// Hooks <c>UnityEngine.Localization.LocalizedString GameplayRankingUISetting.GetDisplayName()</c> allowing for tampering with method inputs, outputs, and behavior.
         /// </summary>

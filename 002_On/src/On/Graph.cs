@@ -58,10 +58,10 @@ namespace On
         /// without waiting for the dispose.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle orig_Dispose(UnityEngine.Splines.NativeSpline self, global::Unity.Jobs.JobHandle jobHandle);
+        public delegate global::Unity.Jobs.JobHandle orig_Dispose(global::UnityEngine.Splines.NativeSpline self, global::Unity.Jobs.JobHandle jobHandle);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle hook_Dispose(orig_Dispose orig, UnityEngine.Splines.NativeSpline self, global::Unity.Jobs.JobHandle jobHandle);
+        public delegate global::Unity.Jobs.JobHandle hook_Dispose(orig_Dispose orig, global::UnityEngine.Splines.NativeSpline self, global::Unity.Jobs.JobHandle jobHandle);
 
         /// <summary>
         /// Unity.Mathematics.Random is a struct passed by value. Random state advanced inside the
@@ -136,10 +136,10 @@ namespace On
         /// two delegate pairs distinct. Renaming either one detaches it from its overload.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds(UnityEngine.Splines.SplineContainer me, int totalSamples, global::Unity.Mathematics.float3 worldPositionOfSpline, global::UnityEngine.Bounds bounds);
+        public delegate float orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds(global::UnityEngine.Splines.SplineContainer me, int totalSamples, global::Unity.Mathematics.float3 worldPositionOfSpline, global::UnityEngine.Bounds bounds);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds(orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds orig, UnityEngine.Splines.SplineContainer me, int totalSamples, global::Unity.Mathematics.float3 worldPositionOfSpline, global::UnityEngine.Bounds bounds);
+        public delegate float hook_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds(orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds orig, global::UnityEngine.Splines.SplineContainer me, int totalSamples, global::Unity.Mathematics.float3 worldPositionOfSpline, global::UnityEngine.Bounds bounds);
 
         /// <summary>
         /// This overload adds an explicit Spline after the bounds, and everything before it matches
@@ -147,16 +147,16 @@ namespace On
         /// other.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds_Spline(UnityEngine.Splines.SplineContainer me, int totalSamples, global::Unity.Mathematics.float3 worldPositionOfSpline, global::UnityEngine.Bounds bounds, UnityEngine.Splines.Spline spline);
+        public delegate float orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds_Spline(global::UnityEngine.Splines.SplineContainer me, int totalSamples, global::Unity.Mathematics.float3 worldPositionOfSpline, global::UnityEngine.Bounds bounds, global::UnityEngine.Splines.Spline spline);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds_Spline(orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds_Spline orig, UnityEngine.Splines.SplineContainer me, int totalSamples, global::Unity.Mathematics.float3 worldPositionOfSpline, global::UnityEngine.Bounds bounds, UnityEngine.Splines.Spline spline);
+        public delegate float hook_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds_Spline(orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds_Spline orig, global::UnityEngine.Splines.SplineContainer me, int totalSamples, global::Unity.Mathematics.float3 worldPositionOfSpline, global::UnityEngine.Bounds bounds, global::UnityEngine.Splines.Spline spline);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_PDistanceToSpline(UnityEngine.Splines.SplineContainer me, int samplesPerMeter, Vector3 worldPosition);
+        public delegate float orig_PDistanceToSpline(global::UnityEngine.Splines.SplineContainer me, int samplesPerMeter, Vector3 worldPosition);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_PDistanceToSpline(orig_PDistanceToSpline orig, UnityEngine.Splines.SplineContainer me, int samplesPerMeter, Vector3 worldPosition);
+        public delegate float hook_PDistanceToSpline(orig_PDistanceToSpline orig, global::UnityEngine.Splines.SplineContainer me, int samplesPerMeter, Vector3 worldPosition);
 
         /// <summary>
         /// me is passed by ref, so the original can change the caller's variable and also return a

@@ -81,9 +81,9 @@ namespace On
         /// one itself.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.RaycastHit orig_FindGroundPos(global::Item_PlaceRingOnPerfectLanding self, global::UnityEngine.Vector3 goPos);
+        public delegate global::UnityEngine.RaycastHit orig_FindGroundPos(global::Item_PlaceRingOnPerfectLanding self, global::UnityEngine.Vector3 goPos);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.RaycastHit hook_FindGroundPos(orig_FindGroundPos orig, global::Item_PlaceRingOnPerfectLanding self, global::UnityEngine.Vector3 goPos);
+        public delegate global::UnityEngine.RaycastHit hook_FindGroundPos(orig_FindGroundPos orig, global::Item_PlaceRingOnPerfectLanding self, global::UnityEngine.Vector3 goPos);
         /// <summary>
         /// A handler can change goPos before passing it to orig, or change the hit that orig
         /// returns.

@@ -45,9 +45,9 @@ namespace On {
         /// build a LocalizedString.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::MasterVolumeSetting self);
+        public delegate global::UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::MasterVolumeSetting self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Localization.LocalizedString hook_GetDisplayName(orig_GetDisplayName orig, global::MasterVolumeSetting self);
+        public delegate global::UnityEngine.Localization.LocalizedString hook_GetDisplayName(orig_GetDisplayName orig, global::MasterVolumeSetting self);
         public static event hook_GetDisplayName GetDisplayName {
             add {
                 HookEndpointManager.Add<hook_GetDisplayName>(typeof(global::MasterVolumeSetting).GetMethod("GetDisplayName", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);

@@ -119,26 +119,26 @@ namespace On {
         /// The argument orig points to the original implementation.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Localization.LocalizedString hook_GetDisplayName(orig_GetDisplayName orig, global::WorldQualitySetting self);
+        public delegate global::UnityEngine.Localization.LocalizedString hook_GetDisplayName(orig_GetDisplayName orig, global::WorldQualitySetting self);
 
         /// <summary>
         /// Delegate type for the original method of <see cref="GetDisplayName"/>.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::WorldQualitySetting self);
+        public delegate global::UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::WorldQualitySetting self);
 
         /// <summary>
         /// Delegate for override-style modifications of <see cref="GetLocalizedChoices"/>.
         /// The argument orig points to the original implementation.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate List<UnityEngine.Localization.LocalizedString> hook_GetLocalizedChoices(orig_GetLocalizedChoices orig, global::WorldQualitySetting self);
+        public delegate List<global::UnityEngine.Localization.LocalizedString> hook_GetLocalizedChoices(orig_GetLocalizedChoices orig, global::WorldQualitySetting self);
 
         /// <summary>
         /// Delegate type for the original method of <see cref="GetLocalizedChoices"/>.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate List<UnityEngine.Localization.LocalizedString> orig_GetLocalizedChoices(global::WorldQualitySetting self);
+        public delegate List<global::UnityEngine.Localization.LocalizedString> orig_GetLocalizedChoices(global::WorldQualitySetting self);
 
         /// <summary>
         /// Delegate for override-style modifications of <see cref="GetResolution"/>.

@@ -257,13 +257,13 @@ namespace On
         /// Delegate type to hook global::WorldGenerator.SetGrassSplat. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetGrassSplat(orig_SetGrassSplat orig, global::WorldGenerator self, global::Landfall.Grass.GrassType grassType, UnityEngine.Texture2D grassSplat);
+        public delegate void hook_SetGrassSplat(orig_SetGrassSplat orig, global::WorldGenerator self, global::Landfall.Grass.GrassType grassType, global::UnityEngine.Texture2D grassSplat);
 
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.SetGrassSplat. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetGrassSplat(global::WorldGenerator self, global::Landfall.Grass.GrassType grassType, UnityEngine.Texture2D grassSplat);
+        public delegate void orig_SetGrassSplat(global::WorldGenerator self, global::Landfall.Grass.GrassType grassType, global::UnityEngine.Texture2D grassSplat);
 
         /// <summary>
         /// Add a hook to run before (and/or after, and/or instead of) all invocations of global::WorldGenerator.SetGrassSplat. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
@@ -273,22 +273,22 @@ namespace On
         {
             // The two types must appear in the target's parameter order, GrassType then Texture2D.
             // The hook receives them in that same order after orig and self.
-            add => MethodBase_Add<global::On.WorldGenerator.hook_SetGrassSplat>(typeof(global::WorldGenerator).GetMethod("SetGrassSplat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Landfall.Grass.GrassType), typeof(UnityEngine.Texture2D) }, null), value);
+            add => MethodBase_Add<global::On.WorldGenerator.hook_SetGrassSplat>(typeof(global::WorldGenerator).GetMethod("SetGrassSplat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Landfall.Grass.GrassType), typeof(global::UnityEngine.Texture2D) }, null), value);
             // Same two-type lookup as the add accessor.
-            remove => MethodBase_Remove<global::On.WorldGenerator.hook_SetGrassSplat>(typeof(global::WorldGenerator).GetMethod("SetGrassSplat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Landfall.Grass.GrassType), typeof(UnityEngine.Texture2D) }, null), value);
+            remove => MethodBase_Remove<global::On.WorldGenerator.hook_SetGrassSplat>(typeof(global::WorldGenerator).GetMethod("SetGrassSplat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Landfall.Grass.GrassType), typeof(global::UnityEngine.Texture2D) }, null), value);
         }
 
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.MakeChunk. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_MakeChunk(orig_MakeChunk orig, global::WorldGenerator self, global::ChunkData chunkData, global::NeighbouringChunkData neighbouringChunkData, System.Collections.Generic.List<UnityEngine.Texture2D> uniqueTextures);
+        public delegate void hook_MakeChunk(orig_MakeChunk orig, global::WorldGenerator self, global::ChunkData chunkData, global::NeighbouringChunkData neighbouringChunkData, System.Collections.Generic.List<global::UnityEngine.Texture2D> uniqueTextures);
 
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.MakeChunk. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_MakeChunk(global::WorldGenerator self, global::ChunkData chunkData, global::NeighbouringChunkData neighbouringChunkData, System.Collections.Generic.List<UnityEngine.Texture2D> uniqueTextures);
+        public delegate void orig_MakeChunk(global::WorldGenerator self, global::ChunkData chunkData, global::NeighbouringChunkData neighbouringChunkData, System.Collections.Generic.List<global::UnityEngine.Texture2D> uniqueTextures);
 
         /// <summary>
         /// Add a hook to run before (and/or after, and/or instead of) all invocations of global::WorldGenerator.MakeChunk. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
@@ -300,9 +300,9 @@ namespace On
             // the match, so a target taking a list of another type, or an interface such as IList,
             // would not be found. The three types must follow the target's declared parameter
             // order.
-            add => MethodBase_Add<global::On.WorldGenerator.hook_MakeChunk>(typeof(global::WorldGenerator).GetMethod("MakeChunk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ChunkData), typeof(global::NeighbouringChunkData), typeof(System.Collections.Generic.List<UnityEngine.Texture2D>) }, null), value);
+            add => MethodBase_Add<global::On.WorldGenerator.hook_MakeChunk>(typeof(global::WorldGenerator).GetMethod("MakeChunk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ChunkData), typeof(global::NeighbouringChunkData), typeof(System.Collections.Generic.List<global::UnityEngine.Texture2D>) }, null), value);
             // This mirrors the add lookup, generic argument included.
-            remove => MethodBase_Remove<global::On.WorldGenerator.hook_MakeChunk>(typeof(global::WorldGenerator).GetMethod("MakeChunk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ChunkData), typeof(global::NeighbouringChunkData), typeof(System.Collections.Generic.List<UnityEngine.Texture2D>) }, null), value);
+            remove => MethodBase_Remove<global::On.WorldGenerator.hook_MakeChunk>(typeof(global::WorldGenerator).GetMethod("MakeChunk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ChunkData), typeof(global::NeighbouringChunkData), typeof(System.Collections.Generic.List<global::UnityEngine.Texture2D>) }, null), value);
         }
 
         /// <summary>
@@ -446,13 +446,13 @@ namespace On
         /// Delegate type to hook global::WorldGenerator.GetBiomeList. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<Biome> hook_GetBiomeList(orig_GetBiomeList orig, global::WorldGenerator self);
+        public delegate System.Collections.Generic.List<global::Biome> hook_GetBiomeList(orig_GetBiomeList orig, global::WorldGenerator self);
 
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.GetBiomeList. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<Biome> orig_GetBiomeList(global::WorldGenerator self);
+        public delegate System.Collections.Generic.List<global::Biome> orig_GetBiomeList(global::WorldGenerator self);
 
         /// <summary>
         /// Add a hook to run before (and/or after, and/or instead of) all invocations of global::WorldGenerator.GetBiomeList. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.

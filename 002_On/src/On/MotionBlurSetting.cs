@@ -82,9 +82,9 @@ namespace On {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::MotionBlurSetting self);
+        public delegate global::UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::MotionBlurSetting self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Localization.LocalizedString hook_GetDisplayName(orig_GetDisplayName orig, global::MotionBlurSetting self);
+        public delegate global::UnityEngine.Localization.LocalizedString hook_GetDisplayName(orig_GetDisplayName orig, global::MotionBlurSetting self);
         public static event hook_GetDisplayName GetDisplayName {
             add {
                 HookEndpointManager.Add<hook_GetDisplayName>(typeof(global::MotionBlurSetting).GetMethod("GetDisplayName", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
@@ -99,9 +99,9 @@ namespace On {
         /// orig changes the object the caller gets, rather than a private copy.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate List<UnityEngine.Localization.LocalizedString> orig_GetLocalizedChoices(global::MotionBlurSetting self);
+        public delegate List<global::UnityEngine.Localization.LocalizedString> orig_GetLocalizedChoices(global::MotionBlurSetting self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate List<UnityEngine.Localization.LocalizedString> hook_GetLocalizedChoices(orig_GetLocalizedChoices orig, global::MotionBlurSetting self);
+        public delegate List<global::UnityEngine.Localization.LocalizedString> hook_GetLocalizedChoices(orig_GetLocalizedChoices orig, global::MotionBlurSetting self);
         public static event hook_GetLocalizedChoices GetLocalizedChoices {
             add {
                 HookEndpointManager.Add<hook_GetLocalizedChoices>(typeof(global::MotionBlurSetting).GetMethod("GetLocalizedChoices", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);

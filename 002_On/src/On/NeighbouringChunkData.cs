@@ -58,27 +58,27 @@ public static partial class NeighbouringChunkData
       ref global::NeighbouringChunkData self,
       int2 coord,
       int resolution,
-      out HeightmapPixel pixel);
+      out global::HeightmapPixel pixel);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool hook_AttemptSample(
       NeighbouringChunkData.orig_AttemptSample orig,
       ref global::NeighbouringChunkData self,
       int2 coord,
       int resolution,
-      out HeightmapPixel pixel);
+      out global::HeightmapPixel pixel);
     public static event NeighbouringChunkData.hook_AttemptSample AttemptSample
     {
         add => HookEndpointManager.Add((MethodBase) typeof (global::NeighbouringChunkData).GetMethod("AttemptSample", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance), (Binder) null, new Type[3]
         {
       typeof (int2),
       typeof (int),
-      typeof (HeightmapPixel).MakeByRefType()
+      typeof (global::HeightmapPixel).MakeByRefType()
         }, (ParameterModifier[]) null), (Delegate) value);
         remove => HookEndpointManager.Remove((MethodBase) typeof (global::NeighbouringChunkData).GetMethod("AttemptSample", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance), (Binder) null, new Type[3]
         {
       typeof (int2),
       typeof (int),
-      typeof (HeightmapPixel).MakeByRefType()
+      typeof (global::HeightmapPixel).MakeByRefType()
         }, (ParameterModifier[]) null), (Delegate) value);
     }
 
@@ -87,13 +87,13 @@ public static partial class NeighbouringChunkData
     /// type array lists three ints.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Optionable<Heightmap> orig_FindCorrectHeightmap(
+    public delegate Optionable<global::Heightmap> orig_FindCorrectHeightmap(
       ref global::NeighbouringChunkData self,
       int x,
       int y,
       int resolution);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Optionable<Heightmap> hook_FindCorrectHeightmap(
+    public delegate Optionable<global::Heightmap> hook_FindCorrectHeightmap(
       NeighbouringChunkData.orig_FindCorrectHeightmap orig,
       ref global::NeighbouringChunkData self,
       int x,
@@ -164,13 +164,13 @@ public static partial class NeighbouringChunkData
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Optionable<Heightmap> orig_CopyLambda(
-      Optionable<Heightmap> source,
+    public delegate Optionable<global::Heightmap> orig_CopyLambda(
+      Optionable<global::Heightmap> source,
       ValueType p1);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Optionable<Heightmap> hook_CopyLambda(
+    public delegate Optionable<global::Heightmap> hook_CopyLambda(
       NeighbouringChunkData.orig_CopyLambda orig,
-      Optionable<Heightmap> source,
+      Optionable<global::Heightmap> source,
       ValueType p2);
 
     /// <summary>
@@ -178,11 +178,11 @@ public static partial class NeighbouringChunkData
     /// above.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Heightmap orig_CopyHeightmap(Heightmap heightmap, Allocator allocator);
+    public delegate global::Heightmap orig_CopyHeightmap(global::Heightmap heightmap, Allocator allocator);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Heightmap hook_CopyHeightmap(
+    public delegate global::Heightmap hook_CopyHeightmap(
       NeighbouringChunkData.orig_CopyHeightmap orig,
-      Heightmap heightmap,
+      global::Heightmap heightmap,
       Allocator allocator);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -218,12 +218,12 @@ public static partial class NeighbouringChunkData
     {
         add => HookEndpointManager.Add((MethodBase) typeof (global::NeighbouringChunkData).GetMethod("<Copy>g__CopyHeightmap|14_1", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static), (Binder) null, new Type[2]
         {
-      typeof (Heightmap),
+      typeof (global::Heightmap),
       typeof (Allocator)
         }, (ParameterModifier[]) null), (Delegate) value);
         remove => HookEndpointManager.Remove((MethodBase) typeof (global::NeighbouringChunkData).GetMethod("<Copy>g__CopyHeightmap|14_1", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static), (Binder) null, new Type[2]
         {
-      typeof (Heightmap),
+      typeof (global::Heightmap),
       typeof (Allocator)
         }, (ParameterModifier[]) null), (Delegate) value);
     }

@@ -66,12 +66,12 @@ namespace On
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::AdvancedRebindingSetting self);
+        public delegate global::UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::AdvancedRebindingSetting self);
         /// <summary>
         /// A hook may wrap or substitute the LocalizedString the game would show for this setting.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Localization.LocalizedString hook_GetDisplayName(orig_GetDisplayName orig, global::AdvancedRebindingSetting self);
+        public delegate global::UnityEngine.Localization.LocalizedString hook_GetDisplayName(orig_GetDisplayName orig, global::AdvancedRebindingSetting self);
         public static event hook_GetDisplayName GetDisplayName
         {
             add

@@ -62,12 +62,12 @@ namespace On
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::AllowLowContrastBiomeVariationsSetting self);
+        public delegate global::UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::AllowLowContrastBiomeVariationsSetting self);
         /// <summary>
         /// A hook may swap the LocalizedString used as the setting's label.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Localization.LocalizedString hook_GetDisplayName(orig_GetDisplayName orig, global::AllowLowContrastBiomeVariationsSetting self);
+        public delegate global::UnityEngine.Localization.LocalizedString hook_GetDisplayName(orig_GetDisplayName orig, global::AllowLowContrastBiomeVariationsSetting self);
         public static event hook_GetDisplayName GetDisplayName
         {
             add

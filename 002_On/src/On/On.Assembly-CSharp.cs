@@ -36,7 +36,7 @@ namespace On {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DifficultyPresetSetting.hook_GetCategory>((global::System.Reflection.MethodBase)typeof(global::DifficultyPresetSetting).GetMethod("GetCategory", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::DifficultyPresetSetting self);
+        public delegate global::UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::DifficultyPresetSetting self);
         public static event global::On.DifficultyPresetSetting.hook_GetCurrentValue GetCurrentValue {
             // GetCurrentValue takes no parameters, so an empty type array is passed. Passing null
             // instead would not select the parameterless overload in the same way.
@@ -56,7 +56,7 @@ namespace On {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DifficultyPresetSetting.hook_GetLocalizedChoices>((global::System.Reflection.MethodBase)typeof(global::DifficultyPresetSetting).GetMethod("GetLocalizedChoices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<UnityEngine.Localization.LocalizedString> orig_GetLocalizedChoices(global::DifficultyPresetSetting self);
+        public delegate System.Collections.Generic.List<global::UnityEngine.Localization.LocalizedString> orig_GetLocalizedChoices(global::DifficultyPresetSetting self);
         public static event global::On.DifficultyPresetSetting.hook_OnAnySettingChanged OnAnySettingChanged {
             // OnAnySettingChanged is found by its single Setting parameter. The obj argument is
             // the setting that changed, which may be a different setting from self.
@@ -78,13 +78,13 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string hook_GetCategory(global::On.DifficultyPresetSetting.orig_GetCategory orig, global::DifficultyPresetSetting self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Localization.LocalizedString hook_GetDisplayName(global::On.DifficultyPresetSetting.orig_GetDisplayName orig, global::DifficultyPresetSetting self);
+        public delegate global::UnityEngine.Localization.LocalizedString hook_GetDisplayName(global::On.DifficultyPresetSetting.orig_GetDisplayName orig, global::DifficultyPresetSetting self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::DifficultyPresetSetting.Presets hook_GetCurrentValue(global::On.DifficultyPresetSetting.orig_GetCurrentValue orig, global::DifficultyPresetSetting self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::DifficultyPresetSetting.Presets hook_GetDefaultValue(global::On.DifficultyPresetSetting.orig_GetDefaultValue orig, global::DifficultyPresetSetting self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<UnityEngine.Localization.LocalizedString> hook_GetLocalizedChoices(global::On.DifficultyPresetSetting.orig_GetLocalizedChoices orig, global::DifficultyPresetSetting self);
+        public delegate System.Collections.Generic.List<global::UnityEngine.Localization.LocalizedString> hook_GetLocalizedChoices(global::On.DifficultyPresetSetting.orig_GetLocalizedChoices orig, global::DifficultyPresetSetting self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnAnySettingChanged(global::On.DifficultyPresetSetting.orig_OnAnySettingChanged orig, global::DifficultyPresetSetting self, global::Zorro.Settings.Setting obj);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

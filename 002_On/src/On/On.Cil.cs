@@ -195,10 +195,10 @@ namespace On
         public delegate global::Unity.Mathematics.float2 hook_GetMinMaxValue(global::On.FragmentModifierFrequencyDifficulty.orig_GetMinMaxValue orig, global::FragmentModifierFrequencyDifficulty self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::FragmentModifierFrequencyDifficulty self);
+        public delegate global::UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::FragmentModifierFrequencyDifficulty self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Localization.LocalizedString hook_GetDisplayName(global::On.FragmentModifierFrequencyDifficulty.orig_GetDisplayName orig, global::FragmentModifierFrequencyDifficulty self);
+        public delegate global::UnityEngine.Localization.LocalizedString hook_GetDisplayName(global::On.FragmentModifierFrequencyDifficulty.orig_GetDisplayName orig, global::FragmentModifierFrequencyDifficulty self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate string orig_GetCategory(global::FragmentModifierFrequencyDifficulty self);

@@ -38,19 +38,19 @@ namespace On
 	public static class OldChunkGenerator
 	{
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::OldChunkGenerator self, BurstedChunkData chunkData);
+        public delegate void orig_ctor(ref global::OldChunkGenerator self, global::BurstedChunkData chunkData);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.OldChunkGenerator.orig_ctor orig, ref global::OldChunkGenerator self, BurstedChunkData chunkData);
+        public delegate void hook_ctor(global::On.OldChunkGenerator.orig_ctor orig, ref global::OldChunkGenerator self, global::BurstedChunkData chunkData);
 
         public static event global::On.OldChunkGenerator.hook_ctor ctor
         {
             add
             {
-                HookEndpointManager.Add<global::On.OldChunkGenerator.hook_ctor>(typeof(global::OldChunkGenerator).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(BurstedChunkData) }, null), value);
+                HookEndpointManager.Add<global::On.OldChunkGenerator.hook_ctor>(typeof(global::OldChunkGenerator).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::BurstedChunkData) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<global::On.OldChunkGenerator.hook_ctor>(typeof(global::OldChunkGenerator).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(BurstedChunkData) }, null), value);
+                HookEndpointManager.Remove<global::On.OldChunkGenerator.hook_ctor>(typeof(global::OldChunkGenerator).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::BurstedChunkData) }, null), value);
             }
         }
     }
@@ -68,11 +68,11 @@ namespace IL
             {
                 // The lookup must match the On ctor event exactly so both hook kinds reach one
                 // constructor.
-                HookEndpointManager.Modify<global::On.OldChunkGenerator.hook_ctor>(typeof(global::OldChunkGenerator).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(BurstedChunkData) }, null), value);
+                HookEndpointManager.Modify<global::On.OldChunkGenerator.hook_ctor>(typeof(global::OldChunkGenerator).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::BurstedChunkData) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.OldChunkGenerator.hook_ctor>(typeof(global::OldChunkGenerator).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(BurstedChunkData) }, null), value);
+                HookEndpointManager.Unmodify<global::On.OldChunkGenerator.hook_ctor>(typeof(global::OldChunkGenerator).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::BurstedChunkData) }, null), value);
             }
         }
     }

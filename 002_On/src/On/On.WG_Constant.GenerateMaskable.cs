@@ -51,11 +51,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<global::On.WG_Constant.hook_GenerateMaskable>(typeof(global::WG_Constant).GetMethod("GenerateMaskable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NeighbouringChunkData),typeof(BurstedChunkData) }, null), value);
+                HookEndpointManager.Modify<global::On.WG_Constant.hook_GenerateMaskable>(typeof(global::WG_Constant).GetMethod("GenerateMaskable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::NeighbouringChunkData),typeof(global::BurstedChunkData) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.WG_Constant.hook_GenerateMaskable>(typeof(global::WG_Constant).GetMethod("GenerateMaskable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NeighbouringChunkData),typeof(BurstedChunkData) }, null), value);
+                HookEndpointManager.Unmodify<global::On.WG_Constant.hook_GenerateMaskable>(typeof(global::WG_Constant).GetMethod("GenerateMaskable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::NeighbouringChunkData),typeof(global::BurstedChunkData) }, null), value);
             }
         }
 

@@ -19,11 +19,11 @@ namespace On{
         [EditorBrowsable(EditorBrowsableState.Never)]
         public
         delegate
-        void orig_OnTriggerEnter(global::OnTriggerEnter_Rotate self, UnityEngine.Collider other);
+        void orig_OnTriggerEnter(global::OnTriggerEnter_Rotate self, global::UnityEngine.Collider other);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public
         delegate
-        void hook_OnTriggerEnter(orig_OnTriggerEnter orig, global::OnTriggerEnter_Rotate self, UnityEngine.Collider other);
+        void hook_OnTriggerEnter(orig_OnTriggerEnter orig, global::OnTriggerEnter_Rotate self, global::UnityEngine.Collider other);
         /// <summary>
         /// The parameter list in the lookup must name Collider exactly; with a different list
         /// GetMethod returns null.
@@ -33,7 +33,7 @@ namespace On{
             add
             {
                 HookEndpointManager.Add(
-                    typeof(global::OnTriggerEnter_Rotate).GetMethod("OnTriggerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Collider)}, null),
+                    typeof(global::OnTriggerEnter_Rotate).GetMethod("OnTriggerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Collider)}, null),
                     value
                 );
             }
@@ -41,7 +41,7 @@ namespace On{
             remove
             {
                 HookEndpointManager.Remove(
-                    typeof(global::OnTriggerEnter_Rotate).GetMethod("OnTriggerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Collider)}, null),
+                    typeof(global::OnTriggerEnter_Rotate).GetMethod("OnTriggerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Collider)}, null),
                     value
                 );
             }

@@ -114,9 +114,9 @@ namespace On {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Unity.Mathematics.float2 hook_GetMinMaxValue(orig_GetMinMaxValue orig, global::SpeedDifficulty self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::SpeedDifficulty self);
+        public delegate global::UnityEngine.Localization.LocalizedString orig_GetDisplayName(global::SpeedDifficulty self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Localization.LocalizedString hook_GetDisplayName(orig_GetDisplayName orig, global::SpeedDifficulty self);
+        public delegate global::UnityEngine.Localization.LocalizedString hook_GetDisplayName(orig_GetDisplayName orig, global::SpeedDifficulty self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate string orig_GetCategory(global::SpeedDifficulty self);
         [EditorBrowsable(EditorBrowsableState.Never)]

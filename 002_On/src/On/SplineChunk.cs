@@ -40,11 +40,11 @@ namespace On
             // closed type and will not resolve.
             add => HookEndpointManager.Add<hook_GetLines>(typeof(global::SplineChunk).GetMethod("GetLines", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
             {
-                typeof(List<NativeSampledSpline>)
+                typeof(List<global::NativeSampledSpline>)
             }, null), value);
             remove => HookEndpointManager.Remove<hook_GetLines>(typeof(global::SplineChunk).GetMethod("GetLines", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
             {
-                typeof(List<NativeSampledSpline>)
+                typeof(List<global::NativeSampledSpline>)
             }, null), value);
         }
 
@@ -58,9 +58,9 @@ namespace On
                 typeof(global::WorldData),
                 typeof(int2),
                 typeof(int),
-                typeof(List<NativeSampledSpline>),
-                typeof(RadiusBasedNativeAnimationCurve),
-                typeof(RadiusBasedNativeAnimationCurve),
+                typeof(List<global::NativeSampledSpline>),
+                typeof(global::RadiusBasedNativeAnimationCurve),
+                typeof(global::RadiusBasedNativeAnimationCurve),
                 typeof(SplineContainer)
             }, null), value);
             // Add and remove each repeat the lookup. Keep the two type lists identical, or removal
@@ -70,9 +70,9 @@ namespace On
                 typeof(global::WorldData),
                 typeof(int2),
                 typeof(int),
-                typeof(List<NativeSampledSpline>),
-                typeof(RadiusBasedNativeAnimationCurve),
-                typeof(RadiusBasedNativeAnimationCurve),
+                typeof(List<global::NativeSampledSpline>),
+                typeof(global::RadiusBasedNativeAnimationCurve),
+                typeof(global::RadiusBasedNativeAnimationCurve),
                 typeof(SplineContainer)
             }, null), value);
         }
@@ -120,7 +120,7 @@ namespace On
         
         // Hooks into `GetLines` orig
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Collections.NativeList<Line> hook_GetLines(orig_GetLines orig, global::SplineChunk self, global::System.Collections.Generic.List<NativeSampledSpline> allSplines);
+        public delegate global::Unity.Collections.NativeList<Line> hook_GetLines(orig_GetLines orig, global::SplineChunk self, global::System.Collections.Generic.List<global::NativeSampledSpline> allSplines);
         
         /// <summary>
         /// The returned NativeList&lt;Line&gt; holds native memory that garbage collection never
@@ -128,18 +128,18 @@ namespace On
         /// list with its own must Dispose orig's list, or it leaks.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-        public delegate global::Unity.Collections.NativeList<Line> orig_GetLines(global::SplineChunk self, global::System.Collections.Generic.List<NativeSampledSpline> allSplines);
+        public delegate global::Unity.Collections.NativeList<Line> orig_GetLines(global::SplineChunk self, global::System.Collections.Generic.List<global::NativeSampledSpline> allSplines);
 
         // Hooks into `Generate` orig
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle hook_Generate(orig_Generate orig, global::SplineChunk self, global::WorldData worldData, int2 chunkID, int passIndex, List<NativeSampledSpline> allSplines, RadiusBasedNativeAnimationCurve nativeRimCurve, RadiusBasedNativeAnimationCurve nativePlateauCurve, SplineContainer splineContainer);
+        public delegate global::Unity.Jobs.JobHandle hook_Generate(orig_Generate orig, global::SplineChunk self, global::WorldData worldData, int2 chunkID, int passIndex, List<global::NativeSampledSpline> allSplines, global::RadiusBasedNativeAnimationCurve nativeRimCurve, global::RadiusBasedNativeAnimationCurve nativePlateauCurve, SplineContainer splineContainer);
         
         /// <summary>
         /// Same rule as other job-returning hooks: the caller only waits on the returned handle.
         /// Extra jobs must be chained on orig's handle and that combined handle returned.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Jobs.JobHandle orig_Generate(global::SplineChunk self, global::WorldData worldData, int2 chunkID, int passIndex, global::System.Collections.Generic.List<NativeSampledSpline> allSplines, RadiusBasedNativeAnimationCurve nativeRimCurve, RadiusBasedNativeAnimationCurve nativePlateauCurve, SplineContainer splineContainer);
+        public delegate global::Unity.Jobs.JobHandle orig_Generate(global::SplineChunk self, global::WorldData worldData, int2 chunkID, int passIndex, global::System.Collections.Generic.List<global::NativeSampledSpline> allSplines, global::RadiusBasedNativeAnimationCurve nativeRimCurve, global::RadiusBasedNativeAnimationCurve nativePlateauCurve, SplineContainer splineContainer);
 
         // Hooks into `PostGenerate` orig
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -185,11 +185,11 @@ namespace IL
         {
             add => HookEndpointManager.Modify<On.SplineChunk.hook_GetLines>(typeof(global::SplineChunk).GetMethod("GetLines", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
             {
-                typeof(List<NativeSampledSpline>)
+                typeof(List<global::NativeSampledSpline>)
             }, null), value);
             remove => HookEndpointManager.Unmodify<On.SplineChunk.hook_GetLines>(typeof(global::SplineChunk).GetMethod("GetLines", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
             {
-                typeof(List<NativeSampledSpline>)
+                typeof(List<global::NativeSampledSpline>)
             }, null), value);
         }
         
@@ -202,9 +202,9 @@ namespace IL
                 typeof(global::WorldData),
                 typeof(int2),
                 typeof(int),
-                typeof(List<NativeSampledSpline>),
-                typeof(RadiusBasedNativeAnimationCurve),
-                typeof(RadiusBasedNativeAnimationCurve),
+                typeof(List<global::NativeSampledSpline>),
+                typeof(global::RadiusBasedNativeAnimationCurve),
+                typeof(global::RadiusBasedNativeAnimationCurve),
                 typeof(SplineContainer)
             }, null), value);
             remove => HookEndpointManager.Unmodify<On.SplineChunk.hook_Generate>(typeof(global::SplineChunk).GetMethod("Generate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
@@ -212,9 +212,9 @@ namespace IL
                 typeof(global::WorldData),
                 typeof(int2),
                 typeof(int),
-                typeof(List<NativeSampledSpline>),
-                typeof(RadiusBasedNativeAnimationCurve),
-                typeof(RadiusBasedNativeAnimationCurve),
+                typeof(List<global::NativeSampledSpline>),
+                typeof(global::RadiusBasedNativeAnimationCurve),
+                typeof(global::RadiusBasedNativeAnimationCurve),
                 typeof(SplineContainer)
             }, null), value);
         }

@@ -198,14 +198,14 @@ namespace On
 		public delegate void hook_ctor(WG_SplineHeightmapModifierChunked.orig_ctor orig, global::WG_SplineHeightmapModifierChunked self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate List<NativeSampledSpline> orig_GetSampledSplines(global::WG_SplineHeightmapModifierChunked self);
+		public delegate List<global::NativeSampledSpline> orig_GetSampledSplines(global::WG_SplineHeightmapModifierChunked self);
 
 		/// <summary>
 		/// For members that return a value, the caller receives whatever the hook returns, whether
 		/// or not it called orig. So a hook can substitute or filter the returned list.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate List<NativeSampledSpline> hook_GetSampledSplines(WG_SplineHeightmapModifierChunked.orig_GetSampledSplines orig, global::WG_SplineHeightmapModifierChunked self);
+		public delegate List<global::NativeSampledSpline> hook_GetSampledSplines(WG_SplineHeightmapModifierChunked.orig_GetSampledSplines orig, global::WG_SplineHeightmapModifierChunked self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_AddSpline(global::WG_SplineHeightmapModifierChunked self);
@@ -244,16 +244,16 @@ namespace On
 		public delegate void hook_Reset(WG_SplineHeightmapModifierChunked.orig_Reset orig, global::WG_SplineHeightmapModifierChunked self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate RadiusBasedNativeAnimationCurve orig_GetNatRimCurve(global::WG_SplineHeightmapModifierChunked self);
+		public delegate global::RadiusBasedNativeAnimationCurve orig_GetNatRimCurve(global::WG_SplineHeightmapModifierChunked self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate RadiusBasedNativeAnimationCurve hook_GetNatRimCurve(WG_SplineHeightmapModifierChunked.orig_GetNatRimCurve orig, global::WG_SplineHeightmapModifierChunked self);
+		public delegate global::RadiusBasedNativeAnimationCurve hook_GetNatRimCurve(WG_SplineHeightmapModifierChunked.orig_GetNatRimCurve orig, global::WG_SplineHeightmapModifierChunked self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate RadiusBasedNativeAnimationCurve orig_GetNatPlateauCurve(global::WG_SplineHeightmapModifierChunked self);
+		public delegate global::RadiusBasedNativeAnimationCurve orig_GetNatPlateauCurve(global::WG_SplineHeightmapModifierChunked self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate RadiusBasedNativeAnimationCurve hook_GetNatPlateauCurve(WG_SplineHeightmapModifierChunked.orig_GetNatPlateauCurve orig, global::WG_SplineHeightmapModifierChunked self);
+		public delegate global::RadiusBasedNativeAnimationCurve hook_GetNatPlateauCurve(WG_SplineHeightmapModifierChunked.orig_GetNatPlateauCurve orig, global::WG_SplineHeightmapModifierChunked self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate int orig_GetPassCount(global::WG_SplineHeightmapModifierChunked self);

@@ -20,7 +20,7 @@ namespace On {
         /// changes, the lookup returns null and subscribing fails rather than hooking a different
         /// overload.
         /// </summary>
-        public static event hook_GetHit GetHit { add => HookEndpointManager.Add<hook_GetHit>(typeof(global::CamerOneToOneMove).GetMethod("GetHit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(UnityEngine.RaycastHit), typeof(global::UnityEngine.Ray)}, null), value); remove => HookEndpointManager.Remove<hook_GetHit>(typeof(global::CamerOneToOneMove).GetMethod("GetHit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(UnityEngine.RaycastHit), typeof(global::UnityEngine.Ray)}, null), value); }
+        public static event hook_GetHit GetHit { add => HookEndpointManager.Add<hook_GetHit>(typeof(global::CamerOneToOneMove).GetMethod("GetHit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(global::UnityEngine.RaycastHit), typeof(global::UnityEngine.Ray)}, null), value); remove => HookEndpointManager.Remove<hook_GetHit>(typeof(global::CamerOneToOneMove).GetMethod("GetHit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(global::UnityEngine.RaycastHit), typeof(global::UnityEngine.Ray)}, null), value); }
         [EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void orig_ctor(global::CamerOneToOneMove self);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::CamerOneToOneMove self);
         /// <summary>
@@ -55,7 +55,7 @@ namespace IL {
         /// Same overload lookup as the On.GetHit event, with RaycastHit then Ray; both must stay in
         /// step with the game's signature.
         /// </summary>
-        public static event ILContext.Manipulator GetHit { add => HookEndpointManager.Modify<On.CamerOneToOneMove.hook_GetHit>(typeof(global::CamerOneToOneMove).GetMethod("GetHit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(UnityEngine.RaycastHit), typeof(global::UnityEngine.Ray)}, null), value); remove => HookEndpointManager.Unmodify<On.CamerOneToOneMove.hook_GetHit>(typeof(global::CamerOneToOneMove).GetMethod("GetHit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(UnityEngine.RaycastHit), typeof(global::UnityEngine.Ray)}, null), value); }
+        public static event ILContext.Manipulator GetHit { add => HookEndpointManager.Modify<On.CamerOneToOneMove.hook_GetHit>(typeof(global::CamerOneToOneMove).GetMethod("GetHit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(global::UnityEngine.RaycastHit), typeof(global::UnityEngine.Ray)}, null), value); remove => HookEndpointManager.Unmodify<On.CamerOneToOneMove.hook_GetHit>(typeof(global::CamerOneToOneMove).GetMethod("GetHit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(global::UnityEngine.RaycastHit), typeof(global::UnityEngine.Ray)}, null), value); }
     }
 }
 

@@ -19,13 +19,13 @@ public static class GrassRenderer
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Grass.GrassRenderer.hook_Setup>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("Setup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(UnityEngine.ComputeShader), typeof(UnityEngine.Shader), typeof(WorldDataConfig), typeof(global::Landfall.Grass.GrassType), typeof(UnityEngine.Texture2D)}, null), (Delegate)value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Grass.GrassRenderer.hook_Setup>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("Setup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.ComputeShader), typeof(global::UnityEngine.Shader), typeof(global::WorldDataConfig), typeof(global::Landfall.Grass.GrassType), typeof(global::UnityEngine.Texture2D)}, null), (Delegate)value);
         }
         // Unmodify matches the manipulator by delegate instance, so keep the one that was passed
         // to add.
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Grass.GrassRenderer.hook_Setup>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("Setup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(UnityEngine.ComputeShader), typeof(UnityEngine.Shader), typeof(WorldDataConfig), typeof(global::Landfall.Grass.GrassType), typeof(UnityEngine.Texture2D)}, null), (Delegate)value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Grass.GrassRenderer.hook_Setup>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("Setup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.ComputeShader), typeof(global::UnityEngine.Shader), typeof(global::WorldDataConfig), typeof(global::Landfall.Grass.GrassType), typeof(global::UnityEngine.Texture2D)}, null), (Delegate)value);
         }
     }
 
@@ -33,11 +33,11 @@ public static class GrassRenderer
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Grass.GrassRenderer.hook_SetRenderProperties>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("SetRenderProperties", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(UnityEngine.Material)}, null), (Delegate)value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Grass.GrassRenderer.hook_SetRenderProperties>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("SetRenderProperties", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.Material)}, null), (Delegate)value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Grass.GrassRenderer.hook_SetRenderProperties>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("SetRenderProperties", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(UnityEngine.Material)}, null), (Delegate)value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Grass.GrassRenderer.hook_SetRenderProperties>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("SetRenderProperties", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.Material)}, null), (Delegate)value);
         }
     }
 
@@ -60,11 +60,11 @@ public static class GrassRenderer
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Grass.GrassRenderer.hook_SetComputeBuffers>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("SetComputeBuffers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(WorldGenerator)}, null), (Delegate)value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Grass.GrassRenderer.hook_SetComputeBuffers>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("SetComputeBuffers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::WorldGenerator)}, null), (Delegate)value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Grass.GrassRenderer.hook_SetComputeBuffers>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("SetComputeBuffers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(WorldGenerator)}, null), (Delegate)value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Grass.GrassRenderer.hook_SetComputeBuffers>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("SetComputeBuffers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::WorldGenerator)}, null), (Delegate)value);
         }
     }
 
@@ -72,11 +72,11 @@ public static class GrassRenderer
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Grass.GrassRenderer.hook_Render>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(UnityEngine.Camera), typeof(float[]), typeof(WorldGenerator)}, null), (Delegate)value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Grass.GrassRenderer.hook_Render>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.Camera), typeof(float[]), typeof(global::WorldGenerator)}, null), (Delegate)value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Grass.GrassRenderer.hook_Render>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(UnityEngine.Camera), typeof(float[]), typeof(WorldGenerator)}, null), (Delegate)value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Grass.GrassRenderer.hook_Render>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.Camera), typeof(float[]), typeof(global::WorldGenerator)}, null), (Delegate)value);
         }
     }
 

@@ -43,13 +43,13 @@ namespace IL.Landfall.Haste
             add
             {
                 HookEndpointManager.Modify<On.Landfall.Haste.UI_ControllerVerticalSettingSelection.hook_OnSelect>(typeof(global::Landfall.Haste.UI_ControllerVerticalSettingSelection).GetMethod("OnSelect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{
-                typeof(UnityEngine.EventSystems.BaseEventData),
+                typeof(global::UnityEngine.EventSystems.BaseEventData),
             }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Landfall.Haste.UI_ControllerVerticalSettingSelection.hook_OnSelect>(typeof(global::Landfall.Haste.UI_ControllerVerticalSettingSelection).GetMethod("OnSelect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{
-                typeof(UnityEngine.EventSystems.BaseEventData),
+                typeof(global::UnityEngine.EventSystems.BaseEventData),
             }, null), value);
             }
         }
@@ -59,13 +59,13 @@ namespace IL.Landfall.Haste
             add
             {
                 HookEndpointManager.Modify<On.Landfall.Haste.UI_ControllerVerticalSettingSelection.hook_OnDeselect>(typeof(global::Landfall.Haste.UI_ControllerVerticalSettingSelection).GetMethod("OnDeselect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{
-                typeof(UnityEngine.EventSystems.BaseEventData),
+                typeof(global::UnityEngine.EventSystems.BaseEventData),
             }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Landfall.Haste.UI_ControllerVerticalSettingSelection.hook_OnDeselect>(typeof(global::Landfall.Haste.UI_ControllerVerticalSettingSelection).GetMethod("OnDeselect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{
-                typeof(UnityEngine.EventSystems.BaseEventData),
+                typeof(global::UnityEngine.EventSystems.BaseEventData),
             }, null), value);
             }
         }
@@ -78,13 +78,13 @@ namespace IL.Landfall.Haste
             add
             {
                 HookEndpointManager.Modify<On.Landfall.Haste.UI_ControllerVerticalSettingSelection.hook_OnMove>(typeof(global::Landfall.Haste.UI_ControllerVerticalSettingSelection).GetMethod("OnMove", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{
-                typeof(UnityEngine.EventSystems.AxisEventData),
+                typeof(global::UnityEngine.EventSystems.AxisEventData),
             }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Landfall.Haste.UI_ControllerVerticalSettingSelection.hook_OnMove>(typeof(global::Landfall.Haste.UI_ControllerVerticalSettingSelection).GetMethod("OnMove", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{
-                typeof(UnityEngine.EventSystems.AxisEventData),
+                typeof(global::UnityEngine.EventSystems.AxisEventData),
             }, null), value);
             }
         }

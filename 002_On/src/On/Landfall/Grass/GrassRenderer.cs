@@ -21,13 +21,13 @@ public static partial class GrassRenderer
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Setup>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("Setup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(UnityEngine.ComputeShader), typeof(UnityEngine.Shader), typeof(WorldDataConfig), typeof(global::Landfall.Grass.GrassType), typeof(UnityEngine.Texture2D)}, null), (Delegate)value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Setup>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("Setup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.ComputeShader), typeof(global::UnityEngine.Shader), typeof(global::WorldDataConfig), typeof(global::Landfall.Grass.GrassType), typeof(global::UnityEngine.Texture2D)}, null), (Delegate)value);
         }
         // Removal finds the hook by delegate instance, so pass the same instance that was added. A
         // second lambda with the same body does not match.
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Setup>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("Setup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(UnityEngine.ComputeShader), typeof(UnityEngine.Shader), typeof(WorldDataConfig), typeof(global::Landfall.Grass.GrassType), typeof(UnityEngine.Texture2D)}, null), (Delegate)value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Setup>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("Setup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.ComputeShader), typeof(global::UnityEngine.Shader), typeof(global::WorldDataConfig), typeof(global::Landfall.Grass.GrassType), typeof(global::UnityEngine.Texture2D)}, null), (Delegate)value);
         }
     }
 
@@ -35,11 +35,11 @@ public static partial class GrassRenderer
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetRenderProperties>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("SetRenderProperties", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(UnityEngine.Material)}, null), (Delegate)value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetRenderProperties>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("SetRenderProperties", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.Material)}, null), (Delegate)value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetRenderProperties>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("SetRenderProperties", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(UnityEngine.Material)}, null), (Delegate)value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetRenderProperties>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("SetRenderProperties", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.Material)}, null), (Delegate)value);
         }
     }
 
@@ -63,11 +63,11 @@ public static partial class GrassRenderer
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetComputeBuffers>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("SetComputeBuffers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(WorldGenerator)}, null), (Delegate)value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetComputeBuffers>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("SetComputeBuffers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::WorldGenerator)}, null), (Delegate)value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetComputeBuffers>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("SetComputeBuffers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(WorldGenerator)}, null), (Delegate)value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetComputeBuffers>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("SetComputeBuffers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::WorldGenerator)}, null), (Delegate)value);
         }
     }
 
@@ -79,11 +79,11 @@ public static partial class GrassRenderer
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(UnityEngine.Camera), typeof(float[]), typeof(WorldGenerator)}, null), (Delegate)value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Render>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.Camera), typeof(float[]), typeof(global::WorldGenerator)}, null), (Delegate)value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(UnityEngine.Camera), typeof(float[]), typeof(WorldGenerator)}, null), (Delegate)value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Render>(typeof(global::Landfall.Grass.GrassRenderer).GetMethod("Render", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::UnityEngine.Camera), typeof(float[]), typeof(global::WorldGenerator)}, null), (Delegate)value);
         }
     }
 

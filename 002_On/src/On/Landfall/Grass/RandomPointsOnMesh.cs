@@ -20,11 +20,11 @@ public static partial class RandomPointsOnMesh
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPointsOnMesh>(typeof(global::Landfall.Grass.RandomPointsOnMesh).GetMethod("GetPointsOnMesh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] {typeof(UnityEngine.Mesh), typeof(global::UnityEngine.Matrix4x4), typeof(global::Unity.Mathematics.float3), typeof(int), typeof(global::Unity.Collections.Allocator), typeof(uint)}, null), (Delegate)value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPointsOnMesh>(typeof(global::Landfall.Grass.RandomPointsOnMesh).GetMethod("GetPointsOnMesh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] {typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Matrix4x4), typeof(global::Unity.Mathematics.float3), typeof(int), typeof(global::Unity.Collections.Allocator), typeof(uint)}, null), (Delegate)value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPointsOnMesh>(typeof(global::Landfall.Grass.RandomPointsOnMesh).GetMethod("GetPointsOnMesh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] {typeof(UnityEngine.Mesh), typeof(global::UnityEngine.Matrix4x4), typeof(global::Unity.Mathematics.float3), typeof(int), typeof(global::Unity.Collections.Allocator), typeof(uint)}, null), (Delegate)value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPointsOnMesh>(typeof(global::Landfall.Grass.RandomPointsOnMesh).GetMethod("GetPointsOnMesh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] {typeof(global::UnityEngine.Mesh), typeof(global::UnityEngine.Matrix4x4), typeof(global::Unity.Mathematics.float3), typeof(int), typeof(global::Unity.Collections.Allocator), typeof(uint)}, null), (Delegate)value);
         }
     }
 

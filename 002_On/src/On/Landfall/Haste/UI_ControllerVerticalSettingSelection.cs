@@ -46,13 +46,13 @@ namespace On.Landfall.Haste
             add
             {
                 HookEndpointManager.Add<On.Landfall.Haste.UI_ControllerVerticalSettingSelection.hook_OnSelect>(typeof(global::Landfall.Haste.UI_ControllerVerticalSettingSelection).GetMethod("OnSelect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{
-                typeof(UnityEngine.EventSystems.BaseEventData),
+                typeof(global::UnityEngine.EventSystems.BaseEventData),
             }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<On.Landfall.Haste.UI_ControllerVerticalSettingSelection.hook_OnSelect>(typeof(global::Landfall.Haste.UI_ControllerVerticalSettingSelection).GetMethod("OnSelect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{
-                typeof(UnityEngine.EventSystems.BaseEventData),
+                typeof(global::UnityEngine.EventSystems.BaseEventData),
             }, null), value);
             }
         }
@@ -62,13 +62,13 @@ namespace On.Landfall.Haste
             add
             {
                 HookEndpointManager.Add<On.Landfall.Haste.UI_ControllerVerticalSettingSelection.hook_OnDeselect>(typeof(global::Landfall.Haste.UI_ControllerVerticalSettingSelection).GetMethod("OnDeselect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{
-                typeof(UnityEngine.EventSystems.BaseEventData),
+                typeof(global::UnityEngine.EventSystems.BaseEventData),
             }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<On.Landfall.Haste.UI_ControllerVerticalSettingSelection.hook_OnDeselect>(typeof(global::Landfall.Haste.UI_ControllerVerticalSettingSelection).GetMethod("OnDeselect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{
-                typeof(UnityEngine.EventSystems.BaseEventData),
+                typeof(global::UnityEngine.EventSystems.BaseEventData),
             }, null), value);
             }
         }
@@ -82,13 +82,13 @@ namespace On.Landfall.Haste
             add
             {
                 HookEndpointManager.Add<On.Landfall.Haste.UI_ControllerVerticalSettingSelection.hook_OnMove>(typeof(global::Landfall.Haste.UI_ControllerVerticalSettingSelection).GetMethod("OnMove", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{
-                typeof(UnityEngine.EventSystems.AxisEventData),
+                typeof(global::UnityEngine.EventSystems.AxisEventData),
             }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<On.Landfall.Haste.UI_ControllerVerticalSettingSelection.hook_OnMove>(typeof(global::Landfall.Haste.UI_ControllerVerticalSettingSelection).GetMethod("OnMove", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{
-                typeof(UnityEngine.EventSystems.AxisEventData),
+                typeof(global::UnityEngine.EventSystems.AxisEventData),
             }, null), value);
             }
         }
@@ -158,13 +158,13 @@ namespace On.Landfall.Haste
         /// orig.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnSelect(On.Landfall.Haste.UI_ControllerVerticalSettingSelection.orig_OnSelect orig, global::Landfall.Haste.UI_ControllerVerticalSettingSelection self, UnityEngine.EventSystems.BaseEventData eventData);
+        public delegate void hook_OnSelect(On.Landfall.Haste.UI_ControllerVerticalSettingSelection.orig_OnSelect orig, global::Landfall.Haste.UI_ControllerVerticalSettingSelection self, global::UnityEngine.EventSystems.BaseEventData eventData);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDeselect(On.Landfall.Haste.UI_ControllerVerticalSettingSelection.orig_OnDeselect orig, global::Landfall.Haste.UI_ControllerVerticalSettingSelection self, UnityEngine.EventSystems.BaseEventData eventData);
+        public delegate void hook_OnDeselect(On.Landfall.Haste.UI_ControllerVerticalSettingSelection.orig_OnDeselect orig, global::Landfall.Haste.UI_ControllerVerticalSettingSelection self, global::UnityEngine.EventSystems.BaseEventData eventData);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnMove(On.Landfall.Haste.UI_ControllerVerticalSettingSelection.orig_OnMove orig, global::Landfall.Haste.UI_ControllerVerticalSettingSelection self, UnityEngine.EventSystems.AxisEventData eventData);
+        public delegate void hook_OnMove(On.Landfall.Haste.UI_ControllerVerticalSettingSelection.orig_OnMove orig, global::Landfall.Haste.UI_ControllerVerticalSettingSelection self, global::UnityEngine.EventSystems.AxisEventData eventData);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ClickLeft(On.Landfall.Haste.UI_ControllerVerticalSettingSelection.orig_ClickLeft orig, global::Landfall.Haste.UI_ControllerVerticalSettingSelection self);
@@ -183,13 +183,13 @@ namespace On.Landfall.Haste
         public delegate void orig_Update(global::Landfall.Haste.UI_ControllerVerticalSettingSelection self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnSelect(global::Landfall.Haste.UI_ControllerVerticalSettingSelection self, UnityEngine.EventSystems.BaseEventData eventData);
+        public delegate void orig_OnSelect(global::Landfall.Haste.UI_ControllerVerticalSettingSelection self, global::UnityEngine.EventSystems.BaseEventData eventData);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDeselect(global::Landfall.Haste.UI_ControllerVerticalSettingSelection self, UnityEngine.EventSystems.BaseEventData eventData);
+        public delegate void orig_OnDeselect(global::Landfall.Haste.UI_ControllerVerticalSettingSelection self, global::UnityEngine.EventSystems.BaseEventData eventData);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnMove(global::Landfall.Haste.UI_ControllerVerticalSettingSelection self, UnityEngine.EventSystems.AxisEventData eventData);
+        public delegate void orig_OnMove(global::Landfall.Haste.UI_ControllerVerticalSettingSelection self, global::UnityEngine.EventSystems.AxisEventData eventData);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ClickLeft(global::Landfall.Haste.UI_ControllerVerticalSettingSelection self);

@@ -37,9 +37,9 @@ public static class ResolutionSetting
     /// edit the returned list before passing it on.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.Collections.Generic.List<UnityEngine.Localization.LocalizedString> orig_GetLocalizedChoices(global::Zorro.Settings.ResolutionSetting self);
+    public delegate global::System.Collections.Generic.List<global::UnityEngine.Localization.LocalizedString> orig_GetLocalizedChoices(global::Zorro.Settings.ResolutionSetting self);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.Collections.Generic.List<UnityEngine.Localization.LocalizedString> hook_GetLocalizedChoices(orig_GetLocalizedChoices orig, global::Zorro.Settings.ResolutionSetting self);
+    public delegate global::System.Collections.Generic.List<global::UnityEngine.Localization.LocalizedString> hook_GetLocalizedChoices(orig_GetLocalizedChoices orig, global::Zorro.Settings.ResolutionSetting self);
 
     /// <summary>
     /// Each (int, int) pair is one resolution. A hook can call orig and then add, drop or reorder

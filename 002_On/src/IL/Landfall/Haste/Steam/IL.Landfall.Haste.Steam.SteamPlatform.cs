@@ -642,14 +642,14 @@ namespace IL.Landfall.Haste.Steam
       {
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.Steam.SteamPlatform.hook_SteamGlyph>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("SteamGlyph", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
         {
-          typeof (UnityEngine.InputSystem.InputControl)
+          typeof (global::UnityEngine.InputSystem.InputControl)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove
       {
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.Steam.SteamPlatform.hook_SteamGlyph>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("SteamGlyph", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
         {
-          typeof (UnityEngine.InputSystem.InputControl)
+          typeof (global::UnityEngine.InputSystem.InputControl)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
     }

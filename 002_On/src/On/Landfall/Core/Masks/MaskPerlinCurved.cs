@@ -20,20 +20,20 @@ namespace On.Landfall.Core.Masks {
             add {
                 // The parameter types must match Generate exactly, with JobHandle passed by value.
                 // Any mismatch makes GetMethod return null.
-                HookEndpointManager.Add(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
+                HookEndpointManager.Add(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::NeighbouringChunkData), typeof(global::ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
             remove {
                 // Remove repeats the lookup from add and needs the same delegate instance that was
                 // added. Change both lookups together.
-                HookEndpointManager.Remove(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::NeighbouringChunkData), typeof(global::ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
         }
         public static event hook_ShouldAddChunk ShouldAddChunk {
             add {
-                HookEndpointManager.Add(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(WorldData), typeof(Transform), typeof(Bounds) }, null), value);
+                HookEndpointManager.Add(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::WorldData), typeof(Transform), typeof(Bounds) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(WorldData), typeof(Transform), typeof(Bounds) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::WorldData), typeof(Transform), typeof(Bounds) }, null), value);
             }
         }
         public static event hook_RequiresNeighbourData RequiresNeighbourData {
@@ -65,18 +65,18 @@ namespace IL.Landfall.Core.Masks {
             add {
                 // Uses the same lookup as the detour event. A signature change has to be mirrored
                 // in both classes.
-                HookEndpointManager.Modify(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::NeighbouringChunkData), typeof(global::ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::NeighbouringChunkData), typeof(global::ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ShouldAddChunk {
             add {
-                HookEndpointManager.Modify(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(WorldData), typeof(Transform), typeof(Bounds) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::WorldData), typeof(Transform), typeof(Bounds) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(WorldData), typeof(Transform), typeof(Bounds) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Landfall.Core.Masks.MaskPerlinCurved).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::WorldData), typeof(Transform), typeof(Bounds) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator RequiresNeighbourData {

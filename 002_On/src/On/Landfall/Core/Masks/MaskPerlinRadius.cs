@@ -15,20 +15,20 @@ namespace On.Landfall.Core.Masks {
             add {
                 // Non-public instance methods are searched too. The type array must match the
                 // target's parameters exactly, or GetMethod yields null.
-                HookEndpointManager.Add(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
+                HookEndpointManager.Add(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::NeighbouringChunkData), typeof(global::ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
             remove {
                 // Detaching only works with the same delegate instance given to add, so store the
                 // handler rather than rebuilding it.
-                HookEndpointManager.Remove(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::NeighbouringChunkData), typeof(global::ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
         }
         public static event hook_ShouldAddChunk ShouldAddChunk {
             add {
-                HookEndpointManager.Add(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(WorldData), typeof(Transform), typeof(Bounds) }, null), value);
+                HookEndpointManager.Add(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::WorldData), typeof(Transform), typeof(Bounds) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(WorldData), typeof(Transform), typeof(Bounds) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::WorldData), typeof(Transform), typeof(Bounds) }, null), value);
             }
         }
         public static event hook_ctor ctor {
@@ -52,18 +52,18 @@ namespace IL.Landfall.Core.Masks {
     public static class MaskPerlinRadius {
         public static event MonoMod.Cil.ILContext.Manipulator Generate {
             add {
-                HookEndpointManager.Modify(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::NeighbouringChunkData), typeof(global::ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::NeighbouringChunkData), typeof(global::ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ShouldAddChunk {
             add {
-                HookEndpointManager.Modify(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(WorldData), typeof(Transform), typeof(Bounds) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::WorldData), typeof(Transform), typeof(Bounds) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(WorldData), typeof(Transform), typeof(Bounds) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Landfall.Core.Masks.MaskPerlinRadius).GetMethod("ShouldAddChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::WorldData), typeof(Transform), typeof(Bounds) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ctor {

@@ -15,10 +15,10 @@ namespace On.Landfall.Core.Masks {
             add {
                 // The parameter list must match Generate exactly, and remove must use the
                 // identical lookup and delegate instance.
-                HookEndpointManager.Add(typeof(global::Landfall.Core.Masks.MaskPerlinRadiusCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
+                HookEndpointManager.Add(typeof(global::Landfall.Core.Masks.MaskPerlinRadiusCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::NeighbouringChunkData), typeof(global::ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove(typeof(global::Landfall.Core.Masks.MaskPerlinRadiusCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NeighbouringChunkData), typeof(ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
+                HookEndpointManager.Remove(typeof(global::Landfall.Core.Masks.MaskPerlinRadiusCurved).GetMethod("Generate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::NeighbouringChunkData), typeof(global::ChunkData), typeof(Transform), typeof(global::Unity.Jobs.JobHandle) }, null), value);
             }
         }
         public static event hook_ctor ctor {

@@ -35,9 +35,9 @@ namespace On._1.SCRIPTS.Galravio.Spline
         /// plus a spline. A hook on one method does not affect the other.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FindWidthOnModifier(WG_SplineHeightmapModifierChunked modifier, float evalPoint, out float leftWidth, out float rightWidth);
+        public delegate void orig_FindWidthOnModifier(global::WG_SplineHeightmapModifierChunked modifier, float evalPoint, out float leftWidth, out float rightWidth);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FindWidthOnModifier(orig_FindWidthOnModifier orig, WG_SplineHeightmapModifierChunked modifier, float evalPoint, out float leftWidth, out float rightWidth);
+        public delegate void hook_FindWidthOnModifier(orig_FindWidthOnModifier orig, global::WG_SplineHeightmapModifierChunked modifier, float evalPoint, out float leftWidth, out float rightWidth);
 
         public static event hook_FindWidthOnModifier FindWidthOnModifier
         {
