@@ -50,11 +50,11 @@ namespace IL
                 // The Type array pins the overload that takes a single Setting. If AddSetting
                 // gains overloads or changes its parameter, GetMethod returns null instead of a
                 // different overload.
-                HookEndpointManager.Modify<On.HasteSettingsHandler.hook_AddSetting>(typeof(global::HasteSettingsHandler).GetMethod("AddSetting", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Zorro.Settings.Setting) }, null), value);
+                HookEndpointManager.Modify<On.HasteSettingsHandler.hook_AddSetting>(typeof(global::HasteSettingsHandler).GetMethod("AddSetting", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Zorro.Settings.Setting) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HasteSettingsHandler.hook_AddSetting>(typeof(global::HasteSettingsHandler).GetMethod("AddSetting", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Zorro.Settings.Setting) }, null), value);
+                HookEndpointManager.Unmodify<On.HasteSettingsHandler.hook_AddSetting>(typeof(global::HasteSettingsHandler).GetMethod("AddSetting", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Zorro.Settings.Setting) }, null), value);
             }
         }
 
@@ -64,11 +64,11 @@ namespace IL
             {
                 // Resolved with the same single-Setting signature as AddSetting. A signature
                 // change in the game breaks this lookup the same way.
-                HookEndpointManager.Modify<On.HasteSettingsHandler.hook_SaveSetting>(typeof(global::HasteSettingsHandler).GetMethod("SaveSetting", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Zorro.Settings.Setting) }, null), value);
+                HookEndpointManager.Modify<On.HasteSettingsHandler.hook_SaveSetting>(typeof(global::HasteSettingsHandler).GetMethod("SaveSetting", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Zorro.Settings.Setting) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HasteSettingsHandler.hook_SaveSetting>(typeof(global::HasteSettingsHandler).GetMethod("SaveSetting", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Zorro.Settings.Setting) }, null), value);
+                HookEndpointManager.Unmodify<On.HasteSettingsHandler.hook_SaveSetting>(typeof(global::HasteSettingsHandler).GetMethod("SaveSetting", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Zorro.Settings.Setting) }, null), value);
             }
         }
 

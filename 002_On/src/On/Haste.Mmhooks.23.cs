@@ -97,14 +97,14 @@ namespace On {
                 // carry the same type after self, and they must stay in step with this array.
                 HookEndpointManager.Add<UI_CloseCall.hook_SwitchFont>(typeof(global::UI_CloseCall).GetMethod("SwitchFont", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(UnityEngine.Localization.Locale)
+                    typeof(global::UnityEngine.Localization.Locale)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<UI_CloseCall.hook_SwitchFont>(typeof(global::UI_CloseCall).GetMethod("SwitchFont", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(UnityEngine.Localization.Locale)
+                    typeof(global::UnityEngine.Localization.Locale)
                 }, null), value);
             }
         }
@@ -148,7 +148,7 @@ namespace On {
         public delegate void orig_CloseCall(global::UI_CloseCall self, Player player, bool recursive, bool left);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SwitchFont(global::UI_CloseCall self, UnityEngine.Localization.Locale locale);
+        public delegate void orig_SwitchFont(global::UI_CloseCall self, global::UnityEngine.Localization.Locale locale);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UI_CloseCall self);
@@ -177,7 +177,7 @@ namespace On {
         public delegate void hook_CloseCall(UI_CloseCall.orig_CloseCall orig, global::UI_CloseCall self, Player player, bool recursive, bool left);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SwitchFont(UI_CloseCall.orig_SwitchFont orig, global::UI_CloseCall self, UnityEngine.Localization.Locale locale);
+        public delegate void hook_SwitchFont(UI_CloseCall.orig_SwitchFont orig, global::UI_CloseCall self, global::UnityEngine.Localization.Locale locale);
 
         /// <summary>
         /// Constructor hooks get the instance already allocated as self; calling orig runs the
@@ -281,14 +281,14 @@ namespace IL
             {
                 HookEndpointManager.Modify<On.UI_CloseCall.hook_SwitchFont>(typeof(global::UI_CloseCall).GetMethod("SwitchFont", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(UnityEngine.Localization.Locale)
+                    typeof(global::UnityEngine.Localization.Locale)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.UI_CloseCall.hook_SwitchFont>(typeof(global::UI_CloseCall).GetMethod("SwitchFont", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(UnityEngine.Localization.Locale)
+                    typeof(global::UnityEngine.Localization.Locale)
                 }, null), value);
             }
         }

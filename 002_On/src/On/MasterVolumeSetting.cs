@@ -78,19 +78,19 @@ namespace On {
         /// it without the original field setup.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::MasterVolumeSetting self, global::PlaySoundsWhenInactiveSetting playSoundsWhenInactiveSetting, UnityEngine.Audio.AudioMixerGroup mixerGroup);
+        public delegate void orig_ctor(global::MasterVolumeSetting self, global::PlaySoundsWhenInactiveSetting playSoundsWhenInactiveSetting, global::UnityEngine.Audio.AudioMixerGroup mixerGroup);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::MasterVolumeSetting self, global::PlaySoundsWhenInactiveSetting playSoundsWhenInactiveSetting, UnityEngine.Audio.AudioMixerGroup mixerGroup);
+        public delegate void hook_ctor(orig_ctor orig, global::MasterVolumeSetting self, global::PlaySoundsWhenInactiveSetting playSoundsWhenInactiveSetting, global::UnityEngine.Audio.AudioMixerGroup mixerGroup);
         /// <summary>
         /// The constructor is found by its two parameter types in this order. Changing either type
         /// or their order in the game breaks the match.
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                HookEndpointManager.Add<hook_ctor>(typeof(global::MasterVolumeSetting).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::PlaySoundsWhenInactiveSetting), typeof(UnityEngine.Audio.AudioMixerGroup) }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::MasterVolumeSetting).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::PlaySoundsWhenInactiveSetting), typeof(global::UnityEngine.Audio.AudioMixerGroup) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::MasterVolumeSetting).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::PlaySoundsWhenInactiveSetting), typeof(UnityEngine.Audio.AudioMixerGroup) }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::MasterVolumeSetting).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::PlaySoundsWhenInactiveSetting), typeof(global::UnityEngine.Audio.AudioMixerGroup) }, null), value);
             }
         }
 
@@ -138,10 +138,10 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.MasterVolumeSetting.hook_ctor>(typeof(global::MasterVolumeSetting).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::PlaySoundsWhenInactiveSetting), typeof(UnityEngine.Audio.AudioMixerGroup) }, null), value);
+                HookEndpointManager.Modify<On.MasterVolumeSetting.hook_ctor>(typeof(global::MasterVolumeSetting).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::PlaySoundsWhenInactiveSetting), typeof(global::UnityEngine.Audio.AudioMixerGroup) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.MasterVolumeSetting.hook_ctor>(typeof(global::MasterVolumeSetting).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::PlaySoundsWhenInactiveSetting), typeof(UnityEngine.Audio.AudioMixerGroup) }, null), value);
+                HookEndpointManager.Unmodify<On.MasterVolumeSetting.hook_ctor>(typeof(global::MasterVolumeSetting).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::PlaySoundsWhenInactiveSetting), typeof(global::UnityEngine.Audio.AudioMixerGroup) }, null), value);
             }
         }
 

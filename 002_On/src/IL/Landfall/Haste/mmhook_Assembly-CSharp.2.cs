@@ -60,10 +60,10 @@ namespace IL.Landfall.Haste {
         /// </summary>
         public static event ILContext.Manipulator Editor_VisualElement_object {
             add {
-                HookEndpointManager.Modify<On.Landfall.Haste.ItemsEditorDebugPage.hook_Editor_VisualElement_object>(typeof(global::Landfall.Haste.ItemsEditorDebugPage).GetMethod("Editor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.UIElements.VisualElement), typeof(object) }, null), value);
+                HookEndpointManager.Modify<On.Landfall.Haste.ItemsEditorDebugPage.hook_Editor_VisualElement_object>(typeof(global::Landfall.Haste.ItemsEditorDebugPage).GetMethod("Editor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.UIElements.VisualElement), typeof(object) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Landfall.Haste.ItemsEditorDebugPage.hook_Editor_VisualElement_object>(typeof(global::Landfall.Haste.ItemsEditorDebugPage).GetMethod("Editor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.UIElements.VisualElement), typeof(object) }, null), value);
+                HookEndpointManager.Unmodify<On.Landfall.Haste.ItemsEditorDebugPage.hook_Editor_VisualElement_object>(typeof(global::Landfall.Haste.ItemsEditorDebugPage).GetMethod("Editor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.UIElements.VisualElement), typeof(object) }, null), value);
             }
         }
         /// <summary>
@@ -73,10 +73,10 @@ namespace IL.Landfall.Haste {
         /// </summary>
         public static event ILContext.Manipulator Editor_VisualElement_Type_string_object_Action1 {
             add {
-                HookEndpointManager.Modify<On.Landfall.Haste.ItemsEditorDebugPage.hook_Editor_VisualElement_Type_string_object_Action1>(typeof(global::Landfall.Haste.ItemsEditorDebugPage).GetMethod("Editor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.UIElements.VisualElement), typeof(Type), typeof(string), typeof(object), typeof(System.Action<object>) }, null), value);
+                HookEndpointManager.Modify<On.Landfall.Haste.ItemsEditorDebugPage.hook_Editor_VisualElement_Type_string_object_Action1>(typeof(global::Landfall.Haste.ItemsEditorDebugPage).GetMethod("Editor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.UIElements.VisualElement), typeof(Type), typeof(string), typeof(object), typeof(System.Action<object>) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Landfall.Haste.ItemsEditorDebugPage.hook_Editor_VisualElement_Type_string_object_Action1>(typeof(global::Landfall.Haste.ItemsEditorDebugPage).GetMethod("Editor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.UIElements.VisualElement), typeof(Type), typeof(string), typeof(object), typeof(System.Action<object>) }, null), value);
+                HookEndpointManager.Unmodify<On.Landfall.Haste.ItemsEditorDebugPage.hook_Editor_VisualElement_Type_string_object_Action1>(typeof(global::Landfall.Haste.ItemsEditorDebugPage).GetMethod("Editor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.UIElements.VisualElement), typeof(Type), typeof(string), typeof(object), typeof(System.Action<object>) }, null), value);
             }
         }
         public static event ILContext.Manipulator LoadFromJson {

@@ -37,16 +37,16 @@ namespace On.Zorro.Settings
 		/// needs a matching change in Load, or the value will not round-trip.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Load(global::Zorro.Settings.BoolSetting self, ISettingsSaveLoad loader);
+		public delegate void orig_Load(global::Zorro.Settings.BoolSetting self, global::Zorro.Settings.ISettingsSaveLoad loader);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Load(BoolSetting.orig_Load orig, global::Zorro.Settings.BoolSetting self, ISettingsSaveLoad loader);
+		public delegate void hook_Load(BoolSetting.orig_Load orig, global::Zorro.Settings.BoolSetting self, global::Zorro.Settings.ISettingsSaveLoad loader);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Save(global::Zorro.Settings.BoolSetting self, ISettingsSaveLoad saver);
+		public delegate void orig_Save(global::Zorro.Settings.BoolSetting self, global::Zorro.Settings.ISettingsSaveLoad saver);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Save(BoolSetting.orig_Save orig, global::Zorro.Settings.BoolSetting self, ISettingsSaveLoad saver);
+		public delegate void hook_Save(BoolSetting.orig_Save orig, global::Zorro.Settings.BoolSetting self, global::Zorro.Settings.ISettingsSaveLoad saver);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_SetValue(global::Zorro.Settings.BoolSetting self, bool newValue, ISettingHandler settingHandler);

@@ -39,16 +39,16 @@ namespace On.Zorro.Settings
 		/// mirrored hook on the other to keep stored data consistent.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Load(global::Zorro.Settings.ButtonSetting self, ISettingsSaveLoad loader);
+		public delegate void orig_Load(global::Zorro.Settings.ButtonSetting self, global::Zorro.Settings.ISettingsSaveLoad loader);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Load(ButtonSetting.orig_Load orig, global::Zorro.Settings.ButtonSetting self, ISettingsSaveLoad loader);
+		public delegate void hook_Load(ButtonSetting.orig_Load orig, global::Zorro.Settings.ButtonSetting self, global::Zorro.Settings.ISettingsSaveLoad loader);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Save(global::Zorro.Settings.ButtonSetting self, ISettingsSaveLoad saver);
+		public delegate void orig_Save(global::Zorro.Settings.ButtonSetting self, global::Zorro.Settings.ISettingsSaveLoad saver);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Save(ButtonSetting.orig_Save orig, global::Zorro.Settings.ButtonSetting self, ISettingsSaveLoad saver);
+		public delegate void hook_Save(ButtonSetting.orig_Save orig, global::Zorro.Settings.ButtonSetting self, global::Zorro.Settings.ISettingsSaveLoad saver);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Zorro.Settings.ButtonSetting self);
