@@ -78,7 +78,7 @@ namespace On
 		/// exactly, self first.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate AsyncOperation hook_LoadScene(orig_LoadScene orig, global::DialogueScene_End self);
+		public delegate global::UnityEngine.AsyncOperation hook_LoadScene(orig_LoadScene orig, global::DialogueScene_End self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_OnDone(orig_OnDone orig, global::DialogueScene_End self);
@@ -93,7 +93,7 @@ namespace On
 		public delegate void hook_ctor(orig_ctor orig, global::DialogueScene_End self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate AsyncOperation orig_LoadScene(global::DialogueScene_End self);
+		public delegate global::UnityEngine.AsyncOperation orig_LoadScene(global::DialogueScene_End self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_OnDone(global::DialogueScene_End self);
