@@ -7,11 +7,11 @@ namespace IL {
     using MonoMod.Cil;
     using MonoMod.RuntimeDetour.HookGen;
     using MonoMod.Utils;
-    using UnityEngine;
-    using Random = UnityEngine.Random;
+    using global::UnityEngine;
+    using Random = global::UnityEngine.Random;
 
     using System.Collections.Generic;
-    using UnityEngine.Rendering.PostProcessing;
+    using global::UnityEngine.Rendering.PostProcessing;
 
     /// <summary>
     /// Patch class for <see cref="global::MissleSpawner"/>.

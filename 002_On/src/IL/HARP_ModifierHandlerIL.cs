@@ -8,8 +8,8 @@ namespace IL
     using MonoMod.Cil;
     using MonoMod.RuntimeDetour.HookGen;
     using MonoMod.Utils;
-    using UnityEngine;
-    using Random = UnityEngine.Random;
+    using global::UnityEngine;
+    using Random = global::UnityEngine.Random;
 
 
     /// <summary>

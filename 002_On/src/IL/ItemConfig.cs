@@ -4,7 +4,7 @@ namespace IL
     using System;
     using System.Reflection;
     using System.Runtime.ExceptionServices;
-    using UnityEngine;
+    using global::UnityEngine;
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
 

@@ -3,7 +3,7 @@ namespace IL;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 using On;
-using UnityEngine;
+using global::UnityEngine;
 using System;
 using System.Reflection;
 

@@ -4,7 +4,7 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 using System;
 using System.Reflection;
-using UnityEngine;
+using global::UnityEngine;
 
 /// <summary>
 /// IL-based hook declarations for MusicSwitcher

@@ -3,7 +3,7 @@ using System;
 using MonoMod.Cil;
 using Mono.Cecil.Cil;
 using System.Reflection;
-using UnityEngine;
+using global::UnityEngine;
 
 /// <summary>
 /// IL manipulators for RandomDestroy; each event edits the target method's IL through

@@ -3,7 +3,7 @@ using System;
 using MonoMod.Cil;
 using Mono.Cecil.Cil;
 using System.Reflection;
-using UnityEngine;
+using global::UnityEngine;
 
 /// <summary>
 /// IL manipulators for RandomEnable_Script, keyed by the matching On hook delegate types.

@@ -9,9 +9,9 @@ namespace On {
     using MonoMod.RuntimeDetour.HookGen;
     using MonoMod.Utils;
 
-    using UnityEngine;
-    using UnityEngine.SocialPlatforms.Impl;
-    using Debug = UnityEngine.Debug;
+    using global::UnityEngine;
+    using global::UnityEngine.SocialPlatforms.Impl;
+    using Debug = global::UnityEngine.Debug;
     using System.Collections;
 
     /// <summary>

@@ -4,7 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Reflection;
 using MonoMod.RuntimeDetour.HookGen;
-using UnityEngine;
+using global::UnityEngine;
 
 /// <summary>
 /// Contains MonoMod.RuntimeDetour.HookGen-generated extensions for runtime detouring members of MusicSwitcher.

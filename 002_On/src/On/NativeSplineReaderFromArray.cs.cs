@@ -1,9 +1,9 @@
 namespace On {
     using System.ComponentModel;
-    using Unity.Collections;
-    using Unity.Jobs;
-    using Unity.Mathematics;
-    using UnityEngine.Splines;
+    using global::Unity.Collections;
+    using global::Unity.Jobs;
+    using global::Unity.Mathematics;
+    using global::UnityEngine.Splines;
     /// <summary>
     /// Hook signatures for NativeSplineReaderFromArray, which takes both a SplineContainer and a
     /// single Spline along with a float sample density.

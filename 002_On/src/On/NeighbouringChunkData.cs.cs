@@ -1,9 +1,9 @@
 namespace On {
     using System;
     using System.ComponentModel;
-    using Unity.Collections;
-    using Unity.Mathematics;
-    using Zorro.Core;
+    using global::Unity.Collections;
+    using global::Unity.Mathematics;
+    using global::Zorro.Core;
     /// <summary>
     /// Hook signatures for NeighbouringChunkData, which supplies heightmap samples across chunk
     /// edges. Several of these allocate native memory, so ownership follows the allocator passed

@@ -1,7 +1,7 @@
 namespace On;
 
 using System.ComponentModel;
-using UnityEngine.Localization;
+using global::UnityEngine.Localization;
 
 /// <summary>
 /// Hook delegates for the LocalizedString text lookup.

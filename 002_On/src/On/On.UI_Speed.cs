@@ -7,7 +7,7 @@ using MonoMod.RuntimeDetour.HookGen;
 using System;
 using System.ComponentModel;
 using System.Reflection;
-using UnityEngine.Localization;
+using global::UnityEngine.Localization;
 
 /// <summary>
 /// Manages hooks for the <see cref="global::UI_Speed"/> class.

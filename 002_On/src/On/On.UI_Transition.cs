@@ -8,7 +8,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Reflection;
-using UnityEngine;
+using global::UnityEngine;
 
 /// <summary>
 /// Manages hooks for the <see cref="global::UI_Transition"/> class.

@@ -1,11 +1,11 @@
 namespace On
 {
-    using Unity.Mathematics;
-    using UnityEngine;
-    using Unity.Jobs;
-    using Unity.Collections;
-    using Unity.Burst;
-    using Unity.Collections.LowLevel.Unsafe;
+    using global::Unity.Mathematics;
+    using global::UnityEngine;
+    using global::Unity.Jobs;
+    using global::Unity.Collections;
+    using global::Unity.Burst;
+    using global::Unity.Collections.LowLevel.Unsafe;
     using System.ComponentModel;
     
     /// <summary>

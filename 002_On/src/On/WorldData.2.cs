@@ -2,9 +2,9 @@ namespace On
 {
     using System;
     using System.Collections.Generic;
-    using Unity.Mathematics;
-    using UnityEngine;
-    using Unity.Collections;
+    using global::Unity.Mathematics;
+    using global::UnityEngine;
+    using global::Unity.Collections;
     using System.ComponentModel;
 
     /// <summary>

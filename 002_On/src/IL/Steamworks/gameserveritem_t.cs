@@ -8,15 +8,15 @@ namespace IL.Steamworks {
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
     using On;
-    using Steamworks;
+    using global::Steamworks;
     using System.Runtime;
     using System.Runtime.ExceptionServices;
     using System.Security;
     using System.Reflection;
     using System.Reflection.Emit;
-    using Unity;
-    using UnityEngine;
-    using UnityEngine.Networking;
+    using global::Unity;
+    using global::UnityEngine;
+    using global::UnityEngine.Networking;
     
     /// <summary>
     /// Each event here rewrites the IL of one member of Steamworks.gameserveritem_t. Adding a

@@ -8,7 +8,7 @@ namespace IL.Steamworks
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
     using MonoMod.Utils;
-    using UnityEngine;
+    using global::UnityEngine;
     /// <summary>
     /// Hidden from editor completion in other assemblies, but still public and usable. Every event
     /// here takes an IL manipulator rather than a callback, so a handler rewrites the method body
@@ -118,7 +118,7 @@ namespace On.Steamworks
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
     using MonoMod.Utils;
-    using UnityEngine;
+    using global::UnityEngine;
     /// <summary>
     /// These are callback-style hooks: each event wraps the target with a delegate that receives
     /// orig and the struct by ref, as the delegate types below declare. The class names mirror the
@@ -200,7 +200,7 @@ namespace IL.Steamworks
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
     using MonoMod.Utils;
-    using UnityEngine;
+    using global::UnityEngine;
     /// <summary>
     /// IL counterparts for SteamItemDef_t. Same pattern as the update handle class, differing only
     /// in the Int32 constructor parameter.

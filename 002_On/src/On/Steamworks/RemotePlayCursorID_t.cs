@@ -1,6 +1,6 @@
 namespace On.Steamworks;
 
-using Steamworks;
+using global::Steamworks;
 using MonoMod.RuntimeDetour;
 
 /// <summary>

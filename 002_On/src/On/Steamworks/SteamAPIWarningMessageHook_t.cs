@@ -1,7 +1,7 @@
 namespace On.Steamworks;
 
 using System;
-using Steamworks;
+using global::Steamworks;
 using MonoMod.RuntimeDetour;
 
 /// <summary>

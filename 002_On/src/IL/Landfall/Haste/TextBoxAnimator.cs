@@ -1,6 +1,6 @@
 #pragma warning disable CS0108 // hides inherited member
 namespace IL.Landfall.Haste {
-    using Landfall.Haste;
+    using global::Landfall.Haste;
 
     /// <summary>IL patch class for applying IL patches to <see cref="global::Landfall.Haste.TextBoxAnimator"/>.</summary>
     public static class TextBoxAnimator {

@@ -8,7 +8,7 @@ namespace IL.Newtonsoft.Json
     using MonoMod.Cil;
     using Mono.Cecil.Cil;
     using MonoMod.Utils;
-    using Newtonsoft.Json;
+    using global::Newtonsoft.Json;
 
     static public partial class JsonWriter
     {

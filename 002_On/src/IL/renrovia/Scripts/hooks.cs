@@ -111,7 +111,7 @@ namespace On.renrovia.Scripts {
   using System;
   using MonoMod.RuntimeDetour;
   using MonoMod.RuntimeDetour.HookGen;
-  using UnityEngine;
+  using global::UnityEngine;
 
   /// <summary>
   /// Hooks for the map camera mover. Every lookup binds instance methods only, public or not, and

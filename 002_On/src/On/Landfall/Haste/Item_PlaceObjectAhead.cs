@@ -1,6 +1,6 @@
 #pragma warning disable CS0108 // hides inherited member
 namespace On.Landfall.Haste {
-    using Landfall.Haste;
+    using global::Landfall.Haste;
 
     /// <summary>Patch class for hooking <see cref="global::Landfall.Haste.Item_PlaceObjectAhead"/>.</summary>
     public static class Item_PlaceObjectAhead {

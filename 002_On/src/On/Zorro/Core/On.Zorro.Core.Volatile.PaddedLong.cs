@@ -5,7 +5,7 @@ using MonoMod.RuntimeDetour;
 using MonoMod.Utils;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using Zorro.Core;
+using global::Zorro.Core;
 
 /// <summary>
 /// Hook delegate pairs for the padded counter: each orig_ type is the wrapped method's own

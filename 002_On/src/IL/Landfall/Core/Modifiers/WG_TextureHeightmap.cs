@@ -4,12 +4,12 @@ namespace IL.Landfall.Core.Modifiers
     using MonoMod.Cil;
     using MonoMod.RuntimeDetour.HookGen;
     using System;
-    using Unity.Burst.Intrinsics;
-    using Unity.Collections;
-    using Unity.Collections.LowLevel.Unsafe;
-    using Unity.Jobs;
-    using Unity.Mathematics;
-    using UnityEngine;
+    using global::Unity.Burst.Intrinsics;
+    using global::Unity.Collections;
+    using global::Unity.Collections.LowLevel.Unsafe;
+    using global::Unity.Jobs;
+    using global::Unity.Mathematics;
+    using global::UnityEngine;
 
     /// <summary>Provides IL manipulators for events in <see cref="global::Landfall.Core.Modifiers.WG_TextureHeightmap"/>.</summary>
     public static class WG_TextureHeightmap

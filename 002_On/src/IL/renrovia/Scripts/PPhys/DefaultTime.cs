@@ -6,7 +6,7 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
 using MonoMod.Utils;
-using UnityEngine;
+using global::UnityEngine;
 
 /// <summary>
 /// IL manipulation hooks for methods of renrovia.Scripts.PPhys.DefaultTime.

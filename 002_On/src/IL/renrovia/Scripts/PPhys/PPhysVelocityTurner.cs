@@ -9,7 +9,7 @@ using global::MonoMod.RuntimeDetour;
 using global::MonoMod.RuntimeDetour.HookGen;
 using global::MonoMod.Cil;
 using MonoMod.Utils;
-using UnityEngine;
+using global::UnityEngine;
 
 /// <summary>
 /// IL manipulation hooks for methods of renrovia.Scripts.PPhys.PPhysVelocityTurner.

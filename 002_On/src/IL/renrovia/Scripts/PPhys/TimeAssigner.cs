@@ -6,8 +6,8 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
 using MonoMod.Utils;
-using UnityEngine;
-using Unity.Jobs;
+using global::UnityEngine;
+using global::Unity.Jobs;
 
 /// <summary>
 /// IL manipulation hooks for methods of renrovia.Scripts.PPhys.TimeAssigner.

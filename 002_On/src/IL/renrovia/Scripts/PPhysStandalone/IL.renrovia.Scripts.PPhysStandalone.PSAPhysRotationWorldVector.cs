@@ -15,7 +15,7 @@ namespace IL.renrovia.Scripts.PPhysStandalone
     using global::MonoMod.Cil;
     using IL;
     using On;
-    using renrovia.Scripts;
+    using global::renrovia.Scripts;
     using global::renrovia.Scripts.PPhysStandalone;
 
     /// <summary>

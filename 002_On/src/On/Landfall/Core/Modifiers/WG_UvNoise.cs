@@ -4,10 +4,10 @@ namespace On.Landfall.Core.Modifiers
     using MonoMod.RuntimeDetour.HookGen;
     using System;
     using System.ComponentModel;
-    using Unity.Collections.LowLevel.Unsafe;
-    using Unity.Jobs;
-    using Unity.Mathematics;
-    using UnityEngine;
+    using global::Unity.Collections.LowLevel.Unsafe;
+    using global::Unity.Jobs;
+    using global::Unity.Mathematics;
+    using global::UnityEngine;
 
     /// <summary>Provides events for manual detouring in <see cref="global::Landfall.Core.Modifiers.WG_UvNoise"/>.</summary>
     public static partial class WG_UvNoise

@@ -5,7 +5,7 @@ namespace On.Landfall.Haste.CLI {
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
     using MonoMod.RuntimeDetour.HookGen;
-    using Zorro.Core.CLI;
+    using global::Zorro.Core.CLI;
     
     
     /// <summary>

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using Zorro.Core.CLI;
+using global::Zorro.Core.CLI;
 
 /// <summary>
 /// Hook delegates for the static console handler; none take self because every method hooked here

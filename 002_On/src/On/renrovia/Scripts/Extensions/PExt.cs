@@ -4,13 +4,13 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Unity.Mathematics;
-using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.InputSystem;
-using renrovia.Scripts.Extensions;
-using renrovia.Scripts;
-using Zorro.Core;
+using global::Unity.Mathematics;
+using global::UnityEngine;
+using global::UnityEngine.EventSystems;
+using global::UnityEngine.InputSystem;
+using global::renrovia.Scripts.Extensions;
+using global::renrovia.Scripts;
+using global::Zorro.Core;
 
 #pragma warning disable CS0626
 #pragma warning disable CS0108

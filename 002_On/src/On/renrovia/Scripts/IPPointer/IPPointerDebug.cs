@@ -1,7 +1,7 @@
 namespace On.renrovia.Scripts.IPPointer;
 
 using System.ComponentModel;
-using renrovia.Scripts.IPPointer;
+using global::renrovia.Scripts.IPPointer;
 
 /// <summary>
 /// Every pointer callback here takes only the instance and no event data, unlike the

@@ -6,8 +6,8 @@ using MonoMod.Utils;
 using System;
 using System.ComponentModel;
 using System.Reflection;
-using UnityEngine;
-using UnityEngine.Jobs;
+using global::UnityEngine;
+using global::UnityEngine.Jobs;
 
 /// <summary>
 /// Hooks that wrap methods of renrovia.Scripts.PPhys.RotTest.

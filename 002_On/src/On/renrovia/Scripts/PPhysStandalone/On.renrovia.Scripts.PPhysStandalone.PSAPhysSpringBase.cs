@@ -10,7 +10,7 @@ namespace On.renrovia.Scripts.PPhysStandalone
     using MonoMod.RuntimeDetour;
     using IL;
     using On;
-    using renrovia.Scripts;
+    using global::renrovia.Scripts;
     using global::renrovia.Scripts.PPhysStandalone;
 
     /// <summary>

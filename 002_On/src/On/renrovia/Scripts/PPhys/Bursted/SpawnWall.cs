@@ -6,13 +6,13 @@ using MonoMod.Utils;
 using System;
 using System.ComponentModel;
 using System.Reflection;
-using Unity.Burst;
-using Unity.Collections;
-using Unity.Collections.LowLevel.Unsafe;
-using Unity.Jobs;
-using Unity.Mathematics;
-using UnityEngine;
-using UnityEngine.Rendering;
+using global::Unity.Burst;
+using global::Unity.Collections;
+using global::Unity.Collections.LowLevel.Unsafe;
+using global::Unity.Jobs;
+using global::Unity.Mathematics;
+using global::UnityEngine;
+using global::UnityEngine.Rendering;
 
 /// <summary>
 /// Hooks that wrap methods of renrovia.Scripts.PPhys.Bursted.SpawnWall.
