@@ -3,6 +3,7 @@ using System.Reflection;
 using System.Reflection.Emit;
 using _02Scripts;
 using MonoMod.Cil;
+using renrovia.Scripts.Extensions;
 using UnityEngine;
 using Xunit;
 
@@ -97,6 +98,29 @@ namespace Tests.Part002
 
 			roller.DoIt();
 			Assert.Equal(1f, person.average);
+		}
+
+		/// <summary>
+		/// A hook on a static game method with a result (no self): orig's result reaches the hook, the hook's result
+		/// reaches the caller.
+		/// </summary>
+		[Fact]
+		public void OnHookOnAStaticGameMethodSeesAndReplacesItsResult()
+		{
+			On.renrovia.Scripts.Extensions.ExtDataTypes.hook_PCeilToInt tenfold = (orig, me) => orig(me) * 10;
+
+			On.renrovia.Scripts.Extensions.ExtDataTypes.PCeilToInt += tenfold;
+			int hooked;
+			try
+			{
+				hooked = 2.2f.PCeilToInt();
+			}
+			finally
+			{
+				On.renrovia.Scripts.Extensions.ExtDataTypes.PCeilToInt -= tenfold;
+			}
+			Assert.Equal(30, hooked);
+			Assert.Equal(3, 2.2f.PCeilToInt());
 		}
 	}
 }
