@@ -1,4 +1,3 @@
-// Stand-in for the engine's UnityEngine.Camera: a view into the world with its projection (screen, viewport and world points map for real); renders nothing.
 // Stand-in for the engine's UnityEngine.Camera: a view into the world (perspective or orthographic) with its screen/viewport/world conversions computed for real; renders nothing.
 namespace UnityEngine
 {
@@ -19,11 +18,6 @@ namespace UnityEngine
 				return null;
 			}
 		}
-
-		public float fieldOfView { get; set; } = 60f;
-
-		public float nearClipPlane { get; set; } = 0.3f;
-
 	
 
 		public float fieldOfView { get; set; } = 60f;
@@ -37,13 +31,6 @@ namespace UnityEngine
 		public int cullingMask { get; set; } = -1;
 
 		public float[] layerCullDistances { get; set; } = new float[32];
-
-		/// <summary>The view has no window behind it; it stands at 1920 by 1080 pixels.</summary>
-		public int pixelWidth => 1920;
-
-		public int pixelHeight => 1080;
-
-		public float aspect => (float)pixelWidth / pixelHeight;
 
 		public int pixelWidth => Screen.width;
 
@@ -67,17 +54,6 @@ namespace UnityEngine
 		{
 		}
 
-		// Half the view's height and width at the given depth.
-		private Vector2 HalfSize(float depth)
-		{
-			float halfHeight = orthographic ? orthographicSize : Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad) * depth;
-			return new Vector2(halfHeight * aspect, halfHeight);
-		}
-
-		public Vector3 ViewportToWorldPoint(Vector3 position)
-		{
-			Vector2 half = HalfSize(position.z);
-			return transform.TransformPoint(new Vector3((position.x - 0.5f) * 2f * half.x, (position.y - 0.5f) * 2f * half.y, position.z));
 		/// <summary>
 		/// Half the view's height at distance z in front of the camera.
 		/// </summary>
@@ -95,37 +71,6 @@ namespace UnityEngine
 
 		private Vector3 WorldToViewportPoint(Vector3 position)
 		{
-			Vector3 local = transform.InverseTransformPoint(position);
-			Vector2 half = HalfSize(local.z);
-			return new Vector3(local.x / (2f * half.x) + 0.5f, local.y / (2f * half.y) + 0.5f, local.z);
-		}
-
-		public Vector3 ViewportToScreenPoint(Vector3 position)
-		{
-			return new Vector3(position.x * pixelWidth, position.y * pixelHeight, position.z);
-		}
-
-		public Vector3 ScreenToViewportPoint(Vector3 position)
-		{
-			return new Vector3(position.x / pixelWidth, position.y / pixelHeight, position.z);
-		}
-
-		public Vector3 WorldToScreenPoint(Vector3 position)
-		{
-			return ViewportToScreenPoint(WorldToViewportPoint(position));
-		}
-
-		public Ray ViewportPointToRay(Vector3 position)
-		{
-			Vector3 near = ViewportToWorldPoint(new Vector3(position.x, position.y, nearClipPlane));
-			Vector3 far = ViewportToWorldPoint(new Vector3(position.x, position.y, nearClipPlane + 1f));
-			return new Ray(orthographic ? near : transform.position, far - near);
-		}
-
-		public Ray ScreenPointToRay(Vector3 position)
-		{
-			return ViewportPointToRay(ScreenToViewportPoint(position));
-		}
 			Vector3 local = Quaternion.Inverse(transform.rotation) * (position - transform.position);
 			float halfHeight = HalfHeight(local.z);
 			return new Vector3(local.x / (2f * halfHeight * aspect) + 0.5f, local.y / (2f * halfHeight) + 0.5f, local.z);

@@ -6,8 +6,6 @@ namespace UnityEngine
 		public static Vector2 mouseScrollDelta => Vector2.zero;
 		public static Vector3 mousePosition => Vector3.zero;
 
-		public static Vector3 mousePosition => Vector3.zero;
-
 		public static bool GetKey(KeyCode key) => false;
 
 		public static bool GetKeyDown(KeyCode key) => false;

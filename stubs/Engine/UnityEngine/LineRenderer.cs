@@ -1,5 +1,4 @@
 // Stand-in for the engine's UnityEngine.LineRenderer: a line through points; the points are kept, nothing is drawn.
-// Stand-in for the engine's UnityEngine.LineRenderer: keeps its points, widths and colours; nothing is drawn.
 namespace UnityEngine
 {
 	public class LineRenderer : Renderer
@@ -21,20 +20,11 @@ namespace UnityEngine
 
 		public Color endColor { get; set; } = Color.white;
 
-		public int positionCount
-		{
-			get => m_Positions.Length;
-			set => System.Array.Resize(ref m_Positions, value);
-		}
 
 		public void SetPosition(int index, Vector3 position) => m_Positions[index] = position;
 
 		public Vector3 GetPosition(int index) => m_Positions[index];
 
-		public void SetPositions(Vector3[] positions) => m_Positions = (Vector3[])positions.Clone();
-		public LineTextureMode textureMode { get; set; }
-
-		public void SetPosition(int index, Vector3 position) => m_Positions[index] = position;
 
 		/// <summary>
 		/// Sets the first positions.Length points (positionCount stays as set).

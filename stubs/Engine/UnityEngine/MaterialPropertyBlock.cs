@@ -9,14 +9,6 @@ namespace UnityEngine
 
 		public void Clear() => m_Values.Clear();
 
-		/// <summary>Makes this block hold the same values as the other (Renderer.Get/SetPropertyBlock copy through it).</summary>
-		internal void CopyFrom(MaterialPropertyBlock other)
-		{
-			m_Values.Clear();
-			foreach (KeyValuePair<int, object> pair in other.m_Values)
-			{
-				m_Values[pair.Key] = pair.Value;
-			}
 		internal void CopyFrom(MaterialPropertyBlock other)
 		{
 			if (other == this)

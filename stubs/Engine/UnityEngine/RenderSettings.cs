@@ -1,5 +1,4 @@
 // Stand-in for the engine's UnityEngine.RenderSettings: the scene's fog, ambient light and skybox values, kept as set; nothing is drawn.
-// Stand-in for the engine's UnityEngine.RenderSettings: the scene's ambient light, fog and sky, kept as set; nothing is rendered with them.
 namespace UnityEngine
 {
 	public static class RenderSettings
@@ -15,12 +14,6 @@ namespace UnityEngine
 		public static Color ambientEquatorColor { get; set; }
 
 		public static Color ambientGroundColor { get; set; }
-
-		public static bool fog { get; set; }
-
-		public static Color fogColor { get; set; }
-
-		public static float fogDensity { get; set; }
 
 		public static Material skybox { get; set; }
 	}
