@@ -1,4 +1,5 @@
 // Stand-in for the engine's UnityEngine.Playables.PlayableGraph: a graph that plays an animation clip; nothing is animated, so it only holds whether it was destroyed.
+// Stand-in for the engine's UnityEngine.Playables.PlayableGraph: a graph that plays animation; here it only knows whether it was destroyed.
 namespace UnityEngine.Playables
 {
 	public struct PlayableGraph
@@ -10,5 +11,19 @@ namespace UnityEngine.Playables
 		public bool IsValid() => m_Valid;
 
 		public void Destroy() => m_Valid = false;
+		private class State
+		{
+			public bool destroyed;
+		}
+
+		private State m_State;
+
+		internal static PlayableGraph Create() => new PlayableGraph { m_State = new State() };
+
+		public void Destroy()
+		{
+			if (m_State != null)
+				m_State.destroyed = true;
+		}
 	}
 }
