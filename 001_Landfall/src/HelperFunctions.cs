@@ -388,24 +388,26 @@ public class HelperFunctions
 			}
 			break;
 		case VariableType.Energy:
-			player.AddEnergy(amount);
+			player.character.AddEnergy(amount, EffectSource.Item);
 			break;
 		case VariableType.Boost:
-			player.stats.boost.baseValue += amount;
+			player.character.AddSpeedBoost(amount);
+			break;
+		case VariableType.Invulnerability:
+			player.character.AddInvulnerability(amount);
+			break;
+		case VariableType.Damage:
+			player.character.TakeDamage(amount, caller ? caller.transform : null, null, EffectSource.Item);
 			break;
 		case VariableType.Dashes:
 			player.stats.dashes.baseValue += amount;
-			break;
-		case VariableType.Damage:
-			player.stats.damageMultiplier.baseValue += amount;
 			break;
 		case VariableType.Cooldown:
 			player.EditCooldowns(amount);
 			break;
 		case VariableType.Velocity:
-			player.character.refs.rig.linearVelocity *= 1f + amount;
+			player.character.SpeedImpulse(amount);
 			break;
-		case VariableType.Invulnerability:
 		case VariableType.Experience:
 		case VariableType.PerfectLandingsOnly:
 			Debug.LogWarning("No stat effect for " + variableType);
@@ -442,16 +444,16 @@ public class HelperFunctions
 			value = player.data.energy;
 			return true;
 		case VariableType.Boost:
-			value = player.stats.boost.GetValue();
+			value = player.character.data.speedBoost;
+			return true;
+		case VariableType.Invulnerability:
+			value = player.character.data.invulnerability;
 			return true;
 		case VariableType.Dashes:
 			value = player.stats.dashes.GetValue();
 			return true;
-		case VariableType.Damage:
-			value = player.stats.damageMultiplier.GetValue();
-			return true;
 		case VariableType.Velocity:
-			value = player.character.refs.rig.linearVelocity.magnitude;
+			value = player.character.VelMag();
 			return true;
 		default:
 			value = 0f;
