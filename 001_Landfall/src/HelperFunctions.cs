@@ -302,22 +302,15 @@ public class HelperFunctions
 	}
 
 	/// <summary>
-	/// Runs the seeded set-up of a spawned level piece: random enables and rotations.
+	/// Runs the seeded set-up of a spawned level piece: each LevelGenInit on it gets the level's
+	/// random (their PostGen runs once the whole level is built).
 	/// </summary>
 	public static void LevelGenInit(GameObject spawned, System.Random random)
 	{
-		RandomEnable[] componentsInChildren = spawned.GetComponentsInChildren<RandomEnable>(includeInactive: true);
+		global::LevelGenInit[] componentsInChildren = spawned.GetComponentsInChildren<global::LevelGenInit>();
 		for (int i = 0; i < componentsInChildren.Length; i++)
 		{
-			componentsInChildren[i].Go(random);
-		}
-		SetRotation[] componentsInChildren2 = spawned.GetComponentsInChildren<SetRotation>(includeInactive: true);
-		foreach (SetRotation setRotation in componentsInChildren2)
-		{
-			if (setRotation.onGeneration)
-			{
-				setRotation.Go();
-			}
+			componentsInChildren[i].DoLevelGenInit(random);
 		}
 	}
 
