@@ -112,7 +112,7 @@ public class MainCamera : MonoBehaviour
         }
         // Native resolution uses the anti-aliasing setting; any other value hands the layer to the
         // upscaler.
-        if (m_upscalingSetting.Value == Upscaling.Native)
+        if (m_upscalingSetting.Value == UpscalingSetting.UpscalingMode.Off)
         {
             GameHandler.Instance.SettingsHandler.GetSetting<AntiAliasingSetting>().Configure(m_layer);
             return;

@@ -14,6 +14,5 @@ namespace UnityEngine
 		public static bool GetKeyUp(KeyCode key) => false;
 
 		public static float GetAxis(string axisName) => 0f;
-		public static Vector3 mousePosition => Vector3.zero;
 	}
 }

@@ -52,13 +52,6 @@ namespace UnityEngine
 
 		public void SetPropertyBlock(MaterialPropertyBlock properties) => m_PropertyBlock.CopyFrom(properties);
 
-		/// <summary>The renderer's materials: its one material (none when it has none).</summary>
-		public Material[] materials
-		{
-			get => sharedMaterial != null ? new[] { sharedMaterial } : new Material[0];
-			set => sharedMaterial = value != null && value.Length > 0 ? value[0] : null;
-		}
-
 		public Bounds bounds { get; set; }
 	}
 }
