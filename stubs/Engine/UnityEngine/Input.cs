@@ -4,6 +4,7 @@ namespace UnityEngine
 	public static class Input
 	{
 		public static Vector2 mouseScrollDelta => Vector2.zero;
+		public static Vector3 mousePosition => Vector3.zero;
 
 		public static Vector3 mousePosition => Vector3.zero;
 
