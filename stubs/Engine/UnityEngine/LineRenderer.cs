@@ -1,4 +1,5 @@
 // Stand-in for the engine's UnityEngine.LineRenderer: keeps its points, widths and colours; nothing is drawn.
+// Stand-in for the engine's UnityEngine.LineRenderer: a line through points; the points are kept, nothing is drawn.
 namespace UnityEngine
 {
 	public class LineRenderer : Renderer
@@ -22,6 +23,11 @@ namespace UnityEngine
 		public LineTextureMode textureMode { get; set; }
 
 		public void SetPosition(int index, Vector3 position) => m_Positions[index] = position;
+
+		public void SetPosition(int index, Vector3 position) => m_Positions[index] = position;
+
+		public Vector3 GetPosition(int index) => m_Positions[index];
+
 
 		/// <summary>
 		/// Sets the first positions.Length points (positionCount stays as set).
