@@ -60,7 +60,8 @@ public static class LevelSelectionMapGenerator
 			List<LevelSelectionNode> to = generationInfo.Nodes.Where((LevelSelectionNode n) => n.Depth == d + 1).ToList();
 			foreach (LevelSelectionNode node in from)
 			{
-				int roads = random.Next(1, 3);
+				int wanted = random.Next(1, 3);
+				int roads = wanted;
 				foreach (LevelSelectionNode target in GetNodesSortedByClose(to, node.transform.position))
 				{
 					if (roads == 0)
@@ -73,6 +74,11 @@ public static class LevelSelectionMapGenerator
 						roads--;
 					}
 				}
+				// No node may be a dead end: one hemmed in by crossings still gets a road to its nearest deeper node.
+				if (roads == wanted)
+				{
+					AddPath(node, GetNodesSortedByClose(to, node.transform.position).First(), generationInfo);
+				}
 			}
 			// Every deeper node must be reachable; its nearest node above gets a road to it even if it crosses.
 			foreach (LevelSelectionNode node in GetUnconnectedNodes(to, generationInfo.Paths))
@@ -82,8 +88,11 @@ public static class LevelSelectionMapGenerator
 		}
 
 		int minLevels = Mathf.Max(1, depth / 2);
-		MakeShops(generationInfo, depth / 2, random);
-		MakeShops(generationInfo, depth - 1, random);
+		MakeShops(generationInfo, depth / 2, minLevels, random);
+		if (depth - 1 != depth / 2)
+		{
+			MakeShops(generationInfo, depth - 1, minLevels, random);
+		}
 		LevelSelectionNode.NodeType[] specials = new LevelSelectionNode.NodeType[3]
 		{
 			LevelSelectionNode.NodeType.Encounter,
@@ -96,15 +105,7 @@ public static class LevelSelectionMapGenerator
 			{
 				continue;
 			}
-			LevelSelectionNode.NodeType type = specials[random.Next(0, specials.Length)];
-			if (AllowedToConvertNode(node, type, generationInfo.Paths))
-			{
-				node.SetType(type);
-				if (NumberOfLevelsInShortestPath(generationInfo.Nodes, generationInfo.Paths) < minLevels)
-				{
-					node.SetType(LevelSelectionNode.NodeType.Default);
-				}
-			}
+			TryConvert(node, specials[random.Next(0, specials.Length)], generationInfo, minLevels);
 		}
 		PrintGenerationStatus();
 
@@ -125,19 +126,37 @@ public static class LevelSelectionMapGenerator
 		generationInfo.PathVisuals.Add(pathVisual);
 	}
 
-	// Half the nodes at the depth (at least one) become shops where a shop is allowed.
-	private static void MakeShops(GenerationInfo generationInfo, int depth, System.Random random)
+	// Half the nodes at the depth (at least one) become shops where a shop is allowed and the way to the boss keeps
+	// minLevels ordinary levels.
+	private static void MakeShops(GenerationInfo generationInfo, int depth, int minLevels, System.Random random)
 	{
 		List<LevelSelectionNode> nodes = generationInfo.Nodes.Where((LevelSelectionNode n) => n.Depth == depth).OrderBy((LevelSelectionNode n) => random.Next()).ToList();
 		int shops = Mathf.Max(1, nodes.Count / 2);
 		foreach (LevelSelectionNode node in nodes)
 		{
-			if (shops > 0 && AllowedToConvertNode(node, LevelSelectionNode.NodeType.Shop, generationInfo.Paths))
+			if (shops > 0 && TryConvert(node, LevelSelectionNode.NodeType.Shop, generationInfo, minLevels))
 			{
-				node.SetType(LevelSelectionNode.NodeType.Shop);
 				shops--;
 			}
 		}
+	}
+
+	// Converts the node where allowed and where every way to the boss still keeps minLevels ordinary levels.
+	private static bool TryConvert(LevelSelectionNode node, LevelSelectionNode.NodeType type, GenerationInfo generationInfo, int minLevels)
+	{
+		if (!AllowedToConvertNode(node, type, generationInfo.Paths))
+		{
+			return false;
+		}
+		LevelSelectionNode.Data data = node.data;
+		node.data = new LevelSelectionNode.Data(data.id, type, data.currentLevel);
+		bool keepsLevels = NumberOfLevelsInShortestPath(generationInfo.Nodes, generationInfo.Paths) >= minLevels;
+		node.data = data;
+		if (keepsLevels)
+		{
+			node.SetType(type);
+		}
+		return keepsLevels;
 	}
 
 	private static LevelSelectionNode SpawnNode(Vector3 pos, int depth, GenerationInfo generationInfo, LevelSelectionNode.NodeType type)
