@@ -103,7 +103,7 @@ public class LevelSelectionCamera : MonoBehaviour
 
 	private void LateUpdate()
 	{
-		m_mainCamera.SetTransformExternal(base.transform.position, base.transform.rotation, 60f, animate: false, setPosition: false);
+		m_mainCamera.SetTransformExternal(base.transform.position, base.transform.rotation, 60f, hideUI: false, transitionIn: false);
 	}
 
 	public void AddMovement(float f)

@@ -15,7 +15,7 @@ public class PropSpawner : MonoBehaviour
 
 		public Quaternion rotation = Quaternion.identity;
 
-		public Vector3 scale = Vector3.one;
+		public float scale = 1f;
 
 		public GameObject objectToSpawn;
 	}
@@ -204,7 +204,7 @@ public class PropSpawner : MonoBehaviour
 			pos = hit.point,
 			normal = hit.normal,
 			rotation = rotation,
-			scale = Vector3.one * Mathf.Lerp(config.scaleRange.x, config.scaleRange.y, (float)random.NextDouble()),
+			scale = Mathf.Lerp(config.scaleRange.x, config.scaleRange.y, (float)random.NextDouble()),
 			objectToSpawn = config.props[random.Next(0, config.props.Length)]
 		};
 	}
@@ -235,7 +235,7 @@ public class PropSpawner : MonoBehaviour
 	private void SpawnProp(PropSpawnConfig propSpawnConfig, SpawnData data, System.Random random)
 	{
 		GameObject spawned = Object.Instantiate(data.objectToSpawn, data.pos, data.rotation, base.transform);
-		spawned.transform.localScale = Vector3.Scale(spawned.transform.localScale, data.scale);
+		spawned.transform.localScale *= data.scale;
 		spawnedProps.Add(spawned);
 		if (propSpawnConfig.effects != null)
 		{

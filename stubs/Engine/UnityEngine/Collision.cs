@@ -12,5 +12,7 @@ namespace UnityEngine
 		public GameObject gameObject => collider ? collider.gameObject : null;
 
 		public Transform transform => collider ? collider.transform : null;
+
+		public Rigidbody rigidbody => collider ? collider.attachedRigidbody : null;
 	}
 }

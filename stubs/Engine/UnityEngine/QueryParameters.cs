@@ -4,6 +4,7 @@ namespace UnityEngine
 	public struct QueryParameters
 	{
 		public int layerMask;
+		public QueryTriggerInteraction hitTriggers;
 		public bool hitMultipleFaces;
 		public bool hitBackfaces;
 
