@@ -1,6 +1,7 @@
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Splines;
+using Unity.Mathematics;
 
 public class SplineMeshGenerator:MonoBehaviour
 {

@@ -26,6 +26,20 @@ namespace UnityEngine.Splines
 			return transform.TransformDirection(Spline.EvaluateTangent(t));
 		}
 
+		/// <summary>World-space position, tangent and up direction on the first spline at t.</summary>
+		public bool Evaluate(float t, out Unity.Mathematics.float3 position, out Unity.Mathematics.float3 tangent, out Unity.Mathematics.float3 upVector)
+		{
+			bool ok = Spline.Evaluate(t, out position, out tangent, out upVector);
+			position = transform.TransformPoint(position);
+			tangent = transform.TransformDirection(tangent);
+			upVector = transform.TransformDirection(upVector);
+			return ok;
+		}
+
+		public void AddSpline(Spline spline) => m_Splines.Add(spline);
+
+		public void RemoveSplineAt(int index) => m_Splines.RemoveAt(index);
+
 		/// <summary>World-space length of the first spline.</summary>
 		public float CalculateLength()
 		{

@@ -25,7 +25,7 @@ namespace _1.SCRIPTS.Galravio.Spline
             for (int i = 0; i < times; i++)
             {
                 ExtSplineWidthFinder.FindWidthOnModifier(modifier,
-                    Random.Range(0f, 1f), ref width, ref plateauWidth);
+                    Random.Range(0f, 1f), out width, out plateauWidth);
                 
             }
 
