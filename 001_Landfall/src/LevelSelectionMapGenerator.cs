@@ -87,11 +87,10 @@ public static class LevelSelectionMapGenerator
 			}
 		}
 
-		int minLevels = Mathf.Max(1, depth / 2);
-		MakeShops(generationInfo, depth / 2, minLevels, random);
+		MakeShops(generationInfo, depth / 2, random);
 		if (depth - 1 != depth / 2)
 		{
-			MakeShops(generationInfo, depth - 1, minLevels, random);
+			MakeShops(generationInfo, depth - 1, random);
 		}
 		LevelSelectionNode.NodeType[] specials = new LevelSelectionNode.NodeType[3]
 		{
@@ -105,7 +104,11 @@ public static class LevelSelectionMapGenerator
 			{
 				continue;
 			}
-			TryConvert(node, specials[random.Next(0, specials.Length)], generationInfo, minLevels);
+			LevelSelectionNode.NodeType type = specials[random.Next(0, specials.Length)];
+			if (AllowedToConvertNode(node, type, generationInfo.Paths))
+			{
+				node.SetType(type);
+			}
 		}
 		PrintGenerationStatus();
 
@@ -126,37 +129,20 @@ public static class LevelSelectionMapGenerator
 		generationInfo.PathVisuals.Add(pathVisual);
 	}
 
-	// Half the nodes at the depth (at least one) become shops where a shop is allowed and the way to the boss keeps
-	// minLevels ordinary levels.
-	private static void MakeShops(GenerationInfo generationInfo, int depth, int minLevels, System.Random random)
+	// Half the nodes at the depth (at least one) become shops where a shop is allowed and every way to the boss keeps
+	// its ordinary levels.
+	private static void MakeShops(GenerationInfo generationInfo, int depth, System.Random random)
 	{
 		List<LevelSelectionNode> nodes = generationInfo.Nodes.Where((LevelSelectionNode n) => n.Depth == depth).OrderBy((LevelSelectionNode n) => random.Next()).ToList();
 		int shops = Mathf.Max(1, nodes.Count / 2);
 		foreach (LevelSelectionNode node in nodes)
 		{
-			if (shops > 0 && TryConvert(node, LevelSelectionNode.NodeType.Shop, generationInfo, minLevels))
+			if (shops > 0 && AllowedToConvertNode(node, LevelSelectionNode.NodeType.Shop, generationInfo.Paths))
 			{
+				node.SetType(LevelSelectionNode.NodeType.Shop);
 				shops--;
 			}
 		}
-	}
-
-	// Converts the node where allowed and where every way to the boss still keeps minLevels ordinary levels.
-	private static bool TryConvert(LevelSelectionNode node, LevelSelectionNode.NodeType type, GenerationInfo generationInfo, int minLevels)
-	{
-		if (!AllowedToConvertNode(node, type, generationInfo.Paths))
-		{
-			return false;
-		}
-		LevelSelectionNode.Data data = node.data;
-		node.data = new LevelSelectionNode.Data(data.id, type, data.currentLevel);
-		bool keepsLevels = NumberOfLevelsInShortestPath(generationInfo.Nodes, generationInfo.Paths) >= minLevels;
-		node.data = data;
-		if (keepsLevels)
-		{
-			node.SetType(type);
-		}
-		return keepsLevels;
 	}
 
 	private static LevelSelectionNode SpawnNode(Vector3 pos, int depth, GenerationInfo generationInfo, LevelSelectionNode.NodeType type)
@@ -214,14 +200,25 @@ public static class LevelSelectionMapGenerator
 		}
 	}
 
-	// Only ordinary levels between the start and the boss convert, and only where the result keeps specials apart.
+	// Only ordinary levels between the start and the boss convert, only where the result keeps specials apart, and only
+	// while every way to the boss keeps ordinary levels for at least half the map's depth.
 	private static bool AllowedToConvertNode(LevelSelectionNode node, LevelSelectionNode.NodeType type, List<LevelSelectionPath> paths)
 	{
 		if (node.Type != LevelSelectionNode.NodeType.Default || node.Depth == 0 || !paths.Any((LevelSelectionPath p) => p.From == node))
 		{
 			return false;
 		}
-		return !WouldConvertingProduceDoubleNode(node, type, paths) && ConvertingWouldProduceStreakOf(node, paths) <= MaxStreak;
+		if (WouldConvertingProduceDoubleNode(node, type, paths) || ConvertingWouldProduceStreakOf(node, paths) > MaxStreak)
+		{
+			return false;
+		}
+		// The map's nodes are those the roads join, in the order they were made (by depth).
+		List<LevelSelectionNode> nodes = paths.SelectMany((LevelSelectionPath p) => new LevelSelectionNode[2] { p.From, p.To }).Distinct().OrderBy((LevelSelectionNode n) => n.ID).ToList();
+		LevelSelectionNode.Data data = node.data;
+		node.data = new LevelSelectionNode.Data(data.id, type, data.currentLevel);
+		int levels = NumberOfLevelsInShortestPath(nodes, paths);
+		node.data = data;
+		return levels >= Mathf.Max(1, nodes.Max((LevelSelectionNode n) => n.Depth) / 2);
 	}
 
 	private static bool WouldConvertingProduceDoubleNode(LevelSelectionNode node, LevelSelectionNode.NodeType type, List<LevelSelectionPath> paths)
