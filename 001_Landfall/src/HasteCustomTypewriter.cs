@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Febucci.TextAnimatorForUnity.HasteIntegration;
 using Febucci.UI.Core;
 using Landfall.Haste;
 using UnityEngine;

@@ -1,13 +1,8 @@
-// Stand-in for Febucci.UI.Core.CharacterData: one character of the animated text.
+// Stand-in for Febucci's Febucci.UI.Core.CharacterData: one visible character of an animated text.
 namespace Febucci.UI.Core
 {
 	public struct CharacterData
 	{
-		public struct Info
-		{
-			public char character;
-		}
-
-		public Info info;
+		public TextCharacterInfo info;
 	}
 }
