@@ -6,7 +6,6 @@ using System.Collections;
 using UnityEngine.SceneManagement;
 using UnityEngine.Video;
 using static UnityEngine.UI.CanvasScaler;
-using EasyCharacterMovement;
 using Landfall.Haste;
 using Steamworks;
 

@@ -5,7 +5,6 @@ using System.Linq;
 using UnityEngine;
 using TMPro;
 using Landfall.Haste;
-using NPC;
 using renrovia.Scripts.Extensions;
 using UnityEngine.Localization.Settings;
 

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
-using NPC;
 using System;
 using Landfall.Haste;
-using Landfall.Obsolete;
 using UnityEngine.Localization;
 using Zorro.Core;
 
