@@ -57,11 +57,15 @@ namespace Landfall.Haste
 		{
 		}
 
+		/// <summary>
+		/// Delivered: the creature is removed, so the challenge holds no rescuable until the next
+		/// pickup.
+		/// </summary>
 		public void FinishRescue()
 		{
 			finishedRescue = true;
 			rescuer = null;
-			gameObject.SetActive(false);
+			Destroy(gameObject);
 		}
 
 		private void Update()
