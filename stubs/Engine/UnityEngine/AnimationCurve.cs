@@ -22,6 +22,7 @@ namespace UnityEngine
 			}
 		}
 		public int length => m_Keys.Count;
+		public int keyCount => m_Keys.Count;
 		public Keyframe this[int index] => m_Keys[index];
 
 		public float Evaluate(float time)

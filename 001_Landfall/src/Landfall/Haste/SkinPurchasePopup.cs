@@ -72,8 +72,8 @@ namespace Landfall.Haste
             SkinSelectionUI.Instance.RevertPreviewToCurrentSelection();
             IsOpen = false;
             gameObject.SetActive(value: false);
-            confirmButton.GetComponent<ButtonFeedback>().OverrideDeselect(overrideActive: false);
-            declineButton.GetComponent<ButtonFeedback>().OverrideDeselect(overrideActive: false);
+            confirmButton.GetComponent<ButtonFeedback>().OverrideDeselect(false);
+            declineButton.GetComponent<ButtonFeedback>().OverrideDeselect(false);
         }
         public SkinDatabaseEntry skin;
         public bool IsOpen;
