@@ -12,14 +12,14 @@ namespace On
     /// as its first argument. A hook handler must keep this shape, because MonoMod.RuntimeDetour
     /// binds by signature and a mismatch fails when the hook is applied.
     /// </summary>
-    public static class ExtSpline
+    public static partial class ExtSpline
     {
         /// <summary>
         /// Nested static classes carry the hooks for nested types, so the path
         /// On.ExtSpline.NativeSplineDisposeJob matches global::ExtSpline.NativeSplineDisposeJob.
         /// Moving a nested class out of its parent breaks that correspondence.
         /// </summary>
-        public static class NativeSplineDisposeJob
+        public static partial class NativeSplineDisposeJob
         {
             /// <summary>
             /// Instance methods of a struct take self by ref. Writes through self inside a hook
@@ -41,7 +41,7 @@ namespace On
         /// public and callable.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_AreLinesIntersecting(Unity.Mathematics.float2 l1_p1, Unity.Mathematics.float2 l1_p2, Unity.Mathematics.float2 l2_p1, Unity.Mathematics.float2 l2_p2, bool shouldIncludeEndPoints);
+        public delegate bool orig_AreLinesIntersecting(global::Unity.Mathematics.float2 l1_p1, global::Unity.Mathematics.float2 l1_p2, global::Unity.Mathematics.float2 l2_p1, global::Unity.Mathematics.float2 l2_p2, bool shouldIncludeEndPoints);
 
         /// <summary>
         /// The hook receives every argument the original gets, including shouldIncludeEndPoints,
@@ -49,7 +49,7 @@ namespace On
         /// original result.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_AreLinesIntersecting(orig_AreLinesIntersecting orig, Unity.Mathematics.float2 l1_p1, Unity.Mathematics.float2 l1_p2, Unity.Mathematics.float2 l2_p1, Unity.Mathematics.float2 l2_p2, bool shouldIncludeEndPoints);
+        public delegate bool hook_AreLinesIntersecting(orig_AreLinesIntersecting orig, global::Unity.Mathematics.float2 l1_p1, global::Unity.Mathematics.float2 l1_p2, global::Unity.Mathematics.float2 l2_p1, global::Unity.Mathematics.float2 l2_p2, bool shouldIncludeEndPoints);
 
         /// <summary>
         /// NativeSpline is taken by value here, with no ref, so the hook gets the struct as the
@@ -58,20 +58,20 @@ namespace On
         /// without waiting for the dispose.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Jobs.JobHandle orig_Dispose(UnityEngine.Splines.NativeSpline self, Unity.Jobs.JobHandle jobHandle);
+        public delegate global::Unity.Jobs.JobHandle orig_Dispose(global::UnityEngine.Splines.NativeSpline self, global::Unity.Jobs.JobHandle jobHandle);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Jobs.JobHandle hook_Dispose(orig_Dispose orig, UnityEngine.Splines.NativeSpline self, Unity.Jobs.JobHandle jobHandle);
+        public delegate global::Unity.Jobs.JobHandle hook_Dispose(orig_Dispose orig, global::UnityEngine.Splines.NativeSpline self, global::Unity.Jobs.JobHandle jobHandle);
 
         /// <summary>
         /// Unity.Mathematics.Random is a struct passed by value. Random state advanced inside the
         /// hook or inside orig stays on that copy and does not reach the caller's generator.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_Flip(Unity.Mathematics.Random me);
+        public delegate float orig_Flip(global::Unity.Mathematics.Random me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_Flip(orig_Flip orig, Unity.Mathematics.Random me);
+        public delegate float hook_Flip(orig_Flip orig, global::Unity.Mathematics.Random me);
 
         /// <summary>
         /// System.Random is a reference type. Every draw made by the hook or by orig advances the
@@ -79,50 +79,50 @@ namespace On
         /// seed.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 orig_Gaussian(System.Random random);
+        public delegate global::UnityEngine.Vector2 orig_Gaussian(System.Random random);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 hook_Gaussian(orig_Gaussian orig, System.Random random);
+        public delegate global::UnityEngine.Vector2 hook_Gaussian(orig_Gaussian orig, System.Random random);
 
         /// <summary>
         /// The pixel buffer arrives as a NativeArray together with an explicit int2 size. The hook
         /// sees x, y and size exactly as given and can remap them before calling orig.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Color32 orig_GetPixel(Unity.Collections.NativeArray<UnityEngine.Color32> me, int x, int y, Unity.Mathematics.int2 size);
+        public delegate global::UnityEngine.Color32 orig_GetPixel(global::Unity.Collections.NativeArray<global::UnityEngine.Color32> me, int x, int y, global::Unity.Mathematics.int2 size);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Color32 hook_GetPixel(orig_GetPixel orig, Unity.Collections.NativeArray<UnityEngine.Color32> me, int x, int y, Unity.Mathematics.int2 size);
+        public delegate global::UnityEngine.Color32 hook_GetPixel(orig_GetPixel orig, global::Unity.Collections.NativeArray<global::UnityEngine.Color32> me, int x, int y, global::Unity.Mathematics.int2 size);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 orig_GetRight(UnityEngine.Vector2 me);
+        public delegate global::UnityEngine.Vector2 orig_GetRight(global::UnityEngine.Vector2 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 hook_GetRight(orig_GetRight orig, UnityEngine.Vector2 me);
+        public delegate global::UnityEngine.Vector2 hook_GetRight(orig_GetRight orig, global::UnityEngine.Vector2 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 orig_InsideUnitCircle(System.Random random);
+        public delegate global::UnityEngine.Vector2 orig_InsideUnitCircle(System.Random random);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 hook_InsideUnitCircle(orig_InsideUnitCircle orig, System.Random random);
+        public delegate global::UnityEngine.Vector2 hook_InsideUnitCircle(orig_InsideUnitCircle orig, System.Random random);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 orig_NearestPointOnLine(Unity.Mathematics.float3 linePnt, Unity.Mathematics.float3 lineDir, Unity.Mathematics.float3 pnt);
+        public delegate global::Unity.Mathematics.float3 orig_NearestPointOnLine(global::Unity.Mathematics.float3 linePnt, global::Unity.Mathematics.float3 lineDir, global::Unity.Mathematics.float3 pnt);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 hook_NearestPointOnLine(orig_NearestPointOnLine orig, Unity.Mathematics.float3 linePnt, Unity.Mathematics.float3 lineDir, Unity.Mathematics.float3 pnt);
+        public delegate global::Unity.Mathematics.float3 hook_NearestPointOnLine(orig_NearestPointOnLine orig, global::Unity.Mathematics.float3 linePnt, global::Unity.Mathematics.float3 lineDir, global::Unity.Mathematics.float3 pnt);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 orig_NearestPointOnLineDir(Unity.Mathematics.float2 linePnt, Unity.Mathematics.float2 lineDir, Unity.Mathematics.float2 pnt);
+        public delegate global::Unity.Mathematics.float2 orig_NearestPointOnLineDir(global::Unity.Mathematics.float2 linePnt, global::Unity.Mathematics.float2 lineDir, global::Unity.Mathematics.float2 pnt);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 hook_NearestPointOnLineDir(orig_NearestPointOnLineDir orig, Unity.Mathematics.float2 linePnt, Unity.Mathematics.float2 lineDir, Unity.Mathematics.float2 pnt);
+        public delegate global::Unity.Mathematics.float2 hook_NearestPointOnLineDir(orig_NearestPointOnLineDir orig, global::Unity.Mathematics.float2 linePnt, global::Unity.Mathematics.float2 lineDir, global::Unity.Mathematics.float2 pnt);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 orig_NearestPointOnLineSegment(UnityEngine.Vector2 origin, UnityEngine.Vector2 end, UnityEngine.Vector2 point);
+        public delegate global::UnityEngine.Vector2 orig_NearestPointOnLineSegment(global::UnityEngine.Vector2 origin, global::UnityEngine.Vector2 end, global::UnityEngine.Vector2 point);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 hook_NearestPointOnLineSegment(orig_NearestPointOnLineSegment orig, UnityEngine.Vector2 origin, UnityEngine.Vector2 end, UnityEngine.Vector2 point);
+        public delegate global::UnityEngine.Vector2 hook_NearestPointOnLineSegment(orig_NearestPointOnLineSegment orig, global::UnityEngine.Vector2 origin, global::UnityEngine.Vector2 end, global::UnityEngine.Vector2 point);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float orig_NextFloat(System.Random random);
@@ -136,10 +136,10 @@ namespace On
         /// two delegate pairs distinct. Renaming either one detaches it from its overload.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds(UnityEngine.Splines.SplineContainer me, int totalSamples, Unity.Mathematics.float3 worldPositionOfSpline, UnityEngine.Bounds bounds);
+        public delegate float orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds(global::UnityEngine.Splines.SplineContainer me, int totalSamples, global::Unity.Mathematics.float3 worldPositionOfSpline, global::UnityEngine.Bounds bounds);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds(orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds orig, UnityEngine.Splines.SplineContainer me, int totalSamples, Unity.Mathematics.float3 worldPositionOfSpline, UnityEngine.Bounds bounds);
+        public delegate float hook_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds(orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds orig, global::UnityEngine.Splines.SplineContainer me, int totalSamples, global::Unity.Mathematics.float3 worldPositionOfSpline, global::UnityEngine.Bounds bounds);
 
         /// <summary>
         /// This overload adds an explicit Spline after the bounds, and everything before it matches
@@ -147,16 +147,16 @@ namespace On
         /// other.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds_Spline(UnityEngine.Splines.SplineContainer me, int totalSamples, Unity.Mathematics.float3 worldPositionOfSpline, UnityEngine.Bounds bounds, UnityEngine.Splines.Spline spline);
+        public delegate float orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds_Spline(global::UnityEngine.Splines.SplineContainer me, int totalSamples, global::Unity.Mathematics.float3 worldPositionOfSpline, global::UnityEngine.Bounds bounds, global::UnityEngine.Splines.Spline spline);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds_Spline(orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds_Spline orig, UnityEngine.Splines.SplineContainer me, int totalSamples, Unity.Mathematics.float3 worldPositionOfSpline, UnityEngine.Bounds bounds, UnityEngine.Splines.Spline spline);
+        public delegate float hook_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds_Spline(orig_PClosestDistanceToSpline_SplineContainer_int_float3_Bounds_Spline orig, global::UnityEngine.Splines.SplineContainer me, int totalSamples, global::Unity.Mathematics.float3 worldPositionOfSpline, global::UnityEngine.Bounds bounds, global::UnityEngine.Splines.Spline spline);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_PDistanceToSpline(UnityEngine.Splines.SplineContainer me, int samplesPerMeter, Vector3 worldPosition);
+        public delegate float orig_PDistanceToSpline(global::UnityEngine.Splines.SplineContainer me, int samplesPerMeter, Vector3 worldPosition);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_PDistanceToSpline(orig_PDistanceToSpline orig, UnityEngine.Splines.SplineContainer me, int samplesPerMeter, Vector3 worldPosition);
+        public delegate float hook_PDistanceToSpline(orig_PDistanceToSpline orig, global::UnityEngine.Splines.SplineContainer me, int samplesPerMeter, Vector3 worldPosition);
 
         /// <summary>
         /// me is passed by ref, so the original can change the caller's variable and also return a
@@ -170,10 +170,10 @@ namespace On
         public delegate float hook_PLoopMe(orig_PLoopMe orig, ref float me, float min, float max);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 orig_PSetY(Unity.Mathematics.float3 me, float y);
+        public delegate global::Unity.Mathematics.float3 orig_PSetY(global::Unity.Mathematics.float3 me, float y);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 hook_PSetY(orig_PSetY orig, Unity.Mathematics.float3 me, float y);
+        public delegate global::Unity.Mathematics.float3 hook_PSetY(orig_PSetY orig, global::Unity.Mathematics.float3 me, float y);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float orig_Range(System.Random random, float min, float max);
@@ -193,64 +193,64 @@ namespace On
         /// with the orig of the same suffix.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 orig_ToF3_Vector3(UnityEngine.Vector3 me);
+        public delegate global::Unity.Mathematics.float3 orig_ToF3_Vector3(global::UnityEngine.Vector3 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 orig_ToF3_Vector4(UnityEngine.Vector4 me);
+        public delegate global::Unity.Mathematics.float3 orig_ToF3_Vector4(global::UnityEngine.Vector4 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 hook_ToF3_Vector3(orig_ToF3_Vector3 orig, UnityEngine.Vector3 me);
+        public delegate global::Unity.Mathematics.float3 hook_ToF3_Vector3(orig_ToF3_Vector3 orig, global::UnityEngine.Vector3 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 hook_ToF3_Vector4(orig_ToF3_Vector4 orig, UnityEngine.Vector4 me);
+        public delegate global::Unity.Mathematics.float3 hook_ToF3_Vector4(orig_ToF3_Vector4 orig, global::UnityEngine.Vector4 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 orig_ToFloat2XZ_Vector3(Vector3 me);
+        public delegate global::Unity.Mathematics.float2 orig_ToFloat2XZ_Vector3(Vector3 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 hook_ToFloat2XZ_Vector3(orig_ToFloat2XZ_Vector3 orig, Vector3 me);
+        public delegate global::Unity.Mathematics.float2 hook_ToFloat2XZ_Vector3(orig_ToFloat2XZ_Vector3 orig, Vector3 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 orig_ToFloat2XZ_float3(Unity.Mathematics.float3 me);
+        public delegate global::Unity.Mathematics.float2 orig_ToFloat2XZ_float3(global::Unity.Mathematics.float3 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float2 hook_ToFloat2XZ_float3(orig_ToFloat2XZ_float3 orig, Unity.Mathematics.float3 me);
+        public delegate global::Unity.Mathematics.float2 hook_ToFloat2XZ_float3(orig_ToFloat2XZ_float3 orig, global::Unity.Mathematics.float3 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 orig_ToVec2XZ(Vector3 me);
+        public delegate global::UnityEngine.Vector2 orig_ToVec2XZ(Vector3 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2 hook_ToVec2XZ(orig_ToVec2XZ orig, Vector3 me);
+        public delegate global::UnityEngine.Vector2 hook_ToVec2XZ(orig_ToVec2XZ orig, Vector3 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_ToVec3(Unity.Mathematics.float3 me);
+        public delegate global::UnityEngine.Vector3 orig_ToVec3(global::Unity.Mathematics.float3 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 hook_ToVec3(orig_ToVec3 orig, Unity.Mathematics.float3 me);
+        public delegate global::UnityEngine.Vector3 hook_ToVec3(orig_ToVec3 orig, global::Unity.Mathematics.float3 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_ToVec3XOY(UnityEngine.Vector2 me);
+        public delegate global::UnityEngine.Vector3 orig_ToVec3XOY(global::UnityEngine.Vector2 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector3 hook_ToVec3XOY(orig_ToVec3XOY orig, UnityEngine.Vector2 me);
+        public delegate Vector3 hook_ToVec3XOY(orig_ToVec3XOY orig, global::UnityEngine.Vector2 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_ToVec3xoy(Unity.Mathematics.float2 me);
+        public delegate global::UnityEngine.Vector3 orig_ToVec3xoy(global::Unity.Mathematics.float2 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 hook_ToVec3xoy(orig_ToVec3xoy orig, Unity.Mathematics.float2 me);
+        public delegate global::UnityEngine.Vector3 hook_ToVec3xoy(orig_ToVec3xoy orig, global::Unity.Mathematics.float2 me);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_ToWorld_Matrix4x4_Vector3(UnityEngine.Matrix4x4 me, Vector3 position);
+        public delegate global::UnityEngine.Vector3 orig_ToWorld_Matrix4x4_Vector3(global::UnityEngine.Matrix4x4 me, Vector3 position);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector3 hook_ToWorld_Matrix4x4_Vector3(orig_ToWorld_Matrix4x4_Vector3 orig, UnityEngine.Matrix4x4 me, Vector3 position);
+        public delegate Vector3 hook_ToWorld_Matrix4x4_Vector3(orig_ToWorld_Matrix4x4_Vector3 orig, global::UnityEngine.Matrix4x4 me, Vector3 position);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 orig_ToWorld_float3_Matrix4x4(Unity.Mathematics.float3 me, UnityEngine.Matrix4x4 localToWorld);
+        public delegate global::Unity.Mathematics.float3 orig_ToWorld_float3_Matrix4x4(global::Unity.Mathematics.float3 me, global::UnityEngine.Matrix4x4 localToWorld);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Mathematics.float3 hook_ToWorld_float3_Matrix4x4(orig_ToWorld_float3_Matrix4x4 orig, Unity.Mathematics.float3 me, UnityEngine.Matrix4x4 localToWorld);
+        public delegate global::Unity.Mathematics.float3 hook_ToWorld_float3_Matrix4x4(orig_ToWorld_float3_Matrix4x4 orig, global::Unity.Mathematics.float3 me, global::UnityEngine.Matrix4x4 localToWorld);
     }
 
     /// <summary>
@@ -258,7 +258,7 @@ namespace On
     /// hook runs once per index, possibly on worker threads, so any state it shares across calls
     /// must tolerate concurrent access.
     /// </summary>
-    public static class GenerateNormalsJob
+    public static partial class GenerateNormalsJob
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Execute(ref global::GenerateNormalsJob self, int index);
@@ -271,7 +271,7 @@ namespace On
     /// GraphVisualizerClient is a class, so self is passed by reference with no ref keyword.
     /// ClearGraphs and GetGraphs take no self and hook static routines.
     /// </summary>
-    public static class GraphVisualizerClient
+    public static partial class GraphVisualizerClient
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ClearGraphs();
@@ -322,7 +322,7 @@ namespace On
         public delegate void hook_ctor(orig_ctor orig, global::GraphVisualizerClient self);
     }
 
-    public static class GrassBiomeMask
+    public static partial class GrassBiomeMask
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Execute(ref global::GrassBiomeMask self, int index);
@@ -339,7 +339,7 @@ public delegate bool orig_Check(ref global::GrassBiomeMask self, byte biomeID, g
 public delegate bool hook_Check(orig_Check orig, ref global::GrassBiomeMask self, byte biomeID, global::HeightmapPixel pixel);
     }
 
-    public static class GrassBiomeSplatyTextureGenerationJob
+    public static partial class GrassBiomeSplatyTextureGenerationJob
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Execute(ref global::GrassBiomeSplatyTextureGenerationJob self, int index);
@@ -351,17 +351,17 @@ public delegate bool hook_Check(orig_Check orig, ref global::GrassBiomeMask self
     /// <summary>
     /// GrassChunk methods take self by ref, so the hook works on the caller's chunk in place.
     /// </summary>
-    public static class GrassChunk
+    public static partial class GrassChunk
     {
         /// <summary>
         /// Copy allocates with the allocator it is given. The caller owns the returned chunk and
         /// must dispose it with a lifetime that matches that allocator.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::GrassChunk orig_Copy(ref global::GrassChunk self, Unity.Collections.Allocator allocator);
+        public delegate global::GrassChunk orig_Copy(ref global::GrassChunk self, global::Unity.Collections.Allocator allocator);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::GrassChunk hook_Copy(orig_Copy orig, ref global::GrassChunk self, Unity.Collections.Allocator allocator);
+        public delegate global::GrassChunk hook_Copy(orig_Copy orig, ref global::GrassChunk self, global::Unity.Collections.Allocator allocator);
 
         /// <summary>
         /// Two Dispose forms exist: the immediate one, and Dispose_JobHandle, which schedules
@@ -405,16 +405,16 @@ public delegate global::Landfall.WorldGen.GrassPixel hook_Lerp(orig_Lerp orig, r
 /// takes a WorldDataConfig, and the second takes resolution, size and world position explicitly.
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void orig_ctor_NativeArray1_WorldDataConfig_int2(ref global::GrassChunk self, Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel> data, global::WorldDataConfig config, global::Unity.Mathematics.int2 chunkID);
+public delegate void orig_ctor_NativeArray1_WorldDataConfig_int2(ref global::GrassChunk self, global::Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel> data, global::WorldDataConfig config, global::Unity.Mathematics.int2 chunkID);
 [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void hook_ctor_NativeArray1_WorldDataConfig_int2(orig_ctor_NativeArray1_WorldDataConfig_int2 orig, ref global::GrassChunk self, Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel> data, global::WorldDataConfig config, global::Unity.Mathematics.int2 chunkID);
+public delegate void hook_ctor_NativeArray1_WorldDataConfig_int2(orig_ctor_NativeArray1_WorldDataConfig_int2 orig, ref global::GrassChunk self, global::Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel> data, global::WorldDataConfig config, global::Unity.Mathematics.int2 chunkID);
 [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void orig_ctor_NativeArray1_int2_int_float_float3(ref global::GrassChunk self, Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel> data, global::Unity.Mathematics.int2 chunkID, int chunkResolution, float chunkSize, global::Unity.Mathematics.float3 chunkWorldPos);
+public delegate void orig_ctor_NativeArray1_int2_int_float_float3(ref global::GrassChunk self, global::Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel> data, global::Unity.Mathematics.int2 chunkID, int chunkResolution, float chunkSize, global::Unity.Mathematics.float3 chunkWorldPos);
 [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void hook_ctor_NativeArray1_int2_int_float_float3(orig_ctor_NativeArray1_int2_int_float_float3 orig, ref global::GrassChunk self, Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel> data, global::Unity.Mathematics.int2 chunkID, int chunkResolution, float chunkSize, global::Unity.Mathematics.float3 chunkWorldPos);
+public delegate void hook_ctor_NativeArray1_int2_int_float_float3(orig_ctor_NativeArray1_int2_int_float_float3 orig, ref global::GrassChunk self, global::Unity.Collections.NativeArray<global::Landfall.WorldGen.GrassPixel> data, global::Unity.Mathematics.int2 chunkID, int chunkResolution, float chunkSize, global::Unity.Mathematics.float3 chunkWorldPos);
     }
 
-    public static class GrassClampHeightMaskJob
+    public static partial class GrassClampHeightMaskJob
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Execute(ref global::GrassClampHeightMaskJob self, int index);
@@ -433,7 +433,7 @@ public delegate void hook_ctor_NativeArray1_int2_int_float_float3(orig_ctor_Nati
         public delegate bool hook_ShouldExist(orig_ShouldExist orig, ref global::GrassClampHeightMaskJob self, float height);
     }
 
-    public static class GrassPerlinMaskJob
+    public static partial class GrassPerlinMaskJob
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Execute(ref global::GrassPerlinMaskJob self, int index);
@@ -442,13 +442,13 @@ public delegate void hook_ctor_NativeArray1_int2_int_float_float3(orig_ctor_Nati
         public delegate void hook_Execute(orig_Execute orig, ref global::GrassPerlinMaskJob self, int index);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ShouldExist(ref global::GrassPerlinMaskJob self, Unity.Mathematics.float3 worldPos);
+        public delegate bool orig_ShouldExist(ref global::GrassPerlinMaskJob self, global::Unity.Mathematics.float3 worldPos);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ShouldExist(orig_ShouldExist orig, ref global::GrassPerlinMaskJob self, Unity.Mathematics.float3 worldPos);
+        public delegate bool hook_ShouldExist(orig_ShouldExist orig, ref global::GrassPerlinMaskJob self, global::Unity.Mathematics.float3 worldPos);
     }
 
-    public static class GrassPlacementJob
+    public static partial class GrassPlacementJob
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Execute(ref global::GrassPlacementJob self, int index);
@@ -457,7 +457,7 @@ public delegate void hook_ctor_NativeArray1_int2_int_float_float3(orig_ctor_Nati
         public delegate void hook_Execute(orig_Execute orig, ref global::GrassPlacementJob self, int index);
     }
 
-    public static class GrassRadiusMaskJob
+    public static partial class GrassRadiusMaskJob
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Execute(ref global::GrassRadiusMaskJob self, int index);
@@ -465,7 +465,7 @@ public delegate void hook_ctor_NativeArray1_int2_int_float_float3(orig_ctor_Nati
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Execute(orig_Execute orig, ref global::GrassRadiusMaskJob self, int index);
     }
-    public static class GrassMask
+    public static partial class GrassMask
     {
         /// <summary>
         /// GrassMask is a class with a hooked constructor. As with other ctor hooks, work placed
@@ -478,7 +478,7 @@ public delegate void hook_ctor_NativeArray1_int2_int_float_float3(orig_ctor_Nati
         public delegate void hook_ctor(orig_ctor orig, global::GrassMask self);
     }
 
-    public static class GrassRemovalJob
+    public static partial class GrassRemovalJob
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Execute(ref global::GrassRemovalJob self, int index);

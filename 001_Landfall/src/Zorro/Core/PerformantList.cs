@@ -31,5 +31,15 @@ namespace Zorro.Core
 			items.RemoveAt(index);
 			return true;
 		}
+
+		/// <summary>
+		/// The same move by index, as the bookkeeper's records remove (indices stay aligned with them).
+		/// </summary>
+		public void RemoveAtSwapBack(int index)
+		{
+			int last = items.Count - 1;
+			items[index] = items[last];
+			items.RemoveAt(last);
+		}
 	}
 }

@@ -1,0 +1,23 @@
+// Stand-in for the engine's UnityEngine.Playables.PlayableGraph: a graph that plays an animation clip; nothing is animated, so it only holds whether it was destroyed.
+namespace UnityEngine.Playables
+{
+	public struct PlayableGraph
+	{
+		public bool IsValid() => m_State != null && !m_State.destroyed;
+
+		private class State
+		{
+			public bool destroyed;
+		}
+
+		private State m_State;
+
+		internal static PlayableGraph Create() => new PlayableGraph { m_State = new State() };
+
+		public void Destroy()
+		{
+			if (m_State != null)
+				m_State.destroyed = true;
+		}
+	}
+}

@@ -1,0 +1,84 @@
+using System;
+using UnityEngine;
+using Landfall.Haste.Music;
+using Xunit;
+
+namespace Tests.Part001;
+
+public class AudioTests : IDisposable
+{
+	public AudioTests()
+	{
+		EngineLoop.Reset();
+	}
+
+	public void Dispose()
+	{
+		EngineLoop.Reset();
+	}
+
+	[Fact]
+	public void SoundEffectPlaysWithItsSettingsOnAPooledSourceAndWaitsOutItsCooldown()
+	{
+		SFX_Player player = new GameObject("SFX").AddComponent<SFX_Player>();
+		EngineLoop.RunFrame();
+		SFX_Instance sfx = ScriptableObject.CreateInstance<SFX_Instance>();
+		sfx.clips = new[] { new AudioClip { length = 0.5f } };
+		sfx.settings = new SFX_Settings { volume = 0.8f, volume_Variation = 0.5f, pitch = 1.2f, pitch_Variation = 0.1f, cooldown = 1f };
+
+		Assert.NotNull(sfx.Play(new Vector3(1f, 2f, 3f)));
+		AudioSource source = player.GetComponentInChildren<AudioSource>();
+		Assert.True(source.isPlaying);
+		Assert.InRange(source.volume, 0.4f, 0.8f);
+		Assert.InRange(source.pitch, 1.1f, 1.3f);
+		Assert.Equal(new Vector3(1f, 2f, 3f), source.transform.position);
+		// Within the cooldown the sound effect does not play again.
+		Assert.Null(sfx.Play());
+
+		EngineLoop.RunForSeconds(1.1f);
+		Assert.False(source.isPlaying);
+		Assert.NotNull(sfx.Play());
+		// The finished source is reused.
+		Assert.Single(player.GetComponentsInChildren<AudioSource>());
+		Assert.True(source.isPlaying);
+	}
+
+	[Fact]
+	public void MusicCrossfadesToTheNewPlaylistKeepsItsPlaceBetweenTracksAndFadesOut()
+	{
+		MusicPlayer music = new GameObject("Music").AddComponent<MusicPlayer>();
+		MusicPlaylist menu = ScriptableObject.CreateInstance<MusicPlaylist>();
+		menu.tracks = new[] { new MusicPlaylist.MusicPlaylistTrack { clip = new AudioClip { length = 100f } } };
+		MusicPlaylist level = ScriptableObject.CreateInstance<MusicPlaylist>();
+		level.tracks = new[]
+		{
+			new MusicPlaylist.MusicPlaylistTrack { clip = new AudioClip { length = 60f }, volume = 0.5f },
+			new MusicPlaylist.MusicPlaylistTrack { clip = new AudioClip { length = 120f } }
+		};
+		EngineLoop.RunFrame();
+		AudioSource[] sources = music.GetComponents<AudioSource>();
+
+		music.ChangePlaylist(menu);
+		EngineLoop.RunForSeconds(2f);
+		music.ChangePlaylist(level, 0);
+		EngineLoop.RunForSeconds(10f);
+		Assert.Same(level, music.currentlyPlaying.playlist);
+		AudioSource playing = Array.Find(sources, s => s.isPlaying);
+		Assert.Same(level.tracks[0].clip, playing.clip);
+		Assert.Equal(0.5f, playing.volume, 3);
+		Assert.Single(sources, s => s.isPlaying);
+
+		// The louder layer of the same music starts at the same place (a sixth in).
+		music.ChangePlaylist(level, 1);
+		AudioSource layer = Array.Find(sources, s => s.clip == level.tracks[1].clip);
+		Assert.Equal(20f, layer.time, 0);
+		EngineLoop.RunForSeconds(2f);
+
+		music.FadeOutCurrentMusic(1f);
+		EngineLoop.RunForSeconds(0.5f);
+		Assert.InRange(layer.volume, 0.01f, 0.99f);
+		EngineLoop.RunForSeconds(1f);
+		Assert.All(sources, s => Assert.False(s.isPlaying));
+		Assert.Null(music.currentlyPlaying.playlist);
+	}
+}
