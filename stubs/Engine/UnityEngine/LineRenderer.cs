@@ -24,8 +24,6 @@ namespace UnityEngine
 
 		public void SetPosition(int index, Vector3 position) => m_Positions[index] = position;
 
-		public void SetPosition(int index, Vector3 position) => m_Positions[index] = position;
-
 		public Vector3 GetPosition(int index) => m_Positions[index];
 
 
