@@ -85,7 +85,7 @@ public class UI_UnlockedItemsScreen : Singleton<UI_UnlockedItemsScreen>
 		allItems.Clear();
 		List<ItemInstance> allMajorItems = ItemDatabase.instance.GetAllMajorItems();
 		allItems.AddRange(allMajorItems);
-		unlockedItems.Clear();
+		this.unlockedItems.Clear();
 		List<ItemInstance> unlockedItems = ItemDatabase.instance.GetUnlockedItems();
 		this.unlockedItems.AddRange(unlockedItems);
 	}

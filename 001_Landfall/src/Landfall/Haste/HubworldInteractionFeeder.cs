@@ -45,7 +45,7 @@ public class HubworldInteractionFeeder : MonoBehaviour
 			{
 				interactableCharacter.SetInteraction(nextInteraction);
 				Singleton<PlayerInteractionHelpUI>.Instance.SetCharacterHasInteraction(interactableCharacter);
-				FactSystem.AddToFact(new Fact("had_hub_interaction"));
+				FactSystem.AddToFact(new Fact("had_hub_interaction"), 1f);
 			}
 			else
 			{
