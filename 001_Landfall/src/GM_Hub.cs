@@ -28,9 +28,9 @@ public class GM_Hub : Singleton<GM_Hub>
 		Player localPlayer = Player.localPlayer;
 		localPlayer.character.data.canEnterSlowMode = true;
 		localPlayer.ResetPlayer();
-		FactSystem.SetFact(new Fact("in_run"), 0f, false);
+		FactSystem.SetFact(new Fact("in_run"), 0f);
 		// endless_unlocked becomes 1 once there is at least one win, otherwise 0.
-		FactSystem.SetFact(new Fact("endless_unlocked"), (FactSystem.GetFact(new Fact("wins")) <= 0f) ? 0 : 1, false);
+		FactSystem.SetFact(new Fact("endless_unlocked"), (FactSystem.GetFact(new Fact("wins")) <= 0f) ? 0 : 1);
 		localPlayer.character.refs.slowMovement.EnableMode();
 		GM_API.ResetAnimator += this.ResolveAnimations;
 		GM_API.Died += this.Died;
@@ -92,7 +92,7 @@ public class GM_Hub : Singleton<GM_Hub>
 		UI_TransitionHandler.instance.Transition(delegate()
 		{
 			this.Die(player);
-		}, "Dots", 0.5f, 0.5f, null, false);
+		}, "Dots", 0.5f, 0.5f, null);
 	}
 
 	/// <summary>
@@ -159,7 +159,7 @@ public class GM_Hub : Singleton<GM_Hub>
 			}
 			if (localPlayer.data.lives < localPlayer.stats.lives.GetValueInt())
 			{
-				localPlayer.EditLives(1, null);
+				localPlayer.EditLives(1);
 				this.healCounter = 0f;
 			}
 		}
@@ -172,7 +172,7 @@ public class GM_Hub : Singleton<GM_Hub>
 			UI_TransitionHandler.instance.Transition(delegate()
 			{
 				this.FallOut(playerCopy);
-			}, "Dots", 0.3f, 0.5f, null, false);
+			}, "Dots", 0.3f, 0.5f, null);
 		}
 	}
 
@@ -437,7 +437,7 @@ public class GM_Hub : Singleton<GM_Hub>
 		UI_TransitionHandler.instance.Transition(delegate()
 		{
 			this.FallOut(player);
-		}, "Dots", 0f, 0.5f, null, false);
+		}, "Dots", 0f, 0.5f, null);
 	}
 
 	public void UnlockFashionableWeebohFallback()
