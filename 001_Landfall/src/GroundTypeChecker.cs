@@ -47,16 +47,16 @@ public class GroundTypeChecker : MonoBehaviour
 	{
 		switch (WorldGenerator.GetBiomeTypeFromWorldPos(rayhit.point))
 		{
-		case Biome.BiomeType.Default:
+		case Biome.BiomeType.Grass:
 			this.currentGroundType = GroundTypeChecker.GroundType.Grass;
 			return;
-		case Biome.BiomeType.Factory:
+		case Biome.BiomeType.Desert:
 			this.currentGroundType = GroundTypeChecker.GroundType.Sand;
 			return;
-		case Biome.BiomeType.Arctic:
+		case Biome.BiomeType.Snow:
 			this.currentGroundType = GroundTypeChecker.GroundType.Snow;
 			return;
-		case Biome.BiomeType.Void:
+		case Biome.BiomeType.Ethereal:
 			this.currentGroundType = GroundTypeChecker.GroundType.Ethereal;
 			return;
 		default:

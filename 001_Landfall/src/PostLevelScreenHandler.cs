@@ -65,7 +65,7 @@ public class PostLevelScreenHandler : MonoBehaviour
     {
         allowedToSkip = true;
 
-        if (FactSystem.GetFact(new Fact("TutorialPopUp_Played_Ranking")) == false)
+        if (FactSystem.GetFact(new Fact("TutorialPopUp_Played_Ranking")) == 0f)
         {
             TutorialPopUpHandler.Instance.TriggerPopUp(TutorialType.Ranking, false, 0.25f);
         }
