@@ -38,6 +38,21 @@ namespace Zorro.Core
 			onComplete?.Invoke();
 		}
 
+		/// <summary>
+		/// True when potentialParent is above the transform in the hierarchy, at any depth.
+		/// </summary>
+		public static bool IsGrandChildOf(this Transform transform, Transform potentialParent)
+		{
+			for (Transform parent = transform.parent; parent != null; parent = parent.parent)
+			{
+				if (parent == potentialParent)
+				{
+					return true;
+				}
+			}
+			return false;
+		}
+
 		public static List<Transform> GetChildren(this Transform transform)
 		{
 			List<Transform> list = new List<Transform>();
