@@ -170,13 +170,27 @@ public class MusicPlayer : MonoBehaviour
 		{
 			startTime = current.time / current.clip.length * newTrack.clip.length;
 		}
-		SFX_Instance sting = GetTransition(oldTrack, MusicPlaylist.TransitionClip.TransitionTriggerTiming.OnSwitchFrom) ?? GetTransition(newTrack, MusicPlaylist.TransitionClip.TransitionTriggerTiming.OnSwitchTo);
+		// The old track's closing sting plays first (on the scene's MusicTransition), and the switch
+		// waits for it; the new track's opening sting plays as it comes in.
+		float wait = 0f;
+		if (MusicTransition.instance != null && oldTrack != null)
+		{
+			wait = MusicTransition.instance.PlayTransition(oldTrack, MusicPlaylist.TransitionClip.TransitionTriggerTiming.OnSwitchFrom);
+		}
+		SFX_Instance sting = GetTransition(newTrack, MusicPlaylist.TransitionClip.TransitionTriggerTiming.OnSwitchTo);
 		currentlyPlaying = new MusicTracker
 		{
 			playlist = newPlaylist,
 			trackId = trackId
 		};
-		StartSwitch(SwitchSong(newTrack.clip, newPlaylist.fadeTime, startTime, newPlaylist, sting));
+		IEnumerator switchSong = SwitchSong(newTrack.clip, newPlaylist.fadeTime, startTime, newPlaylist, sting);
+		StartSwitch((wait > 0f) ? AfterTransition(wait, switchSong) : switchSong);
+	}
+
+	private static IEnumerator AfterTransition(float wait, IEnumerator then)
+	{
+		yield return new WaitForSecondsRealtime(wait);
+		yield return then;
 	}
 
 	private static SFX_Instance GetTransition(MusicPlaylist.MusicPlaylistTrack track, MusicPlaylist.TransitionClip.TransitionTriggerTiming timing)
