@@ -81,4 +81,36 @@ public class AudioTests : IDisposable
 		Assert.All(sources, s => Assert.False(s.isPlaying));
 		Assert.Null(music.currentlyPlaying.playlist);
 	}
+
+	[Fact]
+	public void WhenEverySourceIsBusyTheOldestSoundMakesWayAndAStoppedSoundFadesOut()
+	{
+		SFX_Player player = new GameObject("SFX").AddComponent<SFX_Player>();
+		player.maxSources = 2;
+		EngineLoop.RunFrame();
+		SFX_Instance[] sfxs = new SFX_Instance[3];
+		for (int i = 0; i < sfxs.Length; i++)
+		{
+			sfxs[i] = ScriptableObject.CreateInstance<SFX_Instance>();
+			sfxs[i].clips = new[] { new AudioClip { length = 10f } };
+		}
+
+		sfxs[0].Play();
+		EngineLoop.RunFrame();
+		SFX_Player.SoundEffectHandle second = sfxs[1].Play();
+		sfxs[2].Play();
+		AudioSource[] sources = player.GetComponentsInChildren<AudioSource>();
+		Assert.Equal(2, sources.Length);
+		// The first sound's source now plays the third clip.
+		Assert.Contains(sources, s => s.clip == sfxs[2].clips[0] && s.isPlaying);
+		Assert.DoesNotContain(sources, s => s.clip == sfxs[0].clips[0] && s.isPlaying);
+
+		AudioSource secondSource = Array.Find(sources, s => s.clip == sfxs[1].clips[0]);
+		SFX_Player.StopPlaying(second, 1f);
+		EngineLoop.RunForSeconds(0.5f);
+		Assert.True(secondSource.isPlaying);
+		Assert.InRange(secondSource.volume, 0.01f, 0.99f);
+		EngineLoop.RunForSeconds(1f);
+		Assert.False(secondSource.isPlaying);
+	}
 }
