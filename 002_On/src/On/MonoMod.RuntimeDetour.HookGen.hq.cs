@@ -9,7 +9,7 @@ namespace On
     /// <summary>
     /// Hooks originating from global::WorldGenerator.
     /// </summary>
-    public static class WorldGenerator
+    public static partial class WorldGenerator
     {
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.OnDestroy. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
@@ -257,13 +257,13 @@ namespace On
         /// Delegate type to hook global::WorldGenerator.SetGrassSplat. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetGrassSplat(orig_SetGrassSplat orig, global::WorldGenerator self, global::Landfall.Grass.GrassType grassType, UnityEngine.Texture2D grassSplat);
+        public delegate void hook_SetGrassSplat(orig_SetGrassSplat orig, global::WorldGenerator self, global::Landfall.Grass.GrassType grassType, global::UnityEngine.Texture2D grassSplat);
 
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.SetGrassSplat. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetGrassSplat(global::WorldGenerator self, global::Landfall.Grass.GrassType grassType, UnityEngine.Texture2D grassSplat);
+        public delegate void orig_SetGrassSplat(global::WorldGenerator self, global::Landfall.Grass.GrassType grassType, global::UnityEngine.Texture2D grassSplat);
 
         /// <summary>
         /// Add a hook to run before (and/or after, and/or instead of) all invocations of global::WorldGenerator.SetGrassSplat. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
@@ -273,22 +273,22 @@ namespace On
         {
             // The two types must appear in the target's parameter order, GrassType then Texture2D.
             // The hook receives them in that same order after orig and self.
-            add => MethodBase_Add<global::On.WorldGenerator.hook_SetGrassSplat>(typeof(global::WorldGenerator).GetMethod("SetGrassSplat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Landfall.Grass.GrassType), typeof(UnityEngine.Texture2D) }, null), value);
+            add => MethodBase_Add<global::On.WorldGenerator.hook_SetGrassSplat>(typeof(global::WorldGenerator).GetMethod("SetGrassSplat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Landfall.Grass.GrassType), typeof(global::UnityEngine.Texture2D) }, null), value);
             // Same two-type lookup as the add accessor.
-            remove => MethodBase_Remove<global::On.WorldGenerator.hook_SetGrassSplat>(typeof(global::WorldGenerator).GetMethod("SetGrassSplat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Landfall.Grass.GrassType), typeof(UnityEngine.Texture2D) }, null), value);
+            remove => MethodBase_Remove<global::On.WorldGenerator.hook_SetGrassSplat>(typeof(global::WorldGenerator).GetMethod("SetGrassSplat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Landfall.Grass.GrassType), typeof(global::UnityEngine.Texture2D) }, null), value);
         }
 
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.MakeChunk. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_MakeChunk(orig_MakeChunk orig, global::WorldGenerator self, global::ChunkData chunkData, global::NeighbouringChunkData neighbouringChunkData, System.Collections.Generic.List<UnityEngine.Texture2D> uniqueTextures);
+        public delegate void hook_MakeChunk(orig_MakeChunk orig, global::WorldGenerator self, global::ChunkData chunkData, global::NeighbouringChunkData neighbouringChunkData, System.Collections.Generic.List<global::UnityEngine.Texture2D> uniqueTextures);
 
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.MakeChunk. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_MakeChunk(global::WorldGenerator self, global::ChunkData chunkData, global::NeighbouringChunkData neighbouringChunkData, System.Collections.Generic.List<UnityEngine.Texture2D> uniqueTextures);
+        public delegate void orig_MakeChunk(global::WorldGenerator self, global::ChunkData chunkData, global::NeighbouringChunkData neighbouringChunkData, System.Collections.Generic.List<global::UnityEngine.Texture2D> uniqueTextures);
 
         /// <summary>
         /// Add a hook to run before (and/or after, and/or instead of) all invocations of global::WorldGenerator.MakeChunk. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
@@ -300,9 +300,9 @@ namespace On
             // the match, so a target taking a list of another type, or an interface such as IList,
             // would not be found. The three types must follow the target's declared parameter
             // order.
-            add => MethodBase_Add<global::On.WorldGenerator.hook_MakeChunk>(typeof(global::WorldGenerator).GetMethod("MakeChunk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ChunkData), typeof(global::NeighbouringChunkData), typeof(System.Collections.Generic.List<UnityEngine.Texture2D>) }, null), value);
+            add => MethodBase_Add<global::On.WorldGenerator.hook_MakeChunk>(typeof(global::WorldGenerator).GetMethod("MakeChunk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ChunkData), typeof(global::NeighbouringChunkData), typeof(System.Collections.Generic.List<global::UnityEngine.Texture2D>) }, null), value);
             // This mirrors the add lookup, generic argument included.
-            remove => MethodBase_Remove<global::On.WorldGenerator.hook_MakeChunk>(typeof(global::WorldGenerator).GetMethod("MakeChunk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ChunkData), typeof(global::NeighbouringChunkData), typeof(System.Collections.Generic.List<UnityEngine.Texture2D>) }, null), value);
+            remove => MethodBase_Remove<global::On.WorldGenerator.hook_MakeChunk>(typeof(global::WorldGenerator).GetMethod("MakeChunk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ChunkData), typeof(global::NeighbouringChunkData), typeof(System.Collections.Generic.List<global::UnityEngine.Texture2D>) }, null), value);
         }
 
         /// <summary>
@@ -394,13 +394,13 @@ namespace On
         /// Delegate type to hook global::WorldGenerator.GetChunkIDFromWorldPos. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.int2 hook_GetChunkIDFromWorldPos(orig_GetChunkIDFromWorldPos orig, global::WorldGenerator self, UnityEngine.Vector3 point);
+        public delegate global::Unity.Mathematics.int2 hook_GetChunkIDFromWorldPos(orig_GetChunkIDFromWorldPos orig, global::WorldGenerator self, global::UnityEngine.Vector3 point);
 
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.GetChunkIDFromWorldPos. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Unity.Mathematics.int2 orig_GetChunkIDFromWorldPos(global::WorldGenerator self, UnityEngine.Vector3 point);
+        public delegate global::Unity.Mathematics.int2 orig_GetChunkIDFromWorldPos(global::WorldGenerator self, global::UnityEngine.Vector3 point);
 
         /// <summary>
         /// Add a hook to run before (and/or after, and/or instead of) all invocations of global::WorldGenerator.GetChunkIDFromWorldPos. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
@@ -410,22 +410,22 @@ namespace On
         {
             // The parameter is UnityEngine.Vector3. The int2 return type plays no part in the
             // lookup, because GetMethod matches on name and parameter types only.
-            add => MethodBase_Add<global::On.WorldGenerator.hook_GetChunkIDFromWorldPos>(typeof(global::WorldGenerator).GetMethod("GetChunkIDFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Vector3) }, null), value);
+            add => MethodBase_Add<global::On.WorldGenerator.hook_GetChunkIDFromWorldPos>(typeof(global::WorldGenerator).GetMethod("GetChunkIDFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
             // Same Vector3 lookup as the add accessor.
-            remove => MethodBase_Remove<global::On.WorldGenerator.hook_GetChunkIDFromWorldPos>(typeof(global::WorldGenerator).GetMethod("GetChunkIDFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Vector3) }, null), value);
+            remove => MethodBase_Remove<global::On.WorldGenerator.hook_GetChunkIDFromWorldPos>(typeof(global::WorldGenerator).GetMethod("GetChunkIDFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
         }
 
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.TryGetChunkIDFromWorldPos. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_TryGetChunkIDFromWorldPos(orig_TryGetChunkIDFromWorldPos orig, global::WorldGenerator self, UnityEngine.Vector3 point, out global::Unity.Mathematics.int2 chunkId);
+        public delegate bool hook_TryGetChunkIDFromWorldPos(orig_TryGetChunkIDFromWorldPos orig, global::WorldGenerator self, global::UnityEngine.Vector3 point, out global::Unity.Mathematics.int2 chunkId);
 
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.TryGetChunkIDFromWorldPos. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_TryGetChunkIDFromWorldPos(global::WorldGenerator self, UnityEngine.Vector3 point, out global::Unity.Mathematics.int2 chunkId);
+        public delegate bool orig_TryGetChunkIDFromWorldPos(global::WorldGenerator self, global::UnityEngine.Vector3 point, out global::Unity.Mathematics.int2 chunkId);
 
         /// <summary>
         /// Add a hook to run before (and/or after, and/or instead of) all invocations of global::WorldGenerator.TryGetChunkIDFromWorldPos. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
@@ -437,22 +437,22 @@ namespace On
             // MakeByRefType. A hook that returns without calling orig must still assign chunkId,
             // because C# requires every out parameter to be set before return. The bool it returns
             // is the caller's only signal that chunkId is meaningful.
-            add => MethodBase_Add<global::On.WorldGenerator.hook_TryGetChunkIDFromWorldPos>(typeof(global::WorldGenerator).GetMethod("TryGetChunkIDFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Vector3), typeof(global::Unity.Mathematics.int2).MakeByRefType() }, null), value);
+            add => MethodBase_Add<global::On.WorldGenerator.hook_TryGetChunkIDFromWorldPos>(typeof(global::WorldGenerator).GetMethod("TryGetChunkIDFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector3), typeof(global::Unity.Mathematics.int2).MakeByRefType() }, null), value);
             // This mirrors the add lookup, by-ref int2 included.
-            remove => MethodBase_Remove<global::On.WorldGenerator.hook_TryGetChunkIDFromWorldPos>(typeof(global::WorldGenerator).GetMethod("TryGetChunkIDFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Vector3), typeof(global::Unity.Mathematics.int2).MakeByRefType() }, null), value);
+            remove => MethodBase_Remove<global::On.WorldGenerator.hook_TryGetChunkIDFromWorldPos>(typeof(global::WorldGenerator).GetMethod("TryGetChunkIDFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector3), typeof(global::Unity.Mathematics.int2).MakeByRefType() }, null), value);
         }
 
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.GetBiomeList. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<Biome> hook_GetBiomeList(orig_GetBiomeList orig, global::WorldGenerator self);
+        public delegate System.Collections.Generic.List<global::Biome> hook_GetBiomeList(orig_GetBiomeList orig, global::WorldGenerator self);
 
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.GetBiomeList. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<Biome> orig_GetBiomeList(global::WorldGenerator self);
+        public delegate System.Collections.Generic.List<global::Biome> orig_GetBiomeList(global::WorldGenerator self);
 
         /// <summary>
         /// Add a hook to run before (and/or after, and/or instead of) all invocations of global::WorldGenerator.GetBiomeList. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
@@ -497,13 +497,13 @@ namespace On
         /// Delegate type to hook global::WorldGenerator.GetBiomeTypeFromWorldPos. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Biome.BiomeType hook_GetBiomeTypeFromWorldPos(orig_GetBiomeTypeFromWorldPos orig, UnityEngine.Vector3 worldPosition);
+        public delegate global::Biome.BiomeType hook_GetBiomeTypeFromWorldPos(orig_GetBiomeTypeFromWorldPos orig, global::UnityEngine.Vector3 worldPosition);
 
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.GetBiomeTypeFromWorldPos. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Biome.BiomeType orig_GetBiomeTypeFromWorldPos(UnityEngine.Vector3 worldPosition);
+        public delegate global::Biome.BiomeType orig_GetBiomeTypeFromWorldPos(global::UnityEngine.Vector3 worldPosition);
 
         /// <summary>
         /// Add a hook to run before (and/or after, and/or instead of) all invocations of global::WorldGenerator.GetBiomeTypeFromWorldPos. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
@@ -514,9 +514,9 @@ namespace On
             // GetBiomeTypeFromWorldPos is static, so the flags say Static and the hook has no self
             // parameter, only the position. Its parameter is UnityEngine.Vector3, not a
             // Unity.Mathematics type, and the types array must name exactly that.
-            add => MethodBase_Add<global::On.WorldGenerator.hook_GetBiomeTypeFromWorldPos>(typeof(global::WorldGenerator).GetMethod("GetBiomeTypeFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Vector3) }, null), value);
+            add => MethodBase_Add<global::On.WorldGenerator.hook_GetBiomeTypeFromWorldPos>(typeof(global::WorldGenerator).GetMethod("GetBiomeTypeFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
             // This mirrors the static add lookup.
-            remove => MethodBase_Remove<global::On.WorldGenerator.hook_GetBiomeTypeFromWorldPos>(typeof(global::WorldGenerator).GetMethod("GetBiomeTypeFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Vector3) }, null), value);
+            remove => MethodBase_Remove<global::On.WorldGenerator.hook_GetBiomeTypeFromWorldPos>(typeof(global::WorldGenerator).GetMethod("GetBiomeTypeFromWorldPos", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
         }
 
         /// <summary>
@@ -679,7 +679,7 @@ namespace On
         /// WorldGenerator.GrassSplatData. Inside it the bare name GrassSplatData means this class,
         /// which is why the game type is always written with global::.
         /// </summary>
-        public static class GrassSplatData
+        public static partial class GrassSplatData
         {
             /// <summary>
             /// Delegate type to hook global::WorldGenerator.GrassSplatData.ctor. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
@@ -772,13 +772,13 @@ namespace On
         /// Delegate type to hook global::WorldGenerator.<ClearData>g__Des|68_0. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ClearData_Des(UnityEngine.Object o);
+        public delegate void orig_ClearData_Des(global::UnityEngine.Object o);
 
         /// <summary>
         /// Delegate type to hook global::WorldGenerator.<ClearData>g__Des|68_0. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClearData_Des(orig_ClearData_Des orig, UnityEngine.Object o);
+        public delegate void hook_ClearData_Des(orig_ClearData_Des orig, global::UnityEngine.Object o);
 
         /// <summary>
         /// Add a hook to run before (and/or after, and/or instead of) all invocations of global::WorldGenerator.<ClearData>g__Des|68_0. This allows you to run code before and/or after the original method, change the parameters, return value, or even skip calling the original method entirely.
@@ -789,9 +789,9 @@ namespace On
             // The name string is matched exactly, pipe and suffix included. The single parameter
             // is listed as UnityEngine.Object, and that is the type the hook receives, so a hook
             // that needs a more specific type has to test and cast o itself.
-            add => MethodBase_Add<global::On.WorldGenerator.hook_ClearData_Des>(typeof(global::WorldGenerator).GetMethod("<ClearData>g__Des|68_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Object) }, null), value);
+            add => MethodBase_Add<global::On.WorldGenerator.hook_ClearData_Des>(typeof(global::WorldGenerator).GetMethod("<ClearData>g__Des|68_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::UnityEngine.Object) }, null), value);
             // This is the same name, Static flag and parameter type as the add lookup.
-            remove => MethodBase_Remove<global::On.WorldGenerator.hook_ClearData_Des>(typeof(global::WorldGenerator).GetMethod("<ClearData>g__Des|68_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Object) }, null), value);
+            remove => MethodBase_Remove<global::On.WorldGenerator.hook_ClearData_Des>(typeof(global::WorldGenerator).GetMethod("<ClearData>g__Des|68_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::UnityEngine.Object) }, null), value);
         }
 
         /// <summary>

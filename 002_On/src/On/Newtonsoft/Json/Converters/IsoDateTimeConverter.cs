@@ -12,20 +12,9 @@ namespace On.Newtonsoft.Json.Converters {
     /// Detour hooks for IsoDateTimeConverter. A subscriber wraps the whole call and receives orig
     /// to call through. It then decides which arguments go in and what comes back.
     /// </summary>
-    public static class IsoDateTimeConverter {
+    public static partial class IsoDateTimeConverter {
+
         #pragma warning disable CS1591
-        /// <summary>
-        /// This is the shape of the wrapped method, with the instance passed first as self.
-        /// Invoking it runs the next hook in the chain, and in the end the library code.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object orig_ReadJson(global::Newtonsoft.Json.Converters.IsoDateTimeConverter self, global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
-        /// <summary>
-        /// Whatever a hook returns becomes the result of ReadJson. A hook that never calls orig
-        /// must therefore produce the value itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object hook_ReadJson(orig_ReadJson orig, global::Newtonsoft.Json.Converters.IsoDateTimeConverter self, global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
 
         /// <summary>
         /// Hooks ReadJson(JsonReader, Type, object, JsonSerializer). The type array has to keep
@@ -33,7 +22,7 @@ namespace On.Newtonsoft.Json.Converters {
         /// </summary>
         public static event hook_ReadJson ReadJson {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[4]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader),
                     typeof(global::System.Type),
@@ -44,7 +33,7 @@ namespace On.Newtonsoft.Json.Converters {
             // Remove resolves the method with the same flags and types as Add. The delegate
             // instance identifies which hook to take off, so pass the one that was added.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[4]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader),
                     typeof(global::System.Type),
@@ -55,24 +44,11 @@ namespace On.Newtonsoft.Json.Converters {
         }
 
         /// <summary>
-        /// WriteJson returns nothing. A hook can change the output only by writing to writer
-        /// itself, by changing the arguments it hands to orig, or by not calling orig at all.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_WriteJson(global::Newtonsoft.Json.Converters.IsoDateTimeConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
-        /// <summary>
-        /// EditorBrowsable(Never) keeps these delegate types out of code completion. They stay
-        /// public because subscriber lambdas must match their signatures.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_WriteJson(orig_WriteJson orig, global::Newtonsoft.Json.Converters.IsoDateTimeConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
-
-        /// <summary>
         /// Wraps the instance WriteJson(JsonWriter, object, JsonSerializer).
         /// </summary>
         public static event hook_WriteJson WriteJson {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[3]
                 {
                     typeof(global::Newtonsoft.Json.JsonWriter),
                     typeof(object),
@@ -80,7 +56,7 @@ namespace On.Newtonsoft.Json.Converters {
                 }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[3]
                 {
                     typeof(global::Newtonsoft.Json.JsonWriter),
                     typeof(object),
@@ -90,24 +66,15 @@ namespace On.Newtonsoft.Json.Converters {
         }
 
         /// <summary>
-        /// The constructor takes nothing but self. Code a hook runs after calling orig sees the
-        /// instance once the constructor body has finished.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Converters.IsoDateTimeConverter self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Converters.IsoDateTimeConverter self);
-
-        /// <summary>
         /// Type.EmptyTypes restricts this event to the parameterless instance constructor.
         /// Constructors with arguments are not hooked.
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
         }
     }
@@ -127,7 +94,7 @@ namespace IL.Newtonsoft.Json.Converters {
             add {
                 // hook_WriteJson serves only as the type argument here. The manipulator passed as
                 // value performs the edit.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_WriteJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_WriteJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[3]
                 {
                     typeof(global::Newtonsoft.Json.JsonWriter),
                     typeof(object),
@@ -137,7 +104,7 @@ namespace IL.Newtonsoft.Json.Converters {
             // Unmodify needs both the same MethodBase and the same manipulator instance as the
             // matching add.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_WriteJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_WriteJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[3]
                 {
                     typeof(global::Newtonsoft.Json.JsonWriter),
                     typeof(object),
@@ -152,7 +119,7 @@ namespace IL.Newtonsoft.Json.Converters {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ReadJson {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_ReadJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_ReadJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[4]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader),
                     typeof(global::System.Type),
@@ -161,7 +128,7 @@ namespace IL.Newtonsoft.Json.Converters {
                 }, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_ReadJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_ReadJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[4]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader),
                     typeof(global::System.Type),
@@ -176,12 +143,12 @@ namespace IL.Newtonsoft.Json.Converters {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
             }
             // Repeats the EmptyTypes lookup so that removal targets the constructor that was
             // edited.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.IsoDateTimeConverter.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.IsoDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
             }
         }
     }

@@ -12,20 +12,9 @@ namespace On.Newtonsoft.Json.Converters {
     /// Detour hooks for JavaScriptDateTimeConverter. Each event installs a wrapper that decides
     /// whether, when and with what arguments the hooked method runs.
     /// </summary>
-    public static class JavaScriptDateTimeConverter {
+    public static partial class JavaScriptDateTimeConverter {
+
         #pragma warning disable CS1591
-        /// <summary>
-        /// Calling orig passes control onward, either to a hook added earlier or to the library
-        /// method. Self is the converter instance the call was made on.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object orig_ReadJson(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter self, global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
-        /// <summary>
-        /// The returned object replaces the ReadJson result. Returning without calling orig skips
-        /// the library read entirely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate object hook_ReadJson(orig_ReadJson orig, global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter self, global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer);
 
         /// <summary>
         /// The lookup matches ReadJson by name plus the exact sequence JsonReader, Type, object,
@@ -35,7 +24,7 @@ namespace On.Newtonsoft.Json.Converters {
             add {
                 // Public, NonPublic and Instance together let the lookup succeed whatever the
                 // method's access level, as long as it is not static.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[4]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader),
                     typeof(global::System.Type),
@@ -46,7 +35,7 @@ namespace On.Newtonsoft.Json.Converters {
             // Removal recomputes the MethodBase the same way as Add. The delegate given must be
             // the one that was added, since it is what identifies the hook.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[4]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader),
                     typeof(global::System.Type),
@@ -57,24 +46,11 @@ namespace On.Newtonsoft.Json.Converters {
         }
 
         /// <summary>
-        /// Has no return value. Whatever ends up in the output is whatever reaches writer during
-        /// the call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_WriteJson(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
-        /// <summary>
-        /// A hook may write its own tokens before or after orig, or replace the write completely by
-        /// not calling orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_WriteJson(orig_WriteJson orig, global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter self, global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer);
-
-        /// <summary>
         /// Wraps WriteJson(JsonWriter, object, JsonSerializer) on the instance.
         /// </summary>
         public static event hook_WriteJson WriteJson {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[3]
                 {
                     typeof(global::Newtonsoft.Json.JsonWriter),
                     typeof(object),
@@ -83,7 +59,7 @@ namespace On.Newtonsoft.Json.Converters {
             }
             // Mirrors the add lookup so that Remove sees the same method.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteJson>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[3]
                 {
                     typeof(global::Newtonsoft.Json.JsonWriter),
                     typeof(object),
@@ -93,27 +69,16 @@ namespace On.Newtonsoft.Json.Converters {
         }
 
         /// <summary>
-        /// Self is the only argument, because the hooked constructor takes no parameters.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter self);
-        /// <summary>
-        /// A hook that skips orig leaves the constructor body unrun for that instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter self);
-
-        /// <summary>
         /// Type.EmptyTypes limits this to the parameterless instance constructor.
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
             // Same EmptyTypes lookup as add, so the hook comes off the constructor it was placed
             // on.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             }
         }
     }
@@ -136,7 +101,7 @@ namespace IL.Newtonsoft.Json.Converters {
             add {
                 // The On-side hook_WriteJson is a type argument only. The value passed is the
                 // ILContext.Manipulator doing the edit.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_WriteJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_WriteJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[3]
                 {
                     typeof(global::Newtonsoft.Json.JsonWriter),
                     typeof(object),
@@ -145,7 +110,7 @@ namespace IL.Newtonsoft.Json.Converters {
             }
             // Pass the same manipulator instance used when adding, because Unmodify matches on it.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_WriteJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[3]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_WriteJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("WriteJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[3]
                 {
                     typeof(global::Newtonsoft.Json.JsonWriter),
                     typeof(object),
@@ -160,7 +125,7 @@ namespace IL.Newtonsoft.Json.Converters {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ReadJson {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_ReadJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_ReadJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[4]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader),
                     typeof(global::System.Type),
@@ -169,7 +134,7 @@ namespace IL.Newtonsoft.Json.Converters {
                 }, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_ReadJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, new global::System.Type[4]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_ReadJson>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetMethod("ReadJson", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, new global::System.Type[4]
                 {
                     typeof(global::Newtonsoft.Json.JsonReader),
                     typeof(global::System.Type),
@@ -184,12 +149,12 @@ namespace IL.Newtonsoft.Json.Converters {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
             }
             // Rebuilds the constructor lookup so that the edit is withdrawn from the same
             // MethodBase.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Type)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Newtonsoft.Json.Converters.JavaScriptDateTimeConverter.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::Newtonsoft.Json.Converters.JavaScriptDateTimeConverter).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), (global::System.Reflection.Binder)null, System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null)), (global::System.Delegate)value);
             }
         }
     }
