@@ -1,5 +1,6 @@
-// Stand-in for the engine's UnityEngine.Renderer: the materials a GameObject is drawn with and its property block; nothing is drawn.
+// Stand-in for the engine's UnityEngine.Renderer: the materials a GameObject is drawn with, its property block and shadow mode; nothing is drawn.
 using System.Collections.Generic;
+using UnityEngine.Rendering;
 
 namespace UnityEngine
 {
@@ -51,6 +52,8 @@ namespace UnityEngine
 		public void GetPropertyBlock(MaterialPropertyBlock properties) => properties.CopyFrom(m_PropertyBlock);
 
 		public void SetPropertyBlock(MaterialPropertyBlock properties) => m_PropertyBlock.CopyFrom(properties);
+
+		public ShadowCastingMode shadowCastingMode { get; set; } = ShadowCastingMode.On;
 
 		public Bounds bounds { get; set; }
 	}
