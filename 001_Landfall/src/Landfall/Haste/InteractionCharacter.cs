@@ -23,7 +23,7 @@ namespace Landfall.Haste
     public InteractionVocalBank VocalBank;
     public float TalkingSpeed = 1f;
     public bool HasAbilityUnlock;
-    public global::Landfall.Haste.AbilityKind Ability;
+    public global::AbilityKind Ability;
 
     public void PlayVocal(InteractionVocalPlayer.VocalType angry)
     {
