@@ -1,11 +1,11 @@
 // Stand-in for the engine's UnityEngine.LineRenderer: a line through points; the points are kept, nothing is drawn.
-// Stand-in for the engine's UnityEngine.LineRenderer: keeps its points, widths and colours; nothing is drawn.
 namespace UnityEngine
 {
 	public class LineRenderer : Renderer
 	{
 		private Vector3[] m_Positions = new Vector3[0];
 
+		public LineTextureMode textureMode { get; set; }
 		public int positionCount
 		{
 			get => m_Positions.Length;
@@ -25,9 +25,6 @@ namespace UnityEngine
 
 		public Vector3 GetPosition(int index) => m_Positions[index];
 
-		public LineTextureMode textureMode { get; set; }
-
-		public void SetPosition(int index, Vector3 position) => m_Positions[index] = position;
 
 		/// <summary>
 		/// Sets the first positions.Length points (positionCount stays as set).

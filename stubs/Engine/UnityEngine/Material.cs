@@ -43,20 +43,6 @@ namespace UnityEngine
 		public void SetColor(int nameID, Color value) => m_Values[nameID] = value;
 		public Color GetColor(string name) => m_Values.TryGetValue(Shader.PropertyToID(name), out var v) && v is Color c ? c : default;
 
-		/// <summary>Sets the float and colour properties both materials have to their blend at t (0..1).</summary>
-		public void Lerp(Material start, Material end, float t)
-		{
-			t = Mathf.Clamp01(t);
-			foreach (var pair in start.m_Values)
-			{
-				if (!end.m_Values.TryGetValue(pair.Key, out var other))
-					continue;
-				if (pair.Value is float a && other is float b)
-					m_Values[pair.Key] = Mathf.Lerp(a, b, t);
-				else if (pair.Value is Color ca && other is Color cb)
-					m_Values[pair.Key] = Color.Lerp(ca, cb, t);
-			}
-		}
 
 		public void SetFloat(string name, float value) => m_Values[Shader.PropertyToID(name)] = value;
 		public void SetFloat(int nameID, float value) => m_Values[nameID] = value;

@@ -27,7 +27,6 @@ namespace UnityEngine
 		/// <summary>
 		/// The render target drawn into (null: the screen).
 		/// </summary>
-		public static RenderTexture active { get; set; }
 
 		public bool Create() => true;
 
