@@ -250,7 +250,7 @@ public class EndBoss : MonoBehaviour
         // is playing alone.
         bool firstLoss = FactSystem.GetFact(new Fact("Time_Travel_Start")) == 0f && FactSystem.GetFact(new Fact("Time_Travel_Done")) == 0f;
         int num = 0;
-        using (IEnumerator<NGOPlayer> enumerator = HasteNetworking.Players.GetEnumerator())
+        HasteNetworking.NGOPlayerEnumerator enumerator = HasteNetworking.Players.GetEnumerator();
         {
             while (enumerator.MoveNext())
             {

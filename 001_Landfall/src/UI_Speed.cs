@@ -59,7 +59,7 @@ public class UI_Speed : MonoBehaviour
 			// with motion reports a stat.
 			if (magnitude > m_PrevHighestSpeed)
 			{
-				HasteStats.SetStat(HasteStatType.STAT_HIGHEST_SPEED, (int)magnitude, syncOnline: true);
+				HasteStats.SetStat(HasteStatType.STAT_HIGHEST_SPEED, (int)magnitude, onlyInc: true);
 				m_PrevHighestSpeed = magnitude;
 			}
 		}
