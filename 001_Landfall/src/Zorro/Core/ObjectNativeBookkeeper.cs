@@ -18,7 +18,7 @@ public class ObjectNativeBookkeeper<T> : IDisposable where T : UnityEngine.Objec
 
 	public ObjectNativeBookkeeper(int capacity)
 	{
-		m_Objects = new PerformantList<T>(capacity);
+		m_Objects = new PerformantList<T>();
 		InstanceIDtoIndexHash = new NativeBiHashMap<int, int>(capacity);
 	}
 

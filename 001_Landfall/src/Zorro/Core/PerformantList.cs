@@ -1,33 +1,45 @@
 using System.Collections.Generic;
 
-namespace Zorro.Core;
-
-/// <summary>
-/// A list whose removal moves the last item into the freed slot (no shifting), as the
-/// bookkeeper's records do, so indices stay aligned with them.
-/// </summary>
-public class PerformantList<T>
+namespace Zorro.Core
 {
-	private readonly List<T> m_Items;
-
-	public PerformantList(int capacity)
+	/// <summary>
+	/// A list that removes by moving its last item into the gap, so removal does not shift the rest
+	/// (order is not kept).
+	/// </summary>
+	public class PerformantList<T>
 	{
-		m_Items = new List<T>(capacity);
-	}
+		private readonly List<T> items = new List<T>();
 
-	public int Count => m_Items.Count;
+		public int Count => items.Count;
 
-	public T this[int index] => m_Items[index];
+		public T this[int index] => items[index];
 
-	public void Add(T item)
-	{
-		m_Items.Add(item);
-	}
+		public void Add(T item)
+		{
+			items.Add(item);
+		}
 
-	public void RemoveAtSwapBack(int index)
-	{
-		int last = m_Items.Count - 1;
-		m_Items[index] = m_Items[last];
-		m_Items.RemoveAt(last);
+		public bool Remove(T item)
+		{
+			int num = items.IndexOf(item);
+			if (num < 0)
+			{
+				return false;
+			}
+			int index = items.Count - 1;
+			items[num] = items[index];
+			items.RemoveAt(index);
+			return true;
+		}
+
+		/// <summary>
+		/// The same move by index, as the bookkeeper's records remove (indices stay aligned with them).
+		/// </summary>
+		public void RemoveAtSwapBack(int index)
+		{
+			int last = items.Count - 1;
+			items[index] = items[last];
+			items.RemoveAt(last);
+		}
 	}
 }

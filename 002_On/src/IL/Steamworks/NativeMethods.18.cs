@@ -12,7 +12,7 @@ namespace IL.Steamworks
     /// same delegate hands it to Unmodify. Nothing is stored in this class, so the record of which
     /// manipulators are active lives entirely in HookEndpointManager.
     /// </summary>
-    public static class NativeMethods
+    public static partial class NativeMethods
     {
         public static event ILContext.Manipulator ISteamNetworkingUtils_GetPOPList
         {
@@ -39,8 +39,8 @@ namespace IL.Steamworks
             // The third parameter is matched by its managed delegate type
             // FSteamNetworkingSocketsDebugOutput, not by IntPtr, so the type written here must be
             // the one in the managed declaration.
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamNetworkingUtils_SetDebugOutputFunction>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworkingUtils_SetDebugOutputFunction", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(ESteamNetworkingSocketsDebugOutputType), typeof(FSteamNetworkingSocketsDebugOutput) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamNetworkingUtils_SetDebugOutputFunction>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworkingUtils_SetDebugOutputFunction", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(ESteamNetworkingSocketsDebugOutputType), typeof(FSteamNetworkingSocketsDebugOutput) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamNetworkingUtils_SetDebugOutputFunction>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworkingUtils_SetDebugOutputFunction", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(ESteamNetworkingSocketsDebugOutputType), typeof(global::Steamworks.FSteamNetworkingSocketsDebugOutput) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamNetworkingUtils_SetDebugOutputFunction>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworkingUtils_SetDebugOutputFunction", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(ESteamNetworkingSocketsDebugOutputType), typeof(global::Steamworks.FSteamNetworkingSocketsDebugOutput) }, null), value);
         }
         public static event ILContext.Manipulator ISteamNetworkingUtils_IsFakeIPv4
         {
@@ -56,8 +56,8 @@ namespace IL.Steamworks
         {
             // Both the address and the identity are passed by reference, so both entries need
             // MakeByRefType; leaving either one plain makes the lookup miss.
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamNetworkingUtils_GetRealIdentityForFakeIP>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworkingUtils_GetRealIdentityForFakeIP", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(SteamNetworkingIPAddr).MakeByRefType(), typeof(SteamNetworkingIdentity).MakeByRefType() }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamNetworkingUtils_GetRealIdentityForFakeIP>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworkingUtils_GetRealIdentityForFakeIP", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(SteamNetworkingIPAddr).MakeByRefType(), typeof(SteamNetworkingIdentity).MakeByRefType() }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamNetworkingUtils_GetRealIdentityForFakeIP>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworkingUtils_GetRealIdentityForFakeIP", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(SteamNetworkingIPAddr).MakeByRefType(), typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType() }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamNetworkingUtils_GetRealIdentityForFakeIP>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworkingUtils_GetRealIdentityForFakeIP", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(SteamNetworkingIPAddr).MakeByRefType(), typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType() }, null), value);
         }
         public static event ILContext.Manipulator ISteamNetworkingUtils_SetConfigValue
         {
@@ -110,13 +110,13 @@ namespace IL.Steamworks
         }
         public static event ILContext.Manipulator ISteamNetworkingUtils_SteamNetworkingIdentity_ToString
         {
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamNetworkingUtils_SteamNetworkingIdentity_ToString>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworkingUtils_SteamNetworkingIdentity_ToString", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(SteamNetworkingIdentity).MakeByRefType(), typeof(IntPtr), typeof(uint) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamNetworkingUtils_SteamNetworkingIdentity_ToString>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworkingUtils_SteamNetworkingIdentity_ToString", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(SteamNetworkingIdentity).MakeByRefType(), typeof(IntPtr), typeof(uint) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamNetworkingUtils_SteamNetworkingIdentity_ToString>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworkingUtils_SteamNetworkingIdentity_ToString", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(), typeof(IntPtr), typeof(uint) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamNetworkingUtils_SteamNetworkingIdentity_ToString>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworkingUtils_SteamNetworkingIdentity_ToString", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(), typeof(IntPtr), typeof(uint) }, null), value);
         }
         public static event ILContext.Manipulator ISteamNetworkingUtils_SteamNetworkingIdentity_ParseString
         {
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamNetworkingUtils_SteamNetworkingIdentity_ParseString>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworkingUtils_SteamNetworkingIdentity_ParseString", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(SteamNetworkingIdentity).MakeByRefType(), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamNetworkingUtils_SteamNetworkingIdentity_ParseString>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworkingUtils_SteamNetworkingIdentity_ParseString", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(SteamNetworkingIdentity).MakeByRefType(), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamNetworkingUtils_SteamNetworkingIdentity_ParseString>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworkingUtils_SteamNetworkingIdentity_ParseString", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamNetworkingUtils_SteamNetworkingIdentity_ParseString>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworkingUtils_SteamNetworkingIdentity_ParseString", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
         }
         public static event ILContext.Manipulator ISteamParentalSettings_BIsParentalLockEnabled
         {
@@ -132,13 +132,13 @@ namespace IL.Steamworks
         {
             // AppId_t is matched as its own struct type; passing its underlying integer type in
             // its place would not match, since reflection compares declared types, not layouts.
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamParentalSettings_BIsAppBlocked>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamParentalSettings_BIsAppBlocked", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(AppId_t) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamParentalSettings_BIsAppBlocked>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamParentalSettings_BIsAppBlocked", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(AppId_t) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamParentalSettings_BIsAppBlocked>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamParentalSettings_BIsAppBlocked", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.AppId_t) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamParentalSettings_BIsAppBlocked>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamParentalSettings_BIsAppBlocked", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.AppId_t) }, null), value);
         }
         public static event ILContext.Manipulator ISteamParentalSettings_BIsAppInBlockList
         {
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamParentalSettings_BIsAppInBlockList>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamParentalSettings_BIsAppInBlockList", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(AppId_t) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamParentalSettings_BIsAppInBlockList>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamParentalSettings_BIsAppInBlockList", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(AppId_t) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamParentalSettings_BIsAppInBlockList>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamParentalSettings_BIsAppInBlockList", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.AppId_t) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamParentalSettings_BIsAppInBlockList>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamParentalSettings_BIsAppInBlockList", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(global::Steamworks.AppId_t) }, null), value);
         }
         public static event ILContext.Manipulator ISteamParentalSettings_BIsFeatureBlocked
         {

@@ -3,12 +3,21 @@ namespace UnityEngine.Playables
 {
 	public struct PlayableGraph
 	{
-		private bool m_Valid;
+		public bool IsValid() => m_State != null && !m_State.destroyed;
 
-		internal static PlayableGraph Create() => new PlayableGraph { m_Valid = true };
+		private class State
+		{
+			public bool destroyed;
+		}
 
-		public bool IsValid() => m_Valid;
+		private State m_State;
 
-		public void Destroy() => m_Valid = false;
+		internal static PlayableGraph Create() => new PlayableGraph { m_State = new State() };
+
+		public void Destroy()
+		{
+			if (m_State != null)
+				m_State.destroyed = true;
+		}
 	}
 }

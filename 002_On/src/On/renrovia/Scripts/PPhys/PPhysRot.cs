@@ -15,7 +15,7 @@ namespace On.renrovia.Scripts.PPhys {
     /// <summary>
     /// Contains relevant events that can be hooked.
     /// </summary>
-    public static class PPhysRot {
+    public static partial class PPhysRot {
         /// <summary>
         /// Unity finds Awake by name, so it may be private; NonPublic in the binding flags lets the
         /// lookup reach it. The empty Type array restricts the match to the parameterless overload.
@@ -49,8 +49,8 @@ namespace On.renrovia.Scripts.PPhys {
         /// changes only what is passed on to orig.
         /// </summary>
         public static event hook_AddForce AddForce {
-            add => HookEndpointManager.Add<hook_AddForce>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("AddForce", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Vector3) }, null), value);
-            remove => HookEndpointManager.Remove<hook_AddForce>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("AddForce", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Vector3) }, null), value);
+            add => HookEndpointManager.Add<hook_AddForce>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("AddForce", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
+            remove => HookEndpointManager.Remove<hook_AddForce>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("AddForce", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3) }, null), value);
         }
 
         /// <summary>
@@ -59,8 +59,8 @@ namespace On.renrovia.Scripts.PPhys {
         /// original computation.
         /// </summary>
         public static event hook_ConstrainVector ConstrainVector {
-            add => HookEndpointManager.Add<hook_ConstrainVector>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("ConstrainVector", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Transform) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ConstrainVector>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("ConstrainVector", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Transform) }, null), value);
+            add => HookEndpointManager.Add<hook_ConstrainVector>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("ConstrainVector", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Transform) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ConstrainVector>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetMethod("ConstrainVector", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Transform) }, null), value);
         }
 
         /// <summary>
@@ -71,49 +71,5 @@ namespace On.renrovia.Scripts.PPhys {
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::renrovia.Scripts.PPhys.PPhysRot).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
-
-        // Delegate type definitions for each event.
-
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::renrovia.Scripts.PPhys.PPhysRot self);
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::renrovia.Scripts.PPhys.PPhysRot self);
-
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Start(global::renrovia.Scripts.PPhys.PPhysRot self);
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Start(orig_Start orig, global::renrovia.Scripts.PPhys.PPhysRot self);
-
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::renrovia.Scripts.PPhys.PPhysRot self);
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::renrovia.Scripts.PPhys.PPhysRot self);
-
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AddForce(global::renrovia.Scripts.PPhys.PPhysRot self, UnityEngine.Vector3 force);
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddForce(orig_AddForce orig, global::renrovia.Scripts.PPhys.PPhysRot self, UnityEngine.Vector3 force);
-
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_ConstrainVector(global::renrovia.Scripts.PPhys.PPhysRot self, UnityEngine.Vector3 direction, UnityEngine.Transform baseTransform);
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 hook_ConstrainVector(orig_ConstrainVector orig, global::renrovia.Scripts.PPhys.PPhysRot self, UnityEngine.Vector3 direction, UnityEngine.Transform baseTransform);
-
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::renrovia.Scripts.PPhys.PPhysRot self);
-        /// <exclude/>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::renrovia.Scripts.PPhys.PPhysRot self);
     }
 }
