@@ -1,15 +1,8 @@
-// Stand-in for the engine's UnityEngine.Playables.AnimationPlayableUtilities: playing a clip on an animator makes a graph for it; nothing is animated.
-using UnityEngine.Animations;
-
 // Stand-in for the engine's UnityEngine.Playables.AnimationPlayableUtilities: playing a clip on an animator makes a graph; nothing is animated.
 namespace UnityEngine.Playables
 {
 	public static class AnimationPlayableUtilities
 	{
-		public static AnimationClipPlayable PlayClip(Animator animator, AnimationClip clip, out PlayableGraph graph)
-		{
-			graph = PlayableGraph.Create();
-			return new AnimationClipPlayable();
 		public static void PlayClip(Animator animator, AnimationClip clip, out PlayableGraph graph)
 		{
 			graph = PlayableGraph.Create();
