@@ -1,4 +1,3 @@
-// Stand-in for the engine's UnityEngine.LineRenderer: keeps its points, widths and colours; nothing is drawn.
 // Stand-in for the engine's UnityEngine.LineRenderer: a line through points; the points are kept, nothing is drawn.
 namespace UnityEngine
 {
@@ -6,6 +5,7 @@ namespace UnityEngine
 	{
 		private Vector3[] m_Positions = new Vector3[0];
 
+		public LineTextureMode textureMode { get; set; }
 		public int positionCount
 		{
 			get => m_Positions.Length;
@@ -20,9 +20,6 @@ namespace UnityEngine
 
 		public Color endColor { get; set; } = Color.white;
 
-		public LineTextureMode textureMode { get; set; }
-
-		public void SetPosition(int index, Vector3 position) => m_Positions[index] = position;
 
 		public void SetPosition(int index, Vector3 position) => m_Positions[index] = position;
 
