@@ -7,6 +7,9 @@ namespace UnityEngine
 	{
 		public int depth { get; set; }
 
+		/// <summary>The texture drawing goes to; kept only (nothing is drawn).</summary>
+		public static RenderTexture active { get; set; }
+
 		public RenderTexture(int width, int height, int depth)
 		{
 			this.width = width;

@@ -38,6 +38,12 @@ namespace UnityEngine.UIElements
 			m_Children.Insert(index, child);
 		}
 
+		public void Remove(VisualElement element)
+		{
+			if (m_Children.Remove(element))
+				element.parent = null;
+		}
+
 		public void RemoveAt(int index)
 		{
 			m_Children[index].parent = null;

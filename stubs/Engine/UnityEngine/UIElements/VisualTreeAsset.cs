@@ -4,5 +4,12 @@ namespace UnityEngine.UIElements
 	public class VisualTreeAsset : ScriptableObject
 	{
 		public TemplateContainer CloneTree() => new TemplateContainer();
+
+		public TemplateContainer Instantiate() => new TemplateContainer();
+
+		/// <summary>Adds the layout's elements under target; the layout is empty here.</summary>
+		public void CloneTree(VisualElement target)
+		{
+		}
 	}
 }
