@@ -13,7 +13,11 @@ namespace UnityEngine
 
 		public ComputeBuffer(int count, int stride, ComputeBufferType type)
 		{
+			Count = count;
 		}
+
+		/// <summary>The number of elements (a readback copies this many).</summary>
+		internal int Count { get; }
 
 		public void SetData(Array data) => m_Data = (Array)data.Clone();
 

@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using Zorro.Core;
 using Zorro.Core.CLI;
-using Zorro.Core.CLI.Autocomplete;
 using Zorro.UI.Modal;
 
 namespace Landfall.Haste.CLI;
