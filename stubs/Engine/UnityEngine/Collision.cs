@@ -7,6 +7,8 @@ namespace UnityEngine
 
 		public Collider collider { get; set; }
 
+		public Rigidbody rigidbody => collider ? collider.attachedRigidbody : null;
+
 		public ContactPoint[] contacts { get => m_Contacts; set => m_Contacts = value ?? new ContactPoint[0]; }
 
 		public GameObject gameObject => collider ? collider.gameObject : null;

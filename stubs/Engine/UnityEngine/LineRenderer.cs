@@ -21,6 +21,8 @@ namespace UnityEngine
 		public Color endColor { get; set; } = Color.white;
 
 
+		public void SetPosition(int index, Vector3 position) => m_Positions[index] = position;
+
 		public Vector3 GetPosition(int index) => m_Positions[index];
 
 

@@ -1,7 +1,4 @@
 // Stand-in for the engine's UnityEngine.Playables.AnimationPlayableUtilities: playing a clip on an animator makes a graph; nothing is animated.
-// Stand-in for the engine's UnityEngine.Playables.AnimationPlayableUtilities: playing a clip on an animator makes a graph for it; nothing is animated.
-using UnityEngine.Animations;
-
 namespace UnityEngine.Playables
 {
 	public static class AnimationPlayableUtilities
@@ -9,10 +6,6 @@ namespace UnityEngine.Playables
 		public static void PlayClip(Animator animator, AnimationClip clip, out PlayableGraph graph)
 		{
 			graph = PlayableGraph.Create();
-		public static AnimationClipPlayable PlayClip(Animator animator, AnimationClip clip, out PlayableGraph graph)
-		{
-			graph = PlayableGraph.Create();
-			return new AnimationClipPlayable();
 		}
 	}
 }

@@ -1,11 +1,8 @@
 // Stand-in for the engine's UnityEngine.Playables.PlayableGraph: a graph that plays animation; here it only knows whether it was destroyed.
-// Stand-in for the engine's UnityEngine.Playables.PlayableGraph: a graph that plays an animation clip; nothing is animated, so it only holds whether it was destroyed.
 namespace UnityEngine.Playables
 {
 	public struct PlayableGraph
 	{
-		public bool IsValid() => m_State != null && !m_State.destroyed;
-
 		private class State
 		{
 			public bool destroyed;
