@@ -26,7 +26,7 @@ public static class WorldGeneratorCache
             // original body runs only if the hook calls orig. The listed types must follow the
             // constructor's parameters in order: Int32, then TaskID. The instance arrives typed
             // only as ref ValueType, so a hook has to cast it to reach TaskInfo members.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Landfall.WorldGen.WorldGeneratorCache.TaskInfo).GetConstructor(
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Landfall.WorldGen.WorldGeneratorCache).GetNestedType("TaskInfo", System.Reflection.BindingFlags.NonPublic).GetConstructor(
                 System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                 null,
                 new Type[] { typeof(Int32), typeof(global::Landfall.WorldGen.TaskID) },
@@ -35,7 +35,7 @@ public static class WorldGeneratorCache
             // Remove repeats the lookup from the add accessor. If the two argument lists ever
             // drift apart, the hook is detached from a different method than it was attached to,
             // or from none.
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Landfall.WorldGen.WorldGeneratorCache.TaskInfo).GetConstructor(
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Landfall.WorldGen.WorldGeneratorCache).GetNestedType("TaskInfo", System.Reflection.BindingFlags.NonPublic).GetConstructor(
                 System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                 null,
                 new Type[] { typeof(Int32), typeof(global::Landfall.WorldGen.TaskID) },
