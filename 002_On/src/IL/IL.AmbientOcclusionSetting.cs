@@ -58,7 +58,7 @@ namespace IL {
                 // reordering entries would resolve a different overload or none.
                 HookEndpointManager.Modify<On.AmbientOcclusionSetting.hook_ApplyTo>(typeof(global::AmbientOcclusionSetting).GetMethod("ApplyTo", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
-                    typeof(UnityEngine.Rendering.PostProcessing.AmbientOcclusion)
+                    typeof(global::UnityEngine.Rendering.PostProcessing.AmbientOcclusion)
                 }, null), value);
             }
             remove
@@ -67,7 +67,7 @@ namespace IL {
                 // same method.
                 HookEndpointManager.Unmodify<On.AmbientOcclusionSetting.hook_ApplyTo>(typeof(global::AmbientOcclusionSetting).GetMethod("ApplyTo", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
-                    typeof(UnityEngine.Rendering.PostProcessing.AmbientOcclusion)
+                    typeof(global::UnityEngine.Rendering.PostProcessing.AmbientOcclusion)
                 }, null), value);
             }
         }

@@ -53,14 +53,14 @@ namespace IL {
                 // find the method that Modify patched.
                 HookEndpointManager.Modify<On.AntiAliasingSetting.hook_Configure>(typeof(global::AntiAliasingSetting).GetMethod("Configure", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
-                    typeof(UnityEngine.Rendering.PostProcessing.PostProcessLayer)
+                    typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessLayer)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.AntiAliasingSetting.hook_Configure>(typeof(global::AntiAliasingSetting).GetMethod("Configure", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
-                    typeof(UnityEngine.Rendering.PostProcessing.PostProcessLayer)
+                    typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessLayer)
                 }, null), value);
             }
         }

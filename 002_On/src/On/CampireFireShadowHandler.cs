@@ -23,7 +23,7 @@ namespace On
 		/// self, since the hook runs outside the object.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate UnityEngine.Rendering.LightShadowResolution orig_GetShadowResolution(global::CampireFireShadowHandler self, global::ShadowSettings.ShadowQuality shadowQuality);
+		public delegate global::UnityEngine.Rendering.LightShadowResolution orig_GetShadowResolution(global::CampireFireShadowHandler self, global::ShadowSettings.ShadowQuality shadowQuality);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Update(global::CampireFireShadowHandler self);
@@ -36,7 +36,7 @@ namespace On
 		/// means the returned value fully replaces the game's result.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate UnityEngine.Rendering.LightShadowResolution hook_GetShadowResolution(orig_GetShadowResolution orig, global::CampireFireShadowHandler self, global::ShadowSettings.ShadowQuality shadowQuality);
+		public delegate global::UnityEngine.Rendering.LightShadowResolution hook_GetShadowResolution(orig_GetShadowResolution orig, global::CampireFireShadowHandler self, global::ShadowSettings.ShadowQuality shadowQuality);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_Update(orig_Update orig, global::CampireFireShadowHandler self);

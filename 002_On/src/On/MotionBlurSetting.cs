@@ -20,17 +20,17 @@ namespace On {
         /// change either argument before calling orig or act on the component after it returns.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ApplyTo(global::MotionBlurSetting self, UnityEngine.Rendering.PostProcessing.MotionBlur motionBlur, global::SpeedPPSSettings speed);
+        public delegate void orig_ApplyTo(global::MotionBlurSetting self, global::UnityEngine.Rendering.PostProcessing.MotionBlur motionBlur, global::SpeedPPSSettings speed);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ApplyTo(orig_ApplyTo orig, global::MotionBlurSetting self, UnityEngine.Rendering.PostProcessing.MotionBlur motionBlur, global::SpeedPPSSettings speed);
+        public delegate void hook_ApplyTo(orig_ApplyTo orig, global::MotionBlurSetting self, global::UnityEngine.Rendering.PostProcessing.MotionBlur motionBlur, global::SpeedPPSSettings speed);
         public static event hook_ApplyTo ApplyTo {
             add {
                 // Matched by exactly two parameter types, in the order MotionBlur and then
                 // SpeedPPSSettings.
-                HookEndpointManager.Add<hook_ApplyTo>(typeof(global::MotionBlurSetting).GetMethod("ApplyTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rendering.PostProcessing.MotionBlur), typeof(global::SpeedPPSSettings) }, null), value);
+                HookEndpointManager.Add<hook_ApplyTo>(typeof(global::MotionBlurSetting).GetMethod("ApplyTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.MotionBlur), typeof(global::SpeedPPSSettings) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ApplyTo>(typeof(global::MotionBlurSetting).GetMethod("ApplyTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rendering.PostProcessing.MotionBlur), typeof(global::SpeedPPSSettings) }, null), value);
+                HookEndpointManager.Remove<hook_ApplyTo>(typeof(global::MotionBlurSetting).GetMethod("ApplyTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.MotionBlur), typeof(global::SpeedPPSSettings) }, null), value);
             }
         }
 
@@ -169,10 +169,10 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator ApplyTo {
             add {
-                HookEndpointManager.Modify<On.MotionBlurSetting.hook_ApplyTo>(typeof(global::MotionBlurSetting).GetMethod("ApplyTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rendering.PostProcessing.MotionBlur), typeof(global::SpeedPPSSettings) }, null), value);
+                HookEndpointManager.Modify<On.MotionBlurSetting.hook_ApplyTo>(typeof(global::MotionBlurSetting).GetMethod("ApplyTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.MotionBlur), typeof(global::SpeedPPSSettings) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.MotionBlurSetting.hook_ApplyTo>(typeof(global::MotionBlurSetting).GetMethod("ApplyTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rendering.PostProcessing.MotionBlur), typeof(global::SpeedPPSSettings) }, null), value);
+                HookEndpointManager.Unmodify<On.MotionBlurSetting.hook_ApplyTo>(typeof(global::MotionBlurSetting).GetMethod("ApplyTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.MotionBlur), typeof(global::SpeedPPSSettings) }, null), value);
             }
         }
 

@@ -35,8 +35,8 @@ namespace On
         {
             // The lookup requires exactly one SettingTABSButton parameter. An added or changed
             // parameter makes GetMethod return null.
-            add => HookEndpointManager.Add((MethodBase)typeof(global::SettingsTABS).GetMethod("OnSelected", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(SettingTABSButton) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove((MethodBase)typeof(global::SettingsTABS).GetMethod("OnSelected", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(SettingTABSButton) }, null), (Delegate)value);
+            add => HookEndpointManager.Add((MethodBase)typeof(global::SettingsTABS).GetMethod("OnSelected", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::SettingTABSButton) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove((MethodBase)typeof(global::SettingsTABS).GetMethod("OnSelected", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::SettingTABSButton) }, null), (Delegate)value);
         }
 
         public static event hook_ctor ctor
@@ -59,8 +59,8 @@ namespace IL
         {
             // Modify and Unmodify each repeat the lookup. Unmodify only detaches a manipulator
             // when given the same delegate instance that was added.
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::SettingsTABS).GetMethod("OnSelected", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(SettingTABSButton) }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::SettingsTABS).GetMethod("OnSelected", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(SettingTABSButton) }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::SettingsTABS).GetMethod("OnSelected", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::SettingTABSButton) }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::SettingsTABS).GetMethod("OnSelected", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::SettingTABSButton) }, null), (Delegate)value);
         }
 
         public static event ILContext.Manipulator ctor

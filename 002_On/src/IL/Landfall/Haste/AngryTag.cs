@@ -51,14 +51,14 @@ namespace IL.Landfall.Haste
 				// both hook kinds land on the same method.
 				HookEndpointManager.Modify<On.Landfall.Haste.AngryTag.hook_StartModifyText>(typeof(global::Landfall.Haste.AngryTag).GetMethod("StartModifyText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(PrintableLine)
+					typeof(global::Landfall.Haste.PrintableLine)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Landfall.Haste.AngryTag.hook_StartModifyText>(typeof(global::Landfall.Haste.AngryTag).GetMethod("StartModifyText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(PrintableLine)
+					typeof(global::Landfall.Haste.PrintableLine)
 				}, null), value);
 			}
 		}
@@ -69,14 +69,14 @@ namespace IL.Landfall.Haste
 			{
 				HookEndpointManager.Modify<On.Landfall.Haste.AngryTag.hook_EndModifyText>(typeof(global::Landfall.Haste.AngryTag).GetMethod("EndModifyText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(PrintableLine)
+					typeof(global::Landfall.Haste.PrintableLine)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Landfall.Haste.AngryTag.hook_EndModifyText>(typeof(global::Landfall.Haste.AngryTag).GetMethod("EndModifyText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(PrintableLine)
+					typeof(global::Landfall.Haste.PrintableLine)
 				}, null), value);
 			}
 		}

@@ -48,14 +48,14 @@ namespace IL.Landfall.Haste
 				// Matches only the StartModifyText overload taking a single PrintableLine.
 				HookEndpointManager.Modify<On.Landfall.Haste.ArriveTag.hook_StartModifyText>(typeof(global::Landfall.Haste.ArriveTag).GetMethod("StartModifyText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(PrintableLine)
+					typeof(global::Landfall.Haste.PrintableLine)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Landfall.Haste.ArriveTag.hook_StartModifyText>(typeof(global::Landfall.Haste.ArriveTag).GetMethod("StartModifyText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(PrintableLine)
+					typeof(global::Landfall.Haste.PrintableLine)
 				}, null), value);
 			}
 		}
@@ -67,14 +67,14 @@ namespace IL.Landfall.Haste
 				// Matches only the EndModifyText overload taking a single PrintableLine.
 				HookEndpointManager.Modify<On.Landfall.Haste.ArriveTag.hook_EndModifyText>(typeof(global::Landfall.Haste.ArriveTag).GetMethod("EndModifyText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(PrintableLine)
+					typeof(global::Landfall.Haste.PrintableLine)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Landfall.Haste.ArriveTag.hook_EndModifyText>(typeof(global::Landfall.Haste.ArriveTag).GetMethod("EndModifyText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(PrintableLine)
+					typeof(global::Landfall.Haste.PrintableLine)
 				}, null), value);
 			}
 		}

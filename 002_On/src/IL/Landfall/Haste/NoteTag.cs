@@ -44,14 +44,14 @@ namespace IL.Landfall.Haste
                 // change to that signature breaks this lookup and the matching On event together.
                 HookEndpointManager.Modify<On.Landfall.Haste.NoteTag.hook_StartModifyText>(typeof(global::Landfall.Haste.NoteTag).GetMethod("StartModifyText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(PrintableLine)
+                    typeof(global::Landfall.Haste.PrintableLine)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Landfall.Haste.NoteTag.hook_StartModifyText>(typeof(global::Landfall.Haste.NoteTag).GetMethod("StartModifyText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(PrintableLine)
+                    typeof(global::Landfall.Haste.PrintableLine)
                 }, null), value);
             }
         }
@@ -62,14 +62,14 @@ namespace IL.Landfall.Haste
             {
                 HookEndpointManager.Modify<On.Landfall.Haste.NoteTag.hook_EndModifyText>(typeof(global::Landfall.Haste.NoteTag).GetMethod("EndModifyText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(PrintableLine)
+                    typeof(global::Landfall.Haste.PrintableLine)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Landfall.Haste.NoteTag.hook_EndModifyText>(typeof(global::Landfall.Haste.NoteTag).GetMethod("EndModifyText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(PrintableLine)
+                    typeof(global::Landfall.Haste.PrintableLine)
                 }, null), value);
             }
         }

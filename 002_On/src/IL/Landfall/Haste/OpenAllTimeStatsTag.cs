@@ -43,14 +43,14 @@ namespace IL.Landfall.Haste
                 // instance methods of any visibility.
                 HookEndpointManager.Modify<On.Landfall.Haste.OpenAllTimeStatsTag.hook_StartModifyText>(typeof(global::Landfall.Haste.OpenAllTimeStatsTag).GetMethod("StartModifyText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(PrintableLine)
+                    typeof(global::Landfall.Haste.PrintableLine)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Landfall.Haste.OpenAllTimeStatsTag.hook_StartModifyText>(typeof(global::Landfall.Haste.OpenAllTimeStatsTag).GetMethod("StartModifyText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(PrintableLine)
+                    typeof(global::Landfall.Haste.PrintableLine)
                 }, null), value);
             }
         }
@@ -61,14 +61,14 @@ namespace IL.Landfall.Haste
             {
                 HookEndpointManager.Modify<On.Landfall.Haste.OpenAllTimeStatsTag.hook_EndModifyText>(typeof(global::Landfall.Haste.OpenAllTimeStatsTag).GetMethod("EndModifyText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(PrintableLine)
+                    typeof(global::Landfall.Haste.PrintableLine)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Landfall.Haste.OpenAllTimeStatsTag.hook_EndModifyText>(typeof(global::Landfall.Haste.OpenAllTimeStatsTag).GetMethod("EndModifyText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(PrintableLine)
+                    typeof(global::Landfall.Haste.PrintableLine)
                 }, null), value);
             }
         }

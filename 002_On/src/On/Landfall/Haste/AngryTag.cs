@@ -57,14 +57,14 @@ namespace On.Landfall.Haste
 				// Only the overload taking a single PrintableLine is matched.
 				HookEndpointManager.Add<AngryTag.hook_StartModifyText>(typeof(global::Landfall.Haste.AngryTag).GetMethod("StartModifyText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(PrintableLine)
+					typeof(global::Landfall.Haste.PrintableLine)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<AngryTag.hook_StartModifyText>(typeof(global::Landfall.Haste.AngryTag).GetMethod("StartModifyText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(PrintableLine)
+					typeof(global::Landfall.Haste.PrintableLine)
 				}, null), value);
 			}
 		}
@@ -79,14 +79,14 @@ namespace On.Landfall.Haste
 			{
 				HookEndpointManager.Add<AngryTag.hook_EndModifyText>(typeof(global::Landfall.Haste.AngryTag).GetMethod("EndModifyText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(PrintableLine)
+					typeof(global::Landfall.Haste.PrintableLine)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<AngryTag.hook_EndModifyText>(typeof(global::Landfall.Haste.AngryTag).GetMethod("EndModifyText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(PrintableLine)
+					typeof(global::Landfall.Haste.PrintableLine)
 				}, null), value);
 			}
 		}
@@ -113,10 +113,10 @@ namespace On.Landfall.Haste
 		/// hides them from editor completion.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_EndModifyText(global::Landfall.Haste.AngryTag self, PrintableLine line);
+		public delegate void orig_EndModifyText(global::Landfall.Haste.AngryTag self, global::Landfall.Haste.PrintableLine line);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_EndModifyText(AngryTag.orig_EndModifyText orig, global::Landfall.Haste.AngryTag self, PrintableLine line);
+		public delegate void hook_EndModifyText(AngryTag.orig_EndModifyText orig, global::Landfall.Haste.AngryTag self, global::Landfall.Haste.PrintableLine line);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Execute(global::Landfall.Haste.AngryTag self, InteractionPlayer interaction, InteractionCharacter character);
@@ -125,10 +125,10 @@ namespace On.Landfall.Haste
 		public delegate void hook_Execute(AngryTag.orig_Execute orig, global::Landfall.Haste.AngryTag self, InteractionPlayer interaction, InteractionCharacter character);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_StartModifyText(global::Landfall.Haste.AngryTag self, PrintableLine line);
+		public delegate void orig_StartModifyText(global::Landfall.Haste.AngryTag self, global::Landfall.Haste.PrintableLine line);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_StartModifyText(AngryTag.orig_StartModifyText orig, global::Landfall.Haste.AngryTag self, PrintableLine line);
+		public delegate void hook_StartModifyText(AngryTag.orig_StartModifyText orig, global::Landfall.Haste.AngryTag self, global::Landfall.Haste.PrintableLine line);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Landfall.Haste.AngryTag self);

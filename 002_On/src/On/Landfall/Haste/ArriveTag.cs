@@ -55,14 +55,14 @@ namespace On.Landfall.Haste
 				// Only the overload taking a single PrintableLine is matched.
 				HookEndpointManager.Add<ArriveTag.hook_StartModifyText>(typeof(global::Landfall.Haste.ArriveTag).GetMethod("StartModifyText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(PrintableLine)
+					typeof(global::Landfall.Haste.PrintableLine)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<ArriveTag.hook_StartModifyText>(typeof(global::Landfall.Haste.ArriveTag).GetMethod("StartModifyText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(PrintableLine)
+					typeof(global::Landfall.Haste.PrintableLine)
 				}, null), value);
 			}
 		}
@@ -77,14 +77,14 @@ namespace On.Landfall.Haste
 			{
 				HookEndpointManager.Add<ArriveTag.hook_EndModifyText>(typeof(global::Landfall.Haste.ArriveTag).GetMethod("EndModifyText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(PrintableLine)
+					typeof(global::Landfall.Haste.PrintableLine)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<ArriveTag.hook_EndModifyText>(typeof(global::Landfall.Haste.ArriveTag).GetMethod("EndModifyText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
 				{
-					typeof(PrintableLine)
+					typeof(global::Landfall.Haste.PrintableLine)
 				}, null), value);
 			}
 		}
@@ -107,10 +107,10 @@ namespace On.Landfall.Haste
 		/// adds orig in front of those same parameters.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_EndModifyText(global::Landfall.Haste.ArriveTag self, PrintableLine line);
+		public delegate void orig_EndModifyText(global::Landfall.Haste.ArriveTag self, global::Landfall.Haste.PrintableLine line);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_EndModifyText(ArriveTag.orig_EndModifyText orig, global::Landfall.Haste.ArriveTag self, PrintableLine line);
+		public delegate void hook_EndModifyText(ArriveTag.orig_EndModifyText orig, global::Landfall.Haste.ArriveTag self, global::Landfall.Haste.PrintableLine line);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Execute(global::Landfall.Haste.ArriveTag self, InteractionPlayer interaction, InteractionCharacter character);
@@ -119,10 +119,10 @@ namespace On.Landfall.Haste
 		public delegate void hook_Execute(ArriveTag.orig_Execute orig, global::Landfall.Haste.ArriveTag self, InteractionPlayer interaction, InteractionCharacter character);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_StartModifyText(global::Landfall.Haste.ArriveTag self, PrintableLine line);
+		public delegate void orig_StartModifyText(global::Landfall.Haste.ArriveTag self, global::Landfall.Haste.PrintableLine line);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_StartModifyText(ArriveTag.orig_StartModifyText orig, global::Landfall.Haste.ArriveTag self, PrintableLine line);
+		public delegate void hook_StartModifyText(ArriveTag.orig_StartModifyText orig, global::Landfall.Haste.ArriveTag self, global::Landfall.Haste.PrintableLine line);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Landfall.Haste.ArriveTag self);

@@ -86,9 +86,9 @@ namespace On.Landfall.Haste {
         /// the event's Type[] must be changed with it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Awaitable orig_OnNetworkStart(global::Landfall.Haste.DebugPlatform self, Unity.Netcode.NetworkManager nm, global::Landfall.Haste.HasteNetworking.Config config);
+        public delegate Awaitable orig_OnNetworkStart(global::Landfall.Haste.DebugPlatform self, global::Unity.Netcode.NetworkManager nm, global::Landfall.Haste.HasteNetworking.Config config);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Awaitable hook_OnNetworkStart(orig_OnNetworkStart orig, global::Landfall.Haste.DebugPlatform self, Unity.Netcode.NetworkManager nm, global::Landfall.Haste.HasteNetworking.Config config);
+        public delegate Awaitable hook_OnNetworkStart(orig_OnNetworkStart orig, global::Landfall.Haste.DebugPlatform self, global::Unity.Netcode.NetworkManager nm, global::Landfall.Haste.HasteNetworking.Config config);
 
         /// <summary>
         /// OnscreenKeyboard is matched on three types in this order: OnscreenKeyboardOpenKind,
@@ -272,8 +272,8 @@ namespace On.Landfall.Haste {
         }
 
         public static event hook_OnNetworkStart OnNetworkStart {
-            add => HookEndpointManager.Add<hook_OnNetworkStart>(typeof(global::Landfall.Haste.DebugPlatform).GetMethod("OnNetworkStart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Unity.Netcode.NetworkManager), typeof(global::Landfall.Haste.HasteNetworking.Config) }, null), value);
-            remove => HookEndpointManager.Remove<hook_OnNetworkStart>(typeof(global::Landfall.Haste.DebugPlatform).GetMethod("OnNetworkStart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Unity.Netcode.NetworkManager), typeof(global::Landfall.Haste.HasteNetworking.Config) }, null), value);
+            add => HookEndpointManager.Add<hook_OnNetworkStart>(typeof(global::Landfall.Haste.DebugPlatform).GetMethod("OnNetworkStart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.NetworkManager), typeof(global::Landfall.Haste.HasteNetworking.Config) }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnNetworkStart>(typeof(global::Landfall.Haste.DebugPlatform).GetMethod("OnNetworkStart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.NetworkManager), typeof(global::Landfall.Haste.HasteNetworking.Config) }, null), value);
         }
 
         /// <summary>

@@ -44,14 +44,14 @@ namespace On.Landfall.Haste
                 // whatever its access level, but never a static overload.
                 HookEndpointManager.Add<hook_StartModifyText>(typeof(global::Landfall.Haste.NoteTag).GetMethod("StartModifyText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(PrintableLine)
+                    typeof(global::Landfall.Haste.PrintableLine)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_StartModifyText>(typeof(global::Landfall.Haste.NoteTag).GetMethod("StartModifyText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(PrintableLine)
+                    typeof(global::Landfall.Haste.PrintableLine)
                 }, null), value);
             }
         }
@@ -66,14 +66,14 @@ namespace On.Landfall.Haste
             {
                 HookEndpointManager.Add<hook_EndModifyText>(typeof(global::Landfall.Haste.NoteTag).GetMethod("EndModifyText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(PrintableLine)
+                    typeof(global::Landfall.Haste.PrintableLine)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_EndModifyText>(typeof(global::Landfall.Haste.NoteTag).GetMethod("EndModifyText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(PrintableLine)
+                    typeof(global::Landfall.Haste.PrintableLine)
                 }, null), value);
             }
         }
@@ -109,16 +109,16 @@ namespace On.Landfall.Haste
         public delegate void hook_Execute(orig_Execute orig, global::Landfall.Haste.NoteTag self, InteractionPlayer interaction, InteractionCharacter character);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_StartModifyText(global::Landfall.Haste.NoteTag self, PrintableLine line);
+        public delegate void orig_StartModifyText(global::Landfall.Haste.NoteTag self, global::Landfall.Haste.PrintableLine line);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_StartModifyText(orig_StartModifyText orig, global::Landfall.Haste.NoteTag self, PrintableLine line);
+        public delegate void hook_StartModifyText(orig_StartModifyText orig, global::Landfall.Haste.NoteTag self, global::Landfall.Haste.PrintableLine line);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EndModifyText(global::Landfall.Haste.NoteTag self, PrintableLine line);
+        public delegate void orig_EndModifyText(global::Landfall.Haste.NoteTag self, global::Landfall.Haste.PrintableLine line);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndModifyText(orig_EndModifyText orig, global::Landfall.Haste.NoteTag self, PrintableLine line);
+        public delegate void hook_EndModifyText(orig_EndModifyText orig, global::Landfall.Haste.NoteTag self, global::Landfall.Haste.PrintableLine line);
 
         /// <summary>
         /// The constructor delegate returns nothing, since orig_ctor initialises the existing self

@@ -97,8 +97,8 @@ namespace On.Landfall.Haste {
     public static event hook_OnCollisionEnter OnCollisionEnter {
       // Only the overload taking a Collision matches; a parameterless OnCollisionEnter would make
       // GetMethod return null. Skipping orig skips the original collision handling for that Nut.
-      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnCollisionEnter>(t_This.GetMethod("OnCollisionEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Collision) }, null), value);
-      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnCollisionEnter>(t_This.GetMethod("OnCollisionEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Collision) }, null), value);
+      add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnCollisionEnter>(t_This.GetMethod("OnCollisionEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Collision) }, null), value);
+      remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnCollisionEnter>(t_This.GetMethod("OnCollisionEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Collision) }, null), value);
     }
     /// <summary>
     /// On hook for EatNut.

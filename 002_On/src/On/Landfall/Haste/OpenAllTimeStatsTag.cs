@@ -43,14 +43,14 @@ namespace On.Landfall.Haste
                 // changes, GetMethod returns null and this event can no longer be used.
                 HookEndpointManager.Add<hook_StartModifyText>(typeof(global::Landfall.Haste.OpenAllTimeStatsTag).GetMethod("StartModifyText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(PrintableLine)
+                    typeof(global::Landfall.Haste.PrintableLine)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_StartModifyText>(typeof(global::Landfall.Haste.OpenAllTimeStatsTag).GetMethod("StartModifyText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(PrintableLine)
+                    typeof(global::Landfall.Haste.PrintableLine)
                 }, null), value);
             }
         }
@@ -63,14 +63,14 @@ namespace On.Landfall.Haste
                 // runs only where a handler calls orig.
                 HookEndpointManager.Add<hook_EndModifyText>(typeof(global::Landfall.Haste.OpenAllTimeStatsTag).GetMethod("EndModifyText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(PrintableLine)
+                    typeof(global::Landfall.Haste.PrintableLine)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_EndModifyText>(typeof(global::Landfall.Haste.OpenAllTimeStatsTag).GetMethod("EndModifyText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(PrintableLine)
+                    typeof(global::Landfall.Haste.PrintableLine)
                 }, null), value);
             }
         }
@@ -103,16 +103,16 @@ namespace On.Landfall.Haste
         public delegate void hook_Execute(orig_Execute orig, global::Landfall.Haste.OpenAllTimeStatsTag self, InteractionPlayer interaction, InteractionCharacter character);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_StartModifyText(global::Landfall.Haste.OpenAllTimeStatsTag self, PrintableLine line);
+        public delegate void orig_StartModifyText(global::Landfall.Haste.OpenAllTimeStatsTag self, global::Landfall.Haste.PrintableLine line);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_StartModifyText(orig_StartModifyText orig, global::Landfall.Haste.OpenAllTimeStatsTag self, PrintableLine line);
+        public delegate void hook_StartModifyText(orig_StartModifyText orig, global::Landfall.Haste.OpenAllTimeStatsTag self, global::Landfall.Haste.PrintableLine line);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EndModifyText(global::Landfall.Haste.OpenAllTimeStatsTag self, PrintableLine line);
+        public delegate void orig_EndModifyText(global::Landfall.Haste.OpenAllTimeStatsTag self, global::Landfall.Haste.PrintableLine line);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndModifyText(orig_EndModifyText orig, global::Landfall.Haste.OpenAllTimeStatsTag self, PrintableLine line);
+        public delegate void hook_EndModifyText(orig_EndModifyText orig, global::Landfall.Haste.OpenAllTimeStatsTag self, global::Landfall.Haste.PrintableLine line);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Landfall.Haste.OpenAllTimeStatsTag self);

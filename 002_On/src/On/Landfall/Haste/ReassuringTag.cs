@@ -31,11 +31,11 @@ namespace On.Landfall.Haste {
         }
 
         internal static MethodBase StartModifyTextMethod {
-            get { return typeof(Target).GetMethod("StartModifyText", AnyInstance, null, new Type[] { typeof(PrintableLine) }, null); }
+            get { return typeof(Target).GetMethod("StartModifyText", AnyInstance, null, new Type[] { typeof(global::Landfall.Haste.PrintableLine) }, null); }
         }
 
         internal static MethodBase EndModifyTextMethod {
-            get { return typeof(Target).GetMethod("EndModifyText", AnyInstance, null, new Type[] { typeof(PrintableLine) }, null); }
+            get { return typeof(Target).GetMethod("EndModifyText", AnyInstance, null, new Type[] { typeof(global::Landfall.Haste.PrintableLine) }, null); }
         }
 
         internal static MethodBase CtorMethod {
@@ -70,13 +70,13 @@ namespace On.Landfall.Haste {
         /// the tag's own EndModifyText body does not run for that line.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EndModifyText(orig_EndModifyText orig, Target self, PrintableLine line);
+        public delegate void hook_EndModifyText(orig_EndModifyText orig, Target self, global::Landfall.Haste.PrintableLine line);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Execute(orig_Execute orig, Target self, InteractionPlayer interaction, InteractionCharacter character);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_StartModifyText(orig_StartModifyText orig, Target self, PrintableLine line);
+        public delegate void hook_StartModifyText(orig_StartModifyText orig, Target self, global::Landfall.Haste.PrintableLine line);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, Target self);
@@ -86,13 +86,13 @@ namespace On.Landfall.Haste {
         /// match the hook's, minus orig.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EndModifyText(Target self, PrintableLine line);
+        public delegate void orig_EndModifyText(Target self, global::Landfall.Haste.PrintableLine line);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Execute(Target self, InteractionPlayer interaction, InteractionCharacter character);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_StartModifyText(Target self, PrintableLine line);
+        public delegate void orig_StartModifyText(Target self, global::Landfall.Haste.PrintableLine line);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(Target self);

@@ -25,11 +25,11 @@ namespace On.Landfall.Haste {
         }
 
         internal static MethodBase StartModifyTextMethod {
-            get { return typeof(Target).GetMethod("StartModifyText", AnyInstance, null, new Type[] { typeof(PrintableLine) }, null); }
+            get { return typeof(Target).GetMethod("StartModifyText", AnyInstance, null, new Type[] { typeof(global::Landfall.Haste.PrintableLine) }, null); }
         }
 
         internal static MethodBase EndModifyTextMethod {
-            get { return typeof(Target).GetMethod("EndModifyText", AnyInstance, null, new Type[] { typeof(PrintableLine) }, null); }
+            get { return typeof(Target).GetMethod("EndModifyText", AnyInstance, null, new Type[] { typeof(global::Landfall.Haste.PrintableLine) }, null); }
         }
 
         internal static MethodBase CtorMethod {
@@ -65,13 +65,13 @@ namespace On.Landfall.Haste {
         /// it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EndModifyText(orig_EndModifyText orig, Target self, PrintableLine line);
+        public delegate void hook_EndModifyText(orig_EndModifyText orig, Target self, global::Landfall.Haste.PrintableLine line);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Execute(orig_Execute orig, Target self, InteractionPlayer interaction, InteractionCharacter character);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_StartModifyText(orig_StartModifyText orig, Target self, PrintableLine line);
+        public delegate void hook_StartModifyText(orig_StartModifyText orig, Target self, global::Landfall.Haste.PrintableLine line);
 
         /// <summary>
         /// The constructor hook gets the instance already allocated. Calling orig runs the real
@@ -81,13 +81,13 @@ namespace On.Landfall.Haste {
         public delegate void hook_ctor(orig_ctor orig, Target self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EndModifyText(Target self, PrintableLine line);
+        public delegate void orig_EndModifyText(Target self, global::Landfall.Haste.PrintableLine line);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Execute(Target self, InteractionPlayer interaction, InteractionCharacter character);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_StartModifyText(Target self, PrintableLine line);
+        public delegate void orig_StartModifyText(Target self, global::Landfall.Haste.PrintableLine line);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(Target self);

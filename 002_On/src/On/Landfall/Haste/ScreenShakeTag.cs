@@ -23,11 +23,11 @@ namespace On.Landfall.Haste {
         }
 
         internal static MethodBase StartModifyTextMethod {
-            get { return typeof(Target).GetMethod("StartModifyText", AnyInstance, null, new Type[] { typeof(PrintableLine) }, null); }
+            get { return typeof(Target).GetMethod("StartModifyText", AnyInstance, null, new Type[] { typeof(global::Landfall.Haste.PrintableLine) }, null); }
         }
 
         internal static MethodBase EndModifyTextMethod {
-            get { return typeof(Target).GetMethod("EndModifyText", AnyInstance, null, new Type[] { typeof(PrintableLine) }, null); }
+            get { return typeof(Target).GetMethod("EndModifyText", AnyInstance, null, new Type[] { typeof(global::Landfall.Haste.PrintableLine) }, null); }
         }
 
         internal static MethodBase CtorMethod {

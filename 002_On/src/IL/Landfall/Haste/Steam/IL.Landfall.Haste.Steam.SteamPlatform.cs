@@ -496,7 +496,7 @@ namespace IL.Landfall.Haste.Steam
       {
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.Steam.SteamPlatform.hook_OnNetworkStart>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("OnNetworkStart", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[2]
         {
-          typeof (Unity.Netcode.NetworkManager),
+          typeof (global::Unity.Netcode.NetworkManager),
           typeof (global::Landfall.Haste.HasteNetworking.Config)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
@@ -504,7 +504,7 @@ namespace IL.Landfall.Haste.Steam
       {
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.Steam.SteamPlatform.hook_OnNetworkStart>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("OnNetworkStart", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[2]
         {
-          typeof (Unity.Netcode.NetworkManager),
+          typeof (global::Unity.Netcode.NetworkManager),
           typeof (global::Landfall.Haste.HasteNetworking.Config)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
@@ -519,7 +519,7 @@ namespace IL.Landfall.Haste.Steam
       {
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.Steam.SteamPlatform.hook_ConfigureClient>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("ConfigureClient", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[2]
         {
-          typeof (Unity.Netcode.NetworkManager),
+          typeof (global::Unity.Netcode.NetworkManager),
           typeof (global::Steamworks.CSteamID)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
@@ -527,7 +527,7 @@ namespace IL.Landfall.Haste.Steam
       {
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.Steam.SteamPlatform.hook_ConfigureClient>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("ConfigureClient", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[2]
         {
-          typeof (Unity.Netcode.NetworkManager),
+          typeof (global::Unity.Netcode.NetworkManager),
           typeof (global::Steamworks.CSteamID)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
@@ -543,14 +543,14 @@ namespace IL.Landfall.Haste.Steam
       {
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Landfall.Haste.Steam.SteamPlatform.hook_ConfigureServer>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("ConfigureServer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
         {
-          typeof (Unity.Netcode.NetworkManager)
+          typeof (global::Unity.Netcode.NetworkManager)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove
       {
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Landfall.Haste.Steam.SteamPlatform.hook_ConfigureServer>((System.Reflection.MethodBase) typeof (global::Landfall.Haste.Steam.SteamPlatform).GetMethod("ConfigureServer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
         {
-          typeof (Unity.Netcode.NetworkManager)
+          typeof (global::Unity.Netcode.NetworkManager)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
     }
