@@ -28,10 +28,10 @@ public static class SteamTransport
         // NonPublic is included so the lookup also finds a private or protected OnDestroy. Unity
         // calls such message methods regardless of their access level.
         add => HookEndpointManager.Modify(typeof(global::SteamTransport)
-        .GetMethod(nameof(global::SteamTransport.OnDestroy), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
+        .GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
         // The empty type array matches only the parameterless overload.
         remove => HookEndpointManager.Unmodify(typeof(global::SteamTransport)
-        .GetMethod(nameof(global::SteamTransport.OnDestroy), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
+        .GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
     }
 
     /// <summary>Adds hooks for <see cref="SteamTransport.GetCurrentRtt(ulong)"/>.</summary>
@@ -75,11 +75,11 @@ public static class SteamTransport
         // All three parameter types must match in order: connection handle, bool, string.
         // Reordering them in the game code makes this lookup return null.
         add => HookEndpointManager.Modify(typeof(global::SteamTransport)
-        .GetMethod(nameof(global::SteamTransport.CloseConnection), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Steamworks.HSteamNetConnection),typeof(bool),typeof(string),], null), value);
+        .GetMethod("CloseConnection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Steamworks.HSteamNetConnection),typeof(bool),typeof(string),], null), value);
         // This must use the same type list as the add accessor, or the remove targets a different
         // method.
         remove => HookEndpointManager.Unmodify(typeof(global::SteamTransport)
-        .GetMethod(nameof(global::SteamTransport.CloseConnection), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Steamworks.HSteamNetConnection),typeof(bool),typeof(string),], null), value);
+        .GetMethod("CloseConnection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Steamworks.HSteamNetConnection),typeof(bool),typeof(string),], null), value);
     }
 
     /// <summary>Adds hooks for <see cref="SteamTransport.InvokeUnityDisconnectEvent(Steamworks.HSteamNetConnection)"/>.</summary>
@@ -88,10 +88,10 @@ public static class SteamTransport
         // The Steamworks connection handle type must match exactly. A ulong client id overload
         // would not be selected here.
         add => HookEndpointManager.Modify(typeof(global::SteamTransport)
-        .GetMethod(nameof(global::SteamTransport.InvokeUnityDisconnectEvent), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Steamworks.HSteamNetConnection),], null), value);
+        .GetMethod("InvokeUnityDisconnectEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Steamworks.HSteamNetConnection),], null), value);
         // This lookup must mirror the add accessor.
         remove => HookEndpointManager.Unmodify(typeof(global::SteamTransport)
-        .GetMethod(nameof(global::SteamTransport.InvokeUnityDisconnectEvent), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Steamworks.HSteamNetConnection),], null), value);
+        .GetMethod("InvokeUnityDisconnectEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Steamworks.HSteamNetConnection),], null), value);
     }
 
     /// <summary>Adds hooks for <see cref="SteamTransport.DisconnectRemoteClient(ulong)"/>.</summary>
@@ -159,10 +159,10 @@ public static class SteamTransport
         // The callback struct type identifies the overload that receives connection status
         // changes.
         add => HookEndpointManager.Modify(typeof(global::SteamTransport)
-        .GetMethod(nameof(global::SteamTransport.OnConnectionStatusChanged), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Steamworks.SteamNetConnectionStatusChangedCallback_t),], null), value);
+        .GetMethod("OnConnectionStatusChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Steamworks.SteamNetConnectionStatusChangedCallback_t),], null), value);
         // This lookup must mirror the add accessor.
         remove => HookEndpointManager.Unmodify(typeof(global::SteamTransport)
-        .GetMethod(nameof(global::SteamTransport.OnConnectionStatusChanged), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Steamworks.SteamNetConnectionStatusChangedCallback_t),], null), value);
+        .GetMethod("OnConnectionStatusChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Steamworks.SteamNetConnectionStatusChangedCallback_t),], null), value);
     }
 
     /// <summary>Adds hooks for <see cref="SteamTransport.SteamTransport()"/>.</summary>

@@ -23,12 +23,12 @@ public static partial class SliderGamepadSelectable
 		{
 			// Instance flags with Type.EmptyTypes match only the parameterless instance Start. A
 			// static Start of the same name is ignored.
-			HookEndpointManager.Add(typeof(global::Landfall.Haste.SliderGamepadSelectable).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Type[])null, Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Add(typeof(global::Landfall.Haste.SliderGamepadSelectable).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
 			// Removal needs a delegate equal to the one added.
-			HookEndpointManager.Remove(typeof(global::Landfall.Haste.SliderGamepadSelectable).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Type[])null, Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Remove(typeof(global::Landfall.Haste.SliderGamepadSelectable).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -36,11 +36,11 @@ public static partial class SliderGamepadSelectable
 	{
 		add
 		{
-			HookEndpointManager.Add(typeof(global::Landfall.Haste.SliderGamepadSelectable).GetMethod("IsInteractable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Type[])null, Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Add(typeof(global::Landfall.Haste.SliderGamepadSelectable).GetMethod("IsInteractable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove(typeof(global::Landfall.Haste.SliderGamepadSelectable).GetMethod("IsInteractable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Type[])null, Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Remove(typeof(global::Landfall.Haste.SliderGamepadSelectable).GetMethod("IsInteractable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -48,11 +48,11 @@ public static partial class SliderGamepadSelectable
 	{
 		add
 		{
-			HookEndpointManager.Add(typeof(global::Landfall.Haste.SliderGamepadSelectable).GetMethod("OnMove", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Type[])null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.AxisEventData) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Add(typeof(global::Landfall.Haste.SliderGamepadSelectable).GetMethod("OnMove", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.AxisEventData) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove(typeof(global::Landfall.Haste.SliderGamepadSelectable).GetMethod("OnMove", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Type[])null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.AxisEventData) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Remove(typeof(global::Landfall.Haste.SliderGamepadSelectable).GetMethod("OnMove", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.AxisEventData) }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -60,11 +60,11 @@ public static partial class SliderGamepadSelectable
 	{
 		add
 		{
-			HookEndpointManager.Add(typeof(global::Landfall.Haste.SliderGamepadSelectable).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Type[])null, Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Add(typeof(global::Landfall.Haste.SliderGamepadSelectable).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove(typeof(global::Landfall.Haste.SliderGamepadSelectable).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Type[])null, Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Remove(typeof(global::Landfall.Haste.SliderGamepadSelectable).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 
@@ -76,11 +76,11 @@ public static partial class SliderGamepadSelectable
 	{
 		add
 		{
-			HookEndpointManager.Add(typeof(global::Landfall.Haste.SliderGamepadSelectable).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Type[])null, Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Add(typeof(global::Landfall.Haste.SliderGamepadSelectable).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove(typeof(global::Landfall.Haste.SliderGamepadSelectable).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Type[])null, Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+			HookEndpointManager.Remove(typeof(global::Landfall.Haste.SliderGamepadSelectable).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, Type.EmptyTypes, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
 		}
 	}
 }
