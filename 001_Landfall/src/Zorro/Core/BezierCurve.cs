@@ -2,10 +2,13 @@ using UnityEngine;
 
 namespace Zorro.Core
 {
-	// Points on Bezier curves by their control points (de Casteljau), _t from 0 (the start) to 1 (the end).
+	/// <summary>
+	/// Points on Bezier curves by repeated linear interpolation (de Casteljau): _t runs from 0 at
+	/// the start to 1 at the end, unclamped.
+	/// </summary>
 	public static class BezierCurve
 	{
-		private static Vector3 LinearBezier(Vector3 start, Vector3 end, float _t)
+		public static Vector3 LinearBezier(Vector3 start, Vector3 end, float _t)
 		{
 			return start + (end - start) * _t;
 		}
