@@ -518,7 +518,7 @@ public class HelperFunctions
 
 	public static string GetItemTriggerDescription(ItemTriggerType type, List<ItemTrigger> triggers)
 	{
-		return LocalizationSettings.StringDatabase.GetLocalizedString("Items", type.ToString() + "_TriggerDescription");
+		return LocalizationSettings.StringDatabase.GetLocalizedString("UI", "ItemTriggerType_" + type);
 	}
 
 	/// <summary>
@@ -532,7 +532,7 @@ public class HelperFunctions
 			if (field.GetValue(stats) is PlayerStat playerStat && playerStat.Modified())
 			{
 				bool negativeIsGood = field.Name == "itemPriceMultiplier" || field.Name == "extraLevelDifficulty" || field.Name == "speedDifficultyMultiplier";
-				text = text + playerStat.GetTip(flipSign: false, forceToPercentage: false, forceNeutral: false, negativeIsGood) + " " + LocalizationSettings.StringDatabase.GetLocalizedString("Items", "Stat_" + field.Name) + "\n";
+				text = text + playerStat.GetTip(flipSign: false, forceToPercentage: false, forceNeutral: false, negativeIsGood) + " " + LocalizationSettings.StringDatabase.GetLocalizedString("UI", "Stat_" + char.ToUpperInvariant(field.Name[0]) + field.Name.Substring(1)) + "\n";
 			}
 		}
 		return text.TrimEnd('\n');
