@@ -97,7 +97,7 @@ public class ChaseObject : MonoBehaviour
         // Add shake effect
         for (int i = 0; i < shakes.Length; i++)
         {
-            shakes[i].AddShake(amplitude: 3f, duration: 0.3f, frequency: 15f, fadeout: 0.15f);
+            shakes[i].AddShake(amount: 3f, duration: 0.3f, scale: 15f, cooldown: 0.15f);
         }
 
         sinceInRange = 0;

@@ -106,11 +106,11 @@ public class WinShardEffect : MonoBehaviour
 		if (hasWon)
 		{
 			winSFX.Play();
-			PlayerVocalSFX.Instance.PlayVocal(PlayerVocalSFX.SoundEffectType.WinRun);
+			PlayerVocalSFX.Instance.PlayVocal(PlayerVocalSFX.SoundEffectType.WinRun, PlayerVocalSFX.Priority.High);
 		}
 		else
 		{
-			PlayerVocalSFX.Instance.PlayVocal(PlayerVocalSFX.SoundEffectType.LoseRun);
+			PlayerVocalSFX.Instance.PlayVocal(PlayerVocalSFX.SoundEffectType.LoseRun, PlayerVocalSFX.Priority.High);
 			loseSFX.Play();
 		}
 	}

@@ -12,5 +12,16 @@ namespace UnityEngine
 		public static void Blit(Texture source, RenderTexture dest)
 		{
 		}
+
+		public static void Blit(Texture source, RenderTexture dest, Material mat)
+		{
+		}
+
+		/// <summary>
+		/// Copies nothing: render targets hold no pixels here.
+		/// </summary>
+		public static void CopyTexture(Texture src, Texture dst)
+		{
+		}
 	}
 }

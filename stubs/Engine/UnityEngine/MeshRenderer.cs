@@ -3,5 +3,9 @@ namespace UnityEngine
 {
 	public class MeshRenderer : Renderer
 	{
+		/// <summary>
+		/// A mesh of extra per-vertex data drawn along with the MeshFilter's mesh.
+		/// </summary>
+		public Mesh additionalVertexStreams { get; set; }
 	}
 }

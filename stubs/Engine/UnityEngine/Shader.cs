@@ -30,7 +30,9 @@ namespace UnityEngine
 		public static void SetGlobalFloat(string name, float value) => s_Globals[PropertyToID(name)] = value;
 		public static void SetGlobalFloat(int nameID, float value) => s_Globals[nameID] = value;
 		public static void SetGlobalInt(string name, int value) => s_Globals[PropertyToID(name)] = value;
+		public static void SetGlobalInt(int nameID, int value) => s_Globals[nameID] = value;
 		public static void SetGlobalColor(string name, Color value) => s_Globals[PropertyToID(name)] = value;
+		public static void SetGlobalColor(int nameID, Color value) => s_Globals[nameID] = value;
 
 	}
 }

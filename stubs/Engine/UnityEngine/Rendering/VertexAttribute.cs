@@ -10,6 +10,10 @@ namespace UnityEngine.Rendering
 		TexCoord0,
 		TexCoord1,
 		TexCoord2,
-		TexCoord3
+		TexCoord3,
+		TexCoord4,
+		TexCoord5,
+		TexCoord6,
+		TexCoord7
 	}
 }
