@@ -7,10 +7,14 @@ namespace UnityEngine
 
 		public Collider collider { get; set; }
 
+		public Rigidbody rigidbody => collider ? collider.attachedRigidbody : null;
+
 		public ContactPoint[] contacts { get => m_Contacts; set => m_Contacts = value ?? new ContactPoint[0]; }
 
 		public GameObject gameObject => collider ? collider.gameObject : null;
 
 		public Transform transform => collider ? collider.transform : null;
+
+		public Rigidbody rigidbody => collider ? collider.attachedRigidbody : null;
 	}
 }
