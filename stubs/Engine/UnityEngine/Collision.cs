@@ -14,6 +14,5 @@ namespace UnityEngine
 		public GameObject gameObject => collider ? collider.gameObject : null;
 
 		public Transform transform => collider ? collider.transform : null;
-
 	}
 }
