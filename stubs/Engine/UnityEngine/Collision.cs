@@ -15,6 +15,5 @@ namespace UnityEngine
 
 		public Transform transform => collider ? collider.transform : null;
 
-		public Rigidbody rigidbody => collider ? collider.attachedRigidbody : null;
 	}
 }
