@@ -66,5 +66,20 @@ namespace UnityEngine
 		/// <summary>
 		/// Sets the floats, colours and vectors that both materials hold to their blend at t (0..1).
 		/// </summary>
+		public void Lerp(Material start, Material end, float t)
+		{
+			t = Mathf.Clamp01(t);
+			foreach (var pair in start.m_Values)
+			{
+				if (!end.m_Values.TryGetValue(pair.Key, out var other))
+					continue;
+				if (pair.Value is float a && other is float b)
+					m_Values[pair.Key] = Mathf.Lerp(a, b, t);
+				else if (pair.Value is Color ca && other is Color cb)
+					m_Values[pair.Key] = Color.Lerp(ca, cb, t);
+				else if (pair.Value is Vector4 va && other is Vector4 vb)
+					m_Values[pair.Key] = Vector4.Lerp(va, vb, t);
+			}
+		}
 	}
 }
