@@ -1,0 +1,68 @@
+using System;
+using System.IO;
+using Landfall.Haste;
+using UnityEngine;
+using UnityEngine.InputSystem;
+using Xunit;
+using Zorro.ControllerSupport;
+using Zorro.ControllerSupport.Rumble;
+
+namespace Tests.Part001;
+
+public class RumbleHelperTests : IDisposable
+{
+	private readonly string folder = Path.Combine(Path.GetTempPath(), "rumble-test-" + Guid.NewGuid().ToString("N"));
+
+	private readonly Gamepad pad;
+
+	public RumbleHelperTests()
+	{
+		EngineLoop.Reset();
+		EngineLoop.PersistentDataPath = folder;
+		// The game's input actions (HasteInputSystem binds to them by name when the settings load).
+		InputActionAsset asset = ScriptableObject.CreateInstance<InputActionAsset>();
+		InputActionMap map = asset.AddActionMap("Player");
+		map.AddAction("Move", InputActionType.Value, "<Gamepad>/leftStick");
+		map.AddAction("Look", InputActionType.Value, "<Gamepad>/rightStick");
+		foreach (string button in new[] { "Dive", "Ability", "Interact", "FastRun", "Item1", "Item2", "Item3", "Item4", "Item5", "ItemView", "PingInGame", "PingUI", "PingOpen", "SpectateNext", "SpectatePrevious", "EmoteMenu" })
+		{
+			map.AddAction(button, InputActionType.Button);
+		}
+		InputSystem.actions = asset;
+		pad = InputSystem.AddDevice<Gamepad>();
+		InputHandler.Instance.PlayerInput.SwitchCurrentControlScheme("Gamepad", pad);
+	}
+
+	public void Dispose()
+	{
+		foreach (InputDevice device in InputSystem.devices)
+		{
+			InputSystem.RemoveDevice(device);
+		}
+		InputSystem.actions = null;
+		EngineLoop.Reset();
+		if (Directory.Exists(folder))
+		{
+			Directory.Delete(folder, recursive: true);
+		}
+	}
+
+	[Fact]
+	public void MenuRumbleHelperPlaysItsClipAtTheUIRumbleStrength()
+	{
+		GameHandler game = new GameObject("GameHandler").AddComponent<GameHandler>();
+		UIRumbleStrengthSetting strength = game.SettingsHandler.GetSetting<UIRumbleStrengthSetting>();
+		strength.SetValue(0.5f, game.SettingsHandler, fromUI: true);
+		RumbleClip footstep = ScriptableObject.CreateInstance<RumbleClip>();
+		footstep.LowFrequencyCurve = AnimationCurve.Constant(0f, 1f, 0.8f);
+		footstep.HighFrequencyCurve = AnimationCurve.Constant(0f, 1f, 0.4f);
+		MainMenuAnimRumbleHelper helper = new GameObject("Menu").AddComponent<MainMenuAnimRumbleHelper>();
+		helper.LeftFootstep = footstep;
+
+		helper.PlayLeftFootstep();
+		EngineLoop.RunFrame();
+		float overall = RumbleHandler.Instance.RumbleStrength;
+		Assert.Equal(0.8f * 0.5f * overall, pad.lowFrequencyMotorSpeed, 3);
+		Assert.Equal(0.4f * 0.5f * overall, pad.highFrequencyMotorSpeed, 3);
+	}
+}
