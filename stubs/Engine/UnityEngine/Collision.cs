@@ -14,5 +14,6 @@ namespace UnityEngine
 		public GameObject gameObject => collider ? collider.gameObject : null;
 
 		public Transform transform => collider ? collider.transform : null;
+
 	}
 }
