@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using Landfall.Haste;
 using Landfall.Haste.Steam;
 using Unity.Netcode;
@@ -11,11 +12,11 @@ using Zorro.Core;
 
 namespace Tests.Part001;
 
-public class MultiplayerTests : IDisposable
+public class NetworkAndAchievementTests : IDisposable
 {
 	private readonly List<string> log = new List<string>();
 
-	public MultiplayerTests()
+	public NetworkAndAchievementTests()
 	{
 		EngineLoop.Reset();
 		Application.logMessageReceived += OnLog;
@@ -84,6 +85,36 @@ public class MultiplayerTests : IDisposable
 
 		Assert.False(SteamPlatform.TryParseSteamUrlConnectString("steam://run/480//-join=76561198000000001/", out _));
 		Assert.False(SteamPlatform.TryParseSteamUrlConnectString("steam://run/1796470//-join=x/", out _));
+	}
+
+	/// <summary>
+	/// On the debug platform stats are file based: a save writes them to stats.haste beside the
+	/// save and asks the platform to sync.
+	/// </summary>
+	[Fact]
+	public void StatsSyncWithTheSave()
+	{
+		string folder = Path.Combine(Path.GetTempPath(), "stats-test-" + Guid.NewGuid().ToString("N"));
+		EngineLoop.PersistentDataPath = folder;
+		int slot = SaveSystem.CurrentSlot;
+		SaveSystem.CurrentSlot = 0;
+		try
+		{
+			HasteStats.SetStat(HasteStatType.STAT_DEATHS, 5, force: true);
+			SaveSystem.Save();
+			string statsFile = Path.Combine(folder, "stats.haste");
+			Assert.True(EngineLoop.RunUntil(() => File.Exists(statsFile), 100));
+			Assert.Contains("\"STAT_DEATHS\":5", File.ReadAllText(statsFile));
+			Assert.Contains("Debug Platform Syncing stats", log);
+		}
+		finally
+		{
+			SaveSystem.CurrentSlot = slot;
+			if (Directory.Exists(folder))
+			{
+				Directory.Delete(folder, recursive: true);
+			}
+		}
 	}
 
 	[Fact]
