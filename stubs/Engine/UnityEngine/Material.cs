@@ -51,7 +51,6 @@ namespace UnityEngine
 		public void SetInt(string name, int value) => m_Values[Shader.PropertyToID(name)] = value;
 		public void SetInt(int nameID, int value) => m_Values[nameID] = value;
 
-
 		public void EnableKeyword(string keyword) => m_Keywords.Add(keyword);
 
 		public int renderQueue { get; set; } = -1;
