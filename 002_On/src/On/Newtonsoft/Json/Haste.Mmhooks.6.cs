@@ -290,9 +290,9 @@ namespace On.Newtonsoft.Json {
         /// or the hook will not compile.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ResolveConvertibleValue(orig_ResolveConvertibleValue orig, IConvertible convertible, [Out] int typeCode, out object value);
+        public delegate void hook_ResolveConvertibleValue(orig_ResolveConvertibleValue orig, IConvertible convertible, out int typeCode, out object value);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ResolveConvertibleValue(IConvertible convertible, [Out] int typeCode, out object value);
+        public delegate void orig_ResolveConvertibleValue(IConvertible convertible, out int typeCode, out object value);
         
         /// <summary>
         /// token and value are forwarded together. value is typed object and may be null as far as
