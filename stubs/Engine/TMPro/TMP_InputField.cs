@@ -88,5 +88,10 @@ namespace TMPro
 		public virtual void OnScroll(PointerEventData eventData)
 		{
 		}
+		public class OnValidateInput { }
+		public class SelectionEvent { }
+		public class SubmitEvent { }
+		public class TextSelectionEvent { }
+		public class TouchScreenKeyboardEvent { }
 	}
 }

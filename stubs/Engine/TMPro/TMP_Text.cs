@@ -70,5 +70,10 @@ namespace TMPro
 				color = c;
 			}
 		}
+		public class CharacterSubstitution { }
+		public class MissingCharacterEventCallback { }
+		public class SpecialCharacter { }
+		public class TextBackingContainer { }
+		public class TextProcessingElement { }
 	}
 }

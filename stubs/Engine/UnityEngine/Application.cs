@@ -97,5 +97,8 @@ namespace UnityEngine
 			targetFrameRate = -1;
 			runInBackground = false;
 		}
+		public class AdvertisingIdentifierCallback { }
+		public class LowMemoryCallback { }
+		public class MemoryUsageChangedCallback { }
 	}
 }

@@ -18,5 +18,7 @@ namespace UnityEngine
 			loadState = AudioDataLoadState.Unloaded;
 			return true;
 		}
+		public class PCMReaderCallback { }
+		public class PCMSetPositionCallback { }
 	}
 }

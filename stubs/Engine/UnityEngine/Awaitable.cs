@@ -281,5 +281,8 @@ namespace UnityEngine
 			};
 			return awaitable;
 		}
+		public class AwaitableAndFrameIndex { }
+		public class AwaitableHandle { }
+		public class DoubleBufferedAwaitableList { }
 	}
 }

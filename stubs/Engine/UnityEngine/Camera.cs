@@ -93,5 +93,13 @@ namespace UnityEngine
 		}
 
 		public Ray ScreenPointToRay(Vector3 position) => ViewportPointToRay(ScreenToViewportPoint(position));
+		public class CameraCallback { }
+		public class GateFitMode { }
+		public struct GateFitParameters { }
+		public class MonoOrStereoscopicEye { }
+		public struct RenderRequest { }
+		public class RenderRequestMode { }
+		public class RenderRequestOutputSpace { }
+		public class StereoscopicEye { }
 	}
 }

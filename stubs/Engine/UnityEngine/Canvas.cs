@@ -12,5 +12,6 @@ namespace UnityEngine
 		public Vector2 renderingDisplaySize => new Vector2(Screen.width, Screen.height);
 
 		public Rect pixelRect => new Rect(0f, 0f, Screen.width, Screen.height);
+		public class WillRenderCanvases { }
 	}
 }

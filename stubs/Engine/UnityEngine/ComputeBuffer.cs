@@ -38,5 +38,6 @@ namespace UnityEngine
 		}
 
 		public void Dispose() => Release();
+		public class BindingsMarshaller { }
 	}
 }

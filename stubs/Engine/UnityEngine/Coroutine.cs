@@ -29,5 +29,6 @@ namespace UnityEngine
 			m_MethodName = methodName;
 			m_Stack.Push(routine);
 		}
+		public class BindingsMarshaller { }
 	}
 }

@@ -137,5 +137,6 @@ namespace UnityEngine
 		public static void DrawRay(Vector3 start, Vector3 dir, Color color, float duration, bool depthTest)
 		{
 		}
+		public class StartupLog { }
 	}
 }

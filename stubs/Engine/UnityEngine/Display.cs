@@ -8,5 +8,6 @@ namespace UnityEngine
 		public int renderingWidth => Screen.width;
 
 		public int renderingHeight => Screen.height;
+		public class DisplaysUpdatedDelegate { }
 	}
 }

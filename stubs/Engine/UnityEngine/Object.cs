@@ -292,5 +292,6 @@ namespace UnityEngine
 		{
 			return Search(type, findObjectsInactive == FindObjectsInactive.Include).OrderBy((Object o) => o.GetInstanceID()).FirstOrDefault();
 		}
+		public class MarshalledUnityObject { }
 	}
 }

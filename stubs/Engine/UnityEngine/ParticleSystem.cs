@@ -38,5 +38,6 @@ namespace UnityEngine
 		public void Emit(int count)
 		{
 		}
+		public class Particle { }
 	}
 }

@@ -203,5 +203,6 @@ namespace UnityEngine
 			distance = best;
 			return true;
 		}
+		public class ContactEventDelegate { }
 	}
 }

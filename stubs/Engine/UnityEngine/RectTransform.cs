@@ -215,5 +215,7 @@ namespace UnityEngine
 		public void ForceUpdateRectTransforms()
 		{
 		}
+		public class Edge { }
+		public class ReapplyDrivenProperties { }
 	}
 }

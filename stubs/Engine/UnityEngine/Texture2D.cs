@@ -155,5 +155,6 @@ namespace UnityEngine
 				m_Readable = false;
 			}
 		}
+		public class EXRFlags { }
 	}
 }

@@ -510,5 +510,6 @@ namespace UnityEngine
 		{
 			return new List<Transform>(m_Children).GetEnumerator();
 		}
+		public class Enumerator { }
 	}
 }

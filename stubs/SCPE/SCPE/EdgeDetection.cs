@@ -9,5 +9,6 @@ namespace SCPE
 		{
 			value = 1f
 		};
+		public class EdgeDetectionMode { }
 	}
 }

@@ -62,5 +62,6 @@ namespace Unity.Collections
 		{
 			return !a.Equals(b);
 		}
+		public struct Enumerator { }
 	}
 }

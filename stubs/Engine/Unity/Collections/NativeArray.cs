@@ -224,5 +224,6 @@ namespace Unity.Collections
 		{
 			return !left.Equals(right);
 		}
+		public class ReadOnly { }
 	}
 }

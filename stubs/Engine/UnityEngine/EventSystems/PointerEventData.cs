@@ -29,5 +29,6 @@ namespace UnityEngine.EventSystems
 		public int clickCount { get; set; }
 
 		public InputButton button { get; set; }
+		public class FramePressState { }
 	}
 }

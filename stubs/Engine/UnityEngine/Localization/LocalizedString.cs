@@ -63,5 +63,8 @@ namespace UnityEngine.Localization
 		{
 			RefreshString();
 		}
+		public class ChainedLocalVariablesGroup { }
+		public class StringTableEntryVariable { }
+		public class UxmlSerializedData { }
 	}
 }

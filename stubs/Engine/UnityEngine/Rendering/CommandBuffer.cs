@@ -4,5 +4,6 @@ namespace UnityEngine.Rendering
 	public class CommandBuffer
 	{
 		public string name { get; set; }
+		public class BindingsMarshaller { }
 	}
 }

@@ -89,5 +89,6 @@ namespace UnityEngine.Splines
 		public IEnumerator<BezierKnot> GetEnumerator() => m_Knots.GetEnumerator();
 
 		IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+		public class MetaData { }
 	}
 }

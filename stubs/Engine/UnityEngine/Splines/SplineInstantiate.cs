@@ -6,5 +6,7 @@ namespace UnityEngine.Splines
 		public void UpdateInstances()
 		{
 		}
+		public class Space { }
+		public class Vector3Offset { }
 	}
 }

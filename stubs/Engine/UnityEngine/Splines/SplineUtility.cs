@@ -140,5 +140,6 @@ namespace UnityEngine.Splines
 			float u = 1f - t;
 			return 3f * u * u * (p1 - p0) + 6f * u * t * (p2 - p1) + 3f * t * t * (p3 - p2);
 		}
+		public class Segment { }
 	}
 }

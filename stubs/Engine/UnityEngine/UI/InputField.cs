@@ -75,5 +75,7 @@ namespace UnityEngine.UI
 			m_OnEndEdit.Invoke(m_Text);
 			m_OnSubmit.Invoke(m_Text);
 		}
+		public class EndEditEvent { }
+		public class OnValidateInput { }
 	}
 }

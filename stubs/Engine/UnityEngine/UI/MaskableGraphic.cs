@@ -19,5 +19,6 @@ namespace UnityEngine.UI
 		public virtual void RecalculateMasking()
 		{
 		}
+		public class CullStateChangedEvent { }
 	}
 }

@@ -114,5 +114,6 @@ namespace UnityEngine.UI
 		{
 			velocity = Vector2.zero;
 		}
+		public class MovementType { }
 	}
 }

@@ -16,5 +16,8 @@ namespace UnityEngine.UIElements
 			clicked += clickEvent;
 			RegisterCallback<ClickEvent>(_ => clicked?.Invoke());
 		}
+		public class UxmlFactory { }
+		public class UxmlSerializedData { }
+		public class UxmlTraits { }
 	}
 }

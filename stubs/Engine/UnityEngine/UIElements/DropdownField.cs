@@ -22,5 +22,8 @@ namespace UnityEngine.UIElements
 			get => choices.IndexOf(value);
 			set => this.value = value >= 0 && value < choices.Count ? choices[value] : null;
 		}
+		public class UxmlFactory { }
+		public class UxmlSerializedData { }
+		public class UxmlTraits { }
 	}
 }

@@ -6,5 +6,9 @@ namespace UnityEngine.UIElements
 		public FloatField(string label) : base(label)
 		{
 		}
+		public class FloatInput { }
+		public class UxmlFactory { }
+		public class UxmlSerializedData { }
+		public class UxmlTraits { }
 	}
 }

@@ -9,5 +9,8 @@ namespace UnityEngine.UIElements
 		{
 			SetValueWithoutNotify(true);
 		}
+		public class UxmlFactory { }
+		public class UxmlSerializedData { }
+		public class UxmlTraits { }
 	}
 }

@@ -11,5 +11,8 @@ namespace UnityEngine.UIElements
 		{
 			this.text = text;
 		}
+		public class UxmlFactory { }
+		public class UxmlSerializedData { }
+		public class UxmlTraits { }
 	}
 }

@@ -39,5 +39,8 @@ namespace UnityEngine.UIElements
 				bindItem?.Invoke(row, i);
 			}
 		}
+		public class UxmlFactory { }
+		public class UxmlSerializedData { }
+		public class UxmlTraits { }
 	}
 }

@@ -5,5 +5,7 @@ namespace UnityEngine.UIElements
 	{
 		public string title { get; set; }
 		public float value { get; set; }
+		public class UxmlFactory { }
+		public class UxmlSerializedData { }
 	}
 }

@@ -6,5 +6,8 @@ namespace UnityEngine.UIElements
 		public Scroller verticalScroller { get; } = new Scroller();
 		public ScrollerVisibility verticalScrollerVisibility { get; set; }
 		public ScrollerVisibility horizontalScrollerVisibility { get; set; }
+		public class UxmlFactory { }
+		public class UxmlSerializedData { }
+		public class UxmlTraits { }
 	}
 }

@@ -4,5 +4,9 @@ namespace UnityEngine.UIElements
 	public class Scroller : VisualElement
 	{
 		public float value { get; set; }
+		public class ScrollerSlider { }
+		public class UxmlFactory { }
+		public class UxmlSerializedData { }
+		public class UxmlTraits { }
 	}
 }

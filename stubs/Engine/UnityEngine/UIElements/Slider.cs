@@ -19,5 +19,8 @@ namespace UnityEngine.UIElements
 		{
 			base.SetValueWithoutNotify(Math.Clamp(newValue, lowValue, highValue));
 		}
+		public class UxmlFactory { }
+		public class UxmlSerializedData { }
+		public class UxmlTraits { }
 	}
 }

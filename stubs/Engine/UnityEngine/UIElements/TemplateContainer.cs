@@ -3,5 +3,8 @@ namespace UnityEngine.UIElements
 {
 	public class TemplateContainer : VisualElement
 	{
+		public class UxmlFactory { }
+		public class UxmlSerializedData { }
+		public class UxmlTraits { }
 	}
 }

@@ -5,5 +5,8 @@ namespace UnityEngine.UIElements
 	{
 		public virtual string text { get; set; } = "";
 		public bool parseEscapeSequences { get; set; }
+		public class UxmlFactory { }
+		public class UxmlSerializedData { }
+		public class UxmlTraits { }
 	}
 }

@@ -10,5 +10,9 @@ namespace UnityEngine.UIElements
 		public TextField(string label) : base(label)
 		{
 		}
+		public class TextInput { }
+		public class UxmlFactory { }
+		public class UxmlSerializedData { }
+		public class UxmlTraits { }
 	}
 }

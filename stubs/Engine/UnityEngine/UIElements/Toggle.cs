@@ -10,5 +10,8 @@ namespace UnityEngine.UIElements
 		public Toggle(string label) : base(label)
 		{
 		}
+		public class UxmlFactory { }
+		public class UxmlSerializedData { }
+		public class UxmlTraits { }
 	}
 }

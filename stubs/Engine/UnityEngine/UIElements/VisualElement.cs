@@ -98,5 +98,10 @@ namespace UnityEngine.UIElements
 				foreach (var callback in list.ToArray())
 					callback.DynamicInvoke(e);
 		}
+		public struct Hierarchy { }
+		public class MeasureMode { }
+		public class UxmlFactory { }
+		public class UxmlSerializedData { }
+		public class UxmlTraits { }
 	}
 }

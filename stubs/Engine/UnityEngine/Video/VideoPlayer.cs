@@ -3,5 +3,9 @@ namespace UnityEngine.Video
 {
 	public class VideoPlayer : Behaviour
 	{
+		public class ErrorEventHandler { }
+		public class EventHandler { }
+		public class FrameReadyEventHandler { }
+		public class TimeEventHandler { }
 	}
 }

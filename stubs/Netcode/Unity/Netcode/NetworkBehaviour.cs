@@ -42,5 +42,6 @@ namespace Unity.Netcode
 		public virtual void OnNetworkDespawn()
 		{
 		}
+		public class RpcReceiveHandler { }
 	}
 }

@@ -178,5 +178,11 @@ namespace Unity.Netcode
 			IsServer = IsClient = IsHost = IsListening = IsConnectedClient = false;
 			ShutdownInProgress = false;
 		}
+		public class ConnectionApprovalResponse { }
+		public class OnFetchLocalPlayerPrefabToSpawnDelegateHandler { }
+		public class OnGetSessionConfigHandler { }
+		public class OnSessionOwnerPromotedDelegateHandler { }
+		public class ReanticipateDelegate { }
+		public class RpcReceiveHandler { }
 	}
 }

@@ -69,5 +69,18 @@ namespace Unity.Netcode
 		{
 			Despawn(false);
 		}
+		public class OnDeferedDespawnCompleteDelegateHandler { }
+		public class OnOwnershipPermissionsFailureDelegateHandler { }
+		public class OnOwnershipRequestedDelegateHandler { }
+		public class OnOwnershipRequestResponseDelegateHandler { }
+		public class OwnershipLockActions { }
+		public class OwnershipPermissionsFailureStatus { }
+		public class OwnershipRequestResponseStatus { }
+		public class OwnershipRequestStatus { }
+		public class OwnershipStatus { }
+		public class OwnershipStatusExtended { }
+		public class SceneObject { }
+		public class SpawnDelegate { }
+		public class VisibilityDelegate { }
 	}
 }

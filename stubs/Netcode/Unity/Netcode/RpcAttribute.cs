@@ -14,5 +14,6 @@ namespace Unity.Netcode
 		}
 
 		public SendTo Target { get; }
+		public class RpcAttributeParams { }
 	}
 }

@@ -3,5 +3,23 @@ namespace Unity.Burst.Intrinsics
 {
 	public static class X86
 	{
+		public class Avx { }
+		public class Avx2 { }
+		public class Bmi1 { }
+		public class Bmi2 { }
+		public class F16C { }
+		public class Fma { }
+		public class MXCSRBits { }
+		public class Popcnt { }
+		public class RoundingScope { }
+		public class Sse { }
+		public class Sse2 { }
+		public class Sse3 { }
+		public class Sse4_1 { }
+		public class Sse4_2
+		{
+			public class StrBoolArray { }
+		}
+		public class Ssse3 { }
 	}
 }

@@ -15,5 +15,6 @@ namespace UnityEngine.Localization.Settings
 		{
 			return tableEntryReference.Key;
 		}
+		public class MissingTranslation { }
 	}
 }

@@ -4,5 +4,6 @@ namespace UnityEngine.Localization.Tables
 	public class SharedTableData : ScriptableObject
 	{
 		public string TableCollectionName { get; set; }
+		public class SharedTableEntry { }
 	}
 }

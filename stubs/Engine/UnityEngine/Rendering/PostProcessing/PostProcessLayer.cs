@@ -21,5 +21,6 @@ namespace UnityEngine.Rendering.PostProcessing
 		public FSR3Settings fsr3 = new FSR3Settings();
 
 		public XeSSSettings xess = new XeSSSettings();
+		public class SerializedBundleRef { }
 	}
 }

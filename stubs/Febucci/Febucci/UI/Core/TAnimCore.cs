@@ -54,4 +54,6 @@ namespace Febucci.UI.Core
 			maxVisibleCharacters = hideText ? 0 : Characters.Length;
 		}
 	}
+	public class DefaultRegion { }
+	public class ShowTextMode { }
 }

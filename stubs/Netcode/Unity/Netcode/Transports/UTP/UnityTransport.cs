@@ -50,5 +50,7 @@ namespace Unity.Netcode.Transports.UTP
 		public override void Shutdown()
 		{
 		}
+		public class SendBatchedMessagesJob { }
+		public class SendTarget { }
 	}
 }

@@ -1,0 +1,6 @@
+// Stand-in for the Boxophobic utilities's Boxophobic.StyledGUI.StyledRangeOptions: declaration only, named by the hook library.
+
+namespace Boxophobic.StyledGUI
+{
+	public class StyledRangeOptions { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the UI particle library's Coffee.UIExtensions.UIParticleRenderer: declaration only, named by the hook library.
+
+namespace Coffee.UIExtensions
+{
+	public class UIParticleRenderer { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the UI particle library's Coffee.UIParticleInternal.Misc: declaration only, named by the hook library.
+
+namespace Coffee.UIParticleInternal
+{
+	public class Misc { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's TMPro.TMP_ColorGradient: declaration only, named by the hook library.
+
+namespace TMPro
+{
+	public class TMP_ColorGradient { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's TMPro.TMPro_EventManager: declaration only, named by the hook library.
+
+namespace TMPro
+{
+	public class TMPro_EventManager { }
+}

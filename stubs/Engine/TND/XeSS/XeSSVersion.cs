@@ -1,0 +1,6 @@
+// Stand-in for the upscaler plug-in's TND.XeSS.XeSSVersion: declaration only, named by the hook library.
+
+namespace TND.XeSS
+{
+	public class XeSSVersion { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's Unity.Collections.LowLevel.Unsafe.UnsafeUtility: declaration only, named by the hook library.
+
+namespace Unity.Collections.LowLevel.Unsafe
+{
+	public class UnsafeUtility { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's Unity.IO.Archive.ArchiveFileInterface: declaration only, named by the hook library.
+
+namespace Unity.IO.Archive
+{
+	public class ArchiveFileInterface { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's Unity.Microsoft.GDK.CT_AllowedProductsList: declaration only, named by the hook library.
+
+namespace Unity.Microsoft.GDK
+{
+	public class CT_AllowedProductsList { }
+}

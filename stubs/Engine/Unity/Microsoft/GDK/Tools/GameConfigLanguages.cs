@@ -1,0 +1,6 @@
+// Stand-in for the engine's Unity.Microsoft.GDK.Tools.GameConfigLanguages: declaration only, named by the hook library.
+
+namespace Unity.Microsoft.GDK.Tools
+{
+	public class GameConfigLanguages { }
+}

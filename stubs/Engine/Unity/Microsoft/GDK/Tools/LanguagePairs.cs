@@ -1,0 +1,6 @@
+// Stand-in for the engine's Unity.Microsoft.GDK.Tools.LanguagePairs: declaration only, named by the hook library.
+
+namespace Unity.Microsoft.GDK.Tools
+{
+	public class LanguagePairs { }
+}

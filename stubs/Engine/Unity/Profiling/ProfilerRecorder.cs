@@ -1,0 +1,6 @@
+// Stand-in for the engine's Unity.Profiling.ProfilerRecorder: declaration only, named by the hook library.
+
+namespace Unity.Profiling
+{
+	public struct ProfilerRecorder { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's Unity.XGamingRuntime.Interop.D3D12XBOX_FRAME_PIPELINE_TOKEN: declaration only, named by the hook library.
+
+namespace Unity.XGamingRuntime.Interop
+{
+	public class D3D12XBOX_FRAME_PIPELINE_TOKEN { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's Unity.XGamingRuntime.Interop.XblStatisticChangedHandler: declaration only, named by the hook library.
+
+namespace Unity.XGamingRuntime.Interop
+{
+	public class XblStatisticChangedHandler { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.AddressableAssets.Initialization.CacheInitializationData: declaration only, named by the hook library.
+
+namespace UnityEngine.AddressableAssets.Initialization
+{
+	public class CacheInitializationData { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.Experimental.AI.NavMeshQuery: declaration only, named by the hook library.
+
+namespace UnityEngine.Experimental.AI
+{
+	public struct NavMeshQuery { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.Experimental.GlobalIllumination.SpotLight: declaration only, named by the hook library.
+
+namespace UnityEngine.Experimental.GlobalIllumination
+{
+	public class SpotLight { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.Experimental.Rendering.FormatUsage: declaration only, named by the hook library.
+
+namespace UnityEngine.Experimental.Rendering
+{
+	public class FormatUsage { }
+}

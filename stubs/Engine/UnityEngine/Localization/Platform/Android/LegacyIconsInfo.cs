@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.Localization.Platform.Android.LegacyIconsInfo: declaration only, named by the hook library.
+
+namespace UnityEngine.Localization.Platform.Android
+{
+	public class LegacyIconsInfo { }
+}

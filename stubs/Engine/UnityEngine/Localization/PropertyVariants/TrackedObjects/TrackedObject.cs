@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.Localization.PropertyVariants.TrackedObjects.TrackedObject: declaration only, named by the hook library.
+
+namespace UnityEngine.Localization.PropertyVariants.TrackedObjects
+{
+	public class TrackedObject { }
+}

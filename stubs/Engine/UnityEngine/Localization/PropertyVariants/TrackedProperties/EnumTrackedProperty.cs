@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.Localization.PropertyVariants.TrackedProperties.EnumTrackedProperty: declaration only, named by the hook library.
+
+namespace UnityEngine.Localization.PropertyVariants.TrackedProperties
+{
+	public class EnumTrackedProperty { }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the engine's UnityEngine.Localization.PropertyVariants.TrackedProperties.UnityObjectProperty: declaration only, named by the hook library.
+
+namespace UnityEngine.Localization.PropertyVariants.TrackedProperties
+{
+	public class UnityObjectProperty
+	{
+		public class LocaleIdentifierValuePair { }
+	}
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.Localization.Pseudo.MessageFragment: declaration only, named by the hook library.
+
+namespace UnityEngine.Localization.Pseudo
+{
+	public class MessageFragment { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.Localization.Settings.IStartupLocaleSelector: declaration only, named by the hook library.
+
+namespace UnityEngine.Localization.Settings
+{
+	public class IStartupLocaleSelector { }
+}

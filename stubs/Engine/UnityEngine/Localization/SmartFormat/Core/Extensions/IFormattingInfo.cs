@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.Localization.SmartFormat.Core.Extensions.IFormattingInfo: declaration only, named by the hook library.
+
+namespace UnityEngine.Localization.SmartFormat.Core.Extensions
+{
+	public class IFormattingInfo { }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the engine's UnityEngine.Localization.SmartFormat.Core.Parsing.ParsingErrors: declaration only, named by the hook library.
+
+namespace UnityEngine.Localization.SmartFormat.Core.Parsing
+{
+	public class ParsingErrors
+	{
+		public class ParsingIssue { }
+	}
+}

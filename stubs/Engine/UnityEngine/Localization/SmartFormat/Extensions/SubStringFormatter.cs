@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.Localization.SmartFormat.Extensions.SubStringFormatter: declaration only, named by the hook library.
+
+namespace UnityEngine.Localization.SmartFormat.Extensions
+{
+	public class SubStringFormatter { }
+}

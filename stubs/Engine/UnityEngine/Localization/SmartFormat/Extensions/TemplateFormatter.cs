@@ -1,0 +1,9 @@
+// Stand-in for the engine's UnityEngine.Localization.SmartFormat.Extensions.TemplateFormatter: declaration only, named by the hook library.
+
+namespace UnityEngine.Localization.SmartFormat.Extensions
+{
+	public class TemplateFormatter
+	{
+		public class Template { }
+	}
+}

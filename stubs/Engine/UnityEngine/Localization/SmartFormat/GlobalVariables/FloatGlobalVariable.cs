@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.Localization.SmartFormat.GlobalVariables.FloatGlobalVariable: declaration only, named by the hook library.
+
+namespace UnityEngine.Localization.SmartFormat.GlobalVariables
+{
+	public class FloatGlobalVariable { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.Localization.SmartFormat.PersistentVariables.IVariableGroup: declaration only, named by the hook library.
+
+namespace UnityEngine.Localization.SmartFormat.PersistentVariables
+{
+	public class IVariableGroup { }
+}

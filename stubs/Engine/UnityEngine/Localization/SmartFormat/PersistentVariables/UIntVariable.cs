@@ -1,0 +1,9 @@
+// Stand-in for the engine's UnityEngine.Localization.SmartFormat.PersistentVariables.UIntVariable: declaration only, named by the hook library.
+
+namespace UnityEngine.Localization.SmartFormat.PersistentVariables
+{
+	public class UIntVariable
+	{
+		public class UxmlSerializedData { }
+	}
+}

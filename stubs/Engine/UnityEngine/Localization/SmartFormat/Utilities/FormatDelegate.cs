@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.Localization.SmartFormat.Utilities.FormatDelegate: declaration only, named by the hook library.
+
+namespace UnityEngine.Localization.SmartFormat.Utilities
+{
+	public class FormatDelegate { }
+}

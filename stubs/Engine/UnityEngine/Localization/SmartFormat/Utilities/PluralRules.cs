@@ -1,0 +1,9 @@
+// Stand-in for the engine's UnityEngine.Localization.SmartFormat.Utilities.PluralRules: declaration only, named by the hook library.
+
+namespace UnityEngine.Localization.SmartFormat.Utilities
+{
+	public class PluralRules
+	{
+		public class PluralRuleDelegate { }
+	}
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.Localization.Tables.AssetTable: declaration only, named by the hook library.
+
+namespace UnityEngine.Localization.Tables
+{
+	public class AssetTable { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.Networking.DownloadHandlerMovieTexture: declaration only, named by the hook library.
+
+namespace UnityEngine.Networking
+{
+	public class DownloadHandlerMovieTexture { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.Purchasing.Security.IPurchaseReceipt: declaration only, named by the hook library.
+
+namespace UnityEngine.Purchasing.Security
+{
+	public class IPurchaseReceipt { }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the engine's UnityEngine.Rendering.PostProcessing.FSR3: declaration only, named by the hook library.
+
+namespace UnityEngine.Rendering.PostProcessing
+{
+	public class FSR3
+	{
+		public class GenerateTcrParameters { }
+	}
+}

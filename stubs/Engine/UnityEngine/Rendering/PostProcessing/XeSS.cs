@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.Rendering.PostProcessing.XeSS: declaration only, named by the hook library.
+
+namespace UnityEngine.Rendering.PostProcessing
+{
+	public class XeSS { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.Rendering.VirtualTexturing.Resolver: declaration only, named by the hook library.
+
+namespace UnityEngine.Rendering.VirtualTexturing
+{
+	public class Resolver { }
+}

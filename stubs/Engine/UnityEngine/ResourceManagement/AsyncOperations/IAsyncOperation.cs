@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.ResourceManagement.AsyncOperations.IAsyncOperation: declaration only, named by the hook library.
+
+namespace UnityEngine.ResourceManagement.AsyncOperations
+{
+	public class IAsyncOperation { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.ResourceManagement.ResourceProviders.JsonAssetProvider: declaration only, named by the hook library.
+
+namespace UnityEngine.ResourceManagement.ResourceProviders
+{
+	public class JsonAssetProvider { }
+}

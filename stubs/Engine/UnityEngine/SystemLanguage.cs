@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.SystemLanguage: declaration only, named by the hook library.
+
+namespace UnityEngine
+{
+	public class SystemLanguage { }
+}

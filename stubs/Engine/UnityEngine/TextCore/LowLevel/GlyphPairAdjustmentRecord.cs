@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.TextCore.LowLevel.GlyphPairAdjustmentRecord: declaration only, named by the hook library.
+
+namespace UnityEngine.TextCore.LowLevel
+{
+	public struct GlyphPairAdjustmentRecord { }
+}

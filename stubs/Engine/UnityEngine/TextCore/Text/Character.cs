@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.TextCore.Text.Character: declaration only, named by the hook library.
+
+namespace UnityEngine.TextCore.Text
+{
+	public class Character { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.TextCore.Text.MeshInfoBindings: declaration only, named by the hook library.
+
+namespace UnityEngine.TextCore.Text
+{
+	public class MeshInfoBindings { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.TextCore.Text.SpriteAsset: declaration only, named by the hook library.
+
+namespace UnityEngine.TextCore.Text
+{
+	public class SpriteAsset { }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the engine's UnityEngine.Timeline.AnimationPlayableAsset: declaration only, named by the hook library.
+
+namespace UnityEngine.Timeline
+{
+	public class AnimationPlayableAsset
+	{
+		public class AnimationPlayableAssetUpgrade { }
+		public class LoopMode { }
+	}
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.Timeline.DirectorControlPlayable: declaration only, named by the hook library.
+
+namespace UnityEngine.Timeline
+{
+	public class DirectorControlPlayable { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.U2D.SpriteAtlas: declaration only, named by the hook library.
+
+namespace UnityEngine.U2D
+{
+	public class SpriteAtlas { }
+}

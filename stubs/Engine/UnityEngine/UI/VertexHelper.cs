@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.UI.VertexHelper: declaration only, named by the hook library.
+
+namespace UnityEngine.UI
+{
+	public class VertexHelper { }
+}

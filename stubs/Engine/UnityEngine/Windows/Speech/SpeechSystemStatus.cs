@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.Windows.Speech.SpeechSystemStatus: declaration only, named by the hook library.
+
+namespace UnityEngine.Windows.Speech
+{
+	public class SpeechSystemStatus { }
+}

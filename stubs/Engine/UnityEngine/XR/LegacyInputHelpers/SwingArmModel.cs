@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngine.XR.LegacyInputHelpers.SwingArmModel: declaration only, named by the hook library.
+
+namespace UnityEngine.XR.LegacyInputHelpers
+{
+	public class SwingArmModel { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the engine's UnityEngineInternal.TypeInferenceRuleAttribute: declaration only, named by the hook library.
+
+namespace UnityEngineInternal
+{
+	public class TypeInferenceRuleAttribute { }
+}

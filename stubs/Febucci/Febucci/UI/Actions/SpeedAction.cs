@@ -1,0 +1,6 @@
+// Stand-in for the Febucci text animator's Febucci.UI.Actions.SpeedAction: declaration only, named by the hook library.
+
+namespace Febucci.UI.Actions
+{
+	public class SpeedAction { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the Febucci text animator's Febucci.UI.Core.Parsing.ActionParser: declaration only, named by the hook library.
+
+namespace Febucci.UI.Core.Parsing
+{
+	public class ActionParser { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the Febucci text animator's Febucci.UI.Effects.BounceBehavior: declaration only, named by the hook library.
+
+namespace Febucci.UI.Effects
+{
+	public class BounceBehavior { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the Febucci text animator's Febucci.UI.Examples.UsageExample: declaration only, named by the hook library.
+
+namespace Febucci.UI.Examples
+{
+	public class UsageExample { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for FidelityFX's FidelityFX.Fsr3AutogeneratePass: declaration only, named by the hook library.
+
+namespace FidelityFX
+{
+	public class Fsr3AutogeneratePass { }
+}

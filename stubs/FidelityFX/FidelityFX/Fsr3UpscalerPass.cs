@@ -1,0 +1,6 @@
+// Stand-in for FidelityFX's FidelityFX.Fsr3UpscalerPass: declaration only, named by the hook library.
+
+namespace FidelityFX
+{
+	public class Fsr3UpscalerPass { }
+}

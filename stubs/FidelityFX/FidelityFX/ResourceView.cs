@@ -1,0 +1,6 @@
+// Stand-in for FidelityFX's FidelityFX.ResourceView: declaration only, named by the hook library.
+
+namespace FidelityFX
+{
+	public struct ResourceView { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for Graphy's Tayx.Graphy.Audio.G_AudioMonitor: declaration only, named by the hook library.
+
+namespace Tayx.Graphy.Audio
+{
+	public class G_AudioMonitor { }
+}

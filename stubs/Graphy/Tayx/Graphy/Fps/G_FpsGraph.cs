@@ -1,0 +1,6 @@
+// Stand-in for Graphy's Tayx.Graphy.Fps.G_FpsGraph: declaration only, named by the hook library.
+
+namespace Tayx.Graphy.Fps
+{
+	public class G_FpsGraph { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for Graphy's Tayx.Graphy.Ram.G_RamGraph: declaration only, named by the hook library.
+
+namespace Tayx.Graphy.Ram
+{
+	public class G_RamGraph { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for JetBrains Annotations's JetBrains.Annotations.UsedImplicitlyAttribute: declaration only, named by the hook library.
+
+namespace JetBrains.Annotations
+{
+	public class UsedImplicitlyAttribute { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the upscaler plugin's LANTALOR.FSR.FSR3_BASE: declaration only, named by the hook library.
+
+namespace LANTALOR.FSR
+{
+	public class FSR3_BASE { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for Netcode's Unity.Networking.Transport.NetworkInterfaceEndPoint: declaration only, named by the hook library.
+
+namespace Unity.Networking.Transport
+{
+	public struct NetworkInterfaceEndPoint { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for Netcode's Unity.Networking.Transport.NetworkSimulatorParameterExtensions: declaration only, named by the hook library.
+
+namespace Unity.Networking.Transport
+{
+	public class NetworkSimulatorParameterExtensions { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for Unity Services's Unity.Services.Authentication.PlayerAccounts.PlayerAccountsException: declaration only, named by the hook library.
+
+namespace Unity.Services.Authentication.PlayerAccounts
+{
+	public class PlayerAccountsException { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for Unity Services's Unity.Services.Authentication.PlayerInfoResponse: declaration only, named by the hook library.
+
+namespace Unity.Services.Authentication
+{
+	public class PlayerInfoResponse { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for Unity Services's Unity.Services.Core.Internal.IPackageRegistry: declaration only, named by the hook library.
+
+namespace Unity.Services.Core.Internal
+{
+	public class IPackageRegistry { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for Unity Services's Unity.Services.Lobbies.Http.JsonObject: declaration only, named by the hook library.
+
+namespace Unity.Services.Lobbies.Http
+{
+	public class JsonObject { }
+}

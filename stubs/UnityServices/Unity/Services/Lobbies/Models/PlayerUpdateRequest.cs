@@ -1,0 +1,6 @@
+// Stand-in for Unity Services's Unity.Services.Lobbies.Models.PlayerUpdateRequest: declaration only, named by the hook library.
+
+namespace Unity.Services.Lobbies.Models
+{
+	public class PlayerUpdateRequest { }
+}

@@ -1,0 +1,9 @@
+// Stand-in for Unity Services's Unity.Services.Lobbies.Models.TokenRequest: declaration only, named by the hook library.
+
+namespace Unity.Services.Lobbies.Models
+{
+	public class TokenRequest
+	{
+		public class TokenTypeOptions { }
+	}
+}

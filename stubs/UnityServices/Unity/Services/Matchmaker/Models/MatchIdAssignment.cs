@@ -1,0 +1,9 @@
+// Stand-in for Unity Services's Unity.Services.Matchmaker.Models.MatchIdAssignment: declaration only, named by the hook library.
+
+namespace Unity.Services.Matchmaker.Models
+{
+	public class MatchIdAssignment
+	{
+		public class StatusOptions { }
+	}
+}

@@ -1,0 +1,6 @@
+// Stand-in for Unity Services's Unity.Services.Matchmaker.Models.QosResult: declaration only, named by the hook library.
+
+namespace Unity.Services.Matchmaker.Models
+{
+	public class QosResult { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for Unity Services's Unity.Services.Multiplayer.QuerySessionsResults: declaration only, named by the hook library.
+
+namespace Unity.Services.Multiplayer
+{
+	public class QuerySessionsResults { }
+}

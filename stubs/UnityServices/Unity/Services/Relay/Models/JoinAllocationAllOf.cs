@@ -1,0 +1,6 @@
+// Stand-in for Unity Services's Unity.Services.Relay.Models.JoinAllocationAllOf: declaration only, named by the hook library.
+
+namespace Unity.Services.Relay.Models
+{
+	public class JoinAllocationAllOf { }
+}

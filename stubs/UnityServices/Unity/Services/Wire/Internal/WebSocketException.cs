@@ -1,0 +1,6 @@
+// Stand-in for Unity Services's Unity.Services.Wire.Internal.WebSocketException: declaration only, named by the hook library.
+
+namespace Unity.Services.Wire.Internal
+{
+	public class WebSocketException { }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the WebSocket wrapper's UnityWebSocketSharp.Net.HttpStatusCode: declaration only, named by the hook library.
+
+namespace UnityWebSocketSharp.Net
+{
+	public class HttpStatusCode { }
+}
