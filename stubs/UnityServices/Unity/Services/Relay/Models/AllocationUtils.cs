@@ -1,6 +1,18 @@
-// Stand-in for Unity Services's Unity.Services.Relay.Models.AllocationUtils: declaration only, named by the hook library.
+// Stand-in for Unity Relay's Unity.Services.Relay.Models.AllocationUtils: turns an allocation into the transport's relay server data.
+using Unity.Networking.Transport.Relay;
 
 namespace Unity.Services.Relay.Models
 {
-	public class AllocationUtils { }
+	public static class AllocationUtils
+	{
+		public static RelayServerData ToRelayServerData(Allocation allocation, string connectionType)
+		{
+			return new RelayServerData(null, 0, connectionType);
+		}
+
+		public static RelayServerData ToRelayServerData(JoinAllocation allocation, string connectionType)
+		{
+			return new RelayServerData(null, 0, connectionType);
+		}
+	}
 }
