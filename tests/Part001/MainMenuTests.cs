@@ -1,0 +1,81 @@
+using System;
+using System.IO;
+using Landfall.Haste;
+using TMPro;
+using UnityEngine;
+using UnityEngine.InputSystem;
+using UnityEngine.Localization;
+using UnityEngine.UI;
+using Xunit;
+using Zorro.Localization;
+
+namespace Tests.Part001;
+
+public class MainMenuTests : IDisposable
+{
+	private readonly string folder = Path.Combine(Path.GetTempPath(), "main-menu-" + Guid.NewGuid().ToString("N"));
+
+	public MainMenuTests()
+	{
+		EngineLoop.Reset();
+		EngineLoop.PersistentDataPath = folder;
+		InputActionAsset asset = ScriptableObject.CreateInstance<InputActionAsset>();
+		InputActionMap map = asset.AddActionMap("Player");
+		foreach (string action in new[] { "Move", "Look", "Dive", "Ability", "Interact", "FastRun", "Item1", "Item2", "Item3", "Item4", "Item5", "ItemView", "PingInGame", "PingUI", "PingOpen", "SpectateNext", "SpectatePrevious", "EmoteMenu" })
+		{
+			map.AddAction(action, InputActionType.Button);
+		}
+		InputSystem.actions = asset;
+		PlatformSelector.Platform = new DebugPlatform();
+	}
+
+	public void Dispose()
+	{
+		PlatformSelector.Platform = null;
+		InputSystem.actions = null;
+		EngineLoop.Reset();
+		if (Directory.Exists(folder))
+		{
+			Directory.Delete(folder, recursive: true);
+		}
+	}
+
+	private static Button AddButton(Transform parent, string name)
+	{
+		GameObject gameObject = new GameObject(name);
+		gameObject.transform.SetParent(parent);
+		GameObject label = new GameObject("Label");
+		label.transform.SetParent(gameObject.transform);
+		label.AddComponent<TextMeshProUGUI>();
+		label.AddComponent<LocalizeUIText>();
+		return gameObject.AddComponent<Button>();
+	}
+
+	private static MainMenuMainPage MainPage()
+	{
+		MainMenuMainPage page = new GameObject("Main").AddComponent<MainMenuMainPage>();
+		page.playButton = AddButton(page.transform, "Play");
+		page.settingsButton = AddButton(page.transform, "Settings");
+		page.creditsButton = AddButton(page.transform, "Credits");
+		page.quitButton = AddButton(page.transform, "Quit");
+		page.@continue = new LocalizedString("UI", "Continue");
+		page.newGame = new LocalizedString("UI", "NewGame");
+		return page;
+	}
+
+	[Fact]
+	public void PlayReadsNewGameWithoutASaveAndContinueWithOneAndQuitShowsWhereAllowed()
+	{
+		new GameObject("GameHandler").AddComponent<GameHandler>();
+		MainMenuMainPage first = MainPage();
+		EngineLoop.RunFrame();
+		Assert.Equal("NewGame", first.playButton.GetComponentInChildren<TMP_Text>().text);
+		Assert.True(first.quitButton.gameObject.activeSelf);
+
+		SaveSystem.Save();
+		EngineLoop.RunFrames(5);
+		MainMenuMainPage second = MainPage();
+		EngineLoop.RunFrame();
+		Assert.Equal("Continue", second.playButton.GetComponentInChildren<TMP_Text>().text);
+	}
+}
