@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Landfall.Haste;
 using Xunit;
 using Zorro.Core;
 
@@ -7,27 +8,21 @@ namespace Tests.Part001;
 
 public class TextTagParserTests
 {
-	[Tag("wave")]
-	public class WaveTag : TextTag
-	{
-	}
-
 	[Fact]
-	public void TagsAreTakenOutWithTheirTextAndParameterAndUnknownTagsStay()
+	public void TagsAreTakenOutWithTheTextBeforeThemAndTheirPlaceAndTextRendererTagsStay()
 	{
-		TextTagParser<WaveTag> parser = new TextTagParser<WaveTag>();
+		TextTagParser<InteractionTag> parser = new TextTagParser<InteractionTag>();
 
-		string text = parser.ParseText("Hi <b>you</b> <wave=2.5>there</wave>!", out List<WaveTag> tags);
+		string text = parser.ParseText("Hi <i>you</i> <wave=2.5>there</wave>!", out List<InteractionTag> tags);
 
-		Assert.Equal("Hi <b>you</b> there!", text);
+		Assert.Equal("Hi <i>you</i> there!", text);
 		Assert.Equal(2, tags.Count);
 		Assert.True(tags[0].IsOpeningTag);
-		Assert.Equal("Hi <b>you</b> ", tags[0].TextBeforeTag);
+		Assert.Equal("Hi <i>you</i> ", tags[0].TextBeforeTag);
 		Assert.Equal(14, tags[0].TextIndexWithoutTags);
-		Assert.Equal("2.5", tags[0].Parameter);
 		Assert.False(tags[1].IsOpeningTag);
 		Assert.Equal("there", tags[1].TextBeforeTag);
-		Assert.Equal("2.5", tags[1].Parameter);
+		Assert.Equal(2.5f, ((WaveTextTag)tags[1]).Amount);
 		Assert.Equal("!", tags[1].LastText);
 		Assert.Throws<FormatException>(() => parser.ParseText("a</wave>", out tags));
 	}
