@@ -7,7 +7,10 @@ set -euo pipefail
 root=$(pwd); src=$root/002_On/src; plan=$root/../shared/hooklib/plan; tool=${HOOKTOOL:-$root/../shared/hooklib/tool}
 work=$(mktemp -d)
 sets=(On/*.cs IL/*.cs Haste Mmhooks On/Newtonsoft IL/Newtonsoft On/Steamworks IL/Steamworks)
-for d in Landfall Zorro renrovia _1 _02Scripts ModelStamp PropTransitionJobs DefaultNamespace; do sets+=(On/$d IL/$d); done
+for d in Landfall Zorro renrovia _1 _02Scripts ModelStamp PropTransitionJobs DefaultNamespace \
+  UnityEngine Unity UnityEngineInternal UnityEditor TMPro Shapes WebSocketSharp UnityWebSocketSharp Febucci SCPE FidelityFX \
+  Tayx Graphy LibNoise BurstLibNoise Coffee HorizonBasedAmbientOcclusion AmplifyImpostors UnityMeshSimplifier LANTALOR Boxophobic \
+  JetBrains AOT XblPCSandbox NativeFileBrowser; do for s in On/$d IL/$d; do [ -d "$src/$s" ] && sets+=($s); done; done
 cd "$src"
 for d in "${sets[@]}"; do [ -d "$d" ] && find "$d" -name '*.cs' || ls $d; done 2>/dev/null \
   | sort -u | grep -vxFf "$plan/drop.txt" | grep -vxFf "$plan/exclude.txt" > "$work/candidates.txt"
@@ -16,7 +19,10 @@ cd "$root"
 dotnet build game/Game.csproj -v q -nologo -clp:ErrorsOnly > /dev/null
 dotnet build stubs/MonoMod/MonoMod.csproj -v q -nologo -clp:ErrorsOnly > /dev/null
 refs=()
-for f in game/bin/Debug/net10.0/*.dll stubs/MonoMod/bin/Debug/net10.0/MonoMod.RuntimeDetour.dll; do refs+=(--ref "$root/$f"); done
+dotnet build 002_On/MMHOOK_Assembly-CSharp.csproj -v q -nologo -clp:ErrorsOnly > /dev/null
+for f in 002_On/bin/Debug/net10.0/*.dll; do
+  case $(basename "$f") in MMHOOK_Assembly-CSharp.dll|Newtonsoft.Json.dll|0Harmony.dll|Mono.Cecil*) continue;; esac
+  refs+=(--ref "$root/$f"); done
 nuget=${NUGET_PACKAGES:-$HOME/.nuget/packages}
 refs+=(--ref "$nuget/newtonsoft.json/13.0.4/lib/net6.0/Newtonsoft.Json.dll" --ref "$nuget/lib.harmony/2.4.3/lib/net10.0/0Harmony.dll" --ref "$nuget/mono.cecil/0.11.6/lib/netstandard2.0")
 dotnet run --project "$tool" -- qualify 002_On/src "$work/qualify.tsv" "${refs[@]}" --skip "$work/skip.txt" | tail -6

@@ -39,8 +39,8 @@ namespace IL
 
         public static event ILContext.Manipulator OnDataReceived
         {
-            add => HookEndpointManager.Modify<On.SplatEvaluation.hook_OnDataReceived>(typeof(global::SplatEvaluation).GetMethod("OnDataReceived", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Rendering.AsyncGPUReadbackRequest) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.SplatEvaluation.hook_OnDataReceived>(typeof(global::SplatEvaluation).GetMethod("OnDataReceived", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Rendering.AsyncGPUReadbackRequest) }, null), value);
+            add => HookEndpointManager.Modify<On.SplatEvaluation.hook_OnDataReceived>(typeof(global::SplatEvaluation).GetMethod("OnDataReceived", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Rendering.AsyncGPUReadbackRequest) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.SplatEvaluation.hook_OnDataReceived>(typeof(global::SplatEvaluation).GetMethod("OnDataReceived", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Rendering.AsyncGPUReadbackRequest) }, null), value);
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace On
                 /// the target takes no arguments.
                 /// </summary>
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float3 orig_down();
+                public delegate global::Unity.Mathematics.float3 orig_down();
 
                 /// <summary>
                 /// The suffix lists the parameter types in order, which gives each overload its own
@@ -27,35 +27,35 @@ namespace On
                 /// delegate types.
                 /// </summary>
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2 orig_float2_bool(bool v);
+                public delegate global::Unity.Mathematics.float2 orig_float2_bool(bool v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2 orig_float2_bool2(bool2 v);
+                public delegate global::Unity.Mathematics.float2 orig_float2_bool2(global::Unity.Mathematics.bool2 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x2 orig_float2x2_bool(bool v);
+                public delegate global::Unity.Mathematics.float2x2 orig_float2x2_bool(bool v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x2 orig_float2x2_int(int v);
+                public delegate global::Unity.Mathematics.float2x2 orig_float2x2_int(int v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x2 orig_float2x2_bool2x2(bool2x2 v);
+                public delegate global::Unity.Mathematics.float2x2 orig_float2x2_bool2x2(global::Unity.Mathematics.bool2x2 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x2 orig_float2x2_double(double v);
+                public delegate global::Unity.Mathematics.float2x2 orig_float2x2_double(double v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x2 orig_float2x2_double2x2(double2x2 v);
+                public delegate global::Unity.Mathematics.float2x2 orig_float2x2_double2x2(global::Unity.Mathematics.double2x2 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x2 orig_float2x2_float(float v);
+                public delegate global::Unity.Mathematics.float2x2 orig_float2x2_float(float v);
 
                 /// <summary>
                 /// This overload takes whole columns, c0 then c1, while the four-float overload
                 /// below takes single elements.
                 /// </summary>
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x2 orig_float2x2_float2_float2(float2 c0, float2 c1);
+                public delegate global::Unity.Mathematics.float2x2 orig_float2x2_float2_float2(global::Unity.Mathematics.float2 c0, global::Unity.Mathematics.float2 c1);
 
                 /// <summary>
                 /// Elements are named row first, then column: m00 m01 is the top row and m10 m11
@@ -63,58 +63,58 @@ namespace On
                 /// result.
                 /// </summary>
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x2 orig_float2x2_float_float_float_float(float m00, float m01, float m10, float m11);
+                public delegate global::Unity.Mathematics.float2x2 orig_float2x2_float_float_float_float(float m00, float m01, float m10, float m11);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x2 orig_float2x2_int2x2(int2x2 v);
+                public delegate global::Unity.Mathematics.float2x2 orig_float2x2_int2x2(global::Unity.Mathematics.int2x2 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x2 orig_float2x2_uint(uint v);
+                public delegate global::Unity.Mathematics.float2x2 orig_float2x2_uint(uint v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x2 orig_float2x2_uint2x2(uint2x2 v);
+                public delegate global::Unity.Mathematics.float2x2 orig_float2x2_uint2x2(global::Unity.Mathematics.uint2x2 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x3 orig_float2x3_bool(bool v);
+                public delegate global::Unity.Mathematics.float2x3 orig_float2x3_bool(bool v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x3 orig_float2x3_bool2x3(bool2x3 v);
+                public delegate global::Unity.Mathematics.float2x3 orig_float2x3_bool2x3(bool2x3 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x3 orig_float2x3_double(double v);
+                public delegate global::Unity.Mathematics.float2x3 orig_float2x3_double(double v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x3 orig_float2x3_double2x3(double2x3 v);
+                public delegate global::Unity.Mathematics.float2x3 orig_float2x3_double2x3(global::Unity.Mathematics.double2x3 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x3 orig_float2x3_float(float v);
+                public delegate global::Unity.Mathematics.float2x3 orig_float2x3_float(float v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x3 orig_float2x3_float2_float2_float2(float2 c0, float2 c1, float2 c2);
+                public delegate global::Unity.Mathematics.float2x3 orig_float2x3_float2_float2_float2(global::Unity.Mathematics.float2 c0, global::Unity.Mathematics.float2 c1, global::Unity.Mathematics.float2 c2);
 
                 /// <summary>
                 /// Six elements fill two rows of three: m00 m01 m02, then m10 m11 m12.
                 /// </summary>
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x3 orig_float2x3_float_float_float_float_float_float(float m00, float m01, float m02, float m10, float m11, float m12);
+                public delegate global::Unity.Mathematics.float2x3 orig_float2x3_float_float_float_float_float_float(float m00, float m01, float m02, float m10, float m11, float m12);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x3 orig_float2x3_int(int v);
+                public delegate global::Unity.Mathematics.float2x3 orig_float2x3_int(int v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x3 orig_float2x3_int2x3(int2x3 v);
+                public delegate global::Unity.Mathematics.float2x3 orig_float2x3_int2x3(global::Unity.Mathematics.int2x3 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x3 orig_float2x3_uint(uint v);
+                public delegate global::Unity.Mathematics.float2x3 orig_float2x3_uint(uint v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x3 orig_float2x3_uint2x3(uint2x3 v);
+                public delegate global::Unity.Mathematics.float2x3 orig_float2x3_uint2x3(global::Unity.Mathematics.uint2x3 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
                 public delegate float2x4 orig_float2x4_bool(bool v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2x4 orig_float2x4_bool2x4(bool2x4 v);
+                public delegate float2x4 orig_float2x4_bool2x4(global::Unity.Mathematics.bool2x4 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
                 public delegate float2x4 orig_float2x4_double(double v);
@@ -125,37 +125,37 @@ namespace On
                 /// double argument never binds to the float form.
                 /// </summary>
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2 orig_float2_double(double v);
+                public delegate global::Unity.Mathematics.float2 orig_float2_double(double v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2 orig_float2_double2(double2 v);
+                public delegate global::Unity.Mathematics.float2 orig_float2_double2(global::Unity.Mathematics.double2 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2 orig_float2_float(float v);
+                public delegate global::Unity.Mathematics.float2 orig_float2_float(float v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2 orig_float2_float2(float2 xy);
+                public delegate global::Unity.Mathematics.float2 orig_float2_float2(global::Unity.Mathematics.float2 xy);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2 orig_float2_float_float(float x, float y);
+                public delegate global::Unity.Mathematics.float2 orig_float2_float_float(float x, float y);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2 orig_float2_half(half v);
+                public delegate global::Unity.Mathematics.float2 orig_float2_half(global::Unity.Mathematics.half v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2 orig_float2_half2(half2 v);
+                public delegate global::Unity.Mathematics.float2 orig_float2_half2(global::Unity.Mathematics.half2 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2 orig_float2_int(int v);
+                public delegate global::Unity.Mathematics.float2 orig_float2_int(int v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2 orig_float2_int2(int2 v);
+                public delegate global::Unity.Mathematics.float2 orig_float2_int2(global::Unity.Mathematics.int2 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2 orig_float2_uint(uint v);
+                public delegate global::Unity.Mathematics.float2 orig_float2_uint(uint v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2 orig_float2_uint2(uint2 v);
+                public delegate global::Unity.Mathematics.float2 orig_float2_uint2(global::Unity.Mathematics.uint2 v);
 
                 /// <summary>
                 /// exp10, exp2 and exp each have a double and a float form at widths 1 to 4, giving
@@ -166,80 +166,80 @@ namespace On
                 public delegate double orig_exp10_double(double x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double2 orig_exp10_double2(double2 x);
+                public delegate global::Unity.Mathematics.double2 orig_exp10_double2(global::Unity.Mathematics.double2 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double3 orig_exp10_double3(double3 x);
+                public delegate global::Unity.Mathematics.double3 orig_exp10_double3(global::Unity.Mathematics.double3 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_exp10_double4(double4 x);
+                public delegate global::Unity.Mathematics.double4 orig_exp10_double4(global::Unity.Mathematics.double4 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
                 public delegate float orig_exp10_float(float x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2 orig_exp10_float2(float2 x);
+                public delegate global::Unity.Mathematics.float2 orig_exp10_float2(global::Unity.Mathematics.float2 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float3 orig_exp10_float3(float3 x);
+                public delegate global::Unity.Mathematics.float3 orig_exp10_float3(global::Unity.Mathematics.float3 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float4 orig_exp10_float4(float4 x);
+                public delegate global::Unity.Mathematics.float4 orig_exp10_float4(global::Unity.Mathematics.float4 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
                 public delegate double orig_exp2_double(double x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double2 orig_exp2_double2(double2 x);
+                public delegate global::Unity.Mathematics.double2 orig_exp2_double2(global::Unity.Mathematics.double2 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double3 orig_exp2_double3(double3 x);
+                public delegate global::Unity.Mathematics.double3 orig_exp2_double3(global::Unity.Mathematics.double3 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_exp2_double4(double4 x);
+                public delegate global::Unity.Mathematics.double4 orig_exp2_double4(global::Unity.Mathematics.double4 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
                 public delegate float orig_exp2_float(float x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2 orig_exp2_float2(float2 x);
+                public delegate global::Unity.Mathematics.float2 orig_exp2_float2(global::Unity.Mathematics.float2 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float3 orig_exp2_float3(float3 x);
+                public delegate global::Unity.Mathematics.float3 orig_exp2_float3(global::Unity.Mathematics.float3 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float4 orig_exp2_float4(float4 x);
+                public delegate global::Unity.Mathematics.float4 orig_exp2_float4(global::Unity.Mathematics.float4 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
                 public delegate double orig_exp_double(double x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double2 orig_exp_double2(double2 x);
+                public delegate global::Unity.Mathematics.double2 orig_exp_double2(global::Unity.Mathematics.double2 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double3 orig_exp_double3(double3 x);
+                public delegate global::Unity.Mathematics.double3 orig_exp_double3(global::Unity.Mathematics.double3 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_exp_double4(double4 x);
+                public delegate global::Unity.Mathematics.double4 orig_exp_double4(global::Unity.Mathematics.double4 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
                 public delegate float orig_exp_float(float x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2 orig_exp_float2(float2 x);
+                public delegate global::Unity.Mathematics.float2 orig_exp_float2(global::Unity.Mathematics.float2 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float3 orig_exp_float3(float3 x);
+                public delegate global::Unity.Mathematics.float3 orig_exp_float3(global::Unity.Mathematics.float3 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float4 orig_exp_float4(float4 x);
+                public delegate global::Unity.Mathematics.float4 orig_exp_float4(global::Unity.Mathematics.float4 x);
 
                 /// <summary>
                 /// The quaternion form of exp is a separate overload from the vector forms, so it
                 /// needs its own hook even when all the exp vector overloads are hooked.
                 /// </summary>
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate quaternion orig_exp_quaternion(quaternion q);
+                public delegate global::Unity.Mathematics.quaternion orig_exp_quaternion(global::Unity.Mathematics.quaternion q);
 
                 /// <summary>
                 /// The half-precision bit pattern arrives in a uint rather than a ushort or half.
@@ -249,13 +249,13 @@ namespace On
                 public delegate float orig_f16tof32_uint(uint x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2 orig_f16tof32_uint2(uint2 x);
+                public delegate global::Unity.Mathematics.float2 orig_f16tof32_uint2(global::Unity.Mathematics.uint2 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float3 orig_f16tof32_uint3(uint3 x);
+                public delegate global::Unity.Mathematics.float3 orig_f16tof32_uint3(global::Unity.Mathematics.uint3 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float4 orig_f16tof32_uint4(uint4 x);
+                public delegate global::Unity.Mathematics.float4 orig_f16tof32_uint4(global::Unity.Mathematics.uint4 x);
 
                 /// <summary>
                 /// The reverse conversion also returns its 16-bit result in a uint per component.
@@ -265,13 +265,13 @@ namespace On
                 public delegate uint orig_f32tof16_float(float x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate uint2 orig_f32tof16_float2(float2 x);
+                public delegate global::Unity.Mathematics.uint2 orig_f32tof16_float2(global::Unity.Mathematics.float2 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate uint3 orig_f32tof16_float3(float3 x);
+                public delegate global::Unity.Mathematics.uint3 orig_f32tof16_float3(global::Unity.Mathematics.float3 x);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate uint4 orig_f32tof16_float4(float4 x);
+                public delegate global::Unity.Mathematics.uint4 orig_f32tof16_float4(global::Unity.Mathematics.float4 x);
 
                 /// <summary>
                 /// Argument order matters. In the usual face-forward rule, n is returned as is or
@@ -280,22 +280,22 @@ namespace On
                 /// are the same.
                 /// </summary>
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double2 orig_faceforward_double2_double2_double2(double2 n, double2 i, double2 ng);
+                public delegate global::Unity.Mathematics.double2 orig_faceforward_double2_double2_double2(global::Unity.Mathematics.double2 n, global::Unity.Mathematics.double2 i, global::Unity.Mathematics.double2 ng);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double3 orig_faceforward_double3_double3_double3(double3 n, double3 i, double3 ng);
+                public delegate global::Unity.Mathematics.double3 orig_faceforward_double3_double3_double3(global::Unity.Mathematics.double3 n, global::Unity.Mathematics.double3 i, global::Unity.Mathematics.double3 ng);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_faceforward_double4_double4_double4(double4 n, double4 i, double4 ng);
+                public delegate global::Unity.Mathematics.double4 orig_faceforward_double4_double4_double4(global::Unity.Mathematics.double4 n, global::Unity.Mathematics.double4 i, global::Unity.Mathematics.double4 ng);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float2 orig_faceforward_float2_float2_float2(float2 n, float2 i, float2 ng);
+                public delegate global::Unity.Mathematics.float2 orig_faceforward_float2_float2_float2(global::Unity.Mathematics.float2 n, global::Unity.Mathematics.float2 i, global::Unity.Mathematics.float2 ng);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float3 orig_faceforward_float3_float3_float3(float3 n, float3 i, float3 ng);
+                public delegate global::Unity.Mathematics.float3 orig_faceforward_float3_float3_float3(global::Unity.Mathematics.float3 n, global::Unity.Mathematics.float3 i, global::Unity.Mathematics.float3 ng);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float4 orig_faceforward_float4_float4_float4(float4 n, float4 i, float4 ng);
+                public delegate global::Unity.Mathematics.float4 orig_faceforward_float4_float4_float4(global::Unity.Mathematics.float4 n, global::Unity.Mathematics.float4 i, global::Unity.Mathematics.float4 ng);
 
                 /// <summary>
                 /// fastinverse exists only for 3x4 and 4x4 matrices, in double and float forms. It
@@ -304,53 +304,53 @@ namespace On
                 /// through unchanged in meaning.
                 /// </summary>
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double3x4 orig_fastinverse_double3x4(double3x4 m);
+                public delegate global::Unity.Mathematics.double3x4 orig_fastinverse_double3x4(global::Unity.Mathematics.double3x4 m);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
                 public delegate double4x4 orig_fastinverse_double4x4(double4x4 m);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float3x4 orig_fastinverse_float3x4(float3x4 m);
+                public delegate global::Unity.Mathematics.float3x4 orig_fastinverse_float3x4(global::Unity.Mathematics.float3x4 m);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate float4x4 orig_fastinverse_float4x4(float4x4 m);
+                public delegate global::Unity.Mathematics.float4x4 orig_fastinverse_float4x4(global::Unity.Mathematics.float4x4 m);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double3x4 orig_double3x4_int(int v);
+                public delegate global::Unity.Mathematics.double3x4 orig_double3x4_int(int v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double3x4 orig_double3x4_int3x4(int3x4 v);
+                public delegate global::Unity.Mathematics.double3x4 orig_double3x4_int3x4(global::Unity.Mathematics.int3x4 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double3x4 orig_double3x4_uint(uint v);
+                public delegate global::Unity.Mathematics.double3x4 orig_double3x4_uint(uint v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double3x4 orig_double3x4_uint3x4(uint3x4 v);
+                public delegate global::Unity.Mathematics.double3x4 orig_double3x4_uint3x4(global::Unity.Mathematics.uint3x4 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_double4_bool(bool v);
+                public delegate global::Unity.Mathematics.double4 orig_double4_bool(bool v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_double4_bool4(bool4 v);
+                public delegate global::Unity.Mathematics.double4 orig_double4_bool4(global::Unity.Mathematics.bool4 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_double4_double(double v);
+                public delegate global::Unity.Mathematics.double4 orig_double4_double(double v);
 
                 /// <summary>
                 /// Parameter names show which components each argument fills. Here xy supplies the
                 /// first two lanes and zw the last two, so together they always cover all four.
                 /// </summary>
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_double4_double2_double2(double2 xy, double2 zw);
+                public delegate global::Unity.Mathematics.double4 orig_double4_double2_double2(global::Unity.Mathematics.double2 xy, global::Unity.Mathematics.double2 zw);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_double4_double2_double_double(double2 xy, double z, double w);
+                public delegate global::Unity.Mathematics.double4 orig_double4_double2_double_double(global::Unity.Mathematics.double2 xy, double z, double w);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_double4_double3_double(double3 xyz, double w);
+                public delegate global::Unity.Mathematics.double4 orig_double4_double3_double(global::Unity.Mathematics.double3 xyz, double w);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_double4_double4(double4 xyzw);
+                public delegate global::Unity.Mathematics.double4 orig_double4_double4(global::Unity.Mathematics.double4 xyzw);
 
                 /// <summary>
                 /// The middle double2 fills y and z, with x before it and w after. The mixed-size
@@ -358,123 +358,123 @@ namespace On
                 /// own delegate.
                 /// </summary>
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_double4_double_double2_double(double x, double2 yz, double w);
+                public delegate global::Unity.Mathematics.double4 orig_double4_double_double2_double(double x, global::Unity.Mathematics.double2 yz, double w);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_double4_double_double3(double x, double3 yzw);
+                public delegate global::Unity.Mathematics.double4 orig_double4_double_double3(double x, global::Unity.Mathematics.double3 yzw);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_double4_double_double_double2(double x, double y, double2 zw);
+                public delegate global::Unity.Mathematics.double4 orig_double4_double_double_double2(double x, double y, global::Unity.Mathematics.double2 zw);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_double4_double_double_double_double(double x, double y, double z, double w);
+                public delegate global::Unity.Mathematics.double4 orig_double4_double_double_double_double(double x, double y, double z, double w);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_double4_float(float v);
+                public delegate global::Unity.Mathematics.double4 orig_double4_float(float v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_double4_float4(float4 v);
+                public delegate global::Unity.Mathematics.double4 orig_double4_float4(global::Unity.Mathematics.float4 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_double4_half(half v);
+                public delegate global::Unity.Mathematics.double4 orig_double4_half(global::Unity.Mathematics.half v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_double4_half4(half4 v);
+                public delegate global::Unity.Mathematics.double4 orig_double4_half4(global::Unity.Mathematics.half4 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_double4_int(int v);
+                public delegate global::Unity.Mathematics.double4 orig_double4_int(int v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_double4_int4(int4 v);
+                public delegate global::Unity.Mathematics.double4 orig_double4_int4(global::Unity.Mathematics.int4 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_double4_uint(uint v);
+                public delegate global::Unity.Mathematics.double4 orig_double4_uint(uint v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4 orig_double4_uint4(uint4 v);
+                public delegate global::Unity.Mathematics.double4 orig_double4_uint4(global::Unity.Mathematics.uint4 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x2 orig_double4x2_bool(bool v);
+                public delegate global::Unity.Mathematics.double4x2 orig_double4x2_bool(bool v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x2 orig_double4x2_bool4x2(bool4x2 v);
+                public delegate global::Unity.Mathematics.double4x2 orig_double4x2_bool4x2(global::Unity.Mathematics.bool4x2 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x2 orig_double4x2_double(double v);
+                public delegate global::Unity.Mathematics.double4x2 orig_double4x2_double(double v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x2 orig_double4x2_double4_double4(double4 c0, double4 c1);
+                public delegate global::Unity.Mathematics.double4x2 orig_double4x2_double4_double4(global::Unity.Mathematics.double4 c0, global::Unity.Mathematics.double4 c1);
 
                 /// <summary>
                 /// Eight elements fill four rows of two: m00 m01, m10 m11, m20 m21, m30 m31.
                 /// </summary>
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x2 orig_double4x2_double_double_double_double_double_double_double_double(double m00, double m01, double m10, double m11, double m20, double m21, double m30, double m31);
+                public delegate global::Unity.Mathematics.double4x2 orig_double4x2_double_double_double_double_double_double_double_double(double m00, double m01, double m10, double m11, double m20, double m21, double m30, double m31);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x2 orig_double4x2_float(float v);
+                public delegate global::Unity.Mathematics.double4x2 orig_double4x2_float(float v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x2 orig_double4x2_float4x2(float4x2 v);
+                public delegate global::Unity.Mathematics.double4x2 orig_double4x2_float4x2(global::Unity.Mathematics.float4x2 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x2 orig_double4x2_int(int v);
+                public delegate global::Unity.Mathematics.double4x2 orig_double4x2_int(int v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x2 orig_double4x2_int4x2(int4x2 v);
+                public delegate global::Unity.Mathematics.double4x2 orig_double4x2_int4x2(global::Unity.Mathematics.int4x2 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x2 orig_double4x2_uint(uint v);
+                public delegate global::Unity.Mathematics.double4x2 orig_double4x2_uint(uint v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x2 orig_double4x2_uint4x2(uint4x2 v);
+                public delegate global::Unity.Mathematics.double4x2 orig_double4x2_uint4x2(global::Unity.Mathematics.uint4x2 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x3 orig_double4x3_bool(bool v);
+                public delegate global::Unity.Mathematics.double4x3 orig_double4x3_bool(bool v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x3 orig_double4x3_bool4x3(bool4x3 v);
+                public delegate global::Unity.Mathematics.double4x3 orig_double4x3_bool4x3(global::Unity.Mathematics.bool4x3 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x3 orig_double4x3_double(double v);
+                public delegate global::Unity.Mathematics.double4x3 orig_double4x3_double(double v);
 
                 /// <summary>
                 /// Three double4 columns make the 4x3 matrix, one column per argument in the order
                 /// c0, c1, c2.
                 /// </summary>
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x3 orig_double4x3_double4_double4_double4(double4 c0, double4 c1, double4 c2);
+                public delegate global::Unity.Mathematics.double4x3 orig_double4x3_double4_double4_double4(global::Unity.Mathematics.double4 c0, global::Unity.Mathematics.double4 c1, global::Unity.Mathematics.double4 c2);
 
                 /// <summary>
                 /// Twelve elements, row by row: each of the four rows gives three values, mRC with
                 /// row R from 0 to 3 and column C from 0 to 2.
                 /// </summary>
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x3 orig_double4x3_double_double_double_double_double_double_double_double_double_double_double_double(double m00, double m01, double m02, double m10, double m11, double m12, double m20, double m21, double m22, double m30, double m31, double m32);
+                public delegate global::Unity.Mathematics.double4x3 orig_double4x3_double_double_double_double_double_double_double_double_double_double_double_double(double m00, double m01, double m02, double m10, double m11, double m12, double m20, double m21, double m22, double m30, double m31, double m32);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x3 orig_double4x3_float(float v);
+                public delegate global::Unity.Mathematics.double4x3 orig_double4x3_float(float v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x3 orig_double4x3_float4x3(float4x3 v);
+                public delegate global::Unity.Mathematics.double4x3 orig_double4x3_float4x3(global::Unity.Mathematics.float4x3 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x3 orig_double4x3_int(int v);
+                public delegate global::Unity.Mathematics.double4x3 orig_double4x3_int(int v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x3 orig_double4x3_int4x3(int4x3 v);
+                public delegate global::Unity.Mathematics.double4x3 orig_double4x3_int4x3(global::Unity.Mathematics.int4x3 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x3 orig_double4x3_uint(uint v);
+                public delegate global::Unity.Mathematics.double4x3 orig_double4x3_uint(uint v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x3 orig_double4x3_uint4x3(uint4x3 v);
+                public delegate global::Unity.Mathematics.double4x3 orig_double4x3_uint4x3(global::Unity.Mathematics.uint4x3 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
                 public delegate double4x4 orig_double4x4_bool(bool v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x4 orig_double4x4_bool4x4(bool4x4 v);
+                public delegate double4x4 orig_double4x4_bool4x4(global::Unity.Mathematics.bool4x4 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
                 public delegate double4x4 orig_double4x4_double(double v);
@@ -483,7 +483,7 @@ namespace On
                 /// Four double4 columns, c0 to c3, give the sixteen elements of the 4x4 matrix.
                 /// </summary>
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x4 orig_double4x4_double4_double4_double4_double4(double4 c0, double4 c1, double4 c2, double4 c3);
+                public delegate double4x4 orig_double4x4_double4_double4_double4_double4(global::Unity.Mathematics.double4 c0, global::Unity.Mathematics.double4 c1, global::Unity.Mathematics.double4 c2, global::Unity.Mathematics.double4 c3);
 
                 /// <summary>
                 /// Sixteen elements in row-major order, m00 to m03 first and m30 to m33 last. The
@@ -497,19 +497,19 @@ namespace On
                 public delegate double4x4 orig_double4x4_float(float v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x4 orig_double4x4_float4x4(float4x4 v);
+                public delegate double4x4 orig_double4x4_float4x4(global::Unity.Mathematics.float4x4 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
                 public delegate double4x4 orig_double4x4_int(int v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x4 orig_double4x4_int4x4(int4x4 v);
+                public delegate double4x4 orig_double4x4_int4x4(global::Unity.Mathematics.int4x4 v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
                 public delegate double4x4 orig_double4x4_uint(uint v);
 
                 [EditorBrowsable((EditorBrowsableState)1)]
-                public delegate double4x4 orig_double4x4_uint4x4(uint4x4 v);
+                public delegate double4x4 orig_double4x4_uint4x4(global::Unity.Mathematics.uint4x4 v);
             }
         }
     }

@@ -1,5 +1,5 @@
 using FidelityFX;
-using FidelityFX.Fsr3;
+using static FidelityFX.Fsr3;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;

@@ -21,8 +21,8 @@ namespace IL.SCPE {
         public static event MonoMod.Cil.ILContext.Manipulator Render {
             // The single PostProcessRenderContext entry picks the Render overload that takes
             // exactly that parameter.
-            add => HookEndpointManager.Modify<On.SCPE.FogRenderer.hook_Render>(typeof(global::SCPE.FogRenderer).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.SCPE.FogRenderer.hook_Render>(typeof(global::SCPE.FogRenderer).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext) }, null), value);
+            add => HookEndpointManager.Modify<On.SCPE.FogRenderer.hook_Render>(typeof(global::SCPE.FogRenderer).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.SCPE.FogRenderer.hook_Render>(typeof(global::SCPE.FogRenderer).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator GetCameraFlags {

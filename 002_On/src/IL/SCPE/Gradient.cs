@@ -30,8 +30,8 @@ namespace IL.SCPE {
         public static event MonoMod.Cil.ILContext.Manipulator IsEnabledAndSupported {
             // The Type array must list PostProcessRenderContext exactly as the On lookup does.
             // Otherwise GetMethod finds a different overload or returns null.
-            add => HookEndpointManager.Modify<On.SCPE.Gradient.hook_IsEnabledAndSupported>(typeof(global::SCPE.Gradient).GetMethod("IsEnabledAndSupported", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.SCPE.Gradient.hook_IsEnabledAndSupported>(typeof(global::SCPE.Gradient).GetMethod("IsEnabledAndSupported", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext) }, null), value);
+            add => HookEndpointManager.Modify<On.SCPE.Gradient.hook_IsEnabledAndSupported>(typeof(global::SCPE.Gradient).GetMethod("IsEnabledAndSupported", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.SCPE.Gradient.hook_IsEnabledAndSupported>(typeof(global::SCPE.Gradient).GetMethod("IsEnabledAndSupported", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator Reset {

@@ -49,10 +49,10 @@ namespace IL.Shapes
         public static event ILContext.Manipulator OnPostRenderBuiltInRP
         {
             add => HookEndpointManager.Modify(typeof(global::Shapes.DrawCommand).GetMethod("OnPostRenderBuiltInRP", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
-                    typeof(UnityEngine.Camera)
+                    typeof(global::UnityEngine.Camera)
                 }, null), value);
             remove => HookEndpointManager.Unmodify(typeof(global::Shapes.DrawCommand).GetMethod("OnPostRenderBuiltInRP", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
-                    typeof(UnityEngine.Camera)
+                    typeof(global::UnityEngine.Camera)
                 }, null), value);
         }
         public static event ILContext.Manipulator Initialize
@@ -61,21 +61,21 @@ namespace IL.Shapes
             // Instance rather than Static. With the wrong flag or parameter list, GetMethod
             // returns null instead of throwing.
             add => HookEndpointManager.Modify(typeof(global::Shapes.DrawCommand).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                    typeof(UnityEngine.Camera),
-                    typeof(UnityEngine.Rendering.CameraEvent)
+                    typeof(global::UnityEngine.Camera),
+                    typeof(global::UnityEngine.Rendering.CameraEvent)
                 }, null), value);
             remove => HookEndpointManager.Unmodify(typeof(global::Shapes.DrawCommand).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                    typeof(UnityEngine.Camera),
-                    typeof(UnityEngine.Rendering.CameraEvent)
+                    typeof(global::UnityEngine.Camera),
+                    typeof(global::UnityEngine.Rendering.CameraEvent)
                 }, null), value);
         }
         public static event ILContext.Manipulator AppendToBuffer
         {
             add => HookEndpointManager.Modify(typeof(global::Shapes.DrawCommand).GetMethod("AppendToBuffer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                    typeof(UnityEngine.Rendering.CommandBuffer)
+                    typeof(global::UnityEngine.Rendering.CommandBuffer)
                 }, null), value);
             remove => HookEndpointManager.Unmodify(typeof(global::Shapes.DrawCommand).GetMethod("AppendToBuffer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                    typeof(UnityEngine.Rendering.CommandBuffer)
+                    typeof(global::UnityEngine.Rendering.CommandBuffer)
                 }, null), value);
         }
         public static event ILContext.Manipulator Clear

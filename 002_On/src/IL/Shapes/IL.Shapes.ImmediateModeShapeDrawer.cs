@@ -27,7 +27,7 @@ namespace IL.Shapes {
 					"DrawShapes",
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 					null,
-					new Type[] { typeof(UnityEngine.Camera) },
+					new Type[] { typeof(global::UnityEngine.Camera) },
 					null
 				),
 				value
@@ -39,7 +39,7 @@ namespace IL.Shapes {
 					"DrawShapes",
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 					null,
-					new Type[] { typeof(UnityEngine.Camera) },
+					new Type[] { typeof(global::UnityEngine.Camera) },
 					null
 				),
 				value
@@ -57,7 +57,7 @@ namespace IL.Shapes {
 					"OnCameraPreRender",
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 					null,
-					new Type[] { typeof(UnityEngine.Camera) },
+					new Type[] { typeof(global::UnityEngine.Camera) },
 					null
 				),
 				value
@@ -69,7 +69,7 @@ namespace IL.Shapes {
 					"OnCameraPreRender",
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
 					null,
-					new Type[] { typeof(UnityEngine.Camera) },
+					new Type[] { typeof(global::UnityEngine.Camera) },
 					null
 				),
 				value

@@ -78,12 +78,12 @@ namespace IL.Shapes
 		{
 			add { HookEndpointManager.Modify<On.Shapes.MetaMpb.hook_PreAppendCheck>(typeof(global::Shapes.MetaMpb).GetMethod("PreAppendCheck", BindingFlags.Instance| BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[2]
 			{
-				typeof(ShapeDrawState),
+				typeof(global::Shapes.ShapeDrawState),
 				typeof(Matrix4x4)
 			}, null), value); }
 			remove { HookEndpointManager.Unmodify<On.Shapes.MetaMpb.hook_PreAppendCheck>(typeof(global::Shapes.MetaMpb).GetMethod("PreAppendCheck", BindingFlags.Instance| BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[2]
 			{
-				typeof(ShapeDrawState),
+				typeof(global::Shapes.ShapeDrawState),
 				typeof(Matrix4x4)
 			}, null), value); }
 		}

@@ -78,16 +78,16 @@ namespace IL.UnityEngine
 
 		public static event ILContext.Manipulator GetShapes_PhysicsShapeGroup2D
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_GetShapes_PhysicsShapeGroup2D>(Method("GetShapes", typeof(PhysicsShapeGroup2D)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_GetShapes_PhysicsShapeGroup2D>(Method("GetShapes", typeof(global::UnityEngine.PhysicsShapeGroup2D)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_GetShapes_PhysicsShapeGroup2D>(Method("GetShapes", typeof(PhysicsShapeGroup2D)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_GetShapes_PhysicsShapeGroup2D>(Method("GetShapes", typeof(global::UnityEngine.PhysicsShapeGroup2D)), value); }
 		}
 
 		public static event ILContext.Manipulator GetShapes_PhysicsShapeGroup2D_int_int
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_GetShapes_PhysicsShapeGroup2D_int_int>(Method("GetShapes", typeof(PhysicsShapeGroup2D), typeof(int), typeof(int)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_GetShapes_PhysicsShapeGroup2D_int_int>(Method("GetShapes", typeof(global::UnityEngine.PhysicsShapeGroup2D), typeof(int), typeof(int)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_GetShapes_PhysicsShapeGroup2D_int_int>(Method("GetShapes", typeof(PhysicsShapeGroup2D), typeof(int), typeof(int)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_GetShapes_PhysicsShapeGroup2D_int_int>(Method("GetShapes", typeof(global::UnityEngine.PhysicsShapeGroup2D), typeof(int), typeof(int)), value); }
 		}
 
 		public static event ILContext.Manipulator GetShapeBounds
@@ -95,9 +95,9 @@ namespace IL.UnityEngine
 			// The event name carries no parameter suffix, yet only the overload taking a
 			// List<Bounds> and two bools is hooked. The type list decides the target, not the
 			// name.
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_GetShapeBounds>(Method("GetShapeBounds", typeof(List<Bounds>), typeof(bool), typeof(bool)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_GetShapeBounds>(Method("GetShapeBounds", typeof(List<global::UnityEngine.Bounds>), typeof(bool), typeof(bool)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_GetShapeBounds>(Method("GetShapeBounds", typeof(List<Bounds>), typeof(bool), typeof(bool)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_GetShapeBounds>(Method("GetShapeBounds", typeof(List<global::UnityEngine.Bounds>), typeof(bool), typeof(bool)), value); }
 		}
 
 		public static event ILContext.Manipulator IsTouching_Collider2D
@@ -109,16 +109,16 @@ namespace IL.UnityEngine
 
 		public static event ILContext.Manipulator IsTouching_Collider2D_ContactFilter2D
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_IsTouching_Collider2D_ContactFilter2D>(Method("IsTouching", typeof(UnityCollider2D), typeof(ContactFilter2D)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_IsTouching_Collider2D_ContactFilter2D>(Method("IsTouching", typeof(UnityCollider2D), typeof(global::UnityEngine.ContactFilter2D)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_IsTouching_Collider2D_ContactFilter2D>(Method("IsTouching", typeof(UnityCollider2D), typeof(ContactFilter2D)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_IsTouching_Collider2D_ContactFilter2D>(Method("IsTouching", typeof(UnityCollider2D), typeof(global::UnityEngine.ContactFilter2D)), value); }
 		}
 
 		public static event ILContext.Manipulator IsTouching_ContactFilter2D
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_IsTouching_ContactFilter2D>(Method("IsTouching", typeof(ContactFilter2D)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_IsTouching_ContactFilter2D>(Method("IsTouching", typeof(global::UnityEngine.ContactFilter2D)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_IsTouching_ContactFilter2D>(Method("IsTouching", typeof(ContactFilter2D)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_IsTouching_ContactFilter2D>(Method("IsTouching", typeof(global::UnityEngine.ContactFilter2D)), value); }
 		}
 
 		/// <summary>
@@ -150,9 +150,9 @@ namespace IL.UnityEngine
 		{
 			// An array parameter is looked up by the array type itself. Passing the element type
 			// would describe a different signature and find nothing.
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Overlap_ContactFilter2D_Collider2DArray>(Method("Overlap", typeof(ContactFilter2D), typeof(UnityCollider2D[])), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Overlap_ContactFilter2D_Collider2DArray>(Method("Overlap", typeof(global::UnityEngine.ContactFilter2D), typeof(UnityCollider2D[])), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Overlap_ContactFilter2D_Collider2DArray>(Method("Overlap", typeof(ContactFilter2D), typeof(UnityCollider2D[])), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Overlap_ContactFilter2D_Collider2DArray>(Method("Overlap", typeof(global::UnityEngine.ContactFilter2D), typeof(UnityCollider2D[])), value); }
 		}
 
 		public static event ILContext.Manipulator Overlap_List1
@@ -166,9 +166,9 @@ namespace IL.UnityEngine
 
 		public static event ILContext.Manipulator Overlap_ContactFilter2D_List1
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Overlap_ContactFilter2D_List1>(Method("Overlap", typeof(ContactFilter2D), typeof(List<UnityCollider2D>)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Overlap_ContactFilter2D_List1>(Method("Overlap", typeof(global::UnityEngine.ContactFilter2D), typeof(List<UnityCollider2D>)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Overlap_ContactFilter2D_List1>(Method("Overlap", typeof(ContactFilter2D), typeof(List<UnityCollider2D>)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Overlap_ContactFilter2D_List1>(Method("Overlap", typeof(global::UnityEngine.ContactFilter2D), typeof(List<UnityCollider2D>)), value); }
 		}
 
 		public static event ILContext.Manipulator Overlap_Vector2_float_List1
@@ -180,65 +180,65 @@ namespace IL.UnityEngine
 
 		public static event ILContext.Manipulator Overlap_Vector2_float_ContactFilter2D_List1
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Overlap_Vector2_float_ContactFilter2D_List1>(Method("Overlap", typeof(Vector2), typeof(float), typeof(ContactFilter2D), typeof(List<UnityCollider2D>)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Overlap_Vector2_float_ContactFilter2D_List1>(Method("Overlap", typeof(Vector2), typeof(float), typeof(global::UnityEngine.ContactFilter2D), typeof(List<UnityCollider2D>)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Overlap_Vector2_float_ContactFilter2D_List1>(Method("Overlap", typeof(Vector2), typeof(float), typeof(ContactFilter2D), typeof(List<UnityCollider2D>)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Overlap_Vector2_float_ContactFilter2D_List1>(Method("Overlap", typeof(Vector2), typeof(float), typeof(global::UnityEngine.ContactFilter2D), typeof(List<UnityCollider2D>)), value); }
 		}
 
 		public static event ILContext.Manipulator Cast_Vector2_RaycastHit2DArray
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Cast_Vector2_RaycastHit2DArray>(Method("Cast", typeof(Vector2), typeof(RaycastHit2D[])), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Cast_Vector2_RaycastHit2DArray>(Method("Cast", typeof(Vector2), typeof(global::UnityEngine.RaycastHit2D[])), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Cast_Vector2_RaycastHit2DArray>(Method("Cast", typeof(Vector2), typeof(RaycastHit2D[])), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Cast_Vector2_RaycastHit2DArray>(Method("Cast", typeof(Vector2), typeof(global::UnityEngine.RaycastHit2D[])), value); }
 		}
 
 		public static event ILContext.Manipulator Cast_Vector2_RaycastHit2DArray_float
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Cast_Vector2_RaycastHit2DArray_float>(Method("Cast", typeof(Vector2), typeof(RaycastHit2D[]), typeof(float)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Cast_Vector2_RaycastHit2DArray_float>(Method("Cast", typeof(Vector2), typeof(global::UnityEngine.RaycastHit2D[]), typeof(float)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Cast_Vector2_RaycastHit2DArray_float>(Method("Cast", typeof(Vector2), typeof(RaycastHit2D[]), typeof(float)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Cast_Vector2_RaycastHit2DArray_float>(Method("Cast", typeof(Vector2), typeof(global::UnityEngine.RaycastHit2D[]), typeof(float)), value); }
 		}
 
 		public static event ILContext.Manipulator Cast_Vector2_RaycastHit2DArray_float_bool
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Cast_Vector2_RaycastHit2DArray_float_bool>(Method("Cast", typeof(Vector2), typeof(RaycastHit2D[]), typeof(float), typeof(bool)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Cast_Vector2_RaycastHit2DArray_float_bool>(Method("Cast", typeof(Vector2), typeof(global::UnityEngine.RaycastHit2D[]), typeof(float), typeof(bool)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Cast_Vector2_RaycastHit2DArray_float_bool>(Method("Cast", typeof(Vector2), typeof(RaycastHit2D[]), typeof(float), typeof(bool)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Cast_Vector2_RaycastHit2DArray_float_bool>(Method("Cast", typeof(Vector2), typeof(global::UnityEngine.RaycastHit2D[]), typeof(float), typeof(bool)), value); }
 		}
 
 		public static event ILContext.Manipulator Cast_Vector2_ContactFilter2D_RaycastHit2DArray
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Cast_Vector2_ContactFilter2D_RaycastHit2DArray>(Method("Cast", typeof(Vector2), typeof(ContactFilter2D), typeof(RaycastHit2D[])), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Cast_Vector2_ContactFilter2D_RaycastHit2DArray>(Method("Cast", typeof(Vector2), typeof(global::UnityEngine.ContactFilter2D), typeof(global::UnityEngine.RaycastHit2D[])), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Cast_Vector2_ContactFilter2D_RaycastHit2DArray>(Method("Cast", typeof(Vector2), typeof(ContactFilter2D), typeof(RaycastHit2D[])), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Cast_Vector2_ContactFilter2D_RaycastHit2DArray>(Method("Cast", typeof(Vector2), typeof(global::UnityEngine.ContactFilter2D), typeof(global::UnityEngine.RaycastHit2D[])), value); }
 		}
 
 		public static event ILContext.Manipulator Cast_Vector2_ContactFilter2D_RaycastHit2DArray_float
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Cast_Vector2_ContactFilter2D_RaycastHit2DArray_float>(Method("Cast", typeof(Vector2), typeof(ContactFilter2D), typeof(RaycastHit2D[]), typeof(float)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Cast_Vector2_ContactFilter2D_RaycastHit2DArray_float>(Method("Cast", typeof(Vector2), typeof(global::UnityEngine.ContactFilter2D), typeof(global::UnityEngine.RaycastHit2D[]), typeof(float)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Cast_Vector2_ContactFilter2D_RaycastHit2DArray_float>(Method("Cast", typeof(Vector2), typeof(ContactFilter2D), typeof(RaycastHit2D[]), typeof(float)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Cast_Vector2_ContactFilter2D_RaycastHit2DArray_float>(Method("Cast", typeof(Vector2), typeof(global::UnityEngine.ContactFilter2D), typeof(global::UnityEngine.RaycastHit2D[]), typeof(float)), value); }
 		}
 
 		public static event ILContext.Manipulator Cast_Vector2_ContactFilter2D_RaycastHit2DArray_float_bool
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Cast_Vector2_ContactFilter2D_RaycastHit2DArray_float_bool>(Method("Cast", typeof(Vector2), typeof(ContactFilter2D), typeof(RaycastHit2D[]), typeof(float), typeof(bool)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Cast_Vector2_ContactFilter2D_RaycastHit2DArray_float_bool>(Method("Cast", typeof(Vector2), typeof(global::UnityEngine.ContactFilter2D), typeof(global::UnityEngine.RaycastHit2D[]), typeof(float), typeof(bool)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Cast_Vector2_ContactFilter2D_RaycastHit2DArray_float_bool>(Method("Cast", typeof(Vector2), typeof(ContactFilter2D), typeof(RaycastHit2D[]), typeof(float), typeof(bool)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Cast_Vector2_ContactFilter2D_RaycastHit2DArray_float_bool>(Method("Cast", typeof(Vector2), typeof(global::UnityEngine.ContactFilter2D), typeof(global::UnityEngine.RaycastHit2D[]), typeof(float), typeof(bool)), value); }
 		}
 
 		public static event ILContext.Manipulator Cast_Vector2_List1_float_bool
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Cast_Vector2_List1_float_bool>(Method("Cast", typeof(Vector2), typeof(List<RaycastHit2D>), typeof(float), typeof(bool)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Cast_Vector2_List1_float_bool>(Method("Cast", typeof(Vector2), typeof(List<global::UnityEngine.RaycastHit2D>), typeof(float), typeof(bool)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Cast_Vector2_List1_float_bool>(Method("Cast", typeof(Vector2), typeof(List<RaycastHit2D>), typeof(float), typeof(bool)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Cast_Vector2_List1_float_bool>(Method("Cast", typeof(Vector2), typeof(List<global::UnityEngine.RaycastHit2D>), typeof(float), typeof(bool)), value); }
 		}
 
 		public static event ILContext.Manipulator Cast_Vector2_ContactFilter2D_List1_float_bool
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Cast_Vector2_ContactFilter2D_List1_float_bool>(Method("Cast", typeof(Vector2), typeof(ContactFilter2D), typeof(List<RaycastHit2D>), typeof(float), typeof(bool)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Cast_Vector2_ContactFilter2D_List1_float_bool>(Method("Cast", typeof(Vector2), typeof(global::UnityEngine.ContactFilter2D), typeof(List<global::UnityEngine.RaycastHit2D>), typeof(float), typeof(bool)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Cast_Vector2_ContactFilter2D_List1_float_bool>(Method("Cast", typeof(Vector2), typeof(ContactFilter2D), typeof(List<RaycastHit2D>), typeof(float), typeof(bool)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Cast_Vector2_ContactFilter2D_List1_float_bool>(Method("Cast", typeof(Vector2), typeof(global::UnityEngine.ContactFilter2D), typeof(List<global::UnityEngine.RaycastHit2D>), typeof(float), typeof(bool)), value); }
 		}
 
 		/// <summary>
@@ -247,72 +247,72 @@ namespace IL.UnityEngine
 		/// </summary>
 		public static event ILContext.Manipulator Cast_Vector2_float_Vector2_List1_float_bool
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Cast_Vector2_float_Vector2_List1_float_bool>(Method("Cast", typeof(Vector2), typeof(float), typeof(Vector2), typeof(List<RaycastHit2D>), typeof(float), typeof(bool)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Cast_Vector2_float_Vector2_List1_float_bool>(Method("Cast", typeof(Vector2), typeof(float), typeof(Vector2), typeof(List<global::UnityEngine.RaycastHit2D>), typeof(float), typeof(bool)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Cast_Vector2_float_Vector2_List1_float_bool>(Method("Cast", typeof(Vector2), typeof(float), typeof(Vector2), typeof(List<RaycastHit2D>), typeof(float), typeof(bool)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Cast_Vector2_float_Vector2_List1_float_bool>(Method("Cast", typeof(Vector2), typeof(float), typeof(Vector2), typeof(List<global::UnityEngine.RaycastHit2D>), typeof(float), typeof(bool)), value); }
 		}
 
 		public static event ILContext.Manipulator Cast_Vector2_float_Vector2_ContactFilter2D_List1_float_bool
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Cast_Vector2_float_Vector2_ContactFilter2D_List1_float_bool>(Method("Cast", typeof(Vector2), typeof(float), typeof(Vector2), typeof(ContactFilter2D), typeof(List<RaycastHit2D>), typeof(float), typeof(bool)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Cast_Vector2_float_Vector2_ContactFilter2D_List1_float_bool>(Method("Cast", typeof(Vector2), typeof(float), typeof(Vector2), typeof(global::UnityEngine.ContactFilter2D), typeof(List<global::UnityEngine.RaycastHit2D>), typeof(float), typeof(bool)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Cast_Vector2_float_Vector2_ContactFilter2D_List1_float_bool>(Method("Cast", typeof(Vector2), typeof(float), typeof(Vector2), typeof(ContactFilter2D), typeof(List<RaycastHit2D>), typeof(float), typeof(bool)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Cast_Vector2_float_Vector2_ContactFilter2D_List1_float_bool>(Method("Cast", typeof(Vector2), typeof(float), typeof(Vector2), typeof(global::UnityEngine.ContactFilter2D), typeof(List<global::UnityEngine.RaycastHit2D>), typeof(float), typeof(bool)), value); }
 		}
 
 		public static event ILContext.Manipulator Raycast_Vector2_RaycastHit2DArray
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_RaycastHit2DArray>(Method("Raycast", typeof(Vector2), typeof(RaycastHit2D[])), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_RaycastHit2DArray>(Method("Raycast", typeof(Vector2), typeof(global::UnityEngine.RaycastHit2D[])), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_RaycastHit2DArray>(Method("Raycast", typeof(Vector2), typeof(RaycastHit2D[])), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_RaycastHit2DArray>(Method("Raycast", typeof(Vector2), typeof(global::UnityEngine.RaycastHit2D[])), value); }
 		}
 
 		public static event ILContext.Manipulator Raycast_Vector2_RaycastHit2DArray_float
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_RaycastHit2DArray_float>(Method("Raycast", typeof(Vector2), typeof(RaycastHit2D[]), typeof(float)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_RaycastHit2DArray_float>(Method("Raycast", typeof(Vector2), typeof(global::UnityEngine.RaycastHit2D[]), typeof(float)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_RaycastHit2DArray_float>(Method("Raycast", typeof(Vector2), typeof(RaycastHit2D[]), typeof(float)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_RaycastHit2DArray_float>(Method("Raycast", typeof(Vector2), typeof(global::UnityEngine.RaycastHit2D[]), typeof(float)), value); }
 		}
 
 		public static event ILContext.Manipulator Raycast_Vector2_RaycastHit2DArray_float_int
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_RaycastHit2DArray_float_int>(Method("Raycast", typeof(Vector2), typeof(RaycastHit2D[]), typeof(float), typeof(int)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_RaycastHit2DArray_float_int>(Method("Raycast", typeof(Vector2), typeof(global::UnityEngine.RaycastHit2D[]), typeof(float), typeof(int)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_RaycastHit2DArray_float_int>(Method("Raycast", typeof(Vector2), typeof(RaycastHit2D[]), typeof(float), typeof(int)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_RaycastHit2DArray_float_int>(Method("Raycast", typeof(Vector2), typeof(global::UnityEngine.RaycastHit2D[]), typeof(float), typeof(int)), value); }
 		}
 
 		public static event ILContext.Manipulator Raycast_Vector2_RaycastHit2DArray_float_int_float
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_RaycastHit2DArray_float_int_float>(Method("Raycast", typeof(Vector2), typeof(RaycastHit2D[]), typeof(float), typeof(int), typeof(float)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_RaycastHit2DArray_float_int_float>(Method("Raycast", typeof(Vector2), typeof(global::UnityEngine.RaycastHit2D[]), typeof(float), typeof(int), typeof(float)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_RaycastHit2DArray_float_int_float>(Method("Raycast", typeof(Vector2), typeof(RaycastHit2D[]), typeof(float), typeof(int), typeof(float)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_RaycastHit2DArray_float_int_float>(Method("Raycast", typeof(Vector2), typeof(global::UnityEngine.RaycastHit2D[]), typeof(float), typeof(int), typeof(float)), value); }
 		}
 
 		public static event ILContext.Manipulator Raycast_Vector2_RaycastHit2DArray_float_int_float_float
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_RaycastHit2DArray_float_int_float_float>(Method("Raycast", typeof(Vector2), typeof(RaycastHit2D[]), typeof(float), typeof(int), typeof(float), typeof(float)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_RaycastHit2DArray_float_int_float_float>(Method("Raycast", typeof(Vector2), typeof(global::UnityEngine.RaycastHit2D[]), typeof(float), typeof(int), typeof(float), typeof(float)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_RaycastHit2DArray_float_int_float_float>(Method("Raycast", typeof(Vector2), typeof(RaycastHit2D[]), typeof(float), typeof(int), typeof(float), typeof(float)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_RaycastHit2DArray_float_int_float_float>(Method("Raycast", typeof(Vector2), typeof(global::UnityEngine.RaycastHit2D[]), typeof(float), typeof(int), typeof(float), typeof(float)), value); }
 		}
 
 		public static event ILContext.Manipulator Raycast_Vector2_ContactFilter2D_RaycastHit2DArray
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_ContactFilter2D_RaycastHit2DArray>(Method("Raycast", typeof(Vector2), typeof(ContactFilter2D), typeof(RaycastHit2D[])), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_ContactFilter2D_RaycastHit2DArray>(Method("Raycast", typeof(Vector2), typeof(global::UnityEngine.ContactFilter2D), typeof(global::UnityEngine.RaycastHit2D[])), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_ContactFilter2D_RaycastHit2DArray>(Method("Raycast", typeof(Vector2), typeof(ContactFilter2D), typeof(RaycastHit2D[])), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_ContactFilter2D_RaycastHit2DArray>(Method("Raycast", typeof(Vector2), typeof(global::UnityEngine.ContactFilter2D), typeof(global::UnityEngine.RaycastHit2D[])), value); }
 		}
 
 		public static event ILContext.Manipulator Raycast_Vector2_ContactFilter2D_RaycastHit2DArray_float
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_ContactFilter2D_RaycastHit2DArray_float>(Method("Raycast", typeof(Vector2), typeof(ContactFilter2D), typeof(RaycastHit2D[]), typeof(float)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_ContactFilter2D_RaycastHit2DArray_float>(Method("Raycast", typeof(Vector2), typeof(global::UnityEngine.ContactFilter2D), typeof(global::UnityEngine.RaycastHit2D[]), typeof(float)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_ContactFilter2D_RaycastHit2DArray_float>(Method("Raycast", typeof(Vector2), typeof(ContactFilter2D), typeof(RaycastHit2D[]), typeof(float)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_ContactFilter2D_RaycastHit2DArray_float>(Method("Raycast", typeof(Vector2), typeof(global::UnityEngine.ContactFilter2D), typeof(global::UnityEngine.RaycastHit2D[]), typeof(float)), value); }
 		}
 
 		public static event ILContext.Manipulator Raycast_Vector2_ContactFilter2D_List1_float
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_ContactFilter2D_List1_float>(Method("Raycast", typeof(Vector2), typeof(ContactFilter2D), typeof(List<RaycastHit2D>), typeof(float)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_ContactFilter2D_List1_float>(Method("Raycast", typeof(Vector2), typeof(global::UnityEngine.ContactFilter2D), typeof(List<global::UnityEngine.RaycastHit2D>), typeof(float)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_ContactFilter2D_List1_float>(Method("Raycast", typeof(Vector2), typeof(ContactFilter2D), typeof(List<RaycastHit2D>), typeof(float)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_Raycast_Vector2_ContactFilter2D_List1_float>(Method("Raycast", typeof(Vector2), typeof(global::UnityEngine.ContactFilter2D), typeof(List<global::UnityEngine.RaycastHit2D>), typeof(float)), value); }
 		}
 
 		public static event ILContext.Manipulator Distance_Collider2D
@@ -356,16 +356,16 @@ namespace IL.UnityEngine
 
 		public static event ILContext.Manipulator GetContacts_ContactFilter2D_ContactPoint2DArray
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_GetContacts_ContactFilter2D_ContactPoint2DArray>(Method("GetContacts", typeof(ContactFilter2D), typeof(ContactPoint2D[])), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_GetContacts_ContactFilter2D_ContactPoint2DArray>(Method("GetContacts", typeof(global::UnityEngine.ContactFilter2D), typeof(ContactPoint2D[])), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_GetContacts_ContactFilter2D_ContactPoint2DArray>(Method("GetContacts", typeof(ContactFilter2D), typeof(ContactPoint2D[])), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_GetContacts_ContactFilter2D_ContactPoint2DArray>(Method("GetContacts", typeof(global::UnityEngine.ContactFilter2D), typeof(ContactPoint2D[])), value); }
 		}
 
 		public static event ILContext.Manipulator GetContacts_ContactFilter2D_List1
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_GetContacts_ContactFilter2D_List1>(Method("GetContacts", typeof(ContactFilter2D), typeof(List<ContactPoint2D>)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_GetContacts_ContactFilter2D_List1>(Method("GetContacts", typeof(global::UnityEngine.ContactFilter2D), typeof(List<ContactPoint2D>)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_GetContacts_ContactFilter2D_List1>(Method("GetContacts", typeof(ContactFilter2D), typeof(List<ContactPoint2D>)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_GetContacts_ContactFilter2D_List1>(Method("GetContacts", typeof(global::UnityEngine.ContactFilter2D), typeof(List<ContactPoint2D>)), value); }
 		}
 
 		public static event ILContext.Manipulator GetContacts_Collider2DArray
@@ -390,9 +390,9 @@ namespace IL.UnityEngine
 
 		public static event ILContext.Manipulator GetContacts_ContactFilter2D_Collider2DArray
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_GetContacts_ContactFilter2D_Collider2DArray>(Method("GetContacts", typeof(ContactFilter2D), typeof(UnityCollider2D[])), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_GetContacts_ContactFilter2D_Collider2DArray>(Method("GetContacts", typeof(global::UnityEngine.ContactFilter2D), typeof(UnityCollider2D[])), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_GetContacts_ContactFilter2D_Collider2DArray>(Method("GetContacts", typeof(ContactFilter2D), typeof(UnityCollider2D[])), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_GetContacts_ContactFilter2D_Collider2DArray>(Method("GetContacts", typeof(global::UnityEngine.ContactFilter2D), typeof(UnityCollider2D[])), value); }
 		}
 
 		/// <summary>
@@ -400,23 +400,23 @@ namespace IL.UnityEngine
 		/// </summary>
 		public static event ILContext.Manipulator GetContacts_ContactFilter2D_List1_1
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_GetContacts_ContactFilter2D_List1_1>(Method("GetContacts", typeof(ContactFilter2D), typeof(List<UnityCollider2D>)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_GetContacts_ContactFilter2D_List1_1>(Method("GetContacts", typeof(global::UnityEngine.ContactFilter2D), typeof(List<UnityCollider2D>)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_GetContacts_ContactFilter2D_List1_1>(Method("GetContacts", typeof(ContactFilter2D), typeof(List<UnityCollider2D>)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_GetContacts_ContactFilter2D_List1_1>(Method("GetContacts", typeof(global::UnityEngine.ContactFilter2D), typeof(List<UnityCollider2D>)), value); }
 		}
 
 		public static event ILContext.Manipulator OverlapCollider_ContactFilter2D_Collider2DArray
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_OverlapCollider_ContactFilter2D_Collider2DArray>(Method("OverlapCollider", typeof(ContactFilter2D), typeof(UnityCollider2D[])), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_OverlapCollider_ContactFilter2D_Collider2DArray>(Method("OverlapCollider", typeof(global::UnityEngine.ContactFilter2D), typeof(UnityCollider2D[])), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_OverlapCollider_ContactFilter2D_Collider2DArray>(Method("OverlapCollider", typeof(ContactFilter2D), typeof(UnityCollider2D[])), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_OverlapCollider_ContactFilter2D_Collider2DArray>(Method("OverlapCollider", typeof(global::UnityEngine.ContactFilter2D), typeof(UnityCollider2D[])), value); }
 		}
 
 		public static event ILContext.Manipulator OverlapCollider_ContactFilter2D_List1
 		{
-			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_OverlapCollider_ContactFilter2D_List1>(Method("OverlapCollider", typeof(ContactFilter2D), typeof(List<UnityCollider2D>)), value); }
+			add { HookEndpointManager.Modify<On.UnityEngine.Collider2D.hook_OverlapCollider_ContactFilter2D_List1>(Method("OverlapCollider", typeof(global::UnityEngine.ContactFilter2D), typeof(List<UnityCollider2D>)), value); }
 
-			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_OverlapCollider_ContactFilter2D_List1>(Method("OverlapCollider", typeof(ContactFilter2D), typeof(List<UnityCollider2D>)), value); }
+			remove { HookEndpointManager.Unmodify<On.UnityEngine.Collider2D.hook_OverlapCollider_ContactFilter2D_List1>(Method("OverlapCollider", typeof(global::UnityEngine.ContactFilter2D), typeof(List<UnityCollider2D>)), value); }
 		}
 
 		/// <summary>

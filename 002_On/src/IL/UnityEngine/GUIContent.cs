@@ -67,11 +67,11 @@ public static class GUIContent
     {
         add
         {
-            HookEndpointManager.Modify<On.UnityEngine.GUIContent.hook_ctor_Texture>(typeof(global::UnityEngine.GUIContent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(Texture) }, null), value);
+            HookEndpointManager.Modify<On.UnityEngine.GUIContent.hook_ctor_Texture>(typeof(global::UnityEngine.GUIContent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(global::UnityEngine.Texture) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<On.UnityEngine.GUIContent.hook_ctor_Texture>(typeof(global::UnityEngine.GUIContent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(Texture) }, null), value);
+            HookEndpointManager.Unmodify<On.UnityEngine.GUIContent.hook_ctor_Texture>(typeof(global::UnityEngine.GUIContent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(global::UnityEngine.Texture) }, null), value);
         }
     }
 
@@ -86,7 +86,7 @@ public static class GUIContent
             HookEndpointManager.Modify<On.UnityEngine.GUIContent.hook_ctor_string_Texture>(typeof(global::UnityEngine.GUIContent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[2]
             {
                 typeof(string),
-                typeof(Texture)
+                typeof(global::UnityEngine.Texture)
             }, null), value);
         }
         remove
@@ -94,7 +94,7 @@ public static class GUIContent
             HookEndpointManager.Unmodify<On.UnityEngine.GUIContent.hook_ctor_string_Texture>(typeof(global::UnityEngine.GUIContent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[2]
             {
                 typeof(string),
-                typeof(Texture)
+                typeof(global::UnityEngine.Texture)
             }, null), value);
         }
     }
@@ -125,7 +125,7 @@ public static class GUIContent
         {
             HookEndpointManager.Modify<On.UnityEngine.GUIContent.hook_ctor_Texture_string>(typeof(global::UnityEngine.GUIContent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[2]
             {
-                typeof(Texture),
+                typeof(global::UnityEngine.Texture),
                 typeof(string)
             }, null), value);
         }
@@ -133,7 +133,7 @@ public static class GUIContent
         {
             HookEndpointManager.Unmodify<On.UnityEngine.GUIContent.hook_ctor_Texture_string>(typeof(global::UnityEngine.GUIContent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[2]
             {
-                typeof(Texture),
+                typeof(global::UnityEngine.Texture),
                 typeof(string)
             }, null), value);
         }
@@ -146,7 +146,7 @@ public static class GUIContent
             HookEndpointManager.Modify<On.UnityEngine.GUIContent.hook_ctor_string_Texture_string>(typeof(global::UnityEngine.GUIContent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[3]
             {
                 typeof(string),
-                typeof(Texture),
+                typeof(global::UnityEngine.Texture),
                 typeof(string)
             }, null), value);
         }
@@ -155,7 +155,7 @@ public static class GUIContent
             HookEndpointManager.Unmodify<On.UnityEngine.GUIContent.hook_ctor_string_Texture_string>(typeof(global::UnityEngine.GUIContent).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[3]
             {
                 typeof(string),
-                typeof(Texture),
+                typeof(global::UnityEngine.Texture),
                 typeof(string)
             }, null), value);
         }
@@ -219,11 +219,11 @@ public static class GUIContent
     {
         add
         {
-            HookEndpointManager.Modify<On.UnityEngine.GUIContent.hook_Temp_Texture>(typeof(global::UnityEngine.GUIContent).GetMethod("Temp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[1] { typeof(Texture) }, null), value);
+            HookEndpointManager.Modify<On.UnityEngine.GUIContent.hook_Temp_Texture>(typeof(global::UnityEngine.GUIContent).GetMethod("Temp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[1] { typeof(global::UnityEngine.Texture) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<On.UnityEngine.GUIContent.hook_Temp_Texture>(typeof(global::UnityEngine.GUIContent).GetMethod("Temp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[1] { typeof(Texture) }, null), value);
+            HookEndpointManager.Unmodify<On.UnityEngine.GUIContent.hook_Temp_Texture>(typeof(global::UnityEngine.GUIContent).GetMethod("Temp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[1] { typeof(global::UnityEngine.Texture) }, null), value);
         }
     }
 
@@ -233,7 +233,7 @@ public static class GUIContent
         {
             HookEndpointManager.Modify<On.UnityEngine.GUIContent.hook_Temp_Texture_string>(typeof(global::UnityEngine.GUIContent).GetMethod("Temp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
-                typeof(Texture),
+                typeof(global::UnityEngine.Texture),
                 typeof(string)
             }, null), value);
         }
@@ -241,7 +241,7 @@ public static class GUIContent
         {
             HookEndpointManager.Unmodify<On.UnityEngine.GUIContent.hook_Temp_Texture_string>(typeof(global::UnityEngine.GUIContent).GetMethod("Temp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
-                typeof(Texture),
+                typeof(global::UnityEngine.Texture),
                 typeof(string)
             }, null), value);
         }
@@ -254,7 +254,7 @@ public static class GUIContent
             HookEndpointManager.Modify<On.UnityEngine.GUIContent.hook_Temp_string_Texture>(typeof(global::UnityEngine.GUIContent).GetMethod("Temp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof(string),
-                typeof(Texture)
+                typeof(global::UnityEngine.Texture)
             }, null), value);
         }
         remove
@@ -262,7 +262,7 @@ public static class GUIContent
             HookEndpointManager.Unmodify<On.UnityEngine.GUIContent.hook_Temp_string_Texture>(typeof(global::UnityEngine.GUIContent).GetMethod("Temp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof(string),
-                typeof(Texture)
+                typeof(global::UnityEngine.Texture)
             }, null), value);
         }
     }
@@ -303,11 +303,11 @@ public static class GUIContent
     {
         add
         {
-            HookEndpointManager.Modify<On.UnityEngine.GUIContent.hook_Temp_TextureArray>(typeof(global::UnityEngine.GUIContent).GetMethod("Temp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[1] { typeof(Texture[]) }, null), value);
+            HookEndpointManager.Modify<On.UnityEngine.GUIContent.hook_Temp_TextureArray>(typeof(global::UnityEngine.GUIContent).GetMethod("Temp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[1] { typeof(global::UnityEngine.Texture[]) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<On.UnityEngine.GUIContent.hook_Temp_TextureArray>(typeof(global::UnityEngine.GUIContent).GetMethod("Temp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[1] { typeof(Texture[]) }, null), value);
+            HookEndpointManager.Unmodify<On.UnityEngine.GUIContent.hook_Temp_TextureArray>(typeof(global::UnityEngine.GUIContent).GetMethod("Temp", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[1] { typeof(global::UnityEngine.Texture[]) }, null), value);
         }
     }
 

@@ -120,8 +120,8 @@ namespace IL.UnityEngine
         {
             // Vector3 and Matrix4x4 are listed in declaration order. The array must keep that
             // order to match Internal_MultiplyPoint.
-            add => HookEndpointManager.Modify<On.UnityEngine.GUIUtility.hook_Internal_MultiplyPoint>(typeof(global::UnityEngine.GUIUtility).GetMethod("Internal_MultiplyPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(Matrix4x4) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.GUIUtility.hook_Internal_MultiplyPoint>(typeof(global::UnityEngine.GUIUtility).GetMethod("Internal_MultiplyPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(Matrix4x4) }, null), value);
+            add => HookEndpointManager.Modify<On.UnityEngine.GUIUtility.hook_Internal_MultiplyPoint>(typeof(global::UnityEngine.GUIUtility).GetMethod("Internal_MultiplyPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(Matrix4x4) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.UnityEngine.GUIUtility.hook_Internal_MultiplyPoint>(typeof(global::UnityEngine.GUIUtility).GetMethod("Internal_MultiplyPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(Matrix4x4) }, null), value);
         }
 
         public static event ILContext.Manipulator GetChanged

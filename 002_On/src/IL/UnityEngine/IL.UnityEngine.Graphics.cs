@@ -109,8 +109,8 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator SetRenderTargetImpl_RenderTargetSetup
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_SetRenderTargetImpl_RenderTargetSetup>(FindMethod("SetRenderTargetImpl", typeof(RenderTargetSetup)), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_SetRenderTargetImpl_RenderTargetSetup>(FindMethod("SetRenderTargetImpl", typeof(RenderTargetSetup)), value); }
+            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_SetRenderTargetImpl_RenderTargetSetup>(FindMethod("SetRenderTargetImpl", typeof(global::UnityEngine.RenderTargetSetup)), value); }
+            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_SetRenderTargetImpl_RenderTargetSetup>(FindMethod("SetRenderTargetImpl", typeof(global::UnityEngine.RenderTargetSetup)), value); }
         }
 
         /// <summary>
@@ -125,8 +125,8 @@ namespace IL.UnityEngine
 
         public static event ILContext.Manipulator SetRenderTargetImpl_RenderTexture_int_CubemapFace_int
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_SetRenderTargetImpl_RenderTexture_int_CubemapFace_int>(FindMethod("SetRenderTargetImpl", typeof(RenderTexture), typeof(int), typeof(CubemapFace), typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_SetRenderTargetImpl_RenderTexture_int_CubemapFace_int>(FindMethod("SetRenderTargetImpl", typeof(RenderTexture), typeof(int), typeof(CubemapFace), typeof(int)), value); }
+            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_SetRenderTargetImpl_RenderTexture_int_CubemapFace_int>(FindMethod("SetRenderTargetImpl", typeof(global::UnityEngine.RenderTexture), typeof(int), typeof(CubemapFace), typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_SetRenderTargetImpl_RenderTexture_int_CubemapFace_int>(FindMethod("SetRenderTargetImpl", typeof(global::UnityEngine.RenderTexture), typeof(int), typeof(CubemapFace), typeof(int)), value); }
         }
 
         public static event ILContext.Manipulator SetRenderTargetImpl_GraphicsTexture_int_CubemapFace_int
@@ -147,8 +147,8 @@ namespace IL.UnityEngine
 
         public static event ILContext.Manipulator SetRenderTarget_RenderTexture_int_CubemapFace_int
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_SetRenderTarget_RenderTexture_int_CubemapFace_int>(FindMethod("SetRenderTarget", typeof(RenderTexture), typeof(int), typeof(CubemapFace), typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_SetRenderTarget_RenderTexture_int_CubemapFace_int>(FindMethod("SetRenderTarget", typeof(RenderTexture), typeof(int), typeof(CubemapFace), typeof(int)), value); }
+            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_SetRenderTarget_RenderTexture_int_CubemapFace_int>(FindMethod("SetRenderTarget", typeof(global::UnityEngine.RenderTexture), typeof(int), typeof(CubemapFace), typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_SetRenderTarget_RenderTexture_int_CubemapFace_int>(FindMethod("SetRenderTarget", typeof(global::UnityEngine.RenderTexture), typeof(int), typeof(CubemapFace), typeof(int)), value); }
         }
 
         public static event ILContext.Manipulator SetRenderTarget_GraphicsTexture_int_CubemapFace_int
@@ -175,8 +175,8 @@ namespace IL.UnityEngine
 
         public static event ILContext.Manipulator SetRenderTarget_RenderTargetSetup
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_SetRenderTarget_RenderTargetSetup>(FindMethod("SetRenderTarget", typeof(RenderTargetSetup)), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_SetRenderTarget_RenderTargetSetup>(FindMethod("SetRenderTarget", typeof(RenderTargetSetup)), value); }
+            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_SetRenderTarget_RenderTargetSetup>(FindMethod("SetRenderTarget", typeof(global::UnityEngine.RenderTargetSetup)), value); }
+            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_SetRenderTarget_RenderTargetSetup>(FindMethod("SetRenderTarget", typeof(global::UnityEngine.RenderTargetSetup)), value); }
         }
 
         /// <summary>
@@ -185,20 +185,20 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator SetRandomWriteTarget_int_RenderTexture
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_SetRandomWriteTarget_int_RenderTexture>(FindMethod("SetRandomWriteTarget", typeof(int), typeof(RenderTexture)), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_SetRandomWriteTarget_int_RenderTexture>(FindMethod("SetRandomWriteTarget", typeof(int), typeof(RenderTexture)), value); }
+            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_SetRandomWriteTarget_int_RenderTexture>(FindMethod("SetRandomWriteTarget", typeof(int), typeof(global::UnityEngine.RenderTexture)), value); }
+            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_SetRandomWriteTarget_int_RenderTexture>(FindMethod("SetRandomWriteTarget", typeof(int), typeof(global::UnityEngine.RenderTexture)), value); }
         }
 
         public static event ILContext.Manipulator SetRandomWriteTarget_int_ComputeBuffer_bool
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_SetRandomWriteTarget_int_ComputeBuffer_bool>(FindMethod("SetRandomWriteTarget", typeof(int), typeof(ComputeBuffer), typeof(bool)), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_SetRandomWriteTarget_int_ComputeBuffer_bool>(FindMethod("SetRandomWriteTarget", typeof(int), typeof(ComputeBuffer), typeof(bool)), value); }
+            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_SetRandomWriteTarget_int_ComputeBuffer_bool>(FindMethod("SetRandomWriteTarget", typeof(int), typeof(global::UnityEngine.ComputeBuffer), typeof(bool)), value); }
+            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_SetRandomWriteTarget_int_ComputeBuffer_bool>(FindMethod("SetRandomWriteTarget", typeof(int), typeof(global::UnityEngine.ComputeBuffer), typeof(bool)), value); }
         }
 
         public static event ILContext.Manipulator SetRandomWriteTarget_int_GraphicsBuffer_bool
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_SetRandomWriteTarget_int_GraphicsBuffer_bool>(FindMethod("SetRandomWriteTarget", typeof(int), typeof(GraphicsBuffer), typeof(bool)), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_SetRandomWriteTarget_int_GraphicsBuffer_bool>(FindMethod("SetRandomWriteTarget", typeof(int), typeof(GraphicsBuffer), typeof(bool)), value); }
+            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_SetRandomWriteTarget_int_GraphicsBuffer_bool>(FindMethod("SetRandomWriteTarget", typeof(int), typeof(global::UnityEngine.GraphicsBuffer), typeof(bool)), value); }
+            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_SetRandomWriteTarget_int_GraphicsBuffer_bool>(FindMethod("SetRandomWriteTarget", typeof(int), typeof(global::UnityEngine.GraphicsBuffer), typeof(bool)), value); }
         }
 
         /// <summary>
@@ -208,20 +208,20 @@ namespace IL.UnityEngine
         /// </summary>
         public static event ILContext.Manipulator CopyTexture_Texture_Texture
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_CopyTexture_Texture_Texture>(FindMethod("CopyTexture", typeof(Texture), typeof(Texture)), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_CopyTexture_Texture_Texture>(FindMethod("CopyTexture", typeof(Texture), typeof(Texture)), value); }
+            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_CopyTexture_Texture_Texture>(FindMethod("CopyTexture", typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Texture)), value); }
+            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_CopyTexture_Texture_Texture>(FindMethod("CopyTexture", typeof(global::UnityEngine.Texture), typeof(global::UnityEngine.Texture)), value); }
         }
 
         public static event ILContext.Manipulator CopyTexture_Texture_int_Texture_int
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_CopyTexture_Texture_int_Texture_int>(FindMethod("CopyTexture", typeof(Texture), typeof(int), typeof(Texture), typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_CopyTexture_Texture_int_Texture_int>(FindMethod("CopyTexture", typeof(Texture), typeof(int), typeof(Texture), typeof(int)), value); }
+            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_CopyTexture_Texture_int_Texture_int>(FindMethod("CopyTexture", typeof(global::UnityEngine.Texture), typeof(int), typeof(global::UnityEngine.Texture), typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_CopyTexture_Texture_int_Texture_int>(FindMethod("CopyTexture", typeof(global::UnityEngine.Texture), typeof(int), typeof(global::UnityEngine.Texture), typeof(int)), value); }
         }
 
         public static event ILContext.Manipulator CopyTexture_Texture_int_int_Texture_int_int
         {
-            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_CopyTexture_Texture_int_int_Texture_int_int>(FindMethod("CopyTexture", typeof(Texture), typeof(int), typeof(int), typeof(Texture), typeof(int), typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_CopyTexture_Texture_int_int_Texture_int_int>(FindMethod("CopyTexture", typeof(Texture), typeof(int), typeof(int), typeof(Texture), typeof(int), typeof(int)), value); }
+            add { HookEndpointManager.Modify<On.UnityEngine.Graphics.hook_CopyTexture_Texture_int_int_Texture_int_int>(FindMethod("CopyTexture", typeof(global::UnityEngine.Texture), typeof(int), typeof(int), typeof(global::UnityEngine.Texture), typeof(int), typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify<On.UnityEngine.Graphics.hook_CopyTexture_Texture_int_int_Texture_int_int>(FindMethod("CopyTexture", typeof(global::UnityEngine.Texture), typeof(int), typeof(int), typeof(global::UnityEngine.Texture), typeof(int), typeof(int)), value); }
         }
     }
 }

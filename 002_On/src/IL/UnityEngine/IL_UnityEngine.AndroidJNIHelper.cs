@@ -237,14 +237,14 @@ public static class AndroidJNIHelper
         {
             HookEndpointManager.Modify<On.UnityEngine.AndroidJNIHelper.hook_CreateJavaRunnable>(typeof(global::UnityEngine.AndroidJNIHelper).GetMethod("CreateJavaRunnable", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
             {
-                typeof(AndroidJavaRunnable)
+                typeof(global::UnityEngine.AndroidJavaRunnable)
             }, null), value);
         }
         remove
         {
             HookEndpointManager.Unmodify<On.UnityEngine.AndroidJNIHelper.hook_CreateJavaRunnable>(typeof(global::UnityEngine.AndroidJNIHelper).GetMethod("CreateJavaRunnable", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
             {
-                typeof(AndroidJavaRunnable)
+                typeof(global::UnityEngine.AndroidJavaRunnable)
             }, null), value);
         }
     }
@@ -258,14 +258,14 @@ public static class AndroidJNIHelper
         {
             HookEndpointManager.Modify<On.UnityEngine.AndroidJNIHelper.hook_CreateJavaProxy>(typeof(global::UnityEngine.AndroidJNIHelper).GetMethod("CreateJavaProxy", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
             {
-                typeof(AndroidJavaProxy)
+                typeof(global::UnityEngine.AndroidJavaProxy)
             }, null), value);
         }
         remove
         {
             HookEndpointManager.Unmodify<On.UnityEngine.AndroidJNIHelper.hook_CreateJavaProxy>(typeof(global::UnityEngine.AndroidJNIHelper).GetMethod("CreateJavaProxy", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
             {
-                typeof(AndroidJavaProxy)
+                typeof(global::UnityEngine.AndroidJavaProxy)
             }, null), value);
         }
     }

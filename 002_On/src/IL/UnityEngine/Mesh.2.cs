@@ -22,10 +22,10 @@ namespace IL.UnityEngine {
       // same-named SetUVs overloads rests entirely on that array. Instance is required here, and
       // if no method matches the flags and types, GetMethod returns null. This two-argument
       // Vector4 form is a different overload from the four- and five-argument ones below.
-      add => HookEndpointManager.Modify<On.UnityEngine.Mesh.hook_SetUVs_int_Vector4Array>(typeof(global::UnityEngine.Mesh).GetMethod("SetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(Vector4[]) }, null), value);
+      add => HookEndpointManager.Modify<On.UnityEngine.Mesh.hook_SetUVs_int_Vector4Array>(typeof(global::UnityEngine.Mesh).GetMethod("SetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::UnityEngine.Vector4[]) }, null), value);
       // Removal repeats the lookup of the add accessor word for word. If the two Type arrays or
       // flag sets drift apart, removal no longer targets the method the rewrite was applied to.
-      remove => HookEndpointManager.Unmodify<On.UnityEngine.Mesh.hook_SetUVs_int_Vector4Array>(typeof(global::UnityEngine.Mesh).GetMethod("SetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(Vector4[]) }, null), value);
+      remove => HookEndpointManager.Unmodify<On.UnityEngine.Mesh.hook_SetUVs_int_Vector4Array>(typeof(global::UnityEngine.Mesh).GetMethod("SetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::UnityEngine.Vector4[]) }, null), value);
     }
     /// <summary>
     /// <para>Set the UVs for a given mesh channel.</para>
@@ -57,8 +57,8 @@ namespace IL.UnityEngine {
     /// <param name="channel">UV channel to set. Channels 0..3 are general-purpose texture coordinate sets, use them for your needs. Channel 4 is only used when performing lightmapping, to store input lightmap UVs.</param>
     /// <param name="uvs">UVs to assign. Can be specified as 2D (Vector2), 3D (Vector3) or 4D (Vector4) coordinates.</param>
     public static event ILContext.Manipulator SetUVs_int_Vector3Array_int_int {
-      add => HookEndpointManager.Modify<On.UnityEngine.Mesh.hook_SetUVs_int_Vector3Array_int_int>(typeof(global::UnityEngine.Mesh).GetMethod("SetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(Vector3[]), typeof(int), typeof(int) }, null), value);
-      remove => HookEndpointManager.Unmodify<On.UnityEngine.Mesh.hook_SetUVs_int_Vector3Array_int_int>(typeof(global::UnityEngine.Mesh).GetMethod("SetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(Vector3[]), typeof(int), typeof(int) }, null), value);
+      add => HookEndpointManager.Modify<On.UnityEngine.Mesh.hook_SetUVs_int_Vector3Array_int_int>(typeof(global::UnityEngine.Mesh).GetMethod("SetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::UnityEngine.Vector3[]), typeof(int), typeof(int) }, null), value);
+      remove => HookEndpointManager.Unmodify<On.UnityEngine.Mesh.hook_SetUVs_int_Vector3Array_int_int>(typeof(global::UnityEngine.Mesh).GetMethod("SetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::UnityEngine.Vector3[]), typeof(int), typeof(int) }, null), value);
     }
     /// <summary>
     /// <para>Set the UVs for a given mesh channel.</para>
@@ -68,8 +68,8 @@ namespace IL.UnityEngine {
     public static event ILContext.Manipulator SetUVs_int_Vector3Array_int_int_MeshUpdateFlags {
       // Same rule as the Vector2 form: with MeshUpdateFlags appended this resolves a different
       // overload from the plain Vector3 one in the previous event.
-      add => HookEndpointManager.Modify<On.UnityEngine.Mesh.hook_SetUVs_int_Vector3Array_int_int_MeshUpdateFlags>(typeof(global::UnityEngine.Mesh).GetMethod("SetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(Vector3[]), typeof(int), typeof(int), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
-      remove => HookEndpointManager.Unmodify<On.UnityEngine.Mesh.hook_SetUVs_int_Vector3Array_int_int_MeshUpdateFlags>(typeof(global::UnityEngine.Mesh).GetMethod("SetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(Vector3[]), typeof(int), typeof(int), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
+      add => HookEndpointManager.Modify<On.UnityEngine.Mesh.hook_SetUVs_int_Vector3Array_int_int_MeshUpdateFlags>(typeof(global::UnityEngine.Mesh).GetMethod("SetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::UnityEngine.Vector3[]), typeof(int), typeof(int), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
+      remove => HookEndpointManager.Unmodify<On.UnityEngine.Mesh.hook_SetUVs_int_Vector3Array_int_int_MeshUpdateFlags>(typeof(global::UnityEngine.Mesh).GetMethod("SetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::UnityEngine.Vector3[]), typeof(int), typeof(int), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
     }
     /// <summary>
     /// <para>Set the UVs for a given mesh channel.</para>
@@ -77,8 +77,8 @@ namespace IL.UnityEngine {
     /// <param name="channel">UV channel to set. Channels 0..3 are general-purpose texture coordinate sets, use them for your needs. Channel 4 is only used when performing lightmapping, to store input lightmap UVs.</param>
     /// <param name="uvs">UVs to assign. Can be specified as 2D (Vector2), 3D (Vector3) or 4D (Vector4) coordinates.</param>
     public static event ILContext.Manipulator SetUVs_int_Vector4Array_int_int {
-      add => HookEndpointManager.Modify<On.UnityEngine.Mesh.hook_SetUVs_int_Vector4Array_int_int>(typeof(global::UnityEngine.Mesh).GetMethod("SetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(Vector4[]), typeof(int), typeof(int) }, null), value);
-      remove => HookEndpointManager.Unmodify<On.UnityEngine.Mesh.hook_SetUVs_int_Vector4Array_int_int>(typeof(global::UnityEngine.Mesh).GetMethod("SetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(Vector4[]), typeof(int), typeof(int) }, null), value);
+      add => HookEndpointManager.Modify<On.UnityEngine.Mesh.hook_SetUVs_int_Vector4Array_int_int>(typeof(global::UnityEngine.Mesh).GetMethod("SetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::UnityEngine.Vector4[]), typeof(int), typeof(int) }, null), value);
+      remove => HookEndpointManager.Unmodify<On.UnityEngine.Mesh.hook_SetUVs_int_Vector4Array_int_int>(typeof(global::UnityEngine.Mesh).GetMethod("SetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::UnityEngine.Vector4[]), typeof(int), typeof(int) }, null), value);
     }
     /// <summary>
     /// <para>Set the UVs for a given mesh channel.</para>
@@ -88,8 +88,8 @@ namespace IL.UnityEngine {
     public static event ILContext.Manipulator SetUVs_int_Vector4Array_int_int_MeshUpdateFlags {
       // Same rule again for Vector4. Without the flags type this lookup would collide with the
       // previous event's overload.
-      add => HookEndpointManager.Modify<On.UnityEngine.Mesh.hook_SetUVs_int_Vector4Array_int_int_MeshUpdateFlags>(typeof(global::UnityEngine.Mesh).GetMethod("SetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(Vector4[]), typeof(int), typeof(int), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
-      remove => HookEndpointManager.Unmodify<On.UnityEngine.Mesh.hook_SetUVs_int_Vector4Array_int_int_MeshUpdateFlags>(typeof(global::UnityEngine.Mesh).GetMethod("SetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(Vector4[]), typeof(int), typeof(int), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
+      add => HookEndpointManager.Modify<On.UnityEngine.Mesh.hook_SetUVs_int_Vector4Array_int_int_MeshUpdateFlags>(typeof(global::UnityEngine.Mesh).GetMethod("SetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::UnityEngine.Vector4[]), typeof(int), typeof(int), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
+      remove => HookEndpointManager.Unmodify<On.UnityEngine.Mesh.hook_SetUVs_int_Vector4Array_int_int_MeshUpdateFlags>(typeof(global::UnityEngine.Mesh).GetMethod("SetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::UnityEngine.Vector4[]), typeof(int), typeof(int), typeof(global::UnityEngine.Rendering.MeshUpdateFlags) }, null), value);
     }
     /// <summary>
     /// <para>Obtains a vertex attribute.</para>
@@ -107,16 +107,16 @@ namespace IL.UnityEngine {
     /// </summary>
     /// <param name="channel">Mesh channel to retrieve data for.</param>
     public static event ILContext.Manipulator GetUVs_int_List1_1 {
-      add => HookEndpointManager.Modify<On.UnityEngine.Mesh.hook_GetUVs_int_List1_1>(typeof(global::UnityEngine.Mesh).GetMethod("GetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(List<Vector3>) }, null), value);
-      remove => HookEndpointManager.Unmodify<On.UnityEngine.Mesh.hook_GetUVs_int_List1_1>(typeof(global::UnityEngine.Mesh).GetMethod("GetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(List<Vector3>) }, null), value);
+      add => HookEndpointManager.Modify<On.UnityEngine.Mesh.hook_GetUVs_int_List1_1>(typeof(global::UnityEngine.Mesh).GetMethod("GetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(List<global::UnityEngine.Vector3>) }, null), value);
+      remove => HookEndpointManager.Unmodify<On.UnityEngine.Mesh.hook_GetUVs_int_List1_1>(typeof(global::UnityEngine.Mesh).GetMethod("GetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(List<global::UnityEngine.Vector3>) }, null), value);
     }
     /// <summary>
     /// <para>Obtains a vertex attribute.</para>
     /// </summary>
     /// <param name="channel">Mesh channel to retrieve data for.</param>
     public static event ILContext.Manipulator GetUVs_int_List1_2 {
-      add => HookEndpointManager.Modify<On.UnityEngine.Mesh.hook_GetUVs_int_List1_2>(typeof(global::UnityEngine.Mesh).GetMethod("GetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(List<Vector4>) }, null), value);
-      remove => HookEndpointManager.Unmodify<On.UnityEngine.Mesh.hook_GetUVs_int_List1_2>(typeof(global::UnityEngine.Mesh).GetMethod("GetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(List<Vector4>) }, null), value);
+      add => HookEndpointManager.Modify<On.UnityEngine.Mesh.hook_GetUVs_int_List1_2>(typeof(global::UnityEngine.Mesh).GetMethod("GetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(List<global::UnityEngine.Vector4>) }, null), value);
+      remove => HookEndpointManager.Unmodify<On.UnityEngine.Mesh.hook_GetUVs_int_List1_2>(typeof(global::UnityEngine.Mesh).GetMethod("GetUVs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(List<global::UnityEngine.Vector4>) }, null), value);
     }
     /// <summary>
     /// <para>Returns the structure of the mesh vertex buffer.</para>

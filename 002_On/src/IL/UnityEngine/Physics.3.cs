@@ -21,7 +21,7 @@ namespace IL.UnityEngine {
                 // matches, it returns null.
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_SphereCast_Ray_float>(typeof(global::UnityEngine.Physics).GetMethod("SphereCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Ray),
+                    typeof(global::UnityEngine.Ray),
                     typeof(float)
                 }, null), value);
             }
@@ -31,7 +31,7 @@ namespace IL.UnityEngine {
                 // different overload from the one it was put on.
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_SphereCast_Ray_float>(typeof(global::UnityEngine.Physics).GetMethod("SphereCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Ray),
+                    typeof(global::UnityEngine.Ray),
                     typeof(float)
                 }, null), value);
             }
@@ -49,7 +49,7 @@ namespace IL.UnityEngine {
                 // without MakeByRefType would match no overload.
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_SphereCast_Ray_float_refRaycastHit_float_int_QueryTriggerInteraction>(typeof(global::UnityEngine.Physics).GetMethod("SphereCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Ray),
+                    typeof(global::UnityEngine.Ray),
                     typeof(float),
                     typeof(RaycastHit).MakeByRefType(),
                     typeof(float),
@@ -60,7 +60,7 @@ namespace IL.UnityEngine {
             remove {
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_SphereCast_Ray_float_refRaycastHit_float_int_QueryTriggerInteraction>(typeof(global::UnityEngine.Physics).GetMethod("SphereCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Ray),
+                    typeof(global::UnityEngine.Ray),
                     typeof(float),
                     typeof(RaycastHit).MakeByRefType(),
                     typeof(float),
@@ -78,7 +78,7 @@ namespace IL.UnityEngine {
             add {
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_SphereCast_Ray_float_refRaycastHit_float_int>(typeof(global::UnityEngine.Physics).GetMethod("SphereCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Ray),
+                    typeof(global::UnityEngine.Ray),
                     typeof(float),
                     typeof(RaycastHit).MakeByRefType(),
                     typeof(float),
@@ -88,7 +88,7 @@ namespace IL.UnityEngine {
             remove {
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_SphereCast_Ray_float_refRaycastHit_float_int>(typeof(global::UnityEngine.Physics).GetMethod("SphereCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Ray),
+                    typeof(global::UnityEngine.Ray),
                     typeof(float),
                     typeof(RaycastHit).MakeByRefType(),
                     typeof(float),
@@ -104,7 +104,7 @@ namespace IL.UnityEngine {
             add {
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_SphereCast_Ray_float_refRaycastHit_float>(typeof(global::UnityEngine.Physics).GetMethod("SphereCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Ray),
+                    typeof(global::UnityEngine.Ray),
                     typeof(float),
                     typeof(RaycastHit).MakeByRefType(),
                     typeof(float)
@@ -113,7 +113,7 @@ namespace IL.UnityEngine {
             remove {
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_SphereCast_Ray_float_refRaycastHit_float>(typeof(global::UnityEngine.Physics).GetMethod("SphereCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Ray),
+                    typeof(global::UnityEngine.Ray),
                     typeof(float),
                     typeof(RaycastHit).MakeByRefType(),
                     typeof(float)
@@ -128,7 +128,7 @@ namespace IL.UnityEngine {
             add {
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_SphereCast_Ray_float_refRaycastHit>(typeof(global::UnityEngine.Physics).GetMethod("SphereCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Ray),
+                    typeof(global::UnityEngine.Ray),
                     typeof(float),
                     typeof(RaycastHit).MakeByRefType()
                 }, null), value);
@@ -136,7 +136,7 @@ namespace IL.UnityEngine {
             remove {
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_SphereCast_Ray_float_refRaycastHit>(typeof(global::UnityEngine.Physics).GetMethod("SphereCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Ray),
+                    typeof(global::UnityEngine.Ray),
                     typeof(float),
                     typeof(RaycastHit).MakeByRefType()
                 }, null), value);
@@ -152,10 +152,10 @@ namespace IL.UnityEngine {
             add {
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_BoxCast_Vector3_Vector3_Vector3_Quaternion_float_int_QueryTriggerInteraction>(typeof(global::UnityEngine.Physics).GetMethod("BoxCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Quaternion),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Quaternion),
                     typeof(float),
                     typeof(int),
                     typeof(QueryTriggerInteraction)
@@ -164,10 +164,10 @@ namespace IL.UnityEngine {
             remove {
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_BoxCast_Vector3_Vector3_Vector3_Quaternion_float_int_QueryTriggerInteraction>(typeof(global::UnityEngine.Physics).GetMethod("BoxCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Quaternion),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Quaternion),
                     typeof(float),
                     typeof(int),
                     typeof(QueryTriggerInteraction)
@@ -182,10 +182,10 @@ namespace IL.UnityEngine {
             add {
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_BoxCast_Vector3_Vector3_Vector3_Quaternion_float_int>(typeof(global::UnityEngine.Physics).GetMethod("BoxCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Quaternion),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Quaternion),
                     typeof(float),
                     typeof(int)
                 }, null), value);
@@ -193,10 +193,10 @@ namespace IL.UnityEngine {
             remove {
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_BoxCast_Vector3_Vector3_Vector3_Quaternion_float_int>(typeof(global::UnityEngine.Physics).GetMethod("BoxCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Quaternion),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Quaternion),
                     typeof(float),
                     typeof(int)
                 }, null), value);
@@ -210,20 +210,20 @@ namespace IL.UnityEngine {
             add {
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_BoxCast_Vector3_Vector3_Vector3_Quaternion_float>(typeof(global::UnityEngine.Physics).GetMethod("BoxCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Quaternion),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Quaternion),
                     typeof(float)
                 }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_BoxCast_Vector3_Vector3_Vector3_Quaternion_float>(typeof(global::UnityEngine.Physics).GetMethod("BoxCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Quaternion),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Quaternion),
                     typeof(float)
                 }, null), value);
             }
@@ -236,19 +236,19 @@ namespace IL.UnityEngine {
             add {
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_BoxCast_Vector3_Vector3_Vector3_Quaternion>(typeof(global::UnityEngine.Physics).GetMethod("BoxCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Quaternion)
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Quaternion)
                 }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_BoxCast_Vector3_Vector3_Vector3_Quaternion>(typeof(global::UnityEngine.Physics).GetMethod("BoxCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Quaternion)
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Quaternion)
                 }, null), value);
             }
         }
@@ -262,17 +262,17 @@ namespace IL.UnityEngine {
             add {
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_BoxCast_Vector3_Vector3_Vector3>(typeof(global::UnityEngine.Physics).GetMethod("BoxCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Vector3)
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3)
                 }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_BoxCast_Vector3_Vector3_Vector3>(typeof(global::UnityEngine.Physics).GetMethod("BoxCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Vector3)
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3)
                 }, null), value);
             }
         }
@@ -288,11 +288,11 @@ namespace IL.UnityEngine {
                 // declared order, so moving it to another position breaks the match.
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_BoxCast_Vector3_Vector3_Vector3_refRaycastHit_Quaternion_float_int_QueryTriggerInteraction>(typeof(global::UnityEngine.Physics).GetMethod("BoxCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
                     typeof(RaycastHit).MakeByRefType(),
-                    typeof(Quaternion),
+                    typeof(global::UnityEngine.Quaternion),
                     typeof(float),
                     typeof(int),
                     typeof(QueryTriggerInteraction)
@@ -301,11 +301,11 @@ namespace IL.UnityEngine {
             remove {
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_BoxCast_Vector3_Vector3_Vector3_refRaycastHit_Quaternion_float_int_QueryTriggerInteraction>(typeof(global::UnityEngine.Physics).GetMethod("BoxCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
                     typeof(RaycastHit).MakeByRefType(),
-                    typeof(Quaternion),
+                    typeof(global::UnityEngine.Quaternion),
                     typeof(float),
                     typeof(int),
                     typeof(QueryTriggerInteraction)
@@ -320,11 +320,11 @@ namespace IL.UnityEngine {
             add {
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_BoxCast_Vector3_Vector3_Vector3_refRaycastHit_Quaternion_float_int>(typeof(global::UnityEngine.Physics).GetMethod("BoxCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
                     typeof(RaycastHit).MakeByRefType(),
-                    typeof(Quaternion),
+                    typeof(global::UnityEngine.Quaternion),
                     typeof(float),
                     typeof(int)
                 }, null), value);
@@ -332,11 +332,11 @@ namespace IL.UnityEngine {
             remove {
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_BoxCast_Vector3_Vector3_Vector3_refRaycastHit_Quaternion_float_int>(typeof(global::UnityEngine.Physics).GetMethod("BoxCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
                     typeof(RaycastHit).MakeByRefType(),
-                    typeof(Quaternion),
+                    typeof(global::UnityEngine.Quaternion),
                     typeof(float),
                     typeof(int)
                 }, null), value);
@@ -350,22 +350,22 @@ namespace IL.UnityEngine {
             add {
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_BoxCast_Vector3_Vector3_Vector3_refRaycastHit_Quaternion_float>(typeof(global::UnityEngine.Physics).GetMethod("BoxCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
                     typeof(RaycastHit).MakeByRefType(),
-                    typeof(Quaternion),
+                    typeof(global::UnityEngine.Quaternion),
                     typeof(float)
                 }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_BoxCast_Vector3_Vector3_Vector3_refRaycastHit_Quaternion_float>(typeof(global::UnityEngine.Physics).GetMethod("BoxCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
                     typeof(RaycastHit).MakeByRefType(),
-                    typeof(Quaternion),
+                    typeof(global::UnityEngine.Quaternion),
                     typeof(float)
                 }, null), value);
             }
@@ -378,21 +378,21 @@ namespace IL.UnityEngine {
             add {
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_BoxCast_Vector3_Vector3_Vector3_refRaycastHit_Quaternion>(typeof(global::UnityEngine.Physics).GetMethod("BoxCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
                     typeof(RaycastHit).MakeByRefType(),
-                    typeof(Quaternion)
+                    typeof(global::UnityEngine.Quaternion)
                 }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_BoxCast_Vector3_Vector3_Vector3_refRaycastHit_Quaternion>(typeof(global::UnityEngine.Physics).GetMethod("BoxCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
                     typeof(RaycastHit).MakeByRefType(),
-                    typeof(Quaternion)
+                    typeof(global::UnityEngine.Quaternion)
                 }, null), value);
             }
         }
@@ -404,18 +404,18 @@ namespace IL.UnityEngine {
             add {
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_BoxCast_Vector3_Vector3_Vector3_refRaycastHit>(typeof(global::UnityEngine.Physics).GetMethod("BoxCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
                     typeof(RaycastHit).MakeByRefType()
                 }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_BoxCast_Vector3_Vector3_Vector3_refRaycastHit>(typeof(global::UnityEngine.Physics).GetMethod("BoxCast", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
-                    typeof(Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
                     typeof(RaycastHit).MakeByRefType()
                 }, null), value);
             }
@@ -430,8 +430,8 @@ namespace IL.UnityEngine {
             add {
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_RaycastAll_Vector3_Vector3_float_int_QueryTriggerInteraction>(typeof(global::UnityEngine.Physics).GetMethod("RaycastAll", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
                     typeof(float),
                     typeof(int),
                     typeof(QueryTriggerInteraction)
@@ -440,8 +440,8 @@ namespace IL.UnityEngine {
             remove {
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_RaycastAll_Vector3_Vector3_float_int_QueryTriggerInteraction>(typeof(global::UnityEngine.Physics).GetMethod("RaycastAll", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
                     typeof(float),
                     typeof(int),
                     typeof(QueryTriggerInteraction)
@@ -456,8 +456,8 @@ namespace IL.UnityEngine {
             add {
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_RaycastAll_Vector3_Vector3_float_int>(typeof(global::UnityEngine.Physics).GetMethod("RaycastAll", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
                     typeof(float),
                     typeof(int)
                 }, null), value);
@@ -465,8 +465,8 @@ namespace IL.UnityEngine {
             remove {
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_RaycastAll_Vector3_Vector3_float_int>(typeof(global::UnityEngine.Physics).GetMethod("RaycastAll", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
                     typeof(float),
                     typeof(int)
                 }, null), value);
@@ -480,16 +480,16 @@ namespace IL.UnityEngine {
             add {
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_RaycastAll_Vector3_Vector3_float>(typeof(global::UnityEngine.Physics).GetMethod("RaycastAll", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
                     typeof(float)
                 }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_RaycastAll_Vector3_Vector3_float>(typeof(global::UnityEngine.Physics).GetMethod("RaycastAll", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
                     typeof(float)
                 }, null), value);
             }
@@ -502,15 +502,15 @@ namespace IL.UnityEngine {
             add {
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_RaycastAll_Vector3_Vector3>(typeof(global::UnityEngine.Physics).GetMethod("RaycastAll", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3)
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3)
                 }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_RaycastAll_Vector3_Vector3>(typeof(global::UnityEngine.Physics).GetMethod("RaycastAll", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3)
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3)
                 }, null), value);
             }
         }
@@ -523,7 +523,7 @@ namespace IL.UnityEngine {
             add {
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_RaycastAll_Ray_float_int_QueryTriggerInteraction>(typeof(global::UnityEngine.Physics).GetMethod("RaycastAll", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Ray),
+                    typeof(global::UnityEngine.Ray),
                     typeof(float),
                     typeof(int),
                     typeof(QueryTriggerInteraction)
@@ -532,7 +532,7 @@ namespace IL.UnityEngine {
             remove {
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_RaycastAll_Ray_float_int_QueryTriggerInteraction>(typeof(global::UnityEngine.Physics).GetMethod("RaycastAll", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Ray),
+                    typeof(global::UnityEngine.Ray),
                     typeof(float),
                     typeof(int),
                     typeof(QueryTriggerInteraction)
@@ -547,7 +547,7 @@ namespace IL.UnityEngine {
             add {
                 HookEndpointManager.Modify<On.UnityEngine.Physics.hook_RaycastAll_Ray_float_int>(typeof(global::UnityEngine.Physics).GetMethod("RaycastAll", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Ray),
+                    typeof(global::UnityEngine.Ray),
                     typeof(float),
                     typeof(int)
                 }, null), value);
@@ -555,7 +555,7 @@ namespace IL.UnityEngine {
             remove {
                 HookEndpointManager.Unmodify<On.UnityEngine.Physics.hook_RaycastAll_Ray_float_int>(typeof(global::UnityEngine.Physics).GetMethod("RaycastAll", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.DefaultBinder, new Type[]
                 {
-                    typeof(Ray),
+                    typeof(global::UnityEngine.Ray),
                     typeof(float),
                     typeof(int)
                 }, null), value);

@@ -82,14 +82,14 @@ namespace IL.UnityEngine
 				typeof(Rect),
 				typeof(Vector2),
 				typeof(float),
-				typeof(Texture2D)
+				typeof(global::UnityEngine.Texture2D)
 			}, null), value);
 			remove => HookEndpointManager.Unmodify<global::On.UnityEngine.Sprite.hook_CreateSpriteWithoutTextureScripting>(typeof(global::UnityEngine.Sprite).GetMethod("CreateSpriteWithoutTextureScripting", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
 				typeof(Rect),
 				typeof(Vector2),
 				typeof(float),
-				typeof(Texture2D)
+				typeof(global::UnityEngine.Texture2D)
 			}, null), value);
 		}
 		/// <summary>
@@ -100,25 +100,25 @@ namespace IL.UnityEngine
 		{
 			add => HookEndpointManager.Modify<global::On.UnityEngine.Sprite.hook_CreateSprite>(typeof(global::UnityEngine.Sprite).GetMethod("CreateSprite", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(Texture2D),
+				typeof(global::UnityEngine.Texture2D),
 				typeof(Rect),
 				typeof(Vector2),
 				typeof(float),
 				typeof(uint),
 				typeof(SpriteMeshType),
-				typeof(Vector4),
+				typeof(global::UnityEngine.Vector4),
 				typeof(bool),
 				typeof(SecondarySpriteTexture[])
 			}, null), value);
 			remove => HookEndpointManager.Unmodify<global::On.UnityEngine.Sprite.hook_CreateSprite>(typeof(global::UnityEngine.Sprite).GetMethod("CreateSprite", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(Texture2D),
+				typeof(global::UnityEngine.Texture2D),
 				typeof(Rect),
 				typeof(Vector2),
 				typeof(float),
 				typeof(uint),
 				typeof(SpriteMeshType),
-				typeof(Vector4),
+				typeof(global::UnityEngine.Vector4),
 				typeof(bool),
 				typeof(SecondarySpriteTexture[])
 			}, null), value);
@@ -180,11 +180,11 @@ namespace IL.UnityEngine
 		{
 			add => HookEndpointManager.Modify<global::On.UnityEngine.Sprite.hook_GetScriptableObjects>(typeof(global::UnityEngine.Sprite).GetMethod("GetScriptableObjects", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(ScriptableObject[])
+				typeof(global::UnityEngine.ScriptableObject[])
 			}, null), value);
 			remove => HookEndpointManager.Unmodify<global::On.UnityEngine.Sprite.hook_GetScriptableObjects>(typeof(global::UnityEngine.Sprite).GetMethod("GetScriptableObjects", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(ScriptableObject[])
+				typeof(global::UnityEngine.ScriptableObject[])
 			}, null), value);
 		}
 		/// <summary>
@@ -195,11 +195,11 @@ namespace IL.UnityEngine
 		{
 			add => HookEndpointManager.Modify<global::On.UnityEngine.Sprite.hook_AddScriptableObject>(typeof(global::UnityEngine.Sprite).GetMethod("AddScriptableObject", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(ScriptableObject)
+				typeof(global::UnityEngine.ScriptableObject)
 			}, null), value);
 			remove => HookEndpointManager.Unmodify<global::On.UnityEngine.Sprite.hook_AddScriptableObject>(typeof(global::UnityEngine.Sprite).GetMethod("AddScriptableObject", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(ScriptableObject)
+				typeof(global::UnityEngine.ScriptableObject)
 			}, null), value);
 		}
 		/// <summary>
@@ -225,12 +225,12 @@ namespace IL.UnityEngine
 		{
 			add => HookEndpointManager.Modify<global::On.UnityEngine.Sprite.hook_SetScriptableObjectAt>(typeof(global::UnityEngine.Sprite).GetMethod("SetScriptableObjectAt", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(ScriptableObject),
+				typeof(global::UnityEngine.ScriptableObject),
 				typeof(uint)
 			}, null), value);
 			remove => HookEndpointManager.Unmodify<global::On.UnityEngine.Sprite.hook_SetScriptableObjectAt>(typeof(global::UnityEngine.Sprite).GetMethod("SetScriptableObjectAt", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(ScriptableObject),
+				typeof(global::UnityEngine.ScriptableObject),
 				typeof(uint)
 			}, null), value);
 		}
@@ -307,14 +307,14 @@ namespace IL.UnityEngine
 				typeof(Rect),
 				typeof(Vector2),
 				typeof(float),
-				typeof(Texture2D)
+				typeof(global::UnityEngine.Texture2D)
 			}, null), value);
 			remove => HookEndpointManager.Unmodify<global::On.UnityEngine.Sprite.hook_Create_Rect_Vector2_float_Texture2D>(typeof(global::UnityEngine.Sprite).GetMethod("Create", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
 				typeof(Rect),
 				typeof(Vector2),
 				typeof(float),
-				typeof(Texture2D)
+				typeof(global::UnityEngine.Texture2D)
 			}, null), value);
 		}
 		/// <summary>
@@ -345,24 +345,24 @@ namespace IL.UnityEngine
 		{
 			add => HookEndpointManager.Modify<global::On.UnityEngine.Sprite.hook_Create_Texture2D_Rect_Vector2_float_uint_SpriteMeshType_Vector4_bool>(typeof(global::UnityEngine.Sprite).GetMethod("Create", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(Texture2D),
+				typeof(global::UnityEngine.Texture2D),
 				typeof(Rect),
 				typeof(Vector2),
 				typeof(float),
 				typeof(uint),
 				typeof(SpriteMeshType),
-				typeof(Vector4),
+				typeof(global::UnityEngine.Vector4),
 				typeof(bool)
 			}, null), value);
 			remove => HookEndpointManager.Unmodify<global::On.UnityEngine.Sprite.hook_Create_Texture2D_Rect_Vector2_float_uint_SpriteMeshType_Vector4_bool>(typeof(global::UnityEngine.Sprite).GetMethod("Create", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(Texture2D),
+				typeof(global::UnityEngine.Texture2D),
 				typeof(Rect),
 				typeof(Vector2),
 				typeof(float),
 				typeof(uint),
 				typeof(SpriteMeshType),
-				typeof(Vector4),
+				typeof(global::UnityEngine.Vector4),
 				typeof(bool)
 			}, null), value);
 		}
@@ -375,25 +375,25 @@ namespace IL.UnityEngine
 		{
 			add => HookEndpointManager.Modify<global::On.UnityEngine.Sprite.hook_Create_Texture2D_Rect_Vector2_float_uint_SpriteMeshType_Vector4_bool_SecondarySpriteTextureArray>(typeof(global::UnityEngine.Sprite).GetMethod("Create", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(Texture2D),
+				typeof(global::UnityEngine.Texture2D),
 				typeof(Rect),
 				typeof(Vector2),
 				typeof(float),
 				typeof(uint),
 				typeof(SpriteMeshType),
-				typeof(Vector4),
+				typeof(global::UnityEngine.Vector4),
 				typeof(bool),
 				typeof(SecondarySpriteTexture[])
 			}, null), value);
 			remove => HookEndpointManager.Unmodify<global::On.UnityEngine.Sprite.hook_Create_Texture2D_Rect_Vector2_float_uint_SpriteMeshType_Vector4_bool_SecondarySpriteTextureArray>(typeof(global::UnityEngine.Sprite).GetMethod("Create", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(Texture2D),
+				typeof(global::UnityEngine.Texture2D),
 				typeof(Rect),
 				typeof(Vector2),
 				typeof(float),
 				typeof(uint),
 				typeof(SpriteMeshType),
-				typeof(Vector4),
+				typeof(global::UnityEngine.Vector4),
 				typeof(bool),
 				typeof(SecondarySpriteTexture[])
 			}, null), value);
@@ -402,30 +402,30 @@ namespace IL.UnityEngine
 		{
 			add => HookEndpointManager.Modify<global::On.UnityEngine.Sprite.hook_Create_Texture2D_Rect_Vector2_float_uint_SpriteMeshType_Vector4>(typeof(global::UnityEngine.Sprite).GetMethod("Create", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(Texture2D),
+				typeof(global::UnityEngine.Texture2D),
 				typeof(Rect),
 				typeof(Vector2),
 				typeof(float),
 				typeof(uint),
 				typeof(SpriteMeshType),
-				typeof(Vector4)
+				typeof(global::UnityEngine.Vector4)
 			}, null), value);
 			remove => HookEndpointManager.Unmodify<global::On.UnityEngine.Sprite.hook_Create_Texture2D_Rect_Vector2_float_uint_SpriteMeshType_Vector4>(typeof(global::UnityEngine.Sprite).GetMethod("Create", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(Texture2D),
+				typeof(global::UnityEngine.Texture2D),
 				typeof(Rect),
 				typeof(Vector2),
 				typeof(float),
 				typeof(uint),
 				typeof(SpriteMeshType),
-				typeof(Vector4)
+				typeof(global::UnityEngine.Vector4)
 			}, null), value);
 		}
 		public static event ILContext.Manipulator Create_Texture2D_Rect_Vector2_float_uint_SpriteMeshType
 		{
 			add => HookEndpointManager.Modify<global::On.UnityEngine.Sprite.hook_Create_Texture2D_Rect_Vector2_float_uint_SpriteMeshType>(typeof(global::UnityEngine.Sprite).GetMethod("Create", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(Texture2D),
+				typeof(global::UnityEngine.Texture2D),
 				typeof(Rect),
 				typeof(Vector2),
 				typeof(float),
@@ -434,7 +434,7 @@ namespace IL.UnityEngine
 			}, null), value);
 			remove => HookEndpointManager.Unmodify<global::On.UnityEngine.Sprite.hook_Create_Texture2D_Rect_Vector2_float_uint_SpriteMeshType>(typeof(global::UnityEngine.Sprite).GetMethod("Create", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(Texture2D),
+				typeof(global::UnityEngine.Texture2D),
 				typeof(Rect),
 				typeof(Vector2),
 				typeof(float),
@@ -446,7 +446,7 @@ namespace IL.UnityEngine
 		{
 			add => HookEndpointManager.Modify<global::On.UnityEngine.Sprite.hook_Create_Texture2D_Rect_Vector2_float_uint>(typeof(global::UnityEngine.Sprite).GetMethod("Create", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(Texture2D),
+				typeof(global::UnityEngine.Texture2D),
 				typeof(Rect),
 				typeof(Vector2),
 				typeof(float),
@@ -454,7 +454,7 @@ namespace IL.UnityEngine
 			}, null), value);
 			remove => HookEndpointManager.Unmodify<global::On.UnityEngine.Sprite.hook_Create_Texture2D_Rect_Vector2_float_uint>(typeof(global::UnityEngine.Sprite).GetMethod("Create", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(Texture2D),
+				typeof(global::UnityEngine.Texture2D),
 				typeof(Rect),
 				typeof(Vector2),
 				typeof(float),
@@ -465,14 +465,14 @@ namespace IL.UnityEngine
 		{
 			add => HookEndpointManager.Modify<global::On.UnityEngine.Sprite.hook_Create_Texture2D_Rect_Vector2_float>(typeof(global::UnityEngine.Sprite).GetMethod("Create", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(Texture2D),
+				typeof(global::UnityEngine.Texture2D),
 				typeof(Rect),
 				typeof(Vector2),
 				typeof(float)
 			}, null), value);
 			remove => HookEndpointManager.Unmodify<global::On.UnityEngine.Sprite.hook_Create_Texture2D_Rect_Vector2_float>(typeof(global::UnityEngine.Sprite).GetMethod("Create", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(Texture2D),
+				typeof(global::UnityEngine.Texture2D),
 				typeof(Rect),
 				typeof(Vector2),
 				typeof(float)
@@ -482,13 +482,13 @@ namespace IL.UnityEngine
 		{
 			add => HookEndpointManager.Modify<global::On.UnityEngine.Sprite.hook_Create_Texture2D_Rect_Vector2>(typeof(global::UnityEngine.Sprite).GetMethod("Create", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(Texture2D),
+				typeof(global::UnityEngine.Texture2D),
 				typeof(Rect),
 				typeof(Vector2)
 			}, null), value);
 			remove => HookEndpointManager.Unmodify<global::On.UnityEngine.Sprite.hook_Create_Texture2D_Rect_Vector2>(typeof(global::UnityEngine.Sprite).GetMethod("Create", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[]
 			{
-				typeof(Texture2D),
+				typeof(global::UnityEngine.Texture2D),
 				typeof(Rect),
 				typeof(Vector2)
 			}, null), value);

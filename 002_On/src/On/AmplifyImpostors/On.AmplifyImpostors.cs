@@ -20,14 +20,14 @@ namespace On.AmplifyImpostors {
         /// to replace the method outright.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GenerateTextures(global::AmplifyImpostors.AmplifyImpostor self, List<TextureOutput> outputList, Boolean standardRendering);
+        public delegate void orig_GenerateTextures(global::AmplifyImpostors.AmplifyImpostor self, List<global::AmplifyImpostors.TextureOutput> outputList, Boolean standardRendering);
         /// <summary>
         /// hook_ delegates take orig first, then the same arguments as orig_. Returning without
         /// invoking orig means GenerateTextures never runs for that call and outputList is left as
         /// the caller passed it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GenerateTextures(orig_GenerateTextures orig, global::AmplifyImpostors.AmplifyImpostor self, List<TextureOutput> outputList, Boolean standardRendering);
+        public delegate void hook_GenerateTextures(orig_GenerateTextures orig, global::AmplifyImpostors.AmplifyImpostor self, List<global::AmplifyImpostors.TextureOutput> outputList, Boolean standardRendering);
         /// <summary>
         /// Subscribing with += attaches a detour and -= detaches it; the event stores no delegate
         /// itself, so it cannot be raised or read back.
@@ -38,26 +38,26 @@ namespace On.AmplifyImpostors {
                 // public. The Type[] lists only the declared parameters, not self, and must stay
                 // in the same order as the target's signature, or GetMethod finds nothing and no
                 // hook can attach.
-                HookEndpointManager.Add<hook_GenerateTextures>(typeof(global::AmplifyImpostors.AmplifyImpostor).GetMethod("GenerateTextures", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(List<TextureOutput>), typeof(Boolean)}, null), value);
+                HookEndpointManager.Add<hook_GenerateTextures>(typeof(global::AmplifyImpostors.AmplifyImpostor).GetMethod("GenerateTextures", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(List<global::AmplifyImpostors.TextureOutput>), typeof(Boolean)}, null), value);
             }
             remove {
                 // Remove repeats the same reflection lookup as Add, so the MethodBase and the
                 // delegate instance must both match the ones given on add; removing a different
                 // delegate instance than the one added leaves the detour in place.
-                HookEndpointManager.Remove<hook_GenerateTextures>(typeof(global::AmplifyImpostors.AmplifyImpostor).GetMethod("GenerateTextures", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(List<TextureOutput>), typeof(Boolean)}, null), value);
+                HookEndpointManager.Remove<hook_GenerateTextures>(typeof(global::AmplifyImpostors.AmplifyImpostor).GetMethod("GenerateTextures", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(List<global::AmplifyImpostors.TextureOutput>), typeof(Boolean)}, null), value);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GenerateAlphaTextures(global::AmplifyImpostors.AmplifyImpostor self, List<TextureOutput> outputList);
+        public delegate void orig_GenerateAlphaTextures(global::AmplifyImpostors.AmplifyImpostor self, List<global::AmplifyImpostors.TextureOutput> outputList);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GenerateAlphaTextures(orig_GenerateAlphaTextures orig, global::AmplifyImpostors.AmplifyImpostor self, List<TextureOutput> outputList);
+        public delegate void hook_GenerateAlphaTextures(orig_GenerateAlphaTextures orig, global::AmplifyImpostors.AmplifyImpostor self, List<global::AmplifyImpostors.TextureOutput> outputList);
         public static event hook_GenerateAlphaTextures GenerateAlphaTextures {
             add {
-                HookEndpointManager.Add<hook_GenerateAlphaTextures>(typeof(global::AmplifyImpostors.AmplifyImpostor).GetMethod("GenerateAlphaTextures", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(List<TextureOutput>)}, null), value);
+                HookEndpointManager.Add<hook_GenerateAlphaTextures>(typeof(global::AmplifyImpostors.AmplifyImpostor).GetMethod("GenerateAlphaTextures", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(List<global::AmplifyImpostors.TextureOutput>)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GenerateAlphaTextures>(typeof(global::AmplifyImpostors.AmplifyImpostor).GetMethod("GenerateAlphaTextures", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(List<TextureOutput>)}, null), value);
+                HookEndpointManager.Remove<hook_GenerateAlphaTextures>(typeof(global::AmplifyImpostors.AmplifyImpostor).GetMethod("GenerateAlphaTextures", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(List<global::AmplifyImpostors.TextureOutput>)}, null), value);
             }
         }
 
@@ -179,15 +179,15 @@ namespace On.AmplifyImpostors {
         /// data is passed through unchanged unless the hook replaces it before calling orig.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GenerateAutomaticMesh(global::AmplifyImpostors.AmplifyImpostor self, AmplifyImpostorAsset data);
+        public delegate void orig_GenerateAutomaticMesh(global::AmplifyImpostors.AmplifyImpostor self, global::AmplifyImpostors.AmplifyImpostorAsset data);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GenerateAutomaticMesh(orig_GenerateAutomaticMesh orig, global::AmplifyImpostors.AmplifyImpostor self, AmplifyImpostorAsset data);
+        public delegate void hook_GenerateAutomaticMesh(orig_GenerateAutomaticMesh orig, global::AmplifyImpostors.AmplifyImpostor self, global::AmplifyImpostors.AmplifyImpostorAsset data);
         public static event hook_GenerateAutomaticMesh GenerateAutomaticMesh {
             add {
-                HookEndpointManager.Add<hook_GenerateAutomaticMesh>(typeof(global::AmplifyImpostors.AmplifyImpostor).GetMethod("GenerateAutomaticMesh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(AmplifyImpostorAsset)}, null), value);
+                HookEndpointManager.Add<hook_GenerateAutomaticMesh>(typeof(global::AmplifyImpostors.AmplifyImpostor).GetMethod("GenerateAutomaticMesh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::AmplifyImpostors.AmplifyImpostorAsset)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GenerateAutomaticMesh>(typeof(global::AmplifyImpostors.AmplifyImpostor).GetMethod("GenerateAutomaticMesh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(AmplifyImpostorAsset)}, null), value);
+                HookEndpointManager.Remove<hook_GenerateAutomaticMesh>(typeof(global::AmplifyImpostors.AmplifyImpostor).GetMethod("GenerateAutomaticMesh", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::AmplifyImpostors.AmplifyImpostorAsset)}, null), value);
             }
         }
 

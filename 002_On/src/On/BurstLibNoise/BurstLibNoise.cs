@@ -88,9 +88,9 @@ namespace On.BurstLibNoise.Generator
         /// This overload reads its settings from the data array.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_GetBurstValue_float_float_float_NativeArray1_int(float x, float y, float z, Unity.Collections.NativeArray<global::BurstLibNoise.ModuleData> data, int dataIndex);
+        public delegate float orig_GetBurstValue_float_float_float_NativeArray1_int(float x, float y, float z, global::Unity.Collections.NativeArray<global::BurstLibNoise.ModuleData> data, int dataIndex);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_GetBurstValue_float_float_float_NativeArray1_int(orig_GetBurstValue_float_float_float_NativeArray1_int orig, float x, float y, float z, Unity.Collections.NativeArray<global::BurstLibNoise.ModuleData> data, int dataIndex);
+        public delegate float hook_GetBurstValue_float_float_float_NativeArray1_int(orig_GetBurstValue_float_float_float_NativeArray1_int orig, float x, float y, float z, global::Unity.Collections.NativeArray<global::BurstLibNoise.ModuleData> data, int dataIndex);
 
         /// <summary>
         /// This overload takes frequency, lacunarity, persistence, octave count and seed directly
@@ -131,9 +131,9 @@ namespace On.BurstLibNoise.Generator
         public delegate void hook_ctor_double_double_int_int_QualityMode(orig_ctor_double_double_int_int_QualityMode orig, global::BurstLibNoise.Generator.RidgedMultifractal self, double frequency, double lacunarity, int octaves, int seed, global::LibNoise.QualityMode quality);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_GetBurstValue(float x, float y, float z, Unity.Collections.NativeArray<global::BurstLibNoise.ModuleData> data, int dataIndex);
+        public delegate float orig_GetBurstValue(float x, float y, float z, global::Unity.Collections.NativeArray<global::BurstLibNoise.ModuleData> data, int dataIndex);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_GetBurstValue(orig_GetBurstValue orig, float x, float y, float z, Unity.Collections.NativeArray<global::BurstLibNoise.ModuleData> data, int dataIndex);
+        public delegate float hook_GetBurstValue(orig_GetBurstValue orig, float x, float y, float z, global::Unity.Collections.NativeArray<global::BurstLibNoise.ModuleData> data, int dataIndex);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::BurstLibNoise.ModuleData orig_GetData(global::BurstLibNoise.Generator.RidgedMultifractal self, int[] sources);
@@ -162,9 +162,9 @@ namespace On.BurstLibNoise.Generator
         public delegate void hook_ctor(orig_ctor orig, global::BurstLibNoise.Generator.Spheres self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_GetBurstValue(float x, float y, float z, Unity.Collections.NativeArray<global::BurstLibNoise.ModuleData> data, int dataIndex);
+        public delegate float orig_GetBurstValue(float x, float y, float z, global::Unity.Collections.NativeArray<global::BurstLibNoise.ModuleData> data, int dataIndex);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_GetBurstValue(orig_GetBurstValue orig, float x, float y, float z, Unity.Collections.NativeArray<global::BurstLibNoise.ModuleData> data, int dataIndex);
+        public delegate float hook_GetBurstValue(orig_GetBurstValue orig, float x, float y, float z, global::Unity.Collections.NativeArray<global::BurstLibNoise.ModuleData> data, int dataIndex);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::BurstLibNoise.ModuleData orig_GetData(global::BurstLibNoise.Generator.Spheres self, int[] sources);

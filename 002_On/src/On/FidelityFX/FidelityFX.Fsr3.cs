@@ -10,20 +10,20 @@ namespace On.FidelityFX {
     public static partial class Fsr3 {
         /// <summary>Represents the original method <see cref="global::FidelityFX.Fsr3.CreateContext"/>.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Fsr3UpscalerContext orig_CreateContext(Vector2Int displaySize, Vector2Int maxRenderSize, Fsr3UpscalerShaders shaders, global::FidelityFX.Fsr3.InitializationFlags flags);
+        public delegate global::FidelityFX.Fsr3UpscalerContext orig_CreateContext(Vector2Int displaySize, Vector2Int maxRenderSize, global::FidelityFX.Fsr3UpscalerShaders shaders, global::FidelityFX.Fsr3.InitializationFlags flags);
         /// <summary>Represents the method that has been hooked to override the method <see cref="global::FidelityFX.Fsr3.CreateContext"/>.</summary>
         /// <param name="orig">The original method that can be called from the hook.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Fsr3UpscalerContext hook_CreateContext(orig_CreateContext orig, Vector2Int displaySize, Vector2Int maxRenderSize, Fsr3UpscalerShaders shaders, global::FidelityFX.Fsr3.InitializationFlags flags);
+        public delegate global::FidelityFX.Fsr3UpscalerContext hook_CreateContext(orig_CreateContext orig, Vector2Int displaySize, Vector2Int maxRenderSize, global::FidelityFX.Fsr3UpscalerShaders shaders, global::FidelityFX.Fsr3.InitializationFlags flags);
         /// <summary>Adds a hook to run when the method <see cref="global::FidelityFX.Fsr3.CreateContext"/> is called.</summary>
         public static event hook_CreateContext CreateContext {
             // Static must be in the flags because CreateContext is resolved as a static method.
             // The four parameter types must match its declaration in order; otherwise GetMethod
             // returns null.
-            add => HookEndpointManager.Add<hook_CreateContext>(typeof(global::FidelityFX.Fsr3).GetMethod("CreateContext", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(Vector2Int), typeof(Vector2Int), typeof(Fsr3UpscalerShaders), typeof(global::FidelityFX.Fsr3.InitializationFlags) }, null), value);
+            add => HookEndpointManager.Add<hook_CreateContext>(typeof(global::FidelityFX.Fsr3).GetMethod("CreateContext", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(Vector2Int), typeof(Vector2Int), typeof(global::FidelityFX.Fsr3UpscalerShaders), typeof(global::FidelityFX.Fsr3.InitializationFlags) }, null), value);
             // Remove repeats the add lookup, so the handler is detached from the same method it
             // was attached to.
-            remove => HookEndpointManager.Remove<hook_CreateContext>(typeof(global::FidelityFX.Fsr3).GetMethod("CreateContext", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(Vector2Int), typeof(Vector2Int), typeof(Fsr3UpscalerShaders), typeof(global::FidelityFX.Fsr3.InitializationFlags) }, null), value);
+            remove => HookEndpointManager.Remove<hook_CreateContext>(typeof(global::FidelityFX.Fsr3).GetMethod("CreateContext", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(Vector2Int), typeof(Vector2Int), typeof(global::FidelityFX.Fsr3UpscalerShaders), typeof(global::FidelityFX.Fsr3.InitializationFlags) }, null), value);
         }
         /// <summary>Represents the original method <see cref="global::FidelityFX.Fsr3.GetUpscaleRatioFromQualityMode"/>.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]

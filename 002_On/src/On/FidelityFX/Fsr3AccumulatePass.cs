@@ -1,5 +1,5 @@
 using FidelityFX;
-using FidelityFX.Fsr3;
+using static FidelityFX.Fsr3;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
@@ -33,7 +33,7 @@ public static class Fsr3AccumulatePass
     /// Requires an instance constructor taking exactly ContextDescription, Fsr3UpscalerResources
     /// and ComputeBuffer, in that order. Any other order or type yields null.
     /// </summary>
-    static MethodBase t_FidelityFX_Fsr3AccumulatePass_ctor = typeof(global::FidelityFX.Fsr3AccumulatePass).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, [typeof(ContextDescription), typeof(Fsr3UpscalerResources), typeof(ComputeBuffer)], null);
+    static MethodBase t_FidelityFX_Fsr3AccumulatePass_ctor = typeof(global::FidelityFX.Fsr3AccumulatePass).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, [typeof(ContextDescription), typeof(global::FidelityFX.Fsr3UpscalerResources), typeof(ComputeBuffer)], null);
     public static event hook_ctor ctor
     {
         add

@@ -1,5 +1,5 @@
 using FidelityFX;
-using FidelityFX.Fsr3;
+using static FidelityFX.Fsr3;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
@@ -34,7 +34,7 @@ public static class Fsr3LumaInstabilityPass
     /// The static initializer runs once before the class is first used. A lookup miss leaves this
     /// field null.
     /// </summary>
-    static MethodBase t_FidelityFX_Fsr3LumaInstabilityPass_ctor = typeof(global::FidelityFX.Fsr3LumaInstabilityPass).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, [typeof(ContextDescription), typeof(Fsr3UpscalerResources), typeof(ComputeBuffer)], null);
+    static MethodBase t_FidelityFX_Fsr3LumaInstabilityPass_ctor = typeof(global::FidelityFX.Fsr3LumaInstabilityPass).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, [typeof(ContextDescription), typeof(global::FidelityFX.Fsr3UpscalerResources), typeof(ComputeBuffer)], null);
     public static event hook_ctor ctor
     {
         add

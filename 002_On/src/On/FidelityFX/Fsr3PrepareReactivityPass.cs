@@ -1,5 +1,5 @@
 using FidelityFX;
-using FidelityFX.Fsr3;
+using static FidelityFX.Fsr3;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
@@ -33,7 +33,7 @@ public static class Fsr3PrepareReactivityPass
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_DoScheduleDispatch(orig_DoScheduleDispatch orig, object self, CommandBuffer commandBuffer, DispatchDescription dispatchParams, int frameIndex, int dispatchX, int dispatchY);
 
-    static MethodBase t_FidelityFX_Fsr3PrepareReactivityPass_ctor = typeof(global::FidelityFX.Fsr3PrepareReactivityPass).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, [typeof(ContextDescription), typeof(Fsr3UpscalerResources), typeof(ComputeBuffer)], null);
+    static MethodBase t_FidelityFX_Fsr3PrepareReactivityPass_ctor = typeof(global::FidelityFX.Fsr3PrepareReactivityPass).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, [typeof(ContextDescription), typeof(global::FidelityFX.Fsr3UpscalerResources), typeof(ComputeBuffer)], null);
     public static event hook_ctor ctor
     {
         add

@@ -1,5 +1,5 @@
 using FidelityFX;
-using FidelityFX.Fsr3;
+using static FidelityFX.Fsr3;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
@@ -37,7 +37,7 @@ public static class Fsr3ShadingChangePass
     /// Resolved once, when this class is first used. GetConstructor returns null unless all three
     /// parameter types match exactly, so a changed signature shows up here.
     /// </summary>
-    static MethodBase t_FidelityFX_Fsr3ShadingChangePass_ctor = typeof(global::FidelityFX.Fsr3ShadingChangePass).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, [typeof(ContextDescription), typeof(Fsr3UpscalerResources), typeof(ComputeBuffer)], null);
+    static MethodBase t_FidelityFX_Fsr3ShadingChangePass_ctor = typeof(global::FidelityFX.Fsr3ShadingChangePass).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, [typeof(ContextDescription), typeof(global::FidelityFX.Fsr3UpscalerResources), typeof(ComputeBuffer)], null);
     public static event hook_ctor ctor
     {
         add

@@ -45,14 +45,14 @@ namespace On.SCPE {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.DepthTextureMode orig_GetCameraFlags(global::SCPE.FogRenderer self);
+        public delegate global::UnityEngine.DepthTextureMode orig_GetCameraFlags(global::SCPE.FogRenderer self);
 
         /// <summary>
         /// Whatever the handler returns becomes the result of GetCameraFlags, so a handler that
         /// skips orig must build the whole value itself.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.DepthTextureMode hook_GetCameraFlags(orig_GetCameraFlags orig, global::SCPE.FogRenderer self);
+        public delegate global::UnityEngine.DepthTextureMode hook_GetCameraFlags(orig_GetCameraFlags orig, global::SCPE.FogRenderer self);
 
         public static event hook_GetCameraFlags GetCameraFlags {
             add => HookEndpointManager.Add<hook_GetCameraFlags>(typeof(global::SCPE.FogRenderer).GetMethod("GetCameraFlags", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);

@@ -27,7 +27,7 @@ namespace On.SCPE
                 // too, but never static ones.
                 HookEndpointManager.Add<On.SCPE.Ripples.hook_IsEnabledAndSupported>(typeof(global::SCPE.Ripples).GetMethod("IsEnabledAndSupported", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
+                    typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
                 }, null), value);
             }
             // Removal needs the same delegate instance that was added. A new lambda with the same
@@ -36,7 +36,7 @@ namespace On.SCPE
             {
                 HookEndpointManager.Remove<On.SCPE.Ripples.hook_IsEnabledAndSupported>(typeof(global::SCPE.Ripples).GetMethod("IsEnabledAndSupported", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
+                    typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
                 }, null), value);
             }
         }
@@ -125,7 +125,7 @@ namespace IL.SCPE
                 // signature changes.
                 HookEndpointManager.Modify<On.SCPE.Ripples.hook_IsEnabledAndSupported>(typeof(global::SCPE.Ripples).GetMethod("IsEnabledAndSupported", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
+                    typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
                 }, null), value);
             }
             remove
@@ -134,7 +134,7 @@ namespace IL.SCPE
                 // was passed to Modify.
                 HookEndpointManager.Unmodify<On.SCPE.Ripples.hook_IsEnabledAndSupported>(typeof(global::SCPE.Ripples).GetMethod("IsEnabledAndSupported", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
+                    typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
                 }, null), value);
             }
         }
@@ -241,14 +241,14 @@ namespace On.SCPE
                 // rendered by the original method for that call.
                 HookEndpointManager.Add<On.SCPE.RipplesRenderer.hook_Render>(typeof(global::SCPE.RipplesRenderer).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
+                    typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<On.SCPE.RipplesRenderer.hook_Render>(typeof(global::SCPE.RipplesRenderer).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
+                    typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
                 }, null), value);
             }
         }
@@ -309,14 +309,14 @@ namespace IL.SCPE
             {
                 HookEndpointManager.Modify<On.SCPE.RipplesRenderer.hook_Render>(typeof(global::SCPE.RipplesRenderer).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
+                    typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.SCPE.RipplesRenderer.hook_Render>(typeof(global::SCPE.RipplesRenderer).GetMethod("Render", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
+                    typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
                 }, null), value);
             }
         }
@@ -353,14 +353,14 @@ namespace On.SCPE
             {
                 HookEndpointManager.Add<On.SCPE.Scanlines.hook_IsEnabledAndSupported>(typeof(global::SCPE.Scanlines).GetMethod("IsEnabledAndSupported", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
+                    typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<On.SCPE.Scanlines.hook_IsEnabledAndSupported>(typeof(global::SCPE.Scanlines).GetMethod("IsEnabledAndSupported", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
+                    typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
                 }, null), value);
             }
         }

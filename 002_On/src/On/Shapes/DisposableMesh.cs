@@ -72,16 +72,16 @@ namespace On.Shapes
 		/// leave them out of step.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_RegisterToCommandBuffer(global::Shapes.DisposableMesh self, DrawCommand cmd);
+		public delegate void orig_RegisterToCommandBuffer(global::Shapes.DisposableMesh self, global::Shapes.DrawCommand cmd);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_RegisterToCommandBuffer(orig_RegisterToCommandBuffer orig, global::Shapes.DisposableMesh self, DrawCommand cmd);
+		public delegate void hook_RegisterToCommandBuffer(orig_RegisterToCommandBuffer orig, global::Shapes.DisposableMesh self, global::Shapes.DrawCommand cmd);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ReleaseFromCommand(global::Shapes.DisposableMesh self, DrawCommand cmd);
+		public delegate void orig_ReleaseFromCommand(global::Shapes.DisposableMesh self, global::Shapes.DrawCommand cmd);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ReleaseFromCommand(orig_ReleaseFromCommand orig, global::Shapes.DisposableMesh self, DrawCommand cmd);
+		public delegate void hook_ReleaseFromCommand(orig_ReleaseFromCommand orig, global::Shapes.DisposableMesh self, global::Shapes.DrawCommand cmd);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_UpdateMesh(global::Shapes.DisposableMesh self);

@@ -26,7 +26,7 @@ public static partial class Draw {
     /// fill as its last argument.
     /// </summary>
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_Quaternion_int_GradientFill(orig_RegularPolygonFill_Vector3_Quaternion_int_GradientFill orig, Vector3 pos, Quaternion rot, int sideCount, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_Quaternion_int_GradientFill(orig_RegularPolygonFill_Vector3_Quaternion_int_GradientFill orig, Vector3 pos, Quaternion rot, int sideCount, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     /// <summary>
@@ -39,7 +39,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_Quaternion_int_float_GradientFill(orig_RegularPolygonFill_Vector3_Quaternion_int_float_GradientFill orig, Vector3 pos, Quaternion rot, int sideCount, float radius, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_Quaternion_int_float_GradientFill(orig_RegularPolygonFill_Vector3_Quaternion_int_float_GradientFill orig, Vector3 pos, Quaternion rot, int sideCount, float radius, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     /// <summary>
@@ -52,7 +52,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_Quaternion_int_float_float_GradientFill(orig_RegularPolygonFill_Vector3_Quaternion_int_float_float_GradientFill orig, Vector3 pos, Quaternion rot, int sideCount, float radius, float angle, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_Quaternion_int_float_float_GradientFill(orig_RegularPolygonFill_Vector3_Quaternion_int_float_float_GradientFill orig, Vector3 pos, Quaternion rot, int sideCount, float radius, float angle, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     /// <summary>
@@ -65,7 +65,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_Quaternion_int_float_float_float_GradientFill(orig_RegularPolygonFill_Vector3_Quaternion_int_float_float_float_GradientFill orig, Vector3 pos, Quaternion rot, int sideCount, float radius, float angle, float roundness, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_Quaternion_int_float_float_float_GradientFill(orig_RegularPolygonFill_Vector3_Quaternion_int_float_float_float_GradientFill orig, Vector3 pos, Quaternion rot, int sideCount, float radius, float angle, float roundness, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     /// <summary>
@@ -78,7 +78,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_Vector3_int_GradientFill(orig_RegularPolygonFill_Vector3_Vector3_int_GradientFill orig, Vector3 pos, Vector3 normal, int sideCount, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_Vector3_int_GradientFill(orig_RegularPolygonFill_Vector3_Vector3_int_GradientFill orig, Vector3 pos, Vector3 normal, int sideCount, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -86,7 +86,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_Vector3_int_float_GradientFill(orig_RegularPolygonFill_Vector3_Vector3_int_float_GradientFill orig, Vector3 pos, Vector3 normal, int sideCount, float radius, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_Vector3_int_float_GradientFill(orig_RegularPolygonFill_Vector3_Vector3_int_float_GradientFill orig, Vector3 pos, Vector3 normal, int sideCount, float radius, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -94,7 +94,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_Vector3_int_float_float_GradientFill(orig_RegularPolygonFill_Vector3_Vector3_int_float_float_GradientFill orig, Vector3 pos, Vector3 normal, int sideCount, float radius, float angle, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_Vector3_int_float_float_GradientFill(orig_RegularPolygonFill_Vector3_Vector3_int_float_float_GradientFill orig, Vector3 pos, Vector3 normal, int sideCount, float radius, float angle, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -102,7 +102,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_Vector3_int_float_float_float_GradientFill(orig_RegularPolygonFill_Vector3_Vector3_int_float_float_float_GradientFill orig, Vector3 pos, Vector3 normal, int sideCount, float radius, float angle, float roundness, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_Vector3_int_float_float_float_GradientFill(orig_RegularPolygonFill_Vector3_Vector3_int_float_float_float_GradientFill orig, Vector3 pos, Vector3 normal, int sideCount, float radius, float angle, float roundness, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     /// <summary>
@@ -115,7 +115,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_Quaternion_GradientFill(orig_RegularPolygonFill_Vector3_Quaternion_GradientFill orig, Vector3 pos, Quaternion rot, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_Quaternion_GradientFill(orig_RegularPolygonFill_Vector3_Quaternion_GradientFill orig, Vector3 pos, Quaternion rot, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -123,7 +123,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_Quaternion_float_GradientFill(orig_RegularPolygonFill_Vector3_Quaternion_float_GradientFill orig, Vector3 pos, Quaternion rot, float radius, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_Quaternion_float_GradientFill(orig_RegularPolygonFill_Vector3_Quaternion_float_GradientFill orig, Vector3 pos, Quaternion rot, float radius, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -131,7 +131,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_Quaternion_float_float_GradientFill(orig_RegularPolygonFill_Vector3_Quaternion_float_float_GradientFill orig, Vector3 pos, Quaternion rot, float radius, float angle, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_Quaternion_float_float_GradientFill(orig_RegularPolygonFill_Vector3_Quaternion_float_float_GradientFill orig, Vector3 pos, Quaternion rot, float radius, float angle, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -139,7 +139,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_Quaternion_float_float_float_GradientFill(orig_RegularPolygonFill_Vector3_Quaternion_float_float_float_GradientFill orig, Vector3 pos, Quaternion rot, float radius, float angle, float roundness, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_Quaternion_float_float_float_GradientFill(orig_RegularPolygonFill_Vector3_Quaternion_float_float_float_GradientFill orig, Vector3 pos, Quaternion rot, float radius, float angle, float roundness, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     /// <summary>
@@ -151,7 +151,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_Vector3_GradientFill(orig_RegularPolygonFill_Vector3_Vector3_GradientFill orig, Vector3 pos, Vector3 normal, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_Vector3_GradientFill(orig_RegularPolygonFill_Vector3_Vector3_GradientFill orig, Vector3 pos, Vector3 normal, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -159,7 +159,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_Vector3_float_GradientFill(orig_RegularPolygonFill_Vector3_Vector3_float_GradientFill orig, Vector3 pos, Vector3 normal, float radius, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_Vector3_float_GradientFill(orig_RegularPolygonFill_Vector3_Vector3_float_GradientFill orig, Vector3 pos, Vector3 normal, float radius, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -167,7 +167,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_Vector3_float_float_GradientFill(orig_RegularPolygonFill_Vector3_Vector3_float_float_GradientFill orig, Vector3 pos, Vector3 normal, float radius, float angle, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_Vector3_float_float_GradientFill(orig_RegularPolygonFill_Vector3_Vector3_float_float_GradientFill orig, Vector3 pos, Vector3 normal, float radius, float angle, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -175,7 +175,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_Vector3_float_float_float_GradientFill(orig_RegularPolygonFill_Vector3_Vector3_float_float_float_GradientFill orig, Vector3 pos, Vector3 normal, float radius, float angle, float roundness, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_Vector3_float_float_float_GradientFill(orig_RegularPolygonFill_Vector3_Vector3_float_float_float_GradientFill orig, Vector3 pos, Vector3 normal, float radius, float angle, float roundness, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     /// <summary>
@@ -187,7 +187,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_float_GradientFill(orig_RegularPolygonFill_Vector3_float_GradientFill orig, Vector3 pos, float radius, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_float_GradientFill(orig_RegularPolygonFill_Vector3_float_GradientFill orig, Vector3 pos, float radius, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -195,7 +195,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_float_float_GradientFill(orig_RegularPolygonFill_Vector3_float_float_GradientFill orig, Vector3 pos, float radius, float angle, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_float_float_GradientFill(orig_RegularPolygonFill_Vector3_float_float_GradientFill orig, Vector3 pos, float radius, float angle, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -203,7 +203,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_float_float_float_GradientFill(orig_RegularPolygonFill_Vector3_float_float_float_GradientFill orig, Vector3 pos, float radius, float angle, float roundness, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_float_float_float_GradientFill(orig_RegularPolygonFill_Vector3_float_float_float_GradientFill orig, Vector3 pos, float radius, float angle, float roundness, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     /// <summary>
@@ -215,7 +215,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_GradientFill(orig_RegularPolygonFill_Vector3_GradientFill orig, Vector3 pos, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_GradientFill(orig_RegularPolygonFill_Vector3_GradientFill orig, Vector3 pos, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -223,7 +223,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_int_GradientFill(orig_RegularPolygonFill_Vector3_int_GradientFill orig, Vector3 pos, int sideCount, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_int_GradientFill(orig_RegularPolygonFill_Vector3_int_GradientFill orig, Vector3 pos, int sideCount, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -231,7 +231,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_int_float_GradientFill(orig_RegularPolygonFill_Vector3_int_float_GradientFill orig, Vector3 pos, int sideCount, float radius, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_int_float_GradientFill(orig_RegularPolygonFill_Vector3_int_float_GradientFill orig, Vector3 pos, int sideCount, float radius, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -239,7 +239,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_int_float_float_GradientFill(orig_RegularPolygonFill_Vector3_int_float_float_GradientFill orig, Vector3 pos, int sideCount, float radius, float angle, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_int_float_float_GradientFill(orig_RegularPolygonFill_Vector3_int_float_float_GradientFill orig, Vector3 pos, int sideCount, float radius, float angle, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -247,7 +247,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_Vector3_int_float_float_float_GradientFill(orig_RegularPolygonFill_Vector3_int_float_float_float_GradientFill orig, Vector3 pos, int sideCount, float radius, float angle, float roundness, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_Vector3_int_float_float_float_GradientFill(orig_RegularPolygonFill_Vector3_int_float_float_float_GradientFill orig, Vector3 pos, int sideCount, float radius, float angle, float roundness, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     /// <summary>
@@ -255,7 +255,7 @@ public static partial class Draw {
     /// outside the call, so this hook's arguments alone cannot reposition the shape.
     /// </summary>
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_GradientFill(orig_RegularPolygonFill_GradientFill orig, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_GradientFill(orig_RegularPolygonFill_GradientFill orig, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     /// <summary>
@@ -267,7 +267,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_int_GradientFill(orig_RegularPolygonFill_int_GradientFill orig, int sideCount, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_int_GradientFill(orig_RegularPolygonFill_int_GradientFill orig, int sideCount, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -275,7 +275,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_int_float_GradientFill(orig_RegularPolygonFill_int_float_GradientFill orig, int sideCount, float radius, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_int_float_GradientFill(orig_RegularPolygonFill_int_float_GradientFill orig, int sideCount, float radius, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -283,7 +283,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_int_float_float_GradientFill(orig_RegularPolygonFill_int_float_float_GradientFill orig, int sideCount, float radius, float angle, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_int_float_float_GradientFill(orig_RegularPolygonFill_int_float_float_GradientFill orig, int sideCount, float radius, float angle, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -291,7 +291,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_int_float_float_float_GradientFill(orig_RegularPolygonFill_int_float_float_float_GradientFill orig, int sideCount, float radius, float angle, float roundness, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_int_float_float_float_GradientFill(orig_RegularPolygonFill_int_float_float_float_GradientFill orig, int sideCount, float radius, float angle, float roundness, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     /// <summary>
@@ -303,7 +303,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_float_GradientFill(orig_RegularPolygonFill_float_GradientFill orig, float radius, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_float_GradientFill(orig_RegularPolygonFill_float_GradientFill orig, float radius, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -311,7 +311,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_float_float_GradientFill(orig_RegularPolygonFill_float_float_GradientFill orig, float radius, float angle, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_float_float_GradientFill(orig_RegularPolygonFill_float_float_GradientFill orig, float radius, float angle, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     /// <summary>
@@ -323,7 +323,7 @@ public static partial class Draw {
     #endregion RegularPolygonFill
     #region RegularPolygonFill
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygonFill_float_float_float_GradientFill(orig_RegularPolygonFill_float_float_float_GradientFill orig, float radius, float angle, float roundness, GradientFill fill);
+    public delegate void hook_RegularPolygonFill_float_float_float_GradientFill(orig_RegularPolygonFill_float_float_float_GradientFill orig, float radius, float angle, float roundness, global::Shapes.GradientFill fill);
     #endregion RegularPolygonFill
     #region RegularPolygonFillRadial
     /// <summary>

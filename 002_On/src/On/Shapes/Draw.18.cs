@@ -37,7 +37,7 @@ namespace On.Shapes
         /// would produce a different signature that matches no overload.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float(Vector3 pos, Vector3 normal, DashStyle dashStyle, float angleRadStart, float angleRadEnd);
+        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float(Vector3 pos, Vector3 normal, global::Shapes.DashStyle dashStyle, float angleRadStart, float angleRadEnd);
 
         /// <summary>
         /// Angles are in radians, as the parameter names say. For example, a start of 0 and an end
@@ -45,46 +45,46 @@ namespace On.Shapes
         /// full turns.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_ArcEndCap(Vector3 pos, Vector3 normal, DashStyle dashStyle, float angleRadStart, float angleRadEnd, ArcEndCap endCaps);
+        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_ArcEndCap(Vector3 pos, Vector3 normal, global::Shapes.DashStyle dashStyle, float angleRadStart, float angleRadEnd, ArcEndCap endCaps);
 
         /// <summary>
         /// Carries both end caps and color, so this is the longest signature among the
         /// normal-plus-DashStyle variants without radius.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_ArcEndCap_Color(Vector3 pos, Vector3 normal, DashStyle dashStyle, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color color);
+        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_ArcEndCap_Color(Vector3 pos, Vector3 normal, global::Shapes.DashStyle dashStyle, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color color);
 
         /// <summary>
         /// Color without end caps. Keep it distinct from the ArcEndCap_Color form, since the suffix
         /// order in the name follows the parameter order.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_Color(Vector3 pos, Vector3 normal, DashStyle dashStyle, float angleRadStart, float angleRadEnd, Color color);
+        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_Color(Vector3 pos, Vector3 normal, global::Shapes.DashStyle dashStyle, float angleRadStart, float angleRadEnd, Color color);
 
         /// <summary>
         /// A single float before the angles is the radius. Thickness is not part of this signature.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_float(Vector3 pos, Vector3 normal, DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd);
+        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_float(Vector3 pos, Vector3 normal, global::Shapes.DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd);
 
         /// <summary>
         /// Radius plus end caps. The three floats are radius, start angle and end angle, in that
         /// order.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_float_ArcEndCap(Vector3 pos, Vector3 normal, DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, ArcEndCap endCaps);
+        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_float_ArcEndCap(Vector3 pos, Vector3 normal, global::Shapes.DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, ArcEndCap endCaps);
 
         /// <summary>
         /// Radius, end caps and color, still without thickness.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_float_ArcEndCap_Color(Vector3 pos, Vector3 normal, DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color color);
+        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_float_ArcEndCap_Color(Vector3 pos, Vector3 normal, global::Shapes.DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color color);
 
         /// <summary>
         /// Radius and color, without end caps.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_float_Color(Vector3 pos, Vector3 normal, DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, Color color);
+        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_float_Color(Vector3 pos, Vector3 normal, global::Shapes.DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, Color color);
 
         /// <summary>
         /// This is the first normal-plus-DashStyle variant with four floats: radius, thickness,
@@ -92,26 +92,26 @@ namespace On.Shapes
         /// because both are float, so check names when calling orig.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_float_float(Vector3 pos, Vector3 normal, DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd);
+        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_float_float(Vector3 pos, Vector3 normal, global::Shapes.DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd);
 
         /// <summary>
         /// Four floats followed by end caps.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_float_float_ArcEndCap(Vector3 pos, Vector3 normal, DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, ArcEndCap endCaps);
+        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_float_float_ArcEndCap(Vector3 pos, Vector3 normal, global::Shapes.DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, ArcEndCap endCaps);
 
         /// <summary>
         /// This is the most complete normal-plus-DashStyle signature. Every argument is explicit,
         /// so a hook can forward all values unchanged.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_float_float_ArcEndCap_Color(Vector3 pos, Vector3 normal, DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color color);
+        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_float_float_ArcEndCap_Color(Vector3 pos, Vector3 normal, global::Shapes.DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color color);
 
         /// <summary>
         /// Four floats and color, without end caps.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_float_float_Color(Vector3 pos, Vector3 normal, DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, Color color);
+        public delegate void orig_ArcDashed_Vector3_Vector3_DashStyle_float_float_float_float_Color(Vector3 pos, Vector3 normal, global::Shapes.DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, Color color);
 
         /// <summary>
         /// From here on there is no DashStyle argument, so only the position, the normal and the
@@ -338,109 +338,109 @@ namespace On.Shapes
         /// failing.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_DashStyle_float_float_ArcEndCap_Color_Color(DashStyle dashStyle, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_DashStyle_float_float_ArcEndCap_Color_Color(global::Shapes.DashStyle dashStyle, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Gradient arc with DashStyle and no end caps.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_DashStyle_float_float_Color_Color(DashStyle dashStyle, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_DashStyle_float_float_Color_Color(global::Shapes.DashStyle dashStyle, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Gradient arc with DashStyle, radius and end caps.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_DashStyle_float_float_float_ArcEndCap_Color_Color(DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_DashStyle_float_float_float_ArcEndCap_Color_Color(global::Shapes.DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Gradient arc with DashStyle and radius.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_DashStyle_float_float_float_Color_Color(DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_DashStyle_float_float_float_Color_Color(global::Shapes.DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Gradient arc with DashStyle, radius, thickness and end caps.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_DashStyle_float_float_float_float_ArcEndCap_Color_Color(DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_DashStyle_float_float_float_float_ArcEndCap_Color_Color(global::Shapes.DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Gradient arc with DashStyle, radius and thickness.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_DashStyle_float_float_float_float_Color_Color(DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_DashStyle_float_float_float_float_Color_Color(global::Shapes.DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Position-first gradient arc with DashStyle and end caps.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_Vector3_DashStyle_float_float_ArcEndCap_Color_Color(Vector3 pos, DashStyle dashStyle, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_Vector3_DashStyle_float_float_ArcEndCap_Color_Color(Vector3 pos, global::Shapes.DashStyle dashStyle, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Position-first gradient arc with DashStyle.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_Vector3_DashStyle_float_float_Color_Color(Vector3 pos, DashStyle dashStyle, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_Vector3_DashStyle_float_float_Color_Color(Vector3 pos, global::Shapes.DashStyle dashStyle, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Position, DashStyle, radius and end caps.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_Vector3_DashStyle_float_float_float_ArcEndCap_Color_Color(Vector3 pos, DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_Vector3_DashStyle_float_float_float_ArcEndCap_Color_Color(Vector3 pos, global::Shapes.DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Position, DashStyle and radius.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_Vector3_DashStyle_float_float_float_Color_Color(Vector3 pos, DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_Vector3_DashStyle_float_float_float_Color_Color(Vector3 pos, global::Shapes.DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Position, DashStyle, radius, thickness and end caps.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_Vector3_DashStyle_float_float_float_float_ArcEndCap_Color_Color(Vector3 pos, DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_Vector3_DashStyle_float_float_float_float_ArcEndCap_Color_Color(Vector3 pos, global::Shapes.DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Position, DashStyle, radius and thickness.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_Vector3_DashStyle_float_float_float_float_Color_Color(Vector3 pos, DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_Vector3_DashStyle_float_float_float_float_Color_Color(Vector3 pos, global::Shapes.DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Rotation given as a quaternion, followed by DashStyle and end caps.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_Vector3_Quaternion_DashStyle_float_float_ArcEndCap_Color_Color(Vector3 pos, Quaternion rot, DashStyle dashStyle, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_Vector3_Quaternion_DashStyle_float_float_ArcEndCap_Color_Color(Vector3 pos, Quaternion rot, global::Shapes.DashStyle dashStyle, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Quaternion orientation with DashStyle.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_Vector3_Quaternion_DashStyle_float_float_Color_Color(Vector3 pos, Quaternion rot, DashStyle dashStyle, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_Vector3_Quaternion_DashStyle_float_float_Color_Color(Vector3 pos, Quaternion rot, global::Shapes.DashStyle dashStyle, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Quaternion orientation with DashStyle, radius and end caps.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_Vector3_Quaternion_DashStyle_float_float_float_ArcEndCap_Color_Color(Vector3 pos, Quaternion rot, DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_Vector3_Quaternion_DashStyle_float_float_float_ArcEndCap_Color_Color(Vector3 pos, Quaternion rot, global::Shapes.DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Quaternion orientation with DashStyle and radius.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_Vector3_Quaternion_DashStyle_float_float_float_Color_Color(Vector3 pos, Quaternion rot, DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_Vector3_Quaternion_DashStyle_float_float_float_Color_Color(Vector3 pos, Quaternion rot, global::Shapes.DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// The longest quaternion gradient signature, with ten arguments.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_Vector3_Quaternion_DashStyle_float_float_float_float_ArcEndCap_Color_Color(Vector3 pos, Quaternion rot, DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_Vector3_Quaternion_DashStyle_float_float_float_float_ArcEndCap_Color_Color(Vector3 pos, Quaternion rot, global::Shapes.DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Quaternion orientation with DashStyle, radius and thickness.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_Vector3_Quaternion_DashStyle_float_float_float_float_Color_Color(Vector3 pos, Quaternion rot, DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_Vector3_Quaternion_DashStyle_float_float_float_float_Color_Color(Vector3 pos, Quaternion rot, global::Shapes.DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Quaternion orientation without DashStyle, with end caps.
@@ -482,36 +482,36 @@ namespace On.Shapes
         /// Normal-vector orientation with DashStyle and end caps.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_Vector3_Vector3_DashStyle_float_float_ArcEndCap_Color_Color(Vector3 pos, Vector3 normal, DashStyle dashStyle, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_Vector3_Vector3_DashStyle_float_float_ArcEndCap_Color_Color(Vector3 pos, Vector3 normal, global::Shapes.DashStyle dashStyle, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Normal-vector orientation with DashStyle.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_Vector3_Vector3_DashStyle_float_float_Color_Color(Vector3 pos, Vector3 normal, DashStyle dashStyle, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_Vector3_Vector3_DashStyle_float_float_Color_Color(Vector3 pos, Vector3 normal, global::Shapes.DashStyle dashStyle, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Normal-vector orientation with DashStyle, radius and end caps.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_Vector3_Vector3_DashStyle_float_float_float_ArcEndCap_Color_Color(Vector3 pos, Vector3 normal, DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_Vector3_Vector3_DashStyle_float_float_float_ArcEndCap_Color_Color(Vector3 pos, Vector3 normal, global::Shapes.DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Normal-vector orientation with DashStyle and radius.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_Vector3_Vector3_DashStyle_float_float_float_Color_Color(Vector3 pos, Vector3 normal, DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_Vector3_Vector3_DashStyle_float_float_float_Color_Color(Vector3 pos, Vector3 normal, global::Shapes.DashStyle dashStyle, float radius, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Normal-vector orientation with every gradient argument given.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_Vector3_Vector3_DashStyle_float_float_float_float_ArcEndCap_Color_Color(Vector3 pos, Vector3 normal, DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_Vector3_Vector3_DashStyle_float_float_float_float_ArcEndCap_Color_Color(Vector3 pos, Vector3 normal, global::Shapes.DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, ArcEndCap endCaps, Color colorStart, Color colorEnd);
 
         /// <summary>
         /// Normal-vector orientation with DashStyle, radius and thickness.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcGradientAngularDashed_Vector3_Vector3_DashStyle_float_float_float_float_Color_Color(Vector3 pos, Vector3 normal, DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
+        public delegate void orig_ArcGradientAngularDashed_Vector3_Vector3_DashStyle_float_float_float_float_Color_Color(Vector3 pos, Vector3 normal, global::Shapes.DashStyle dashStyle, float radius, float thickness, float angleRadStart, float angleRadEnd, Color colorStart, Color colorEnd);
     }
 }

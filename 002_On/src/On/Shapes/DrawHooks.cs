@@ -85,7 +85,7 @@ public static partial class Draw
 	/// handler.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_RegularPolygonHollowFill_int_float_float_float_float_GradientFill(int sideCount, float radius, float thickness, float angle, float roundness, GradientFill fill);
+	public delegate void orig_RegularPolygonHollowFill_int_float_float_float_float_GradientFill(int sideCount, float radius, float thickness, float angle, float roundness, global::Shapes.GradientFill fill);
 
 	/// <summary>
 	/// Here a Vector3 position is prefixed to the int-sideCount family. Apart from pos, the

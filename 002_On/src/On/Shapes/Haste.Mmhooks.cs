@@ -10,11 +10,11 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygonHollow_Vector3_float_float_float_Color(
       Draw.orig_RegularPolygonHollow_Vector3_float_float_float_Color orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       float radius,
       float thickness,
       float angle,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     /// <summary>
     /// Despite the shared pos-then-four-floats shape, the fourth float here is roundness, not a
@@ -23,7 +23,7 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygonHollow_Vector3_float_float_float_float(
       Draw.orig_RegularPolygonHollow_Vector3_float_float_float_float orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       float radius,
       float thickness,
       float angle,
@@ -32,12 +32,12 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygonHollow_Vector3_float_float_float_float_Color(
       Draw.orig_RegularPolygonHollow_Vector3_float_float_float_float_Color orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       float radius,
       float thickness,
       float angle,
       float roundness,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     /// <summary>
     /// The hollow family follows a fixed float order: radius, then thickness, then angle, then
@@ -46,34 +46,34 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygonHollow_Vector3_int(
       Draw.orig_RegularPolygonHollow_Vector3_int orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       int sideCount);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygonHollow_Vector3_int_Color(
       Draw.orig_RegularPolygonHollow_Vector3_int_Color orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       int sideCount,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygonHollow_Vector3_int_float(Draw.orig_RegularPolygonHollow_Vector3_int_float orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       int sideCount,
       float radius);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygonHollow_Vector3_int_float_Color(
       Draw.orig_RegularPolygonHollow_Vector3_int_float_Color orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       int sideCount,
       float radius,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygonHollow_Vector3_int_float_float(
       Draw.orig_RegularPolygonHollow_Vector3_int_float_float orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       int sideCount,
       float radius,
       float thickness);
@@ -81,16 +81,16 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygonHollow_Vector3_int_float_float_Color(
       Draw.orig_RegularPolygonHollow_Vector3_int_float_float_Color orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       int sideCount,
       float radius,
       float thickness,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygonHollow_Vector3_int_float_float_float(
       Draw.orig_RegularPolygonHollow_Vector3_int_float_float_float orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       int sideCount,
       float radius,
       float thickness,
@@ -99,17 +99,17 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygonHollow_Vector3_int_float_float_float_Color(
       Draw.orig_RegularPolygonHollow_Vector3_int_float_float_float_Color orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       int sideCount,
       float radius,
       float thickness,
       float angle,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygonHollow_Vector3_int_float_float_float_float(
       Draw.orig_RegularPolygonHollow_Vector3_int_float_float_float_float orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       int sideCount,
       float radius,
       float thickness,
@@ -119,13 +119,13 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygonHollow_Vector3_int_float_float_float_float_Color(
       Draw.orig_RegularPolygonHollow_Vector3_int_float_float_float_float_Color orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       int sideCount,
       float radius,
       float thickness,
       float angle,
       float roundness,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     /// <summary>
     /// Overloads without pos take no position argument, so any placement comes from state outside
@@ -137,7 +137,7 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygonHollow_float_Color(Draw.orig_RegularPolygonHollow_float_Color orig,
       float radius,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     /// <summary>
     /// Here the two floats are radius and thickness. The filled hook_RegularPolygon_float_float
@@ -153,7 +153,7 @@ namespace On.Shapes
     public delegate void hook_RegularPolygonHollow_float_float_Color(Draw.orig_RegularPolygonHollow_float_float_Color orig,
       float radius,
       float thickness,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     /// <summary>
     /// The third float is angle, which matches the hollow ordering. In the filled family the third
@@ -171,7 +171,7 @@ namespace On.Shapes
       float radius,
       float thickness,
       float angle,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygonHollow_float_float_float_float(
@@ -188,7 +188,7 @@ namespace On.Shapes
       float thickness,
       float angle,
       float roundness,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     /// <summary>
     /// Only sideCount is supplied, so radius, thickness, angle, roundness and color are not visible
@@ -200,7 +200,7 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygonHollow_int_Color(Draw.orig_RegularPolygonHollow_int_Color orig,
       int sideCount,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygonHollow_int_float(Draw.orig_RegularPolygonHollow_int_float orig,
@@ -211,7 +211,7 @@ namespace On.Shapes
     public delegate void hook_RegularPolygonHollow_int_float_Color(Draw.orig_RegularPolygonHollow_int_float_Color orig,
       int sideCount,
       float radius,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygonHollow_int_float_float(Draw.orig_RegularPolygonHollow_int_float_float orig,
@@ -225,7 +225,7 @@ namespace On.Shapes
       int sideCount,
       float radius,
       float thickness,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygonHollow_int_float_float_float(
@@ -242,7 +242,7 @@ namespace On.Shapes
       float radius,
       float thickness,
       float angle,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygonHollow_int_float_float_float_float(
@@ -261,14 +261,14 @@ namespace On.Shapes
       float thickness,
       float angle,
       float roundness,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     /// <summary>
     /// The filled family has no thickness parameter. Its float order is radius, then angle, then
     /// roundness, each optionally followed by Color.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygon_Color(Draw.orig_RegularPolygon_Color orig, UnityEngine.Color color);
+    public delegate void hook_RegularPolygon_Color(Draw.orig_RegularPolygon_Color orig, global::UnityEngine.Color color);
 
     /// <summary>
     /// Parameter order here differs from every public overload: color comes before hollow, and
@@ -281,7 +281,7 @@ namespace On.Shapes
       int sideCount,
       float radius,
       float thickness,
-      UnityEngine.Color color,
+      global::UnityEngine.Color color,
       bool hollow,
       float roundness,
       float angle);
@@ -292,12 +292,12 @@ namespace On.Shapes
     /// does not intercept the others.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_RegularPolygon_Vector3(Draw.orig_RegularPolygon_Vector3 orig, UnityEngine.Vector3 pos);
+    public delegate void hook_RegularPolygon_Vector3(Draw.orig_RegularPolygon_Vector3 orig, global::UnityEngine.Vector3 pos);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Color(Draw.orig_RegularPolygon_Vector3_Color orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Color color);
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Color color);
 
     /// <summary>
     /// The rot argument fixes the plane's orientation. A handler that alters it before calling orig
@@ -305,30 +305,30 @@ namespace On.Shapes
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Quaternion(Draw.orig_RegularPolygon_Vector3_Quaternion orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Quaternion rot);
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Quaternion rot);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Quaternion_Color(
       Draw.orig_RegularPolygon_Vector3_Quaternion_Color orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Quaternion rot,
-      UnityEngine.Color color);
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Quaternion rot,
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Quaternion_float(
       Draw.orig_RegularPolygon_Vector3_Quaternion_float orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Quaternion rot,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Quaternion rot,
       float radius);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Quaternion_float_Color(
       Draw.orig_RegularPolygon_Vector3_Quaternion_float_Color orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Quaternion rot,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Quaternion rot,
       float radius,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     /// <summary>
     /// The second float is angle, not thickness. Filled polygons carry no thickness.
@@ -336,25 +336,25 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Quaternion_float_float(
       Draw.orig_RegularPolygon_Vector3_Quaternion_float_float orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Quaternion rot,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Quaternion rot,
       float radius,
       float angle);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Quaternion_float_float_Color(
       Draw.orig_RegularPolygon_Vector3_Quaternion_float_float_Color orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Quaternion rot,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Quaternion rot,
       float radius,
       float angle,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Quaternion_float_float_float(
       Draw.orig_RegularPolygon_Vector3_Quaternion_float_float_float orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Quaternion rot,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Quaternion rot,
       float radius,
       float angle,
       float roundness);
@@ -362,12 +362,12 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Quaternion_float_float_float_Color(
       Draw.orig_RegularPolygon_Vector3_Quaternion_float_float_float_Color orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Quaternion rot,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Quaternion rot,
       float radius,
       float angle,
       float roundness,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     /// <summary>
     /// Adding int sideCount right after the orientation argument gives a parallel set of overloads.
@@ -376,40 +376,40 @@ namespace On.Shapes
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Quaternion_int(Draw.orig_RegularPolygon_Vector3_Quaternion_int orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Quaternion rot,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Quaternion rot,
       int sideCount);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Quaternion_int_Color(
       Draw.orig_RegularPolygon_Vector3_Quaternion_int_Color orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Quaternion rot,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Quaternion rot,
       int sideCount,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Quaternion_int_float(
       Draw.orig_RegularPolygon_Vector3_Quaternion_int_float orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Quaternion rot,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Quaternion rot,
       int sideCount,
       float radius);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Quaternion_int_float_Color(
       Draw.orig_RegularPolygon_Vector3_Quaternion_int_float_Color orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Quaternion rot,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Quaternion rot,
       int sideCount,
       float radius,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Quaternion_int_float_float(
       Draw.orig_RegularPolygon_Vector3_Quaternion_int_float_float orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Quaternion rot,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Quaternion rot,
       int sideCount,
       float radius,
       float angle);
@@ -417,18 +417,18 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Quaternion_int_float_float_Color(
       Draw.orig_RegularPolygon_Vector3_Quaternion_int_float_float_Color orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Quaternion rot,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Quaternion rot,
       int sideCount,
       float radius,
       float angle,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Quaternion_int_float_float_float(
       Draw.orig_RegularPolygon_Vector3_Quaternion_int_float_float_float orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Quaternion rot,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Quaternion rot,
       int sideCount,
       float radius,
       float angle,
@@ -437,13 +437,13 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Quaternion_int_float_float_float_Color(
       Draw.orig_RegularPolygon_Vector3_Quaternion_int_float_float_float_Color orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Quaternion rot,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Quaternion rot,
       int sideCount,
       float radius,
       float angle,
       float roundness,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     /// <summary>
     /// The second Vector3 is a normal that sets the facing direction, not a second point. Do not
@@ -451,51 +451,51 @@ namespace On.Shapes
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Vector3(Draw.orig_RegularPolygon_Vector3_Vector3 orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Vector3 normal);
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 normal);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Vector3_Color(Draw.orig_RegularPolygon_Vector3_Vector3_Color orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Vector3 normal,
-      UnityEngine.Color color);
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 normal,
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Vector3_float(Draw.orig_RegularPolygon_Vector3_Vector3_float orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Vector3 normal,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 normal,
       float radius);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Vector3_float_Color(
       Draw.orig_RegularPolygon_Vector3_Vector3_float_Color orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Vector3 normal,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 normal,
       float radius,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Vector3_float_float(
       Draw.orig_RegularPolygon_Vector3_Vector3_float_float orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Vector3 normal,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 normal,
       float radius,
       float angle);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Vector3_float_float_Color(
       Draw.orig_RegularPolygon_Vector3_Vector3_float_float_Color orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Vector3 normal,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 normal,
       float radius,
       float angle,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Vector3_float_float_float(
       Draw.orig_RegularPolygon_Vector3_Vector3_float_float_float orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Vector3 normal,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 normal,
       float radius,
       float angle,
       float roundness);
@@ -503,49 +503,49 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Vector3_float_float_float_Color(
       Draw.orig_RegularPolygon_Vector3_Vector3_float_float_float_Color orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Vector3 normal,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 normal,
       float radius,
       float angle,
       float roundness,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Vector3_int(Draw.orig_RegularPolygon_Vector3_Vector3_int orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Vector3 normal,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 normal,
       int sideCount);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Vector3_int_Color(
       Draw.orig_RegularPolygon_Vector3_Vector3_int_Color orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Vector3 normal,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 normal,
       int sideCount,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Vector3_int_float(
       Draw.orig_RegularPolygon_Vector3_Vector3_int_float orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Vector3 normal,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 normal,
       int sideCount,
       float radius);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Vector3_int_float_Color(
       Draw.orig_RegularPolygon_Vector3_Vector3_int_float_Color orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Vector3 normal,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 normal,
       int sideCount,
       float radius,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Vector3_int_float_float(
       Draw.orig_RegularPolygon_Vector3_Vector3_int_float_float orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Vector3 normal,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 normal,
       int sideCount,
       float radius,
       float angle);
@@ -553,18 +553,18 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Vector3_int_float_float_Color(
       Draw.orig_RegularPolygon_Vector3_Vector3_int_float_float_Color orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Vector3 normal,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 normal,
       int sideCount,
       float radius,
       float angle,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Vector3_int_float_float_float(
       Draw.orig_RegularPolygon_Vector3_Vector3_int_float_float_float orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Vector3 normal,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 normal,
       int sideCount,
       float radius,
       float angle,
@@ -573,13 +573,13 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_Vector3_int_float_float_float_Color(
       Draw.orig_RegularPolygon_Vector3_Vector3_int_float_float_float_Color orig,
-      UnityEngine.Vector3 pos,
-      UnityEngine.Vector3 normal,
+      global::UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 normal,
       int sideCount,
       float radius,
       float angle,
       float roundness,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     /// <summary>
     /// With only pos and floats, this is the filled counterpart of the hollow Vector3_float
@@ -588,32 +588,32 @@ namespace On.Shapes
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_float(Draw.orig_RegularPolygon_Vector3_float orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       float radius);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_float_Color(Draw.orig_RegularPolygon_Vector3_float_Color orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       float radius,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_float_float(Draw.orig_RegularPolygon_Vector3_float_float orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       float radius,
       float angle);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_float_float_Color(Draw.orig_RegularPolygon_Vector3_float_float_Color orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       float radius,
       float angle,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_float_float_float(
       Draw.orig_RegularPolygon_Vector3_float_float_float orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       float radius,
       float angle,
       float roundness);
@@ -621,11 +621,11 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_float_float_float_Color(
       Draw.orig_RegularPolygon_Vector3_float_float_float_Color orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       float radius,
       float angle,
       float roundness,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     /// <summary>
     /// The int is sideCount. This is a position plus side count with no radius, so the size comes
@@ -633,31 +633,31 @@ namespace On.Shapes
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_int(Draw.orig_RegularPolygon_Vector3_int orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       int sideCount);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_int_Color(Draw.orig_RegularPolygon_Vector3_int_Color orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       int sideCount,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_int_float(Draw.orig_RegularPolygon_Vector3_int_float orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       int sideCount,
       float radius);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_int_float_Color(Draw.orig_RegularPolygon_Vector3_int_float_Color orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       int sideCount,
       float radius,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_int_float_float(Draw.orig_RegularPolygon_Vector3_int_float_float orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       int sideCount,
       float radius,
       float angle);
@@ -665,16 +665,16 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_int_float_float_Color(
       Draw.orig_RegularPolygon_Vector3_int_float_float_Color orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       int sideCount,
       float radius,
       float angle,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_int_float_float_float(
       Draw.orig_RegularPolygon_Vector3_int_float_float_float orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       int sideCount,
       float radius,
       float angle,
@@ -683,12 +683,12 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_Vector3_int_float_float_float_Color(
       Draw.orig_RegularPolygon_Vector3_int_float_float_float_Color orig,
-      UnityEngine.Vector3 pos,
+      global::UnityEngine.Vector3 pos,
       int sideCount,
       float radius,
       float angle,
       float roundness,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     /// <summary>
     /// The argument-free-position overloads mirror the Vector3 ones. Hook both sets if a mod must
@@ -700,7 +700,7 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_float_Color(Draw.orig_RegularPolygon_float_Color orig,
       float radius,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_float_float(Draw.orig_RegularPolygon_float_float orig,
@@ -711,7 +711,7 @@ namespace On.Shapes
     public delegate void hook_RegularPolygon_float_float_Color(Draw.orig_RegularPolygon_float_float_Color orig,
       float radius,
       float angle,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_float_float_float(Draw.orig_RegularPolygon_float_float_float orig,
@@ -725,7 +725,7 @@ namespace On.Shapes
       float radius,
       float angle,
       float roundness,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     /// <summary>
     /// Only sideCount is given, so this and hook_RegularPolygonHollow_int differ by name alone.
@@ -737,7 +737,7 @@ namespace On.Shapes
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_int_Color(Draw.orig_RegularPolygon_int_Color orig,
       int sideCount,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_int_float(Draw.orig_RegularPolygon_int_float orig,
@@ -748,7 +748,7 @@ namespace On.Shapes
     public delegate void hook_RegularPolygon_int_float_Color(Draw.orig_RegularPolygon_int_float_Color orig,
       int sideCount,
       float radius,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_int_float_float(Draw.orig_RegularPolygon_int_float_float orig,
@@ -761,7 +761,7 @@ namespace On.Shapes
       int sideCount,
       float radius,
       float angle,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_RegularPolygon_int_float_float_float(Draw.orig_RegularPolygon_int_float_float_float orig,
@@ -777,7 +777,7 @@ namespace On.Shapes
       float radius,
       float angle,
       float roundness,
-      UnityEngine.Color color);
+      global::UnityEngine.Color color);
 
     /// <summary>
     /// Takes only orig. A handler that returns without calling it leaves the draw states as they

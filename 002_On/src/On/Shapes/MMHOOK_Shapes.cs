@@ -20,7 +20,7 @@ public static partial class Draw
 /// order, which is the only thing separating overloads that share a name.
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void orig_RingGradientAngular_Color_Color(Color colorStart, Color colorEnd)
+public delegate void orig_RingGradientAngular_Color_Color(global::UnityEngine.Color colorStart, global::UnityEngine.Color colorEnd)
             ;
 /// <summary>
 /// Parameter types and their order must match the target overload exactly. The detour is bound by
@@ -28,7 +28,7 @@ public delegate void orig_RingGradientAngular_Color_Color(Color colorStart, Colo
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngular_Vector3_Color_Color( Vector3 pos,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngular_Vector3_Color_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 #endregion
 
               #region ResetStyle
@@ -94,7 +94,7 @@ public delegate void
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_float_Color( float radius,               Color color);
+             orig_RingDashed_float_Color( float radius,               global::UnityEngine.Color color);
 /// <summary>
 /// With two floats the first is radius and the second is thickness. If a hook passes them to orig
 /// in swapped order the code still compiles, because both are float, but the ring is drawn with the
@@ -105,72 +105,72 @@ public delegate void
              orig_RingDashed_float_float( float radius,               float thickness);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_float_float_Color( float radius,               float thickness,               Color color);
+             orig_RingDashed_float_float_Color( float radius,               float thickness,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Color( Color color);
+             orig_RingDashed_Color( global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3( Vector3 pos);
+             orig_RingDashed_Vector3( global::UnityEngine.Vector3 pos);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Color( Vector3 pos,               Color color);
+             orig_RingDashed_Vector3_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_float( Vector3 pos,               float radius);
+             orig_RingDashed_Vector3_float( global::UnityEngine.Vector3 pos,               float radius);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_float_Color( Vector3 pos,               float radius,               Color color);
+             orig_RingDashed_Vector3_float_Color( global::UnityEngine.Vector3 pos,               float radius,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_float_float( Vector3 pos,               float radius,               float thickness);
+             orig_RingDashed_Vector3_float_float( global::UnityEngine.Vector3 pos,               float radius,               float thickness);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_float_float_Color( Vector3 pos,               float radius,               float thickness,               Color color);
+             orig_RingDashed_Vector3_float_float_Color( global::UnityEngine.Vector3 pos,               float radius,               float thickness,               global::UnityEngine.Color color);
 /// <summary>
 /// Orientation comes as a Quaternion here, and as a Vector3 normal in the _Vector3_Vector3
 /// variants. Because the types differ, a hook for one form never fires for the other.
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Quaternion( Vector3 pos,               Quaternion rot);
+             orig_RingDashed_Vector3_Quaternion( global::UnityEngine.Vector3 pos,               global::UnityEngine.Quaternion rot);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Quaternion_Color( Vector3 pos,               Quaternion rot,               Color color);
+             orig_RingDashed_Vector3_Quaternion_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Quaternion rot,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Quaternion_float( Vector3 pos,               Quaternion rot,               float radius);
+             orig_RingDashed_Vector3_Quaternion_float( global::UnityEngine.Vector3 pos,               global::UnityEngine.Quaternion rot,               float radius);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Quaternion_float_Color( Vector3 pos,               Quaternion rot,               float radius,               Color color);
+             orig_RingDashed_Vector3_Quaternion_float_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Quaternion rot,               float radius,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Quaternion_float_float( Vector3 pos,               Quaternion rot,               float radius,               float thickness);
+             orig_RingDashed_Vector3_Quaternion_float_float( global::UnityEngine.Vector3 pos,               global::UnityEngine.Quaternion rot,               float radius,               float thickness);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Quaternion_float_float_Color( Vector3 pos,               Quaternion rot,               float radius,               float thickness,               Color color);
+             orig_RingDashed_Vector3_Quaternion_float_float_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Quaternion rot,               float radius,               float thickness,               global::UnityEngine.Color color);
 /// <summary>
 /// The second Vector3 is the ring's normal. A hook that swaps pos and normal still compiles, since
 /// both are Vector3.
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Vector3( Vector3 pos,               Vector3 normal);
+             orig_RingDashed_Vector3_Vector3( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Vector3_Color( Vector3 pos,               Vector3 normal,               Color color);
+             orig_RingDashed_Vector3_Vector3_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Vector3_float( Vector3 pos,               Vector3 normal,               float radius);
+             orig_RingDashed_Vector3_Vector3_float( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               float radius);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Vector3_float_Color( Vector3 pos,               Vector3 normal,               float radius,               Color color);
+             orig_RingDashed_Vector3_Vector3_float_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               float radius,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Vector3_float_float( Vector3 pos,               Vector3 normal,               float radius,               float thickness);
+             orig_RingDashed_Vector3_Vector3_float_float( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               float radius,               float thickness);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Vector3_float_float_Color( Vector3 pos,               Vector3 normal,               float radius,               float thickness,               Color color);
+             orig_RingDashed_Vector3_Vector3_float_float_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               float radius,               float thickness,               global::UnityEngine.Color color);
 /// <summary>
 /// DashStyle comes before radius, thickness and color but after pos and rot or normal. The type
 /// order in the name follows this, for example _Vector3_DashStyle_float rather than
@@ -178,76 +178,76 @@ public delegate void
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_DashStyle( DashStyle dashStyle);
+             orig_RingDashed_DashStyle( global::Shapes.DashStyle dashStyle);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_DashStyle_Color( DashStyle dashStyle,               Color color);
+             orig_RingDashed_DashStyle_Color( global::Shapes.DashStyle dashStyle,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_DashStyle_float( DashStyle dashStyle,               float radius);
+             orig_RingDashed_DashStyle_float( global::Shapes.DashStyle dashStyle,               float radius);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_DashStyle_float_Color( DashStyle dashStyle,               float radius,               Color color);
+             orig_RingDashed_DashStyle_float_Color( global::Shapes.DashStyle dashStyle,               float radius,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_DashStyle_float_float( DashStyle dashStyle,               float radius,               float thickness);
+             orig_RingDashed_DashStyle_float_float( global::Shapes.DashStyle dashStyle,               float radius,               float thickness);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_DashStyle_float_float_Color( DashStyle dashStyle,               float radius,               float thickness,               Color color);
+             orig_RingDashed_DashStyle_float_float_Color( global::Shapes.DashStyle dashStyle,               float radius,               float thickness,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_DashStyle( Vector3 pos,               DashStyle dashStyle);
+             orig_RingDashed_Vector3_DashStyle( global::UnityEngine.Vector3 pos,               global::Shapes.DashStyle dashStyle);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_DashStyle_Color( Vector3 pos,               DashStyle dashStyle,               Color color);
+             orig_RingDashed_Vector3_DashStyle_Color( global::UnityEngine.Vector3 pos,               global::Shapes.DashStyle dashStyle,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_DashStyle_float( Vector3 pos,               DashStyle dashStyle,               float radius);
+             orig_RingDashed_Vector3_DashStyle_float( global::UnityEngine.Vector3 pos,               global::Shapes.DashStyle dashStyle,               float radius);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_DashStyle_float_Color( Vector3 pos,               DashStyle dashStyle,               float radius,               Color color);
+             orig_RingDashed_Vector3_DashStyle_float_Color( global::UnityEngine.Vector3 pos,               global::Shapes.DashStyle dashStyle,               float radius,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_DashStyle_float_float( Vector3 pos,               DashStyle dashStyle,               float radius,               float thickness);
+             orig_RingDashed_Vector3_DashStyle_float_float( global::UnityEngine.Vector3 pos,               global::Shapes.DashStyle dashStyle,               float radius,               float thickness);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_DashStyle_float_float_Color( Vector3 pos,               DashStyle dashStyle,               float radius,               float thickness,               Color color);
+             orig_RingDashed_Vector3_DashStyle_float_float_Color( global::UnityEngine.Vector3 pos,               global::Shapes.DashStyle dashStyle,               float radius,               float thickness,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Quaternion_DashStyle( Vector3 pos,               Quaternion rot,               DashStyle dashStyle);
+             orig_RingDashed_Vector3_Quaternion_DashStyle( global::UnityEngine.Vector3 pos,               global::UnityEngine.Quaternion rot,               global::Shapes.DashStyle dashStyle);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Quaternion_DashStyle_Color( Vector3 pos,               Quaternion rot,               DashStyle dashStyle,               Color color);
+             orig_RingDashed_Vector3_Quaternion_DashStyle_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Quaternion rot,               global::Shapes.DashStyle dashStyle,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Quaternion_DashStyle_float( Vector3 pos,               Quaternion rot,               DashStyle dashStyle,               float radius);
+             orig_RingDashed_Vector3_Quaternion_DashStyle_float( global::UnityEngine.Vector3 pos,               global::UnityEngine.Quaternion rot,               global::Shapes.DashStyle dashStyle,               float radius);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Quaternion_DashStyle_float_Color( Vector3 pos,               Quaternion rot,               DashStyle dashStyle,               float radius,               Color color);
+             orig_RingDashed_Vector3_Quaternion_DashStyle_float_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Quaternion rot,               global::Shapes.DashStyle dashStyle,               float radius,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Quaternion_DashStyle_float_float( Vector3 pos,               Quaternion rot,               DashStyle dashStyle,               float radius,               float thickness);
+             orig_RingDashed_Vector3_Quaternion_DashStyle_float_float( global::UnityEngine.Vector3 pos,               global::UnityEngine.Quaternion rot,               global::Shapes.DashStyle dashStyle,               float radius,               float thickness);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Quaternion_DashStyle_float_float_Color( Vector3 pos,               Quaternion rot,               DashStyle dashStyle,               float radius,               float thickness,               Color color);
+             orig_RingDashed_Vector3_Quaternion_DashStyle_float_float_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Quaternion rot,               global::Shapes.DashStyle dashStyle,               float radius,               float thickness,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Vector3_DashStyle( Vector3 pos,               Vector3 normal,               DashStyle dashStyle);
+             orig_RingDashed_Vector3_Vector3_DashStyle( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               global::Shapes.DashStyle dashStyle);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Vector3_DashStyle_Color( Vector3 pos,               Vector3 normal,               DashStyle dashStyle,               Color color);
+             orig_RingDashed_Vector3_Vector3_DashStyle_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               global::Shapes.DashStyle dashStyle,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Vector3_DashStyle_float( Vector3 pos,               Vector3 normal,               DashStyle dashStyle,               float radius);
+             orig_RingDashed_Vector3_Vector3_DashStyle_float( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               global::Shapes.DashStyle dashStyle,               float radius);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Vector3_DashStyle_float_Color( Vector3 pos,               Vector3 normal,               DashStyle dashStyle,               float radius,               Color color);
+             orig_RingDashed_Vector3_Vector3_DashStyle_float_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               global::Shapes.DashStyle dashStyle,               float radius,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Vector3_DashStyle_float_float( Vector3 pos,               Vector3 normal,               DashStyle dashStyle,               float radius,               float thickness);
+             orig_RingDashed_Vector3_Vector3_DashStyle_float_float( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               global::Shapes.DashStyle dashStyle,               float radius,               float thickness);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingDashed_Vector3_Vector3_DashStyle_float_float_Color( Vector3 pos,               Vector3 normal,               DashStyle dashStyle,               float radius,               float thickness,               Color color);
+             orig_RingDashed_Vector3_Vector3_DashStyle_float_float_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               global::Shapes.DashStyle dashStyle,               float radius,               float thickness,               global::UnityEngine.Color color);
 #endregion
 
               #region RingGradientAngularDashed
@@ -258,84 +258,84 @@ public delegate void
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_Color_Color(              Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_Color_Color(              global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_DashStyle_Color_Color( DashStyle dashStyle,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_DashStyle_Color_Color( global::Shapes.DashStyle dashStyle,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 /// <summary>
 /// A single float before the colors is radius. With two floats, as in the next delegate, they are
 /// radius then thickness.
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_DashStyle_float_Color_Color( DashStyle dashStyle,               float radius,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_DashStyle_float_Color_Color( global::Shapes.DashStyle dashStyle,               float radius,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_DashStyle_float_float_Color_Color( DashStyle dashStyle,               float radius,               float thickness,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_DashStyle_float_float_Color_Color( global::Shapes.DashStyle dashStyle,               float radius,               float thickness,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_float_Color_Color( float radius,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_float_Color_Color( float radius,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_float_float_Color_Color( float radius,               float thickness,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_float_float_Color_Color( float radius,               float thickness,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_Vector3_Color_Color( Vector3 pos,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_Vector3_Color_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_Vector3_DashStyle_Color_Color( Vector3 pos,               DashStyle dashStyle,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_Vector3_DashStyle_Color_Color( global::UnityEngine.Vector3 pos,               global::Shapes.DashStyle dashStyle,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_Vector3_DashStyle_float_Color_Color( Vector3 pos,               DashStyle dashStyle,               float radius,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_Vector3_DashStyle_float_Color_Color( global::UnityEngine.Vector3 pos,               global::Shapes.DashStyle dashStyle,               float radius,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_Vector3_DashStyle_float_float_Color_Color( Vector3 pos,               DashStyle dashStyle,               float radius,               float thickness,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_Vector3_DashStyle_float_float_Color_Color( global::UnityEngine.Vector3 pos,               global::Shapes.DashStyle dashStyle,               float radius,               float thickness,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_Vector3_Quaternion_Color_Color( Vector3 pos,               Quaternion rot,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_Vector3_Quaternion_Color_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Quaternion rot,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_Vector3_Quaternion_DashStyle_Color_Color( Vector3 pos,               Quaternion rot,               DashStyle dashStyle,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_Vector3_Quaternion_DashStyle_Color_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Quaternion rot,               global::Shapes.DashStyle dashStyle,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_Vector3_Quaternion_DashStyle_float_Color_Color( Vector3 pos,               Quaternion rot,               DashStyle dashStyle,               float radius,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_Vector3_Quaternion_DashStyle_float_Color_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Quaternion rot,               global::Shapes.DashStyle dashStyle,               float radius,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_Vector3_Quaternion_DashStyle_float_float_Color_Color( Vector3 pos,               Quaternion rot,               DashStyle dashStyle,               float radius,               float thickness,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_Vector3_Quaternion_DashStyle_float_float_Color_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Quaternion rot,               global::Shapes.DashStyle dashStyle,               float radius,               float thickness,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_Vector3_Quaternion_float_Color_Color( Vector3 pos,               Quaternion rot,               float radius,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_Vector3_Quaternion_float_Color_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Quaternion rot,               float radius,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_Vector3_Quaternion_float_float_Color_Color( Vector3 pos,               Quaternion rot,               float radius,               float thickness,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_Vector3_Quaternion_float_float_Color_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Quaternion rot,               float radius,               float thickness,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_Vector3_Vector3_Color_Color( Vector3 pos,               Vector3 normal,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_Vector3_Vector3_Color_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_Vector3_Vector3_DashStyle_Color_Color( Vector3 pos,               Vector3 normal,               DashStyle dashStyle,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_Vector3_Vector3_DashStyle_Color_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               global::Shapes.DashStyle dashStyle,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_Vector3_Vector3_DashStyle_float_Color_Color( Vector3 pos,               Vector3 normal,               DashStyle dashStyle,               float radius,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_Vector3_Vector3_DashStyle_float_Color_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               global::Shapes.DashStyle dashStyle,               float radius,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_Vector3_Vector3_DashStyle_float_float_Color_Color( Vector3 pos,               Vector3 normal,               DashStyle dashStyle,               float radius,               float thickness,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_Vector3_Vector3_DashStyle_float_float_Color_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               global::Shapes.DashStyle dashStyle,               float radius,               float thickness,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_Vector3_Vector3_float_Color_Color( Vector3 pos,               Vector3 normal,               float radius,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_Vector3_Vector3_float_Color_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               float radius,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_Vector3_Vector3_float_float_Color_Color( Vector3 pos,               Vector3 normal,               float radius,               float thickness,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_Vector3_Vector3_float_float_Color_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               float radius,               float thickness,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 /// <summary>
 /// The overloads in this region have no plain Color parameter; the pair of gradient colors takes
 /// its place.
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_Vector3_float_Color_Color( Vector3 pos,               float radius,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_Vector3_float_Color_Color( global::UnityEngine.Vector3 pos,               float radius,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RingGradientAngularDashed_Vector3_float_float_Color_Color( Vector3 pos,               float radius,               float thickness,               Color colorStart,               Color colorEnd);
+             orig_RingGradientAngularDashed_Vector3_float_float_Color_Color( global::UnityEngine.Vector3 pos,               float radius,               float thickness,               global::UnityEngine.Color colorStart,               global::UnityEngine.Color colorEnd);
 #endregion
 
               #region RegularPolygon
@@ -349,19 +349,19 @@ public delegate void
              orig_RegularPolygon_float(float radius);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_float_Color(float radius,              Color color);
+             orig_RegularPolygon_float_Color(float radius,              global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
              orig_RegularPolygon_float_float(float radius,              float angle);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_float_float_Color(float radius,              float angle,              Color color);
+             orig_RegularPolygon_float_float_Color(float radius,              float angle,              global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
              orig_RegularPolygon_float_float_float(float radius,              float angle,              float roundness);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_float_float_float_Color(float radius,              float angle,              float roundness,              Color color);
+             orig_RegularPolygon_float_float_float_Color(float radius,              float angle,              float roundness,              global::UnityEngine.Color color);
 /// <summary>
 /// The int is sideCount. Overloads without it take the side count from elsewhere, so a hook on one
 /// of those never sees a side count.
@@ -371,7 +371,7 @@ public delegate void
              orig_RegularPolygon_int( int sideCount);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_int_Color( int sideCount,               Color color);
+             orig_RegularPolygon_int_Color( int sideCount,               global::UnityEngine.Color color);
 /// <summary>
 /// With sideCount present the float order is still radius, angle, roundness. That means
 /// _int_float_float is sideCount, radius and angle.
@@ -381,68 +381,68 @@ public delegate void
              orig_RegularPolygon_int_float( int sideCount,               float radius);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_int_float_Color( int sideCount,               float radius,               Color color);
+             orig_RegularPolygon_int_float_Color( int sideCount,               float radius,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
              orig_RegularPolygon_int_float_float( int sideCount,               float radius,               float angle);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_int_float_float_Color( int sideCount,               float radius,               float angle,               Color color);
+             orig_RegularPolygon_int_float_float_Color( int sideCount,               float radius,               float angle,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
              orig_RegularPolygon_int_float_float_float( int sideCount,               float radius,               float angle,               float roundness);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_int_float_float_float_Color( int sideCount,               float radius,               float angle,               float roundness,               Color color);
+             orig_RegularPolygon_int_float_float_float_Color( int sideCount,               float radius,               float angle,               float roundness,               global::UnityEngine.Color color);
 /// <summary>
 /// In _Vector3 overloads, pos comes before sideCount. This keeps _Vector3_int apart from
 /// _int_float; the two differ in both arity and types.
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_Vector3_float( Vector3 pos,               float radius);
+             orig_RegularPolygon_Vector3_float( global::UnityEngine.Vector3 pos,               float radius);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_Vector3_float_Color( Vector3 pos,               float radius,               Color color);
+             orig_RegularPolygon_Vector3_float_Color( global::UnityEngine.Vector3 pos,               float radius,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_Vector3_float_float( Vector3 pos,               float radius,               float angle);
+             orig_RegularPolygon_Vector3_float_float( global::UnityEngine.Vector3 pos,               float radius,               float angle);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_Vector3_float_float_Color( Vector3 pos,               float radius,               float angle,               Color color);
+             orig_RegularPolygon_Vector3_float_float_Color( global::UnityEngine.Vector3 pos,               float radius,               float angle,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_Vector3_float_float_float( Vector3 pos,               float radius,               float angle,               float roundness);
+             orig_RegularPolygon_Vector3_float_float_float( global::UnityEngine.Vector3 pos,               float radius,               float angle,               float roundness);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_Vector3_float_float_float_Color( Vector3 pos,               float radius,               float angle,               float roundness,               Color color);
+             orig_RegularPolygon_Vector3_float_float_float_Color( global::UnityEngine.Vector3 pos,               float radius,               float angle,               float roundness,               global::UnityEngine.Color color);
 /// <summary>
 /// _Vector3_int carries no radius, so a hook on it cannot change the size through its arguments.
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_Vector3_int( Vector3 pos,               int sideCount);
+             orig_RegularPolygon_Vector3_int( global::UnityEngine.Vector3 pos,               int sideCount);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_Vector3_int_Color( Vector3 pos,               int sideCount,               Color color);
+             orig_RegularPolygon_Vector3_int_Color( global::UnityEngine.Vector3 pos,               int sideCount,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_Vector3_int_float( Vector3 pos,               int sideCount,               float radius);
+             orig_RegularPolygon_Vector3_int_float( global::UnityEngine.Vector3 pos,               int sideCount,               float radius);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_Vector3_int_float_Color( Vector3 pos,               int sideCount,               float radius,               Color color);
+             orig_RegularPolygon_Vector3_int_float_Color( global::UnityEngine.Vector3 pos,               int sideCount,               float radius,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_Vector3_int_float_float( Vector3 pos,               int sideCount,               float radius,               float angle);
+             orig_RegularPolygon_Vector3_int_float_float( global::UnityEngine.Vector3 pos,               int sideCount,               float radius,               float angle);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_Vector3_int_float_float_Color( Vector3 pos,               int sideCount,               float radius,               float angle,               Color color);
+             orig_RegularPolygon_Vector3_int_float_float_Color( global::UnityEngine.Vector3 pos,               int sideCount,               float radius,               float angle,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_Vector3_int_float_float_float( Vector3 pos,               int sideCount,               float radius,               float angle,               float roundness);
+             orig_RegularPolygon_Vector3_int_float_float_float( global::UnityEngine.Vector3 pos,               int sideCount,               float radius,               float angle,               float roundness);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_Vector3_int_float_float_float_Color( Vector3 pos,               int sideCount,               float radius,               float angle,               float roundness,               Color color);
+             orig_RegularPolygon_Vector3_int_float_float_float_Color( global::UnityEngine.Vector3 pos,               int sideCount,               float radius,               float angle,               float roundness,               global::UnityEngine.Color color);
 /// <summary>
 /// The normal-oriented polygon overloads always include both sideCount and radius, and there is no
 /// form with only a normal. Their order is pos, normal, sideCount, radius, then the optional angle,
@@ -450,19 +450,19 @@ public delegate void
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_Vector3_Vector3_int_float( Vector3 pos,               Vector3 normal,               int sideCount,               float radius);
+             orig_RegularPolygon_Vector3_Vector3_int_float( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               int sideCount,               float radius);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_Vector3_Vector3_int_float_Color( Vector3 pos,               Vector3 normal,               int sideCount,               float radius,               Color color);
+             orig_RegularPolygon_Vector3_Vector3_int_float_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               int sideCount,               float radius,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_Vector3_Vector3_int_float_float( Vector3 pos,               Vector3 normal,               int sideCount,               float radius,               float angle);
+             orig_RegularPolygon_Vector3_Vector3_int_float_float( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               int sideCount,               float radius,               float angle);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_Vector3_Vector3_int_float_float_Color( Vector3 pos,               Vector3 normal,               int sideCount,               float radius,               float angle,               Color color);
+             orig_RegularPolygon_Vector3_Vector3_int_float_float_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               int sideCount,               float radius,               float angle,               global::UnityEngine.Color color);
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_Vector3_Vector3_int_float_float_float( Vector3 pos,               Vector3 normal,               int sideCount,               float radius,               float angle,               float roundness);
+             orig_RegularPolygon_Vector3_Vector3_int_float_float_float( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               int sideCount,               float radius,               float angle,               float roundness);
 /// <summary>
 /// This is the longest polygon overload, with seven parameters. Color is always last in every
 /// overload in this file, so an overload with and without a trailing Color is a separate delegate
@@ -470,6 +470,6 @@ public delegate void
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void 
-             orig_RegularPolygon_Vector3_Vector3_int_float_float_float_Color( Vector3 pos,               Vector3 normal,               int sideCount,               float radius,               float angle,               float roundness,               Color color);
+             orig_RegularPolygon_Vector3_Vector3_int_float_float_float_Color( global::UnityEngine.Vector3 pos,               global::UnityEngine.Vector3 normal,               int sideCount,               float radius,               float angle,               float roundness,               global::UnityEngine.Color color);
 #endregion
 }

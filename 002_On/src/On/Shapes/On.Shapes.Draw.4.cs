@@ -78,26 +78,26 @@ namespace On.Shapes
         /// rings and plain rings are separate hook families with separate handlers.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Ring_DiscColors(orig_Ring_DiscColors orig, DiscColors colors);
+        public delegate void hook_Ring_DiscColors(orig_Ring_DiscColors orig, global::Shapes.DiscColors colors);
         /// <summary>
         /// The _Internal suffix marks the wrapped method named Ring_Internal, which takes radius,
         /// thickness and colors together. It has no position or rotation parameter, so a handler
         /// here cannot change placement through its arguments.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Ring_Internal(orig_Ring_Internal orig, float radius, float thickness, DiscColors colors);
+        public delegate void hook_Ring_Internal(orig_Ring_Internal orig, float radius, float thickness, global::Shapes.DiscColors colors);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Ring_Vector3(orig_Ring_Vector3 orig, Vector3 pos);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Ring_Vector3_DiscColors(orig_Ring_Vector3_DiscColors orig, Vector3 pos, DiscColors colors);
+        public delegate void hook_Ring_Vector3_DiscColors(orig_Ring_Vector3_DiscColors orig, Vector3 pos, global::Shapes.DiscColors colors);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Ring_Vector3_Quaternion(orig_Ring_Vector3_Quaternion orig, Vector3 pos, Quaternion rot);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Ring_Vector3_Quaternion_DiscColors(orig_Ring_Vector3_Quaternion_DiscColors orig, Vector3 pos, Quaternion rot, DiscColors colors);
+        public delegate void hook_Ring_Vector3_Quaternion_DiscColors(orig_Ring_Vector3_Quaternion_DiscColors orig, Vector3 pos, Quaternion rot, global::Shapes.DiscColors colors);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Ring_Vector3_Quaternion_float(orig_Ring_Vector3_Quaternion_float orig, Vector3 pos, Quaternion rot, float radius);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Ring_Vector3_Quaternion_float_DiscColors(orig_Ring_Vector3_Quaternion_float_DiscColors orig, Vector3 pos, Quaternion rot, float radius, DiscColors colors);
+        public delegate void hook_Ring_Vector3_Quaternion_float_DiscColors(orig_Ring_Vector3_Quaternion_float_DiscColors orig, Vector3 pos, Quaternion rot, float radius, global::Shapes.DiscColors colors);
         /// <summary>
         /// Rings come in parallel variants with and without a trailing DiscColors. A handler meant
         /// to affect every ring of one shape needs hooks on both members of each pair.
@@ -105,35 +105,35 @@ namespace On.Shapes
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Ring_Vector3_Quaternion_float_float(orig_Ring_Vector3_Quaternion_float_float orig, Vector3 pos, Quaternion rot, float radius, float thickness);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Ring_Vector3_Quaternion_float_float_DiscColors(orig_Ring_Vector3_Quaternion_float_float_DiscColors orig, Vector3 pos, Quaternion rot, float radius, float thickness, DiscColors colors);
+        public delegate void hook_Ring_Vector3_Quaternion_float_float_DiscColors(orig_Ring_Vector3_Quaternion_float_float_DiscColors orig, Vector3 pos, Quaternion rot, float radius, float thickness, global::Shapes.DiscColors colors);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Ring_Vector3_Vector3(orig_Ring_Vector3_Vector3 orig, Vector3 pos, Vector3 normal);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Ring_Vector3_Vector3_DiscColors(orig_Ring_Vector3_Vector3_DiscColors orig, Vector3 pos, Vector3 normal, DiscColors colors);
+        public delegate void hook_Ring_Vector3_Vector3_DiscColors(orig_Ring_Vector3_Vector3_DiscColors orig, Vector3 pos, Vector3 normal, global::Shapes.DiscColors colors);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Ring_Vector3_Vector3_float(orig_Ring_Vector3_Vector3_float orig, Vector3 pos, Vector3 normal, float radius);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Ring_Vector3_Vector3_float_DiscColors(orig_Ring_Vector3_Vector3_float_DiscColors orig, Vector3 pos, Vector3 normal, float radius, DiscColors colors);
+        public delegate void hook_Ring_Vector3_Vector3_float_DiscColors(orig_Ring_Vector3_Vector3_float_DiscColors orig, Vector3 pos, Vector3 normal, float radius, global::Shapes.DiscColors colors);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Ring_Vector3_Vector3_float_float(orig_Ring_Vector3_Vector3_float_float orig, Vector3 pos, Vector3 normal, float radius, float thickness);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Ring_Vector3_Vector3_float_float_DiscColors(orig_Ring_Vector3_Vector3_float_float_DiscColors orig, Vector3 pos, Vector3 normal, float radius, float thickness, DiscColors colors);
+        public delegate void hook_Ring_Vector3_Vector3_float_float_DiscColors(orig_Ring_Vector3_Vector3_float_float_DiscColors orig, Vector3 pos, Vector3 normal, float radius, float thickness, global::Shapes.DiscColors colors);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Ring_Vector3_float(orig_Ring_Vector3_float orig, Vector3 pos, float radius);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Ring_Vector3_float_DiscColors(orig_Ring_Vector3_float_DiscColors orig, Vector3 pos, float radius, DiscColors colors);
+        public delegate void hook_Ring_Vector3_float_DiscColors(orig_Ring_Vector3_float_DiscColors orig, Vector3 pos, float radius, global::Shapes.DiscColors colors);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Ring_Vector3_float_float(orig_Ring_Vector3_float_float orig, Vector3 pos, float radius, float thickness);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Ring_Vector3_float_float_DiscColors(orig_Ring_Vector3_float_float_DiscColors orig, Vector3 pos, float radius, float thickness, DiscColors colors);
+        public delegate void hook_Ring_Vector3_float_float_DiscColors(orig_Ring_Vector3_float_float_DiscColors orig, Vector3 pos, float radius, float thickness, global::Shapes.DiscColors colors);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Ring_float(orig_Ring_float orig, float radius);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Ring_float_DiscColors(orig_Ring_float_DiscColors orig, float radius, DiscColors colors);
+        public delegate void hook_Ring_float_DiscColors(orig_Ring_float_DiscColors orig, float radius, global::Shapes.DiscColors colors);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Ring_float_float(orig_Ring_float_float orig, float radius, float thickness);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Ring_float_float_DiscColors(orig_Ring_float_float_DiscColors orig, float radius, float thickness, DiscColors colors);
+        public delegate void hook_Ring_float_float_DiscColors(orig_Ring_float_float_DiscColors orig, float radius, float thickness, global::Shapes.DiscColors colors);
         /// <summary>
         /// The Rotate overloads take either a Quaternion, a single angle, an angle with an axis, or
         /// three separate floats. The float_Vector3 form places the angle before the axis.
@@ -220,7 +220,7 @@ namespace On.Shapes
         /// hooking it and an overload can run two handlers per call.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_Internal(orig_TextRect_Internal orig, string content, TextElement element, Rect rect, TMP_FontAsset font, float fontSize, TextAlign align, Color color);
+        public delegate void hook_TextRect_Internal(orig_TextRect_Internal orig, string content, global::Shapes.TextElement element, Rect rect, TMP_FontAsset font, float fontSize, TextAlign align, Color color);
         /// <summary>
         /// In every TextRect overload, content is a plain string passed by reference. It may be
         /// null or empty, and a handler changes the drawn text only by passing a different string
@@ -272,52 +272,52 @@ namespace On.Shapes
         /// caller.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_TextElement_Rect_string(orig_TextRect_TextElement_Rect_string orig, TextElement element, Rect rect, string content);
+        public delegate void hook_TextRect_TextElement_Rect_string(orig_TextRect_TextElement_Rect_string orig, global::Shapes.TextElement element, Rect rect, string content);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_TextElement_Rect_string_Color(orig_TextRect_TextElement_Rect_string_Color orig, TextElement element, Rect rect, string content, Color color);
+        public delegate void hook_TextRect_TextElement_Rect_string_Color(orig_TextRect_TextElement_Rect_string_Color orig, global::Shapes.TextElement element, Rect rect, string content, Color color);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_TextElement_Rect_string_TMP_FontAsset(orig_TextRect_TextElement_Rect_string_TMP_FontAsset orig, TextElement element, Rect rect, string content, TMP_FontAsset font);
+        public delegate void hook_TextRect_TextElement_Rect_string_TMP_FontAsset(orig_TextRect_TextElement_Rect_string_TMP_FontAsset orig, global::Shapes.TextElement element, Rect rect, string content, TMP_FontAsset font);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_TextElement_Rect_string_TMP_FontAsset_Color(orig_TextRect_TextElement_Rect_string_TMP_FontAsset_Color orig, TextElement element, Rect rect, string content, TMP_FontAsset font, Color color);
+        public delegate void hook_TextRect_TextElement_Rect_string_TMP_FontAsset_Color(orig_TextRect_TextElement_Rect_string_TMP_FontAsset_Color orig, global::Shapes.TextElement element, Rect rect, string content, TMP_FontAsset font, Color color);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_TextElement_Rect_string_TextAlign(orig_TextRect_TextElement_Rect_string_TextAlign orig, TextElement element, Rect rect, string content, TextAlign align);
+        public delegate void hook_TextRect_TextElement_Rect_string_TextAlign(orig_TextRect_TextElement_Rect_string_TextAlign orig, global::Shapes.TextElement element, Rect rect, string content, TextAlign align);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_TextElement_Rect_string_TextAlign_Color(orig_TextRect_TextElement_Rect_string_TextAlign_Color orig, TextElement element, Rect rect, string content, TextAlign align, Color color);
+        public delegate void hook_TextRect_TextElement_Rect_string_TextAlign_Color(orig_TextRect_TextElement_Rect_string_TextAlign_Color orig, global::Shapes.TextElement element, Rect rect, string content, TextAlign align, Color color);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_TextElement_Rect_string_TextAlign_TMP_FontAsset(orig_TextRect_TextElement_Rect_string_TextAlign_TMP_FontAsset orig, TextElement element, Rect rect, string content, TextAlign align, TMP_FontAsset font);
+        public delegate void hook_TextRect_TextElement_Rect_string_TextAlign_TMP_FontAsset(orig_TextRect_TextElement_Rect_string_TextAlign_TMP_FontAsset orig, global::Shapes.TextElement element, Rect rect, string content, TextAlign align, TMP_FontAsset font);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_TextElement_Rect_string_TextAlign_TMP_FontAsset_Color(orig_TextRect_TextElement_Rect_string_TextAlign_TMP_FontAsset_Color orig, TextElement element, Rect rect, string content, TextAlign align, TMP_FontAsset font, Color color);
+        public delegate void hook_TextRect_TextElement_Rect_string_TextAlign_TMP_FontAsset_Color(orig_TextRect_TextElement_Rect_string_TextAlign_TMP_FontAsset_Color orig, global::Shapes.TextElement element, Rect rect, string content, TextAlign align, TMP_FontAsset font, Color color);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_TextElement_Rect_string_TextAlign_float(orig_TextRect_TextElement_Rect_string_TextAlign_float orig, TextElement element, Rect rect, string content, TextAlign align, float fontSize);
+        public delegate void hook_TextRect_TextElement_Rect_string_TextAlign_float(orig_TextRect_TextElement_Rect_string_TextAlign_float orig, global::Shapes.TextElement element, Rect rect, string content, TextAlign align, float fontSize);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_TextElement_Rect_string_TextAlign_float_Color(orig_TextRect_TextElement_Rect_string_TextAlign_float_Color orig, TextElement element, Rect rect, string content, TextAlign align, float fontSize, Color color);
+        public delegate void hook_TextRect_TextElement_Rect_string_TextAlign_float_Color(orig_TextRect_TextElement_Rect_string_TextAlign_float_Color orig, global::Shapes.TextElement element, Rect rect, string content, TextAlign align, float fontSize, Color color);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_TextElement_Rect_string_TextAlign_float_TMP_FontAsset(orig_TextRect_TextElement_Rect_string_TextAlign_float_TMP_FontAsset orig, TextElement element, Rect rect, string content, TextAlign align, float fontSize, TMP_FontAsset font);
+        public delegate void hook_TextRect_TextElement_Rect_string_TextAlign_float_TMP_FontAsset(orig_TextRect_TextElement_Rect_string_TextAlign_float_TMP_FontAsset orig, global::Shapes.TextElement element, Rect rect, string content, TextAlign align, float fontSize, TMP_FontAsset font);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_TextElement_Rect_string_TextAlign_float_TMP_FontAsset_Color(orig_TextRect_TextElement_Rect_string_TextAlign_float_TMP_FontAsset_Color orig, TextElement element, Rect rect, string content, TextAlign align, float fontSize, TMP_FontAsset font, Color color);
+        public delegate void hook_TextRect_TextElement_Rect_string_TextAlign_float_TMP_FontAsset_Color(orig_TextRect_TextElement_Rect_string_TextAlign_float_TMP_FontAsset_Color orig, global::Shapes.TextElement element, Rect rect, string content, TextAlign align, float fontSize, TMP_FontAsset font, Color color);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_TextElement_Rect_string_float(orig_TextRect_TextElement_Rect_string_float orig, TextElement element, Rect rect, string content, float fontSize);
+        public delegate void hook_TextRect_TextElement_Rect_string_float(orig_TextRect_TextElement_Rect_string_float orig, global::Shapes.TextElement element, Rect rect, string content, float fontSize);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_TextElement_Rect_string_float_Color(orig_TextRect_TextElement_Rect_string_float_Color orig, TextElement element, Rect rect, string content, float fontSize, Color color);
+        public delegate void hook_TextRect_TextElement_Rect_string_float_Color(orig_TextRect_TextElement_Rect_string_float_Color orig, global::Shapes.TextElement element, Rect rect, string content, float fontSize, Color color);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_TextElement_Rect_string_float_TMP_FontAsset(orig_TextRect_TextElement_Rect_string_float_TMP_FontAsset orig, TextElement element, Rect rect, string content, float fontSize, TMP_FontAsset font);
+        public delegate void hook_TextRect_TextElement_Rect_string_float_TMP_FontAsset(orig_TextRect_TextElement_Rect_string_float_TMP_FontAsset orig, global::Shapes.TextElement element, Rect rect, string content, float fontSize, TMP_FontAsset font);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_TextElement_Rect_string_float_TMP_FontAsset_Color(orig_TextRect_TextElement_Rect_string_float_TMP_FontAsset_Color orig, TextElement element, Rect rect, string content, float fontSize, TMP_FontAsset font, Color color);
+        public delegate void hook_TextRect_TextElement_Rect_string_float_TMP_FontAsset_Color(orig_TextRect_TextElement_Rect_string_float_TMP_FontAsset_Color orig, global::Shapes.TextElement element, Rect rect, string content, float fontSize, TMP_FontAsset font, Color color);
         /// <summary>
         /// These overloads describe the area as a pivot plus a size, both Vector2, instead of a
         /// Rect. Passing size in pivot's place compiles but moves and resizes the text.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_TextElement_Vector2_Vector2_string(orig_TextRect_TextElement_Vector2_Vector2_string orig, TextElement element, Vector2 pivot, Vector2 size, string content);
+        public delegate void hook_TextRect_TextElement_Vector2_Vector2_string(orig_TextRect_TextElement_Vector2_Vector2_string orig, global::Shapes.TextElement element, Vector2 pivot, Vector2 size, string content);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_TextElement_Vector2_Vector2_string_Color(orig_TextRect_TextElement_Vector2_Vector2_string_Color orig, TextElement element, Vector2 pivot, Vector2 size, string content, Color color);
+        public delegate void hook_TextRect_TextElement_Vector2_Vector2_string_Color(orig_TextRect_TextElement_Vector2_Vector2_string_Color orig, global::Shapes.TextElement element, Vector2 pivot, Vector2 size, string content, Color color);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_TextElement_Vector2_Vector2_string_TMP_FontAsset(orig_TextRect_TextElement_Vector2_Vector2_string_TMP_FontAsset orig, TextElement element, Vector2 pivot, Vector2 size, string content, TMP_FontAsset font);
+        public delegate void hook_TextRect_TextElement_Vector2_Vector2_string_TMP_FontAsset(orig_TextRect_TextElement_Vector2_Vector2_string_TMP_FontAsset orig, global::Shapes.TextElement element, Vector2 pivot, Vector2 size, string content, TMP_FontAsset font);
         /// <summary>
         /// This is the widest pivot-and-size overload. It adds a font and color after the content,
         /// in the same order as the Rect-based overloads.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TextRect_TextElement_Vector2_Vector2_string_TMP_FontAsset_Color(orig_TextRect_TextElement_Vector2_Vector2_string_TMP_FontAsset_Color orig, TextElement element, Vector2 pivot, Vector2 size, string content, TMP_FontAsset font, Color color);
+        public delegate void hook_TextRect_TextElement_Vector2_Vector2_string_TMP_FontAsset_Color(orig_TextRect_TextElement_Vector2_Vector2_string_TMP_FontAsset_Color orig, global::Shapes.TextElement element, Vector2 pivot, Vector2 size, string content, TMP_FontAsset font, Color color);
     }
 }

@@ -32,7 +32,7 @@ namespace On.Shapes
         #nullable enable
         #pragma warning disable CS1573
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Material? hook_GetMaterial(orig_GetMaterial orig, System.ValueType state);
+        public delegate global::UnityEngine.Material? hook_GetMaterial(orig_GetMaterial orig, System.ValueType state);
         /// <summary>
         /// Contains the original method and allows for invoking it.
         /// </summary>
@@ -40,7 +40,7 @@ namespace On.Shapes
         #nullable enable
         #pragma warning disable CS1573
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Material? orig_GetMaterial(System.ValueType state);
+        public delegate global::UnityEngine.Material? orig_GetMaterial(System.ValueType state);
         /// <summary>
         /// Represents a method hook.
         /// </summary>

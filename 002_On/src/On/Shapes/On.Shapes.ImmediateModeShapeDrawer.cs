@@ -22,14 +22,14 @@ namespace On.Shapes {
         /// </summary>
         /// <param name="self">The original method's <c>this</c>.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DrawShapes(global::Shapes.ImmediateModeShapeDrawer self, UnityEngine.Camera cam);
+        public delegate void orig_DrawShapes(global::Shapes.ImmediateModeShapeDrawer self, global::UnityEngine.Camera cam);
         /// <summary>
         /// Delegate of ImmediateModeShapeDrawer.DrawShapes.
         /// </summary>
         /// <param name="orig">A delegate that calls the original method.</param>
         /// <param name="self">The original method's <c>this</c>.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawShapes(orig_DrawShapes orig, global::Shapes.ImmediateModeShapeDrawer self, UnityEngine.Camera cam);
+        public delegate void hook_DrawShapes(orig_DrawShapes orig, global::Shapes.ImmediateModeShapeDrawer self, global::UnityEngine.Camera cam);
         /// <summary>
         /// Hooks a callback that runs in place of ImmediateModeShapeDrawer.DrawShapes and receives a delegate to the original method.
         /// </summary>
@@ -37,12 +37,12 @@ namespace On.Shapes {
             // The callback replaces DrawShapes for every instance. The original body runs only if
             // the callback calls orig and passes self and cam on to it.
             add => HookEndpointManager.Add<hook_DrawShapes>(
-                    typeof(global::Shapes.ImmediateModeShapeDrawer).GetMethod("DrawShapes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Camera) }, null),
+                    typeof(global::Shapes.ImmediateModeShapeDrawer).GetMethod("DrawShapes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Camera) }, null),
                     value);
             // Removal needs the same delegate instance that was added and the same method lookup.
             // A new lambda with identical code will not match.
             remove => HookEndpointManager.Remove<hook_DrawShapes>(
-                    typeof(global::Shapes.ImmediateModeShapeDrawer).GetMethod("DrawShapes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Camera) }, null),
+                    typeof(global::Shapes.ImmediateModeShapeDrawer).GetMethod("DrawShapes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Camera) }, null),
                     value);
         }
 
@@ -51,14 +51,14 @@ namespace On.Shapes {
         /// </summary>
         /// <param name="self">The original method's <c>this</c>.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnCameraPreRender(global::Shapes.ImmediateModeShapeDrawer self, UnityEngine.Camera cam);
+        public delegate void orig_OnCameraPreRender(global::Shapes.ImmediateModeShapeDrawer self, global::UnityEngine.Camera cam);
         /// <summary>
         /// Delegate of ImmediateModeShapeDrawer.OnCameraPreRender.
         /// </summary>
         /// <param name="orig">A delegate that calls the original method.</param>
         /// <param name="self">The original method's <c>this</c>.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnCameraPreRender(orig_OnCameraPreRender orig, global::Shapes.ImmediateModeShapeDrawer self, UnityEngine.Camera cam);
+        public delegate void hook_OnCameraPreRender(orig_OnCameraPreRender orig, global::Shapes.ImmediateModeShapeDrawer self, global::UnityEngine.Camera cam);
         /// <summary>
         /// Hooks a callback that runs in place of ImmediateModeShapeDrawer.OnCameraPreRender and receives a delegate to the original method.
         /// </summary>
@@ -66,11 +66,11 @@ namespace On.Shapes {
             // The lookup is typed with a Camera parameter, so only the OnCameraPreRender(Camera)
             // overload is detoured.
             add => HookEndpointManager.Add<hook_OnCameraPreRender>(
-                    typeof(global::Shapes.ImmediateModeShapeDrawer).GetMethod("OnCameraPreRender", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Camera) }, null),
+                    typeof(global::Shapes.ImmediateModeShapeDrawer).GetMethod("OnCameraPreRender", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Camera) }, null),
                     value);
             // Keep this lookup identical to the add lookup above.
             remove => HookEndpointManager.Remove<hook_OnCameraPreRender>(
-                    typeof(global::Shapes.ImmediateModeShapeDrawer).GetMethod("OnCameraPreRender", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Camera) }, null),
+                    typeof(global::Shapes.ImmediateModeShapeDrawer).GetMethod("OnCameraPreRender", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Camera) }, null),
                     value);
         }
 

@@ -21,13 +21,13 @@ namespace On.Shapes {
         /// Delegate of MatrixStack.Push.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Push(UnityEngine.Matrix4x4 prevState);
+        public delegate void orig_Push(global::UnityEngine.Matrix4x4 prevState);
         /// <summary>
         /// Delegate of MatrixStack.Push.
         /// </summary>
         /// <param name="orig">A delegate that calls the original method.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Push(orig_Push orig, UnityEngine.Matrix4x4 prevState);
+        public delegate void hook_Push(orig_Push orig, global::UnityEngine.Matrix4x4 prevState);
         /// <summary>
         /// Hooks a callback that runs in place of MatrixStack.Push and receives a delegate to the original method.
         /// </summary>
@@ -75,14 +75,14 @@ namespace On.Shapes {
         /// </summary>
         /// <param name="self">A reference to the original method's <c>this</c>.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::Shapes.MatrixStack self, UnityEngine.Matrix4x4 mtx);
+        public delegate void orig_ctor(ref global::Shapes.MatrixStack self, global::UnityEngine.Matrix4x4 mtx);
         /// <summary>
         /// Delegate of MatrixStack..ctor.
         /// </summary>
         /// <param name="orig">A delegate that calls the original method.</param>
         /// <param name="self">A reference to the original method's <c>this</c>.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::Shapes.MatrixStack self, UnityEngine.Matrix4x4 mtx);
+        public delegate void hook_ctor(orig_ctor orig, ref global::Shapes.MatrixStack self, global::UnityEngine.Matrix4x4 mtx);
         /// <summary>
         /// Hooks a callback that runs in place of MatrixStack..ctor and receives a delegate to the original method.
         /// </summary>

@@ -80,9 +80,9 @@ public static partial class ShapesMeshGen
 	/// means to alter the output.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_GenPolylineMesh(orig_GenPolylineMesh orig, Mesh mesh, IList<PolylinePoint> path, bool closed, PolylineJoins joins, bool flattenZ, bool useColors);
+	public delegate void hook_GenPolylineMesh(orig_GenPolylineMesh orig, Mesh mesh, IList<global::Shapes.PolylinePoint> path, bool closed, PolylineJoins joins, bool flattenZ, bool useColors);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_GenPolylineMesh(Mesh mesh, IList<PolylinePoint> path, bool closed, PolylineJoins joins, bool flattenZ, bool useColors);
+	public delegate void orig_GenPolylineMesh(Mesh mesh, IList<global::Shapes.PolylinePoint> path, bool closed, PolylineJoins joins, bool flattenZ, bool useColors);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_GenerateDiscMesh(orig_GenerateDiscMesh orig, Mesh mesh, int segmentsPerFullTurn, bool hasSector, bool hasInnerRadius, float radius, float radiusInner, float angRadiansStart, float angRadiansEnd);

@@ -30,9 +30,9 @@ namespace On.TMPro
         public delegate void hook_ResetVertexLayout(global::On.TMPro.TMP_TextInfo.orig_ResetVertexLayout orig, global::TMPro.TMP_TextInfo self, bool isVolumetric);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ClearUnusedVertices(global::TMPro.TMP_TextInfo self, MaterialReference[] materials);
+        public delegate void orig_ClearUnusedVertices(global::TMPro.TMP_TextInfo self, global::TMPro.MaterialReference[] materials);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ClearUnusedVertices(orig_ClearUnusedVertices orig, global::TMPro.TMP_TextInfo self, MaterialReference[] materials);
+        public delegate void hook_ClearUnusedVertices(orig_ClearUnusedVertices orig, global::TMPro.TMP_TextInfo self, global::TMPro.MaterialReference[] materials);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Clear(global::TMPro.TMP_TextInfo self);
@@ -54,9 +54,9 @@ namespace On.TMPro
         /// whatever this returns.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate TMP_MeshInfo[] orig_CopyMeshInfoVertexData(global::TMPro.TMP_TextInfo self);
+        public delegate global::TMPro.TMP_MeshInfo[] orig_CopyMeshInfoVertexData(global::TMPro.TMP_TextInfo self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate TMP_MeshInfo[] hook_CopyMeshInfoVertexData(orig_CopyMeshInfoVertexData orig, global::TMPro.TMP_TextInfo self);
+        public delegate global::TMPro.TMP_MeshInfo[] hook_CopyMeshInfoVertexData(orig_CopyMeshInfoVertexData orig, global::TMPro.TMP_TextInfo self);
 
         /// <summary>
         /// Overloaded constructors cannot share a delegate name, so the suffix names the parameter
@@ -72,9 +72,9 @@ namespace On.TMPro
         public delegate void hook_ctor_int(global::On.TMPro.TMP_TextInfo.orig_ctor_int orig, global::TMPro.TMP_TextInfo self, int characterCount);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_TMP_Text(global::TMPro.TMP_TextInfo self, TMP_Text textComponent);
+        public delegate void orig_ctor_TMP_Text(global::TMPro.TMP_TextInfo self, global::TMPro.TMP_Text textComponent);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_TMP_Text(orig_ctor_TMP_Text orig, global::TMPro.TMP_TextInfo self, TMP_Text textComponent);
+        public delegate void hook_ctor_TMP_Text(orig_ctor_TMP_Text orig, global::TMPro.TMP_TextInfo self, global::TMPro.TMP_Text textComponent);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::TMPro.TMP_TextInfo self);
@@ -308,18 +308,18 @@ namespace On.TMPro
         /// distinct delegate names.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_GetCursorIndexFromPosition_TMP_Text_Vector3_Camera(TMP_Text textComponent, Vector3 position, Camera camera);
+        public delegate int orig_GetCursorIndexFromPosition_TMP_Text_Vector3_Camera(global::TMPro.TMP_Text textComponent, Vector3 position, Camera camera);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetCursorIndexFromPosition_TMP_Text_Vector3_Camera(orig_GetCursorIndexFromPosition_TMP_Text_Vector3_Camera orig, TMP_Text textComponent, Vector3 position, Camera camera);
+        public delegate int hook_GetCursorIndexFromPosition_TMP_Text_Vector3_Camera(orig_GetCursorIndexFromPosition_TMP_Text_Vector3_Camera orig, global::TMPro.TMP_Text textComponent, Vector3 position, Camera camera);
 
         /// <summary>
         /// The name says ref, but cursor is an out parameter. A hook must assign cursor on every
         /// return path, either by calling orig or by setting it directly, or it will not compile.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_GetCursorIndexFromPosition_TMP_Text_Vector3_Camera_refCaretPosition(TMP_Text textComponent, Vector3 position, Camera camera, out CaretPosition cursor);
+        public delegate int orig_GetCursorIndexFromPosition_TMP_Text_Vector3_Camera_refCaretPosition(global::TMPro.TMP_Text textComponent, Vector3 position, Camera camera, out CaretPosition cursor);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetCursorIndexFromPosition_TMP_Text_Vector3_Camera_refCaretPosition(orig_GetCursorIndexFromPosition_TMP_Text_Vector3_Camera_refCaretPosition orig, TMP_Text textComponent, Vector3 position, Camera camera, out CaretPosition cursor);
+        public delegate int hook_GetCursorIndexFromPosition_TMP_Text_Vector3_Camera_refCaretPosition(orig_GetCursorIndexFromPosition_TMP_Text_Vector3_Camera_refCaretPosition orig, global::TMPro.TMP_Text textComponent, Vector3 position, Camera camera, out CaretPosition cursor);
 
         /// <summary>
         /// WorldPoint is out, so a hook that returns early without calling orig still has to assign
@@ -335,53 +335,53 @@ namespace On.TMPro
         /// which characters can match.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_FindIntersectingCharacter(TMP_Text text, Vector3 position, Camera camera, bool visibleOnly);
+        public delegate int orig_FindIntersectingCharacter(global::TMPro.TMP_Text text, Vector3 position, Camera camera, bool visibleOnly);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_FindIntersectingCharacter(orig_FindIntersectingCharacter orig, TMP_Text text, Vector3 position, Camera camera, bool visibleOnly);
+        public delegate int hook_FindIntersectingCharacter(orig_FindIntersectingCharacter orig, global::TMPro.TMP_Text text, Vector3 position, Camera camera, bool visibleOnly);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_FindNearestCharacter(TMP_Text text, Vector3 position, Camera camera, bool visibleOnly);
+        public delegate int orig_FindNearestCharacter(global::TMPro.TMP_Text text, Vector3 position, Camera camera, bool visibleOnly);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_FindNearestCharacter(orig_FindNearestCharacter orig, TMP_Text text, Vector3 position, Camera camera, bool visibleOnly);
+        public delegate int hook_FindNearestCharacter(orig_FindNearestCharacter orig, global::TMPro.TMP_Text text, Vector3 position, Camera camera, bool visibleOnly);
 
         /// <summary>
         /// Line is an extra input compared with FindNearestCharacter. A hook can pass another line
         /// index on to orig to search a different line.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_FindNearestCharacterOnLine(TMP_Text text, Vector3 position, int line, Camera camera, bool visibleOnly);
+        public delegate int orig_FindNearestCharacterOnLine(global::TMPro.TMP_Text text, Vector3 position, int line, Camera camera, bool visibleOnly);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_FindNearestCharacterOnLine(orig_FindNearestCharacterOnLine orig, TMP_Text text, Vector3 position, int line, Camera camera, bool visibleOnly);
+        public delegate int hook_FindNearestCharacterOnLine(orig_FindNearestCharacterOnLine orig, global::TMPro.TMP_Text text, Vector3 position, int line, Camera camera, bool visibleOnly);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_FindIntersectingLine(TMP_Text text, Vector3 position, Camera camera);
+        public delegate int orig_FindIntersectingLine(global::TMPro.TMP_Text text, Vector3 position, Camera camera);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_FindIntersectingLine(orig_FindIntersectingLine orig, TMP_Text text, Vector3 position, Camera camera);
+        public delegate int hook_FindIntersectingLine(orig_FindIntersectingLine orig, global::TMPro.TMP_Text text, Vector3 position, Camera camera);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_FindNearestLine(TMP_Text text, Vector3 position, Camera camera);
+        public delegate int orig_FindNearestLine(global::TMPro.TMP_Text text, Vector3 position, Camera camera);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_FindNearestLine(orig_FindNearestLine orig, TMP_Text text, Vector3 position, Camera camera);
+        public delegate int hook_FindNearestLine(orig_FindNearestLine orig, global::TMPro.TMP_Text text, Vector3 position, Camera camera);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_FindIntersectingLink(TMP_Text text, Vector3 position, Camera camera);
+        public delegate int orig_FindIntersectingLink(global::TMPro.TMP_Text text, Vector3 position, Camera camera);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_FindIntersectingLink(orig_FindIntersectingLink orig, TMP_Text text, Vector3 position, Camera camera);
+        public delegate int hook_FindIntersectingLink(orig_FindIntersectingLink orig, global::TMPro.TMP_Text text, Vector3 position, Camera camera);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_FindNearestLink(TMP_Text text, Vector3 position, Camera camera);
+        public delegate int orig_FindNearestLink(global::TMPro.TMP_Text text, Vector3 position, Camera camera);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_FindNearestLink(orig_FindNearestLink orig, TMP_Text text, Vector3 position, Camera camera);
+        public delegate int hook_FindNearestLink(orig_FindNearestLink orig, global::TMPro.TMP_Text text, Vector3 position, Camera camera);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_FindIntersectingWord(TMP_Text text, Vector3 position, Camera camera);
+        public delegate int orig_FindIntersectingWord(global::TMPro.TMP_Text text, Vector3 position, Camera camera);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_FindIntersectingWord(orig_FindIntersectingWord orig, TMP_Text text, Vector3 position, Camera camera);
+        public delegate int hook_FindIntersectingWord(orig_FindIntersectingWord orig, global::TMPro.TMP_Text text, Vector3 position, Camera camera);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_FindNearestWord(TMP_Text text, Vector3 position, Camera camera);
+        public delegate int orig_FindNearestWord(global::TMPro.TMP_Text text, Vector3 position, Camera camera);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_FindNearestWord(orig_FindNearestWord orig, TMP_Text text, Vector3 position, Camera camera);
+        public delegate int hook_FindNearestWord(orig_FindNearestWord orig, global::TMPro.TMP_Text text, Vector3 position, Camera camera);
 
         /// <summary>
         /// This takes a RectTransform rather than TMP_Text, so a hook here sees every rectangle
@@ -404,38 +404,38 @@ namespace On.TMPro
         /// entry points.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RegisterTextObjectForUpdate(TMP_Text textObject);
+        public delegate void orig_RegisterTextObjectForUpdate(global::TMPro.TMP_Text textObject);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RegisterTextObjectForUpdate(orig_RegisterTextObjectForUpdate orig, TMP_Text textObject);
+        public delegate void hook_RegisterTextObjectForUpdate(orig_RegisterTextObjectForUpdate orig, global::TMPro.TMP_Text textObject);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UnRegisterTextObjectForUpdate(TMP_Text textObject);
+        public delegate void orig_UnRegisterTextObjectForUpdate(global::TMPro.TMP_Text textObject);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UnRegisterTextObjectForUpdate(orig_UnRegisterTextObjectForUpdate orig, TMP_Text textObject);
+        public delegate void hook_UnRegisterTextObjectForUpdate(orig_UnRegisterTextObjectForUpdate orig, global::TMPro.TMP_Text textObject);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RegisterTextElementForGraphicRebuild(TMP_Text element);
+        public delegate void orig_RegisterTextElementForGraphicRebuild(global::TMPro.TMP_Text element);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RegisterTextElementForGraphicRebuild(orig_RegisterTextElementForGraphicRebuild orig, TMP_Text element);
+        public delegate void hook_RegisterTextElementForGraphicRebuild(orig_RegisterTextElementForGraphicRebuild orig, global::TMPro.TMP_Text element);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RegisterTextElementForLayoutRebuild(TMP_Text element);
+        public delegate void orig_RegisterTextElementForLayoutRebuild(global::TMPro.TMP_Text element);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RegisterTextElementForLayoutRebuild(orig_RegisterTextElementForLayoutRebuild orig, TMP_Text element);
+        public delegate void hook_RegisterTextElementForLayoutRebuild(orig_RegisterTextElementForLayoutRebuild orig, global::TMPro.TMP_Text element);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RegisterTextElementForCullingUpdate(TMP_Text element);
+        public delegate void orig_RegisterTextElementForCullingUpdate(global::TMPro.TMP_Text element);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RegisterTextElementForCullingUpdate(orig_RegisterTextElementForCullingUpdate orig, TMP_Text element);
+        public delegate void hook_RegisterTextElementForCullingUpdate(orig_RegisterTextElementForCullingUpdate orig, global::TMPro.TMP_Text element);
 
         /// <summary>
         /// A single unregister covers graphic, layout and culling registrations. There is no
         /// separate unregister delegate for each of the three register kinds above.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UnRegisterTextElementForRebuild(TMP_Text element);
+        public delegate void orig_UnRegisterTextElementForRebuild(global::TMPro.TMP_Text element);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UnRegisterTextElementForRebuild(orig_UnRegisterTextElementForRebuild orig, TMP_Text element);
+        public delegate void hook_UnRegisterTextElementForRebuild(orig_UnRegisterTextElementForRebuild orig, global::TMPro.TMP_Text element);
     }
 
 }

@@ -27,9 +27,9 @@ public static partial class TMP_InputField {
     public delegate void hook_SetGlobalPointSize(TMP_InputField.orig_SetGlobalPointSize orig, global::TMPro.TMP_InputField self, float pointSize);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_SetGlobalFontAsset(global::TMPro.TMP_InputField self, TMP_FontAsset fontAsset);
+    public delegate void orig_SetGlobalFontAsset(global::TMPro.TMP_InputField self, global::TMPro.TMP_FontAsset fontAsset);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_SetGlobalFontAsset(TMP_InputField.orig_SetGlobalFontAsset orig, global::TMPro.TMP_InputField self, TMP_FontAsset fontAsset);
+    public delegate void hook_SetGlobalFontAsset(TMP_InputField.orig_SetGlobalFontAsset orig, global::TMPro.TMP_InputField self, global::TMPro.TMP_FontAsset fontAsset);
 
     /// <summary>
     /// Called by the canvas update cycle. The CanvasUpdate value tells which rebuild phase is

@@ -62,17 +62,17 @@ namespace On.TMPro {
         /// the wrapped call, and the hook's return value is what the caller gets.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate TMP_Style hook_GetStyle_int(orig_GetStyle_int orig, global::TMPro.TMP_StyleSheet self, int hashCode);
+        public delegate global::TMPro.TMP_Style hook_GetStyle_int(orig_GetStyle_int orig, global::TMPro.TMP_StyleSheet self, int hashCode);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate TMP_Style hook_GetStyle_string(orig_GetStyle_string orig, global::TMPro.TMP_StyleSheet self, string name);
+        public delegate global::TMPro.TMP_Style hook_GetStyle_string(orig_GetStyle_string orig, global::TMPro.TMP_StyleSheet self, string name);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_RefreshStyles(orig_RefreshStyles orig, global::TMPro.TMP_StyleSheet self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::TMPro.TMP_StyleSheet self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate TMP_Style orig_GetStyle_int(global::TMPro.TMP_StyleSheet self, int hashCode);
+        public delegate global::TMPro.TMP_Style orig_GetStyle_int(global::TMPro.TMP_StyleSheet self, int hashCode);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate TMP_Style orig_GetStyle_string(global::TMPro.TMP_StyleSheet self, string name);
+        public delegate global::TMPro.TMP_Style orig_GetStyle_string(global::TMPro.TMP_StyleSheet self, string name);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_RefreshStyles(global::TMPro.TMP_StyleSheet self);
         [EditorBrowsable(EditorBrowsableState.Never)]

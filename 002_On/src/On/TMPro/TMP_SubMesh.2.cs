@@ -22,7 +22,7 @@ namespace On.TMPro {
         /// this property yields null instead of throwing.
         /// </summary>
         internal static MethodBase AddSubTextObjectMethod =>
-            typeof(global::TMPro.TMP_SubMesh).GetMethod("AddSubTextObject", StaticFlags, null, new Type[] { typeof(TextMeshPro), typeof(MaterialReference) }, null);
+            typeof(global::TMPro.TMP_SubMesh).GetMethod("AddSubTextObject", StaticFlags, null, new Type[] { typeof(global::TMPro.TextMeshPro), typeof(global::TMPro.MaterialReference) }, null);
 
         internal static MethodBase DestroySelfMethod =>
             typeof(global::TMPro.TMP_SubMesh).GetMethod("DestroySelf", InstanceFlags, null, Type.EmptyTypes, null);
@@ -102,7 +102,7 @@ namespace On.TMPro {
         /// component comes directly after orig.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::TMPro.TMP_SubMesh hook_AddSubTextObject(orig_AddSubTextObject orig, TextMeshPro textComponent, MaterialReference materialReference);
+        public delegate global::TMPro.TMP_SubMesh hook_AddSubTextObject(orig_AddSubTextObject orig, global::TMPro.TextMeshPro textComponent, global::TMPro.MaterialReference materialReference);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_DestroySelf(orig_DestroySelf orig, global::TMPro.TMP_SubMesh self);
         /// <summary>
@@ -125,7 +125,7 @@ namespace On.TMPro {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::TMPro.TMP_SubMesh self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::TMPro.TMP_SubMesh orig_AddSubTextObject(TextMeshPro textComponent, MaterialReference materialReference);
+        public delegate global::TMPro.TMP_SubMesh orig_AddSubTextObject(global::TMPro.TextMeshPro textComponent, global::TMPro.MaterialReference materialReference);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_DestroySelf(global::TMPro.TMP_SubMesh self);
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -812,14 +812,14 @@ namespace On.UnityEngine {
         /// must be the same type that the event's lookup names with global::.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IntPtr orig_CreateJavaRunnable(AndroidJavaRunnable jrunnable);
+        public delegate System.IntPtr orig_CreateJavaRunnable(global::UnityEngine.AndroidJavaRunnable jrunnable);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IntPtr hook_CreateJavaRunnable(orig_CreateJavaRunnable orig, AndroidJavaRunnable jrunnable);
+        public delegate System.IntPtr hook_CreateJavaRunnable(orig_CreateJavaRunnable orig, global::UnityEngine.AndroidJavaRunnable jrunnable);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IntPtr orig_CreateJavaProxy(AndroidJavaProxy proxy);
+        public delegate System.IntPtr orig_CreateJavaProxy(global::UnityEngine.AndroidJavaProxy proxy);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IntPtr hook_CreateJavaProxy(orig_CreateJavaProxy orig, AndroidJavaProxy proxy);
+        public delegate System.IntPtr hook_CreateJavaProxy(orig_CreateJavaProxy orig, global::UnityEngine.AndroidJavaProxy proxy);
 
         /// <summary>
         /// The array reaches the hook as the base Array type. A hook that needs the element type

@@ -49,17 +49,17 @@ namespace On.UnityEngine
         /// the caller's storage, not into a copy.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Vector3_float(ref global::UnityEngine.BoundingSphere self, Vector3 pos, float rad);
+        public delegate void orig_ctor_Vector3_float(ref global::UnityEngine.BoundingSphere self, global::UnityEngine.Vector3 pos, float rad);
         /// <summary>
         /// The handler gets the original as orig. Skipping orig means the original constructor body
         /// never runs for that call.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Vector3_float(orig_ctor_Vector3_float orig, ref global::UnityEngine.BoundingSphere self, Vector3 pos, float rad);
+        public delegate void hook_ctor_Vector3_float(orig_ctor_Vector3_float orig, ref global::UnityEngine.BoundingSphere self, global::UnityEngine.Vector3 pos, float rad);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Vector4(ref global::UnityEngine.BoundingSphere self, Vector4 packedSphere);
+        public delegate void orig_ctor_Vector4(ref global::UnityEngine.BoundingSphere self, global::UnityEngine.Vector4 packedSphere);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Vector4(orig_ctor_Vector4 orig, ref global::UnityEngine.BoundingSphere self, Vector4 packedSphere);
+        public delegate void hook_ctor_Vector4(orig_ctor_Vector4 orig, ref global::UnityEngine.BoundingSphere self, global::UnityEngine.Vector4 packedSphere);
     }
 }
 namespace IL.UnityEngine

@@ -51,16 +51,16 @@ namespace On.UnityEngine
 		/// delegate and event names apart.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int orig_GetPath_int_Vector2Array(global::UnityEngine.CompositeCollider2D self, int index, Vector2[] points);
+		public delegate int orig_GetPath_int_Vector2Array(global::UnityEngine.CompositeCollider2D self, int index, global::UnityEngine.Vector2[] points);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int hook_GetPath_int_Vector2Array(orig_GetPath_int_Vector2Array orig, global::UnityEngine.CompositeCollider2D self, int index, Vector2[] points);
+		public delegate int hook_GetPath_int_Vector2Array(orig_GetPath_int_Vector2Array orig, global::UnityEngine.CompositeCollider2D self, int index, global::UnityEngine.Vector2[] points);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int orig_GetPath_int_List1(global::UnityEngine.CompositeCollider2D self, int index, List<Vector2> points);
+		public delegate int orig_GetPath_int_List1(global::UnityEngine.CompositeCollider2D self, int index, List<global::UnityEngine.Vector2> points);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int hook_GetPath_int_List1(orig_GetPath_int_List1 orig, global::UnityEngine.CompositeCollider2D self, int index, List<Vector2> points);
+		public delegate int hook_GetPath_int_List1(orig_GetPath_int_List1 orig, global::UnityEngine.CompositeCollider2D self, int index, List<global::UnityEngine.Vector2> points);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_GenerateGeometry(global::UnityEngine.CompositeCollider2D self);
@@ -117,7 +117,7 @@ namespace On.UnityEngine
 				HookEndpointManager.Add<hook_GetPath_int_Vector2Array>(typeof(global::UnityEngine.CompositeCollider2D).GetMethod("GetPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[2]
 				{
 					typeof(int),
-					typeof(Vector2[])
+					typeof(global::UnityEngine.Vector2[])
 				}, null), (Delegate)(object)value);
 			}
 			remove
@@ -127,7 +127,7 @@ namespace On.UnityEngine
 				HookEndpointManager.Remove<hook_GetPath_int_Vector2Array>(typeof(global::UnityEngine.CompositeCollider2D).GetMethod("GetPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[2]
 				{
 					typeof(int),
-					typeof(Vector2[])
+					typeof(global::UnityEngine.Vector2[])
 				}, null), (Delegate)(object)value);
 			}
 		}
@@ -141,7 +141,7 @@ namespace On.UnityEngine
 				HookEndpointManager.Add<hook_GetPath_int_List1>(typeof(global::UnityEngine.CompositeCollider2D).GetMethod("GetPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[2]
 				{
 					typeof(int),
-					typeof(List<Vector2>)
+					typeof(List<global::UnityEngine.Vector2>)
 				}, null), (Delegate)(object)value);
 			}
 			remove
@@ -149,7 +149,7 @@ namespace On.UnityEngine
 				HookEndpointManager.Remove<hook_GetPath_int_List1>(typeof(global::UnityEngine.CompositeCollider2D).GetMethod("GetPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[2]
 				{
 					typeof(int),
-					typeof(List<Vector2>)
+					typeof(List<global::UnityEngine.Vector2>)
 				}, null), (Delegate)(object)value);
 			}
 		}

@@ -14,8 +14,8 @@ namespace On.UnityEngine {
         public static event hook_ctor ctor {
             // The type array must list Vector3, Vector3, Vector3, float, int, int in this order.
             // Any change selects no constructor or a different one.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.ContactPoint).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector3), typeof(Vector3), typeof(Vector3), typeof(float), typeof(int), typeof(int) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.ContactPoint).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector3), typeof(Vector3), typeof(Vector3), typeof(float), typeof(int), typeof(int) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.ContactPoint).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(float), typeof(int), typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.ContactPoint).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(float), typeof(int), typeof(int) }, null), value);
         }
     }
 }
@@ -25,8 +25,8 @@ namespace IL.UnityEngine {
         /// IL edits on the same six-parameter constructor, resolved with the identical type array.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
-            add => HookEndpointManager.Modify<On.UnityEngine.ContactPoint.hook_ctor>(typeof(global::UnityEngine.ContactPoint).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector3), typeof(Vector3), typeof(Vector3), typeof(float), typeof(int), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UnityEngine.ContactPoint.hook_ctor>(typeof(global::UnityEngine.ContactPoint).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector3), typeof(Vector3), typeof(Vector3), typeof(float), typeof(int), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify<On.UnityEngine.ContactPoint.hook_ctor>(typeof(global::UnityEngine.ContactPoint).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(float), typeof(int), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.UnityEngine.ContactPoint.hook_ctor>(typeof(global::UnityEngine.ContactPoint).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(float), typeof(int), typeof(int) }, null), value);
         }
     }
 }

@@ -17,16 +17,16 @@ public static class GUIElement
     /// EditorBrowsable Never hides them from code completion.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Rect orig_GetScreenRect(global::UnityEngine.GUIElement self);
+    public delegate global::UnityEngine.Rect orig_GetScreenRect(global::UnityEngine.GUIElement self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Rect orig_GetScreenRect_Camera(global::UnityEngine.GUIElement self, Camera camera);
+    public delegate global::UnityEngine.Rect orig_GetScreenRect_Camera(global::UnityEngine.GUIElement self, global::UnityEngine.Camera camera);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_HitTest_Vector3(global::UnityEngine.GUIElement self, Vector3 screenPosition);
+    public delegate bool orig_HitTest_Vector3(global::UnityEngine.GUIElement self, global::UnityEngine.Vector3 screenPosition);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_HitTest_Vector3_Camera(global::UnityEngine.GUIElement self, Vector3 screenPosition, Camera camera);
+    public delegate bool orig_HitTest_Vector3_Camera(global::UnityEngine.GUIElement self, global::UnityEngine.Vector3 screenPosition, global::UnityEngine.Camera camera);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::UnityEngine.GUIElement self);
@@ -36,16 +36,16 @@ public static class GUIElement
     /// decides whether to call orig and which Rect to return.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Rect hook_GetScreenRect(orig_GetScreenRect orig, global::UnityEngine.GUIElement self);
+    public delegate global::UnityEngine.Rect hook_GetScreenRect(orig_GetScreenRect orig, global::UnityEngine.GUIElement self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Rect hook_GetScreenRect_Camera(orig_GetScreenRect_Camera orig, global::UnityEngine.GUIElement self, Camera camera);
+    public delegate global::UnityEngine.Rect hook_GetScreenRect_Camera(orig_GetScreenRect_Camera orig, global::UnityEngine.GUIElement self, global::UnityEngine.Camera camera);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_HitTest_Vector3(orig_HitTest_Vector3 orig, global::UnityEngine.GUIElement self, Vector3 screenPosition);
+    public delegate bool hook_HitTest_Vector3(orig_HitTest_Vector3 orig, global::UnityEngine.GUIElement self, global::UnityEngine.Vector3 screenPosition);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_HitTest_Vector3_Camera(orig_HitTest_Vector3_Camera orig, global::UnityEngine.GUIElement self, Vector3 screenPosition, Camera camera);
+    public delegate bool hook_HitTest_Vector3_Camera(orig_HitTest_Vector3_Camera orig, global::UnityEngine.GUIElement self, global::UnityEngine.Vector3 screenPosition, global::UnityEngine.Camera camera);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.GUIElement self);
@@ -58,13 +58,13 @@ public static class GUIElement
     {
         add
         {
-            HookEndpointManager.Add<hook_HitTest_Vector3>(typeof(global::UnityEngine.GUIElement).GetMethod("HitTest", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(Vector3) }, null), value);
+            HookEndpointManager.Add<hook_HitTest_Vector3>(typeof(global::UnityEngine.GUIElement).GetMethod("HitTest", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(global::UnityEngine.Vector3) }, null), value);
         }
         remove
         {
             // Remove must resolve the same method as add for the hook to be taken off, so keep
             // both lookups in step.
-            HookEndpointManager.Remove<hook_HitTest_Vector3>(typeof(global::UnityEngine.GUIElement).GetMethod("HitTest", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(Vector3) }, null), value);
+            HookEndpointManager.Remove<hook_HitTest_Vector3>(typeof(global::UnityEngine.GUIElement).GetMethod("HitTest", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(global::UnityEngine.Vector3) }, null), value);
         }
     }
 
@@ -74,16 +74,16 @@ public static class GUIElement
         {
             HookEndpointManager.Add<hook_HitTest_Vector3_Camera>(typeof(global::UnityEngine.GUIElement).GetMethod("HitTest", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[2]
             {
-                typeof(Vector3),
-                typeof(Camera)
+                typeof(global::UnityEngine.Vector3),
+                typeof(global::UnityEngine.Camera)
             }, null), value);
         }
         remove
         {
             HookEndpointManager.Remove<hook_HitTest_Vector3_Camera>(typeof(global::UnityEngine.GUIElement).GetMethod("HitTest", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[2]
             {
-                typeof(Vector3),
-                typeof(Camera)
+                typeof(global::UnityEngine.Vector3),
+                typeof(global::UnityEngine.Camera)
             }, null), value);
         }
     }
@@ -92,11 +92,11 @@ public static class GUIElement
     {
         add
         {
-            HookEndpointManager.Add<hook_GetScreenRect_Camera>(typeof(global::UnityEngine.GUIElement).GetMethod("GetScreenRect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(Camera) }, null), value);
+            HookEndpointManager.Add<hook_GetScreenRect_Camera>(typeof(global::UnityEngine.GUIElement).GetMethod("GetScreenRect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(global::UnityEngine.Camera) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_GetScreenRect_Camera>(typeof(global::UnityEngine.GUIElement).GetMethod("GetScreenRect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(Camera) }, null), value);
+            HookEndpointManager.Remove<hook_GetScreenRect_Camera>(typeof(global::UnityEngine.GUIElement).GetMethod("GetScreenRect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(global::UnityEngine.Camera) }, null), value);
         }
     }
 

@@ -22,9 +22,9 @@ namespace On.UnityEngine
         /// can also return its own result without calling orig at all.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_GetReactionForce(global::UnityEngine.Joint2D self, float timeStep);
+        public delegate global::UnityEngine.Vector2 orig_GetReactionForce(global::UnityEngine.Joint2D self, float timeStep);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 hook_GetReactionForce(orig_GetReactionForce orig, global::UnityEngine.Joint2D self, float timeStep);
+        public delegate global::UnityEngine.Vector2 hook_GetReactionForce(orig_GetReactionForce orig, global::UnityEngine.Joint2D self, float timeStep);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float orig_GetReactionTorque(global::UnityEngine.Joint2D self, float timeStep);
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -76,12 +76,12 @@ namespace On.UnityEngine {
             add => HookEndpointManager.Add<hook_SetButton>(t_SetButton, value);
             remove => HookEndpointManager.Remove<hook_SetButton>(t_SetButton, value);
         }
-        static readonly MethodInfo t_SetTrackerPosition = typeof(global::UnityEngine.ClusterInput).GetMethod("SetTrackerPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(Vector3), }, null);
+        static readonly MethodInfo t_SetTrackerPosition = typeof(global::UnityEngine.ClusterInput).GetMethod("SetTrackerPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::UnityEngine.Vector3), }, null);
         public static event hook_SetTrackerPosition SetTrackerPosition {
             add => HookEndpointManager.Add<hook_SetTrackerPosition>(t_SetTrackerPosition, value);
             remove => HookEndpointManager.Remove<hook_SetTrackerPosition>(t_SetTrackerPosition, value);
         }
-        static readonly MethodInfo t_SetTrackerRotation = typeof(global::UnityEngine.ClusterInput).GetMethod("SetTrackerRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(Quaternion), }, null);
+        static readonly MethodInfo t_SetTrackerRotation = typeof(global::UnityEngine.ClusterInput).GetMethod("SetTrackerRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::UnityEngine.Quaternion), }, null);
         public static event hook_SetTrackerRotation SetTrackerRotation {
             add => HookEndpointManager.Add<hook_SetTrackerRotation>(t_SetTrackerRotation, value);
             remove => HookEndpointManager.Remove<hook_SetTrackerRotation>(t_SetTrackerRotation, value);
@@ -174,13 +174,13 @@ namespace IL.UnityEngine {
             remove => HookEndpointManager.Unmodify<On.UnityEngine.ClusterInput.hook_SetButton>(t_SetButton, value);
         }
 
-        static readonly MethodInfo t_SetTrackerPosition = typeof(global::UnityEngine.ClusterInput).GetMethod("SetTrackerPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(Vector3), }, null);
+        static readonly MethodInfo t_SetTrackerPosition = typeof(global::UnityEngine.ClusterInput).GetMethod("SetTrackerPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::UnityEngine.Vector3), }, null);
         public static event global::MonoMod.Cil.ILContext.Manipulator SetTrackerPosition {
             add => HookEndpointManager.Modify<On.UnityEngine.ClusterInput.hook_SetTrackerPosition>(t_SetTrackerPosition, value);
             remove => HookEndpointManager.Unmodify<On.UnityEngine.ClusterInput.hook_SetTrackerPosition>(t_SetTrackerPosition, value);
         }
 
-        static readonly MethodInfo t_SetTrackerRotation = typeof(global::UnityEngine.ClusterInput).GetMethod("SetTrackerRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(Quaternion), }, null);
+        static readonly MethodInfo t_SetTrackerRotation = typeof(global::UnityEngine.ClusterInput).GetMethod("SetTrackerRotation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::UnityEngine.Quaternion), }, null);
         public static event global::MonoMod.Cil.ILContext.Manipulator SetTrackerRotation {
             add => HookEndpointManager.Modify<On.UnityEngine.ClusterInput.hook_SetTrackerRotation>(t_SetTrackerRotation, value);
             remove => HookEndpointManager.Unmodify<On.UnityEngine.ClusterInput.hook_SetTrackerRotation>(t_SetTrackerRotation, value);

@@ -77,14 +77,14 @@ namespace On.UnityEngine
         /// <param name="self">The value of the "this" parameter</param>
         /// <param name="mix">The value of the "mix" parameter</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AddMixingTransform_Transform(global::UnityEngine.AnimationState self, Transform mix);
+        public delegate void orig_AddMixingTransform_Transform(global::UnityEngine.AnimationState self, global::UnityEngine.Transform mix);
 
         /// <summary>Hooks void UnityEngine.AnimationState::AddMixingTransform(UnityEngine.Transform)</summary>
         /// <param name="orig">A delegate which calls the original method</param>
         /// <param name="self">The value of the "this" parameter</param>
         /// <param name="mix">The value of the "mix" parameter</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddMixingTransform_Transform(orig_AddMixingTransform_Transform orig, global::UnityEngine.AnimationState self, Transform mix);
+        public delegate void hook_AddMixingTransform_Transform(orig_AddMixingTransform_Transform orig, global::UnityEngine.AnimationState self, global::UnityEngine.Transform mix);
 
         /// <summary>
         /// Provides access to the original method which can be called from Hook or ILHook callbacks
@@ -93,7 +93,7 @@ namespace On.UnityEngine
         /// <param name="mix">The value of the "mix" parameter</param>
         /// <param name="recursive">The value of the "recursive" parameter</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AddMixingTransform_Transform_bool(global::UnityEngine.AnimationState self, Transform mix, bool recursive);
+        public delegate void orig_AddMixingTransform_Transform_bool(global::UnityEngine.AnimationState self, global::UnityEngine.Transform mix, bool recursive);
 
         /// <summary>Hooks void UnityEngine.AnimationState::AddMixingTransform(UnityEngine.Transform,bool)</summary>
         /// <param name="orig">A delegate which calls the original method</param>
@@ -101,7 +101,7 @@ namespace On.UnityEngine
         /// <param name="mix">The value of the "mix" parameter</param>
         /// <param name="recursive">The value of the "recursive" parameter</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddMixingTransform_Transform_bool(orig_AddMixingTransform_Transform_bool orig, global::UnityEngine.AnimationState self, Transform mix, bool recursive);
+        public delegate void hook_AddMixingTransform_Transform_bool(orig_AddMixingTransform_Transform_bool orig, global::UnityEngine.AnimationState self, global::UnityEngine.Transform mix, bool recursive);
 
         /// <summary>
         /// Provides access to the original method which can be called from Hook or ILHook callbacks
@@ -109,14 +109,14 @@ namespace On.UnityEngine
         /// <param name="self">The value of the "this" parameter</param>
         /// <param name="mix">The value of the "mix" parameter</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RemoveMixingTransform(global::UnityEngine.AnimationState self, Transform mix);
+        public delegate void orig_RemoveMixingTransform(global::UnityEngine.AnimationState self, global::UnityEngine.Transform mix);
 
         /// <summary>Hooks void UnityEngine.AnimationState::RemoveMixingTransform(UnityEngine.Transform)</summary>
         /// <param name="orig">A delegate which calls the original method</param>
         /// <param name="self">The value of the "this" parameter</param>
         /// <param name="mix">The value of the "mix" parameter</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RemoveMixingTransform(orig_RemoveMixingTransform orig, global::UnityEngine.AnimationState self, Transform mix);
+        public delegate void hook_RemoveMixingTransform(orig_RemoveMixingTransform orig, global::UnityEngine.AnimationState self, global::UnityEngine.Transform mix);
 
         /// <summary>
         /// Provides access to the original method which can be called from Hook or ILHook callbacks

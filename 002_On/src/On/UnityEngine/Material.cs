@@ -91,7 +91,7 @@ namespace On.UnityEngine
         /// declared for either. Both return a GraphicsBufferHandle, not a buffer object.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate GraphicsBufferHandle orig_GetBuffer(global::UnityEngine.Material self, string name);
+        public delegate global::UnityEngine.GraphicsBufferHandle orig_GetBuffer(global::UnityEngine.Material self, string name);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::UnityEngine.Color[] orig_GetColorArray_int(global::UnityEngine.Material self, int nameID);
 
@@ -122,7 +122,7 @@ namespace On.UnityEngine
         public delegate global::UnityEngine.Color orig_GetColor_string(global::UnityEngine.Material self, string name);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate GraphicsBufferHandle orig_GetConstantBuffer(global::UnityEngine.Material self, string name);
+        public delegate global::UnityEngine.GraphicsBufferHandle orig_GetConstantBuffer(global::UnityEngine.Material self, string name);
         /// <summary>
         /// The GetDefault members are static getters that take no arguments, so their hooks receive
         /// only orig. Whatever a hook returns replaces the default material for every caller that
@@ -571,7 +571,7 @@ namespace On.UnityEngine
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int hook_FindPass(orig_FindPass orig, global::UnityEngine.Material self, string passName);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate GraphicsBufferHandle hook_GetBuffer(orig_GetBuffer orig, global::UnityEngine.Material self, string name);
+        public delegate global::UnityEngine.GraphicsBufferHandle hook_GetBuffer(orig_GetBuffer orig, global::UnityEngine.Material self, string name);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::UnityEngine.Color[] hook_GetColorArray_int(orig_GetColorArray_int orig, global::UnityEngine.Material self, int nameID);
 
@@ -591,7 +591,7 @@ namespace On.UnityEngine
         public delegate global::UnityEngine.Color hook_GetColor_string(orig_GetColor_string orig, global::UnityEngine.Material self, string name);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate GraphicsBufferHandle hook_GetConstantBuffer(orig_GetConstantBuffer orig, global::UnityEngine.Material self, string name);
+        public delegate global::UnityEngine.GraphicsBufferHandle hook_GetConstantBuffer(orig_GetConstantBuffer orig, global::UnityEngine.Material self, string name);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::UnityEngine.Material hook_GetDefaultLineMaterial(orig_GetDefaultLineMaterial orig);
 

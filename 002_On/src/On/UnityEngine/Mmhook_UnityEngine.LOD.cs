@@ -36,9 +36,9 @@ namespace On.UnityEngine {
         /// itself.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::UnityEngine.LOD self, float screenRelativeTransitionHeight, Renderer[] renderers);
+        public delegate void orig_ctor(ref global::UnityEngine.LOD self, float screenRelativeTransitionHeight, global::UnityEngine.Renderer[] renderers);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(LOD.orig_ctor orig, ref global::UnityEngine.LOD self, float screenRelativeTransitionHeight, Renderer[] renderers);
+        public delegate void hook_ctor(LOD.orig_ctor orig, ref global::UnityEngine.LOD self, float screenRelativeTransitionHeight, global::UnityEngine.Renderer[] renderers);
     }
 }

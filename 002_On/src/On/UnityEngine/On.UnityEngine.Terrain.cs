@@ -101,14 +101,14 @@ namespace On.UnityEngine
             {
                 HookEndpointManager.Add<hook_SampleHeight>(typeof(global::UnityEngine.Terrain).GetMethod("SampleHeight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(Vector3)
+                    typeof(global::UnityEngine.Vector3)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_SampleHeight>(typeof(global::UnityEngine.Terrain).GetMethod("SampleHeight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(Vector3)
+                    typeof(global::UnityEngine.Vector3)
                 }, null), value);
             }
         }
@@ -211,7 +211,7 @@ namespace On.UnityEngine
             {
                 HookEndpointManager.Add<hook_RemoveTrees>(typeof(global::UnityEngine.Terrain).GetMethod("RemoveTrees", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(Vector2),
+                    typeof(global::UnityEngine.Vector2),
                     typeof(float),
                     typeof(int)
                 }, null), value);
@@ -220,7 +220,7 @@ namespace On.UnityEngine
             {
                 HookEndpointManager.Remove<hook_RemoveTrees>(typeof(global::UnityEngine.Terrain).GetMethod("RemoveTrees", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(Vector2),
+                    typeof(global::UnityEngine.Vector2),
                     typeof(float),
                     typeof(int)
                 }, null), value);
@@ -233,14 +233,14 @@ namespace On.UnityEngine
             {
                 HookEndpointManager.Add<hook_SetSplatMaterialPropertyBlock>(typeof(global::UnityEngine.Terrain).GetMethod("SetSplatMaterialPropertyBlock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(MaterialPropertyBlock)
+                    typeof(global::UnityEngine.MaterialPropertyBlock)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_SetSplatMaterialPropertyBlock>(typeof(global::UnityEngine.Terrain).GetMethod("SetSplatMaterialPropertyBlock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(MaterialPropertyBlock)
+                    typeof(global::UnityEngine.MaterialPropertyBlock)
                 }, null), value);
             }
         }
@@ -255,14 +255,14 @@ namespace On.UnityEngine
             {
                 HookEndpointManager.Add<hook_GetSplatMaterialPropertyBlock>(typeof(global::UnityEngine.Terrain).GetMethod("GetSplatMaterialPropertyBlock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(MaterialPropertyBlock)
+                    typeof(global::UnityEngine.MaterialPropertyBlock)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_GetSplatMaterialPropertyBlock>(typeof(global::UnityEngine.Terrain).GetMethod("GetSplatMaterialPropertyBlock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(MaterialPropertyBlock)
+                    typeof(global::UnityEngine.MaterialPropertyBlock)
                 }, null), value);
             }
         }
@@ -320,14 +320,14 @@ namespace On.UnityEngine
             {
                 HookEndpointManager.Add<hook_CreateTerrainGameObject>(typeof(global::UnityEngine.Terrain).GetMethod("CreateTerrainGameObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(TerrainData)
+                    typeof(global::UnityEngine.TerrainData)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_CreateTerrainGameObject>(typeof(global::UnityEngine.Terrain).GetMethod("CreateTerrainGameObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(TerrainData)
+                    typeof(global::UnityEngine.TerrainData)
                 }, null), value);
             }
         }

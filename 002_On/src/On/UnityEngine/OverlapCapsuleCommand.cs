@@ -26,10 +26,10 @@ namespace On.UnityEngine
                 // the handler stays attached.
                 HookEndpointManager.Add<OverlapCapsuleCommand.hook_ctor_Vector3_Vector3_float_QueryParameters>(typeof(global::UnityEngine.OverlapCapsuleCommand).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
                     typeof(float),
-                    typeof(QueryParameters)
+                    typeof(global::UnityEngine.QueryParameters)
                 }, null), value);
             }
             remove
@@ -38,10 +38,10 @@ namespace On.UnityEngine
                 // lambda instance leaves the earlier one attached.
                 HookEndpointManager.Remove<OverlapCapsuleCommand.hook_ctor_Vector3_Vector3_float_QueryParameters>(typeof(global::UnityEngine.OverlapCapsuleCommand).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Vector3),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
                     typeof(float),
-                    typeof(QueryParameters)
+                    typeof(global::UnityEngine.QueryParameters)
                 }, null), value);
             }
         }
@@ -56,22 +56,22 @@ namespace On.UnityEngine
             {
                 HookEndpointManager.Add<OverlapCapsuleCommand.hook_ctor_PhysicsScene_Vector3_Vector3_float_QueryParameters>(typeof(global::UnityEngine.OverlapCapsuleCommand).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(PhysicsScene),
-                    typeof(Vector3),
-                    typeof(Vector3),
+                    typeof(global::UnityEngine.PhysicsScene),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
                     typeof(float),
-                    typeof(QueryParameters)
+                    typeof(global::UnityEngine.QueryParameters)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<OverlapCapsuleCommand.hook_ctor_PhysicsScene_Vector3_Vector3_float_QueryParameters>(typeof(global::UnityEngine.OverlapCapsuleCommand).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(PhysicsScene),
-                    typeof(Vector3),
-                    typeof(Vector3),
+                    typeof(global::UnityEngine.PhysicsScene),
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Vector3),
                     typeof(float),
-                    typeof(QueryParameters)
+                    typeof(global::UnityEngine.QueryParameters)
                 }, null), value);
             }
         }
@@ -89,7 +89,7 @@ namespace On.UnityEngine
                     typeof(NativeArray<ColliderHit>),
                     typeof(int),
                     typeof(int),
-                    typeof(Unity.Jobs.JobHandle)
+                    typeof(global::Unity.Jobs.JobHandle)
                 }, null), value);
             }
             remove
@@ -100,7 +100,7 @@ namespace On.UnityEngine
                     typeof(NativeArray<ColliderHit>),
                     typeof(int),
                     typeof(int),
-                    typeof(Unity.Jobs.JobHandle)
+                    typeof(global::Unity.Jobs.JobHandle)
                 }, null), value);
             }
         }
@@ -110,29 +110,29 @@ namespace On.UnityEngine
         /// the caller's value.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Vector3_Vector3_float_QueryParameters(ref global::UnityEngine.OverlapCapsuleCommand self, Vector3 point0, Vector3 point1, float radius, QueryParameters queryParameters);
+        public delegate void orig_ctor_Vector3_Vector3_float_QueryParameters(ref global::UnityEngine.OverlapCapsuleCommand self, global::UnityEngine.Vector3 point0, global::UnityEngine.Vector3 point1, float radius, global::UnityEngine.QueryParameters queryParameters);
 
         /// <summary>
         /// A hook receives orig first. If it does not call orig, the original construction is
         /// skipped and self keeps only what the hook writes.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Vector3_Vector3_float_QueryParameters(OverlapCapsuleCommand.orig_ctor_Vector3_Vector3_float_QueryParameters orig, ref global::UnityEngine.OverlapCapsuleCommand self, Vector3 point0, Vector3 point1, float radius, QueryParameters queryParameters);
+        public delegate void hook_ctor_Vector3_Vector3_float_QueryParameters(OverlapCapsuleCommand.orig_ctor_Vector3_Vector3_float_QueryParameters orig, ref global::UnityEngine.OverlapCapsuleCommand self, global::UnityEngine.Vector3 point0, global::UnityEngine.Vector3 point1, float radius, global::UnityEngine.QueryParameters queryParameters);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_PhysicsScene_Vector3_Vector3_float_QueryParameters(ref global::UnityEngine.OverlapCapsuleCommand self, PhysicsScene physicsScene, Vector3 point0, Vector3 point1, float radius, QueryParameters queryParameters);
+        public delegate void orig_ctor_PhysicsScene_Vector3_Vector3_float_QueryParameters(ref global::UnityEngine.OverlapCapsuleCommand self, global::UnityEngine.PhysicsScene physicsScene, global::UnityEngine.Vector3 point0, global::UnityEngine.Vector3 point1, float radius, global::UnityEngine.QueryParameters queryParameters);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_PhysicsScene_Vector3_Vector3_float_QueryParameters(OverlapCapsuleCommand.orig_ctor_PhysicsScene_Vector3_Vector3_float_QueryParameters orig, ref global::UnityEngine.OverlapCapsuleCommand self, PhysicsScene physicsScene, Vector3 point0, Vector3 point1, float radius, QueryParameters queryParameters);
+        public delegate void hook_ctor_PhysicsScene_Vector3_Vector3_float_QueryParameters(OverlapCapsuleCommand.orig_ctor_PhysicsScene_Vector3_Vector3_float_QueryParameters orig, ref global::UnityEngine.OverlapCapsuleCommand self, global::UnityEngine.PhysicsScene physicsScene, global::UnityEngine.Vector3 point0, global::UnityEngine.Vector3 point1, float radius, global::UnityEngine.QueryParameters queryParameters);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Jobs.JobHandle orig_ScheduleBatch(NativeArray<global::UnityEngine.OverlapCapsuleCommand> commands, NativeArray<ColliderHit> results, int minCommandsPerJob, int maxHits, Unity.Jobs.JobHandle dependsOn);
+        public delegate global::Unity.Jobs.JobHandle orig_ScheduleBatch(NativeArray<global::UnityEngine.OverlapCapsuleCommand> commands, NativeArray<ColliderHit> results, int minCommandsPerJob, int maxHits, global::Unity.Jobs.JobHandle dependsOn);
 
         /// <summary>
         /// Callers wait on the returned JobHandle. A hook that skips orig schedules no query and
         /// must still return a handle.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Unity.Jobs.JobHandle hook_ScheduleBatch(OverlapCapsuleCommand.orig_ScheduleBatch orig, NativeArray<global::UnityEngine.OverlapCapsuleCommand> commands, NativeArray<ColliderHit> results, int minCommandsPerJob, int maxHits, Unity.Jobs.JobHandle dependsOn);
+        public delegate global::Unity.Jobs.JobHandle hook_ScheduleBatch(OverlapCapsuleCommand.orig_ScheduleBatch orig, NativeArray<global::UnityEngine.OverlapCapsuleCommand> commands, NativeArray<ColliderHit> results, int minCommandsPerJob, int maxHits, global::Unity.Jobs.JobHandle dependsOn);
     }
 }

@@ -59,7 +59,7 @@ namespace On.UnityEngine
 						typeof(global::UnityEngine.Physics.ContactEventDelegate).GetMethod("Invoke",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 							null,
-							new Type[] { typeof(global::UnityEngine.PhysicsScene), typeof(Unity.Collections.NativeArray<global::UnityEngine.ContactPairHeader>.ReadOnly) },
+							new Type[] { typeof(global::UnityEngine.PhysicsScene), typeof(global::Unity.Collections.NativeArray<global::UnityEngine.ContactPairHeader>.ReadOnly) },
 							null),
 						value);
 				}
@@ -73,7 +73,7 @@ namespace On.UnityEngine
 						typeof(global::UnityEngine.Physics.ContactEventDelegate).GetMethod("Invoke",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 							null,
-							new Type[] { typeof(global::UnityEngine.PhysicsScene), typeof(Unity.Collections.NativeArray<global::UnityEngine.ContactPairHeader>.ReadOnly) },
+							new Type[] { typeof(global::UnityEngine.PhysicsScene), typeof(global::Unity.Collections.NativeArray<global::UnityEngine.ContactPairHeader>.ReadOnly) },
 							null),
 						value);
 				}
@@ -88,7 +88,7 @@ namespace On.UnityEngine
 						typeof(global::UnityEngine.Physics.ContactEventDelegate).GetMethod("BeginInvoke",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 							null,
-							new Type[] { typeof(global::UnityEngine.PhysicsScene), typeof(Unity.Collections.NativeArray<global::UnityEngine.ContactPairHeader>.ReadOnly), typeof(AsyncCallback), typeof(object) },
+							new Type[] { typeof(global::UnityEngine.PhysicsScene), typeof(global::Unity.Collections.NativeArray<global::UnityEngine.ContactPairHeader>.ReadOnly), typeof(AsyncCallback), typeof(object) },
 							null),
 						value);
 				}
@@ -100,7 +100,7 @@ namespace On.UnityEngine
 						typeof(global::UnityEngine.Physics.ContactEventDelegate).GetMethod("BeginInvoke",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 							null,
-							new Type[] { typeof(global::UnityEngine.PhysicsScene), typeof(Unity.Collections.NativeArray<global::UnityEngine.ContactPairHeader>.ReadOnly), typeof(AsyncCallback), typeof(object) },
+							new Type[] { typeof(global::UnityEngine.PhysicsScene), typeof(global::Unity.Collections.NativeArray<global::UnityEngine.ContactPairHeader>.ReadOnly), typeof(AsyncCallback), typeof(object) },
 							null),
 						value);
 				}

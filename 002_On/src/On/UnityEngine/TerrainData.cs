@@ -37,12 +37,12 @@ namespace On.UnityEngine {
             // constructor, public or not. Constructors with parameters are not covered by this
             // event.
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(self: typeof(global::UnityEngine.TerrainData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.TerrainData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             // Remove repeats the add lookup with the same name, flags and type array. If the two
             // ever differ, detaching targets a different member than attaching did, and the
             // handler stays attached.
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(self: typeof(global::UnityEngine.TerrainData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.TerrainData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
         }
 
 
@@ -58,9 +58,9 @@ namespace On.UnityEngine {
         /// </summary>
         public static event hook_UpdateDirtyRegion UpdateDirtyRegion {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateDirtyRegion>(self: typeof(global::UnityEngine.TerrainData).GetMethod("UpdateDirtyRegion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateDirtyRegion>(typeof(global::UnityEngine.TerrainData).GetMethod("UpdateDirtyRegion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateDirtyRegion>(self: typeof(global::UnityEngine.TerrainData).GetMethod("UpdateDirtyRegion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateDirtyRegion>(typeof(global::UnityEngine.TerrainData).GetMethod("UpdateDirtyRegion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool) }, null), value);
         }
 
 
@@ -72,9 +72,9 @@ namespace On.UnityEngine {
         /// </summary>
         public static event hook_IsHolesTextureCompressed IsHolesTextureCompressed {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsHolesTextureCompressed>(self: typeof(global::UnityEngine.TerrainData).GetMethod("IsHolesTextureCompressed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsHolesTextureCompressed>(typeof(global::UnityEngine.TerrainData).GetMethod("IsHolesTextureCompressed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsHolesTextureCompressed>(self: typeof(global::UnityEngine.TerrainData).GetMethod("IsHolesTextureCompressed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsHolesTextureCompressed>(typeof(global::UnityEngine.TerrainData).GetMethod("IsHolesTextureCompressed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
         }
 
 
@@ -86,9 +86,9 @@ namespace On.UnityEngine {
         /// </summary>
         public static event hook_GetHolesTexture GetHolesTexture {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHolesTexture>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetHolesTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHolesTexture>(typeof(global::UnityEngine.TerrainData).GetMethod("GetHolesTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHolesTexture>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetHolesTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHolesTexture>(typeof(global::UnityEngine.TerrainData).GetMethod("GetHolesTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
         }
 
 
@@ -100,9 +100,9 @@ namespace On.UnityEngine {
         /// </summary>
         public static event hook_GetCompressedHolesTexture GetCompressedHolesTexture {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCompressedHolesTexture>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetCompressedHolesTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCompressedHolesTexture>(typeof(global::UnityEngine.TerrainData).GetMethod("GetCompressedHolesTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCompressedHolesTexture>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetCompressedHolesTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCompressedHolesTexture>(typeof(global::UnityEngine.TerrainData).GetMethod("GetCompressedHolesTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
         }
 
 
@@ -117,9 +117,9 @@ namespace On.UnityEngine {
         /// </summary>
         public static event hook_GetHeight GetHeight {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHeight>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetHeight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHeight>(typeof(global::UnityEngine.TerrainData).GetMethod("GetHeight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHeight>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetHeight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHeight>(typeof(global::UnityEngine.TerrainData).GetMethod("GetHeight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
         }
 
 
@@ -131,9 +131,9 @@ namespace On.UnityEngine {
         /// </summary>
         public static event hook_GetInterpolatedHeight GetInterpolatedHeight {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetInterpolatedHeight>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetInterpolatedHeight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetInterpolatedHeight>(typeof(global::UnityEngine.TerrainData).GetMethod("GetInterpolatedHeight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetInterpolatedHeight>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetInterpolatedHeight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetInterpolatedHeight>(typeof(global::UnityEngine.TerrainData).GetMethod("GetInterpolatedHeight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
         }
 
 
@@ -149,9 +149,9 @@ namespace On.UnityEngine {
         /// </summary>
         public static event hook_GetInterpolatedHeights_float_float_int_int_float_float GetInterpolatedHeights_float_float_int_int_float_float {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetInterpolatedHeights_float_float_int_int_float_float>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetInterpolatedHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(int), typeof(int), typeof(float), typeof(float) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetInterpolatedHeights_float_float_int_int_float_float>(typeof(global::UnityEngine.TerrainData).GetMethod("GetInterpolatedHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(int), typeof(int), typeof(float), typeof(float) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetInterpolatedHeights_float_float_int_int_float_float>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetInterpolatedHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(int), typeof(int), typeof(float), typeof(float) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetInterpolatedHeights_float_float_int_int_float_float>(typeof(global::UnityEngine.TerrainData).GetMethod("GetInterpolatedHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(int), typeof(int), typeof(float), typeof(float) }, null), value);
         }
 
 
@@ -172,9 +172,9 @@ namespace On.UnityEngine {
         /// </summary>
         public static event hook_GetInterpolatedHeights_SingleArray_int_int_float_float_int_int_float_float GetInterpolatedHeights_SingleArray_int_int_float_float_int_int_float_float {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetInterpolatedHeights_SingleArray_int_int_float_float_int_int_float_float>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetInterpolatedHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float[,]), typeof(int), typeof(int), typeof(float), typeof(float), typeof(int), typeof(int), typeof(float), typeof(float) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetInterpolatedHeights_SingleArray_int_int_float_float_int_int_float_float>(typeof(global::UnityEngine.TerrainData).GetMethod("GetInterpolatedHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float[,]), typeof(int), typeof(int), typeof(float), typeof(float), typeof(int), typeof(int), typeof(float), typeof(float) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetInterpolatedHeights_SingleArray_int_int_float_float_int_int_float_float>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetInterpolatedHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float[,]), typeof(int), typeof(int), typeof(float), typeof(float), typeof(int), typeof(int), typeof(float), typeof(float) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetInterpolatedHeights_SingleArray_int_int_float_float_int_int_float_float>(typeof(global::UnityEngine.TerrainData).GetMethod("GetInterpolatedHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float[,]), typeof(int), typeof(int), typeof(float), typeof(float), typeof(int), typeof(int), typeof(float), typeof(float) }, null), value);
         }
 
 
@@ -190,9 +190,9 @@ namespace On.UnityEngine {
         /// </summary>
         public static event hook_GetHeights GetHeights {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHeights>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHeights>(typeof(global::UnityEngine.TerrainData).GetMethod("GetHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHeights>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHeights>(typeof(global::UnityEngine.TerrainData).GetMethod("GetHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
         }
 
 
@@ -207,9 +207,9 @@ namespace On.UnityEngine {
         /// </summary>
         public static event hook_SetHeights SetHeights {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetHeights>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(float[,]) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetHeights>(typeof(global::UnityEngine.TerrainData).GetMethod("SetHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(float[,]) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetHeights>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(float[,]) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetHeights>(typeof(global::UnityEngine.TerrainData).GetMethod("SetHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(float[,]) }, null), value);
         }
 
 
@@ -220,9 +220,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::UnityEngine.PatchExtents[] hook_GetPatchMinMaxHeights(orig_GetPatchMinMaxHeights orig, global::UnityEngine.TerrainData self);
         public static event hook_GetPatchMinMaxHeights GetPatchMinMaxHeights {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPatchMinMaxHeights>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetPatchMinMaxHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPatchMinMaxHeights>(typeof(global::UnityEngine.TerrainData).GetMethod("GetPatchMinMaxHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPatchMinMaxHeights>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetPatchMinMaxHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPatchMinMaxHeights>(typeof(global::UnityEngine.TerrainData).GetMethod("GetPatchMinMaxHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
         }
 
 
@@ -234,9 +234,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_OverrideMinMaxPatchHeights(orig_OverrideMinMaxPatchHeights orig, global::UnityEngine.TerrainData self, global::UnityEngine.PatchExtents[] minMaxHeights);
         public static event hook_OverrideMinMaxPatchHeights OverrideMinMaxPatchHeights {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OverrideMinMaxPatchHeights>(self: typeof(global::UnityEngine.TerrainData).GetMethod("OverrideMinMaxPatchHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.PatchExtents[]) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OverrideMinMaxPatchHeights>(typeof(global::UnityEngine.TerrainData).GetMethod("OverrideMinMaxPatchHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.PatchExtents[]) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OverrideMinMaxPatchHeights>(self: typeof(global::UnityEngine.TerrainData).GetMethod("OverrideMinMaxPatchHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.PatchExtents[]) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OverrideMinMaxPatchHeights>(typeof(global::UnityEngine.TerrainData).GetMethod("OverrideMinMaxPatchHeights", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.PatchExtents[]) }, null), value);
         }
 
 
@@ -247,9 +247,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate float[] hook_GetMaximumHeightError(orig_GetMaximumHeightError orig, global::UnityEngine.TerrainData self);
         public static event hook_GetMaximumHeightError GetMaximumHeightError {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetMaximumHeightError>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetMaximumHeightError", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetMaximumHeightError>(typeof(global::UnityEngine.TerrainData).GetMethod("GetMaximumHeightError", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetMaximumHeightError>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetMaximumHeightError", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetMaximumHeightError>(typeof(global::UnityEngine.TerrainData).GetMethod("GetMaximumHeightError", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
         }
 
 
@@ -261,9 +261,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_OverrideMaximumHeightError(orig_OverrideMaximumHeightError orig, global::UnityEngine.TerrainData self, float[] maxError);
         public static event hook_OverrideMaximumHeightError OverrideMaximumHeightError {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OverrideMaximumHeightError>(self: typeof(global::UnityEngine.TerrainData).GetMethod("OverrideMaximumHeightError", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float[]) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OverrideMaximumHeightError>(typeof(global::UnityEngine.TerrainData).GetMethod("OverrideMaximumHeightError", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float[]) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OverrideMaximumHeightError>(self: typeof(global::UnityEngine.TerrainData).GetMethod("OverrideMaximumHeightError", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float[]) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OverrideMaximumHeightError>(typeof(global::UnityEngine.TerrainData).GetMethod("OverrideMaximumHeightError", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float[]) }, null), value);
         }
 
 
@@ -275,9 +275,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_SetHeightsDelayLOD(orig_SetHeightsDelayLOD orig, global::UnityEngine.TerrainData self, int xBase, int yBase, float[,] heights);
         public static event hook_SetHeightsDelayLOD SetHeightsDelayLOD {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetHeightsDelayLOD>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetHeightsDelayLOD", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(float[,]) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetHeightsDelayLOD>(typeof(global::UnityEngine.TerrainData).GetMethod("SetHeightsDelayLOD", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(float[,]) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetHeightsDelayLOD>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetHeightsDelayLOD", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(float[,]) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetHeightsDelayLOD>(typeof(global::UnityEngine.TerrainData).GetMethod("SetHeightsDelayLOD", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(float[,]) }, null), value);
         }
 
 
@@ -288,9 +288,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool hook_IsHole(orig_IsHole orig, global::UnityEngine.TerrainData self, int x, int y);
         public static event hook_IsHole IsHole {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsHole>(self: typeof(global::UnityEngine.TerrainData).GetMethod("IsHole", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsHole>(typeof(global::UnityEngine.TerrainData).GetMethod("IsHole", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsHole>(self: typeof(global::UnityEngine.TerrainData).GetMethod("IsHole", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsHole>(typeof(global::UnityEngine.TerrainData).GetMethod("IsHole", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
         }
 
 
@@ -301,9 +301,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool[,] hook_GetHoles(orig_GetHoles orig, global::UnityEngine.TerrainData self, int xBase, int yBase, int width, int height);
         public static event hook_GetHoles GetHoles {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHoles>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetHoles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHoles>(typeof(global::UnityEngine.TerrainData).GetMethod("GetHoles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHoles>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetHoles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHoles>(typeof(global::UnityEngine.TerrainData).GetMethod("GetHoles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
         }
 
 
@@ -314,9 +314,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_SetHoles(orig_SetHoles orig, global::UnityEngine.TerrainData self, int xBase, int yBase, bool[,] holes);
         public static event hook_SetHoles SetHoles {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetHoles>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetHoles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(bool[,]) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetHoles>(typeof(global::UnityEngine.TerrainData).GetMethod("SetHoles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(bool[,]) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetHoles>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetHoles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(bool[,]) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetHoles>(typeof(global::UnityEngine.TerrainData).GetMethod("SetHoles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(bool[,]) }, null), value);
         }
 
 
@@ -328,9 +328,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_SetHolesDelayLOD(orig_SetHolesDelayLOD orig, global::UnityEngine.TerrainData self, int xBase, int yBase, bool[,] holes);
         public static event hook_SetHolesDelayLOD SetHolesDelayLOD {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetHolesDelayLOD>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetHolesDelayLOD", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(bool[,]) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetHolesDelayLOD>(typeof(global::UnityEngine.TerrainData).GetMethod("SetHolesDelayLOD", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(bool[,]) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetHolesDelayLOD>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetHolesDelayLOD", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(bool[,]) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetHolesDelayLOD>(typeof(global::UnityEngine.TerrainData).GetMethod("SetHolesDelayLOD", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(bool[,]) }, null), value);
         }
 
 
@@ -341,9 +341,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate float hook_GetSteepness(orig_GetSteepness orig, global::UnityEngine.TerrainData self, float x, float y);
         public static event hook_GetSteepness GetSteepness {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSteepness>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetSteepness", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSteepness>(typeof(global::UnityEngine.TerrainData).GetMethod("GetSteepness", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSteepness>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetSteepness", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSteepness>(typeof(global::UnityEngine.TerrainData).GetMethod("GetSteepness", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
         }
 
 
@@ -355,9 +355,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::UnityEngine.Vector3 hook_GetInterpolatedNormal(orig_GetInterpolatedNormal orig, global::UnityEngine.TerrainData self, float x, float y);
         public static event hook_GetInterpolatedNormal GetInterpolatedNormal {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetInterpolatedNormal>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetInterpolatedNormal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetInterpolatedNormal>(typeof(global::UnityEngine.TerrainData).GetMethod("GetInterpolatedNormal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetInterpolatedNormal>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetInterpolatedNormal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetInterpolatedNormal>(typeof(global::UnityEngine.TerrainData).GetMethod("GetInterpolatedNormal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
         }
 
 
@@ -368,9 +368,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate int hook_GetAdjustedSize(orig_GetAdjustedSize orig, global::UnityEngine.TerrainData self, int size);
         public static event hook_GetAdjustedSize GetAdjustedSize {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAdjustedSize>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetAdjustedSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAdjustedSize>(typeof(global::UnityEngine.TerrainData).GetMethod("GetAdjustedSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAdjustedSize>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetAdjustedSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAdjustedSize>(typeof(global::UnityEngine.TerrainData).GetMethod("GetAdjustedSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
         }
 
 
@@ -382,9 +382,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_SetDetailResolution(orig_SetDetailResolution orig, global::UnityEngine.TerrainData self, int detailResolution, int resolutionPerPatch);
         public static event hook_SetDetailResolution SetDetailResolution {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetDetailResolution>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetDetailResolution", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetDetailResolution>(typeof(global::UnityEngine.TerrainData).GetMethod("SetDetailResolution", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetDetailResolution>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetDetailResolution", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetDetailResolution>(typeof(global::UnityEngine.TerrainData).GetMethod("SetDetailResolution", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
         }
 
 
@@ -396,9 +396,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_SetDetailScatterMode(orig_SetDetailScatterMode orig, global::UnityEngine.TerrainData self, global::UnityEngine.DetailScatterMode scatterMode);
         public static event hook_SetDetailScatterMode SetDetailScatterMode {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetDetailScatterMode>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetDetailScatterMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.DetailScatterMode) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetDetailScatterMode>(typeof(global::UnityEngine.TerrainData).GetMethod("SetDetailScatterMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.DetailScatterMode) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetDetailScatterMode>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetDetailScatterMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.DetailScatterMode) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetDetailScatterMode>(typeof(global::UnityEngine.TerrainData).GetMethod("SetDetailScatterMode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.DetailScatterMode) }, null), value);
         }
 
 
@@ -410,9 +410,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ResetDirtyDetails(orig_ResetDirtyDetails orig, global::UnityEngine.TerrainData self);
         public static event hook_ResetDirtyDetails ResetDirtyDetails {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetDirtyDetails>(self: typeof(global::UnityEngine.TerrainData).GetMethod("ResetDirtyDetails", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetDirtyDetails>(typeof(global::UnityEngine.TerrainData).GetMethod("ResetDirtyDetails", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetDirtyDetails>(self: typeof(global::UnityEngine.TerrainData).GetMethod("ResetDirtyDetails", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetDirtyDetails>(typeof(global::UnityEngine.TerrainData).GetMethod("ResetDirtyDetails", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
         }
 
 
@@ -424,9 +424,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_RefreshPrototypes(orig_RefreshPrototypes orig, global::UnityEngine.TerrainData self);
         public static event hook_RefreshPrototypes RefreshPrototypes {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RefreshPrototypes>(self: typeof(global::UnityEngine.TerrainData).GetMethod("RefreshPrototypes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RefreshPrototypes>(typeof(global::UnityEngine.TerrainData).GetMethod("RefreshPrototypes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RefreshPrototypes>(self: typeof(global::UnityEngine.TerrainData).GetMethod("RefreshPrototypes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RefreshPrototypes>(typeof(global::UnityEngine.TerrainData).GetMethod("RefreshPrototypes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
         }
 
 
@@ -438,9 +438,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate int[] hook_GetSupportedLayers_int_int_int_int(orig_GetSupportedLayers_int_int_int_int orig, global::UnityEngine.TerrainData self, int xBase, int yBase, int totalWidth, int totalHeight);
         public static event hook_GetSupportedLayers_int_int_int_int GetSupportedLayers_int_int_int_int {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSupportedLayers_int_int_int_int>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetSupportedLayers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSupportedLayers_int_int_int_int>(typeof(global::UnityEngine.TerrainData).GetMethod("GetSupportedLayers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSupportedLayers_int_int_int_int>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetSupportedLayers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSupportedLayers_int_int_int_int>(typeof(global::UnityEngine.TerrainData).GetMethod("GetSupportedLayers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
         }
 
 
@@ -452,9 +452,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate int[] hook_GetSupportedLayers_Vector2Int_Vector2Int(orig_GetSupportedLayers_Vector2Int_Vector2Int orig, global::UnityEngine.TerrainData self, global::UnityEngine.Vector2Int positionBase, global::UnityEngine.Vector2Int size);
         public static event hook_GetSupportedLayers_Vector2Int_Vector2Int GetSupportedLayers_Vector2Int_Vector2Int {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSupportedLayers_Vector2Int_Vector2Int>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetSupportedLayers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector2Int), typeof(global::UnityEngine.Vector2Int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSupportedLayers_Vector2Int_Vector2Int>(typeof(global::UnityEngine.TerrainData).GetMethod("GetSupportedLayers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector2Int), typeof(global::UnityEngine.Vector2Int) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSupportedLayers_Vector2Int_Vector2Int>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetSupportedLayers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector2Int), typeof(global::UnityEngine.Vector2Int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSupportedLayers_Vector2Int_Vector2Int>(typeof(global::UnityEngine.TerrainData).GetMethod("GetSupportedLayers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector2Int), typeof(global::UnityEngine.Vector2Int) }, null), value);
         }
 
 
@@ -465,9 +465,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate int[,] hook_GetDetailLayer_int_int_int_int_int(orig_GetDetailLayer_int_int_int_int_int orig, global::UnityEngine.TerrainData self, int xBase, int yBase, int width, int height, int layer);
         public static event hook_GetDetailLayer_int_int_int_int_int GetDetailLayer_int_int_int_int_int {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetDetailLayer_int_int_int_int_int>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetDetailLayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetDetailLayer_int_int_int_int_int>(typeof(global::UnityEngine.TerrainData).GetMethod("GetDetailLayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetDetailLayer_int_int_int_int_int>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetDetailLayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetDetailLayer_int_int_int_int_int>(typeof(global::UnityEngine.TerrainData).GetMethod("GetDetailLayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
         }
 
 
@@ -479,9 +479,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate int[,] hook_GetDetailLayer_Vector2Int_Vector2Int_int(orig_GetDetailLayer_Vector2Int_Vector2Int_int orig, global::UnityEngine.TerrainData self, global::UnityEngine.Vector2Int positionBase, global::UnityEngine.Vector2Int size, int layer);
         public static event hook_GetDetailLayer_Vector2Int_Vector2Int_int GetDetailLayer_Vector2Int_Vector2Int_int {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetDetailLayer_Vector2Int_Vector2Int_int>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetDetailLayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector2Int), typeof(global::UnityEngine.Vector2Int), typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetDetailLayer_Vector2Int_Vector2Int_int>(typeof(global::UnityEngine.TerrainData).GetMethod("GetDetailLayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector2Int), typeof(global::UnityEngine.Vector2Int), typeof(int) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetDetailLayer_Vector2Int_Vector2Int_int>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetDetailLayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector2Int), typeof(global::UnityEngine.Vector2Int), typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetDetailLayer_Vector2Int_Vector2Int_int>(typeof(global::UnityEngine.TerrainData).GetMethod("GetDetailLayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector2Int), typeof(global::UnityEngine.Vector2Int), typeof(int) }, null), value);
         }
 
 
@@ -501,9 +501,9 @@ namespace On.UnityEngine {
             // and ref as the same by-ref type, so a plain typeof(Bounds) would not find this
             // overload.
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ComputeDetailInstanceTransforms>(self: typeof(global::UnityEngine.TerrainData).GetMethod("ComputeDetailInstanceTransforms", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(float), typeof(global::UnityEngine.Bounds).MakeByRefType() }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ComputeDetailInstanceTransforms>(typeof(global::UnityEngine.TerrainData).GetMethod("ComputeDetailInstanceTransforms", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(float), typeof(global::UnityEngine.Bounds).MakeByRefType() }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ComputeDetailInstanceTransforms>(self: typeof(global::UnityEngine.TerrainData).GetMethod("ComputeDetailInstanceTransforms", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(float), typeof(global::UnityEngine.Bounds).MakeByRefType() }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ComputeDetailInstanceTransforms>(typeof(global::UnityEngine.TerrainData).GetMethod("ComputeDetailInstanceTransforms", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(float), typeof(global::UnityEngine.Bounds).MakeByRefType() }, null), value);
         }
 
 
@@ -514,9 +514,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate float hook_ComputeDetailCoverage(orig_ComputeDetailCoverage orig, global::UnityEngine.TerrainData self, int detailPrototypeIndex);
         public static event hook_ComputeDetailCoverage ComputeDetailCoverage {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ComputeDetailCoverage>(self: typeof(global::UnityEngine.TerrainData).GetMethod("ComputeDetailCoverage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ComputeDetailCoverage>(typeof(global::UnityEngine.TerrainData).GetMethod("ComputeDetailCoverage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ComputeDetailCoverage>(self: typeof(global::UnityEngine.TerrainData).GetMethod("ComputeDetailCoverage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ComputeDetailCoverage>(typeof(global::UnityEngine.TerrainData).GetMethod("ComputeDetailCoverage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
         }
 
 
@@ -527,9 +527,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_SetDetailLayer_int_int_int_Int32Array(orig_SetDetailLayer_int_int_int_Int32Array orig, global::UnityEngine.TerrainData self, int xBase, int yBase, int layer, int[,] details);
         public static event hook_SetDetailLayer_int_int_int_Int32Array SetDetailLayer_int_int_int_Int32Array {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetDetailLayer_int_int_int_Int32Array>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetDetailLayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int[,]) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetDetailLayer_int_int_int_Int32Array>(typeof(global::UnityEngine.TerrainData).GetMethod("SetDetailLayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int[,]) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetDetailLayer_int_int_int_Int32Array>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetDetailLayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int[,]) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetDetailLayer_int_int_int_Int32Array>(typeof(global::UnityEngine.TerrainData).GetMethod("SetDetailLayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int[,]) }, null), value);
         }
 
 
@@ -540,9 +540,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_SetDetailLayer_Vector2Int_int_Int32Array(orig_SetDetailLayer_Vector2Int_int_Int32Array orig, global::UnityEngine.TerrainData self, global::UnityEngine.Vector2Int basePosition, int layer, int[,] details);
         public static event hook_SetDetailLayer_Vector2Int_int_Int32Array SetDetailLayer_Vector2Int_int_Int32Array {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetDetailLayer_Vector2Int_int_Int32Array>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetDetailLayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector2Int), typeof(int), typeof(int[,]) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetDetailLayer_Vector2Int_int_Int32Array>(typeof(global::UnityEngine.TerrainData).GetMethod("SetDetailLayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector2Int), typeof(int), typeof(int[,]) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetDetailLayer_Vector2Int_int_Int32Array>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetDetailLayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector2Int), typeof(int), typeof(int[,]) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetDetailLayer_Vector2Int_int_Int32Array>(typeof(global::UnityEngine.TerrainData).GetMethod("SetDetailLayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector2Int), typeof(int), typeof(int[,]) }, null), value);
         }
 
 
@@ -554,9 +554,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_SetTreeInstances(orig_SetTreeInstances orig, global::UnityEngine.TerrainData self, global::UnityEngine.TreeInstance[] instances, bool snapToHeightmap);
         public static event hook_SetTreeInstances SetTreeInstances {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetTreeInstances>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetTreeInstances", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.TreeInstance[]), typeof(bool) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetTreeInstances>(typeof(global::UnityEngine.TerrainData).GetMethod("SetTreeInstances", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.TreeInstance[]), typeof(bool) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetTreeInstances>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetTreeInstances", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.TreeInstance[]), typeof(bool) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetTreeInstances>(typeof(global::UnityEngine.TerrainData).GetMethod("SetTreeInstances", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.TreeInstance[]), typeof(bool) }, null), value);
         }
 
 
@@ -568,9 +568,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::UnityEngine.TreeInstance hook_GetTreeInstance(orig_GetTreeInstance orig, global::UnityEngine.TerrainData self, int index);
         public static event hook_GetTreeInstance GetTreeInstance {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTreeInstance>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetTreeInstance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTreeInstance>(typeof(global::UnityEngine.TerrainData).GetMethod("GetTreeInstance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetTreeInstance>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetTreeInstance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetTreeInstance>(typeof(global::UnityEngine.TerrainData).GetMethod("GetTreeInstance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
         }
 
 
@@ -582,9 +582,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_SetTreeInstance(orig_SetTreeInstance orig, global::UnityEngine.TerrainData self, int index, global::UnityEngine.TreeInstance instance);
         public static event hook_SetTreeInstance SetTreeInstance {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetTreeInstance>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetTreeInstance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(global::UnityEngine.TreeInstance) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetTreeInstance>(typeof(global::UnityEngine.TerrainData).GetMethod("SetTreeInstance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(global::UnityEngine.TreeInstance) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetTreeInstance>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetTreeInstance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(global::UnityEngine.TreeInstance) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetTreeInstance>(typeof(global::UnityEngine.TerrainData).GetMethod("SetTreeInstance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(global::UnityEngine.TreeInstance) }, null), value);
         }
 
 
@@ -595,9 +595,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_RemoveTreePrototype(orig_RemoveTreePrototype orig, global::UnityEngine.TerrainData self, int index);
         public static event hook_RemoveTreePrototype RemoveTreePrototype {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveTreePrototype>(self: typeof(global::UnityEngine.TerrainData).GetMethod("RemoveTreePrototype", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveTreePrototype>(typeof(global::UnityEngine.TerrainData).GetMethod("RemoveTreePrototype", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveTreePrototype>(self: typeof(global::UnityEngine.TerrainData).GetMethod("RemoveTreePrototype", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveTreePrototype>(typeof(global::UnityEngine.TerrainData).GetMethod("RemoveTreePrototype", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
         }
 
 
@@ -608,9 +608,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_RemoveDetailPrototype(orig_RemoveDetailPrototype orig, global::UnityEngine.TerrainData self, int index);
         public static event hook_RemoveDetailPrototype RemoveDetailPrototype {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveDetailPrototype>(self: typeof(global::UnityEngine.TerrainData).GetMethod("RemoveDetailPrototype", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveDetailPrototype>(typeof(global::UnityEngine.TerrainData).GetMethod("RemoveDetailPrototype", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveDetailPrototype>(self: typeof(global::UnityEngine.TerrainData).GetMethod("RemoveDetailPrototype", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveDetailPrototype>(typeof(global::UnityEngine.TerrainData).GetMethod("RemoveDetailPrototype", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
         }
 
 
@@ -621,9 +621,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool hook_NeedUpgradeScaledTreePrototypes(orig_NeedUpgradeScaledTreePrototypes orig, global::UnityEngine.TerrainData self);
         public static event hook_NeedUpgradeScaledTreePrototypes NeedUpgradeScaledTreePrototypes {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NeedUpgradeScaledTreePrototypes>(self: typeof(global::UnityEngine.TerrainData).GetMethod("NeedUpgradeScaledTreePrototypes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NeedUpgradeScaledTreePrototypes>(typeof(global::UnityEngine.TerrainData).GetMethod("NeedUpgradeScaledTreePrototypes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NeedUpgradeScaledTreePrototypes>(self: typeof(global::UnityEngine.TerrainData).GetMethod("NeedUpgradeScaledTreePrototypes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NeedUpgradeScaledTreePrototypes>(typeof(global::UnityEngine.TerrainData).GetMethod("NeedUpgradeScaledTreePrototypes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
         }
 
 
@@ -634,9 +634,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_UpgradeScaledTreePrototype(orig_UpgradeScaledTreePrototype orig, global::UnityEngine.TerrainData self);
         public static event hook_UpgradeScaledTreePrototype UpgradeScaledTreePrototype {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpgradeScaledTreePrototype>(self: typeof(global::UnityEngine.TerrainData).GetMethod("UpgradeScaledTreePrototype", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpgradeScaledTreePrototype>(typeof(global::UnityEngine.TerrainData).GetMethod("UpgradeScaledTreePrototype", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpgradeScaledTreePrototype>(self: typeof(global::UnityEngine.TerrainData).GetMethod("UpgradeScaledTreePrototype", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpgradeScaledTreePrototype>(typeof(global::UnityEngine.TerrainData).GetMethod("UpgradeScaledTreePrototype", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
         }
 
 
@@ -647,9 +647,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate float[,,] hook_GetAlphamaps(orig_GetAlphamaps orig, global::UnityEngine.TerrainData self, int x, int y, int width, int height);
         public static event hook_GetAlphamaps GetAlphamaps {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAlphamaps>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetAlphamaps", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAlphamaps>(typeof(global::UnityEngine.TerrainData).GetMethod("GetAlphamaps", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAlphamaps>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetAlphamaps", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAlphamaps>(typeof(global::UnityEngine.TerrainData).GetMethod("GetAlphamaps", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
         }
 
 
@@ -660,9 +660,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate float hook_GetAlphamapResolutionInternal(orig_GetAlphamapResolutionInternal orig, global::UnityEngine.TerrainData self);
         public static event hook_GetAlphamapResolutionInternal GetAlphamapResolutionInternal {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAlphamapResolutionInternal>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetAlphamapResolutionInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAlphamapResolutionInternal>(typeof(global::UnityEngine.TerrainData).GetMethod("GetAlphamapResolutionInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAlphamapResolutionInternal>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetAlphamapResolutionInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAlphamapResolutionInternal>(typeof(global::UnityEngine.TerrainData).GetMethod("GetAlphamapResolutionInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
         }
 
 
@@ -673,9 +673,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_SetAlphamaps(orig_SetAlphamaps orig, global::UnityEngine.TerrainData self, int x, int y, float[,,] map);
         public static event hook_SetAlphamaps SetAlphamaps {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetAlphamaps>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetAlphamaps", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(float[,,]) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetAlphamaps>(typeof(global::UnityEngine.TerrainData).GetMethod("SetAlphamaps", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(float[,,]) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetAlphamaps>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetAlphamaps", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(float[,,]) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetAlphamaps>(typeof(global::UnityEngine.TerrainData).GetMethod("SetAlphamaps", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(float[,,]) }, null), value);
         }
 
 
@@ -686,9 +686,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_SetBaseMapDirty(orig_SetBaseMapDirty orig, global::UnityEngine.TerrainData self);
         public static event hook_SetBaseMapDirty SetBaseMapDirty {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetBaseMapDirty>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetBaseMapDirty", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetBaseMapDirty>(typeof(global::UnityEngine.TerrainData).GetMethod("SetBaseMapDirty", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetBaseMapDirty>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SetBaseMapDirty", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetBaseMapDirty>(typeof(global::UnityEngine.TerrainData).GetMethod("SetBaseMapDirty", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
         }
 
 
@@ -699,9 +699,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::UnityEngine.Texture2D hook_GetAlphamapTexture(orig_GetAlphamapTexture orig, global::UnityEngine.TerrainData self, int index);
         public static event hook_GetAlphamapTexture GetAlphamapTexture {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAlphamapTexture>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetAlphamapTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAlphamapTexture>(typeof(global::UnityEngine.TerrainData).GetMethod("GetAlphamapTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAlphamapTexture>(self: typeof(global::UnityEngine.TerrainData).GetMethod("GetAlphamapTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAlphamapTexture>(typeof(global::UnityEngine.TerrainData).GetMethod("GetAlphamapTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
         }
 
 
@@ -715,9 +715,9 @@ namespace On.UnityEngine {
             // The TreeInstance parameter is looked up as a by-ref type so that it matches the ref
             // parameter of AddTree.
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddTree>(self: typeof(global::UnityEngine.TerrainData).GetMethod("AddTree", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.TreeInstance).MakeByRefType() }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddTree>(typeof(global::UnityEngine.TerrainData).GetMethod("AddTree", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.TreeInstance).MakeByRefType() }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddTree>(self: typeof(global::UnityEngine.TerrainData).GetMethod("AddTree", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.TreeInstance).MakeByRefType() }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddTree>(typeof(global::UnityEngine.TerrainData).GetMethod("AddTree", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.TreeInstance).MakeByRefType() }, null), value);
         }
 
 
@@ -729,9 +729,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate int hook_RemoveTrees(orig_RemoveTrees orig, global::UnityEngine.TerrainData self, global::UnityEngine.Vector2 position, float radius, int prototypeIndex);
         public static event hook_RemoveTrees RemoveTrees {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveTrees>(self: typeof(global::UnityEngine.TerrainData).GetMethod("RemoveTrees", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector2), typeof(float), typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveTrees>(typeof(global::UnityEngine.TerrainData).GetMethod("RemoveTrees", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector2), typeof(float), typeof(int) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveTrees>(self: typeof(global::UnityEngine.TerrainData).GetMethod("RemoveTrees", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector2), typeof(float), typeof(int) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveTrees>(typeof(global::UnityEngine.TerrainData).GetMethod("RemoveTrees", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Vector2), typeof(float), typeof(int) }, null), value);
         }
 
 
@@ -742,9 +742,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_SyncHeightmap(orig_SyncHeightmap orig, global::UnityEngine.TerrainData self);
         public static event hook_SyncHeightmap SyncHeightmap {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SyncHeightmap>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SyncHeightmap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SyncHeightmap>(typeof(global::UnityEngine.TerrainData).GetMethod("SyncHeightmap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SyncHeightmap>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SyncHeightmap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SyncHeightmap>(typeof(global::UnityEngine.TerrainData).GetMethod("SyncHeightmap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
         }
 
 
@@ -756,9 +756,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_CopyActiveRenderTextureToHeightmap(orig_CopyActiveRenderTextureToHeightmap orig, global::UnityEngine.TerrainData self, global::UnityEngine.RectInt sourceRect, global::UnityEngine.Vector2Int dest, global::UnityEngine.TerrainHeightmapSyncControl syncControl);
         public static event hook_CopyActiveRenderTextureToHeightmap CopyActiveRenderTextureToHeightmap {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CopyActiveRenderTextureToHeightmap>(self: typeof(global::UnityEngine.TerrainData).GetMethod("CopyActiveRenderTextureToHeightmap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.RectInt), typeof(global::UnityEngine.Vector2Int), typeof(global::UnityEngine.TerrainHeightmapSyncControl) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CopyActiveRenderTextureToHeightmap>(typeof(global::UnityEngine.TerrainData).GetMethod("CopyActiveRenderTextureToHeightmap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.RectInt), typeof(global::UnityEngine.Vector2Int), typeof(global::UnityEngine.TerrainHeightmapSyncControl) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CopyActiveRenderTextureToHeightmap>(self: typeof(global::UnityEngine.TerrainData).GetMethod("CopyActiveRenderTextureToHeightmap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.RectInt), typeof(global::UnityEngine.Vector2Int), typeof(global::UnityEngine.TerrainHeightmapSyncControl) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CopyActiveRenderTextureToHeightmap>(typeof(global::UnityEngine.TerrainData).GetMethod("CopyActiveRenderTextureToHeightmap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.RectInt), typeof(global::UnityEngine.Vector2Int), typeof(global::UnityEngine.TerrainHeightmapSyncControl) }, null), value);
         }
 
 
@@ -769,9 +769,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_DirtyHeightmapRegion(orig_DirtyHeightmapRegion orig, global::UnityEngine.TerrainData self, global::UnityEngine.RectInt region, global::UnityEngine.TerrainHeightmapSyncControl syncControl);
         public static event hook_DirtyHeightmapRegion DirtyHeightmapRegion {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DirtyHeightmapRegion>(self: typeof(global::UnityEngine.TerrainData).GetMethod("DirtyHeightmapRegion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.RectInt), typeof(global::UnityEngine.TerrainHeightmapSyncControl) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DirtyHeightmapRegion>(typeof(global::UnityEngine.TerrainData).GetMethod("DirtyHeightmapRegion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.RectInt), typeof(global::UnityEngine.TerrainHeightmapSyncControl) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DirtyHeightmapRegion>(self: typeof(global::UnityEngine.TerrainData).GetMethod("DirtyHeightmapRegion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.RectInt), typeof(global::UnityEngine.TerrainHeightmapSyncControl) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DirtyHeightmapRegion>(typeof(global::UnityEngine.TerrainData).GetMethod("DirtyHeightmapRegion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.RectInt), typeof(global::UnityEngine.TerrainHeightmapSyncControl) }, null), value);
         }
 
 
@@ -783,9 +783,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_CopyActiveRenderTextureToTexture(orig_CopyActiveRenderTextureToTexture orig, global::UnityEngine.TerrainData self, string textureName, int textureIndex, global::UnityEngine.RectInt sourceRect, global::UnityEngine.Vector2Int dest, bool allowDelayedCPUSync);
         public static event hook_CopyActiveRenderTextureToTexture CopyActiveRenderTextureToTexture {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CopyActiveRenderTextureToTexture>(self: typeof(global::UnityEngine.TerrainData).GetMethod("CopyActiveRenderTextureToTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string), typeof(int), typeof(global::UnityEngine.RectInt), typeof(global::UnityEngine.Vector2Int), typeof(bool) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CopyActiveRenderTextureToTexture>(typeof(global::UnityEngine.TerrainData).GetMethod("CopyActiveRenderTextureToTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string), typeof(int), typeof(global::UnityEngine.RectInt), typeof(global::UnityEngine.Vector2Int), typeof(bool) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CopyActiveRenderTextureToTexture>(self: typeof(global::UnityEngine.TerrainData).GetMethod("CopyActiveRenderTextureToTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string), typeof(int), typeof(global::UnityEngine.RectInt), typeof(global::UnityEngine.Vector2Int), typeof(bool) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CopyActiveRenderTextureToTexture>(typeof(global::UnityEngine.TerrainData).GetMethod("CopyActiveRenderTextureToTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string), typeof(int), typeof(global::UnityEngine.RectInt), typeof(global::UnityEngine.Vector2Int), typeof(bool) }, null), value);
         }
 
 
@@ -797,9 +797,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_DirtyTextureRegion(orig_DirtyTextureRegion orig, global::UnityEngine.TerrainData self, string textureName, global::UnityEngine.RectInt region, bool allowDelayedCPUSync);
         public static event hook_DirtyTextureRegion DirtyTextureRegion {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DirtyTextureRegion>(self: typeof(global::UnityEngine.TerrainData).GetMethod("DirtyTextureRegion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string), typeof(global::UnityEngine.RectInt), typeof(bool) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DirtyTextureRegion>(typeof(global::UnityEngine.TerrainData).GetMethod("DirtyTextureRegion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string), typeof(global::UnityEngine.RectInt), typeof(bool) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DirtyTextureRegion>(self: typeof(global::UnityEngine.TerrainData).GetMethod("DirtyTextureRegion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string), typeof(global::UnityEngine.RectInt), typeof(bool) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DirtyTextureRegion>(typeof(global::UnityEngine.TerrainData).GetMethod("DirtyTextureRegion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string), typeof(global::UnityEngine.RectInt), typeof(bool) }, null), value);
         }
 
 
@@ -810,9 +810,9 @@ namespace On.UnityEngine {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_SyncTexture(orig_SyncTexture orig, global::UnityEngine.TerrainData self, string textureName);
         public static event hook_SyncTexture SyncTexture {
             add
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SyncTexture>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SyncTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SyncTexture>(typeof(global::UnityEngine.TerrainData).GetMethod("SyncTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), value);
             remove
-                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SyncTexture>(self: typeof(global::UnityEngine.TerrainData).GetMethod("SyncTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), hook: value);
+                => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SyncTexture>(typeof(global::UnityEngine.TerrainData).GetMethod("SyncTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), value);
         }
 
     }

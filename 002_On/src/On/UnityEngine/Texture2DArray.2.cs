@@ -47,7 +47,7 @@ namespace On.UnityEngine {
         /// after its own code, or skip orig and return its own result instead. Both delegates are
         /// marked Advanced so they stay in the background of editor completion lists.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Advanced)] public delegate Color[] orig_GetPixels_int_int(global::UnityEngine.Texture2DArray self, int arrayElement, int miplevel); [EditorBrowsable(EditorBrowsableState.Advanced)] public delegate Color[] hook_GetPixels_int_int(orig_GetPixels_int_int orig, global::UnityEngine.Texture2DArray self, int arrayElement, int miplevel);
+        [EditorBrowsable(EditorBrowsableState.Advanced)] public delegate global::UnityEngine.Color[] orig_GetPixels_int_int(global::UnityEngine.Texture2DArray self, int arrayElement, int miplevel); [EditorBrowsable(EditorBrowsableState.Advanced)] public delegate global::UnityEngine.Color[] hook_GetPixels_int_int(orig_GetPixels_int_int orig, global::UnityEngine.Texture2DArray self, int arrayElement, int miplevel);
 		/// <summary>
 		/// Subscribing attaches the hook to GetPixels(int, int). Unsubscribing must pass the same
 		/// delegate instance that was added; a fresh lambda with the same body is a different
@@ -65,7 +65,7 @@ namespace On.UnityEngine {
 		/// runs when the other is called, so covering every GetPixels call means subscribing to
 		/// both.
 		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Advanced)] public delegate Color[] orig_GetPixels_int(global::UnityEngine.Texture2DArray self, int arrayElement); [EditorBrowsable(EditorBrowsableState.Advanced)] public delegate Color[] hook_GetPixels_int(orig_GetPixels_int orig, global::UnityEngine.Texture2DArray self, int arrayElement);
+		[EditorBrowsable(EditorBrowsableState.Advanced)] public delegate global::UnityEngine.Color[] orig_GetPixels_int(global::UnityEngine.Texture2DArray self, int arrayElement); [EditorBrowsable(EditorBrowsableState.Advanced)] public delegate global::UnityEngine.Color[] hook_GetPixels_int(orig_GetPixels_int orig, global::UnityEngine.Texture2DArray self, int arrayElement);
 		public static event hook_GetPixels_int GetPixels_int {
             add => HookEndpointManager.Add<hook_GetPixels_int>(Method("GetPixels", typeof(int)), value);
             remove => HookEndpointManager.Remove<hook_GetPixels_int>(Method("GetPixels", typeof(int)), value);
@@ -74,12 +74,12 @@ namespace On.UnityEngine {
 		/// The Color32 read path is distinct from the Color path above, and a hook on GetPixels
 		/// does not see GetPixels32 calls.
 		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Advanced)] public delegate Color32[] orig_GetPixels32_int_int(global::UnityEngine.Texture2DArray self, int arrayElement, int miplevel); [EditorBrowsable(EditorBrowsableState.Advanced)] public delegate Color32[] hook_GetPixels32_int_int(orig_GetPixels32_int_int orig, global::UnityEngine.Texture2DArray self, int arrayElement, int miplevel);
+		[EditorBrowsable(EditorBrowsableState.Advanced)] public delegate global::UnityEngine.Color32[] orig_GetPixels32_int_int(global::UnityEngine.Texture2DArray self, int arrayElement, int miplevel); [EditorBrowsable(EditorBrowsableState.Advanced)] public delegate global::UnityEngine.Color32[] hook_GetPixels32_int_int(orig_GetPixels32_int_int orig, global::UnityEngine.Texture2DArray self, int arrayElement, int miplevel);
 		public static event hook_GetPixels32_int_int GetPixels32_int_int {
             add => HookEndpointManager.Add<hook_GetPixels32_int_int>(Method("GetPixels32", typeof(int), typeof(int)), value);
             remove => HookEndpointManager.Remove<hook_GetPixels32_int_int>(Method("GetPixels32", typeof(int), typeof(int)), value);
         }
-		[EditorBrowsable(EditorBrowsableState.Advanced)] public delegate Color32[] orig_GetPixels32_int(global::UnityEngine.Texture2DArray self, int arrayElement); [EditorBrowsable(EditorBrowsableState.Advanced)] public delegate Color32[] hook_GetPixels32_int(orig_GetPixels32_int orig, global::UnityEngine.Texture2DArray self, int arrayElement);
+		[EditorBrowsable(EditorBrowsableState.Advanced)] public delegate global::UnityEngine.Color32[] orig_GetPixels32_int(global::UnityEngine.Texture2DArray self, int arrayElement); [EditorBrowsable(EditorBrowsableState.Advanced)] public delegate global::UnityEngine.Color32[] hook_GetPixels32_int(orig_GetPixels32_int orig, global::UnityEngine.Texture2DArray self, int arrayElement);
 		public static event hook_GetPixels32_int GetPixels32_int {
             add => HookEndpointManager.Add<hook_GetPixels32_int>(Method("GetPixels32", typeof(int)), value);
             remove => HookEndpointManager.Remove<hook_GetPixels32_int>(Method("GetPixels32", typeof(int)), value);
@@ -89,34 +89,34 @@ namespace On.UnityEngine {
 		/// apart, so the lookup lists Color[] exactly. With Color32[] here, it would find no
 		/// SetPixels overload.
 		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Advanced)] public delegate void orig_SetPixels_ColorArray_int_int(global::UnityEngine.Texture2DArray self, Color[] colors, int arrayElement, int miplevel); [EditorBrowsable(EditorBrowsableState.Advanced)] public delegate void hook_SetPixels_ColorArray_int_int(orig_SetPixels_ColorArray_int_int orig, global::UnityEngine.Texture2DArray self, Color[] colors, int arrayElement, int miplevel);
+		[EditorBrowsable(EditorBrowsableState.Advanced)] public delegate void orig_SetPixels_ColorArray_int_int(global::UnityEngine.Texture2DArray self, global::UnityEngine.Color[] colors, int arrayElement, int miplevel); [EditorBrowsable(EditorBrowsableState.Advanced)] public delegate void hook_SetPixels_ColorArray_int_int(orig_SetPixels_ColorArray_int_int orig, global::UnityEngine.Texture2DArray self, global::UnityEngine.Color[] colors, int arrayElement, int miplevel);
 		public static event hook_SetPixels_ColorArray_int_int SetPixels_ColorArray_int_int {
-            add => HookEndpointManager.Add<hook_SetPixels_ColorArray_int_int>(Method("SetPixels", typeof(Color[]), typeof(int), typeof(int)), value);
-            remove => HookEndpointManager.Remove<hook_SetPixels_ColorArray_int_int>(Method("SetPixels", typeof(Color[]), typeof(int), typeof(int)), value);
+            add => HookEndpointManager.Add<hook_SetPixels_ColorArray_int_int>(Method("SetPixels", typeof(global::UnityEngine.Color[]), typeof(int), typeof(int)), value);
+            remove => HookEndpointManager.Remove<hook_SetPixels_ColorArray_int_int>(Method("SetPixels", typeof(global::UnityEngine.Color[]), typeof(int), typeof(int)), value);
         }
 		/// <summary>
 		/// The shorter SetPixels overload has no miplevel parameter, so it needs its own
 		/// subscription.
 		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Advanced)] public delegate void orig_SetPixels_ColorArray_int(global::UnityEngine.Texture2DArray self, Color[] colors, int arrayElement); [EditorBrowsable(EditorBrowsableState.Advanced)] public delegate void hook_SetPixels_ColorArray_int(orig_SetPixels_ColorArray_int orig, global::UnityEngine.Texture2DArray self, Color[] colors, int arrayElement);
+		[EditorBrowsable(EditorBrowsableState.Advanced)] public delegate void orig_SetPixels_ColorArray_int(global::UnityEngine.Texture2DArray self, global::UnityEngine.Color[] colors, int arrayElement); [EditorBrowsable(EditorBrowsableState.Advanced)] public delegate void hook_SetPixels_ColorArray_int(orig_SetPixels_ColorArray_int orig, global::UnityEngine.Texture2DArray self, global::UnityEngine.Color[] colors, int arrayElement);
 		public static event hook_SetPixels_ColorArray_int SetPixels_ColorArray_int {
-            add => HookEndpointManager.Add<hook_SetPixels_ColorArray_int>(Method("SetPixels", typeof(Color[]), typeof(int)), value);
-            remove => HookEndpointManager.Remove<hook_SetPixels_ColorArray_int>(Method("SetPixels", typeof(Color[]), typeof(int)), value);
+            add => HookEndpointManager.Add<hook_SetPixels_ColorArray_int>(Method("SetPixels", typeof(global::UnityEngine.Color[]), typeof(int)), value);
+            remove => HookEndpointManager.Remove<hook_SetPixels_ColorArray_int>(Method("SetPixels", typeof(global::UnityEngine.Color[]), typeof(int)), value);
         }
 		/// <summary>
 		/// Color32[] in the lookup selects SetPixels32. The array reaches the hook as the same
 		/// reference the caller passed, so any change made before calling orig is seen by the
 		/// original.
 		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Advanced)] public delegate void orig_SetPixels32_Color32Array_int_int(global::UnityEngine.Texture2DArray self, Color32[] colors, int arrayElement, int miplevel); [EditorBrowsable(EditorBrowsableState.Advanced)] public delegate void hook_SetPixels32_Color32Array_int_int(orig_SetPixels32_Color32Array_int_int orig, global::UnityEngine.Texture2DArray self, Color32[] colors, int arrayElement, int miplevel);
+		[EditorBrowsable(EditorBrowsableState.Advanced)] public delegate void orig_SetPixels32_Color32Array_int_int(global::UnityEngine.Texture2DArray self, global::UnityEngine.Color32[] colors, int arrayElement, int miplevel); [EditorBrowsable(EditorBrowsableState.Advanced)] public delegate void hook_SetPixels32_Color32Array_int_int(orig_SetPixels32_Color32Array_int_int orig, global::UnityEngine.Texture2DArray self, global::UnityEngine.Color32[] colors, int arrayElement, int miplevel);
 		public static event hook_SetPixels32_Color32Array_int_int SetPixels32_Color32Array_int_int {
-            add => HookEndpointManager.Add<hook_SetPixels32_Color32Array_int_int>(Method("SetPixels32", typeof(Color32[]), typeof(int), typeof(int)), value);
-            remove => HookEndpointManager.Remove<hook_SetPixels32_Color32Array_int_int>(Method("SetPixels32", typeof(Color32[]), typeof(int), typeof(int)), value);
+            add => HookEndpointManager.Add<hook_SetPixels32_Color32Array_int_int>(Method("SetPixels32", typeof(global::UnityEngine.Color32[]), typeof(int), typeof(int)), value);
+            remove => HookEndpointManager.Remove<hook_SetPixels32_Color32Array_int_int>(Method("SetPixels32", typeof(global::UnityEngine.Color32[]), typeof(int), typeof(int)), value);
         }
-		[EditorBrowsable(EditorBrowsableState.Advanced)] public delegate void orig_SetPixels32_Color32Array_int(global::UnityEngine.Texture2DArray self, Color32[] colors, int arrayElement); [EditorBrowsable(EditorBrowsableState.Advanced)] public delegate void hook_SetPixels32_Color32Array_int(orig_SetPixels32_Color32Array_int orig, global::UnityEngine.Texture2DArray self, Color32[] colors, int arrayElement);
+		[EditorBrowsable(EditorBrowsableState.Advanced)] public delegate void orig_SetPixels32_Color32Array_int(global::UnityEngine.Texture2DArray self, global::UnityEngine.Color32[] colors, int arrayElement); [EditorBrowsable(EditorBrowsableState.Advanced)] public delegate void hook_SetPixels32_Color32Array_int(orig_SetPixels32_Color32Array_int orig, global::UnityEngine.Texture2DArray self, global::UnityEngine.Color32[] colors, int arrayElement);
 		public static event hook_SetPixels32_Color32Array_int SetPixels32_Color32Array_int {
-            add => HookEndpointManager.Add<hook_SetPixels32_Color32Array_int>(Method("SetPixels32", typeof(Color32[]), typeof(int)), value);
-            remove => HookEndpointManager.Remove<hook_SetPixels32_Color32Array_int>(Method("SetPixels32", typeof(Color32[]), typeof(int)), value);
+            add => HookEndpointManager.Add<hook_SetPixels32_Color32Array_int>(Method("SetPixels32", typeof(global::UnityEngine.Color32[]), typeof(int)), value);
+            remove => HookEndpointManager.Remove<hook_SetPixels32_Color32Array_int>(Method("SetPixels32", typeof(global::UnityEngine.Color32[]), typeof(int)), value);
         }
 		/// <summary>
 		/// Whatever bool a ValidateFormat hook returns becomes the result seen by its caller,

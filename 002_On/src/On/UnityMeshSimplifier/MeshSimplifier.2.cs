@@ -108,7 +108,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="channel">See `channel`.</param>
         /// <returns>`Vector2[]`</returns>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2[] hook_GetUVs2D(orig_GetUVs2D orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel);
+        public delegate global::UnityEngine.Vector2[] hook_GetUVs2D(orig_GetUVs2D orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel);
 
         /// <summary>
         /// Called when GetUVs3D() is executed on the given instance.
@@ -118,7 +118,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="channel">See `channel`.</param>
         /// <returns>`Vector3[]`</returns>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3[] hook_GetUVs3D(orig_GetUVs3D orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel);
+        public delegate global::UnityEngine.Vector3[] hook_GetUVs3D(orig_GetUVs3D orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel);
 
         /// <summary>
         /// Called when GetUVs4D() is executed on the given instance.
@@ -128,7 +128,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="channel">See `channel`.</param>
         /// <returns>`Vector4[]`</returns>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector4[] hook_GetUVs4D(orig_GetUVs4D orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel);
+        public delegate global::UnityEngine.Vector4[] hook_GetUVs4D(orig_GetUVs4D orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel);
 
         /// <summary>
         /// Called when GetUVs() is executed on the given instance.
@@ -138,7 +138,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="channel">See `channel`.</param>
         /// <param name="uvs">See `uvs`.</param>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_GetUVs_int_List1(orig_GetUVs_int_List1 orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.List<UnityEngine.Vector2> uvs);
+        public delegate void hook_GetUVs_int_List1(orig_GetUVs_int_List1 orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.List<global::UnityEngine.Vector2> uvs);
 
         /// <summary>
         /// Called when GetUVs() is executed on the given instance.
@@ -148,7 +148,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="channel">See `channel`.</param>
         /// <param name="uvs">See `uvs`.</param>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_GetUVs_int_List1_1(orig_GetUVs_int_List1_1 orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.List<UnityEngine.Vector3> uvs);
+        public delegate void hook_GetUVs_int_List1_1(orig_GetUVs_int_List1_1 orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.List<global::UnityEngine.Vector3> uvs);
 
         /// <summary>
         /// Called when GetUVs() is executed on the given instance.
@@ -158,7 +158,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="channel">See `channel`.</param>
         /// <param name="uvs">See `uvs`.</param>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_GetUVs_int_List1_2(orig_GetUVs_int_List1_2 orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.List<UnityEngine.Vector4> uvs);
+        public delegate void hook_GetUVs_int_List1_2(orig_GetUVs_int_List1_2 orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.List<global::UnityEngine.Vector4> uvs);
 
         /// <summary>
         /// Called when Initialize() is executed on the given instance.
@@ -167,7 +167,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="self">The instance Initialize() is being executed on.</param>
         /// <param name="mesh">See `mesh`.</param>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_Initialize(orig_Initialize orig, global::UnityMeshSimplifier.MeshSimplifier self, UnityEngine.Mesh mesh);
+        public delegate void hook_Initialize(orig_Initialize orig, global::UnityMeshSimplifier.MeshSimplifier self, global::UnityEngine.Mesh mesh);
 
         /// <summary>
         /// Called when SetUVsAuto() is executed on the given instance.
@@ -177,7 +177,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="channel">See `channel`.</param>
         /// <param name="uvs">See `uvs`.</param>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_SetUVsAuto(orig_SetUVsAuto orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.IList<UnityEngine.Vector4> uvs);
+        public delegate void hook_SetUVsAuto(orig_SetUVsAuto orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.IList<global::UnityEngine.Vector4> uvs);
 
         /// <summary>
         /// Called when SetUVs() is executed on the given instance.
@@ -187,7 +187,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="channel">See `channel`.</param>
         /// <param name="uvs">See `uvs`.</param>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_SetUVs_int_IList1(orig_SetUVs_int_IList1 orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.IList<UnityEngine.Vector2> uvs);
+        public delegate void hook_SetUVs_int_IList1(orig_SetUVs_int_IList1 orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.IList<global::UnityEngine.Vector2> uvs);
 
         /// <summary>
         /// Called when SetUVs() is executed on the given instance.
@@ -197,7 +197,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="channel">See `channel`.</param>
         /// <param name="uvs">See `uvs`.</param>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_SetUVs_int_IList1_1(orig_SetUVs_int_IList1_1 orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.IList<UnityEngine.Vector3> uvs);
+        public delegate void hook_SetUVs_int_IList1_1(orig_SetUVs_int_IList1_1 orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.IList<global::UnityEngine.Vector3> uvs);
 
         /// <summary>
         /// Called when SetUVs() is executed on the given instance.
@@ -207,7 +207,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="channel">See `channel`.</param>
         /// <param name="uvs">See `uvs`.</param>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_SetUVs_int_IList1_2(orig_SetUVs_int_IList1_2 orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.IList<UnityEngine.Vector4> uvs);
+        public delegate void hook_SetUVs_int_IList1_2(orig_SetUVs_int_IList1_2 orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.IList<global::UnityEngine.Vector4> uvs);
 
         /// <summary>
         /// Called when SetUVs() is executed on the given instance.
@@ -218,7 +218,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="uvs">See `uvs`.</param>
         /// <param name="uvComponentCount">See `uvComponentCount`.</param>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_SetUVs_int_IList1_int(orig_SetUVs_int_IList1_int orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.IList<UnityEngine.Vector4> uvs, Int32 uvComponentCount);
+        public delegate void hook_SetUVs_int_IList1_int(orig_SetUVs_int_IList1_int orig, global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.IList<global::UnityEngine.Vector4> uvs, Int32 uvComponentCount);
 
         /// <summary>
         /// Called when SimplifyMesh() is executed on the given instance.
@@ -244,7 +244,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="self">The instance ToMesh() is being executed on.</param>
         /// <returns>`UnityEngine.Mesh`</returns>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Mesh hook_ToMesh(orig_ToMesh orig, global::UnityMeshSimplifier.MeshSimplifier self);
+        public delegate global::UnityEngine.Mesh hook_ToMesh(orig_ToMesh orig, global::UnityMeshSimplifier.MeshSimplifier self);
 
         /// <summary>
         /// Called when ValidateOptions() is executed on the given instance.
@@ -269,7 +269,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="self">The instance ctor() is being executed on.</param>
         /// <param name="mesh">See `mesh`.</param>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Mesh(orig_ctor_Mesh orig, global::UnityMeshSimplifier.MeshSimplifier self, UnityEngine.Mesh mesh);
+        public delegate void hook_ctor_Mesh(orig_ctor_Mesh orig, global::UnityMeshSimplifier.MeshSimplifier self, global::UnityEngine.Mesh mesh);
 
         /// <summary>
         /// A delegate that defines the original method.
@@ -358,7 +358,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="channel">See `channel`.</param>
         /// <returns>`Vector2[]`</returns>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector2[] orig_GetUVs2D(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel);
+        public delegate global::UnityEngine.Vector2[] orig_GetUVs2D(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel);
 
         /// <summary>
         /// A delegate that defines the original method.
@@ -367,7 +367,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="channel">See `channel`.</param>
         /// <returns>`Vector3[]`</returns>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3[] orig_GetUVs3D(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel);
+        public delegate global::UnityEngine.Vector3[] orig_GetUVs3D(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel);
 
         /// <summary>
         /// A delegate that defines the original method.
@@ -376,7 +376,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="channel">See `channel`.</param>
         /// <returns>`Vector4[]`</returns>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector4[] orig_GetUVs4D(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel);
+        public delegate global::UnityEngine.Vector4[] orig_GetUVs4D(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel);
 
         /// <summary>
         /// A delegate that defines the original method.
@@ -385,7 +385,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="channel">See `channel`.</param>
         /// <param name="uvs">See `uvs`.</param>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_GetUVs_int_List1(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.List<UnityEngine.Vector2> uvs);
+        public delegate void orig_GetUVs_int_List1(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.List<global::UnityEngine.Vector2> uvs);
 
         /// <summary>
         /// A delegate that defines the original method.
@@ -394,7 +394,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="channel">See `channel`.</param>
         /// <param name="uvs">See `uvs`.</param>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_GetUVs_int_List1_1(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.List<UnityEngine.Vector3> uvs);
+        public delegate void orig_GetUVs_int_List1_1(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.List<global::UnityEngine.Vector3> uvs);
 
         /// <summary>
         /// A delegate that defines the original method.
@@ -403,7 +403,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="channel">See `channel`.</param>
         /// <param name="uvs">See `uvs`.</param>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_GetUVs_int_List1_2(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.List<UnityEngine.Vector4> uvs);
+        public delegate void orig_GetUVs_int_List1_2(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.List<global::UnityEngine.Vector4> uvs);
 
         /// <summary>
         /// A delegate that defines the original method.
@@ -411,7 +411,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="self">The instance Initialize() is being executed on.</param>
         /// <param name="mesh">See `mesh`.</param>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_Initialize(global::UnityMeshSimplifier.MeshSimplifier self, UnityEngine.Mesh mesh);
+        public delegate void orig_Initialize(global::UnityMeshSimplifier.MeshSimplifier self, global::UnityEngine.Mesh mesh);
 
         /// <summary>
         /// A delegate that defines the original method.
@@ -420,7 +420,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="channel">See `channel`.</param>
         /// <param name="uvs">See `uvs`.</param>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_SetUVsAuto(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.IList<UnityEngine.Vector4> uvs);
+        public delegate void orig_SetUVsAuto(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.IList<global::UnityEngine.Vector4> uvs);
 
         /// <summary>
         /// A delegate that defines the original method.
@@ -429,7 +429,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="channel">See `channel`.</param>
         /// <param name="uvs">See `uvs`.</param>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_SetUVs_int_IList1(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.IList<UnityEngine.Vector2> uvs);
+        public delegate void orig_SetUVs_int_IList1(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.IList<global::UnityEngine.Vector2> uvs);
 
         /// <summary>
         /// A delegate that defines the original method.
@@ -438,7 +438,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="channel">See `channel`.</param>
         /// <param name="uvs">See `uvs`.</param>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_SetUVs_int_IList1_1(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.IList<UnityEngine.Vector3> uvs);
+        public delegate void orig_SetUVs_int_IList1_1(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.IList<global::UnityEngine.Vector3> uvs);
 
         /// <summary>
         /// A delegate that defines the original method.
@@ -447,7 +447,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="channel">See `channel`.</param>
         /// <param name="uvs">See `uvs`.</param>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_SetUVs_int_IList1_2(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.IList<UnityEngine.Vector4> uvs);
+        public delegate void orig_SetUVs_int_IList1_2(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.IList<global::UnityEngine.Vector4> uvs);
 
         /// <summary>
         /// A delegate that defines the original method.
@@ -457,7 +457,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="uvs">See `uvs`.</param>
         /// <param name="uvComponentCount">See `uvComponentCount`.</param>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_SetUVs_int_IList1_int(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.IList<UnityEngine.Vector4> uvs, Int32 uvComponentCount);
+        public delegate void orig_SetUVs_int_IList1_int(global::UnityMeshSimplifier.MeshSimplifier self, Int32 channel, System.Collections.Generic.IList<global::UnityEngine.Vector4> uvs, Int32 uvComponentCount);
 
         /// <summary>
         /// A delegate that defines the original method.
@@ -480,7 +480,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="self">The instance ToMesh() is being executed on.</param>
         /// <returns>`UnityEngine.Mesh`</returns>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Mesh orig_ToMesh(global::UnityMeshSimplifier.MeshSimplifier self);
+        public delegate global::UnityEngine.Mesh orig_ToMesh(global::UnityMeshSimplifier.MeshSimplifier self);
 
         /// <summary>
         /// A delegate that defines the original method.
@@ -502,7 +502,7 @@ namespace On.UnityMeshSimplifier
         /// <param name="self">The instance ctor() is being executed on.</param>
         /// <param name="mesh">See `mesh`.</param>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Mesh(global::UnityMeshSimplifier.MeshSimplifier self, UnityEngine.Mesh mesh);
+        public delegate void orig_ctor_Mesh(global::UnityMeshSimplifier.MeshSimplifier self, global::UnityEngine.Mesh mesh);
         #endregion
     }
 }

@@ -22,14 +22,14 @@ namespace IL.Coffee.UIParticleInternal
                 // signature, since the manipulator gets IL rather than arguments. Static plus both
                 // visibility flags find the method whatever its access.
                 HookEndpointManager.Modify<On.Coffee.UIParticleInternal.Vector3Extensions.hook_Inverse>(typeof(global::Coffee.UIParticleInternal.Vector3Extensions).GetMethod("Inverse", 
-    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(UnityEngine.Vector3) }, 
+    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Vector3) }, 
     null), value);
             }
             remove {
                 // This must resolve the same method and pass the same manipulator instance that
                 // was added, or nothing is unmodified.
                 HookEndpointManager.Unmodify<On.Coffee.UIParticleInternal.Vector3Extensions.hook_Inverse>(typeof(global::Coffee.UIParticleInternal.Vector3Extensions).GetMethod("Inverse", 
-    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(UnityEngine.Vector3) }, 
+    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Vector3) }, 
     null), value);
             }
         }
@@ -42,12 +42,12 @@ namespace IL.Coffee.UIParticleInternal
         {
             add {
                 HookEndpointManager.Modify<On.Coffee.UIParticleInternal.Vector3Extensions.hook_GetScaled_Vector3_Vector3>(typeof(global::Coffee.UIParticleInternal.Vector3Extensions).GetMethod("GetScaled", 
-    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, 
+    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, 
     null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<On.Coffee.UIParticleInternal.Vector3Extensions.hook_GetScaled_Vector3_Vector3>(typeof(global::Coffee.UIParticleInternal.Vector3Extensions).GetMethod("GetScaled", 
-    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, 
+    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, 
     null), value);
             }
         }
@@ -59,12 +59,12 @@ namespace IL.Coffee.UIParticleInternal
         {
             add {
                 HookEndpointManager.Modify<On.Coffee.UIParticleInternal.Vector3Extensions.hook_GetScaled_Vector3_Vector3_Vector3>(typeof(global::Coffee.UIParticleInternal.Vector3Extensions).GetMethod("GetScaled", 
-    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, 
+    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, 
     null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<On.Coffee.UIParticleInternal.Vector3Extensions.hook_GetScaled_Vector3_Vector3_Vector3>(typeof(global::Coffee.UIParticleInternal.Vector3Extensions).GetMethod("GetScaled", 
-    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, 
+    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, 
     null), value);
             }
         }
@@ -76,12 +76,12 @@ namespace IL.Coffee.UIParticleInternal
         {
             add {
                 HookEndpointManager.Modify<On.Coffee.UIParticleInternal.Vector3Extensions.hook_GetScaled_Vector3_Vector3_Vector3_Vector3>(typeof(global::Coffee.UIParticleInternal.Vector3Extensions).GetMethod("GetScaled", 
-    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, 
+    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, 
     null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<On.Coffee.UIParticleInternal.Vector3Extensions.hook_GetScaled_Vector3_Vector3_Vector3_Vector3>(typeof(global::Coffee.UIParticleInternal.Vector3Extensions).GetMethod("GetScaled", 
-    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, 
+    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, 
     null), value);
             }
         }
@@ -93,12 +93,12 @@ namespace IL.Coffee.UIParticleInternal
         {
             add {
                 HookEndpointManager.Modify<On.Coffee.UIParticleInternal.Vector3Extensions.hook_IsVisible>(typeof(global::Coffee.UIParticleInternal.Vector3Extensions).GetMethod("IsVisible", 
-    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(UnityEngine.Vector3) }, 
+    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Vector3) }, 
     null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<On.Coffee.UIParticleInternal.Vector3Extensions.hook_IsVisible>(typeof(global::Coffee.UIParticleInternal.Vector3Extensions).GetMethod("IsVisible", 
-    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(UnityEngine.Vector3) }, 
+    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Vector3) }, 
     null), value);
             }
         }
@@ -106,12 +106,12 @@ namespace IL.Coffee.UIParticleInternal
         {
             add {
                 HookEndpointManager.Modify<On.Coffee.UIParticleInternal.Vector3Extensions.hook_IsVisible2D>(typeof(global::Coffee.UIParticleInternal.Vector3Extensions).GetMethod("IsVisible2D", 
-    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(UnityEngine.Vector3) }, 
+    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Vector3) }, 
     null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<On.Coffee.UIParticleInternal.Vector3Extensions.hook_IsVisible2D>(typeof(global::Coffee.UIParticleInternal.Vector3Extensions).GetMethod("IsVisible2D", 
-    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(UnityEngine.Vector3) }, 
+    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Vector3) }, 
     null), value);
             }
         }

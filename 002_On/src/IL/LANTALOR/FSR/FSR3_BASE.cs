@@ -74,8 +74,8 @@ namespace IL.LANTALOR.FSR
         {
             // Only the overload taking a UnityEngine.Texture is matched, not overloads taking a
             // derived texture type.
-            add => HookEndpointManager.Modify<On.LANTALOR.FSR.FSR3_BASE.hook_OnMipmapSingleTexture>(typeof(global::TND.FSR.FSR3_BASE).GetMethod("OnMipmapSingleTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Texture) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.LANTALOR.FSR.FSR3_BASE.hook_OnMipmapSingleTexture>(typeof(global::TND.FSR.FSR3_BASE).GetMethod("OnMipmapSingleTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Texture) }, null), value);
+            add => HookEndpointManager.Modify<On.LANTALOR.FSR.FSR3_BASE.hook_OnMipmapSingleTexture>(typeof(global::TND.FSR.FSR3_BASE).GetMethod("OnMipmapSingleTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Texture) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.LANTALOR.FSR.FSR3_BASE.hook_OnMipmapSingleTexture>(typeof(global::TND.FSR.FSR3_BASE).GetMethod("OnMipmapSingleTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Texture) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator OnMipMapAllTextures

@@ -29,8 +29,8 @@ namespace IL.Unity.Collections {
         public static event InstructionDelegate ctor {
             // This Type[] must stay identical to the On ctor lookup so both resolve the same
             // constructor. AllocatorHandle resolves here through the using directive.
-            add => HookEndpointManager.Modify<global::On.Unity.Collections.DoubleRewindableAllocators.hook_ctor>(typeof(global::Unity.Collections.DoubleRewindableAllocators).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(AllocatorManager.AllocatorHandle), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Collections.DoubleRewindableAllocators.hook_ctor>(typeof(global::Unity.Collections.DoubleRewindableAllocators).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(AllocatorManager.AllocatorHandle), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify<global::On.Unity.Collections.DoubleRewindableAllocators.hook_ctor>(typeof(global::Unity.Collections.DoubleRewindableAllocators).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Collections.AllocatorManager.AllocatorHandle), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Unity.Collections.DoubleRewindableAllocators.hook_ctor>(typeof(global::Unity.Collections.DoubleRewindableAllocators).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Collections.AllocatorManager.AllocatorHandle), typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -39,8 +39,8 @@ namespace IL.Unity.Collections {
         public static event InstructionDelegate Initialize {
             // Initialize shares the constructor's parameter list. Changing one Type[] without the
             // other would target a different overload or none.
-            add => HookEndpointManager.Modify<global::On.Unity.Collections.DoubleRewindableAllocators.hook_Initialize>(typeof(global::Unity.Collections.DoubleRewindableAllocators).GetMethod("Initialize", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(AllocatorManager.AllocatorHandle), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Collections.DoubleRewindableAllocators.hook_Initialize>(typeof(global::Unity.Collections.DoubleRewindableAllocators).GetMethod("Initialize", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(AllocatorManager.AllocatorHandle), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify<global::On.Unity.Collections.DoubleRewindableAllocators.hook_Initialize>(typeof(global::Unity.Collections.DoubleRewindableAllocators).GetMethod("Initialize", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Collections.AllocatorManager.AllocatorHandle), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Unity.Collections.DoubleRewindableAllocators.hook_Initialize>(typeof(global::Unity.Collections.DoubleRewindableAllocators).GetMethod("Initialize", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Collections.AllocatorManager.AllocatorHandle), typeof(int) }, null), value);
         }
 
         /// <summary>

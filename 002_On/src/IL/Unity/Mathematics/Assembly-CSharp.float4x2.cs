@@ -23,7 +23,7 @@ namespace IL.Unity.Mathematics
             add => HookEndpointManager.Modify<global::On.Unity.Mathematics.float4x2.hook_ctor_float4_float4>(typeof(global::Unity.Mathematics.float4x2).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(float4), typeof(float4) },
+                    new Type[] { typeof(global::Unity.Mathematics.float4), typeof(global::Unity.Mathematics.float4) },
                     null
                 ), value);
 
@@ -33,7 +33,7 @@ namespace IL.Unity.Mathematics
             remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.float4x2.hook_ctor_float4_float4>(typeof(global::Unity.Mathematics.float4x2).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(float4), typeof(float4) },
+                    new Type[] { typeof(global::Unity.Mathematics.float4), typeof(global::Unity.Mathematics.float4) },
                     null
                 ), value);
         }
@@ -119,14 +119,14 @@ namespace IL.Unity.Mathematics
             add => HookEndpointManager.Modify<global::On.Unity.Mathematics.float4x2.hook_ctor_bool4x2>(typeof(global::Unity.Mathematics.float4x2).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(bool4x2) },
+                    new Type[] { typeof(global::Unity.Mathematics.bool4x2) },
                     null
                 ), value);
 
             remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.float4x2.hook_ctor_bool4x2>(typeof(global::Unity.Mathematics.float4x2).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(bool4x2) },
+                    new Type[] { typeof(global::Unity.Mathematics.bool4x2) },
                     null
                 ), value);
         }
@@ -164,14 +164,14 @@ namespace IL.Unity.Mathematics
             add => HookEndpointManager.Modify<global::On.Unity.Mathematics.float4x2.hook_ctor_int4x2>(typeof(global::Unity.Mathematics.float4x2).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(int4x2) },
+                    new Type[] { typeof(global::Unity.Mathematics.int4x2) },
                     null
                 ), value);
 
             remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.float4x2.hook_ctor_int4x2>(typeof(global::Unity.Mathematics.float4x2).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(int4x2) },
+                    new Type[] { typeof(global::Unity.Mathematics.int4x2) },
                     null
                 ), value);
         }

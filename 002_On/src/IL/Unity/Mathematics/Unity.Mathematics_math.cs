@@ -23,7 +23,7 @@ namespace IL.Unity.Mathematics {
                 // bind to this partial class, not the library type. Static is required since every
                 // mul overload is static. The On hook delegate type argument must describe the
                 // same overload as the Type array.
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int4_int4x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int4), typeof(int4x3) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int4_int4x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int4), typeof(global::Unity.Mathematics.int4x3) }, null), value);
             }
             // Removal must hand over the same delegate that was added, so callers should keep the
             // instance they used with += rather than build a new one.
@@ -31,7 +31,7 @@ namespace IL.Unity.Mathematics {
                 // These arguments repeat the add accessor's exactly, so both resolve the same
                 // MethodInfo. If one side changes, the other must change with it, or removal would
                 // target a different method than the one the rewrite was applied to.
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int4_int4x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int4), typeof(int4x3) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int4_int4x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int4), typeof(global::Unity.Mathematics.int4x3) }, null), value);
             }
         }
 
@@ -41,10 +41,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int4_int4x4 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int4_int4x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int4), typeof(int4x4) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int4_int4x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int4), typeof(int4x4) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int4_int4x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int4), typeof(int4x4) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int4_int4x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int4), typeof(int4x4) }, null), value);
             }
         }
 
@@ -54,10 +54,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int2x2_int2 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x2_int2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x2), typeof(int2) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x2_int2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x2), typeof(global::Unity.Mathematics.int2) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x2_int2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x2), typeof(int2) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x2_int2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x2), typeof(global::Unity.Mathematics.int2) }, null), value);
             }
         }
 
@@ -80,10 +80,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int2x2_int2x3 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x2_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x2), typeof(int2x3) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x2_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x2), typeof(global::Unity.Mathematics.int2x3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x2_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x2), typeof(int2x3) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x2_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x2), typeof(global::Unity.Mathematics.int2x3) }, null), value);
             }
         }
 
@@ -92,10 +92,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int2x2_int2x4 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x2_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x2), typeof(int2x4) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x2_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x2), typeof(global::Unity.Mathematics.int2x4) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x2_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x2), typeof(int2x4) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x2_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x2), typeof(global::Unity.Mathematics.int2x4) }, null), value);
             }
         }
 
@@ -105,10 +105,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int2x3_int3 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x3_int3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x3), typeof(int3) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x3_int3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x3), typeof(global::Unity.Mathematics.int3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x3_int3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x3), typeof(int3) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x3_int3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x3), typeof(global::Unity.Mathematics.int3) }, null), value);
             }
         }
 
@@ -118,10 +118,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int2x3_int3x2 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x3_int3x2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x3), typeof(int3x2) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x3_int3x2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x3), typeof(global::Unity.Mathematics.int3x2) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x3_int3x2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x3), typeof(int3x2) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x3_int3x2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x3), typeof(global::Unity.Mathematics.int3x2) }, null), value);
             }
         }
 
@@ -130,10 +130,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int2x3_int3x3 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x3_int3x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x3), typeof(int3x3) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x3_int3x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x3), typeof(global::Unity.Mathematics.int3x3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x3_int3x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x3), typeof(int3x3) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x3_int3x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x3), typeof(global::Unity.Mathematics.int3x3) }, null), value);
             }
         }
 
@@ -142,10 +142,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int2x3_int3x4 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x3_int3x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x3), typeof(int3x4) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x3_int3x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x3), typeof(global::Unity.Mathematics.int3x4) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x3_int3x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x3), typeof(int3x4) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x3_int3x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x3), typeof(global::Unity.Mathematics.int3x4) }, null), value);
             }
         }
 
@@ -154,10 +154,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int2x4_int4 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x4_int4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x4), typeof(int4) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x4_int4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x4), typeof(global::Unity.Mathematics.int4) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x4_int4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x4), typeof(int4) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x4_int4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x4), typeof(global::Unity.Mathematics.int4) }, null), value);
             }
         }
 
@@ -166,10 +166,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int2x4_int4x2 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x4_int4x2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x4), typeof(int4x2) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x4_int4x2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x4), typeof(global::Unity.Mathematics.int4x2) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x4_int4x2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x4), typeof(int4x2) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x4_int4x2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x4), typeof(global::Unity.Mathematics.int4x2) }, null), value);
             }
         }
 
@@ -178,10 +178,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int2x4_int4x3 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x4_int4x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x4), typeof(int4x3) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x4_int4x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x4), typeof(global::Unity.Mathematics.int4x3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x4_int4x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x4), typeof(int4x3) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x4_int4x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x4), typeof(global::Unity.Mathematics.int4x3) }, null), value);
             }
         }
 
@@ -190,10 +190,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int2x4_int4x4 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x4_int4x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x4), typeof(int4x4) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int2x4_int4x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x4), typeof(int4x4) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x4_int4x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int2x4), typeof(int4x4) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int2x4_int4x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int2x4), typeof(int4x4) }, null), value);
             }
         }
 
@@ -203,10 +203,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int3x2_int2 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x2_int2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x2), typeof(int2) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x2_int2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x2), typeof(global::Unity.Mathematics.int2) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x2_int2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x2), typeof(int2) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x2_int2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x2), typeof(global::Unity.Mathematics.int2) }, null), value);
             }
         }
 
@@ -215,10 +215,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int3x2_int2x2 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x2_int2x2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x2), typeof(int2x2) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x2_int2x2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x2), typeof(int2x2) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x2_int2x2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x2), typeof(int2x2) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x2_int2x2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x2), typeof(int2x2) }, null), value);
             }
         }
 
@@ -228,10 +228,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int3x2_int2x3 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x2_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x2), typeof(int2x3) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x2_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x2), typeof(global::Unity.Mathematics.int2x3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x2_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x2), typeof(int2x3) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x2_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x2), typeof(global::Unity.Mathematics.int2x3) }, null), value);
             }
         }
 
@@ -240,10 +240,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int3x2_int2x4 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x2_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x2), typeof(int2x4) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x2_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x2), typeof(global::Unity.Mathematics.int2x4) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x2_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x2), typeof(int2x4) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x2_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x2), typeof(global::Unity.Mathematics.int2x4) }, null), value);
             }
         }
 
@@ -252,10 +252,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int3x3_int3 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x3_int3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x3), typeof(int3) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x3_int3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x3), typeof(global::Unity.Mathematics.int3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x3_int3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x3), typeof(int3) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x3_int3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x3), typeof(global::Unity.Mathematics.int3) }, null), value);
             }
         }
 
@@ -264,10 +264,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int3x3_int3x2 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x3_int3x2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x3), typeof(int3x2) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x3_int3x2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x3), typeof(global::Unity.Mathematics.int3x2) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x3_int3x2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x3), typeof(int3x2) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x3_int3x2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x3), typeof(global::Unity.Mathematics.int3x2) }, null), value);
             }
         }
 
@@ -277,10 +277,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int3x3_int3x3 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x3_int3x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x3), typeof(int3x3) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x3_int3x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x3), typeof(global::Unity.Mathematics.int3x3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x3_int3x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x3), typeof(int3x3) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x3_int3x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x3), typeof(global::Unity.Mathematics.int3x3) }, null), value);
             }
         }
 
@@ -289,10 +289,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int3x3_int3x4 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x3_int3x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x3), typeof(int3x4) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x3_int3x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x3), typeof(global::Unity.Mathematics.int3x4) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x3_int3x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x3), typeof(int3x4) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x3_int3x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x3), typeof(global::Unity.Mathematics.int3x4) }, null), value);
             }
         }
 
@@ -301,10 +301,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int3x4_int4 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x4_int4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x4), typeof(int4) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x4_int4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x4), typeof(global::Unity.Mathematics.int4) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x4_int4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x4), typeof(int4) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x4_int4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x4), typeof(global::Unity.Mathematics.int4) }, null), value);
             }
         }
 
@@ -313,10 +313,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int3x4_int4x2 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x4_int4x2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x4), typeof(int4x2) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x4_int4x2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x4), typeof(global::Unity.Mathematics.int4x2) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x4_int4x2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x4), typeof(int4x2) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x4_int4x2>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x4), typeof(global::Unity.Mathematics.int4x2) }, null), value);
             }
         }
 
@@ -325,10 +325,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int3x4_int4x3 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x4_int4x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x4), typeof(int4x3) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x4_int4x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x4), typeof(global::Unity.Mathematics.int4x3) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x4_int4x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x4), typeof(int4x3) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x4_int4x3>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x4), typeof(global::Unity.Mathematics.int4x3) }, null), value);
             }
         }
 
@@ -338,10 +338,10 @@ namespace IL.Unity.Mathematics {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mul_int3x4_int4x4 {
             add {
-                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x4_int4x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x4), typeof(int4x4) }, null), value);
+                HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_mul_int3x4_int4x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x4), typeof(int4x4) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x4_int4x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int3x4), typeof(int4x4) }, null), value);
+                HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_mul_int3x4_int4x4>(typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Mathematics.int3x4), typeof(int4x4) }, null), value);
             }
         }
     }

@@ -41,9 +41,9 @@ namespace IL.Unity.Mathematics
         public static event ILContext.Manipulator ctor_double4_double4_double4_double4
         {
             add => HookEndpointManager.Modify<On.Unity.Mathematics.double4x4.hook_ctor_double4_double4_double4_double4>(
-                Ctor(typeof(double4), typeof(double4), typeof(double4), typeof(double4)), value);
+                Ctor(typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4)), value);
             remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.double4x4.hook_ctor_double4_double4_double4_double4>(
-                Ctor(typeof(double4), typeof(double4), typeof(double4), typeof(double4)), value);
+                Ctor(typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4), typeof(global::Unity.Mathematics.double4)), value);
         }
         /// <summary>
         /// The sixteen doubles are in the order the constructor declares them. All parameter types
@@ -117,9 +117,9 @@ namespace IL.Unity.Mathematics
         public static event ILContext.Manipulator ctor_uint4x4
         {
             add => HookEndpointManager.Modify<On.Unity.Mathematics.double4x4.hook_ctor_uint4x4>(
-                Ctor(typeof(uint4x4)), value);
+                Ctor(typeof(global::Unity.Mathematics.uint4x4)), value);
             remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.double4x4.hook_ctor_uint4x4>(
-                Ctor(typeof(uint4x4)), value);
+                Ctor(typeof(global::Unity.Mathematics.uint4x4)), value);
         }
 
 

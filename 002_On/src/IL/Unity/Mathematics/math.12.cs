@@ -19,7 +19,7 @@ namespace IL.Unity.Mathematics {
         // Unity.Mathematics.math would bind to this class instead of the library one, and the
         // lookup would search the wrong type. Static is needed because the targets are static
         // methods. NonPublic widens the search to non-public overloads as well.
-        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_int2x3_uint2x3>(typeof(global::Unity.Mathematics.math).GetMethod("int2x3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(uint2x3)}, null), value);
+        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_int2x3_uint2x3>(typeof(global::Unity.Mathematics.math).GetMethod("int2x3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.uint2x3)}, null), value);
       }
 
       // Removal has to pass the same delegate instance that was added. A new lambda with an
@@ -28,7 +28,7 @@ namespace IL.Unity.Mathematics {
         // The method is resolved again here rather than cached. This lookup, including the generic
         // hook type, must stay identical to the one in add. Otherwise removal targets a different
         // method or hook type than the one the manipulator was added under.
-        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_int2x3_uint2x3>(typeof(global::Unity.Mathematics.math).GetMethod("int2x3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(uint2x3)}, null), value);
+        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_int2x3_uint2x3>(typeof(global::Unity.Mathematics.math).GetMethod("int2x3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.uint2x3)}, null), value);
       }
     }
 
@@ -52,11 +52,11 @@ namespace IL.Unity.Mathematics {
     /// </summary>
     public static event ILContext.Manipulator int2x3_float2x3 {
       add {
-        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_int2x3_float2x3>(typeof(global::Unity.Mathematics.math).GetMethod("int2x3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(float2x3)}, null), value);
+        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_int2x3_float2x3>(typeof(global::Unity.Mathematics.math).GetMethod("int2x3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.float2x3)}, null), value);
       }
 
       remove {
-        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_int2x3_float2x3>(typeof(global::Unity.Mathematics.math).GetMethod("int2x3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(float2x3)}, null), value);
+        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_int2x3_float2x3>(typeof(global::Unity.Mathematics.math).GetMethod("int2x3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.float2x3)}, null), value);
       }
     }
 
@@ -76,11 +76,11 @@ namespace IL.Unity.Mathematics {
 
     public static event ILContext.Manipulator int2x3_double2x3 {
       add {
-        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_int2x3_double2x3>(typeof(global::Unity.Mathematics.math).GetMethod("int2x3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(double2x3)}, null), value);
+        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_int2x3_double2x3>(typeof(global::Unity.Mathematics.math).GetMethod("int2x3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.double2x3)}, null), value);
       }
 
       remove {
-        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_int2x3_double2x3>(typeof(global::Unity.Mathematics.math).GetMethod("int2x3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(double2x3)}, null), value);
+        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_int2x3_double2x3>(typeof(global::Unity.Mathematics.math).GetMethod("int2x3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.double2x3)}, null), value);
       }
     }
 
@@ -90,11 +90,11 @@ namespace IL.Unity.Mathematics {
     /// </summary>
     public static event ILContext.Manipulator transpose_int2x3 {
       add {
-        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int2x3)}, null), value);
+        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2x3)}, null), value);
       }
 
       remove {
-        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int2x3)}, null), value);
+        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2x3)}, null), value);
       }
     }
 
@@ -104,11 +104,11 @@ namespace IL.Unity.Mathematics {
     /// </summary>
     public static event ILContext.Manipulator hash_int2x3 {
       add {
-        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_hash_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("hash", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int2x3)}, null), value);
+        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_hash_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("hash", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2x3)}, null), value);
       }
 
       remove {
-        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_hash_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("hash", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int2x3)}, null), value);
+        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_hash_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("hash", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2x3)}, null), value);
       }
     }
 
@@ -118,11 +118,11 @@ namespace IL.Unity.Mathematics {
     /// </summary>
     public static event ILContext.Manipulator hashwide_int2x3 {
       add {
-        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_hashwide_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("hashwide", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int2x3)}, null), value);
+        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_hashwide_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("hashwide", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2x3)}, null), value);
       }
 
       remove {
-        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_hashwide_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("hashwide", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int2x3)}, null), value);
+        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_hashwide_int2x3>(typeof(global::Unity.Mathematics.math).GetMethod("hashwide", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2x3)}, null), value);
       }
     }
 
@@ -132,11 +132,11 @@ namespace IL.Unity.Mathematics {
     /// </summary>
     public static event ILContext.Manipulator int2x4_int2_int2_int2_int2 {
       add {
-        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_int2x4_int2_int2_int2_int2>(typeof(global::Unity.Mathematics.math).GetMethod("int2x4", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int2), typeof(int2), typeof(int2), typeof(int2)}, null), value);
+        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_int2x4_int2_int2_int2_int2>(typeof(global::Unity.Mathematics.math).GetMethod("int2x4", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2), typeof(global::Unity.Mathematics.int2), typeof(global::Unity.Mathematics.int2), typeof(global::Unity.Mathematics.int2)}, null), value);
       }
 
       remove {
-        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_int2x4_int2_int2_int2_int2>(typeof(global::Unity.Mathematics.math).GetMethod("int2x4", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int2), typeof(int2), typeof(int2), typeof(int2)}, null), value);
+        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_int2x4_int2_int2_int2_int2>(typeof(global::Unity.Mathematics.math).GetMethod("int2x4", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2), typeof(global::Unity.Mathematics.int2), typeof(global::Unity.Mathematics.int2), typeof(global::Unity.Mathematics.int2)}, null), value);
       }
     }
 
@@ -184,11 +184,11 @@ namespace IL.Unity.Mathematics {
 
     public static event ILContext.Manipulator int2x4_bool2x4 {
       add {
-        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_int2x4_bool2x4>(typeof(global::Unity.Mathematics.math).GetMethod("int2x4", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(bool2x4)}, null), value);
+        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_int2x4_bool2x4>(typeof(global::Unity.Mathematics.math).GetMethod("int2x4", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.bool2x4)}, null), value);
       }
 
       remove {
-        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_int2x4_bool2x4>(typeof(global::Unity.Mathematics.math).GetMethod("int2x4", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(bool2x4)}, null), value);
+        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_int2x4_bool2x4>(typeof(global::Unity.Mathematics.math).GetMethod("int2x4", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.bool2x4)}, null), value);
       }
     }
 
@@ -250,11 +250,11 @@ namespace IL.Unity.Mathematics {
 
     public static event ILContext.Manipulator int2x4_double2x4 {
       add {
-        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_int2x4_double2x4>(typeof(global::Unity.Mathematics.math).GetMethod("int2x4", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(double2x4)}, null), value);
+        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_int2x4_double2x4>(typeof(global::Unity.Mathematics.math).GetMethod("int2x4", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.double2x4)}, null), value);
       }
 
       remove {
-        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_int2x4_double2x4>(typeof(global::Unity.Mathematics.math).GetMethod("int2x4", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(double2x4)}, null), value);
+        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_int2x4_double2x4>(typeof(global::Unity.Mathematics.math).GetMethod("int2x4", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.double2x4)}, null), value);
       }
     }
 
@@ -264,11 +264,11 @@ namespace IL.Unity.Mathematics {
     /// </summary>
     public static event ILContext.Manipulator transpose_int2x4 {
       add {
-        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int2x4)}, null), value);
+        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_transpose_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2x4)}, null), value);
       }
 
       remove {
-        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int2x4)}, null), value);
+        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_transpose_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("transpose", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2x4)}, null), value);
       }
     }
 
@@ -278,21 +278,21 @@ namespace IL.Unity.Mathematics {
     /// </summary>
     public static event ILContext.Manipulator hash_int2x4 {
       add {
-        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_hash_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("hash", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int2x4)}, null), value);
+        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_hash_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("hash", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2x4)}, null), value);
       }
 
       remove {
-        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_hash_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("hash", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int2x4)}, null), value);
+        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_hash_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("hash", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2x4)}, null), value);
       }
     }
 
     public static event ILContext.Manipulator hashwide_int2x4 {
       add {
-        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_hashwide_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("hashwide", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int2x4)}, null), value);
+        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_hashwide_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("hashwide", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2x4)}, null), value);
       }
 
       remove {
-        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_hashwide_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("hashwide", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int2x4)}, null), value);
+        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_hashwide_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("hashwide", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2x4)}, null), value);
       }
     }
 
@@ -317,11 +317,11 @@ namespace IL.Unity.Mathematics {
     /// </summary>
     public static event ILContext.Manipulator int3_int_int2 {
       add {
-        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_int3_int_int2>(typeof(global::Unity.Mathematics.math).GetMethod("int3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int), typeof(int2)}, null), value);
+        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_int3_int_int2>(typeof(global::Unity.Mathematics.math).GetMethod("int3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int), typeof(global::Unity.Mathematics.int2)}, null), value);
       }
 
       remove {
-        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_int3_int_int2>(typeof(global::Unity.Mathematics.math).GetMethod("int3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int), typeof(int2)}, null), value);
+        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_int3_int_int2>(typeof(global::Unity.Mathematics.math).GetMethod("int3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int), typeof(global::Unity.Mathematics.int2)}, null), value);
       }
     }
 
@@ -331,11 +331,11 @@ namespace IL.Unity.Mathematics {
     /// </summary>
     public static event ILContext.Manipulator int3_int2_int {
       add {
-        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_int3_int2_int>(typeof(global::Unity.Mathematics.math).GetMethod("int3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int2), typeof(int)}, null), value);
+        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_int3_int2_int>(typeof(global::Unity.Mathematics.math).GetMethod("int3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2), typeof(int)}, null), value);
       }
 
       remove {
-        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_int3_int2_int>(typeof(global::Unity.Mathematics.math).GetMethod("int3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int2), typeof(int)}, null), value);
+        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_int3_int2_int>(typeof(global::Unity.Mathematics.math).GetMethod("int3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int2), typeof(int)}, null), value);
       }
     }
 
@@ -345,11 +345,11 @@ namespace IL.Unity.Mathematics {
     /// </summary>
     public static event ILContext.Manipulator int3_int3 {
       add {
-        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_int3_int3>(typeof(global::Unity.Mathematics.math).GetMethod("int3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int3)}, null), value);
+        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_int3_int3>(typeof(global::Unity.Mathematics.math).GetMethod("int3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int3)}, null), value);
       }
 
       remove {
-        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_int3_int3>(typeof(global::Unity.Mathematics.math).GetMethod("int3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(int3)}, null), value);
+        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_int3_int3>(typeof(global::Unity.Mathematics.math).GetMethod("int3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.int3)}, null), value);
       }
     }
 
@@ -386,11 +386,11 @@ namespace IL.Unity.Mathematics {
     /// </summary>
     public static event ILContext.Manipulator int3_bool3 {
       add {
-        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_int3_bool3>(typeof(global::Unity.Mathematics.math).GetMethod("int3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(bool3)}, null), value);
+        HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_int3_bool3>(typeof(global::Unity.Mathematics.math).GetMethod("int3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.bool3)}, null), value);
       }
 
       remove {
-        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_int3_bool3>(typeof(global::Unity.Mathematics.math).GetMethod("int3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(bool3)}, null), value);
+        HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_int3_bool3>(typeof(global::Unity.Mathematics.math).GetMethod("int3", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, Type.DefaultBinder, new[]{typeof(global::Unity.Mathematics.bool3)}, null), value);
       }
     }
   }

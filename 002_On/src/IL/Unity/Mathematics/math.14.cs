@@ -36,7 +36,7 @@ namespace IL.Unity.Mathematics
                 // the name and the types, GetMethod returns null.
                 HookEndpointManager.Modify<Hooks.hook_hashwide_int3x4>(typeof(All).GetMethod("hashwide", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int3x4)
+                    typeof(global::Unity.Mathematics.int3x4)
                 }, null), value);
             }
             remove
@@ -47,7 +47,7 @@ namespace IL.Unity.Mathematics
                 // manipulator is not detached from the overload that add resolved.
                 HookEndpointManager.Unmodify<Hooks.hook_hashwide_int3x4>(typeof(All).GetMethod("hashwide", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int3x4)
+                    typeof(global::Unity.Mathematics.int3x4)
                 }, null), value);
             }
         }
@@ -88,7 +88,7 @@ namespace IL.Unity.Mathematics
                 {
                     typeof(int),
                     typeof(int),
-                    typeof(int2)
+                    typeof(global::Unity.Mathematics.int2)
                 }, null), value);
             }
             remove
@@ -97,7 +97,7 @@ namespace IL.Unity.Mathematics
                 {
                     typeof(int),
                     typeof(int),
-                    typeof(int2)
+                    typeof(global::Unity.Mathematics.int2)
                 }, null), value);
             }
         }
@@ -111,7 +111,7 @@ namespace IL.Unity.Mathematics
                 HookEndpointManager.Modify<Hooks.hook_int4_int_int2_int>(typeof(All).GetMethod("int4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(int),
-                    typeof(int2),
+                    typeof(global::Unity.Mathematics.int2),
                     typeof(int)
                 }, null), value);
             }
@@ -120,7 +120,7 @@ namespace IL.Unity.Mathematics
                 HookEndpointManager.Unmodify<Hooks.hook_int4_int_int2_int>(typeof(All).GetMethod("int4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(int),
-                    typeof(int2),
+                    typeof(global::Unity.Mathematics.int2),
                     typeof(int)
                 }, null), value);
             }
@@ -135,7 +135,7 @@ namespace IL.Unity.Mathematics
                 HookEndpointManager.Modify<Hooks.hook_int4_int_int3>(typeof(All).GetMethod("int4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(int),
-                    typeof(int3)
+                    typeof(global::Unity.Mathematics.int3)
                 }, null), value);
             }
             remove
@@ -143,7 +143,7 @@ namespace IL.Unity.Mathematics
                 HookEndpointManager.Unmodify<Hooks.hook_int4_int_int3>(typeof(All).GetMethod("int4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(int),
-                    typeof(int3)
+                    typeof(global::Unity.Mathematics.int3)
                 }, null), value);
             }
         }
@@ -155,7 +155,7 @@ namespace IL.Unity.Mathematics
                 // This is the same set of types again, with the int2 first.
                 HookEndpointManager.Modify<Hooks.hook_int4_int2_int_int>(typeof(All).GetMethod("int4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int2),
+                    typeof(global::Unity.Mathematics.int2),
                     typeof(int),
                     typeof(int)
                 }, null), value);
@@ -164,7 +164,7 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Unmodify<Hooks.hook_int4_int2_int_int>(typeof(All).GetMethod("int4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int2),
+                    typeof(global::Unity.Mathematics.int2),
                     typeof(int),
                     typeof(int)
                 }, null), value);
@@ -178,16 +178,16 @@ namespace IL.Unity.Mathematics
                 // Two int2 arguments map to the lower and upper pairs of components of the result.
                 HookEndpointManager.Modify<Hooks.hook_int4_int2_int2>(typeof(All).GetMethod("int4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int2),
-                    typeof(int2)
+                    typeof(global::Unity.Mathematics.int2),
+                    typeof(global::Unity.Mathematics.int2)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<Hooks.hook_int4_int2_int2>(typeof(All).GetMethod("int4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int2),
-                    typeof(int2)
+                    typeof(global::Unity.Mathematics.int2),
+                    typeof(global::Unity.Mathematics.int2)
                 }, null), value);
             }
         }
@@ -198,7 +198,7 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<Hooks.hook_int4_int3_int>(typeof(All).GetMethod("int4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int3),
+                    typeof(global::Unity.Mathematics.int3),
                     typeof(int)
                 }, null), value);
             }
@@ -206,7 +206,7 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Unmodify<Hooks.hook_int4_int3_int>(typeof(All).GetMethod("int4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int3),
+                    typeof(global::Unity.Mathematics.int3),
                     typeof(int)
                 }, null), value);
             }
@@ -221,14 +221,14 @@ namespace IL.Unity.Mathematics
                 // int4.
                 HookEndpointManager.Modify<Hooks.hook_int4_int4>(typeof(All).GetMethod("int4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int4)
+                    typeof(global::Unity.Mathematics.int4)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<Hooks.hook_int4_int4>(typeof(All).GetMethod("int4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int4)
+                    typeof(global::Unity.Mathematics.int4)
                 }, null), value);
             }
         }
@@ -280,14 +280,14 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<Hooks.hook_int4_bool4>(typeof(All).GetMethod("int4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(bool4)
+                    typeof(global::Unity.Mathematics.bool4)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<Hooks.hook_int4_bool4>(typeof(All).GetMethod("int4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(bool4)
+                    typeof(global::Unity.Mathematics.bool4)
                 }, null), value);
             }
         }
@@ -316,14 +316,14 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<Hooks.hook_int4_uint4>(typeof(All).GetMethod("int4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(uint4)
+                    typeof(global::Unity.Mathematics.uint4)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<Hooks.hook_int4_uint4>(typeof(All).GetMethod("int4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(uint4)
+                    typeof(global::Unity.Mathematics.uint4)
                 }, null), value);
             }
         }
@@ -354,14 +354,14 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<Hooks.hook_int4_float4>(typeof(All).GetMethod("int4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(float4)
+                    typeof(global::Unity.Mathematics.float4)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<Hooks.hook_int4_float4>(typeof(All).GetMethod("int4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(float4)
+                    typeof(global::Unity.Mathematics.float4)
                 }, null), value);
             }
         }
@@ -390,14 +390,14 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<Hooks.hook_int4_double4>(typeof(All).GetMethod("int4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(double4)
+                    typeof(global::Unity.Mathematics.double4)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<Hooks.hook_int4_double4>(typeof(All).GetMethod("int4", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(double4)
+                    typeof(global::Unity.Mathematics.double4)
                 }, null), value);
             }
         }
@@ -411,14 +411,14 @@ namespace IL.Unity.Mathematics
                 // compile.
                 HookEndpointManager.Modify<Hooks.hook_hash_int4>(typeof(All).GetMethod("hash", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int4)
+                    typeof(global::Unity.Mathematics.int4)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<Hooks.hook_hash_int4>(typeof(All).GetMethod("hash", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int4)
+                    typeof(global::Unity.Mathematics.int4)
                 }, null), value);
             }
         }
@@ -431,14 +431,14 @@ namespace IL.Unity.Mathematics
                 // hashwide(int3x4), a separate overload with the same name.
                 HookEndpointManager.Modify<Hooks.hook_hashwide_int4>(typeof(All).GetMethod("hashwide", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int4)
+                    typeof(global::Unity.Mathematics.int4)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<Hooks.hook_hashwide_int4>(typeof(All).GetMethod("hashwide", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int4)
+                    typeof(global::Unity.Mathematics.int4)
                 }, null), value);
             }
         }
@@ -453,8 +453,8 @@ namespace IL.Unity.Mathematics
                 // selects a different overload.
                 HookEndpointManager.Modify<Hooks.hook_shuffle_int4_int4_ShuffleComponent>(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int4),
-                    typeof(int4),
+                    typeof(global::Unity.Mathematics.int4),
+                    typeof(global::Unity.Mathematics.int4),
                     typeof(All.ShuffleComponent)
                 }, null), value);
             }
@@ -462,8 +462,8 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Unmodify<Hooks.hook_shuffle_int4_int4_ShuffleComponent>(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int4),
-                    typeof(int4),
+                    typeof(global::Unity.Mathematics.int4),
+                    typeof(global::Unity.Mathematics.int4),
                     typeof(All.ShuffleComponent)
                 }, null), value);
             }
@@ -477,8 +477,8 @@ namespace IL.Unity.Mathematics
                 // one-component overload instead.
                 HookEndpointManager.Modify<Hooks.hook_shuffle_int4_int4_ShuffleComponent_ShuffleComponent>(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int4),
-                    typeof(int4),
+                    typeof(global::Unity.Mathematics.int4),
+                    typeof(global::Unity.Mathematics.int4),
                     typeof(All.ShuffleComponent),
                     typeof(All.ShuffleComponent)
                 }, null), value);
@@ -487,8 +487,8 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Unmodify<Hooks.hook_shuffle_int4_int4_ShuffleComponent_ShuffleComponent>(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int4),
-                    typeof(int4),
+                    typeof(global::Unity.Mathematics.int4),
+                    typeof(global::Unity.Mathematics.int4),
                     typeof(All.ShuffleComponent),
                     typeof(All.ShuffleComponent)
                 }, null), value);
@@ -502,8 +502,8 @@ namespace IL.Unity.Mathematics
                 // Three ShuffleComponent entries select the three-component shuffle overload.
                 HookEndpointManager.Modify<Hooks.hook_shuffle_int4_int4_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int4),
-                    typeof(int4),
+                    typeof(global::Unity.Mathematics.int4),
+                    typeof(global::Unity.Mathematics.int4),
                     typeof(All.ShuffleComponent),
                     typeof(All.ShuffleComponent),
                     typeof(All.ShuffleComponent)
@@ -513,8 +513,8 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Unmodify<Hooks.hook_shuffle_int4_int4_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int4),
-                    typeof(int4),
+                    typeof(global::Unity.Mathematics.int4),
+                    typeof(global::Unity.Mathematics.int4),
                     typeof(All.ShuffleComponent),
                     typeof(All.ShuffleComponent),
                     typeof(All.ShuffleComponent)
@@ -530,8 +530,8 @@ namespace IL.Unity.Mathematics
                 // longest type list in this class.
                 HookEndpointManager.Modify<Hooks.hook_shuffle_int4_int4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int4),
-                    typeof(int4),
+                    typeof(global::Unity.Mathematics.int4),
+                    typeof(global::Unity.Mathematics.int4),
                     typeof(All.ShuffleComponent),
                     typeof(All.ShuffleComponent),
                     typeof(All.ShuffleComponent),
@@ -542,8 +542,8 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Unmodify<Hooks.hook_shuffle_int4_int4_ShuffleComponent_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(All).GetMethod("shuffle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int4),
-                    typeof(int4),
+                    typeof(global::Unity.Mathematics.int4),
+                    typeof(global::Unity.Mathematics.int4),
                     typeof(All.ShuffleComponent),
                     typeof(All.ShuffleComponent),
                     typeof(All.ShuffleComponent),
@@ -561,8 +561,8 @@ namespace IL.Unity.Mathematics
                 // method name string separates the two.
                 HookEndpointManager.Modify<Hooks.hook_select_shuffle_component_int4_int4_ShuffleComponent>(typeof(All).GetMethod("select_shuffle_component", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int4),
-                    typeof(int4),
+                    typeof(global::Unity.Mathematics.int4),
+                    typeof(global::Unity.Mathematics.int4),
                     typeof(All.ShuffleComponent)
                 }, null), value);
             }
@@ -570,8 +570,8 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Unmodify<Hooks.hook_select_shuffle_component_int4_int4_ShuffleComponent>(typeof(All).GetMethod("select_shuffle_component", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int4),
-                    typeof(int4),
+                    typeof(global::Unity.Mathematics.int4),
+                    typeof(global::Unity.Mathematics.int4),
                     typeof(All.ShuffleComponent)
                 }, null), value);
             }
@@ -585,16 +585,16 @@ namespace IL.Unity.Mathematics
                 // the types matters only for naming here, because both entries are the same type.
                 HookEndpointManager.Modify<Hooks.hook_int4x2_int4_int4>(typeof(All).GetMethod("int4x2", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int4),
-                    typeof(int4)
+                    typeof(global::Unity.Mathematics.int4),
+                    typeof(global::Unity.Mathematics.int4)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<Hooks.hook_int4x2_int4_int4>(typeof(All).GetMethod("int4x2", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(int4),
-                    typeof(int4)
+                    typeof(global::Unity.Mathematics.int4),
+                    typeof(global::Unity.Mathematics.int4)
                 }, null), value);
             }
         }

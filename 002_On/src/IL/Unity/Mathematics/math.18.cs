@@ -25,14 +25,14 @@ public static partial class math
         // when a name-only lookup finds more than one.
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sin_double4>(typeof(global::Unity.Mathematics.math).GetMethod("sin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(double4)
+            typeof(global::Unity.Mathematics.double4)
         }, null), (Delegate)value);
         // Removal repeats the same lookup as add, so the manager is handed the same target method
         // a manipulator was registered on. If the two lookups ever differed in name, flags or
         // parameter type, unsubscribing would not detach the rewriter that add attached.
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sin_double4>(typeof(global::Unity.Mathematics.math).GetMethod("sin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(double4)
+            typeof(global::Unity.Mathematics.double4)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -64,13 +64,13 @@ public static partial class math
         // Unmodify take the untyped delegate.
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sinh_float2>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float2)
+            typeof(global::Unity.Mathematics.float2)
         }, null), (Delegate)value);
         // Unmodify needs the same delegate instance that was passed to add, so a subscriber should
         // keep its own reference to unsubscribe later.
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sinh_float2>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float2)
+            typeof(global::Unity.Mathematics.float2)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -81,11 +81,11 @@ public static partial class math
     {
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sinh_float3>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float3)
+            typeof(global::Unity.Mathematics.float3)
         }, null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sinh_float3>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float3)
+            typeof(global::Unity.Mathematics.float3)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -95,11 +95,11 @@ public static partial class math
     {
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sinh_float4>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float4)
+            typeof(global::Unity.Mathematics.float4)
         }, null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sinh_float4>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float4)
+            typeof(global::Unity.Mathematics.float4)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -124,11 +124,11 @@ public static partial class math
     {
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sinh_double2>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(double2)
+            typeof(global::Unity.Mathematics.double2)
         }, null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sinh_double2>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(double2)
+            typeof(global::Unity.Mathematics.double2)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -138,11 +138,11 @@ public static partial class math
     {
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sinh_double3>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(double3)
+            typeof(global::Unity.Mathematics.double3)
         }, null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sinh_double3>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(double3)
+            typeof(global::Unity.Mathematics.double3)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -152,11 +152,11 @@ public static partial class math
     {
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_sinh_double4>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(double4)
+            typeof(global::Unity.Mathematics.double4)
         }, null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_sinh_double4>(typeof(global::Unity.Mathematics.math).GetMethod("sinh", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(double4)
+            typeof(global::Unity.Mathematics.double4)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -184,11 +184,11 @@ public static partial class math
     {
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_asin_float2>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float2)
+            typeof(global::Unity.Mathematics.float2)
         }, null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_asin_float2>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float2)
+            typeof(global::Unity.Mathematics.float2)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -198,11 +198,11 @@ public static partial class math
     {
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_asin_float3>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float3)
+            typeof(global::Unity.Mathematics.float3)
         }, null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_asin_float3>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float3)
+            typeof(global::Unity.Mathematics.float3)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -212,11 +212,11 @@ public static partial class math
     {
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_asin_float4>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float4)
+            typeof(global::Unity.Mathematics.float4)
         }, null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_asin_float4>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float4)
+            typeof(global::Unity.Mathematics.float4)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -240,11 +240,11 @@ public static partial class math
     {
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_asin_double2>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(double2)
+            typeof(global::Unity.Mathematics.double2)
         }, null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_asin_double2>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(double2)
+            typeof(global::Unity.Mathematics.double2)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -254,11 +254,11 @@ public static partial class math
     {
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_asin_double3>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(double3)
+            typeof(global::Unity.Mathematics.double3)
         }, null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_asin_double3>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(double3)
+            typeof(global::Unity.Mathematics.double3)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -268,11 +268,11 @@ public static partial class math
     {
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_asin_double4>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(double4)
+            typeof(global::Unity.Mathematics.double4)
         }, null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_asin_double4>(typeof(global::Unity.Mathematics.math).GetMethod("asin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(double4)
+            typeof(global::Unity.Mathematics.double4)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -299,11 +299,11 @@ public static partial class math
     {
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_floor_float2>(typeof(global::Unity.Mathematics.math).GetMethod("floor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float2)
+            typeof(global::Unity.Mathematics.float2)
         }, null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_floor_float2>(typeof(global::Unity.Mathematics.math).GetMethod("floor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float2)
+            typeof(global::Unity.Mathematics.float2)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -313,11 +313,11 @@ public static partial class math
     {
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_floor_float3>(typeof(global::Unity.Mathematics.math).GetMethod("floor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float3)
+            typeof(global::Unity.Mathematics.float3)
         }, null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_floor_float3>(typeof(global::Unity.Mathematics.math).GetMethod("floor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float3)
+            typeof(global::Unity.Mathematics.float3)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -327,11 +327,11 @@ public static partial class math
     {
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_floor_float4>(typeof(global::Unity.Mathematics.math).GetMethod("floor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float4)
+            typeof(global::Unity.Mathematics.float4)
         }, null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_floor_float4>(typeof(global::Unity.Mathematics.math).GetMethod("floor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float4)
+            typeof(global::Unity.Mathematics.float4)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -355,11 +355,11 @@ public static partial class math
     {
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_floor_double2>(typeof(global::Unity.Mathematics.math).GetMethod("floor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(double2)
+            typeof(global::Unity.Mathematics.double2)
         }, null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_floor_double2>(typeof(global::Unity.Mathematics.math).GetMethod("floor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(double2)
+            typeof(global::Unity.Mathematics.double2)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -369,11 +369,11 @@ public static partial class math
     {
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_floor_double3>(typeof(global::Unity.Mathematics.math).GetMethod("floor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(double3)
+            typeof(global::Unity.Mathematics.double3)
         }, null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_floor_double3>(typeof(global::Unity.Mathematics.math).GetMethod("floor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(double3)
+            typeof(global::Unity.Mathematics.double3)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -383,11 +383,11 @@ public static partial class math
     {
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_floor_double4>(typeof(global::Unity.Mathematics.math).GetMethod("floor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(double4)
+            typeof(global::Unity.Mathematics.double4)
         }, null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_floor_double4>(typeof(global::Unity.Mathematics.math).GetMethod("floor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(double4)
+            typeof(global::Unity.Mathematics.double4)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -414,11 +414,11 @@ public static partial class math
     {
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_ceil_float2>(typeof(global::Unity.Mathematics.math).GetMethod("ceil", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float2)
+            typeof(global::Unity.Mathematics.float2)
         }, null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_ceil_float2>(typeof(global::Unity.Mathematics.math).GetMethod("ceil", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float2)
+            typeof(global::Unity.Mathematics.float2)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -428,11 +428,11 @@ public static partial class math
     {
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_ceil_float3>(typeof(global::Unity.Mathematics.math).GetMethod("ceil", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float3)
+            typeof(global::Unity.Mathematics.float3)
         }, null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_ceil_float3>(typeof(global::Unity.Mathematics.math).GetMethod("ceil", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float3)
+            typeof(global::Unity.Mathematics.float3)
         }, null), (Delegate)value);
     }
     /// <summary>
@@ -442,11 +442,11 @@ public static partial class math
     {
         add => HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_ceil_float4>(typeof(global::Unity.Mathematics.math).GetMethod("ceil", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float4)
+            typeof(global::Unity.Mathematics.float4)
         }, null), (Delegate)value);
         remove => HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_ceil_float4>(typeof(global::Unity.Mathematics.math).GetMethod("ceil", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
         {
-            typeof(float4)
+            typeof(global::Unity.Mathematics.float4)
         }, null), (Delegate)value);
     }
     /// <summary>

@@ -30,8 +30,8 @@ namespace IL.Unity.Mathematics
                 // so it is handed over as a plain Delegate.
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double3_double3x4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double3),
-                    typeof(double3x4)
+                    typeof(global::Unity.Mathematics.double3),
+                    typeof(global::Unity.Mathematics.double3x4)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             // To unsubscribe, pass the same delegate instance that was added. Two separately
@@ -43,8 +43,8 @@ namespace IL.Unity.Mathematics
                 // array here has to stay identical to the one above.
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double3_double3x4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double3),
-                    typeof(double3x4)
+                    typeof(global::Unity.Mathematics.double3),
+                    typeof(global::Unity.Mathematics.double3x4)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -62,16 +62,16 @@ namespace IL.Unity.Mathematics
                 // would look for a different signature.
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double4_double4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double4),
-                    typeof(double4)
+                    typeof(global::Unity.Mathematics.double4),
+                    typeof(global::Unity.Mathematics.double4)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double4_double4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double4),
-                    typeof(double4)
+                    typeof(global::Unity.Mathematics.double4),
+                    typeof(global::Unity.Mathematics.double4)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -85,7 +85,7 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double4_double4x2>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double4),
+                    typeof(global::Unity.Mathematics.double4),
                     typeof(double4x2)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
@@ -93,7 +93,7 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double4_double4x2>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double4),
+                    typeof(global::Unity.Mathematics.double4),
                     typeof(double4x2)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
@@ -108,16 +108,16 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double4_double4x3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double4),
-                    typeof(double4x3)
+                    typeof(global::Unity.Mathematics.double4),
+                    typeof(global::Unity.Mathematics.double4x3)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double4_double4x3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double4),
-                    typeof(double4x3)
+                    typeof(global::Unity.Mathematics.double4),
+                    typeof(global::Unity.Mathematics.double4x3)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -131,16 +131,16 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double4_double4x4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double4),
-                    typeof(double4x4)
+                    typeof(global::Unity.Mathematics.double4),
+                    typeof(global::Unity.Mathematics.double4x4)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double4_double4x4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double4),
-                    typeof(double4x4)
+                    typeof(global::Unity.Mathematics.double4),
+                    typeof(global::Unity.Mathematics.double4x4)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -155,16 +155,16 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double2x2_double2>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x2),
-                    typeof(double2)
+                    typeof(global::Unity.Mathematics.double2x2),
+                    typeof(global::Unity.Mathematics.double2)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double2x2_double2>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x2),
-                    typeof(double2)
+                    typeof(global::Unity.Mathematics.double2x2),
+                    typeof(global::Unity.Mathematics.double2)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -178,16 +178,16 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double2x2_double2x2>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x2),
-                    typeof(double2x2)
+                    typeof(global::Unity.Mathematics.double2x2),
+                    typeof(global::Unity.Mathematics.double2x2)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double2x2_double2x2>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x2),
-                    typeof(double2x2)
+                    typeof(global::Unity.Mathematics.double2x2),
+                    typeof(global::Unity.Mathematics.double2x2)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -201,16 +201,16 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double2x2_double2x3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x2),
-                    typeof(double2x3)
+                    typeof(global::Unity.Mathematics.double2x2),
+                    typeof(global::Unity.Mathematics.double2x3)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double2x2_double2x3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x2),
-                    typeof(double2x3)
+                    typeof(global::Unity.Mathematics.double2x2),
+                    typeof(global::Unity.Mathematics.double2x3)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -224,16 +224,16 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double2x2_double2x4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x2),
-                    typeof(double2x4)
+                    typeof(global::Unity.Mathematics.double2x2),
+                    typeof(global::Unity.Mathematics.double2x4)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double2x2_double2x4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x2),
-                    typeof(double2x4)
+                    typeof(global::Unity.Mathematics.double2x2),
+                    typeof(global::Unity.Mathematics.double2x4)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -247,16 +247,16 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double2x3_double3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x3),
-                    typeof(double3)
+                    typeof(global::Unity.Mathematics.double2x3),
+                    typeof(global::Unity.Mathematics.double3)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double2x3_double3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x3),
-                    typeof(double3)
+                    typeof(global::Unity.Mathematics.double2x3),
+                    typeof(global::Unity.Mathematics.double3)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -271,7 +271,7 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double2x3_double3x2>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x3),
+                    typeof(global::Unity.Mathematics.double2x3),
                     typeof(double3x2)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
@@ -279,7 +279,7 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double2x3_double3x2>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x3),
+                    typeof(global::Unity.Mathematics.double2x3),
                     typeof(double3x2)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
@@ -294,16 +294,16 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double2x3_double3x3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x3),
-                    typeof(double3x3)
+                    typeof(global::Unity.Mathematics.double2x3),
+                    typeof(global::Unity.Mathematics.double3x3)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double2x3_double3x3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x3),
-                    typeof(double3x3)
+                    typeof(global::Unity.Mathematics.double2x3),
+                    typeof(global::Unity.Mathematics.double3x3)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -317,16 +317,16 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double2x3_double3x4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x3),
-                    typeof(double3x4)
+                    typeof(global::Unity.Mathematics.double2x3),
+                    typeof(global::Unity.Mathematics.double3x4)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double2x3_double3x4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x3),
-                    typeof(double3x4)
+                    typeof(global::Unity.Mathematics.double2x3),
+                    typeof(global::Unity.Mathematics.double3x4)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -340,16 +340,16 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double2x4_double4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x4),
-                    typeof(double4)
+                    typeof(global::Unity.Mathematics.double2x4),
+                    typeof(global::Unity.Mathematics.double4)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double2x4_double4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x4),
-                    typeof(double4)
+                    typeof(global::Unity.Mathematics.double2x4),
+                    typeof(global::Unity.Mathematics.double4)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -363,7 +363,7 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double2x4_double4x2>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x4),
+                    typeof(global::Unity.Mathematics.double2x4),
                     typeof(double4x2)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
@@ -371,7 +371,7 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double2x4_double4x2>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x4),
+                    typeof(global::Unity.Mathematics.double2x4),
                     typeof(double4x2)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
@@ -386,16 +386,16 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double2x4_double4x3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x4),
-                    typeof(double4x3)
+                    typeof(global::Unity.Mathematics.double2x4),
+                    typeof(global::Unity.Mathematics.double4x3)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double2x4_double4x3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x4),
-                    typeof(double4x3)
+                    typeof(global::Unity.Mathematics.double2x4),
+                    typeof(global::Unity.Mathematics.double4x3)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -409,16 +409,16 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double2x4_double4x4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x4),
-                    typeof(double4x4)
+                    typeof(global::Unity.Mathematics.double2x4),
+                    typeof(global::Unity.Mathematics.double4x4)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double2x4_double4x4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double2x4),
-                    typeof(double4x4)
+                    typeof(global::Unity.Mathematics.double2x4),
+                    typeof(global::Unity.Mathematics.double4x4)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -433,7 +433,7 @@ namespace IL.Unity.Mathematics
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double3x2_double2>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
                     typeof(double3x2),
-                    typeof(double2)
+                    typeof(global::Unity.Mathematics.double2)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
@@ -441,7 +441,7 @@ namespace IL.Unity.Mathematics
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double3x2_double2>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
                     typeof(double3x2),
-                    typeof(double2)
+                    typeof(global::Unity.Mathematics.double2)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -456,7 +456,7 @@ namespace IL.Unity.Mathematics
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double3x2_double2x2>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
                     typeof(double3x2),
-                    typeof(double2x2)
+                    typeof(global::Unity.Mathematics.double2x2)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
@@ -464,7 +464,7 @@ namespace IL.Unity.Mathematics
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double3x2_double2x2>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
                     typeof(double3x2),
-                    typeof(double2x2)
+                    typeof(global::Unity.Mathematics.double2x2)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -480,7 +480,7 @@ namespace IL.Unity.Mathematics
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double3x2_double2x3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
                     typeof(double3x2),
-                    typeof(double2x3)
+                    typeof(global::Unity.Mathematics.double2x3)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
@@ -488,7 +488,7 @@ namespace IL.Unity.Mathematics
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double3x2_double2x3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
                     typeof(double3x2),
-                    typeof(double2x3)
+                    typeof(global::Unity.Mathematics.double2x3)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -503,7 +503,7 @@ namespace IL.Unity.Mathematics
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double3x2_double2x4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
                     typeof(double3x2),
-                    typeof(double2x4)
+                    typeof(global::Unity.Mathematics.double2x4)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
@@ -511,7 +511,7 @@ namespace IL.Unity.Mathematics
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double3x2_double2x4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
                     typeof(double3x2),
-                    typeof(double2x4)
+                    typeof(global::Unity.Mathematics.double2x4)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -527,16 +527,16 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double3x3_double3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double3x3),
-                    typeof(double3)
+                    typeof(global::Unity.Mathematics.double3x3),
+                    typeof(global::Unity.Mathematics.double3)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double3x3_double3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double3x3),
-                    typeof(double3)
+                    typeof(global::Unity.Mathematics.double3x3),
+                    typeof(global::Unity.Mathematics.double3)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -550,7 +550,7 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double3x3_double3x2>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double3x3),
+                    typeof(global::Unity.Mathematics.double3x3),
                     typeof(double3x2)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
@@ -558,7 +558,7 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double3x3_double3x2>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double3x3),
+                    typeof(global::Unity.Mathematics.double3x3),
                     typeof(double3x2)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
@@ -574,16 +574,16 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double3x3_double3x3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double3x3),
-                    typeof(double3x3)
+                    typeof(global::Unity.Mathematics.double3x3),
+                    typeof(global::Unity.Mathematics.double3x3)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double3x3_double3x3>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double3x3),
-                    typeof(double3x3)
+                    typeof(global::Unity.Mathematics.double3x3),
+                    typeof(global::Unity.Mathematics.double3x3)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -597,16 +597,16 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double3x3_double3x4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double3x3),
-                    typeof(double3x4)
+                    typeof(global::Unity.Mathematics.double3x3),
+                    typeof(global::Unity.Mathematics.double3x4)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double3x3_double3x4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double3x3),
-                    typeof(double3x4)
+                    typeof(global::Unity.Mathematics.double3x3),
+                    typeof(global::Unity.Mathematics.double3x4)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -621,16 +621,16 @@ namespace IL.Unity.Mathematics
             {
                 HookEndpointManager.Modify<On.Unity.Mathematics.math.hook_mul_double3x4_double4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double3x4),
-                    typeof(double4)
+                    typeof(global::Unity.Mathematics.double3x4),
+                    typeof(global::Unity.Mathematics.double4)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Unity.Mathematics.math.hook_mul_double3x4_double4>((MethodBase)typeof(global::Unity.Mathematics.math).GetMethod("mul", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
                 {
-                    typeof(double3x4),
-                    typeof(double4)
+                    typeof(global::Unity.Mathematics.double3x4),
+                    typeof(global::Unity.Mathematics.double4)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }

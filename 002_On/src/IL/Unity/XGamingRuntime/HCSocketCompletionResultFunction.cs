@@ -37,7 +37,7 @@ public static class HCSocketCompletionResultFunction
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 typeof(global::Unity.XGamingRuntime.HCSocketCompletionResultFunction).GetMethod("Invoke", BindingFlags.NonPublic |
                     BindingFlags.Public | BindingFlags.Instance, null,
-                    new Type[] { typeof(HCWebsocketHandle), typeof(int), typeof(uint) }, null), value);
+                    new Type[] { typeof(global::Unity.XGamingRuntime.HCWebsocketHandle), typeof(int), typeof(uint) }, null), value);
         }
 
         remove
@@ -46,7 +46,7 @@ public static class HCSocketCompletionResultFunction
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 typeof(global::Unity.XGamingRuntime.HCSocketCompletionResultFunction).GetMethod("Invoke", BindingFlags.NonPublic |
                     BindingFlags.Public | BindingFlags.Instance, null,
-                    new Type[] { typeof(HCWebsocketHandle), typeof(int), typeof(uint) }, null), value);
+                    new Type[] { typeof(global::Unity.XGamingRuntime.HCWebsocketHandle), typeof(int), typeof(uint) }, null), value);
         }
     }
 
@@ -58,7 +58,7 @@ public static class HCSocketCompletionResultFunction
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 typeof(global::Unity.XGamingRuntime.HCSocketCompletionResultFunction).GetMethod("BeginInvoke", BindingFlags.NonPublic |
                     BindingFlags.Public | BindingFlags.Instance, null,
-                    new Type[] { typeof(HCWebsocketHandle), typeof(int), typeof(uint), typeof(AsyncCallback), typeof(object) }, null), value);
+                    new Type[] { typeof(global::Unity.XGamingRuntime.HCWebsocketHandle), typeof(int), typeof(uint), typeof(AsyncCallback), typeof(object) }, null), value);
         }
 
         remove
@@ -67,7 +67,7 @@ public static class HCSocketCompletionResultFunction
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 typeof(global::Unity.XGamingRuntime.HCSocketCompletionResultFunction).GetMethod("BeginInvoke", BindingFlags.NonPublic |
                 BindingFlags.Public | BindingFlags.Instance, null,
-                new Type[] { typeof(HCWebsocketHandle), typeof(int), typeof(uint), typeof(AsyncCallback), typeof(object) }, null), value);
+                new Type[] { typeof(global::Unity.XGamingRuntime.HCWebsocketHandle), typeof(int), typeof(uint), typeof(AsyncCallback), typeof(object) }, null), value);
         }
     }
 

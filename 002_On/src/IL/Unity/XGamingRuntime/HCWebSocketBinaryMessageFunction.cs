@@ -39,7 +39,7 @@ public static class HCWebSocketBinaryMessageFunction
             // change in the target's signature silently breaks this binding.
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 typeof(global::Unity.XGamingRuntime.HCWebSocketBinaryMessageFunction).GetMethod("Invoke", BindingFlags.NonPublic |
-                    BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(HCWebsocketHandle), typeof(byte[]) }, null), value);
+                    BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.XGamingRuntime.HCWebsocketHandle), typeof(byte[]) }, null), value);
         }
 
         remove
@@ -49,7 +49,7 @@ public static class HCWebSocketBinaryMessageFunction
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 typeof(global::Unity.XGamingRuntime.HCWebSocketBinaryMessageFunction).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public |
                     BindingFlags.Instance, null,
-                    new Type[] { typeof(HCWebsocketHandle), typeof(byte[]) }, null), value);
+                    new Type[] { typeof(global::Unity.XGamingRuntime.HCWebsocketHandle), typeof(byte[]) }, null), value);
         }
     }
 
@@ -62,7 +62,7 @@ public static class HCWebSocketBinaryMessageFunction
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 typeof(global::Unity.XGamingRuntime.HCWebSocketBinaryMessageFunction).GetMethod("BeginInvoke", BindingFlags.NonPublic |
                     BindingFlags.Public | BindingFlags.Instance, null,
-                    new Type[] { typeof(HCWebsocketHandle), typeof(byte[]), typeof(AsyncCallback), typeof(object) }, null), value);
+                    new Type[] { typeof(global::Unity.XGamingRuntime.HCWebsocketHandle), typeof(byte[]), typeof(AsyncCallback), typeof(object) }, null), value);
         }
 
         remove
@@ -70,7 +70,7 @@ public static class HCWebSocketBinaryMessageFunction
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 typeof(global::Unity.XGamingRuntime.HCWebSocketBinaryMessageFunction).GetMethod("BeginInvoke", BindingFlags.NonPublic |
                 BindingFlags.Public | BindingFlags.Instance, null,
-                new Type[] { typeof(HCWebsocketHandle), typeof(byte[]), typeof(AsyncCallback), typeof(object) }, null), value);
+                new Type[] { typeof(global::Unity.XGamingRuntime.HCWebsocketHandle), typeof(byte[]), typeof(AsyncCallback), typeof(object) }, null), value);
         }
     }
 

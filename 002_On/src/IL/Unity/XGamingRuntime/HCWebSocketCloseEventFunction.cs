@@ -37,7 +37,7 @@ public static class HCWebSocketCloseEventFunction
             // styles target one method.
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 typeof(global::Unity.XGamingRuntime.HCWebSocketCloseEventFunction).GetMethod("Invoke", BindingFlags.NonPublic |
-                    BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(HCWebsocketHandle), typeof(HCWebSocketCloseStatus) }, null), value);
+                    BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.XGamingRuntime.HCWebsocketHandle), typeof(HCWebSocketCloseStatus) }, null), value);
         }
 
         remove
@@ -46,7 +46,7 @@ public static class HCWebSocketCloseEventFunction
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 typeof(global::Unity.XGamingRuntime.HCWebSocketCloseEventFunction).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public |
                     BindingFlags.Instance, null,
-                    new Type[] { typeof(HCWebsocketHandle), typeof(HCWebSocketCloseStatus) }, null), value);
+                    new Type[] { typeof(global::Unity.XGamingRuntime.HCWebsocketHandle), typeof(HCWebSocketCloseStatus) }, null), value);
         }
     }
 
@@ -58,7 +58,7 @@ public static class HCWebSocketCloseEventFunction
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                 typeof(global::Unity.XGamingRuntime.HCWebSocketCloseEventFunction).GetMethod("BeginInvoke", BindingFlags.NonPublic |
                     BindingFlags.Public | BindingFlags.Instance, null,
-                    new Type[] { typeof(HCWebsocketHandle), typeof(HCWebSocketCloseStatus), typeof(AsyncCallback), typeof(object) }, null), value);
+                    new Type[] { typeof(global::Unity.XGamingRuntime.HCWebsocketHandle), typeof(HCWebSocketCloseStatus), typeof(AsyncCallback), typeof(object) }, null), value);
         }
 
         remove
@@ -67,7 +67,7 @@ public static class HCWebSocketCloseEventFunction
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                 typeof(global::Unity.XGamingRuntime.HCWebSocketCloseEventFunction).GetMethod("BeginInvoke", BindingFlags.NonPublic |
                 BindingFlags.Public | BindingFlags.Instance, null,
-                new Type[] { typeof(HCWebsocketHandle), typeof(HCWebSocketCloseStatus), typeof(AsyncCallback), typeof(object) }, null), value);
+                new Type[] { typeof(global::Unity.XGamingRuntime.HCWebsocketHandle), typeof(HCWebSocketCloseStatus), typeof(AsyncCallback), typeof(object) }, null), value);
         }
     }
 

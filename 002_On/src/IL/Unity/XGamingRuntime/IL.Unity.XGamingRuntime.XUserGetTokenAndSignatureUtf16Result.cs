@@ -37,12 +37,12 @@ public static class XUserGetTokenAndSignatureUtf16Result
         // Invoke.
         add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result.hook_Invoke>((MethodBase)typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] {
             typeof(int),
-            typeof(XUserGetTokenAndSignatureUtf16Data)
+            typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data)
         }, (ParameterModifier[])null), (Delegate)value);
         // Kept identical to the add lookup so the same method is unmodified.
         remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result.hook_Invoke>((MethodBase)typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] {
             typeof(int),
-            typeof(XUserGetTokenAndSignatureUtf16Data)
+            typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data)
         }, (ParameterModifier[])null), (Delegate)value);
     }
 
@@ -55,14 +55,14 @@ public static class XUserGetTokenAndSignatureUtf16Result
         // resolve.
         add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result.hook_BeginInvoke>((MethodBase)typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] {
             typeof(int),
-            typeof(XUserGetTokenAndSignatureUtf16Data),
+            typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data),
             typeof(AsyncCallback),
             typeof(object)
         }, (ParameterModifier[])null), (Delegate)value);
         // This Type array must stay matched to the add accessor above.
         remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result.hook_BeginInvoke>((MethodBase)typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] {
             typeof(int),
-            typeof(XUserGetTokenAndSignatureUtf16Data),
+            typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data),
             typeof(AsyncCallback),
             typeof(object)
         }, (ParameterModifier[])null), (Delegate)value);

@@ -25,8 +25,8 @@ namespace IL.Unity.XGamingRuntime
 					// so that Unmodify detaches the same registration.
 					HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsResultGetAchievements>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsResultGetAchievements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 					{
-						typeof(XblAchievementsResultHandle),
-						typeof(XblAchievement[]).MakeByRefType()
+						typeof(global::Unity.XGamingRuntime.XblAchievementsResultHandle),
+						typeof(global::Unity.XGamingRuntime.XblAchievement[]).MakeByRefType()
 					}, null), value);
 				}
 				remove
@@ -36,8 +36,8 @@ namespace IL.Unity.XGamingRuntime
 					// the one that was modified.
 					HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsResultGetAchievements>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsResultGetAchievements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 					{
-						typeof(XblAchievementsResultHandle),
-						typeof(XblAchievement[]).MakeByRefType()
+						typeof(global::Unity.XGamingRuntime.XblAchievementsResultHandle),
+						typeof(global::Unity.XGamingRuntime.XblAchievement[]).MakeByRefType()
 					}, null), value);
 				}
 			}
@@ -52,7 +52,7 @@ namespace IL.Unity.XGamingRuntime
 				{
 					HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsResultHasNext>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsResultHasNext", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 					{
-						typeof(XblAchievementsResultHandle),
+						typeof(global::Unity.XGamingRuntime.XblAchievementsResultHandle),
 						typeof(bool).MakeByRefType()
 					}, null), value);
 				}
@@ -60,7 +60,7 @@ namespace IL.Unity.XGamingRuntime
 				{
 					HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsResultHasNext>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsResultHasNext", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 					{
-						typeof(XblAchievementsResultHandle),
+						typeof(global::Unity.XGamingRuntime.XblAchievementsResultHandle),
 						typeof(bool).MakeByRefType()
 					}, null), value);
 				}
@@ -80,26 +80,26 @@ namespace IL.Unity.XGamingRuntime
 				// GetMethod miss this overload.
 				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetTokenAndSignatureUtf16Async_XUserHandle_XUserGetTokenAndSignatureOptions_string_string_XUserGetTokenAndSignatureUtf16HttpHeaderArray_ByteArray_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureUtf16Async", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XUserHandle),
+					typeof(global::Unity.XGamingRuntime.XUserHandle),
 					typeof(XUserGetTokenAndSignatureOptions),
 					typeof(string),
 					typeof(string),
-					typeof(XUserGetTokenAndSignatureUtf16HttpHeader[]),
+					typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16HttpHeader[]),
 					typeof(byte[]),
-					typeof(XAsyncBlock)
+					typeof(global::Unity.XGamingRuntime.XAsyncBlock)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetTokenAndSignatureUtf16Async_XUserHandle_XUserGetTokenAndSignatureOptions_string_string_XUserGetTokenAndSignatureUtf16HttpHeaderArray_ByteArray_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureUtf16Async", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XUserHandle),
+					typeof(global::Unity.XGamingRuntime.XUserHandle),
 					typeof(XUserGetTokenAndSignatureOptions),
 					typeof(string),
 					typeof(string),
-					typeof(XUserGetTokenAndSignatureUtf16HttpHeader[]),
+					typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16HttpHeader[]),
 					typeof(byte[]),
-					typeof(XAsyncBlock)
+					typeof(global::Unity.XGamingRuntime.XAsyncBlock)
 				}, null), value);
 			}
 		}
@@ -114,7 +114,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetTokenAndSignatureUtf16ResultSize>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureUtf16ResultSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XAsyncBlock),
+					typeof(global::Unity.XGamingRuntime.XAsyncBlock),
 					typeof(ulong).MakeByRefType()
 				}, null), value);
 			}
@@ -122,7 +122,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetTokenAndSignatureUtf16ResultSize>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureUtf16ResultSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XAsyncBlock),
+					typeof(global::Unity.XGamingRuntime.XAsyncBlock),
 					typeof(ulong).MakeByRefType()
 				}, null), value);
 			}
@@ -138,18 +138,18 @@ namespace IL.Unity.XGamingRuntime
 			{
 				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetTokenAndSignatureUtf16Result>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureUtf16Result", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XAsyncBlock),
+					typeof(global::Unity.XGamingRuntime.XAsyncBlock),
 					typeof(byte[]),
-					typeof(XUserGetTokenAndSignatureUtf16Data).MakeByRefType()
+					typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data).MakeByRefType()
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetTokenAndSignatureUtf16Result>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureUtf16Result", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XAsyncBlock),
+					typeof(global::Unity.XGamingRuntime.XAsyncBlock),
 					typeof(byte[]),
-					typeof(XUserGetTokenAndSignatureUtf16Data).MakeByRefType()
+					typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data).MakeByRefType()
 				}, null), value);
 			}
 		}
@@ -162,11 +162,11 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserIsStoreUser>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserIsStoreUser", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(XUserHandle) }, null), value);
+				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserIsStoreUser>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserIsStoreUser", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserIsStoreUser>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserIsStoreUser", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(XUserHandle) }, null), value);
+				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserIsStoreUser>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserIsStoreUser", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
 			}
 		}
 
@@ -180,20 +180,20 @@ namespace IL.Unity.XGamingRuntime
 			{
 				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserRegisterForChangeEvent_XTaskQueueHandle_IntPtr_XUserChangeEventCallback_refXUserChangeRegistrationToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForChangeEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XTaskQueueHandle),
+					typeof(global::Unity.XGamingRuntime.XTaskQueueHandle),
 					typeof(IntPtr),
-					typeof(XUserChangeEventCallback),
-					typeof(XUserChangeRegistrationToken).MakeByRefType()
+					typeof(global::Unity.XGamingRuntime.XUserChangeEventCallback),
+					typeof(global::Unity.XGamingRuntime.XUserChangeRegistrationToken).MakeByRefType()
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserRegisterForChangeEvent_XTaskQueueHandle_IntPtr_XUserChangeEventCallback_refXUserChangeRegistrationToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForChangeEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XTaskQueueHandle),
+					typeof(global::Unity.XGamingRuntime.XTaskQueueHandle),
 					typeof(IntPtr),
-					typeof(XUserChangeEventCallback),
-					typeof(XUserChangeRegistrationToken).MakeByRefType()
+					typeof(global::Unity.XGamingRuntime.XUserChangeEventCallback),
+					typeof(global::Unity.XGamingRuntime.XUserChangeRegistrationToken).MakeByRefType()
 				}, null), value);
 			}
 		}
@@ -208,20 +208,20 @@ namespace IL.Unity.XGamingRuntime
 			{
 				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserRegisterForDefaultAudioEndpointUtf16Changed>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForDefaultAudioEndpointUtf16Changed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XTaskQueueHandle),
+					typeof(global::Unity.XGamingRuntime.XTaskQueueHandle),
 					typeof(IntPtr),
-					typeof(XUserDefaultAudioEndpointUtf16ChangedCallback),
-					typeof(XUserDefaultAudioEndpointUtf16RegistrationToken).MakeByRefType()
+					typeof(global::Unity.XGamingRuntime.XUserDefaultAudioEndpointUtf16ChangedCallback),
+					typeof(global::Unity.XGamingRuntime.XUserDefaultAudioEndpointUtf16RegistrationToken).MakeByRefType()
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserRegisterForDefaultAudioEndpointUtf16Changed>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForDefaultAudioEndpointUtf16Changed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XTaskQueueHandle),
+					typeof(global::Unity.XGamingRuntime.XTaskQueueHandle),
 					typeof(IntPtr),
-					typeof(XUserDefaultAudioEndpointUtf16ChangedCallback),
-					typeof(XUserDefaultAudioEndpointUtf16RegistrationToken).MakeByRefType()
+					typeof(global::Unity.XGamingRuntime.XUserDefaultAudioEndpointUtf16ChangedCallback),
+					typeof(global::Unity.XGamingRuntime.XUserDefaultAudioEndpointUtf16RegistrationToken).MakeByRefType()
 				}, null), value);
 			}
 		}
@@ -236,20 +236,20 @@ namespace IL.Unity.XGamingRuntime
 			{
 				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserRegisterForDeviceAssociationChanged>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForDeviceAssociationChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XTaskQueueHandle),
+					typeof(global::Unity.XGamingRuntime.XTaskQueueHandle),
 					typeof(IntPtr),
-					typeof(XUserDeviceAssociationChangedCallback),
-					typeof(XUserDeviceAssociationChangedRegistrationToken).MakeByRefType()
+					typeof(global::Unity.XGamingRuntime.XUserDeviceAssociationChangedCallback),
+					typeof(global::Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken).MakeByRefType()
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserRegisterForDeviceAssociationChanged>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForDeviceAssociationChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XTaskQueueHandle),
+					typeof(global::Unity.XGamingRuntime.XTaskQueueHandle),
 					typeof(IntPtr),
-					typeof(XUserDeviceAssociationChangedCallback),
-					typeof(XUserDeviceAssociationChangedRegistrationToken).MakeByRefType()
+					typeof(global::Unity.XGamingRuntime.XUserDeviceAssociationChangedCallback),
+					typeof(global::Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken).MakeByRefType()
 				}, null), value);
 			}
 		}
@@ -264,18 +264,18 @@ namespace IL.Unity.XGamingRuntime
 			{
 				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserResolveIssueWithUiAsync>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XUserHandle),
+					typeof(global::Unity.XGamingRuntime.XUserHandle),
 					typeof(string),
-					typeof(XAsyncBlock)
+					typeof(global::Unity.XGamingRuntime.XAsyncBlock)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserResolveIssueWithUiAsync>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XUserHandle),
+					typeof(global::Unity.XGamingRuntime.XUserHandle),
 					typeof(string),
-					typeof(XAsyncBlock)
+					typeof(global::Unity.XGamingRuntime.XAsyncBlock)
 				}, null), value);
 			}
 		}
@@ -288,11 +288,11 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserResolveIssueWithUiResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(XAsyncBlock) }, null), value);
+				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserResolveIssueWithUiResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserResolveIssueWithUiResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(XAsyncBlock) }, null), value);
+				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserResolveIssueWithUiResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
 			}
 		}
 
@@ -306,18 +306,18 @@ namespace IL.Unity.XGamingRuntime
 			{
 				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserResolveIssueWithUiUtf16Async_XUserHandle_string_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiUtf16Async", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XUserHandle),
+					typeof(global::Unity.XGamingRuntime.XUserHandle),
 					typeof(string),
-					typeof(XAsyncBlock)
+					typeof(global::Unity.XGamingRuntime.XAsyncBlock)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserResolveIssueWithUiUtf16Async_XUserHandle_string_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiUtf16Async", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XUserHandle),
+					typeof(global::Unity.XGamingRuntime.XUserHandle),
 					typeof(string),
-					typeof(XAsyncBlock)
+					typeof(global::Unity.XGamingRuntime.XAsyncBlock)
 				}, null), value);
 			}
 		}
@@ -330,11 +330,11 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserResolveIssueWithUiUtf16Result>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiUtf16Result", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(XAsyncBlock) }, null), value);
+				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserResolveIssueWithUiUtf16Result>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiUtf16Result", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserResolveIssueWithUiUtf16Result>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiUtf16Result", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(XAsyncBlock) }, null), value);
+				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserResolveIssueWithUiUtf16Result>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiUtf16Result", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
 			}
 		}
 
@@ -348,20 +348,20 @@ namespace IL.Unity.XGamingRuntime
 			{
 				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserResolvePrivilegeWithUiAsync_XUserHandle_XUserPrivilegeOptions_XUserPrivilege_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolvePrivilegeWithUiAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XUserHandle),
+					typeof(global::Unity.XGamingRuntime.XUserHandle),
 					typeof(XUserPrivilegeOptions),
 					typeof(XUserPrivilege),
-					typeof(XAsyncBlock)
+					typeof(global::Unity.XGamingRuntime.XAsyncBlock)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserResolvePrivilegeWithUiAsync_XUserHandle_XUserPrivilegeOptions_XUserPrivilege_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolvePrivilegeWithUiAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XUserHandle),
+					typeof(global::Unity.XGamingRuntime.XUserHandle),
 					typeof(XUserPrivilegeOptions),
 					typeof(XUserPrivilege),
-					typeof(XAsyncBlock)
+					typeof(global::Unity.XGamingRuntime.XAsyncBlock)
 				}, null), value);
 			}
 		}
@@ -374,11 +374,11 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserResolvePrivilegeWithUiResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolvePrivilegeWithUiResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(XAsyncBlock) }, null), value);
+				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserResolvePrivilegeWithUiResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolvePrivilegeWithUiResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserResolvePrivilegeWithUiResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolvePrivilegeWithUiResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(XAsyncBlock) }, null), value);
+				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserResolvePrivilegeWithUiResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolvePrivilegeWithUiResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
 			}
 		}
 
@@ -392,7 +392,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserUnregisterForChangeEvent_XUserChangeRegistrationToken_bool>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForChangeEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XUserChangeRegistrationToken),
+					typeof(global::Unity.XGamingRuntime.XUserChangeRegistrationToken),
 					typeof(bool)
 				}, null), value);
 			}
@@ -400,7 +400,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserUnregisterForChangeEvent_XUserChangeRegistrationToken_bool>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForChangeEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XUserChangeRegistrationToken),
+					typeof(global::Unity.XGamingRuntime.XUserChangeRegistrationToken),
 					typeof(bool)
 				}, null), value);
 			}
@@ -414,11 +414,11 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserUnregisterForChangeEvent_XUserChangeRegistrationToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForChangeEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(XUserChangeRegistrationToken) }, null), value);
+				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserUnregisterForChangeEvent_XUserChangeRegistrationToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForChangeEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserChangeRegistrationToken) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserUnregisterForChangeEvent_XUserChangeRegistrationToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForChangeEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(XUserChangeRegistrationToken) }, null), value);
+				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserUnregisterForChangeEvent_XUserChangeRegistrationToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForChangeEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserChangeRegistrationToken) }, null), value);
 			}
 		}
 
@@ -432,7 +432,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserUnregisterForDefaultAudioEndpointUtf16Changed>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForDefaultAudioEndpointUtf16Changed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XUserDefaultAudioEndpointUtf16RegistrationToken),
+					typeof(global::Unity.XGamingRuntime.XUserDefaultAudioEndpointUtf16RegistrationToken),
 					typeof(bool)
 				}, null), value);
 			}
@@ -440,7 +440,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserUnregisterForDefaultAudioEndpointUtf16Changed>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForDefaultAudioEndpointUtf16Changed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XUserDefaultAudioEndpointUtf16RegistrationToken),
+					typeof(global::Unity.XGamingRuntime.XUserDefaultAudioEndpointUtf16RegistrationToken),
 					typeof(bool)
 				}, null), value);
 			}
@@ -456,7 +456,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserUnregisterForDeviceAssociationChanged>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForDeviceAssociationChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XUserDeviceAssociationChangedRegistrationToken),
+					typeof(global::Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken),
 					typeof(bool)
 				}, null), value);
 			}
@@ -464,7 +464,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserUnregisterForDeviceAssociationChanged>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForDeviceAssociationChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
-					typeof(XUserDeviceAssociationChangedRegistrationToken),
+					typeof(global::Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken),
 					typeof(bool)
 				}, null), value);
 			}

@@ -34,8 +34,8 @@ namespace IL.Unity.XGamingRuntime
         {
             // Invoke here takes only IntPtr and XPackageFeature. BindingFlags carries Instance but
             // not Static, which fits because every target is an instance member of the delegate.
-            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.hook_Invoke>(typeof(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(XPackageFeature) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.hook_Invoke>(typeof(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(XPackageFeature) }, null), value);
+            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.hook_Invoke>(typeof(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XPackageFeature) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.hook_Invoke>(typeof(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XPackageFeature) }, null), value);
         }
         /// <summary>
         /// Fires before IL modification for <see cref="M:Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.BeginInvoke(System.IntPtr,Unity.XGamingRuntime.XPackageFeature,System.AsyncCallback,System.Object)"/>
@@ -44,8 +44,8 @@ namespace IL.Unity.XGamingRuntime
         {
             // BeginInvoke appends AsyncCallback and object after Invoke's two parameters. The
             // array order must follow that.
-            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(XPackageFeature), typeof(AsyncCallback), typeof(object) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(XPackageFeature), typeof(AsyncCallback), typeof(object) }, null), value);
+            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XPackageFeature), typeof(AsyncCallback), typeof(object) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XPackageFeature), typeof(AsyncCallback), typeof(object) }, null), value);
         }
         /// <summary>
         /// Fires before IL modification for <see cref="M:Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.EndInvoke(System.IAsyncResult)"/>

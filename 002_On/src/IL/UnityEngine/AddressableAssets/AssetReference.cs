@@ -126,18 +126,18 @@ namespace IL.UnityEngine.AddressableAssets
 			{
 				HookEndpointManager.Modify<On.UnityEngine.AddressableAssets.AssetReference.hook_InstantiateAsync_Vector3_Quaternion_Transform>(typeof(global::UnityEngine.AddressableAssets.AssetReference).GetMethod("InstantiateAsync", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Default, null, new Type[]
 				{
-					typeof(Vector3),
-					typeof(Quaternion),
-					typeof(Transform)
+					typeof(global::UnityEngine.Vector3),
+					typeof(global::UnityEngine.Quaternion),
+					typeof(global::UnityEngine.Transform)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.UnityEngine.AddressableAssets.AssetReference.hook_InstantiateAsync_Vector3_Quaternion_Transform>(typeof(global::UnityEngine.AddressableAssets.AssetReference).GetMethod("InstantiateAsync", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Default, null, new Type[]
 				{
-					typeof(Vector3),
-					typeof(Quaternion),
-					typeof(Transform)
+					typeof(global::UnityEngine.Vector3),
+					typeof(global::UnityEngine.Quaternion),
+					typeof(global::UnityEngine.Transform)
 				}, null), value);
 			}
 		}
@@ -152,7 +152,7 @@ namespace IL.UnityEngine.AddressableAssets
 			{
 				HookEndpointManager.Modify<On.UnityEngine.AddressableAssets.AssetReference.hook_InstantiateAsync_Transform_bool>(typeof(global::UnityEngine.AddressableAssets.AssetReference).GetMethod("InstantiateAsync", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Default, null, new Type[]
 				{
-					typeof(Transform),
+					typeof(global::UnityEngine.Transform),
 					typeof(bool)
 				}, null), value);
 			}
@@ -160,7 +160,7 @@ namespace IL.UnityEngine.AddressableAssets
 			{
 				HookEndpointManager.Unmodify<On.UnityEngine.AddressableAssets.AssetReference.hook_InstantiateAsync_Transform_bool>(typeof(global::UnityEngine.AddressableAssets.AssetReference).GetMethod("InstantiateAsync", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Default, null, new Type[]
 				{
-					typeof(Transform),
+					typeof(global::UnityEngine.Transform),
 					typeof(bool)
 				}, null), value);
 			}
@@ -196,14 +196,14 @@ namespace IL.UnityEngine.AddressableAssets
 			{
 				HookEndpointManager.Modify<On.UnityEngine.AddressableAssets.AssetReference.hook_ReleaseInstance>(typeof(global::UnityEngine.AddressableAssets.AssetReference).GetMethod("ReleaseInstance", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Default, null, new Type[]
 				{
-					typeof(GameObject)
+					typeof(global::UnityEngine.GameObject)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.UnityEngine.AddressableAssets.AssetReference.hook_ReleaseInstance>(typeof(global::UnityEngine.AddressableAssets.AssetReference).GetMethod("ReleaseInstance", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Default, null, new Type[]
 				{
-					typeof(GameObject)
+					typeof(global::UnityEngine.GameObject)
 				}, null), value);
 			}
 		}

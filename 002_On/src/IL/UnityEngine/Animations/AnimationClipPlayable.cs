@@ -36,7 +36,7 @@ namespace IL.UnityEngine.Animations
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Animations.AnimationClipPlayable.hook_Create>(typeof(global::UnityEngine.Animations.AnimationClipPlayable).GetMethod("Create", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(PlayableGraph),
-					typeof(AnimationClip)
+					typeof(global::UnityEngine.AnimationClip)
 				}, null), value);
 			}
 			remove
@@ -47,7 +47,7 @@ namespace IL.UnityEngine.Animations
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Animations.AnimationClipPlayable.hook_Create>(typeof(global::UnityEngine.Animations.AnimationClipPlayable).GetMethod("Create", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(PlayableGraph),
-					typeof(AnimationClip)
+					typeof(global::UnityEngine.AnimationClip)
 				}, null), value);
 			}
 		}

@@ -206,7 +206,7 @@ namespace On.UnityEngine
                                 typeof(int),
                                 typeof(int),
                                 typeof(FullScreenMode),
-                                typeof(RefreshRate)
+                                typeof(global::UnityEngine.RefreshRate)
                              }, null)
                              , value);
                 }
@@ -221,7 +221,7 @@ namespace On.UnityEngine
                                 typeof(int),
                                 typeof(int),
                                 typeof(FullScreenMode),
-                                typeof(RefreshRate)
+                                typeof(global::UnityEngine.RefreshRate)
                              }, null)
 , value);
                 }
@@ -362,7 +362,7 @@ namespace On.UnityEngine
                     HookEndpointManager.Add<hook_GetDisplayLayout>(
                              typeof(global::UnityEngine.Device.Screen).GetMethod("GetDisplayLayout", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                              {
-                                typeof(List<DisplayInfo>)
+                                typeof(List<global::UnityEngine.DisplayInfo>)
                              }, null)
                              , value);
                 }
@@ -371,7 +371,7 @@ namespace On.UnityEngine
                     HookEndpointManager.Remove<hook_GetDisplayLayout>(
                              typeof(global::UnityEngine.Device.Screen).GetMethod("GetDisplayLayout", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                              {
-                                typeof(List<DisplayInfo>)
+                                typeof(List<global::UnityEngine.DisplayInfo>)
                              }, null)
                              , value);
                 }
@@ -387,8 +387,8 @@ namespace On.UnityEngine
                     HookEndpointManager.Add<hook_MoveMainWindowTo>(
                              typeof(global::UnityEngine.Device.Screen).GetMethod("MoveMainWindowTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                              {
-                                typeof(DisplayInfo).MakeByRefType(),
-                                typeof(Vector2Int)
+                                typeof(global::UnityEngine.DisplayInfo).MakeByRefType(),
+                                typeof(global::UnityEngine.Vector2Int)
                              }, null)
                              , value);
                 }
@@ -397,8 +397,8 @@ namespace On.UnityEngine
                     HookEndpointManager.Remove<hook_MoveMainWindowTo>(
                              typeof(global::UnityEngine.Device.Screen).GetMethod("MoveMainWindowTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]
                              {
-                                typeof(DisplayInfo).MakeByRefType(),
-                                typeof(Vector2Int)
+                                typeof(global::UnityEngine.DisplayInfo).MakeByRefType(),
+                                typeof(global::UnityEngine.Vector2Int)
                              }, null)
                              , value);
                 }

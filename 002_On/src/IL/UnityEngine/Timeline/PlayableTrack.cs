@@ -21,8 +21,8 @@ namespace IL.UnityEngine.Timeline
         {
             // The lookup flags and parameter types mirror the On accessor, so both kinds of hook
             // target one method.
-            add => HookEndpointManager.Modify<On_self.hook_OnCreateClip>(typeof(self).GetMethod("OnCreateClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(TimelineClip) }, null), value);
-            remove => HookEndpointManager.Unmodify<On_self.hook_OnCreateClip>(typeof(self).GetMethod("OnCreateClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(TimelineClip) }, null), value);
+            add => HookEndpointManager.Modify<On_self.hook_OnCreateClip>(typeof(self).GetMethod("OnCreateClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Timeline.TimelineClip) }, null), value);
+            remove => HookEndpointManager.Unmodify<On_self.hook_OnCreateClip>(typeof(self).GetMethod("OnCreateClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Timeline.TimelineClip) }, null), value);
         }
 
         public static event Cil.ILContext.Manipulator ctor

@@ -106,10 +106,10 @@ namespace On.Coffee.UIParticleInternal {
                 // The second parameter is written as UnityEngine.Object because both System and
                 // UnityEngine are imported here. The bare name Object would be ambiguous, and
                 // System.Object would not match the target's signature.
-                HookEndpointManager.Add<hook_GetIndex>(typeof(global::Coffee.UIParticleInternal.ParticleSystemExtensions).GetMethod("GetIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IList<ParticleSystem>), typeof(UnityEngine.Object) }, null), value);
+                HookEndpointManager.Add<hook_GetIndex>(typeof(global::Coffee.UIParticleInternal.ParticleSystemExtensions).GetMethod("GetIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IList<ParticleSystem>), typeof(global::UnityEngine.Object) }, null), value);
             }
             remove{
-                HookEndpointManager.Remove<hook_GetIndex>(typeof(global::Coffee.UIParticleInternal.ParticleSystemExtensions).GetMethod("GetIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IList<ParticleSystem>), typeof(UnityEngine.Object) }, null), value);
+                HookEndpointManager.Remove<hook_GetIndex>(typeof(global::Coffee.UIParticleInternal.ParticleSystemExtensions).GetMethod("GetIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IList<ParticleSystem>), typeof(global::UnityEngine.Object) }, null), value);
             }
         }
 
@@ -178,9 +178,9 @@ namespace On.Coffee.UIParticleInternal {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ParticleSystemSimulationSpace hook_GetActualSimulationSpace(orig_GetActualSimulationSpace orig, ParticleSystem self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_GetIndex(IList<ParticleSystem> list, UnityEngine.Object ps);
+        public delegate int orig_GetIndex(IList<ParticleSystem> list, global::UnityEngine.Object ps);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetIndex(orig_GetIndex orig, IList<ParticleSystem> list, UnityEngine.Object ps);
+        public delegate int hook_GetIndex(orig_GetIndex orig, IList<ParticleSystem> list, global::UnityEngine.Object ps);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ParticleSystem orig_GetMainEmitter(ParticleSystem self, List<ParticleSystem> list);
         [EditorBrowsable(EditorBrowsableState.Never)]

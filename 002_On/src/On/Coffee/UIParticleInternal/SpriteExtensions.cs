@@ -10,9 +10,9 @@ namespace On.Coffee.UIParticleInternal
 		/// accept it.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate Texture2D orig_GetActualTexture(UnityEngine.Sprite self);
+		public delegate Texture2D orig_GetActualTexture(global::UnityEngine.Sprite self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate Texture2D hook_GetActualTexture(orig_GetActualTexture orig, UnityEngine.Sprite self);
+		public delegate Texture2D hook_GetActualTexture(orig_GetActualTexture orig, global::UnityEngine.Sprite self);
 	}
 }

@@ -20,10 +20,10 @@ namespace On.Unity.Mathematics {
     public delegate global::Unity.Mathematics.uint2 hook_hashwide_bool2x3(orig_hashwide_bool2x3 orig, bool2x3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint2 hook_hashwide_bool2x4(orig_hashwide_bool2x4 orig, bool2x4 v);
+    public delegate global::Unity.Mathematics.uint2 hook_hashwide_bool2x4(orig_hashwide_bool2x4 orig, global::Unity.Mathematics.bool2x4 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint3 hook_hashwide_bool3(orig_hashwide_bool3 orig, bool3 v);
+    public delegate global::Unity.Mathematics.uint3 hook_hashwide_bool3(orig_hashwide_bool3 orig, global::Unity.Mathematics.bool3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Unity.Mathematics.uint3 hook_hashwide_bool3x2(orig_hashwide_bool3x2 orig, bool3x2 v);
@@ -36,183 +36,183 @@ namespace On.Unity.Mathematics {
     public delegate global::Unity.Mathematics.uint3 hook_hashwide_bool3x3(orig_hashwide_bool3x3 orig, bool3x3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint3 hook_hashwide_bool3x4(orig_hashwide_bool3x4 orig, bool3x4 v);
+    public delegate global::Unity.Mathematics.uint3 hook_hashwide_bool3x4(orig_hashwide_bool3x4 orig, global::Unity.Mathematics.bool3x4 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_bool4(orig_hashwide_bool4 orig, bool4 v);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_bool4(orig_hashwide_bool4 orig, global::Unity.Mathematics.bool4 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_bool4x2(orig_hashwide_bool4x2 orig, bool4x2 v);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_bool4x2(orig_hashwide_bool4x2 orig, global::Unity.Mathematics.bool4x2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_bool4x3(orig_hashwide_bool4x3 orig, bool4x3 v);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_bool4x3(orig_hashwide_bool4x3 orig, global::Unity.Mathematics.bool4x3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_bool4x4(orig_hashwide_bool4x4 orig, bool4x4 v);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_bool4x4(orig_hashwide_bool4x4 orig, global::Unity.Mathematics.bool4x4 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint2 hook_hashwide_double2(orig_hashwide_double2 orig, double2 v);
+    public delegate global::Unity.Mathematics.uint2 hook_hashwide_double2(orig_hashwide_double2 orig, global::Unity.Mathematics.double2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint2 hook_hashwide_double2x2(orig_hashwide_double2x2 orig, double2x2 v);
+    public delegate global::Unity.Mathematics.uint2 hook_hashwide_double2x2(orig_hashwide_double2x2 orig, global::Unity.Mathematics.double2x2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint2 hook_hashwide_double2x3(orig_hashwide_double2x3 orig, double2x3 v);
+    public delegate global::Unity.Mathematics.uint2 hook_hashwide_double2x3(orig_hashwide_double2x3 orig, global::Unity.Mathematics.double2x3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint2 hook_hashwide_double2x4(orig_hashwide_double2x4 orig, double2x4 v);
+    public delegate global::Unity.Mathematics.uint2 hook_hashwide_double2x4(orig_hashwide_double2x4 orig, global::Unity.Mathematics.double2x4 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint3 hook_hashwide_double3(orig_hashwide_double3 orig, double3 v);
+    public delegate global::Unity.Mathematics.uint3 hook_hashwide_double3(orig_hashwide_double3 orig, global::Unity.Mathematics.double3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint3 hook_hashwide_double3x2(orig_hashwide_double3x2 orig, double3x2 v);
+    public delegate global::Unity.Mathematics.uint3 hook_hashwide_double3x2(orig_hashwide_double3x2 orig, global::Unity.Mathematics.double3x2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint3 hook_hashwide_double3x3(orig_hashwide_double3x3 orig, double3x3 v);
+    public delegate global::Unity.Mathematics.uint3 hook_hashwide_double3x3(orig_hashwide_double3x3 orig, global::Unity.Mathematics.double3x3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint3 hook_hashwide_double3x4(orig_hashwide_double3x4 orig, double3x4 v);
+    public delegate global::Unity.Mathematics.uint3 hook_hashwide_double3x4(orig_hashwide_double3x4 orig, global::Unity.Mathematics.double3x4 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_double4(orig_hashwide_double4 orig, double4 v);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_double4(orig_hashwide_double4 orig, global::Unity.Mathematics.double4 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_double4x2(orig_hashwide_double4x2 orig, double4x2 v);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_double4x2(orig_hashwide_double4x2 orig, global::Unity.Mathematics.double4x2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_double4x3(orig_hashwide_double4x3 orig, double4x3 v);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_double4x3(orig_hashwide_double4x3 orig, global::Unity.Mathematics.double4x3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Unity.Mathematics.uint4 hook_hashwide_double4x4(orig_hashwide_double4x4 orig, double4x4 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint2 hook_hashwide_float2(orig_hashwide_float2 orig, float2 v);
+    public delegate global::Unity.Mathematics.uint2 hook_hashwide_float2(orig_hashwide_float2 orig, global::Unity.Mathematics.float2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint2 hook_hashwide_float2x2(orig_hashwide_float2x2 orig, float2x2 v);
+    public delegate global::Unity.Mathematics.uint2 hook_hashwide_float2x2(orig_hashwide_float2x2 orig, global::Unity.Mathematics.float2x2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint2 hook_hashwide_float2x3(orig_hashwide_float2x3 orig, float2x3 v);
+    public delegate global::Unity.Mathematics.uint2 hook_hashwide_float2x3(orig_hashwide_float2x3 orig, global::Unity.Mathematics.float2x3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Unity.Mathematics.uint2 hook_hashwide_float2x4(orig_hashwide_float2x4 orig, float2x4 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint3 hook_hashwide_float3(orig_hashwide_float3 orig, float3 v);
+    public delegate global::Unity.Mathematics.uint3 hook_hashwide_float3(orig_hashwide_float3 orig, global::Unity.Mathematics.float3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint3 hook_hashwide_float3x2(orig_hashwide_float3x2 orig, float3x2 v);
+    public delegate global::Unity.Mathematics.uint3 hook_hashwide_float3x2(orig_hashwide_float3x2 orig, global::Unity.Mathematics.float3x2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint3 hook_hashwide_float3x3(orig_hashwide_float3x3 orig, float3x3 v);
+    public delegate global::Unity.Mathematics.uint3 hook_hashwide_float3x3(orig_hashwide_float3x3 orig, global::Unity.Mathematics.float3x3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint3 hook_hashwide_float3x4(orig_hashwide_float3x4 orig, float3x4 v);
+    public delegate global::Unity.Mathematics.uint3 hook_hashwide_float3x4(orig_hashwide_float3x4 orig, global::Unity.Mathematics.float3x4 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_float4(orig_hashwide_float4 orig, float4 v);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_float4(orig_hashwide_float4 orig, global::Unity.Mathematics.float4 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_float4x2(orig_hashwide_float4x2 orig, float4x2 v);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_float4x2(orig_hashwide_float4x2 orig, global::Unity.Mathematics.float4x2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_float4x3(orig_hashwide_float4x3 orig, float4x3 v);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_float4x3(orig_hashwide_float4x3 orig, global::Unity.Mathematics.float4x3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_float4x4(orig_hashwide_float4x4 orig, float4x4 v);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_float4x4(orig_hashwide_float4x4 orig, global::Unity.Mathematics.float4x4 v);
 
     /// <summary>
     /// Half vectors still get one 32-bit lane per component, two here, even though each component
     /// holds only 16 bits.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint2 hook_hashwide_half2(orig_hashwide_half2 orig, half2 v);
+    public delegate global::Unity.Mathematics.uint2 hook_hashwide_half2(orig_hashwide_half2 orig, global::Unity.Mathematics.half2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint3 hook_hashwide_half3(orig_hashwide_half3 orig, half3 v);
+    public delegate global::Unity.Mathematics.uint3 hook_hashwide_half3(orig_hashwide_half3 orig, global::Unity.Mathematics.half3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_half4(orig_hashwide_half4 orig, half4 v);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_half4(orig_hashwide_half4 orig, global::Unity.Mathematics.half4 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint2 hook_hashwide_int2(orig_hashwide_int2 orig, int2 v);
+    public delegate global::Unity.Mathematics.uint2 hook_hashwide_int2(orig_hashwide_int2 orig, global::Unity.Mathematics.int2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint2 hook_hashwide_int2x2(orig_hashwide_int2x2 orig, int2x2 v);
+    public delegate global::Unity.Mathematics.uint2 hook_hashwide_int2x2(orig_hashwide_int2x2 orig, global::Unity.Mathematics.int2x2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint2 hook_hashwide_int2x3(orig_hashwide_int2x3 orig, int2x3 v);
+    public delegate global::Unity.Mathematics.uint2 hook_hashwide_int2x3(orig_hashwide_int2x3 orig, global::Unity.Mathematics.int2x3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint2 hook_hashwide_int2x4(orig_hashwide_int2x4 orig, int2x4 v);
+    public delegate global::Unity.Mathematics.uint2 hook_hashwide_int2x4(orig_hashwide_int2x4 orig, global::Unity.Mathematics.int2x4 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint3 hook_hashwide_int3(orig_hashwide_int3 orig, int3 v);
+    public delegate global::Unity.Mathematics.uint3 hook_hashwide_int3(orig_hashwide_int3 orig, global::Unity.Mathematics.int3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint3 hook_hashwide_int3x2(orig_hashwide_int3x2 orig, int3x2 v);
+    public delegate global::Unity.Mathematics.uint3 hook_hashwide_int3x2(orig_hashwide_int3x2 orig, global::Unity.Mathematics.int3x2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint3 hook_hashwide_int3x3(orig_hashwide_int3x3 orig, int3x3 v);
+    public delegate global::Unity.Mathematics.uint3 hook_hashwide_int3x3(orig_hashwide_int3x3 orig, global::Unity.Mathematics.int3x3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint3 hook_hashwide_int3x4(orig_hashwide_int3x4 orig, int3x4 v);
+    public delegate global::Unity.Mathematics.uint3 hook_hashwide_int3x4(orig_hashwide_int3x4 orig, global::Unity.Mathematics.int3x4 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_int4(orig_hashwide_int4 orig, int4 v);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_int4(orig_hashwide_int4 orig, global::Unity.Mathematics.int4 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_int4x2(orig_hashwide_int4x2 orig, int4x2 v);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_int4x2(orig_hashwide_int4x2 orig, global::Unity.Mathematics.int4x2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_int4x3(orig_hashwide_int4x3 orig, int4x3 v);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_int4x3(orig_hashwide_int4x3 orig, global::Unity.Mathematics.int4x3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_int4x4(orig_hashwide_int4x4 orig, int4x4 v);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_int4x4(orig_hashwide_int4x4 orig, global::Unity.Mathematics.int4x4 v);
 
     /// <summary>
     /// A quaternion always hashes to four lanes, one per stored component, whatever rotation it
     /// holds.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_quaternion(orig_hashwide_quaternion orig, quaternion q);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_quaternion(orig_hashwide_quaternion orig, global::Unity.Mathematics.quaternion q);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint2 hook_hashwide_uint2(orig_hashwide_uint2 orig, uint2 v);
+    public delegate global::Unity.Mathematics.uint2 hook_hashwide_uint2(orig_hashwide_uint2 orig, global::Unity.Mathematics.uint2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint2 hook_hashwide_uint2x2(orig_hashwide_uint2x2 orig, uint2x2 v);
+    public delegate global::Unity.Mathematics.uint2 hook_hashwide_uint2x2(orig_hashwide_uint2x2 orig, global::Unity.Mathematics.uint2x2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint2 hook_hashwide_uint2x3(orig_hashwide_uint2x3 orig, uint2x3 v);
+    public delegate global::Unity.Mathematics.uint2 hook_hashwide_uint2x3(orig_hashwide_uint2x3 orig, global::Unity.Mathematics.uint2x3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Unity.Mathematics.uint2 hook_hashwide_uint2x4(orig_hashwide_uint2x4 orig, uint2x4 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint3 hook_hashwide_uint3(orig_hashwide_uint3 orig, uint3 v);
+    public delegate global::Unity.Mathematics.uint3 hook_hashwide_uint3(orig_hashwide_uint3 orig, global::Unity.Mathematics.uint3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint3 hook_hashwide_uint3x2(orig_hashwide_uint3x2 orig, uint3x2 v);
+    public delegate global::Unity.Mathematics.uint3 hook_hashwide_uint3x2(orig_hashwide_uint3x2 orig, global::Unity.Mathematics.uint3x2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint3 hook_hashwide_uint3x3(orig_hashwide_uint3x3 orig, uint3x3 v);
+    public delegate global::Unity.Mathematics.uint3 hook_hashwide_uint3x3(orig_hashwide_uint3x3 orig, global::Unity.Mathematics.uint3x3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint3 hook_hashwide_uint3x4(orig_hashwide_uint3x4 orig, uint3x4 v);
+    public delegate global::Unity.Mathematics.uint3 hook_hashwide_uint3x4(orig_hashwide_uint3x4 orig, global::Unity.Mathematics.uint3x4 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_uint4(orig_hashwide_uint4 orig, uint4 v);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_uint4(orig_hashwide_uint4 orig, global::Unity.Mathematics.uint4 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_uint4x2(orig_hashwide_uint4x2 orig, uint4x2 v);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_uint4x2(orig_hashwide_uint4x2 orig, global::Unity.Mathematics.uint4x2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_uint4x3(orig_hashwide_uint4x3 orig, uint4x3 v);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_uint4x3(orig_hashwide_uint4x3 orig, global::Unity.Mathematics.uint4x3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.uint4 hook_hashwide_uint4x4(orig_hashwide_uint4x4 orig, uint4x4 v);
+    public delegate global::Unity.Mathematics.uint4 hook_hashwide_uint4x4(orig_hashwide_uint4x4 orig, global::Unity.Mathematics.uint4x4 v);
 
     /// <summary>
     /// A scalar is broadcast to every lane. orig(true) gives (1, 1) and orig(false) gives (0, 0).
@@ -221,7 +221,7 @@ namespace On.Unity.Mathematics {
     public delegate global::Unity.Mathematics.int2 hook_int2_bool(orig_int2_bool orig, bool v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int2 hook_int2_bool2(orig_int2_bool2 orig, bool2 v);
+    public delegate global::Unity.Mathematics.int2 hook_int2_bool2(orig_int2_bool2 orig, global::Unity.Mathematics.bool2 v);
 
     /// <summary>
     /// The double is converted to int and copied to both lanes. The conversion truncates toward
@@ -231,13 +231,13 @@ namespace On.Unity.Mathematics {
     public delegate global::Unity.Mathematics.int2 hook_int2_double(orig_int2_double orig, double v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int2 hook_int2_double2(orig_int2_double2 orig, double2 v);
+    public delegate global::Unity.Mathematics.int2 hook_int2_double2(orig_int2_double2 orig, global::Unity.Mathematics.double2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Unity.Mathematics.int2 hook_int2_float(orig_int2_float orig, float v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int2 hook_int2_float2(orig_int2_float2 orig, float2 v);
+    public delegate global::Unity.Mathematics.int2 hook_int2_float2(orig_int2_float2 orig, global::Unity.Mathematics.float2 v);
 
     /// <summary>
     /// orig(5) gives (5, 5). Replacing this changes every broadcast made through this overload, not
@@ -251,7 +251,7 @@ namespace On.Unity.Mathematics {
     /// overload.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int2 hook_int2_int2(orig_int2_int2 orig, int2 xy);
+    public delegate global::Unity.Mathematics.int2 hook_int2_int2(orig_int2_int2 orig, global::Unity.Mathematics.int2 xy);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Unity.Mathematics.int2 hook_int2_int_int(orig_int2_int_int orig, int x, int y);
@@ -264,7 +264,7 @@ namespace On.Unity.Mathematics {
     public delegate global::Unity.Mathematics.int2 hook_int2_uint(orig_int2_uint orig, uint v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int2 hook_int2_uint2(orig_int2_uint2 orig, uint2 v);
+    public delegate global::Unity.Mathematics.int2 hook_int2_uint2(orig_int2_uint2 orig, global::Unity.Mathematics.uint2 v);
 
     /// <summary>
     /// A scalar fills every element of the matrix. orig(true) gives all four entries set to 1, not
@@ -274,19 +274,19 @@ namespace On.Unity.Mathematics {
     public delegate global::Unity.Mathematics.int2x2 hook_int2x2_bool(orig_int2x2_bool orig, bool v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int2x2 hook_int2x2_bool2x2(orig_int2x2_bool2x2 orig, bool2x2 v);
+    public delegate global::Unity.Mathematics.int2x2 hook_int2x2_bool2x2(orig_int2x2_bool2x2 orig, global::Unity.Mathematics.bool2x2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Unity.Mathematics.int2x2 hook_int2x2_double(orig_int2x2_double orig, double v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int2x2 hook_int2x2_double2x2(orig_int2x2_double2x2 orig, double2x2 v);
+    public delegate global::Unity.Mathematics.int2x2 hook_int2x2_double2x2(orig_int2x2_double2x2 orig, global::Unity.Mathematics.double2x2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Unity.Mathematics.int2x2 hook_int2x2_float(orig_int2x2_float orig, float v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int2x2 hook_int2x2_float2x2(orig_int2x2_float2x2 orig, float2x2 v);
+    public delegate global::Unity.Mathematics.int2x2 hook_int2x2_float2x2(orig_int2x2_float2x2 orig, global::Unity.Mathematics.float2x2 v);
 
     /// <summary>
     /// orig(7) sets all four elements to 7. A hook that wants a diagonal-only matrix has to build
@@ -300,7 +300,7 @@ namespace On.Unity.Mathematics {
     /// element-wise overload that takes m00 to m11.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int2x2 hook_int2x2_int2_int2(orig_int2x2_int2_int2 orig, int2 c0, int2 c1);
+    public delegate global::Unity.Mathematics.int2x2 hook_int2x2_int2_int2(orig_int2x2_int2_int2 orig, global::Unity.Mathematics.int2 c0, global::Unity.Mathematics.int2 c1);
 
     /// <summary>
     /// Arguments come in row order (m00, m01, m10, m11) but are stored by column, so orig(1, 2, 3,
@@ -313,7 +313,7 @@ namespace On.Unity.Mathematics {
     public delegate global::Unity.Mathematics.int2x2 hook_int2x2_uint(orig_int2x2_uint orig, uint v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int2x2 hook_int2x2_uint2x2(orig_int2x2_uint2x2 orig, uint2x2 v);
+    public delegate global::Unity.Mathematics.int2x2 hook_int2x2_uint2x2(orig_int2x2_uint2x2 orig, global::Unity.Mathematics.uint2x2 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Unity.Mathematics.int2x3 hook_int2x3_bool(orig_int2x3_bool orig, bool v);
@@ -325,13 +325,13 @@ namespace On.Unity.Mathematics {
     public delegate global::Unity.Mathematics.int2x3 hook_int2x3_double(orig_int2x3_double orig, double v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int2x3 hook_int2x3_double2x3(orig_int2x3_double2x3 orig, double2x3 v);
+    public delegate global::Unity.Mathematics.int2x3 hook_int2x3_double2x3(orig_int2x3_double2x3 orig, global::Unity.Mathematics.double2x3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Unity.Mathematics.int2x3 hook_int2x3_float(orig_int2x3_float orig, float v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int2x3 hook_int2x3_float2x3(orig_int2x3_float2x3 orig, float2x3 v);
+    public delegate global::Unity.Mathematics.int2x3 hook_int2x3_float2x3(orig_int2x3_float2x3 orig, global::Unity.Mathematics.float2x3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Unity.Mathematics.int2x3 hook_int2x3_int(orig_int2x3_int orig, int v);
@@ -341,7 +341,7 @@ namespace On.Unity.Mathematics {
     /// order swaps columns, not rows.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int2x3 hook_int2x3_int2_int2_int2(orig_int2x3_int2_int2_int2 orig, int2 c0, int2 c1, int2 c2);
+    public delegate global::Unity.Mathematics.int2x3 hook_int2x3_int2_int2_int2(orig_int2x3_int2_int2_int2 orig, global::Unity.Mathematics.int2 c0, global::Unity.Mathematics.int2 c1, global::Unity.Mathematics.int2 c2);
 
     /// <summary>
     /// The six ints arrive row by row (m00, m01, m02, then m10, m11, m12), while the matrix is
@@ -355,19 +355,19 @@ namespace On.Unity.Mathematics {
     public delegate global::Unity.Mathematics.int2x3 hook_int2x3_uint(orig_int2x3_uint orig, uint v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int2x3 hook_int2x3_uint2x3(orig_int2x3_uint2x3 orig, uint2x3 v);
+    public delegate global::Unity.Mathematics.int2x3 hook_int2x3_uint2x3(orig_int2x3_uint2x3 orig, global::Unity.Mathematics.uint2x3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Unity.Mathematics.int2x4 hook_int2x4_bool(orig_int2x4_bool orig, bool v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int2x4 hook_int2x4_bool2x4(orig_int2x4_bool2x4 orig, bool2x4 v);
+    public delegate global::Unity.Mathematics.int2x4 hook_int2x4_bool2x4(orig_int2x4_bool2x4 orig, global::Unity.Mathematics.bool2x4 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Unity.Mathematics.int2x4 hook_int2x4_double(orig_int2x4_double orig, double v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int2x4 hook_int2x4_double2x4(orig_int2x4_double2x4 orig, double2x4 v);
+    public delegate global::Unity.Mathematics.int2x4 hook_int2x4_double2x4(orig_int2x4_double2x4 orig, global::Unity.Mathematics.double2x4 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Unity.Mathematics.int2x4 hook_int2x4_float(orig_int2x4_float orig, float v);
@@ -379,7 +379,7 @@ namespace On.Unity.Mathematics {
     public delegate global::Unity.Mathematics.int2x4 hook_int2x4_int(orig_int2x4_int orig, int v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int2x4 hook_int2x4_int2_int2_int2_int2(orig_int2x4_int2_int2_int2_int2 orig, int2 c0, int2 c1, int2 c2, int2 c3);
+    public delegate global::Unity.Mathematics.int2x4 hook_int2x4_int2_int2_int2_int2(orig_int2x4_int2_int2_int2_int2 orig, global::Unity.Mathematics.int2 c0, global::Unity.Mathematics.int2 c1, global::Unity.Mathematics.int2 c2, global::Unity.Mathematics.int2 c3);
 
     /// <summary>
     /// The same row-first order applies to eight values: m00 to m03 form the first row, so orig(1,
@@ -398,19 +398,19 @@ namespace On.Unity.Mathematics {
     public delegate global::Unity.Mathematics.int3 hook_int3_bool(orig_int3_bool orig, bool v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int3 hook_int3_bool3(orig_int3_bool3 orig, bool3 v);
+    public delegate global::Unity.Mathematics.int3 hook_int3_bool3(orig_int3_bool3 orig, global::Unity.Mathematics.bool3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Unity.Mathematics.int3 hook_int3_double(orig_int3_double orig, double v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int3 hook_int3_double3(orig_int3_double3 orig, double3 v);
+    public delegate global::Unity.Mathematics.int3 hook_int3_double3(orig_int3_double3 orig, global::Unity.Mathematics.double3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Unity.Mathematics.int3 hook_int3_float(orig_int3_float orig, float v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int3 hook_int3_float3(orig_int3_float3 orig, float3 v);
+    public delegate global::Unity.Mathematics.int3 hook_int3_float3(orig_int3_float3 orig, global::Unity.Mathematics.float3 v);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Unity.Mathematics.int3 hook_int3_int(orig_int3_int orig, int v);
@@ -419,10 +419,10 @@ namespace On.Unity.Mathematics {
     /// xy fills the first two lanes and z the third, so orig(new int2(1, 2), 3) gives (1, 2, 3).
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int3 hook_int3_int2_int(orig_int3_int2_int orig, int2 xy, int z);
+    public delegate global::Unity.Mathematics.int3 hook_int3_int2_int(orig_int3_int2_int orig, global::Unity.Mathematics.int2 xy, int z);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int3 hook_int3_int3(orig_int3_int3 orig, int3 xyz);
+    public delegate global::Unity.Mathematics.int3 hook_int3_int3(orig_int3_int3 orig, global::Unity.Mathematics.int3 xyz);
 
     /// <summary>
     /// x fills the first lane and yz the other two, so orig(1, new int2(2, 3)) also gives (1, 2,
@@ -430,7 +430,7 @@ namespace On.Unity.Mathematics {
     /// unchanged.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Mathematics.int3 hook_int3_int_int2(orig_int3_int_int2 orig, int x, int2 yz);
+    public delegate global::Unity.Mathematics.int3 hook_int3_int_int2(orig_int3_int_int2 orig, int x, global::Unity.Mathematics.int2 yz);
 
     /// <summary>
     /// orig(1, 2, 3) gives (1, 2, 3), with each argument going to the lane of the same name.

@@ -15,159 +15,159 @@ namespace On.Unity.Mathematics {
     public static partial class math {
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint orig_cmax_uint4(uint4 x);
+        public delegate uint orig_cmax_uint4(global::Unity.Mathematics.uint4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint orig_cmax_uint3(uint3 x);
+        public delegate uint orig_cmax_uint3(global::Unity.Mathematics.uint3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint orig_cmax_uint2(uint2 x);
+        public delegate uint orig_cmax_uint2(global::Unity.Mathematics.uint2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_cmax_int4(int4 x);
+        public delegate int orig_cmax_int4(global::Unity.Mathematics.int4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_cmax_int3(int3 x);
+        public delegate int orig_cmax_int3(global::Unity.Mathematics.int3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_cmax_int2(int2 x);
+        public delegate int orig_cmax_int2(global::Unity.Mathematics.int2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_cmax_float4(float4 x);
+        public delegate float orig_cmax_float4(global::Unity.Mathematics.float4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_cmax_float3(float3 x);
+        public delegate float orig_cmax_float3(global::Unity.Mathematics.float3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_cmax_float2(float2 x);
+        public delegate float orig_cmax_float2(global::Unity.Mathematics.float2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double orig_cmax_double4(double4 x);
+        public delegate double orig_cmax_double4(global::Unity.Mathematics.double4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double orig_cmax_double3(double3 x);
+        public delegate double orig_cmax_double3(global::Unity.Mathematics.double3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double orig_cmax_double2(double2 x);
+        public delegate double orig_cmax_double2(global::Unity.Mathematics.double2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint orig_cmin_uint4(uint4 x);
+        public delegate uint orig_cmin_uint4(global::Unity.Mathematics.uint4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint orig_cmin_uint3(uint3 x);
+        public delegate uint orig_cmin_uint3(global::Unity.Mathematics.uint3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint orig_cmin_uint2(uint2 x);
+        public delegate uint orig_cmin_uint2(global::Unity.Mathematics.uint2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_cmin_int4(int4 x);
+        public delegate int orig_cmin_int4(global::Unity.Mathematics.int4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_cmin_int3(int3 x);
+        public delegate int orig_cmin_int3(global::Unity.Mathematics.int3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_cmin_int2(int2 x);
+        public delegate int orig_cmin_int2(global::Unity.Mathematics.int2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_cmin_float4(float4 x);
+        public delegate float orig_cmin_float4(global::Unity.Mathematics.float4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_cmin_float3(float3 x);
+        public delegate float orig_cmin_float3(global::Unity.Mathematics.float3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_cmin_float2(float2 x);
+        public delegate float orig_cmin_float2(global::Unity.Mathematics.float2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double orig_cmin_double4(double4 x);
+        public delegate double orig_cmin_double4(global::Unity.Mathematics.double4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double orig_cmin_double3(double3 x);
+        public delegate double orig_cmin_double3(global::Unity.Mathematics.double3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double orig_cmin_double2(double2 x);
+        public delegate double orig_cmin_double2(global::Unity.Mathematics.double2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint orig_csum_uint4(uint4 x);
+        public delegate uint orig_csum_uint4(global::Unity.Mathematics.uint4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint orig_csum_uint3(uint3 x);
+        public delegate uint orig_csum_uint3(global::Unity.Mathematics.uint3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint orig_csum_uint2(uint2 x);
+        public delegate uint orig_csum_uint2(global::Unity.Mathematics.uint2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_csum_int4(int4 x);
+        public delegate int orig_csum_int4(global::Unity.Mathematics.int4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_csum_int3(int3 x);
+        public delegate int orig_csum_int3(global::Unity.Mathematics.int3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_csum_int2(int2 x);
+        public delegate int orig_csum_int2(global::Unity.Mathematics.int2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_csum_float4(float4 x);
+        public delegate float orig_csum_float4(global::Unity.Mathematics.float4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_csum_float3(float3 x);
+        public delegate float orig_csum_float3(global::Unity.Mathematics.float3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_csum_float2(float2 x);
+        public delegate float orig_csum_float2(global::Unity.Mathematics.float2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double orig_csum_double4(double4 x);
+        public delegate double orig_csum_double4(global::Unity.Mathematics.double4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double orig_csum_double3(double3 x);
+        public delegate double orig_csum_double3(global::Unity.Mathematics.double3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double orig_csum_double2(double2 x);
+        public delegate double orig_csum_double2(global::Unity.Mathematics.double2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate int orig_compress_ptrUInt32_int_uint4_bool4(uint* output, int index, uint4 val, bool4 mask);
+        public unsafe delegate int orig_compress_ptrUInt32_int_uint4_bool4(uint* output, int index, global::Unity.Mathematics.uint4 val, global::Unity.Mathematics.bool4 mask);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate int orig_compress_ptrInt32_int_int4_bool4(int* output, int index, int4 val, bool4 mask);
+        public unsafe delegate int orig_compress_ptrInt32_int_int4_bool4(int* output, int index, global::Unity.Mathematics.int4 val, global::Unity.Mathematics.bool4 mask);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate int orig_compress_ptrSingle_int_float4_bool4(float* output, int index, float4 val, bool4 mask);
+        public unsafe delegate int orig_compress_ptrSingle_int_float4_bool4(float* output, int index, global::Unity.Mathematics.float4 val, global::Unity.Mathematics.bool4 mask);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -175,19 +175,19 @@ namespace On.Unity.Mathematics {
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float4 orig_chgsign_float4_float4(float4 x, float4 y);
+        public delegate global::Unity.Mathematics.float4 orig_chgsign_float4_float4(global::Unity.Mathematics.float4 x, global::Unity.Mathematics.float4 y);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float3 orig_chgsign_float3_float3(float3 x, float3 y);
+        public delegate global::Unity.Mathematics.float3 orig_chgsign_float3_float3(global::Unity.Mathematics.float3 x, global::Unity.Mathematics.float3 y);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float2 orig_chgsign_float2_float2(float2 x, float2 y);
+        public delegate global::Unity.Mathematics.float2 orig_chgsign_float2_float2(global::Unity.Mathematics.float2 x, global::Unity.Mathematics.float2 y);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate quaternion orig_conjugate(quaternion q);
+        public delegate global::Unity.Mathematics.quaternion orig_conjugate(global::Unity.Mathematics.quaternion q);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -199,27 +199,27 @@ namespace On.Unity.Mathematics {
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double4 orig_cos_double4(double4 x);
+        public delegate global::Unity.Mathematics.double4 orig_cos_double4(global::Unity.Mathematics.double4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float4 orig_cos_float4(float4 x);
+        public delegate global::Unity.Mathematics.float4 orig_cos_float4(global::Unity.Mathematics.float4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double3 orig_cos_double3(double3 x);
+        public delegate global::Unity.Mathematics.double3 orig_cos_double3(global::Unity.Mathematics.double3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float3 orig_cos_float3(float3 x);
+        public delegate global::Unity.Mathematics.float3 orig_cos_float3(global::Unity.Mathematics.float3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double2 orig_cos_double2(double2 x);
+        public delegate global::Unity.Mathematics.double2 orig_cos_double2(global::Unity.Mathematics.double2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float2 orig_cos_float2(float2 x);
+        public delegate global::Unity.Mathematics.float2 orig_cos_float2(global::Unity.Mathematics.float2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -231,27 +231,27 @@ namespace On.Unity.Mathematics {
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double4 orig_cosh_double4(double4 x);
+        public delegate global::Unity.Mathematics.double4 orig_cosh_double4(global::Unity.Mathematics.double4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float4 orig_cosh_float4(float4 x);
+        public delegate global::Unity.Mathematics.float4 orig_cosh_float4(global::Unity.Mathematics.float4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double3 orig_cosh_double3(double3 x);
+        public delegate global::Unity.Mathematics.double3 orig_cosh_double3(global::Unity.Mathematics.double3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float3 orig_cosh_float3(float3 x);
+        public delegate global::Unity.Mathematics.float3 orig_cosh_float3(global::Unity.Mathematics.float3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double2 orig_cosh_double2(double2 x);
+        public delegate global::Unity.Mathematics.double2 orig_cosh_double2(global::Unity.Mathematics.double2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float2 orig_cosh_float2(float2 x);
+        public delegate global::Unity.Mathematics.float2 orig_cosh_float2(global::Unity.Mathematics.float2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -271,35 +271,35 @@ namespace On.Unity.Mathematics {
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int4 orig_countbits_int4(int4 x);
+        public delegate global::Unity.Mathematics.int4 orig_countbits_int4(global::Unity.Mathematics.int4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int4 orig_countbits_uint4(uint4 x);
+        public delegate global::Unity.Mathematics.int4 orig_countbits_uint4(global::Unity.Mathematics.uint4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int3 orig_countbits_int3(int3 x);
+        public delegate global::Unity.Mathematics.int3 orig_countbits_int3(global::Unity.Mathematics.int3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int3 orig_countbits_uint3(uint3 x);
+        public delegate global::Unity.Mathematics.int3 orig_countbits_uint3(global::Unity.Mathematics.uint3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int2 orig_countbits_int2(int2 x);
+        public delegate global::Unity.Mathematics.int2 orig_countbits_int2(global::Unity.Mathematics.int2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int2 orig_countbits_uint2(uint2 x);
+        public delegate global::Unity.Mathematics.int2 orig_countbits_uint2(global::Unity.Mathematics.uint2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double3 orig_cross_double3_double3(double3 x, double3 y);
+        public delegate global::Unity.Mathematics.double3 orig_cross_double3_double3(global::Unity.Mathematics.double3 x, global::Unity.Mathematics.double3 y);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float3 orig_cross_float3_float3(float3 x, float3 y);
+        public delegate global::Unity.Mathematics.float3 orig_cross_float3_float3(global::Unity.Mathematics.float3 x, global::Unity.Mathematics.float3 y);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -327,51 +327,51 @@ namespace On.Unity.Mathematics {
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float4 orig_clamp_float4_float4_float4(float4 valueToClamp, float4 lowerBound, float4 upperBound);
+        public delegate global::Unity.Mathematics.float4 orig_clamp_float4_float4_float4(global::Unity.Mathematics.float4 valueToClamp, global::Unity.Mathematics.float4 lowerBound, global::Unity.Mathematics.float4 upperBound);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double4 orig_clamp_double4_double4_double4(double4 valueToClamp, double4 lowerBound, double4 upperBound);
+        public delegate global::Unity.Mathematics.double4 orig_clamp_double4_double4_double4(global::Unity.Mathematics.double4 valueToClamp, global::Unity.Mathematics.double4 lowerBound, global::Unity.Mathematics.double4 upperBound);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int4 orig_clamp_int4_int4_int4(int4 valueToClamp, int4 lowerBound, int4 upperBound);
+        public delegate global::Unity.Mathematics.int4 orig_clamp_int4_int4_int4(global::Unity.Mathematics.int4 valueToClamp, global::Unity.Mathematics.int4 lowerBound, global::Unity.Mathematics.int4 upperBound);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint4 orig_clamp_uint4_uint4_uint4(uint4 valueToClamp, uint4 lowerBound, uint4 upperBound);
+        public delegate global::Unity.Mathematics.uint4 orig_clamp_uint4_uint4_uint4(global::Unity.Mathematics.uint4 valueToClamp, global::Unity.Mathematics.uint4 lowerBound, global::Unity.Mathematics.uint4 upperBound);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float3 orig_clamp_float3_float3_float3(float3 valueToClamp, float3 lowerBound, float3 upperBound);
+        public delegate global::Unity.Mathematics.float3 orig_clamp_float3_float3_float3(global::Unity.Mathematics.float3 valueToClamp, global::Unity.Mathematics.float3 lowerBound, global::Unity.Mathematics.float3 upperBound);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double3 orig_clamp_double3_double3_double3(double3 valueToClamp, double3 lowerBound, double3 upperBound);
+        public delegate global::Unity.Mathematics.double3 orig_clamp_double3_double3_double3(global::Unity.Mathematics.double3 valueToClamp, global::Unity.Mathematics.double3 lowerBound, global::Unity.Mathematics.double3 upperBound);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int3 orig_clamp_int3_int3_int3(int3 valueToClamp, int3 lowerBound, int3 upperBound);
+        public delegate global::Unity.Mathematics.int3 orig_clamp_int3_int3_int3(global::Unity.Mathematics.int3 valueToClamp, global::Unity.Mathematics.int3 lowerBound, global::Unity.Mathematics.int3 upperBound);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint3 orig_clamp_uint3_uint3_uint3(uint3 valueToClamp, uint3 lowerBound, uint3 upperBound);
+        public delegate global::Unity.Mathematics.uint3 orig_clamp_uint3_uint3_uint3(global::Unity.Mathematics.uint3 valueToClamp, global::Unity.Mathematics.uint3 lowerBound, global::Unity.Mathematics.uint3 upperBound);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float2 orig_clamp_float2_float2_float2(float2 valueToClamp, float2 lowerBound, float2 upperBound);
+        public delegate global::Unity.Mathematics.float2 orig_clamp_float2_float2_float2(global::Unity.Mathematics.float2 valueToClamp, global::Unity.Mathematics.float2 lowerBound, global::Unity.Mathematics.float2 upperBound);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double2 orig_clamp_double2_double2_double2(double2 valueToClamp, double2 lowerBound, double2 upperBound);
+        public delegate global::Unity.Mathematics.double2 orig_clamp_double2_double2_double2(global::Unity.Mathematics.double2 valueToClamp, global::Unity.Mathematics.double2 lowerBound, global::Unity.Mathematics.double2 upperBound);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int2 orig_clamp_int2_int2_int2(int2 valueToClamp, int2 lowerBound, int2 upperBound);
+        public delegate global::Unity.Mathematics.int2 orig_clamp_int2_int2_int2(global::Unity.Mathematics.int2 valueToClamp, global::Unity.Mathematics.int2 lowerBound, global::Unity.Mathematics.int2 upperBound);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint2 orig_clamp_uint2_uint2_uint2(uint2 valueToClamp, uint2 lowerBound, uint2 upperBound);
+        public delegate global::Unity.Mathematics.uint2 orig_clamp_uint2_uint2_uint2(global::Unity.Mathematics.uint2 valueToClamp, global::Unity.Mathematics.uint2 lowerBound, global::Unity.Mathematics.uint2 upperBound);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -383,27 +383,27 @@ namespace On.Unity.Mathematics {
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double2 orig_ceil_double2(double2 x);
+        public delegate global::Unity.Mathematics.double2 orig_ceil_double2(global::Unity.Mathematics.double2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float2 orig_ceil_float2(float2 x);
+        public delegate global::Unity.Mathematics.float2 orig_ceil_float2(global::Unity.Mathematics.float2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double3 orig_ceil_double3(double3 x);
+        public delegate global::Unity.Mathematics.double3 orig_ceil_double3(global::Unity.Mathematics.double3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float3 orig_ceil_float3(float3 x);
+        public delegate global::Unity.Mathematics.float3 orig_ceil_float3(global::Unity.Mathematics.float3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate double4 orig_ceil_double4(double4 x);
+        public delegate global::Unity.Mathematics.double4 orig_ceil_double4(global::Unity.Mathematics.double4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float4 orig_ceil_float4(float4 x);
+        public delegate global::Unity.Mathematics.float4 orig_ceil_float4(global::Unity.Mathematics.float4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -415,27 +415,27 @@ namespace On.Unity.Mathematics {
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int4 orig_ceillog2_int4(int4 x);
+        public delegate global::Unity.Mathematics.int4 orig_ceillog2_int4(global::Unity.Mathematics.int4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int4 orig_ceillog2_uint4(uint4 x);
+        public delegate global::Unity.Mathematics.int4 orig_ceillog2_uint4(global::Unity.Mathematics.uint4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int3 orig_ceillog2_int3(int3 x);
+        public delegate global::Unity.Mathematics.int3 orig_ceillog2_int3(global::Unity.Mathematics.int3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int3 orig_ceillog2_uint3(uint3 x);
+        public delegate global::Unity.Mathematics.int3 orig_ceillog2_uint3(global::Unity.Mathematics.uint3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int2 orig_ceillog2_int2(int2 x);
+        public delegate global::Unity.Mathematics.int2 orig_ceillog2_int2(global::Unity.Mathematics.int2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int2 orig_ceillog2_uint2(uint2 x);
+        public delegate global::Unity.Mathematics.int2 orig_ceillog2_uint2(global::Unity.Mathematics.uint2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -455,103 +455,103 @@ namespace On.Unity.Mathematics {
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int4 orig_ceilpow2_int4(int4 x);
+        public delegate global::Unity.Mathematics.int4 orig_ceilpow2_int4(global::Unity.Mathematics.int4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint4 orig_ceilpow2_uint4(uint4 x);
+        public delegate global::Unity.Mathematics.uint4 orig_ceilpow2_uint4(global::Unity.Mathematics.uint4 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int3 orig_ceilpow2_int3(int3 x);
+        public delegate global::Unity.Mathematics.int3 orig_ceilpow2_int3(global::Unity.Mathematics.int3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint3 orig_ceilpow2_uint3(uint3 x);
+        public delegate global::Unity.Mathematics.uint3 orig_ceilpow2_uint3(global::Unity.Mathematics.uint3 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int2 orig_ceilpow2_int2(int2 x);
+        public delegate global::Unity.Mathematics.int2 orig_ceilpow2_int2(global::Unity.Mathematics.int2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint2 orig_ceilpow2_uint2(uint2 x);
+        public delegate global::Unity.Mathematics.uint2 orig_ceilpow2_uint2(global::Unity.Mathematics.uint2 x);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool4x4 orig_bool4x4_bool4_bool4_bool4_bool4(bool4 c0, bool4 c1, bool4 c2, bool4 c3);
+        public delegate global::Unity.Mathematics.bool4x4 orig_bool4x4_bool4_bool4_bool4_bool4(global::Unity.Mathematics.bool4 c0, global::Unity.Mathematics.bool4 c1, global::Unity.Mathematics.bool4 c2, global::Unity.Mathematics.bool4 c3);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool4x3 orig_bool4x3_bool4_bool4_bool4(bool4 c0, bool4 c1, bool4 c2);
+        public delegate global::Unity.Mathematics.bool4x3 orig_bool4x3_bool4_bool4_bool4(global::Unity.Mathematics.bool4 c0, global::Unity.Mathematics.bool4 c1, global::Unity.Mathematics.bool4 c2);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool4x2 orig_bool4x2_bool4_bool4(bool4 c0, bool4 c1);
+        public delegate global::Unity.Mathematics.bool4x2 orig_bool4x2_bool4_bool4(global::Unity.Mathematics.bool4 c0, global::Unity.Mathematics.bool4 c1);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool3x4 orig_bool3x4_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool(bool m00, bool m01, bool m02, bool m03, bool m10, bool m11, bool m12, bool m13, bool m20, bool m21, bool m22, bool m23);
+        public delegate global::Unity.Mathematics.bool3x4 orig_bool3x4_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool(bool m00, bool m01, bool m02, bool m03, bool m10, bool m11, bool m12, bool m13, bool m20, bool m21, bool m22, bool m23);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool4x4 orig_bool4x4_bool(bool v);
+        public delegate global::Unity.Mathematics.bool4x4 orig_bool4x4_bool(bool v);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool4x3 orig_bool4x3_bool(bool v);
+        public delegate global::Unity.Mathematics.bool4x3 orig_bool4x3_bool(bool v);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool4x2 orig_bool4x2_bool(bool v);
+        public delegate global::Unity.Mathematics.bool4x2 orig_bool4x2_bool(bool v);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool4x4 orig_bool4x4_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool(bool m00, bool m01, bool m02, bool m03, bool m10, bool m11, bool m12, bool m13, bool m20, bool m21, bool m22, bool m23, bool m30, bool m31, bool m32, bool m33);
+        public delegate global::Unity.Mathematics.bool4x4 orig_bool4x4_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool(bool m00, bool m01, bool m02, bool m03, bool m10, bool m11, bool m12, bool m13, bool m20, bool m21, bool m22, bool m23, bool m30, bool m31, bool m32, bool m33);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool4x3 orig_bool4x3_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool(bool m00, bool m01, bool m02, bool m10, bool m11, bool m12, bool m20, bool m21, bool m22, bool m30, bool m31, bool m32);
+        public delegate global::Unity.Mathematics.bool4x3 orig_bool4x3_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool_bool(bool m00, bool m01, bool m02, bool m10, bool m11, bool m12, bool m20, bool m21, bool m22, bool m30, bool m31, bool m32);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool4x2 orig_bool4x2_bool_bool_bool_bool_bool_bool_bool_bool(bool m00, bool m01, bool m10, bool m11, bool m20, bool m21, bool m30, bool m31);
+        public delegate global::Unity.Mathematics.bool4x2 orig_bool4x2_bool_bool_bool_bool_bool_bool_bool_bool(bool m00, bool m01, bool m10, bool m11, bool m20, bool m21, bool m30, bool m31);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool4 orig_bool4_bool_bool_bool_bool(bool x, bool y, bool z, bool w);
+        public delegate global::Unity.Mathematics.bool4 orig_bool4_bool_bool_bool_bool(bool x, bool y, bool z, bool w);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool4 orig_bool4_bool(bool v);
+        public delegate global::Unity.Mathematics.bool4 orig_bool4_bool(bool v);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool4 orig_bool4_bool3_bool(bool3 xyz, bool w);
+        public delegate global::Unity.Mathematics.bool4 orig_bool4_bool3_bool(global::Unity.Mathematics.bool3 xyz, bool w);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool4 orig_bool4_bool_bool3(bool x, bool3 yzw);
+        public delegate global::Unity.Mathematics.bool4 orig_bool4_bool_bool3(bool x, global::Unity.Mathematics.bool3 yzw);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool4 orig_bool4_bool2_bool_bool(bool2 xy, bool z, bool w);
+        public delegate global::Unity.Mathematics.bool4 orig_bool4_bool2_bool_bool(global::Unity.Mathematics.bool2 xy, bool z, bool w);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool4 orig_bool4_bool_bool_bool2(bool x, bool y, bool2 zw);
+        public delegate global::Unity.Mathematics.bool4 orig_bool4_bool_bool_bool2(bool x, bool y, global::Unity.Mathematics.bool2 zw);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool4 orig_bool4_bool_bool2_bool(bool x, bool2 yz, bool w);
+        public delegate global::Unity.Mathematics.bool4 orig_bool4_bool_bool2_bool(bool x, global::Unity.Mathematics.bool2 yz, bool w);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool4 orig_bool4_bool2_bool2(bool2 xy, bool2 zw);
+        public delegate global::Unity.Mathematics.bool4 orig_bool4_bool2_bool2(global::Unity.Mathematics.bool2 xy, global::Unity.Mathematics.bool2 zw);
 
         /// <summary>Invokes the original method without any modifications.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool4 orig_bool4_bool4(bool4 xyzw);
+        public delegate global::Unity.Mathematics.bool4 orig_bool4_bool4(global::Unity.Mathematics.bool4 xyzw);
     }
 
 }

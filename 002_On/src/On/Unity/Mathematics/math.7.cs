@@ -28,14 +28,14 @@ public static partial class math
             // The global:: prefix is required here. This file is in namespace
             // On.Unity.Mathematics, so a bare Unity.Mathematics.math would bind to this hook
             // class, not the engine class, and the reflection lookup would search the wrong type.
-            HookEndpointManager.Add<hook_float2x4_bool2x4>(typeof(global::Unity.Mathematics.math).GetMethod("float2x4", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(bool2x4) }, null), value);
+            HookEndpointManager.Add<hook_float2x4_bool2x4>(typeof(global::Unity.Mathematics.math).GetMethod("float2x4", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.bool2x4) }, null), value);
         }
         remove
         {
             // Remove repeats the exact lookup from add so that both resolve to the same method. If
             // the name, flags or type array ever differ between the two accessors, removal targets
             // a different method and the hook stays attached.
-            HookEndpointManager.Remove<hook_float2x4_bool2x4>(typeof(global::Unity.Mathematics.math).GetMethod("float2x4", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(bool2x4) }, null), value);
+            HookEndpointManager.Remove<hook_float2x4_bool2x4>(typeof(global::Unity.Mathematics.math).GetMethod("float2x4", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.bool2x4) }, null), value);
         }
     }
 
@@ -62,11 +62,11 @@ public static partial class math
     {
         add
         {
-            HookEndpointManager.Add<hook_float2x4_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("float2x4", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(int2x4) }, null), value);
+            HookEndpointManager.Add<hook_float2x4_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("float2x4", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.int2x4) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_float2x4_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("float2x4", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(int2x4) }, null), value);
+            HookEndpointManager.Remove<hook_float2x4_int2x4>(typeof(global::Unity.Mathematics.math).GetMethod("float2x4", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.int2x4) }, null), value);
         }
     }
 
@@ -110,11 +110,11 @@ public static partial class math
     {
         add
         {
-            HookEndpointManager.Add<hook_float2x4_double2x4>(typeof(global::Unity.Mathematics.math).GetMethod("float2x4", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(double2x4) }, null), value);
+            HookEndpointManager.Add<hook_float2x4_double2x4>(typeof(global::Unity.Mathematics.math).GetMethod("float2x4", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.double2x4) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_float2x4_double2x4>(typeof(global::Unity.Mathematics.math).GetMethod("float2x4", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(double2x4) }, null), value);
+            HookEndpointManager.Remove<hook_float2x4_double2x4>(typeof(global::Unity.Mathematics.math).GetMethod("float2x4", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.double2x4) }, null), value);
         }
     }
 
@@ -192,11 +192,11 @@ public static partial class math
     {
         add
         {
-            HookEndpointManager.Add<hook_float3_float_float2>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(float), typeof(float2) }, null), value);
+            HookEndpointManager.Add<hook_float3_float_float2>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(float), typeof(global::Unity.Mathematics.float2) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_float3_float_float2>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(float), typeof(float2) }, null), value);
+            HookEndpointManager.Remove<hook_float3_float_float2>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(float), typeof(global::Unity.Mathematics.float2) }, null), value);
         }
     }
 
@@ -204,11 +204,11 @@ public static partial class math
     {
         add
         {
-            HookEndpointManager.Add<hook_float3_float2_float>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(float2), typeof(float) }, null), value);
+            HookEndpointManager.Add<hook_float3_float2_float>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(global::Unity.Mathematics.float2), typeof(float) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_float3_float2_float>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(float2), typeof(float) }, null), value);
+            HookEndpointManager.Remove<hook_float3_float2_float>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2] { typeof(global::Unity.Mathematics.float2), typeof(float) }, null), value);
         }
     }
 
@@ -221,11 +221,11 @@ public static partial class math
     {
         add
         {
-            HookEndpointManager.Add<hook_float3_float3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(float3) }, null), value);
+            HookEndpointManager.Add<hook_float3_float3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.float3) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_float3_float3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(float3) }, null), value);
+            HookEndpointManager.Remove<hook_float3_float3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.float3) }, null), value);
         }
     }
 
@@ -262,11 +262,11 @@ public static partial class math
     {
         add
         {
-            HookEndpointManager.Add<hook_float3_bool3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(bool3) }, null), value);
+            HookEndpointManager.Add<hook_float3_bool3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.bool3) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_float3_bool3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(bool3) }, null), value);
+            HookEndpointManager.Remove<hook_float3_bool3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.bool3) }, null), value);
         }
     }
 
@@ -286,11 +286,11 @@ public static partial class math
     {
         add
         {
-            HookEndpointManager.Add<hook_float3_int3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(int3) }, null), value);
+            HookEndpointManager.Add<hook_float3_int3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.int3) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_float3_int3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(int3) }, null), value);
+            HookEndpointManager.Remove<hook_float3_int3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.int3) }, null), value);
         }
     }
 
@@ -310,11 +310,11 @@ public static partial class math
     {
         add
         {
-            HookEndpointManager.Add<hook_float3_uint3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(uint3) }, null), value);
+            HookEndpointManager.Add<hook_float3_uint3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.uint3) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_float3_uint3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(uint3) }, null), value);
+            HookEndpointManager.Remove<hook_float3_uint3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.uint3) }, null), value);
         }
     }
 
@@ -322,11 +322,11 @@ public static partial class math
     {
         add
         {
-            HookEndpointManager.Add<hook_float3_half>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(half) }, null), value);
+            HookEndpointManager.Add<hook_float3_half>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.half) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_float3_half>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(half) }, null), value);
+            HookEndpointManager.Remove<hook_float3_half>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.half) }, null), value);
         }
     }
 
@@ -334,11 +334,11 @@ public static partial class math
     {
         add
         {
-            HookEndpointManager.Add<hook_float3_half3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(half3) }, null), value);
+            HookEndpointManager.Add<hook_float3_half3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.half3) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_float3_half3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(half3) }, null), value);
+            HookEndpointManager.Remove<hook_float3_half3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.half3) }, null), value);
         }
     }
 
@@ -358,11 +358,11 @@ public static partial class math
     {
         add
         {
-            HookEndpointManager.Add<hook_float3_double3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(double3) }, null), value);
+            HookEndpointManager.Add<hook_float3_double3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.double3) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_float3_double3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(double3) }, null), value);
+            HookEndpointManager.Remove<hook_float3_double3>(typeof(global::Unity.Mathematics.math).GetMethod("float3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.double3) }, null), value);
         }
     }
 
@@ -374,11 +374,11 @@ public static partial class math
     {
         add
         {
-            HookEndpointManager.Add<hook_hash_float3>(typeof(global::Unity.Mathematics.math).GetMethod("hash", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(float3) }, null), value);
+            HookEndpointManager.Add<hook_hash_float3>(typeof(global::Unity.Mathematics.math).GetMethod("hash", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.float3) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_hash_float3>(typeof(global::Unity.Mathematics.math).GetMethod("hash", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(float3) }, null), value);
+            HookEndpointManager.Remove<hook_hash_float3>(typeof(global::Unity.Mathematics.math).GetMethod("hash", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.float3) }, null), value);
         }
     }
 
@@ -386,11 +386,11 @@ public static partial class math
     {
         add
         {
-            HookEndpointManager.Add<hook_hashwide_float3>(typeof(global::Unity.Mathematics.math).GetMethod("hashwide", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(float3) }, null), value);
+            HookEndpointManager.Add<hook_hashwide_float3>(typeof(global::Unity.Mathematics.math).GetMethod("hashwide", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.float3) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_hashwide_float3>(typeof(global::Unity.Mathematics.math).GetMethod("hashwide", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(float3) }, null), value);
+            HookEndpointManager.Remove<hook_hashwide_float3>(typeof(global::Unity.Mathematics.math).GetMethod("hashwide", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Unity.Mathematics.float3) }, null), value);
         }
     }
 
@@ -403,8 +403,8 @@ public static partial class math
             // short math.ShuffleComponent would look in the hook class instead.
             HookEndpointManager.Add<hook_shuffle_float3_float3_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
             {
-                typeof(float3),
-                typeof(float3),
+                typeof(global::Unity.Mathematics.float3),
+                typeof(global::Unity.Mathematics.float3),
                 typeof(global::Unity.Mathematics.math.ShuffleComponent)
             }, null), value);
         }
@@ -412,8 +412,8 @@ public static partial class math
         {
             HookEndpointManager.Remove<hook_shuffle_float3_float3_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
             {
-                typeof(float3),
-                typeof(float3),
+                typeof(global::Unity.Mathematics.float3),
+                typeof(global::Unity.Mathematics.float3),
                 typeof(global::Unity.Mathematics.math.ShuffleComponent)
             }, null), value);
         }
@@ -428,8 +428,8 @@ public static partial class math
             // equal the number of initializer entries, or the code does not compile.
             HookEndpointManager.Add<hook_shuffle_float3_float3_ShuffleComponent_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
             {
-                typeof(float3),
-                typeof(float3),
+                typeof(global::Unity.Mathematics.float3),
+                typeof(global::Unity.Mathematics.float3),
                 typeof(global::Unity.Mathematics.math.ShuffleComponent),
                 typeof(global::Unity.Mathematics.math.ShuffleComponent)
             }, null), value);
@@ -438,8 +438,8 @@ public static partial class math
         {
             HookEndpointManager.Remove<hook_shuffle_float3_float3_ShuffleComponent_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
             {
-                typeof(float3),
-                typeof(float3),
+                typeof(global::Unity.Mathematics.float3),
+                typeof(global::Unity.Mathematics.float3),
                 typeof(global::Unity.Mathematics.math.ShuffleComponent),
                 typeof(global::Unity.Mathematics.math.ShuffleComponent)
             }, null), value);
@@ -457,8 +457,8 @@ public static partial class math
         {
             HookEndpointManager.Add<hook_shuffle_float3_float3_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[5]
             {
-                typeof(float3),
-                typeof(float3),
+                typeof(global::Unity.Mathematics.float3),
+                typeof(global::Unity.Mathematics.float3),
                 typeof(global::Unity.Mathematics.math.ShuffleComponent),
                 typeof(global::Unity.Mathematics.math.ShuffleComponent),
                 typeof(global::Unity.Mathematics.math.ShuffleComponent)
@@ -468,8 +468,8 @@ public static partial class math
         {
             HookEndpointManager.Remove<hook_shuffle_float3_float3_ShuffleComponent_ShuffleComponent_ShuffleComponent>(typeof(global::Unity.Mathematics.math).GetMethod("shuffle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[5]
             {
-                typeof(float3),
-                typeof(float3),
+                typeof(global::Unity.Mathematics.float3),
+                typeof(global::Unity.Mathematics.float3),
                 typeof(global::Unity.Mathematics.math.ShuffleComponent),
                 typeof(global::Unity.Mathematics.math.ShuffleComponent),
                 typeof(global::Unity.Mathematics.math.ShuffleComponent)

@@ -38,14 +38,14 @@ namespace On.Unity.Mathematics {
                 // (uint4, uint4), so the handler is attached to that overload alone. Reflection
                 // returns null when no constructor matches those types exactly, and then no valid
                 // target method reaches HookEndpointManager.
-                HookEndpointManager.Add<hook_ctor_uint4_uint4>((global::System.Reflection.MethodBase)typeof(global::Unity.Mathematics.uint4x2).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(uint4),typeof(uint4)}, null), (global::System.Delegate)value);
+                HookEndpointManager.Add<hook_ctor_uint4_uint4>((global::System.Reflection.MethodBase)typeof(global::Unity.Mathematics.uint4x2).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::Unity.Mathematics.uint4),typeof(global::Unity.Mathematics.uint4)}, null), (global::System.Delegate)value);
             }
             // A remove that matches no earlier add leaves the existing hooks in place.
             remove {
                 // Removal resolves the same constructor the same way as add and must receive the
                 // very delegate instance that was added. A new lambda with the same body is a
                 // different delegate and does not detach the earlier one.
-                HookEndpointManager.Remove<hook_ctor_uint4_uint4>((global::System.Reflection.MethodBase)typeof(global::Unity.Mathematics.uint4x2).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(uint4),typeof(uint4)}, null), (global::System.Delegate)value);
+                HookEndpointManager.Remove<hook_ctor_uint4_uint4>((global::System.Reflection.MethodBase)typeof(global::Unity.Mathematics.uint4x2).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::Unity.Mathematics.uint4),typeof(global::Unity.Mathematics.uint4)}, null), (global::System.Delegate)value);
             }
         }
 

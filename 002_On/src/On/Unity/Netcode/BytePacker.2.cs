@@ -28,42 +28,42 @@ namespace On.Unity.Netcode { // BytePacker
 		/// without calling orig skips the write entirely. Calling orig with altered arguments
 		/// writes the altered values instead.
 		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_bool(CPB.orig_WriteValuePacked_FastBufferWriter_bool orig, FastBufferWriter writer, bool value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_byte(CPB.orig_WriteValuePacked_FastBufferWriter_byte orig, FastBufferWriter writer, byte value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_char(CPB.orig_WriteValuePacked_FastBufferWriter_char orig, FastBufferWriter writer, char c);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_bool(CPB.orig_WriteValuePacked_FastBufferWriter_bool orig, global::Unity.Netcode.FastBufferWriter writer, bool value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_byte(CPB.orig_WriteValuePacked_FastBufferWriter_byte orig, global::Unity.Netcode.FastBufferWriter writer, byte value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_char(CPB.orig_WriteValuePacked_FastBufferWriter_char orig, global::Unity.Netcode.FastBufferWriter writer, char c);
 		/// <summary>
 		/// Hook delegates are hidden from editor completion by EditorBrowsable(Never). The events
 		/// that use them stay visible, so handlers are normally written as lambdas against the
 		/// event rather than by naming these types.
 		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_Color(CPB.orig_WriteValuePacked_FastBufferWriter_Color orig, FastBufferWriter writer, Color color);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_Color32(CPB.orig_WriteValuePacked_FastBufferWriter_Color32 orig, FastBufferWriter writer, Color32 color);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_double(CPB.orig_WriteValuePacked_FastBufferWriter_double orig, FastBufferWriter writer, double value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_float(CPB.orig_WriteValuePacked_FastBufferWriter_float orig, FastBufferWriter writer, float value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_int(CPB.orig_WriteValuePacked_FastBufferWriter_int orig, FastBufferWriter writer, int value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_long(CPB.orig_WriteValuePacked_FastBufferWriter_long orig, FastBufferWriter writer, long value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_Quaternion(CPB.orig_WriteValuePacked_FastBufferWriter_Quaternion orig, FastBufferWriter writer, Quaternion rotation);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_Ray(CPB.orig_WriteValuePacked_FastBufferWriter_Ray orig, FastBufferWriter writer, Ray ray);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_Ray2D(CPB.orig_WriteValuePacked_FastBufferWriter_Ray2D orig, FastBufferWriter writer, Ray2D ray2d);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_sbyte(CPB.orig_WriteValuePacked_FastBufferWriter_sbyte orig, FastBufferWriter writer, sbyte value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_short(CPB.orig_WriteValuePacked_FastBufferWriter_short orig, FastBufferWriter writer, short value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_string(CPB.orig_WriteValuePacked_FastBufferWriter_string orig, FastBufferWriter writer, string s);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_uint(CPB.orig_WriteValuePacked_FastBufferWriter_uint orig, FastBufferWriter writer, uint value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_ulong(CPB.orig_WriteValuePacked_FastBufferWriter_ulong orig, FastBufferWriter writer, ulong value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_ushort(CPB.orig_WriteValuePacked_FastBufferWriter_ushort orig, FastBufferWriter writer, ushort value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_Vector2(CPB.orig_WriteValuePacked_FastBufferWriter_Vector2 orig, FastBufferWriter writer, Vector2 vector2);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_Vector3(CPB.orig_WriteValuePacked_FastBufferWriter_Vector3 orig, FastBufferWriter writer, Vector3 vector3);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_Vector4(CPB.orig_WriteValuePacked_FastBufferWriter_Vector4 orig, FastBufferWriter writer, Vector4 vector4);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_Color(CPB.orig_WriteValuePacked_FastBufferWriter_Color orig, global::Unity.Netcode.FastBufferWriter writer, Color color);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_Color32(CPB.orig_WriteValuePacked_FastBufferWriter_Color32 orig, global::Unity.Netcode.FastBufferWriter writer, Color32 color);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_double(CPB.orig_WriteValuePacked_FastBufferWriter_double orig, global::Unity.Netcode.FastBufferWriter writer, double value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_float(CPB.orig_WriteValuePacked_FastBufferWriter_float orig, global::Unity.Netcode.FastBufferWriter writer, float value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_int(CPB.orig_WriteValuePacked_FastBufferWriter_int orig, global::Unity.Netcode.FastBufferWriter writer, int value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_long(CPB.orig_WriteValuePacked_FastBufferWriter_long orig, global::Unity.Netcode.FastBufferWriter writer, long value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_Quaternion(CPB.orig_WriteValuePacked_FastBufferWriter_Quaternion orig, global::Unity.Netcode.FastBufferWriter writer, Quaternion rotation);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_Ray(CPB.orig_WriteValuePacked_FastBufferWriter_Ray orig, global::Unity.Netcode.FastBufferWriter writer, Ray ray);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_Ray2D(CPB.orig_WriteValuePacked_FastBufferWriter_Ray2D orig, global::Unity.Netcode.FastBufferWriter writer, Ray2D ray2d);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_sbyte(CPB.orig_WriteValuePacked_FastBufferWriter_sbyte orig, global::Unity.Netcode.FastBufferWriter writer, sbyte value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_short(CPB.orig_WriteValuePacked_FastBufferWriter_short orig, global::Unity.Netcode.FastBufferWriter writer, short value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_string(CPB.orig_WriteValuePacked_FastBufferWriter_string orig, global::Unity.Netcode.FastBufferWriter writer, string s);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_uint(CPB.orig_WriteValuePacked_FastBufferWriter_uint orig, global::Unity.Netcode.FastBufferWriter writer, uint value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_ulong(CPB.orig_WriteValuePacked_FastBufferWriter_ulong orig, global::Unity.Netcode.FastBufferWriter writer, ulong value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_ushort(CPB.orig_WriteValuePacked_FastBufferWriter_ushort orig, global::Unity.Netcode.FastBufferWriter writer, ushort value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_Vector2(CPB.orig_WriteValuePacked_FastBufferWriter_Vector2 orig, global::Unity.Netcode.FastBufferWriter writer, Vector2 vector2);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_Vector3(CPB.orig_WriteValuePacked_FastBufferWriter_Vector3 orig, global::Unity.Netcode.FastBufferWriter writer, Vector3 vector3);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValuePacked_FastBufferWriter_Vector4(CPB.orig_WriteValuePacked_FastBufferWriter_Vector4 orig, global::Unity.Netcode.FastBufferWriter writer, Vector4 vector4);
 		/// <summary>
 		/// Bit-packed hook delegates exist only for the six integer widths short, ushort, int,
 		/// uint, long and ulong. No other value type here has a WriteValueBitPacked hook point.
 		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValueBitPacked_FastBufferWriter_short(CPB.orig_WriteValueBitPacked_FastBufferWriter_short orig, FastBufferWriter writer, short value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValueBitPacked_FastBufferWriter_ushort(CPB.orig_WriteValueBitPacked_FastBufferWriter_ushort orig, FastBufferWriter writer, ushort value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValueBitPacked_FastBufferWriter_int(CPB.orig_WriteValueBitPacked_FastBufferWriter_int orig, FastBufferWriter writer, int value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValueBitPacked_FastBufferWriter_uint(CPB.orig_WriteValueBitPacked_FastBufferWriter_uint orig, FastBufferWriter writer, uint value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValueBitPacked_FastBufferWriter_long(CPB.orig_WriteValueBitPacked_FastBufferWriter_long orig, FastBufferWriter writer, long value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValueBitPacked_FastBufferWriter_ulong(CPB.orig_WriteValueBitPacked_FastBufferWriter_ulong orig, FastBufferWriter writer, ulong value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValueBitPacked_FastBufferWriter_short(CPB.orig_WriteValueBitPacked_FastBufferWriter_short orig, global::Unity.Netcode.FastBufferWriter writer, short value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValueBitPacked_FastBufferWriter_ushort(CPB.orig_WriteValueBitPacked_FastBufferWriter_ushort orig, global::Unity.Netcode.FastBufferWriter writer, ushort value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValueBitPacked_FastBufferWriter_int(CPB.orig_WriteValueBitPacked_FastBufferWriter_int orig, global::Unity.Netcode.FastBufferWriter writer, int value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValueBitPacked_FastBufferWriter_uint(CPB.orig_WriteValueBitPacked_FastBufferWriter_uint orig, global::Unity.Netcode.FastBufferWriter writer, uint value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValueBitPacked_FastBufferWriter_long(CPB.orig_WriteValueBitPacked_FastBufferWriter_long orig, global::Unity.Netcode.FastBufferWriter writer, long value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_WriteValueBitPacked_FastBufferWriter_ulong(CPB.orig_WriteValueBitPacked_FastBufferWriter_ulong orig, global::Unity.Netcode.FastBufferWriter writer, ulong value);
 
 		/// <summary>
 		/// These are the signatures of the original methods as a hook sees them: no orig parameter,
@@ -71,38 +71,38 @@ namespace On.Unity.Netcode { // BytePacker
 		/// names its orig through the CPB alias, which refers back to this class. Renaming or
 		/// reshaping a delegate here breaks the hook_ delegate that uses it.
 		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValueBitPacked_FastBufferWriter_int(FastBufferWriter writer, int value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValueBitPacked_FastBufferWriter_long(FastBufferWriter writer, long value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValueBitPacked_FastBufferWriter_short(FastBufferWriter writer, short value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValueBitPacked_FastBufferWriter_uint(FastBufferWriter writer, uint value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValueBitPacked_FastBufferWriter_ulong(FastBufferWriter writer, ulong value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValueBitPacked_FastBufferWriter_ushort(FastBufferWriter writer, ushort value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValueBitPacked_FastBufferWriter_int(global::Unity.Netcode.FastBufferWriter writer, int value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValueBitPacked_FastBufferWriter_long(global::Unity.Netcode.FastBufferWriter writer, long value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValueBitPacked_FastBufferWriter_short(global::Unity.Netcode.FastBufferWriter writer, short value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValueBitPacked_FastBufferWriter_uint(global::Unity.Netcode.FastBufferWriter writer, uint value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValueBitPacked_FastBufferWriter_ulong(global::Unity.Netcode.FastBufferWriter writer, ulong value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValueBitPacked_FastBufferWriter_ushort(global::Unity.Netcode.FastBufferWriter writer, ushort value);
 		/// <summary>
 		/// The orig delegates for the Unity struct types take those structs by value. Changing a
 		/// field of the struct inside a hook affects what is written only if the changed struct is
 		/// the one passed to orig.
 		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_Color(FastBufferWriter writer, Color color);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_Color32(FastBufferWriter writer, Color32 color);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_Quaternion(FastBufferWriter writer, Quaternion rotation);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_Ray(FastBufferWriter writer, Ray ray);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_Ray2D(FastBufferWriter writer, Ray2D ray2d);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_Vector2(FastBufferWriter writer, Vector2 vector2);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_Vector3(FastBufferWriter writer, Vector3 vector3);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_Vector4(FastBufferWriter writer, Vector4 vector4);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_bool(FastBufferWriter writer, bool value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_byte(FastBufferWriter writer, byte value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_char(FastBufferWriter writer, char c);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_double(FastBufferWriter writer, double value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_float(FastBufferWriter writer, float value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_int(FastBufferWriter writer, int value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_long(FastBufferWriter writer, long value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_sbyte(FastBufferWriter writer, sbyte value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_short(FastBufferWriter writer, short value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_string(FastBufferWriter writer, string s);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_uint(FastBufferWriter writer, uint value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_ulong(FastBufferWriter writer, ulong value);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_ushort(FastBufferWriter writer, ushort value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_Color(global::Unity.Netcode.FastBufferWriter writer, Color color);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_Color32(global::Unity.Netcode.FastBufferWriter writer, Color32 color);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_Quaternion(global::Unity.Netcode.FastBufferWriter writer, Quaternion rotation);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_Ray(global::Unity.Netcode.FastBufferWriter writer, Ray ray);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_Ray2D(global::Unity.Netcode.FastBufferWriter writer, Ray2D ray2d);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_Vector2(global::Unity.Netcode.FastBufferWriter writer, Vector2 vector2);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_Vector3(global::Unity.Netcode.FastBufferWriter writer, Vector3 vector3);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_Vector4(global::Unity.Netcode.FastBufferWriter writer, Vector4 vector4);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_bool(global::Unity.Netcode.FastBufferWriter writer, bool value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_byte(global::Unity.Netcode.FastBufferWriter writer, byte value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_char(global::Unity.Netcode.FastBufferWriter writer, char c);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_double(global::Unity.Netcode.FastBufferWriter writer, double value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_float(global::Unity.Netcode.FastBufferWriter writer, float value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_int(global::Unity.Netcode.FastBufferWriter writer, int value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_long(global::Unity.Netcode.FastBufferWriter writer, long value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_sbyte(global::Unity.Netcode.FastBufferWriter writer, sbyte value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_short(global::Unity.Netcode.FastBufferWriter writer, short value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_string(global::Unity.Netcode.FastBufferWriter writer, string s);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_uint(global::Unity.Netcode.FastBufferWriter writer, uint value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_ulong(global::Unity.Netcode.FastBufferWriter writer, ulong value);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_WriteValuePacked_FastBufferWriter_ushort(global::Unity.Netcode.FastBufferWriter writer, ushort value);
 
 		/// <summary>
 		/// Subscribing with += installs a detour on WriteValuePacked(FastBufferWriter, bool)

@@ -26,11 +26,11 @@ public static class CustomMessagingManager
         /// invocation is not supported on all runtimes, so hooks on them may never run.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.Netcode.CustomMessagingManager.HandleNamedMessageDelegate self, ulong senderClientId, FastBufferReader messagePayload, AsyncCallback callback, object @object);
+        public delegate global::System.IAsyncResult orig_BeginInvoke(global::Unity.Netcode.CustomMessagingManager.HandleNamedMessageDelegate self, ulong senderClientId, global::Unity.Netcode.FastBufferReader messagePayload, AsyncCallback callback, object @object);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_EndInvoke(global::Unity.Netcode.CustomMessagingManager.HandleNamedMessageDelegate self, IAsyncResult result);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::Unity.Netcode.CustomMessagingManager.HandleNamedMessageDelegate self, ulong senderClientId, FastBufferReader messagePayload);
+        public delegate void orig_Invoke(global::Unity.Netcode.CustomMessagingManager.HandleNamedMessageDelegate self, ulong senderClientId, global::Unity.Netcode.FastBufferReader messagePayload);
         /// <summary>
         /// The delegate constructor receives the target object and a raw method pointer as IntPtr
         /// rather than a MethodInfo, so a hook here sees the unresolved function pointer.
@@ -38,11 +38,11 @@ public static class CustomMessagingManager
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Unity.Netcode.CustomMessagingManager.HandleNamedMessageDelegate self, object @object, IntPtr method);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.Netcode.CustomMessagingManager.HandleNamedMessageDelegate self, ulong senderClientId, FastBufferReader messagePayload, AsyncCallback callback, object @object);
+        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.Netcode.CustomMessagingManager.HandleNamedMessageDelegate self, ulong senderClientId, global::Unity.Netcode.FastBufferReader messagePayload, AsyncCallback callback, object @object);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Unity.Netcode.CustomMessagingManager.HandleNamedMessageDelegate self, IAsyncResult result);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::Unity.Netcode.CustomMessagingManager.HandleNamedMessageDelegate self, ulong senderClientId, FastBufferReader messagePayload);
+        public delegate void hook_Invoke(orig_Invoke orig, global::Unity.Netcode.CustomMessagingManager.HandleNamedMessageDelegate self, ulong senderClientId, global::Unity.Netcode.FastBufferReader messagePayload);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Unity.Netcode.CustomMessagingManager.HandleNamedMessageDelegate self, object @object, IntPtr method);
     }
@@ -117,7 +117,7 @@ public static class CustomMessagingManager
     /// instance created.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Unity.Netcode.CustomMessagingManager self, NetworkManager networkManager);
+    public delegate void orig_ctor(global::Unity.Netcode.CustomMessagingManager self, global::Unity.Netcode.NetworkManager networkManager);
 
     /// <summary>
     /// Hooks below take the same parameters as the orig_ delegate above them, in the same order.
@@ -155,5 +155,5 @@ public static class CustomMessagingManager
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_UnregisterNamedMessageHandler(orig_UnregisterNamedMessageHandler orig, global::Unity.Netcode.CustomMessagingManager self, string name);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Unity.Netcode.CustomMessagingManager self, NetworkManager networkManager);
+    public delegate void hook_ctor(orig_ctor orig, global::Unity.Netcode.CustomMessagingManager self, global::Unity.Netcode.NetworkManager networkManager);
 }

@@ -56,9 +56,9 @@ namespace On.Unity.Netcode {
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate FastBufferWriter orig___beginSendServerRpc(global::Unity.Netcode.NetworkBehaviour self, uint rpcMethodId, global::Unity.Netcode.ServerRpcParams serverRpcParams, global::Unity.Netcode.RpcDelivery rpcDelivery);
+        public delegate global::Unity.Netcode.FastBufferWriter orig___beginSendServerRpc(global::Unity.Netcode.NetworkBehaviour self, uint rpcMethodId, global::Unity.Netcode.ServerRpcParams serverRpcParams, global::Unity.Netcode.RpcDelivery rpcDelivery);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate FastBufferWriter hook___beginSendServerRpc(orig___beginSendServerRpc orig, global::Unity.Netcode.NetworkBehaviour self, uint rpcMethodId, global::Unity.Netcode.ServerRpcParams serverRpcParams, global::Unity.Netcode.RpcDelivery rpcDelivery);
+        public delegate global::Unity.Netcode.FastBufferWriter hook___beginSendServerRpc(orig___beginSendServerRpc orig, global::Unity.Netcode.NetworkBehaviour self, uint rpcMethodId, global::Unity.Netcode.ServerRpcParams serverRpcParams, global::Unity.Netcode.RpcDelivery rpcDelivery);
         public static event hook___beginSendServerRpc __beginSendServerRpc {
             // Matched on (uint, ServerRpcParams, RpcDelivery) by value. The FastBufferWriter the
             // handler returns is what the caller goes on to use, in place of the one orig would
@@ -84,9 +84,9 @@ namespace On.Unity.Netcode {
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate FastBufferWriter orig___beginSendClientRpc(global::Unity.Netcode.NetworkBehaviour self, uint rpcMethodId, global::Unity.Netcode.ClientRpcParams clientRpcParams, global::Unity.Netcode.RpcDelivery rpcDelivery);
+        public delegate global::Unity.Netcode.FastBufferWriter orig___beginSendClientRpc(global::Unity.Netcode.NetworkBehaviour self, uint rpcMethodId, global::Unity.Netcode.ClientRpcParams clientRpcParams, global::Unity.Netcode.RpcDelivery rpcDelivery);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate FastBufferWriter hook___beginSendClientRpc(orig___beginSendClientRpc orig, global::Unity.Netcode.NetworkBehaviour self, uint rpcMethodId, global::Unity.Netcode.ClientRpcParams clientRpcParams, global::Unity.Netcode.RpcDelivery rpcDelivery);
+        public delegate global::Unity.Netcode.FastBufferWriter hook___beginSendClientRpc(orig___beginSendClientRpc orig, global::Unity.Netcode.NetworkBehaviour self, uint rpcMethodId, global::Unity.Netcode.ClientRpcParams clientRpcParams, global::Unity.Netcode.RpcDelivery rpcDelivery);
         public static event hook___beginSendClientRpc __beginSendClientRpc {
             // Same shape as the server-side begin lookup, except the middle parameter is
             // ClientRpcParams. Swapping the two params types selects a different method or none.
@@ -110,9 +110,9 @@ namespace On.Unity.Netcode {
         /// and must be named with that full path.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate FastBufferWriter orig___beginSendRpc(global::Unity.Netcode.NetworkBehaviour self, uint rpcMethodId, global::Unity.Netcode.RpcParams rpcParams, global::Unity.Netcode.RpcAttribute.RpcAttributeParams attributeParams, global::Unity.Netcode.SendTo defaultTarget, global::Unity.Netcode.RpcDelivery rpcDelivery);
+        public delegate global::Unity.Netcode.FastBufferWriter orig___beginSendRpc(global::Unity.Netcode.NetworkBehaviour self, uint rpcMethodId, global::Unity.Netcode.RpcParams rpcParams, global::Unity.Netcode.RpcAttribute.RpcAttributeParams attributeParams, global::Unity.Netcode.SendTo defaultTarget, global::Unity.Netcode.RpcDelivery rpcDelivery);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate FastBufferWriter hook___beginSendRpc(orig___beginSendRpc orig, global::Unity.Netcode.NetworkBehaviour self, uint rpcMethodId, global::Unity.Netcode.RpcParams rpcParams, global::Unity.Netcode.RpcAttribute.RpcAttributeParams attributeParams, global::Unity.Netcode.SendTo defaultTarget, global::Unity.Netcode.RpcDelivery rpcDelivery);
+        public delegate global::Unity.Netcode.FastBufferWriter hook___beginSendRpc(orig___beginSendRpc orig, global::Unity.Netcode.NetworkBehaviour self, uint rpcMethodId, global::Unity.Netcode.RpcParams rpcParams, global::Unity.Netcode.RpcAttribute.RpcAttributeParams attributeParams, global::Unity.Netcode.SendTo defaultTarget, global::Unity.Netcode.RpcDelivery rpcDelivery);
         public static event hook___beginSendRpc __beginSendRpc {
             // The order uint, RpcParams, RpcAttributeParams, SendTo, RpcDelivery must match the
             // target exactly. DefaultBinder with explicit types does no reordering.

@@ -60,7 +60,7 @@ public static class HCSocketCompletionResultFunction
     /// <param name="errorCode">A <see href="xref:System.Int32">System.Int32</see>.</param>
     /// <param name="platformErrorCode">A <see href="xref:System.UInt32">System.UInt32</see>.</param>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.HCSocketCompletionResultFunction self, HCWebsocketHandle websocket, int errorCode, uint platformErrorCode);
+    public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.HCSocketCompletionResultFunction self, global::Unity.XGamingRuntime.HCWebsocketHandle websocket, int errorCode, uint platformErrorCode);
     /// <summary>
     /// A delegate for the original Invoke method which modifications would be skipped (<see href="xref:Unity.XGamingRuntime.HCSocketCompletionResultFunction.Invoke(Unity.XGamingRuntime.HCWebsocketHandle,System.Int32,System.UInt32)">Unity.XGamingRuntime.HCSocketCompletionResultFunction.Invoke(Unity.XGamingRuntime.HCWebsocketHandle,System.Int32,System.UInt32)</see>).
     /// </summary>
@@ -69,7 +69,7 @@ public static class HCSocketCompletionResultFunction
     /// <param name="errorCode">A <see href="xref:System.Int32">System.Int32</see>.</param>
     /// <param name="platformErrorCode">A <see href="xref:System.UInt32">System.UInt32</see>.</param>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Invoke(global::Unity.XGamingRuntime.HCSocketCompletionResultFunction self, HCWebsocketHandle websocket, int errorCode, uint platformErrorCode);
+    public delegate void orig_Invoke(global::Unity.XGamingRuntime.HCSocketCompletionResultFunction self, global::Unity.XGamingRuntime.HCWebsocketHandle websocket, int errorCode, uint platformErrorCode);
     /// <summary>
     /// Add a hook to Invoke (<see href="xref:Unity.XGamingRuntime.HCSocketCompletionResultFunction.Invoke(Unity.XGamingRuntime.HCWebsocketHandle,System.Int32,System.UInt32)">Unity.XGamingRuntime.HCSocketCompletionResultFunction.Invoke(Unity.XGamingRuntime.HCWebsocketHandle,System.Int32,System.UInt32)</see>).
     /// </summary>
@@ -83,14 +83,14 @@ public static class HCSocketCompletionResultFunction
             // after self, otherwise the lookup fails.
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                 typeof(global::Unity.XGamingRuntime.HCSocketCompletionResultFunction).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null,
-                new Type[] { typeof(HCWebsocketHandle), typeof(int), typeof(uint) }, null), value);
+                new Type[] { typeof(global::Unity.XGamingRuntime.HCWebsocketHandle), typeof(int), typeof(uint) }, null), value);
         }
         // Resolves the same method as add so the manager can find the registered hook.
         remove
         {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                 typeof(global::Unity.XGamingRuntime.HCSocketCompletionResultFunction).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null,
-                new Type[] { typeof(HCWebsocketHandle), typeof(int), typeof(uint) }, null), value);
+                new Type[] { typeof(global::Unity.XGamingRuntime.HCWebsocketHandle), typeof(int), typeof(uint) }, null), value);
         }
     }
 
@@ -106,7 +106,7 @@ public static class HCSocketCompletionResultFunction
     /// <param name="object">A <see href="xref:System.Object">System.Object</see>.</param>
     /// <returns>A <see href="xref:System.IAsyncResult">System.IAsyncResult</see>.</returns>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.HCSocketCompletionResultFunction self, HCWebsocketHandle websocket, int errorCode, uint platformErrorCode, AsyncCallback callback, object @object);
+    public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.HCSocketCompletionResultFunction self, global::Unity.XGamingRuntime.HCWebsocketHandle websocket, int errorCode, uint platformErrorCode, AsyncCallback callback, object @object);
     /// <summary>
     /// A delegate for the original BeginInvoke method which modifications would be skipped (<see href="xref:Unity.XGamingRuntime.HCSocketCompletionResultFunction.BeginInvoke(Unity.XGamingRuntime.HCWebsocketHandle,System.Int32,System.UInt32,System.AsyncCallback,System.Object)">Unity.XGamingRuntime.HCSocketCompletionResultFunction.BeginInvoke(Unity.XGamingRuntime.HCWebsocketHandle,System.Int32,System.UInt32,System.AsyncCallback,System.Object)</see>).
     /// </summary>
@@ -118,7 +118,7 @@ public static class HCSocketCompletionResultFunction
     /// <param name="object">A <see href="xref:System.Object">System.Object</see>.</param>
     /// <returns>A <see href="xref:System.IAsyncResult">System.IAsyncResult</see>.</returns>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.HCSocketCompletionResultFunction self, HCWebsocketHandle websocket, int errorCode, uint platformErrorCode, AsyncCallback callback, object @object);
+    public delegate IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.HCSocketCompletionResultFunction self, global::Unity.XGamingRuntime.HCWebsocketHandle websocket, int errorCode, uint platformErrorCode, AsyncCallback callback, object @object);
     /// <summary>
     /// Add a hook to BeginInvoke (<see href="xref:Unity.XGamingRuntime.HCSocketCompletionResultFunction.BeginInvoke(Unity.XGamingRuntime.HCWebsocketHandle,System.Int32,System.UInt32,System.AsyncCallback,System.Object)">Unity.XGamingRuntime.HCSocketCompletionResultFunction.BeginInvoke(Unity.XGamingRuntime.HCWebsocketHandle,System.Int32,System.UInt32,System.AsyncCallback,System.Object)</see>).
     /// </summary>
@@ -131,14 +131,14 @@ public static class HCSocketCompletionResultFunction
             // Five parameters: the three Invoke arguments followed by AsyncCallback and object.
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                 typeof(global::Unity.XGamingRuntime.HCSocketCompletionResultFunction).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null,
-                new Type[] { typeof(HCWebsocketHandle), typeof(int), typeof(uint), typeof(AsyncCallback), typeof(object) }, null), value);
+                new Type[] { typeof(global::Unity.XGamingRuntime.HCWebsocketHandle), typeof(int), typeof(uint), typeof(AsyncCallback), typeof(object) }, null), value);
         }
         // Removal uses the identical type list and delegate instance.
         remove
         {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                 typeof(global::Unity.XGamingRuntime.HCSocketCompletionResultFunction).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null,
-                new Type[] { typeof(HCWebsocketHandle), typeof(int), typeof(uint), typeof(AsyncCallback), typeof(object) }, null), value);
+                new Type[] { typeof(global::Unity.XGamingRuntime.HCWebsocketHandle), typeof(int), typeof(uint), typeof(AsyncCallback), typeof(object) }, null), value);
         }
     }
 

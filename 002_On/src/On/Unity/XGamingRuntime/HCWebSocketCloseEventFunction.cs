@@ -59,7 +59,7 @@ public static class HCWebSocketCloseEventFunction
     /// <param name="websocket">A <see href="xref:Unity.XGamingRuntime.HCWebsocketHandle">Unity.XGamingRuntime.HCWebsocketHandle</see>.</param>
     /// <param name="closeStatus">A <see href="xref:Unity.XGamingRuntime.HCWebSocketCloseStatus">Unity.XGamingRuntime.HCWebSocketCloseStatus</see>.</param>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.HCWebSocketCloseEventFunction self, HCWebsocketHandle websocket, HCWebSocketCloseStatus closeStatus);
+    public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.HCWebSocketCloseEventFunction self, global::Unity.XGamingRuntime.HCWebsocketHandle websocket, HCWebSocketCloseStatus closeStatus);
     /// <summary>
     /// A delegate for the original Invoke method which modifications would be skipped (<see href="xref:Unity.XGamingRuntime.HCWebSocketCloseEventFunction.Invoke(Unity.XGamingRuntime.HCWebsocketHandle,Unity.XGamingRuntime.HCWebSocketCloseStatus)">Unity.XGamingRuntime.HCWebSocketCloseEventFunction.Invoke(Unity.XGamingRuntime.HCWebsocketHandle,Unity.XGamingRuntime.HCWebSocketCloseStatus)</see>).
     /// </summary>
@@ -67,7 +67,7 @@ public static class HCWebSocketCloseEventFunction
     /// <param name="websocket">A <see href="xref:Unity.XGamingRuntime.HCWebsocketHandle">Unity.XGamingRuntime.HCWebsocketHandle</see>.</param>
     /// <param name="closeStatus">A <see href="xref:Unity.XGamingRuntime.HCWebSocketCloseStatus">Unity.XGamingRuntime.HCWebSocketCloseStatus</see>.</param>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Invoke(global::Unity.XGamingRuntime.HCWebSocketCloseEventFunction self, HCWebsocketHandle websocket, HCWebSocketCloseStatus closeStatus);
+    public delegate void orig_Invoke(global::Unity.XGamingRuntime.HCWebSocketCloseEventFunction self, global::Unity.XGamingRuntime.HCWebsocketHandle websocket, HCWebSocketCloseStatus closeStatus);
     /// <summary>
     /// Add a hook to Invoke (<see href="xref:Unity.XGamingRuntime.HCWebSocketCloseEventFunction.Invoke(Unity.XGamingRuntime.HCWebsocketHandle,Unity.XGamingRuntime.HCWebSocketCloseStatus)">Unity.XGamingRuntime.HCWebSocketCloseEventFunction.Invoke(Unity.XGamingRuntime.HCWebsocketHandle,Unity.XGamingRuntime.HCWebSocketCloseStatus)</see>).
     /// </summary>
@@ -81,14 +81,14 @@ public static class HCWebSocketCloseEventFunction
             // hook_Invoke and orig_Invoke signatures above, after self.
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                 typeof(global::Unity.XGamingRuntime.HCWebSocketCloseEventFunction).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null,
-                new Type[] { typeof(HCWebsocketHandle), typeof(HCWebSocketCloseStatus) }, null), value);
+                new Type[] { typeof(global::Unity.XGamingRuntime.HCWebsocketHandle), typeof(HCWebSocketCloseStatus) }, null), value);
         }
         // Must resolve the same MethodInfo as add so the manager finds the registered hook.
         remove
         {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                 typeof(global::Unity.XGamingRuntime.HCWebSocketCloseEventFunction).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null,
-                new Type[] { typeof(HCWebsocketHandle), typeof(HCWebSocketCloseStatus) }, null), value);
+                new Type[] { typeof(global::Unity.XGamingRuntime.HCWebsocketHandle), typeof(HCWebSocketCloseStatus) }, null), value);
         }
     }
 
@@ -103,7 +103,7 @@ public static class HCWebSocketCloseEventFunction
     /// <param name="object">A <see href="xref:System.Object">System.Object</see>.</param>
     /// <returns>A <see href="xref:System.IAsyncResult">System.IAsyncResult</see>.</returns>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.HCWebSocketCloseEventFunction self, HCWebsocketHandle websocket, HCWebSocketCloseStatus closeStatus, AsyncCallback callback, object @object);
+    public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.HCWebSocketCloseEventFunction self, global::Unity.XGamingRuntime.HCWebsocketHandle websocket, HCWebSocketCloseStatus closeStatus, AsyncCallback callback, object @object);
     /// <summary>
     /// A delegate for the original BeginInvoke method which modifications would be skipped (<see href="xref:Unity.XGamingRuntime.HCWebSocketCloseEventFunction.BeginInvoke(Unity.XGamingRuntime.HCWebsocketHandle,Unity.XGamingRuntime.HCWebSocketCloseStatus,System.AsyncCallback,System.Object)">Unity.XGamingRuntime.HCWebSocketCloseEventFunction.BeginInvoke(Unity.XGamingRuntime.HCWebsocketHandle,Unity.XGamingRuntime.HCWebSocketCloseStatus,System.AsyncCallback,System.Object)</see>).
     /// </summary>
@@ -114,7 +114,7 @@ public static class HCWebSocketCloseEventFunction
     /// <param name="object">A <see href="xref:System.Object">System.Object</see>.</param>
     /// <returns>A <see href="xref:System.IAsyncResult">System.IAsyncResult</see>.</returns>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.HCWebSocketCloseEventFunction self, HCWebsocketHandle websocket, HCWebSocketCloseStatus closeStatus, AsyncCallback callback, object @object);
+    public delegate IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.HCWebSocketCloseEventFunction self, global::Unity.XGamingRuntime.HCWebsocketHandle websocket, HCWebSocketCloseStatus closeStatus, AsyncCallback callback, object @object);
     /// <summary>
     /// Add a hook to BeginInvoke (<see href="xref:Unity.XGamingRuntime.HCWebSocketCloseEventFunction.BeginInvoke(Unity.XGamingRuntime.HCWebsocketHandle,Unity.XGamingRuntime.HCWebSocketCloseStatus,System.AsyncCallback,System.Object)">Unity.XGamingRuntime.HCWebSocketCloseEventFunction.BeginInvoke(Unity.XGamingRuntime.HCWebsocketHandle,Unity.XGamingRuntime.HCWebSocketCloseStatus,System.AsyncCallback,System.Object)</see>).
     /// </summary>
@@ -128,14 +128,14 @@ public static class HCWebSocketCloseEventFunction
             // keep this order after orig and self.
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
                 typeof(global::Unity.XGamingRuntime.HCWebSocketCloseEventFunction).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null,
-                new Type[] { typeof(HCWebsocketHandle), typeof(HCWebSocketCloseStatus), typeof(AsyncCallback), typeof(object) }, null), value);
+                new Type[] { typeof(global::Unity.XGamingRuntime.HCWebsocketHandle), typeof(HCWebSocketCloseStatus), typeof(AsyncCallback), typeof(object) }, null), value);
         }
         // Removal mirrors add with an identical type list.
         remove
         {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
                 typeof(global::Unity.XGamingRuntime.HCWebSocketCloseEventFunction).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null,
-                new Type[] { typeof(HCWebsocketHandle), typeof(HCWebSocketCloseStatus), typeof(AsyncCallback), typeof(object) }, null), value);
+                new Type[] { typeof(global::Unity.XGamingRuntime.HCWebsocketHandle), typeof(HCWebSocketCloseStatus), typeof(AsyncCallback), typeof(object) }, null), value);
         }
     }
 

@@ -46,12 +46,12 @@ public static class XUserGetTokenAndSignatureUtf16Result
     /// Represents the method to that will run instead of <see cref="global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result.Invoke(int, XUserGetTokenAndSignatureUtf16Data)"/>.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Invoke(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result self, int hresult, XUserGetTokenAndSignatureUtf16Data tokenAndSignature);
+    public delegate void orig_Invoke(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result self, int hresult, global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data tokenAndSignature);
     /// <summary>
     /// Represents the method to that will run instead of <see cref="global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result.Invoke(int, XUserGetTokenAndSignatureUtf16Data)"/>.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result self, int hresult, XUserGetTokenAndSignatureUtf16Data tokenAndSignature);
+    public delegate void hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result self, int hresult, global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data tokenAndSignature);
 
     /// <summary>
     /// Add or remove a hook that modifies or replaces the method <see cref="global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result.Invoke(int, XUserGetTokenAndSignatureUtf16Data)"/>.
@@ -62,25 +62,25 @@ public static class XUserGetTokenAndSignatureUtf16Result
         // must keep that order; swapping it makes GetMethod return null.
         add => HookEndpointManager.Add<hook_Invoke>((MethodBase)typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] {
             typeof(int),
-            typeof(XUserGetTokenAndSignatureUtf16Data)
+            typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data)
         }, (ParameterModifier[])null), (Delegate)value);
         // This lookup must be kept in step with the add accessor above, or removal targets a
         // different overload or none.
         remove => HookEndpointManager.Remove<hook_Invoke>((MethodBase)typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] {
             typeof(int),
-            typeof(XUserGetTokenAndSignatureUtf16Data)
+            typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data)
         }, (ParameterModifier[])null), (Delegate)value);
     }
     /// <summary>
     /// Represents the method to that will run instead of <see cref="global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result.BeginInvoke(int, XUserGetTokenAndSignatureUtf16Data, AsyncCallback, object)"/>.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result self, int hresult, XUserGetTokenAndSignatureUtf16Data tokenAndSignature, AsyncCallback callback, object @object);
+    public delegate IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result self, int hresult, global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data tokenAndSignature, AsyncCallback callback, object @object);
     /// <summary>
     /// Represents the method to that will run instead of <see cref="global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result.BeginInvoke(int, XUserGetTokenAndSignatureUtf16Data, AsyncCallback, object)"/>.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result self, int hresult, XUserGetTokenAndSignatureUtf16Data tokenAndSignature, AsyncCallback callback, object @object);
+    public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result self, int hresult, global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data tokenAndSignature, AsyncCallback callback, object @object);
 
     /// <summary>
     /// Add or remove a hook that modifies or replaces the method <see cref="global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result.BeginInvoke(int, XUserGetTokenAndSignatureUtf16Data, AsyncCallback, object)"/>.
@@ -92,7 +92,7 @@ public static class XUserGetTokenAndSignatureUtf16Result
         // EndInvoke is later called with it.
         add => HookEndpointManager.Add<hook_BeginInvoke>((MethodBase)typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] {
             typeof(int),
-            typeof(XUserGetTokenAndSignatureUtf16Data),
+            typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data),
             typeof(AsyncCallback),
             typeof(object)
         }, (ParameterModifier[])null), (Delegate)value);
@@ -100,7 +100,7 @@ public static class XUserGetTokenAndSignatureUtf16Result
         // removed.
         remove => HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase)typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Result).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[] {
             typeof(int),
-            typeof(XUserGetTokenAndSignatureUtf16Data),
+            typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureUtf16Data),
             typeof(AsyncCallback),
             typeof(object)
         }, (ParameterModifier[])null), (Delegate)value);

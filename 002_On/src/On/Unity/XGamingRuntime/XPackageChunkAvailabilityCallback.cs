@@ -56,7 +56,7 @@ namespace On.Unity.XGamingRuntime
         /// <param name="availability">See <see cref="M:Unity.XGamingRuntime.XPackageChunkAvailabilityCallback.Invoke(System.IntPtr,Unity.XGamingRuntime.XPackageChunkSelector,Unity.XGamingRuntime.XPackageChunkAvailability)" />.</param>
         /// <returns>See <see cref="M:Unity.XGamingRuntime.XPackageChunkAvailabilityCallback.Invoke(System.IntPtr,Unity.XGamingRuntime.XPackageChunkSelector,Unity.XGamingRuntime.XPackageChunkAvailability)" />.</returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Invoke(global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback self, IntPtr context, XPackageChunkSelector selector, XPackageChunkAvailability availability);
+        public delegate bool orig_Invoke(global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback self, IntPtr context, global::Unity.XGamingRuntime.XPackageChunkSelector selector, XPackageChunkAvailability availability);
         /// <summary>
         /// Delegate type for hooks of <see cref="M:Unity.XGamingRuntime.XPackageChunkAvailabilityCallback.Invoke(System.IntPtr,Unity.XGamingRuntime.XPackageChunkSelector,Unity.XGamingRuntime.XPackageChunkAvailability)"/>.
         /// </summary>
@@ -67,7 +67,7 @@ namespace On.Unity.XGamingRuntime
         /// <param name="availability">See <see cref="M:Unity.XGamingRuntime.XPackageChunkAvailabilityCallback.Invoke(System.IntPtr,Unity.XGamingRuntime.XPackageChunkSelector,Unity.XGamingRuntime.XPackageChunkAvailability)" />.</param>
         /// <returns>See <see cref="M:Unity.XGamingRuntime.XPackageChunkAvailabilityCallback.Invoke(System.IntPtr,Unity.XGamingRuntime.XPackageChunkSelector,Unity.XGamingRuntime.XPackageChunkAvailability)" />.</returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback self, IntPtr context, XPackageChunkSelector selector, XPackageChunkAvailability availability);
+        public delegate bool hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback self, IntPtr context, global::Unity.XGamingRuntime.XPackageChunkSelector selector, XPackageChunkAvailability availability);
         /// <summary>
         /// Event for hooking <see cref="M:Unity.XGamingRuntime.XPackageChunkAvailabilityCallback.Invoke(System.IntPtr,Unity.XGamingRuntime.XPackageChunkSelector,Unity.XGamingRuntime.XPackageChunkAvailability)"/>.
         /// </summary>
@@ -79,10 +79,10 @@ namespace On.Unity.XGamingRuntime
             // returns null if they stop matching the Unity type. XPackageChunkSelector and
             // XPackageChunkAvailability need no global:: prefix because nothing in this namespace
             // shadows them. Only the callback class name is shadowed.
-            add => HookEndpointManager.Add<hook_Invoke>(typeof(global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(XPackageChunkSelector), typeof(XPackageChunkAvailability) }, null), value);
+            add => HookEndpointManager.Add<hook_Invoke>(typeof(global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XPackageChunkSelector), typeof(XPackageChunkAvailability) }, null), value);
             // This lookup must stay identical to the one in add, or removal targets a different
             // member than the hook was added to.
-            remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(XPackageChunkSelector), typeof(XPackageChunkAvailability) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XPackageChunkSelector), typeof(XPackageChunkAvailability) }, null), value);
         }
         /// <summary>
         /// Delegate type for <see cref="M:Unity.XGamingRuntime.XPackageChunkAvailabilityCallback.BeginInvoke(System.IntPtr,Unity.XGamingRuntime.XPackageChunkSelector,Unity.XGamingRuntime.XPackageChunkAvailability,System.AsyncCallback,System.Object)"/> hooks.
@@ -95,7 +95,7 @@ namespace On.Unity.XGamingRuntime
         /// <param name="object">See <see cref="M:Unity.XGamingRuntime.XPackageChunkAvailabilityCallback.BeginInvoke(System.IntPtr,Unity.XGamingRuntime.XPackageChunkSelector,Unity.XGamingRuntime.XPackageChunkAvailability,System.AsyncCallback,System.Object)" />.</param>
         /// <returns>See <see cref="M:Unity.XGamingRuntime.XPackageChunkAvailabilityCallback.BeginInvoke(System.IntPtr,Unity.XGamingRuntime.XPackageChunkSelector,Unity.XGamingRuntime.XPackageChunkAvailability,System.AsyncCallback,System.Object)" />.</returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback self, IntPtr context, XPackageChunkSelector selector, XPackageChunkAvailability availability, AsyncCallback callback, object @object);
+        public delegate IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback self, IntPtr context, global::Unity.XGamingRuntime.XPackageChunkSelector selector, XPackageChunkAvailability availability, AsyncCallback callback, object @object);
         /// <summary>
         /// Delegate type for hooks of <see cref="M:Unity.XGamingRuntime.XPackageChunkAvailabilityCallback.BeginInvoke(System.IntPtr,Unity.XGamingRuntime.XPackageChunkSelector,Unity.XGamingRuntime.XPackageChunkAvailability,System.AsyncCallback,System.Object)"/>.
         /// </summary>
@@ -108,7 +108,7 @@ namespace On.Unity.XGamingRuntime
         /// <param name="object">See <see cref="M:Unity.XGamingRuntime.XPackageChunkAvailabilityCallback.BeginInvoke(System.IntPtr,Unity.XGamingRuntime.XPackageChunkSelector,Unity.XGamingRuntime.XPackageChunkAvailability,System.AsyncCallback,System.Object)" />.</param>
         /// <returns>See <see cref="M:Unity.XGamingRuntime.XPackageChunkAvailabilityCallback.BeginInvoke(System.IntPtr,Unity.XGamingRuntime.XPackageChunkSelector,Unity.XGamingRuntime.XPackageChunkAvailability,System.AsyncCallback,System.Object)" />.</returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback self, IntPtr context, XPackageChunkSelector selector, XPackageChunkAvailability availability, AsyncCallback callback, object @object);
+        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback self, IntPtr context, global::Unity.XGamingRuntime.XPackageChunkSelector selector, XPackageChunkAvailability availability, AsyncCallback callback, object @object);
         /// <summary>
         /// Event for hooking <see cref="M:Unity.XGamingRuntime.XPackageChunkAvailabilityCallback.BeginInvoke(System.IntPtr,Unity.XGamingRuntime.XPackageChunkSelector,Unity.XGamingRuntime.XPackageChunkAvailability,System.AsyncCallback,System.Object)"/>.
         /// </summary>
@@ -118,10 +118,10 @@ namespace On.Unity.XGamingRuntime
             // and the array lists them in that order. The IAsyncResult this hook returns is the
             // one a caller hands back to EndInvoke. A hook that does not return orig's result
             // therefore changes what EndInvoke receives.
-            add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(XPackageChunkSelector), typeof(XPackageChunkAvailability), typeof(AsyncCallback), typeof(object) }, null), value);
+            add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XPackageChunkSelector), typeof(XPackageChunkAvailability), typeof(AsyncCallback), typeof(object) }, null), value);
             // Same member lookup as add, so removal reaches the BeginInvoke that was hooked. It
             // still needs the identical delegate instance.
-            remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(XPackageChunkSelector), typeof(XPackageChunkAvailability), typeof(AsyncCallback), typeof(object) }, null), value);
+            remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XPackageChunkSelector), typeof(XPackageChunkAvailability), typeof(AsyncCallback), typeof(object) }, null), value);
         }
         /// <summary>
         /// Delegate type for <see cref="M:Unity.XGamingRuntime.XPackageChunkAvailabilityCallback.EndInvoke(System.IAsyncResult)"/> hooks.

@@ -54,7 +54,7 @@ namespace On.Unity.XGamingRuntime
         /// <param name="feature">See <see cref="M:Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.Invoke(System.IntPtr,Unity.XGamingRuntime.XPackageFeature)" />.</param>
         /// <returns>See <see cref="M:Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.Invoke(System.IntPtr,Unity.XGamingRuntime.XPackageFeature)" />.</returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Invoke(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback self, IntPtr context, XPackageFeature feature);
+        public delegate bool orig_Invoke(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback self, IntPtr context, global::Unity.XGamingRuntime.XPackageFeature feature);
         /// <summary>
         /// Delegate type for hooks of <see cref="M:Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.Invoke(System.IntPtr,Unity.XGamingRuntime.XPackageFeature)"/>.
         /// </summary>
@@ -64,7 +64,7 @@ namespace On.Unity.XGamingRuntime
         /// <param name="feature">See <see cref="M:Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.Invoke(System.IntPtr,Unity.XGamingRuntime.XPackageFeature)" />.</param>
         /// <returns>See <see cref="M:Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.Invoke(System.IntPtr,Unity.XGamingRuntime.XPackageFeature)" />.</returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback self, IntPtr context, XPackageFeature feature);
+        public delegate bool hook_Invoke(orig_Invoke orig, global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback self, IntPtr context, global::Unity.XGamingRuntime.XPackageFeature feature);
         /// <summary>
         /// Event for hooking <see cref="M:Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.Invoke(System.IntPtr,Unity.XGamingRuntime.XPackageFeature)"/>.
         /// </summary>
@@ -74,10 +74,10 @@ namespace On.Unity.XGamingRuntime
             // hook returns is what the caller of Invoke gets, so a hook that calls orig and
             // returns a different value overrides the original result. If the Unity signature
             // changes, GetMethod returns null instead of finding another overload.
-            add => HookEndpointManager.Add<hook_Invoke>(typeof(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(XPackageFeature) }, null), value);
+            add => HookEndpointManager.Add<hook_Invoke>(typeof(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XPackageFeature) }, null), value);
             // This lookup must stay identical to the one in add, or removal targets a different
             // member.
-            remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(XPackageFeature) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XPackageFeature) }, null), value);
         }
         /// <summary>
         /// Delegate type for <see cref="M:Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.BeginInvoke(System.IntPtr,Unity.XGamingRuntime.XPackageFeature,System.AsyncCallback,System.Object)"/> hooks.
@@ -89,7 +89,7 @@ namespace On.Unity.XGamingRuntime
         /// <param name="object">See <see cref="M:Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.BeginInvoke(System.IntPtr,Unity.XGamingRuntime.XPackageFeature,System.AsyncCallback,System.Object)" />.</param>
         /// <returns>See <see cref="M:Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.BeginInvoke(System.IntPtr,Unity.XGamingRuntime.XPackageFeature,System.AsyncCallback,System.Object)" />.</returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback self, IntPtr context, XPackageFeature feature, AsyncCallback callback, object @object);
+        public delegate IAsyncResult orig_BeginInvoke(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback self, IntPtr context, global::Unity.XGamingRuntime.XPackageFeature feature, AsyncCallback callback, object @object);
         /// <summary>
         /// Delegate type for hooks of <see cref="M:Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.BeginInvoke(System.IntPtr,Unity.XGamingRuntime.XPackageFeature,System.AsyncCallback,System.Object)"/>.
         /// </summary>
@@ -101,7 +101,7 @@ namespace On.Unity.XGamingRuntime
         /// <param name="object">See <see cref="M:Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.BeginInvoke(System.IntPtr,Unity.XGamingRuntime.XPackageFeature,System.AsyncCallback,System.Object)" />.</param>
         /// <returns>See <see cref="M:Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.BeginInvoke(System.IntPtr,Unity.XGamingRuntime.XPackageFeature,System.AsyncCallback,System.Object)" />.</returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback self, IntPtr context, XPackageFeature feature, AsyncCallback callback, object @object);
+        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback self, IntPtr context, global::Unity.XGamingRuntime.XPackageFeature feature, AsyncCallback callback, object @object);
         /// <summary>
         /// Event for hooking <see cref="M:Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.BeginInvoke(System.IntPtr,Unity.XGamingRuntime.XPackageFeature,System.AsyncCallback,System.Object)"/>.
         /// </summary>
@@ -110,9 +110,9 @@ namespace On.Unity.XGamingRuntime
             // BeginInvoke takes Invoke's two parameters followed by AsyncCallback and object, in
             // that order. The IAsyncResult the hook returns is the one a caller later passes to
             // EndInvoke, so replacing it changes what EndInvoke receives.
-            add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(XPackageFeature), typeof(AsyncCallback), typeof(object) }, null), value);
+            add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XPackageFeature), typeof(AsyncCallback), typeof(object) }, null), value);
             // Same lookup as add; removal also needs the identical delegate instance.
-            remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(XPackageFeature), typeof(AsyncCallback), typeof(object) }, null), value);
+            remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XPackageFeature), typeof(AsyncCallback), typeof(object) }, null), value);
         }
         /// <summary>
         /// Delegate type for <see cref="M:Unity.XGamingRuntime.XPackageFeatureEnumerationCallback.EndInvoke(System.IAsyncResult)"/> hooks.

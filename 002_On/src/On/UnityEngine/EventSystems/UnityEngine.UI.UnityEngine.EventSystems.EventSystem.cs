@@ -62,16 +62,16 @@ namespace On.UnityEngine.EventSystems
 				// overload is a separate detour target and is not intercepted by this hook.
 				HookEndpointManager.Add<EventSystem.hook_SetSelectedGameObject_GameObject_BaseEventData>(typeof(global::UnityEngine.EventSystems.EventSystem).GetMethod("SetSelectedGameObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(GameObject),
-					typeof(BaseEventData)
+					typeof(global::UnityEngine.GameObject),
+					typeof(global::UnityEngine.EventSystems.BaseEventData)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<EventSystem.hook_SetSelectedGameObject_GameObject_BaseEventData>(typeof(global::UnityEngine.EventSystems.EventSystem).GetMethod("SetSelectedGameObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(GameObject),
-					typeof(BaseEventData)
+					typeof(global::UnityEngine.GameObject),
+					typeof(global::UnityEngine.EventSystems.BaseEventData)
 				}, null), value);
 			}
 		}
@@ -85,14 +85,14 @@ namespace On.UnityEngine.EventSystems
 			{
 				HookEndpointManager.Add<EventSystem.hook_SetSelectedGameObject_GameObject>(typeof(global::UnityEngine.EventSystems.EventSystem).GetMethod("SetSelectedGameObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(GameObject)
+					typeof(global::UnityEngine.GameObject)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<EventSystem.hook_SetSelectedGameObject_GameObject>(typeof(global::UnityEngine.EventSystems.EventSystem).GetMethod("SetSelectedGameObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(GameObject)
+					typeof(global::UnityEngine.GameObject)
 				}, null), value);
 			}
 		}
@@ -105,16 +105,16 @@ namespace On.UnityEngine.EventSystems
 				// it, or removes from it, is what the caller sees after the call returns.
 				HookEndpointManager.Add<EventSystem.hook_RaycastAll>(typeof(global::UnityEngine.EventSystems.EventSystem).GetMethod("RaycastAll", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(PointerEventData),
-					typeof(List<RaycastResult>)
+					typeof(global::UnityEngine.EventSystems.PointerEventData),
+					typeof(List<global::UnityEngine.EventSystems.RaycastResult>)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<EventSystem.hook_RaycastAll>(typeof(global::UnityEngine.EventSystems.EventSystem).GetMethod("RaycastAll", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(PointerEventData),
-					typeof(List<RaycastResult>)
+					typeof(global::UnityEngine.EventSystems.PointerEventData),
+					typeof(List<global::UnityEngine.EventSystems.RaycastResult>)
 				}, null), value);
 			}
 		}
@@ -282,26 +282,26 @@ namespace On.UnityEngine.EventSystems
 		public delegate void hook_UpdateModules(EventSystem.orig_UpdateModules orig, global::UnityEngine.EventSystems.EventSystem self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_SetSelectedGameObject_GameObject_BaseEventData(global::UnityEngine.EventSystems.EventSystem self, GameObject selected, BaseEventData pointer);
+		public delegate void orig_SetSelectedGameObject_GameObject_BaseEventData(global::UnityEngine.EventSystems.EventSystem self, global::UnityEngine.GameObject selected, global::UnityEngine.EventSystems.BaseEventData pointer);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_SetSelectedGameObject_GameObject_BaseEventData(EventSystem.orig_SetSelectedGameObject_GameObject_BaseEventData orig, global::UnityEngine.EventSystems.EventSystem self, GameObject selected, BaseEventData pointer);
+		public delegate void hook_SetSelectedGameObject_GameObject_BaseEventData(EventSystem.orig_SetSelectedGameObject_GameObject_BaseEventData orig, global::UnityEngine.EventSystems.EventSystem self, global::UnityEngine.GameObject selected, global::UnityEngine.EventSystems.BaseEventData pointer);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_SetSelectedGameObject_GameObject(global::UnityEngine.EventSystems.EventSystem self, GameObject selected);
+		public delegate void orig_SetSelectedGameObject_GameObject(global::UnityEngine.EventSystems.EventSystem self, global::UnityEngine.GameObject selected);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_SetSelectedGameObject_GameObject(EventSystem.orig_SetSelectedGameObject_GameObject orig, global::UnityEngine.EventSystems.EventSystem self, GameObject selected);
+		public delegate void hook_SetSelectedGameObject_GameObject(EventSystem.orig_SetSelectedGameObject_GameObject orig, global::UnityEngine.EventSystems.EventSystem self, global::UnityEngine.GameObject selected);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_RaycastAll(global::UnityEngine.EventSystems.EventSystem self, PointerEventData eventData, List<RaycastResult> raycastResults);
+		public delegate void orig_RaycastAll(global::UnityEngine.EventSystems.EventSystem self, global::UnityEngine.EventSystems.PointerEventData eventData, List<global::UnityEngine.EventSystems.RaycastResult> raycastResults);
 
 		/// <summary>
 		/// The list passed to orig may differ from the one the hook received. The caller then only
 		/// sees what ends up in its own list.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_RaycastAll(EventSystem.orig_RaycastAll orig, global::UnityEngine.EventSystems.EventSystem self, PointerEventData eventData, List<RaycastResult> raycastResults);
+		public delegate void hook_RaycastAll(EventSystem.orig_RaycastAll orig, global::UnityEngine.EventSystems.EventSystem self, global::UnityEngine.EventSystems.PointerEventData eventData, List<global::UnityEngine.EventSystems.RaycastResult> raycastResults);
 
 		/// <summary>
 		/// For methods that return a value, the hook's return value is what the caller receives,

@@ -30,7 +30,7 @@ namespace On.UnityEngine.EventSystems
 				HookEndpointManager.Add<PointerInputModule.hook_GetPointerData>(typeof(global::UnityEngine.EventSystems.PointerInputModule).GetMethod("GetPointerData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(int),
-					typeof(PointerEventData).MakeByRefType(),
+					typeof(global::UnityEngine.EventSystems.PointerEventData).MakeByRefType(),
 					typeof(bool)
 				}, null), value);
 			}
@@ -42,7 +42,7 @@ namespace On.UnityEngine.EventSystems
 				HookEndpointManager.Remove<PointerInputModule.hook_GetPointerData>(typeof(global::UnityEngine.EventSystems.PointerInputModule).GetMethod("GetPointerData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(int),
-					typeof(PointerEventData).MakeByRefType(),
+					typeof(global::UnityEngine.EventSystems.PointerEventData).MakeByRefType(),
 					typeof(bool)
 				}, null), value);
 			}
@@ -54,14 +54,14 @@ namespace On.UnityEngine.EventSystems
 			{
 				HookEndpointManager.Add<PointerInputModule.hook_RemovePointerData>(typeof(global::UnityEngine.EventSystems.PointerInputModule).GetMethod("RemovePointerData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(PointerEventData)
+					typeof(global::UnityEngine.EventSystems.PointerEventData)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<PointerInputModule.hook_RemovePointerData>(typeof(global::UnityEngine.EventSystems.PointerInputModule).GetMethod("RemovePointerData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(PointerEventData)
+					typeof(global::UnityEngine.EventSystems.PointerEventData)
 				}, null), value);
 			}
 		}
@@ -94,16 +94,16 @@ namespace On.UnityEngine.EventSystems
 			{
 				HookEndpointManager.Add<PointerInputModule.hook_CopyFromTo>(typeof(global::UnityEngine.EventSystems.PointerInputModule).GetMethod("CopyFromTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(PointerEventData),
-					typeof(PointerEventData)
+					typeof(global::UnityEngine.EventSystems.PointerEventData),
+					typeof(global::UnityEngine.EventSystems.PointerEventData)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<PointerInputModule.hook_CopyFromTo>(typeof(global::UnityEngine.EventSystems.PointerInputModule).GetMethod("CopyFromTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(PointerEventData),
-					typeof(PointerEventData)
+					typeof(global::UnityEngine.EventSystems.PointerEventData),
+					typeof(global::UnityEngine.EventSystems.PointerEventData)
 				}, null), value);
 			}
 		}
@@ -188,14 +188,14 @@ namespace On.UnityEngine.EventSystems
 			{
 				HookEndpointManager.Add<PointerInputModule.hook_ProcessMove>(typeof(global::UnityEngine.EventSystems.PointerInputModule).GetMethod("ProcessMove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(PointerEventData)
+					typeof(global::UnityEngine.EventSystems.PointerEventData)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<PointerInputModule.hook_ProcessMove>(typeof(global::UnityEngine.EventSystems.PointerInputModule).GetMethod("ProcessMove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(PointerEventData)
+					typeof(global::UnityEngine.EventSystems.PointerEventData)
 				}, null), value);
 			}
 		}
@@ -206,14 +206,14 @@ namespace On.UnityEngine.EventSystems
 			{
 				HookEndpointManager.Add<PointerInputModule.hook_ProcessDrag>(typeof(global::UnityEngine.EventSystems.PointerInputModule).GetMethod("ProcessDrag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(PointerEventData)
+					typeof(global::UnityEngine.EventSystems.PointerEventData)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<PointerInputModule.hook_ProcessDrag>(typeof(global::UnityEngine.EventSystems.PointerInputModule).GetMethod("ProcessDrag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(PointerEventData)
+					typeof(global::UnityEngine.EventSystems.PointerEventData)
 				}, null), value);
 			}
 		}
@@ -271,16 +271,16 @@ namespace On.UnityEngine.EventSystems
 			{
 				HookEndpointManager.Add<PointerInputModule.hook_DeselectIfSelectionChanged>(typeof(global::UnityEngine.EventSystems.PointerInputModule).GetMethod("DeselectIfSelectionChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(GameObject),
-					typeof(BaseEventData)
+					typeof(global::UnityEngine.GameObject),
+					typeof(global::UnityEngine.EventSystems.BaseEventData)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<PointerInputModule.hook_DeselectIfSelectionChanged>(typeof(global::UnityEngine.EventSystems.PointerInputModule).GetMethod("DeselectIfSelectionChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(GameObject),
-					typeof(BaseEventData)
+					typeof(global::UnityEngine.GameObject),
+					typeof(global::UnityEngine.EventSystems.BaseEventData)
 				}, null), value);
 			}
 		}
@@ -372,7 +372,7 @@ namespace On.UnityEngine.EventSystems
 					{
 						typeof(PointerEventData.InputButton),
 						typeof(PointerEventData.FramePressState),
-						typeof(PointerEventData)
+						typeof(global::UnityEngine.EventSystems.PointerEventData)
 					}, null), value);
 				}
 				remove
@@ -381,7 +381,7 @@ namespace On.UnityEngine.EventSystems
 					{
 						typeof(PointerEventData.InputButton),
 						typeof(PointerEventData.FramePressState),
-						typeof(PointerEventData)
+						typeof(global::UnityEngine.EventSystems.PointerEventData)
 					}, null), value);
 				}
 			}

@@ -221,14 +221,14 @@ namespace On.UnityEngine.Playables {
                 HookEndpointManager.Add<PlayableDirector.hook_ClearReferenceValue>(typeof(global::UnityEngine.Playables.PlayableDirector).GetMethod("ClearReferenceValue", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public
                                                                                                                                           | System.Reflection.BindingFlags.NonPublic,
                     null, new Type[] {
-                        typeof(PropertyName)
+                        typeof(global::UnityEngine.PropertyName)
                     }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<PlayableDirector.hook_ClearReferenceValue>(typeof(global::UnityEngine.Playables.PlayableDirector).GetMethod("ClearReferenceValue", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public
                                                                                                                                              | System.Reflection.BindingFlags.NonPublic,
                     null, new Type[] {
-                        typeof(PropertyName)
+                        typeof(global::UnityEngine.PropertyName)
                     }, null), value);
             }
         }
@@ -242,7 +242,7 @@ namespace On.UnityEngine.Playables {
                 HookEndpointManager.Add<PlayableDirector.hook_SetReferenceValue>(typeof(global::UnityEngine.Playables.PlayableDirector).GetMethod("SetReferenceValue", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public
                                                                                                                                         | System.Reflection.BindingFlags.NonPublic,
                     null, new Type[] {
-                        typeof(PropertyName),
+                        typeof(global::UnityEngine.PropertyName),
                         typeof(global::UnityEngine.Object)
                     }, null), value);
             }
@@ -251,7 +251,7 @@ namespace On.UnityEngine.Playables {
                                                                                                                                            System.Reflection.BindingFlags.Public
                                                                                                                                            | System.Reflection.BindingFlags.NonPublic,
                     null, new Type[] {
-                        typeof(PropertyName),
+                        typeof(global::UnityEngine.PropertyName),
                         typeof(global::UnityEngine.Object)
                     }, null), value);
             }

@@ -82,14 +82,14 @@ namespace On.UnityEngine.Splines
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Mesh orig_CreateMeshAsset(global::UnityEngine.Splines.SplineExtrude self);
+        public delegate global::UnityEngine.Mesh orig_CreateMeshAsset(global::UnityEngine.Splines.SplineExtrude self);
 
         /// <summary>
         /// The handler's return value is what callers of CreateMeshAsset receive. A handler that
         /// wraps orig must return the Mesh it got back unless it means to substitute another.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Mesh hook_CreateMeshAsset(orig_CreateMeshAsset orig, global::UnityEngine.Splines.SplineExtrude self);
+        public delegate global::UnityEngine.Mesh hook_CreateMeshAsset(orig_CreateMeshAsset orig, global::UnityEngine.Splines.SplineExtrude self);
 
         public static event hook_CreateMeshAsset CreateMeshAsset
         {

@@ -20,14 +20,14 @@ namespace On.UnityEngine.Timeline {
         /// original entirely.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Playable hook_CreatePlayable(orig_CreatePlayable orig, global::UnityEngine.Timeline.BasicPlayableBehaviour self, PlayableGraph graph, GameObject owner);
+        public delegate Playable hook_CreatePlayable(orig_CreatePlayable orig, global::UnityEngine.Timeline.BasicPlayableBehaviour self, PlayableGraph graph, global::UnityEngine.GameObject owner);
         /// <summary>
         /// An orig delegate has the hook's signature minus its first parameter, so a hook can
         /// forward its own arguments unchanged; a change to one of the pair must be matched in the
         /// other or the detour binding fails.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Playable orig_CreatePlayable(global::UnityEngine.Timeline.BasicPlayableBehaviour self, PlayableGraph graph, GameObject owner);
+        public delegate Playable orig_CreatePlayable(global::UnityEngine.Timeline.BasicPlayableBehaviour self, PlayableGraph graph, global::UnityEngine.GameObject owner);
 
         /// <summary>
         /// EditorBrowsable Never only hides these types from IDE completion; they stay public and
@@ -95,9 +95,9 @@ namespace On.UnityEngine.Timeline {
     public static partial class ControlPlayableAsset
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Playable hook_CreatePlayable(orig_CreatePlayable orig, global::UnityEngine.Timeline.ControlPlayableAsset self, PlayableGraph graph, GameObject go);
+        public delegate Playable hook_CreatePlayable(orig_CreatePlayable orig, global::UnityEngine.Timeline.ControlPlayableAsset self, PlayableGraph graph, global::UnityEngine.GameObject go);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Playable orig_CreatePlayable(global::UnityEngine.Timeline.ControlPlayableAsset self, PlayableGraph graph, GameObject go);
+        public delegate Playable orig_CreatePlayable(global::UnityEngine.Timeline.ControlPlayableAsset self, PlayableGraph graph, global::UnityEngine.GameObject go);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_GatherProperties(orig_GatherProperties orig, global::UnityEngine.Timeline.ControlPlayableAsset self, PlayableDirector director, IPropertyCollector driver);
@@ -110,9 +110,9 @@ namespace On.UnityEngine.Timeline {
         /// the caller iterates it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IEnumerable<MonoBehaviour> hook_GetControlableScripts(orig_GetControlableScripts orig, GameObject root);
+        public delegate IEnumerable<global::UnityEngine.MonoBehaviour> hook_GetControlableScripts(orig_GetControlableScripts orig, global::UnityEngine.GameObject root);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IEnumerable<MonoBehaviour> orig_GetControlableScripts(GameObject root);
+        public delegate IEnumerable<global::UnityEngine.MonoBehaviour> orig_GetControlableScripts(global::UnityEngine.GameObject root);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_OnEnable(orig_OnEnable orig, global::UnityEngine.Timeline.ControlPlayableAsset self);
@@ -124,9 +124,9 @@ namespace On.UnityEngine.Timeline {
         /// again inside orig can run its producer twice.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PreviewActivation(orig_PreviewActivation orig, IPropertyCollector driver, IEnumerable<GameObject> objects);
+        public delegate void hook_PreviewActivation(orig_PreviewActivation orig, IPropertyCollector driver, IEnumerable<global::UnityEngine.GameObject> objects);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PreviewActivation(IPropertyCollector driver, IEnumerable<GameObject> objects);
+        public delegate void orig_PreviewActivation(IPropertyCollector driver, IEnumerable<global::UnityEngine.GameObject> objects);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_PreviewDirectors(orig_PreviewDirectors orig, IPropertyCollector driver, IEnumerable<PlayableDirector> directors);
@@ -139,9 +139,9 @@ namespace On.UnityEngine.Timeline {
         public delegate void orig_PreviewParticles(IPropertyCollector driver, IEnumerable<ParticleSystem> particles);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PreviewTimeControl(orig_PreviewTimeControl orig, IPropertyCollector driver, PlayableDirector director, IEnumerable<MonoBehaviour> scripts);
+        public delegate void hook_PreviewTimeControl(orig_PreviewTimeControl orig, IPropertyCollector driver, PlayableDirector director, IEnumerable<global::UnityEngine.MonoBehaviour> scripts);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PreviewTimeControl(IPropertyCollector driver, PlayableDirector director, IEnumerable<MonoBehaviour> scripts);
+        public delegate void orig_PreviewTimeControl(IPropertyCollector driver, PlayableDirector director, IEnumerable<global::UnityEngine.MonoBehaviour> scripts);
 
         /// <summary>
         /// The lists are passed by reference, so a hook that adds or removes entries before calling
@@ -255,9 +255,9 @@ namespace On.UnityEngine.Timeline {
         /// matters for binding, not the name.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnInitialize(orig_OnInitialize orig, global::UnityEngine.Timeline.Marker self, TrackAsset aPent);
+        public delegate void hook_OnInitialize(orig_OnInitialize orig, global::UnityEngine.Timeline.Marker self, global::UnityEngine.Timeline.TrackAsset aPent);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnInitialize(global::UnityEngine.Timeline.Marker self, TrackAsset aPent);
+        public delegate void orig_OnInitialize(global::UnityEngine.Timeline.Marker self, global::UnityEngine.Timeline.TrackAsset aPent);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Timeline.Marker self);
@@ -325,9 +325,9 @@ namespace On.UnityEngine.Timeline {
     public static partial class PlayableTrack
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnCreateClip(orig_OnCreateClip orig, global::UnityEngine.Timeline.PlayableTrack self, TimelineClip clip);
+        public delegate void hook_OnCreateClip(orig_OnCreateClip orig, global::UnityEngine.Timeline.PlayableTrack self, global::UnityEngine.Timeline.TimelineClip clip);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnCreateClip(global::UnityEngine.Timeline.PlayableTrack self, TimelineClip clip);
+        public delegate void orig_OnCreateClip(global::UnityEngine.Timeline.PlayableTrack self, global::UnityEngine.Timeline.TimelineClip clip);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Timeline.PlayableTrack self);
@@ -342,17 +342,17 @@ namespace On.UnityEngine.Timeline {
         /// exists, and parentTransform may be passed on as received.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ScriptPlayable<global::UnityEngine.Timeline.PrefabControlPlayable> hook_Create(orig_Create orig, PlayableGraph graph, GameObject prefabGameObject, Transform parentTransform);
+        public delegate ScriptPlayable<global::UnityEngine.Timeline.PrefabControlPlayable> hook_Create(orig_Create orig, PlayableGraph graph, global::UnityEngine.GameObject prefabGameObject, global::UnityEngine.Transform parentTransform);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ScriptPlayable<global::UnityEngine.Timeline.PrefabControlPlayable> orig_Create(PlayableGraph graph, GameObject prefabGameObject, Transform parentTransform);
+        public delegate ScriptPlayable<global::UnityEngine.Timeline.PrefabControlPlayable> orig_Create(PlayableGraph graph, global::UnityEngine.GameObject prefabGameObject, global::UnityEngine.Transform parentTransform);
 
         /// <summary>
         /// Initialize returns a GameObject, so a hook that skips orig must supply one itself.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate GameObject hook_Initialize(orig_Initialize orig, global::UnityEngine.Timeline.PrefabControlPlayable self, GameObject prefabGameObject, Transform parentTransform);
+        public delegate global::UnityEngine.GameObject hook_Initialize(orig_Initialize orig, global::UnityEngine.Timeline.PrefabControlPlayable self, global::UnityEngine.GameObject prefabGameObject, global::UnityEngine.Transform parentTransform);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate GameObject orig_Initialize(global::UnityEngine.Timeline.PrefabControlPlayable self, GameObject prefabGameObject, Transform parentTransform);
+        public delegate global::UnityEngine.GameObject orig_Initialize(global::UnityEngine.Timeline.PrefabControlPlayable self, global::UnityEngine.GameObject prefabGameObject, global::UnityEngine.Transform parentTransform);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_OnBehaviourPause(orig_OnBehaviourPause orig, global::UnityEngine.Timeline.PrefabControlPlayable self, Playable playable, FrameData info);

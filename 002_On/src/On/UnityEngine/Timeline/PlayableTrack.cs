@@ -19,8 +19,8 @@ namespace On.UnityEngine.Timeline
         {
             // OnCreateClip is looked up among instance members by its single TimelineClip
             // parameter. A hook that skips orig leaves the original clip handling undone.
-            add => HookEndpointManager.Add<hook_OnCreateClip>(typeof(self).GetMethod("OnCreateClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(TimelineClip) }, null), value);
-            remove => HookEndpointManager.Remove<hook_OnCreateClip>(typeof(self).GetMethod("OnCreateClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(TimelineClip) }, null), value);
+            add => HookEndpointManager.Add<hook_OnCreateClip>(typeof(self).GetMethod("OnCreateClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Timeline.TimelineClip) }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnCreateClip>(typeof(self).GetMethod("OnCreateClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Timeline.TimelineClip) }, null), value);
         }
         public static event hook_ctor ctor
         {

@@ -44,7 +44,7 @@ public static class TimelineAsset {
   /// everything the director plays.
   /// </summary>
   [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-  public delegate global::UnityEngine.Playables.Playable hook_CreatePlayable(orig_CreatePlayable orig, global::UnityEngine.Timeline.TimelineAsset self, PlayableGraph graph, GameObject go);
+  public delegate global::UnityEngine.Playables.Playable hook_CreatePlayable(orig_CreatePlayable orig, global::UnityEngine.Timeline.TimelineAsset self, PlayableGraph graph, global::UnityEngine.GameObject go);
   /// <summary>
   /// type, parent and name are forwarded as given; parent may be null.
   /// </summary>
@@ -114,7 +114,7 @@ public static class TimelineAsset {
   [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
   public delegate void orig_CreateMarkerTrack(global::UnityEngine.Timeline.TimelineAsset self);
   [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-  public delegate global::UnityEngine.Playables.Playable orig_CreatePlayable(global::UnityEngine.Timeline.TimelineAsset self, PlayableGraph graph, GameObject go);
+  public delegate global::UnityEngine.Playables.Playable orig_CreatePlayable(global::UnityEngine.Timeline.TimelineAsset self, PlayableGraph graph, global::UnityEngine.GameObject go);
   /// <summary>
   /// This is called from the hook to obtain the real track; the result may be returned or replaced.
   /// </summary>

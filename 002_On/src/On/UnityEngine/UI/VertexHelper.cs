@@ -77,24 +77,24 @@ namespace On.UnityEngine.UI {
             add   => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddVert_Vector3_Color32_Vector4_Vector4_Vector4_Vector4_Vector3_Vector4>(typeof(global::UnityEngine.UI.VertexHelper).GetMethod("AddVert", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {
             typeof(global::UnityEngine.Vector3),
             typeof(global::UnityEngine.Color32),
-            typeof(Vector4),
-            typeof(Vector4),
-            typeof(Vector4),
-            typeof(Vector4),
-            typeof(Vector3),
-            typeof(Vector4)
+            typeof(global::UnityEngine.Vector4),
+            typeof(global::UnityEngine.Vector4),
+            typeof(global::UnityEngine.Vector4),
+            typeof(global::UnityEngine.Vector4),
+            typeof(global::UnityEngine.Vector3),
+            typeof(global::UnityEngine.Vector4)
         }, null), value);
             // Keep this list identical to the one in add, entry for entry, so removal finds the
             // member the hook was added to.
             remove   => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddVert_Vector3_Color32_Vector4_Vector4_Vector4_Vector4_Vector3_Vector4>(typeof(global::UnityEngine.UI.VertexHelper).GetMethod("AddVert", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {
             typeof(global::UnityEngine.Vector3),
             typeof(global::UnityEngine.Color32),
-            typeof(Vector4),
-            typeof(Vector4),
-            typeof(Vector4),
-            typeof(Vector4),
-            typeof(Vector3),
-            typeof(Vector4)
+            typeof(global::UnityEngine.Vector4),
+            typeof(global::UnityEngine.Vector4),
+            typeof(global::UnityEngine.Vector4),
+            typeof(global::UnityEngine.Vector4),
+            typeof(global::UnityEngine.Vector3),
+            typeof(global::UnityEngine.Vector4)
         }, null), value);
         }
         /// <summary>
@@ -104,20 +104,20 @@ namespace On.UnityEngine.UI {
         /// </summary>
         public static event hook_AddVert_Vector3_Color32_Vector4_Vector4_Vector3_Vector4 AddVert_Vector3_Color32_Vector4_Vector4_Vector3_Vector4 {
             add   => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddVert_Vector3_Color32_Vector4_Vector4_Vector3_Vector4>(typeof(global::UnityEngine.UI.VertexHelper).GetMethod("AddVert", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {
-            typeof(Vector3),
-            typeof(Color32),
-            typeof(Vector4),
-            typeof(Vector4),
-            typeof(Vector3),
-            typeof(Vector4)
+            typeof(global::UnityEngine.Vector3),
+            typeof(global::UnityEngine.Color32),
+            typeof(global::UnityEngine.Vector4),
+            typeof(global::UnityEngine.Vector4),
+            typeof(global::UnityEngine.Vector3),
+            typeof(global::UnityEngine.Vector4)
         }, null), value);
             remove   => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddVert_Vector3_Color32_Vector4_Vector4_Vector3_Vector4>(typeof(global::UnityEngine.UI.VertexHelper).GetMethod("AddVert", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {
-            typeof(Vector3),
-            typeof(Color32),
-            typeof(Vector4),
-            typeof(Vector4),
-            typeof(Vector3),
-            typeof(Vector4)
+            typeof(global::UnityEngine.Vector3),
+            typeof(global::UnityEngine.Color32),
+            typeof(global::UnityEngine.Vector4),
+            typeof(global::UnityEngine.Vector4),
+            typeof(global::UnityEngine.Vector3),
+            typeof(global::UnityEngine.Vector4)
         }, null), value);
         }
         /// <summary>
@@ -125,14 +125,14 @@ namespace On.UnityEngine.UI {
         /// </summary>
         public static event hook_AddVert_Vector3_Color32_Vector4 AddVert_Vector3_Color32_Vector4 {
             add   => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddVert_Vector3_Color32_Vector4>(typeof(global::UnityEngine.UI.VertexHelper).GetMethod("AddVert", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {
-            typeof(Vector3),
-            typeof(Color32),
-            typeof(Vector4)
+            typeof(global::UnityEngine.Vector3),
+            typeof(global::UnityEngine.Color32),
+            typeof(global::UnityEngine.Vector4)
         }, null), value);
             remove   => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddVert_Vector3_Color32_Vector4>(typeof(global::UnityEngine.UI.VertexHelper).GetMethod("AddVert", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {
-            typeof(Vector3),
-            typeof(Color32),
-            typeof(Vector4)
+            typeof(global::UnityEngine.Vector3),
+            typeof(global::UnityEngine.Color32),
+            typeof(global::UnityEngine.Vector4)
         }, null), value);
         }
         /// <summary>

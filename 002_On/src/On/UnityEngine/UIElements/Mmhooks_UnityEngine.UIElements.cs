@@ -140,13 +140,13 @@ namespace On.UnityEngine.UIElements
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::UnityEngine.UIElements.NavigationMoveEvent hook_GetPooled_Direction_NavigationDeviceType_EventModifiers(orig_GetPooled_Direction_NavigationDeviceType_EventModifiers orig, global::UnityEngine.UIElements.NavigationMoveEvent.Direction direction, int deviceType, EventModifiers modifiers);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.NavigationMoveEvent orig_GetPooled_Vector2_EventModifiers(Vector2 moveVector, EventModifiers modifiers);
+        public delegate global::UnityEngine.UIElements.NavigationMoveEvent orig_GetPooled_Vector2_EventModifiers(global::UnityEngine.Vector2 moveVector, EventModifiers modifiers);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.NavigationMoveEvent hook_GetPooled_Vector2_EventModifiers(orig_GetPooled_Vector2_EventModifiers orig, Vector2 moveVector, EventModifiers modifiers);
+        public delegate global::UnityEngine.UIElements.NavigationMoveEvent hook_GetPooled_Vector2_EventModifiers(orig_GetPooled_Vector2_EventModifiers orig, global::UnityEngine.Vector2 moveVector, EventModifiers modifiers);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.NavigationMoveEvent orig_GetPooled_Vector2_NavigationDeviceType_EventModifiers(Vector2 moveVector, int deviceType, EventModifiers modifiers);
+        public delegate global::UnityEngine.UIElements.NavigationMoveEvent orig_GetPooled_Vector2_NavigationDeviceType_EventModifiers(global::UnityEngine.Vector2 moveVector, int deviceType, EventModifiers modifiers);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.UIElements.NavigationMoveEvent hook_GetPooled_Vector2_NavigationDeviceType_EventModifiers(orig_GetPooled_Vector2_NavigationDeviceType_EventModifiers orig, Vector2 moveVector, int deviceType, EventModifiers modifiers);
+        public delegate global::UnityEngine.UIElements.NavigationMoveEvent hook_GetPooled_Vector2_NavigationDeviceType_EventModifiers(orig_GetPooled_Vector2_NavigationDeviceType_EventModifiers orig, global::UnityEngine.Vector2 moveVector, int deviceType, EventModifiers modifiers);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Init(global::UnityEngine.UIElements.NavigationMoveEvent self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -199,29 +199,29 @@ namespace On.UnityEngine.UIElements
         /// built for the vertexCount and indexCount it received.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate MeshWriteData orig_Allocate(global::UnityEngine.UIElements.Painter2D self, int vertexCount, int indexCount);
+        public delegate global::UnityEngine.UIElements.MeshWriteData orig_Allocate(global::UnityEngine.UIElements.Painter2D self, int vertexCount, int indexCount);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate MeshWriteData hook_Allocate(orig_Allocate orig, global::UnityEngine.UIElements.Painter2D self, int vertexCount, int indexCount);
+        public delegate global::UnityEngine.UIElements.MeshWriteData hook_Allocate(orig_Allocate orig, global::UnityEngine.UIElements.Painter2D self, int vertexCount, int indexCount);
         /// <summary>
         /// startAngle and endAngle are Angle values, not raw floats. direction selects which way
         /// the arc runs between them.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Arc(global::UnityEngine.UIElements.Painter2D self, Vector2 center, float radius, Angle startAngle, Angle endAngle, ArcDirection direction);
+        public delegate void orig_Arc(global::UnityEngine.UIElements.Painter2D self, global::UnityEngine.Vector2 center, float radius, global::UnityEngine.UIElements.Angle startAngle, global::UnityEngine.UIElements.Angle endAngle, ArcDirection direction);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Arc(orig_Arc orig, global::UnityEngine.UIElements.Painter2D self, Vector2 center, float radius, Angle startAngle, Angle endAngle, ArcDirection direction);
+        public delegate void hook_Arc(orig_Arc orig, global::UnityEngine.UIElements.Painter2D self, global::UnityEngine.Vector2 center, float radius, global::UnityEngine.UIElements.Angle startAngle, global::UnityEngine.UIElements.Angle endAngle, ArcDirection direction);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArcTo(global::UnityEngine.UIElements.Painter2D self, Vector2 p1, Vector2 p2, float radius);
+        public delegate void orig_ArcTo(global::UnityEngine.UIElements.Painter2D self, global::UnityEngine.Vector2 p1, global::UnityEngine.Vector2 p2, float radius);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ArcTo(orig_ArcTo orig, global::UnityEngine.UIElements.Painter2D self, Vector2 p1, Vector2 p2, float radius);
+        public delegate void hook_ArcTo(orig_ArcTo orig, global::UnityEngine.UIElements.Painter2D self, global::UnityEngine.Vector2 p1, global::UnityEngine.Vector2 p2, float radius);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_BeginPath(global::UnityEngine.UIElements.Painter2D self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_BeginPath(orig_BeginPath orig, global::UnityEngine.UIElements.Painter2D self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_BezierCurveTo(global::UnityEngine.UIElements.Painter2D self, Vector2 p1, Vector2 p2, Vector2 p3);
+        public delegate void orig_BezierCurveTo(global::UnityEngine.UIElements.Painter2D self, global::UnityEngine.Vector2 p1, global::UnityEngine.Vector2 p2, global::UnityEngine.Vector2 p3);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_BezierCurveTo(orig_BezierCurveTo orig, global::UnityEngine.UIElements.Painter2D self, Vector2 p1, Vector2 p2, Vector2 p3);
+        public delegate void hook_BezierCurveTo(orig_BezierCurveTo orig, global::UnityEngine.UIElements.Painter2D self, global::UnityEngine.Vector2 p1, global::UnityEngine.Vector2 p2, global::UnityEngine.Vector2 p3);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Clear(global::UnityEngine.UIElements.Painter2D self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -239,17 +239,17 @@ namespace On.UnityEngine.UIElements
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Fill(orig_Fill orig, global::UnityEngine.UIElements.Painter2D self, FillRule fillRule);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_LineTo(global::UnityEngine.UIElements.Painter2D self, Vector2 pos);
+        public delegate void orig_LineTo(global::UnityEngine.UIElements.Painter2D self, global::UnityEngine.Vector2 pos);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_LineTo(orig_LineTo orig, global::UnityEngine.UIElements.Painter2D self, Vector2 pos);
+        public delegate void hook_LineTo(orig_LineTo orig, global::UnityEngine.UIElements.Painter2D self, global::UnityEngine.Vector2 pos);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_MoveTo(global::UnityEngine.UIElements.Painter2D self, Vector2 pos);
+        public delegate void orig_MoveTo(global::UnityEngine.UIElements.Painter2D self, global::UnityEngine.Vector2 pos);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_MoveTo(orig_MoveTo orig, global::UnityEngine.UIElements.Painter2D self, Vector2 pos);
+        public delegate void hook_MoveTo(orig_MoveTo orig, global::UnityEngine.UIElements.Painter2D self, global::UnityEngine.Vector2 pos);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_QuadraticCurveTo(global::UnityEngine.UIElements.Painter2D self, Vector2 p1, Vector2 p2);
+        public delegate void orig_QuadraticCurveTo(global::UnityEngine.UIElements.Painter2D self, global::UnityEngine.Vector2 p1, global::UnityEngine.Vector2 p2);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_QuadraticCurveTo(orig_QuadraticCurveTo orig, global::UnityEngine.UIElements.Painter2D self, Vector2 p1, Vector2 p2);
+        public delegate void hook_QuadraticCurveTo(orig_QuadraticCurveTo orig, global::UnityEngine.UIElements.Painter2D self, global::UnityEngine.Vector2 p1, global::UnityEngine.Vector2 p2);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Reset(global::UnityEngine.UIElements.Painter2D self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -259,17 +259,17 @@ namespace On.UnityEngine.UIElements
         /// SaveToVectorImage see, and vectorImage is left as it was passed in.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SaveToVectorImage(global::UnityEngine.UIElements.Painter2D self, VectorImage vectorImage);
+        public delegate bool orig_SaveToVectorImage(global::UnityEngine.UIElements.Painter2D self, global::UnityEngine.UIElements.VectorImage vectorImage);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SaveToVectorImage(orig_SaveToVectorImage orig, global::UnityEngine.UIElements.Painter2D self, VectorImage vectorImage);
+        public delegate bool hook_SaveToVectorImage(orig_SaveToVectorImage orig, global::UnityEngine.UIElements.Painter2D self, global::UnityEngine.UIElements.VectorImage vectorImage);
         /// <summary>
         /// mgc is the MeshGenerationContext that the painter's jobs are scheduled against. A hook
         /// that skips orig schedules none of them.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ScheduleJobs(global::UnityEngine.UIElements.Painter2D self, MeshGenerationContext mgc);
+        public delegate void orig_ScheduleJobs(global::UnityEngine.UIElements.Painter2D self, global::UnityEngine.UIElements.MeshGenerationContext mgc);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ScheduleJobs(orig_ScheduleJobs orig, global::UnityEngine.UIElements.Painter2D self, MeshGenerationContext mgc);
+        public delegate void hook_ScheduleJobs(orig_ScheduleJobs orig, global::UnityEngine.UIElements.Painter2D self, global::UnityEngine.UIElements.MeshGenerationContext mgc);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Stroke(global::UnityEngine.UIElements.Painter2D self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -284,8 +284,8 @@ namespace On.UnityEngine.UIElements
         /// the other.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_MeshGenerationContext(global::UnityEngine.UIElements.Painter2D self, MeshGenerationContext ctx);
+        public delegate void orig_ctor_MeshGenerationContext(global::UnityEngine.UIElements.Painter2D self, global::UnityEngine.UIElements.MeshGenerationContext ctx);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_MeshGenerationContext(orig_ctor_MeshGenerationContext orig, global::UnityEngine.UIElements.Painter2D self, MeshGenerationContext ctx);
+        public delegate void hook_ctor_MeshGenerationContext(orig_ctor_MeshGenerationContext orig, global::UnityEngine.UIElements.Painter2D self, global::UnityEngine.UIElements.MeshGenerationContext ctx);
     }
 }

@@ -134,7 +134,7 @@ public static partial class VisualElement
 		public delegate bool hook_TryGetValue_CustomStyleProperty1_refBoolean(orig_TryGetValue_CustomStyleProperty1_refBoolean orig, object self, CustomStyleProperty<bool> property, out bool value);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_TryGetValue_CustomStyleProperty1_refColor(orig_TryGetValue_CustomStyleProperty1_refColor orig, object self, CustomStyleProperty<Color> property, out Color value);
+		public delegate bool hook_TryGetValue_CustomStyleProperty1_refColor(orig_TryGetValue_CustomStyleProperty1_refColor orig, object self, CustomStyleProperty<global::UnityEngine.Color> property, out global::UnityEngine.Color value);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_TryGetValue_CustomStyleProperty1_refInt32(orig_TryGetValue_CustomStyleProperty1_refInt32 orig, object self, CustomStyleProperty<int> property, out int value);
@@ -143,16 +143,16 @@ public static partial class VisualElement
 		public delegate bool hook_TryGetValue_CustomStyleProperty1_refSingle(orig_TryGetValue_CustomStyleProperty1_refSingle orig, object self, CustomStyleProperty<float> property, out float value);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_TryGetValue_CustomStyleProperty1_refSprite(orig_TryGetValue_CustomStyleProperty1_refSprite orig, object self, CustomStyleProperty<Sprite> property, out Sprite value);
+		public delegate bool hook_TryGetValue_CustomStyleProperty1_refSprite(orig_TryGetValue_CustomStyleProperty1_refSprite orig, object self, CustomStyleProperty<global::UnityEngine.Sprite> property, out global::UnityEngine.Sprite value);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_TryGetValue_CustomStyleProperty1_refString(orig_TryGetValue_CustomStyleProperty1_refString orig, object self, CustomStyleProperty<string> property, out string value);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_TryGetValue_CustomStyleProperty1_refTexture2D(orig_TryGetValue_CustomStyleProperty1_refTexture2D orig, object self, CustomStyleProperty<Texture2D> property, out Texture2D value);
+		public delegate bool hook_TryGetValue_CustomStyleProperty1_refTexture2D(orig_TryGetValue_CustomStyleProperty1_refTexture2D orig, object self, CustomStyleProperty<global::UnityEngine.Texture2D> property, out global::UnityEngine.Texture2D value);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_TryGetValue_CustomStyleProperty1_refVectorImage(orig_TryGetValue_CustomStyleProperty1_refVectorImage orig, object self, CustomStyleProperty<VectorImage> property, out VectorImage value);
+		public delegate bool hook_TryGetValue_CustomStyleProperty1_refVectorImage(orig_TryGetValue_CustomStyleProperty1_refVectorImage orig, object self, CustomStyleProperty<global::UnityEngine.UIElements.VectorImage> property, out global::UnityEngine.UIElements.VectorImage value);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, object self);
@@ -164,7 +164,7 @@ public static partial class VisualElement
 		public delegate bool orig_TryGetValue_CustomStyleProperty1_refBoolean(object self, CustomStyleProperty<bool> property, out bool value);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_TryGetValue_CustomStyleProperty1_refColor(object self, CustomStyleProperty<Color> property, out Color value);
+		public delegate bool orig_TryGetValue_CustomStyleProperty1_refColor(object self, CustomStyleProperty<global::UnityEngine.Color> property, out global::UnityEngine.Color value);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool orig_TryGetValue_CustomStyleProperty1_refInt32(object self, CustomStyleProperty<int> property, out int value);
@@ -173,16 +173,16 @@ public static partial class VisualElement
 		public delegate bool orig_TryGetValue_CustomStyleProperty1_refSingle(object self, CustomStyleProperty<float> property, out float value);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_TryGetValue_CustomStyleProperty1_refSprite(object self, CustomStyleProperty<Sprite> property, out Sprite value);
+		public delegate bool orig_TryGetValue_CustomStyleProperty1_refSprite(object self, CustomStyleProperty<global::UnityEngine.Sprite> property, out global::UnityEngine.Sprite value);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool orig_TryGetValue_CustomStyleProperty1_refString(object self, CustomStyleProperty<string> property, out string value);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_TryGetValue_CustomStyleProperty1_refTexture2D(object self, CustomStyleProperty<Texture2D> property, out Texture2D value);
+		public delegate bool orig_TryGetValue_CustomStyleProperty1_refTexture2D(object self, CustomStyleProperty<global::UnityEngine.Texture2D> property, out global::UnityEngine.Texture2D value);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_TryGetValue_CustomStyleProperty1_refVectorImage(object self, CustomStyleProperty<VectorImage> property, out VectorImage value);
+		public delegate bool orig_TryGetValue_CustomStyleProperty1_refVectorImage(object self, CustomStyleProperty<global::UnityEngine.UIElements.VectorImage> property, out global::UnityEngine.UIElements.VectorImage value);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(object self);
@@ -339,7 +339,7 @@ public static partial class VisualElement
 		/// stops that tick's update from reaching the stored callback.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_PerformTimerUpdate(orig_PerformTimerUpdate orig, object self, TimerState state);
+		public delegate void hook_PerformTimerUpdate(orig_PerformTimerUpdate orig, object self, global::UnityEngine.UIElements.TimerState state);
 
 		/// <summary>
 		/// The update callback here is a parameterless Action. The TimerStateScheduledItem
@@ -350,7 +350,7 @@ public static partial class VisualElement
 		public delegate void hook_ctor(orig_ctor orig, object self, global::UnityEngine.UIElements.VisualElement handler, Action updateEvent);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_PerformTimerUpdate(object self, TimerState state);
+		public delegate void orig_PerformTimerUpdate(object self, global::UnityEngine.UIElements.TimerState state);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(object self, global::UnityEngine.UIElements.VisualElement handler, Action updateEvent);
@@ -359,20 +359,20 @@ public static partial class VisualElement
 	public static partial class TimerStateScheduledItem
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_PerformTimerUpdate(orig_PerformTimerUpdate orig, object self, TimerState state);
+		public delegate void hook_PerformTimerUpdate(orig_PerformTimerUpdate orig, object self, global::UnityEngine.UIElements.TimerState state);
 
 		/// <summary>
 		/// updateEvent receives the TimerState on each update, unlike SimpleScheduledItem's
 		/// parameterless callback.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, object self, global::UnityEngine.UIElements.VisualElement handler, Action<TimerState> updateEvent);
+		public delegate void hook_ctor(orig_ctor orig, object self, global::UnityEngine.UIElements.VisualElement handler, Action<global::UnityEngine.UIElements.TimerState> updateEvent);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_PerformTimerUpdate(object self, TimerState state);
+		public delegate void orig_PerformTimerUpdate(object self, global::UnityEngine.UIElements.TimerState state);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(object self, global::UnityEngine.UIElements.VisualElement handler, Action<TimerState> updateEvent);
+		public delegate void orig_ctor(object self, global::UnityEngine.UIElements.VisualElement handler, Action<global::UnityEngine.UIElements.TimerState> updateEvent);
 	}
 
 	/// <summary>
@@ -453,13 +453,13 @@ public static partial class VisualElement
 		/// creation context that orig reads from.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Init(orig_Init orig, global::UnityEngine.UIElements.VisualElement.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, IUxmlAttributes bag, CreationContext cc);
+		public delegate void hook_Init(orig_Init orig, global::UnityEngine.UIElements.VisualElement.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.VisualElement.UxmlTraits self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Init(global::UnityEngine.UIElements.VisualElement.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, IUxmlAttributes bag, CreationContext cc);
+		public delegate void orig_Init(global::UnityEngine.UIElements.VisualElement.UxmlTraits self, global::UnityEngine.UIElements.VisualElement ve, IUxmlAttributes bag, global::UnityEngine.UIElements.CreationContext cc);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::UnityEngine.UIElements.VisualElement.UxmlTraits self);
@@ -470,13 +470,13 @@ public static partial class VisualElement
 	/// matrix, bounds, Min, Max and type-data helpers below.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_IsValidVector(orig_IsValidVector orig, Vector3 v);
+	public delegate bool hook_IsValidVector(orig_IsValidVector orig, global::UnityEngine.Vector3 v);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_Add(orig_Add orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.VisualElement child);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_AddBindingRequest(orig_AddBindingRequest orig, global::UnityEngine.UIElements.VisualElement self, BindingId bindingId, Binding binding);
+	public delegate void hook_AddBindingRequest(orig_AddBindingRequest orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.BindingId bindingId, global::UnityEngine.UIElements.Binding binding);
 
 	/// <summary>
 	/// eventCategories arrives as a plain int. A hook that alters it changes which categories are
@@ -499,10 +499,10 @@ public static partial class VisualElement
 	/// reaches the caller, and the result is the returned Bounds.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Bounds hook_CalculateConservativeBounds(orig_CalculateConservativeBounds orig, ref Matrix4x4 matrix, Bounds bounds);
+	public delegate global::UnityEngine.Bounds hook_CalculateConservativeBounds(orig_CalculateConservativeBounds orig, ref global::UnityEngine.Matrix4x4 matrix, global::UnityEngine.Bounds bounds);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Rect hook_CalculateConservativeRect(orig_CalculateConservativeRect orig, ref Matrix4x4 matrix, Rect rect);
+	public delegate global::UnityEngine.Rect hook_CalculateConservativeRect(orig_CalculateConservativeRect orig, ref global::UnityEngine.Matrix4x4 matrix, global::UnityEngine.Rect rect);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate System.Collections.Generic.IEnumerable<global::UnityEngine.UIElements.VisualElement> hook_Children(orig_Children orig, global::UnityEngine.UIElements.VisualElement self);
@@ -514,7 +514,7 @@ public static partial class VisualElement
 	public delegate void hook_Clear(orig_Clear orig, global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ClearBinding(orig_ClearBinding orig, global::UnityEngine.UIElements.VisualElement self, BindingId bindingId);
+	public delegate void hook_ClearBinding(orig_ClearBinding orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.BindingId bindingId);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_ClearBindings(orig_ClearBindings orig, global::UnityEngine.UIElements.VisualElement self);
@@ -530,26 +530,26 @@ public static partial class VisualElement
 	/// that value itself.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_ClearProperty(orig_ClearProperty orig, global::UnityEngine.UIElements.VisualElement self, PropertyName key);
+	public delegate bool hook_ClearProperty(orig_ClearProperty orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.PropertyName key);
 
 	/// <summary>
 	/// Both position and mat arrive by value, so the returned Rect is the only output.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Rect hook_ComputeAAAlignedBound(orig_ComputeAAAlignedBound orig, Rect position, Matrix4x4 mat);
+	public delegate global::UnityEngine.Rect hook_ComputeAAAlignedBound(orig_ComputeAAAlignedBound orig, global::UnityEngine.Rect position, global::UnityEngine.Matrix4x4 mat);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool hook_Contains(orig_Contains orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.VisualElement child);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_ContainsPoint(orig_ContainsPoint orig, global::UnityEngine.UIElements.VisualElement self, Vector2 localPoint);
+	public delegate bool hook_ContainsPoint(orig_ContainsPoint orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.Vector2 localPoint);
 
 	/// <summary>
 	/// widthMode and heightMode arrive as VisualElement.MeasureMode, unlike the static Measure,
 	/// which takes them as int.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Vector2 hook_DoMeasure(orig_DoMeasure orig, global::UnityEngine.UIElements.VisualElement self, float desiredWidth, global::UnityEngine.UIElements.VisualElement.MeasureMode widthMode, float desiredHeight, global::UnityEngine.UIElements.VisualElement.MeasureMode heightMode);
+	public delegate global::UnityEngine.Vector2 hook_DoMeasure(orig_DoMeasure orig, global::UnityEngine.UIElements.VisualElement self, float desiredWidth, global::UnityEngine.UIElements.VisualElement.MeasureMode widthMode, float desiredHeight, global::UnityEngine.UIElements.VisualElement.MeasureMode heightMode);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate global::UnityEngine.UIElements.VisualElement hook_ElementAt(orig_ElementAt orig, global::UnityEngine.UIElements.VisualElement self, int index);
@@ -594,10 +594,10 @@ public static partial class VisualElement
 	public delegate void hook_Focus(orig_Focus orig, global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Binding hook_GetBinding(orig_GetBinding orig, global::UnityEngine.UIElements.VisualElement self, BindingId bindingId);
+	public delegate global::UnityEngine.UIElements.Binding hook_GetBinding(orig_GetBinding orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.BindingId bindingId);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate System.Collections.Generic.IEnumerable<BindingInfo> hook_GetBindingInfos(orig_GetBindingInfos orig, global::UnityEngine.UIElements.VisualElement self);
+	public delegate System.Collections.Generic.IEnumerable<global::UnityEngine.UIElements.BindingInfo> hook_GetBindingInfos(orig_GetBindingInfos orig, global::UnityEngine.UIElements.VisualElement self);
 
 	/// <summary>
 	/// nextParent is an out parameter. A hook that skips orig must assign it, even to null, before
@@ -613,7 +613,7 @@ public static partial class VisualElement
 	public delegate System.Collections.Generic.List<string> hook_GetClassesForIteration(orig_GetClassesForIteration orig, global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate DataSourceContext hook_GetDataSourceContext(orig_GetDataSourceContext orig, global::UnityEngine.UIElements.VisualElement self, BindingId bindingId);
+	public delegate global::UnityEngine.UIElements.DataSourceContext hook_GetDataSourceContext(orig_GetDataSourceContext orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.BindingId bindingId);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate global::UnityEngine.UIElements.VisualElement hook_GetFirstAncestorWhere(orig_GetFirstAncestorWhere orig, global::UnityEngine.UIElements.VisualElement self, Predicate<global::UnityEngine.UIElements.VisualElement> predicate);
@@ -629,7 +629,7 @@ public static partial class VisualElement
 	public delegate void hook_GetFullHierarchicalViewDataKey_StringBuilder(orig_GetFullHierarchicalViewDataKey_StringBuilder orig, global::UnityEngine.UIElements.VisualElement self, System.Text.StringBuilder key);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate DataSourceContext hook_GetHierarchicalDataSourceContext(orig_GetHierarchicalDataSourceContext orig, global::UnityEngine.UIElements.VisualElement self);
+	public delegate global::UnityEngine.UIElements.DataSourceContext hook_GetHierarchicalDataSourceContext(orig_GetHierarchicalDataSourceContext orig, global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate global::UnityEngine.UIElements.VisualElement hook_GetNextElementDepthFirst(orig_GetNextElementDepthFirst orig, global::UnityEngine.UIElements.VisualElement self);
@@ -645,13 +645,13 @@ public static partial class VisualElement
 	/// result is an out parameter. A hook that skips orig must assign the whole matrix itself.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_GetPivotedMatrixWithLayout(orig_GetPivotedMatrixWithLayout orig, global::UnityEngine.UIElements.VisualElement self, out Matrix4x4 result);
+	public delegate void hook_GetPivotedMatrixWithLayout(orig_GetPivotedMatrixWithLayout orig, global::UnityEngine.UIElements.VisualElement self, out global::UnityEngine.Matrix4x4 result);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate global::UnityEngine.UIElements.VisualElement hook_GetPreviousElementDepthFirst(orig_GetPreviousElementDepthFirst orig, global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate object hook_GetProperty(orig_GetProperty orig, global::UnityEngine.UIElements.VisualElement self, PropertyName key);
+	public delegate object hook_GetProperty(orig_GetProperty orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.PropertyName key);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate global::UnityEngine.UIElements.VisualElement hook_GetRoot(orig_GetRoot orig, global::UnityEngine.UIElements.VisualElement self);
@@ -660,13 +660,13 @@ public static partial class VisualElement
 	public delegate global::UnityEngine.UIElements.VisualElement hook_GetRootVisualContainer(orig_GetRootVisualContainer orig, global::UnityEngine.UIElements.VisualElement self, bool stopAtNearestRoot);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Rect hook_GetTooltipRect(orig_GetTooltipRect orig, global::UnityEngine.UIElements.VisualElement self);
+	public delegate global::UnityEngine.Rect hook_GetTooltipRect(orig_GetTooltipRect orig, global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_HandleEvent(orig_HandleEvent orig, global::UnityEngine.UIElements.VisualElement self, EventBase e);
+	public delegate void hook_HandleEvent(orig_HandleEvent orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.EventBase e);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_HasBinding(orig_HasBinding orig, global::UnityEngine.UIElements.VisualElement self, BindingId bindingId);
+	public delegate bool hook_HasBinding(orig_HasBinding orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.BindingId bindingId);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool hook_HasBubbleUpEventCallbacks(orig_HasBubbleUpEventCallbacks orig, global::UnityEngine.UIElements.VisualElement self, int eventCategories);
@@ -700,7 +700,7 @@ public static partial class VisualElement
 	public delegate bool hook_HasParentEventInterests_int(orig_HasParentEventInterests_int orig, global::UnityEngine.UIElements.VisualElement self, int eventCategories);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_HasProperty(orig_HasProperty orig, global::UnityEngine.UIElements.VisualElement self, PropertyName key);
+	public delegate bool hook_HasProperty(orig_HasProperty orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.PropertyName key);
 
 	/// <summary>
 	/// As with the other event-interest checks, the single-category and multi-category overloads
@@ -737,7 +737,7 @@ public static partial class VisualElement
 	public delegate void hook_Insert(orig_Insert orig, global::UnityEngine.UIElements.VisualElement self, int index, global::UnityEngine.UIElements.VisualElement element);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_InvokeGenerateVisualContent(orig_InvokeGenerateVisualContent orig, global::UnityEngine.UIElements.VisualElement self, MeshGenerationContext mgc);
+	public delegate void hook_InvokeGenerateVisualContent(orig_InvokeGenerateVisualContent orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.MeshGenerationContext mgc);
 
 	/// <summary>
 	/// changeType arrives as an int. additionalContext is a read-only list and cannot be changed
@@ -779,20 +779,20 @@ public static partial class VisualElement
 	/// so writing to either changes the caller's matrix.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_MultiplyMatrix34(orig_MultiplyMatrix34 orig, ref Matrix4x4 lhs, ref Matrix4x4 rhs, out Matrix4x4 res);
+	public delegate void hook_MultiplyMatrix34(orig_MultiplyMatrix34 orig, ref global::UnityEngine.Matrix4x4 lhs, ref global::UnityEngine.Matrix4x4 rhs, out global::UnityEngine.Matrix4x4 res);
 
 	/// <summary>
 	/// lhs arrives by reference. Writing to it from a hook changes the caller's matrix, not just
 	/// the hook's view of it.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Vector2 hook_MultiplyMatrix44Point2(orig_MultiplyMatrix44Point2 orig, ref Matrix4x4 lhs, Vector2 point);
+	public delegate global::UnityEngine.Vector2 hook_MultiplyMatrix44Point2(orig_MultiplyMatrix44Point2 orig, ref global::UnityEngine.Matrix4x4 lhs, global::UnityEngine.Vector2 point);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Rect hook_MultiplyMatrix44Rect2(orig_MultiplyMatrix44Rect2 orig, ref Matrix4x4 lhs, Rect r);
+	public delegate global::UnityEngine.Rect hook_MultiplyMatrix44Rect2(orig_MultiplyMatrix44Rect2 orig, ref global::UnityEngine.Matrix4x4 lhs, global::UnityEngine.Rect r);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Vector2 hook_MultiplyVector2(orig_MultiplyVector2 orig, ref Matrix4x4 lhs, Vector2 vector);
+	public delegate global::UnityEngine.Vector2 hook_MultiplyVector2(orig_MultiplyVector2 orig, ref global::UnityEngine.Matrix4x4 lhs, global::UnityEngine.Vector2 vector);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_OnViewDataReady(orig_OnViewDataReady orig, global::UnityEngine.UIElements.VisualElement self);
@@ -805,17 +805,17 @@ public static partial class VisualElement
 	/// call.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_OrderMinMaxBounds(orig_OrderMinMaxBounds orig, ref Bounds bounds);
+	public delegate void hook_OrderMinMaxBounds(orig_OrderMinMaxBounds orig, ref global::UnityEngine.Bounds bounds);
 
 	/// <summary>
 	/// The rectangle arrives by reference and the result is whatever is left in it. A replacement
 	/// must write its answer back through rect.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_OrderMinMaxRect(orig_OrderMinMaxRect orig, ref Rect rect);
+	public delegate void hook_OrderMinMaxRect(orig_OrderMinMaxRect orig, ref global::UnityEngine.Rect rect);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_Overlaps(orig_Overlaps orig, global::UnityEngine.UIElements.VisualElement self, Rect rectangle);
+	public delegate bool hook_Overlaps(orig_Overlaps orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.Rect rectangle);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_OverwriteFromViewData(orig_OverwriteFromViewData orig, global::UnityEngine.UIElements.VisualElement self, object obj, string key);
@@ -863,13 +863,13 @@ public static partial class VisualElement
 	/// against.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate StyleFloat hook_ResolveLengthValue(orig_ResolveLengthValue orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.Length length, bool isRow);
+	public delegate global::UnityEngine.UIElements.StyleFloat hook_ResolveLengthValue(orig_ResolveLengthValue orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.Length length, bool isRow);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Vector3 hook_ResolveTransformOrigin(orig_ResolveTransformOrigin orig, global::UnityEngine.UIElements.VisualElement self);
+	public delegate global::UnityEngine.Vector3 hook_ResolveTransformOrigin(orig_ResolveTransformOrigin orig, global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Vector3 hook_ResolveTranslate(orig_ResolveTranslate orig, global::UnityEngine.UIElements.VisualElement self);
+	public delegate global::UnityEngine.Vector3 hook_ResolveTranslate(orig_ResolveTranslate orig, global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate global::UnityEngine.UIElements.VisualElement hook_RetargetElement(orig_RetargetElement orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.VisualElement retargetAgainst);
@@ -878,13 +878,13 @@ public static partial class VisualElement
 	public delegate void hook_SaveViewData(orig_SaveViewData orig, global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_SendEvent_EventBase(orig_SendEvent_EventBase orig, global::UnityEngine.UIElements.VisualElement self, EventBase e);
+	public delegate void hook_SendEvent_EventBase(orig_SendEvent_EventBase orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.EventBase e);
 
 	/// <summary>
 	/// dispatchMode arrives as an int rather than a named type, so a hook passes it on as a number.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_SendEvent_EventBase_DispatchMode(orig_SendEvent_EventBase_DispatchMode orig, global::UnityEngine.UIElements.VisualElement self, EventBase e, int dispatchMode);
+	public delegate void hook_SendEvent_EventBase_DispatchMode(orig_SendEvent_EventBase_DispatchMode orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.EventBase e, int dispatchMode);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_SendToBack(orig_SendToBack orig, global::UnityEngine.UIElements.VisualElement self);
@@ -893,7 +893,7 @@ public static partial class VisualElement
 	public delegate void hook_SetAsNextParentWithEventInterests(orig_SetAsNextParentWithEventInterests orig, global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_SetBinding(orig_SetBinding orig, global::UnityEngine.UIElements.VisualElement self, BindingId bindingId, Binding binding);
+	public delegate void hook_SetBinding(orig_SetBinding orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.BindingId bindingId, global::UnityEngine.UIElements.Binding binding);
 
 	/// <summary>
 	/// newStyle arrives boxed as ValueType. A hook can only read or change its fields through
@@ -913,7 +913,7 @@ public static partial class VisualElement
 	/// together.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_SetInlineRule(orig_SetInlineRule orig, global::UnityEngine.UIElements.VisualElement self, StyleSheet sheet, object rule);
+	public delegate void hook_SetInlineRule(orig_SetInlineRule orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.StyleSheet sheet, object rule);
 
 	/// <summary>
 	/// The panel arrives typed as object, so a hook must pass it on to orig unchanged or cast it
@@ -923,13 +923,13 @@ public static partial class VisualElement
 	public delegate void hook_SetPanel(orig_SetPanel orig, global::UnityEngine.UIElements.VisualElement self, object p);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_SetProperty(orig_SetProperty orig, global::UnityEngine.UIElements.VisualElement self, PropertyName key, object value);
+	public delegate void hook_SetProperty(orig_SetProperty orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.PropertyName key, object value);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_SetSize(orig_SetSize orig, global::UnityEngine.UIElements.VisualElement self, Vector2 size);
+	public delegate void hook_SetSize(orig_SetSize orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.Vector2 size);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_SetTooltip(orig_SetTooltip orig, global::UnityEngine.UIElements.VisualElement self, TooltipEvent e);
+	public delegate void hook_SetTooltip(orig_SetTooltip orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.TooltipEvent e);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool hook_ShouldClip(orig_ShouldClip orig, global::UnityEngine.UIElements.VisualElement self);
@@ -948,30 +948,30 @@ public static partial class VisualElement
 	/// bounds rather than returned.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_TransformAlignedBounds(orig_TransformAlignedBounds orig, ref Matrix4x4 matrix, ref Bounds bounds);
+	public delegate void hook_TransformAlignedBounds(orig_TransformAlignedBounds orig, ref global::UnityEngine.Matrix4x4 matrix, ref global::UnityEngine.Bounds bounds);
 
 	/// <summary>
 	/// bounds is both input and output and is read in the element's space before the call.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_TransformAlignedBoundsToParentSpace(orig_TransformAlignedBoundsToParentSpace orig, global::UnityEngine.UIElements.VisualElement self, ref Bounds bounds);
+	public delegate void hook_TransformAlignedBoundsToParentSpace(orig_TransformAlignedBoundsToParentSpace orig, global::UnityEngine.UIElements.VisualElement self, ref global::UnityEngine.Bounds bounds);
 
 	/// <summary>
 	/// rect is both input and output. A hook that skips orig must leave the transformed rectangle
 	/// in it.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_TransformAlignedRect(orig_TransformAlignedRect orig, ref Matrix4x4 matrix, ref Rect rect);
+	public delegate void hook_TransformAlignedRect(orig_TransformAlignedRect orig, ref global::UnityEngine.Matrix4x4 matrix, ref global::UnityEngine.Rect rect);
 
 	/// <summary>
 	/// from and to both arrive by reference, so writes to either reach the caller. A hook that
 	/// returns a value without calling orig must leave to consistent with that value.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_TryConvertBackgroundPositionUnits(orig_TryConvertBackgroundPositionUnits orig, global::UnityEngine.UIElements.VisualElement self, ref BackgroundPosition from, ref BackgroundPosition to);
+	public delegate bool hook_TryConvertBackgroundPositionUnits(orig_TryConvertBackgroundPositionUnits orig, global::UnityEngine.UIElements.VisualElement self, ref global::UnityEngine.UIElements.BackgroundPosition from, ref global::UnityEngine.UIElements.BackgroundPosition to);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_TryConvertBackgroundSizeUnits(orig_TryConvertBackgroundSizeUnits orig, global::UnityEngine.UIElements.VisualElement self, ref BackgroundSize from, ref BackgroundSize to);
+	public delegate bool hook_TryConvertBackgroundSizeUnits(orig_TryConvertBackgroundSizeUnits orig, global::UnityEngine.UIElements.VisualElement self, ref global::UnityEngine.UIElements.BackgroundSize from, ref global::UnityEngine.UIElements.BackgroundSize to);
 
 	/// <summary>
 	/// id and subPropertyIndex arrive as plain ints. from and to are references to the caller's
@@ -981,23 +981,23 @@ public static partial class VisualElement
 	public delegate bool hook_TryConvertLengthUnits(orig_TryConvertLengthUnits orig, global::UnityEngine.UIElements.VisualElement self, int id, ref global::UnityEngine.UIElements.Length from, ref global::UnityEngine.UIElements.Length to, int subPropertyIndex);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_TryConvertTransformOriginUnits(orig_TryConvertTransformOriginUnits orig, global::UnityEngine.UIElements.VisualElement self, ref TransformOrigin from, ref TransformOrigin to);
+	public delegate bool hook_TryConvertTransformOriginUnits(orig_TryConvertTransformOriginUnits orig, global::UnityEngine.UIElements.VisualElement self, ref global::UnityEngine.UIElements.TransformOrigin from, ref global::UnityEngine.UIElements.TransformOrigin to);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_TryConvertTranslateUnits(orig_TryConvertTranslateUnits orig, global::UnityEngine.UIElements.VisualElement self, ref Translate from, ref Translate to);
+	public delegate bool hook_TryConvertTranslateUnits(orig_TryConvertTranslateUnits orig, global::UnityEngine.UIElements.VisualElement self, ref global::UnityEngine.UIElements.Translate from, ref global::UnityEngine.UIElements.Translate to);
 
 	/// <summary>
 	/// binding is an out parameter and must be assigned before returning, even when the result is
 	/// false.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_TryGetBinding(orig_TryGetBinding orig, global::UnityEngine.UIElements.VisualElement self, BindingId bindingId, out Binding binding);
+	public delegate bool hook_TryGetBinding(orig_TryGetBinding orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.BindingId bindingId, out global::UnityEngine.UIElements.Binding binding);
 
 	/// <summary>
 	/// context is an out parameter. A hook that skips orig must set it on every path.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_TryGetDataSourceContext(orig_TryGetDataSourceContext orig, global::UnityEngine.UIElements.VisualElement self, BindingId bindingId, out DataSourceContext context);
+	public delegate bool hook_TryGetDataSourceContext(orig_TryGetDataSourceContext orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.BindingId bindingId, out global::UnityEngine.UIElements.DataSourceContext context);
 
 	/// <summary>
 	/// The [In] ref marks bindingId as a read-only reference to the caller's value. Pass it on to
@@ -1005,10 +1005,10 @@ public static partial class VisualElement
 	/// on every path, including the one that returns false.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_TryGetLastBindingToSourceResult(orig_TryGetLastBindingToSourceResult orig, global::UnityEngine.UIElements.VisualElement self, [In] ref BindingId bindingId, out BindingResult result);
+	public delegate bool hook_TryGetLastBindingToSourceResult(orig_TryGetLastBindingToSourceResult orig, global::UnityEngine.UIElements.VisualElement self, [In] ref global::UnityEngine.UIElements.BindingId bindingId, out global::UnityEngine.UIElements.BindingResult result);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_TryGetLastBindingToUIResult(orig_TryGetLastBindingToUIResult orig, global::UnityEngine.UIElements.VisualElement self, [In] ref BindingId bindingId, out BindingResult result);
+	public delegate bool hook_TryGetLastBindingToUIResult(orig_TryGetLastBindingToUIResult orig, global::UnityEngine.UIElements.VisualElement self, [In] ref global::UnityEngine.UIElements.BindingId bindingId, out global::UnityEngine.UIElements.BindingResult result);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_UnregisterAnimation(orig_UnregisterAnimation orig, global::UnityEngine.UIElements.VisualElement self, object anim);
@@ -1032,7 +1032,7 @@ public static partial class VisualElement
 	public delegate void hook_UpdateHoverPseudoStateAfterCaptureChange(orig_UpdateHoverPseudoStateAfterCaptureChange orig, global::UnityEngine.UIElements.VisualElement self, int pointerId);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_UpdateInlineRule(orig_UpdateInlineRule orig, global::UnityEngine.UIElements.VisualElement self, StyleSheet sheet, object rule);
+	public delegate void hook_UpdateInlineRule(orig_UpdateInlineRule orig, global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.StyleSheet sheet, object rule);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_UpdateWorldBoundingBox(orig_UpdateWorldBoundingBox orig, global::UnityEngine.UIElements.VisualElement self);
@@ -1051,13 +1051,13 @@ public static partial class VisualElement
 	public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_IsValidVector(Vector3 v);
+	public delegate bool orig_IsValidVector(global::UnityEngine.Vector3 v);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_Add(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.VisualElement child);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_AddBindingRequest(global::UnityEngine.UIElements.VisualElement self, BindingId bindingId, Binding binding);
+	public delegate void orig_AddBindingRequest(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.BindingId bindingId, global::UnityEngine.UIElements.Binding binding);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_AddEventCallbackCategories(global::UnityEngine.UIElements.VisualElement self, int eventCategories, TrickleDown trickleDown);
@@ -1072,10 +1072,10 @@ public static partial class VisualElement
 	public delegate void orig_BringToFront(global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Bounds orig_CalculateConservativeBounds(ref Matrix4x4 matrix, Bounds bounds);
+	public delegate global::UnityEngine.Bounds orig_CalculateConservativeBounds(ref global::UnityEngine.Matrix4x4 matrix, global::UnityEngine.Bounds bounds);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Rect orig_CalculateConservativeRect(ref Matrix4x4 matrix, Rect rect);
+	public delegate global::UnityEngine.Rect orig_CalculateConservativeRect(ref global::UnityEngine.Matrix4x4 matrix, global::UnityEngine.Rect rect);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate System.Collections.Generic.IEnumerable<global::UnityEngine.UIElements.VisualElement> orig_Children(global::UnityEngine.UIElements.VisualElement self);
@@ -1087,7 +1087,7 @@ public static partial class VisualElement
 	public delegate void orig_Clear(global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ClearBinding(global::UnityEngine.UIElements.VisualElement self, BindingId bindingId);
+	public delegate void orig_ClearBinding(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.BindingId bindingId);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_ClearBindings(global::UnityEngine.UIElements.VisualElement self);
@@ -1099,19 +1099,19 @@ public static partial class VisualElement
 	public delegate void orig_ClearManualLayout(global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ClearProperty(global::UnityEngine.UIElements.VisualElement self, PropertyName key);
+	public delegate bool orig_ClearProperty(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.PropertyName key);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Rect orig_ComputeAAAlignedBound(Rect position, Matrix4x4 mat);
+	public delegate global::UnityEngine.Rect orig_ComputeAAAlignedBound(global::UnityEngine.Rect position, global::UnityEngine.Matrix4x4 mat);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool orig_Contains(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.VisualElement child);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_ContainsPoint(global::UnityEngine.UIElements.VisualElement self, Vector2 localPoint);
+	public delegate bool orig_ContainsPoint(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.Vector2 localPoint);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Vector2 orig_DoMeasure(global::UnityEngine.UIElements.VisualElement self, float desiredWidth, global::UnityEngine.UIElements.VisualElement.MeasureMode widthMode, float desiredHeight, global::UnityEngine.UIElements.VisualElement.MeasureMode heightMode);
+	public delegate global::UnityEngine.Vector2 orig_DoMeasure(global::UnityEngine.UIElements.VisualElement self, float desiredWidth, global::UnityEngine.UIElements.VisualElement.MeasureMode widthMode, float desiredHeight, global::UnityEngine.UIElements.VisualElement.MeasureMode heightMode);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate global::UnityEngine.UIElements.VisualElement orig_ElementAt(global::UnityEngine.UIElements.VisualElement self, int index);
@@ -1141,10 +1141,10 @@ public static partial class VisualElement
 	public delegate void orig_Focus(global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Binding orig_GetBinding(global::UnityEngine.UIElements.VisualElement self, BindingId bindingId);
+	public delegate global::UnityEngine.UIElements.Binding orig_GetBinding(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.BindingId bindingId);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate System.Collections.Generic.IEnumerable<BindingInfo> orig_GetBindingInfos(global::UnityEngine.UIElements.VisualElement self);
+	public delegate System.Collections.Generic.IEnumerable<global::UnityEngine.UIElements.BindingInfo> orig_GetBindingInfos(global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool orig_GetCachedNextParentWithEventInterests(global::UnityEngine.UIElements.VisualElement self, out global::UnityEngine.UIElements.VisualElement nextParent);
@@ -1156,7 +1156,7 @@ public static partial class VisualElement
 	public delegate System.Collections.Generic.List<string> orig_GetClassesForIteration(global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate DataSourceContext orig_GetDataSourceContext(global::UnityEngine.UIElements.VisualElement self, BindingId bindingId);
+	public delegate global::UnityEngine.UIElements.DataSourceContext orig_GetDataSourceContext(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.BindingId bindingId);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate global::UnityEngine.UIElements.VisualElement orig_GetFirstAncestorWhere(global::UnityEngine.UIElements.VisualElement self, Predicate<global::UnityEngine.UIElements.VisualElement> predicate);
@@ -1168,7 +1168,7 @@ public static partial class VisualElement
 	public delegate void orig_GetFullHierarchicalViewDataKey_StringBuilder(global::UnityEngine.UIElements.VisualElement self, System.Text.StringBuilder key);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate DataSourceContext orig_GetHierarchicalDataSourceContext(global::UnityEngine.UIElements.VisualElement self);
+	public delegate global::UnityEngine.UIElements.DataSourceContext orig_GetHierarchicalDataSourceContext(global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate global::UnityEngine.UIElements.VisualElement orig_GetNextElementDepthFirst(global::UnityEngine.UIElements.VisualElement self);
@@ -1177,13 +1177,13 @@ public static partial class VisualElement
 	public delegate object orig_GetOrCreateTypeData(Type t);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_GetPivotedMatrixWithLayout(global::UnityEngine.UIElements.VisualElement self, out Matrix4x4 result);
+	public delegate void orig_GetPivotedMatrixWithLayout(global::UnityEngine.UIElements.VisualElement self, out global::UnityEngine.Matrix4x4 result);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate global::UnityEngine.UIElements.VisualElement orig_GetPreviousElementDepthFirst(global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate object orig_GetProperty(global::UnityEngine.UIElements.VisualElement self, PropertyName key);
+	public delegate object orig_GetProperty(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.PropertyName key);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate global::UnityEngine.UIElements.VisualElement orig_GetRoot(global::UnityEngine.UIElements.VisualElement self);
@@ -1192,13 +1192,13 @@ public static partial class VisualElement
 	public delegate global::UnityEngine.UIElements.VisualElement orig_GetRootVisualContainer(global::UnityEngine.UIElements.VisualElement self, bool stopAtNearestRoot);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Rect orig_GetTooltipRect(global::UnityEngine.UIElements.VisualElement self);
+	public delegate global::UnityEngine.Rect orig_GetTooltipRect(global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_HandleEvent(global::UnityEngine.UIElements.VisualElement self, EventBase e);
+	public delegate void orig_HandleEvent(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.EventBase e);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_HasBinding(global::UnityEngine.UIElements.VisualElement self, BindingId bindingId);
+	public delegate bool orig_HasBinding(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.BindingId bindingId);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool orig_HasBubbleUpEventCallbacks(global::UnityEngine.UIElements.VisualElement self, int eventCategories);
@@ -1219,7 +1219,7 @@ public static partial class VisualElement
 	public delegate bool orig_HasParentEventInterests_int(global::UnityEngine.UIElements.VisualElement self, int eventCategories);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_HasProperty(global::UnityEngine.UIElements.VisualElement self, PropertyName key);
+	public delegate bool orig_HasProperty(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.PropertyName key);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool orig_HasSelfEventInterests_EventCategory(global::UnityEngine.UIElements.VisualElement self, int eventCategory);
@@ -1252,7 +1252,7 @@ public static partial class VisualElement
 	public delegate void orig_Insert(global::UnityEngine.UIElements.VisualElement self, int index, global::UnityEngine.UIElements.VisualElement element);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_InvokeGenerateVisualContent(global::UnityEngine.UIElements.VisualElement self, MeshGenerationContext mgc);
+	public delegate void orig_InvokeGenerateVisualContent(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.MeshGenerationContext mgc);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_InvokeHierarchyChanged(global::UnityEngine.UIElements.VisualElement self, int changeType, System.Collections.Generic.IReadOnlyList<global::UnityEngine.UIElements.VisualElement> additionalContext);
@@ -1276,16 +1276,16 @@ public static partial class VisualElement
 	public delegate float orig_Min(float a, float b, float c, float d);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_MultiplyMatrix34(ref Matrix4x4 lhs, ref Matrix4x4 rhs, out Matrix4x4 res);
+	public delegate void orig_MultiplyMatrix34(ref global::UnityEngine.Matrix4x4 lhs, ref global::UnityEngine.Matrix4x4 rhs, out global::UnityEngine.Matrix4x4 res);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Vector2 orig_MultiplyMatrix44Point2(ref Matrix4x4 lhs, Vector2 point);
+	public delegate global::UnityEngine.Vector2 orig_MultiplyMatrix44Point2(ref global::UnityEngine.Matrix4x4 lhs, global::UnityEngine.Vector2 point);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Rect orig_MultiplyMatrix44Rect2(ref Matrix4x4 lhs, Rect r);
+	public delegate global::UnityEngine.Rect orig_MultiplyMatrix44Rect2(ref global::UnityEngine.Matrix4x4 lhs, global::UnityEngine.Rect r);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Vector2 orig_MultiplyVector2(ref Matrix4x4 lhs, Vector2 vector);
+	public delegate global::UnityEngine.Vector2 orig_MultiplyVector2(ref global::UnityEngine.Matrix4x4 lhs, global::UnityEngine.Vector2 vector);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_OnViewDataReady(global::UnityEngine.UIElements.VisualElement self);
@@ -1294,13 +1294,13 @@ public static partial class VisualElement
 	public delegate void orig_OnViewDataReady_bool(global::UnityEngine.UIElements.VisualElement self, bool enablePersistence);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_OrderMinMaxBounds(ref Bounds bounds);
+	public delegate void orig_OrderMinMaxBounds(ref global::UnityEngine.Bounds bounds);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_OrderMinMaxRect(ref Rect rect);
+	public delegate void orig_OrderMinMaxRect(ref global::UnityEngine.Rect rect);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_Overlaps(global::UnityEngine.UIElements.VisualElement self, Rect rectangle);
+	public delegate bool orig_Overlaps(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.Rect rectangle);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_OverwriteFromViewData(global::UnityEngine.UIElements.VisualElement self, object obj, string key);
@@ -1336,13 +1336,13 @@ public static partial class VisualElement
 	public delegate void orig_ResetPositionProperties(global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate StyleFloat orig_ResolveLengthValue(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.Length length, bool isRow);
+	public delegate global::UnityEngine.UIElements.StyleFloat orig_ResolveLengthValue(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.Length length, bool isRow);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Vector3 orig_ResolveTransformOrigin(global::UnityEngine.UIElements.VisualElement self);
+	public delegate global::UnityEngine.Vector3 orig_ResolveTransformOrigin(global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate Vector3 orig_ResolveTranslate(global::UnityEngine.UIElements.VisualElement self);
+	public delegate global::UnityEngine.Vector3 orig_ResolveTranslate(global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate global::UnityEngine.UIElements.VisualElement orig_RetargetElement(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.VisualElement retargetAgainst);
@@ -1351,10 +1351,10 @@ public static partial class VisualElement
 	public delegate void orig_SaveViewData(global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_SendEvent_EventBase(global::UnityEngine.UIElements.VisualElement self, EventBase e);
+	public delegate void orig_SendEvent_EventBase(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.EventBase e);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_SendEvent_EventBase_DispatchMode(global::UnityEngine.UIElements.VisualElement self, EventBase e, int dispatchMode);
+	public delegate void orig_SendEvent_EventBase_DispatchMode(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.EventBase e, int dispatchMode);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_SendToBack(global::UnityEngine.UIElements.VisualElement self);
@@ -1363,7 +1363,7 @@ public static partial class VisualElement
 	public delegate void orig_SetAsNextParentWithEventInterests(global::UnityEngine.UIElements.VisualElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_SetBinding(global::UnityEngine.UIElements.VisualElement self, BindingId bindingId, Binding binding);
+	public delegate void orig_SetBinding(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.BindingId bindingId, global::UnityEngine.UIElements.Binding binding);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_SetComputedStyle(global::UnityEngine.UIElements.VisualElement self, ValueType newStyle);
@@ -1375,19 +1375,19 @@ public static partial class VisualElement
 	public delegate bool orig_SetEnabledFromHierarchy(global::UnityEngine.UIElements.VisualElement self, bool state);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_SetInlineRule(global::UnityEngine.UIElements.VisualElement self, StyleSheet sheet, object rule);
+	public delegate void orig_SetInlineRule(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.StyleSheet sheet, object rule);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_SetPanel(global::UnityEngine.UIElements.VisualElement self, object p);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_SetProperty(global::UnityEngine.UIElements.VisualElement self, PropertyName key, object value);
+	public delegate void orig_SetProperty(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.PropertyName key, object value);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_SetSize(global::UnityEngine.UIElements.VisualElement self, Vector2 size);
+	public delegate void orig_SetSize(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.Vector2 size);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_SetTooltip(global::UnityEngine.UIElements.VisualElement self, TooltipEvent e);
+	public delegate void orig_SetTooltip(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.TooltipEvent e);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool orig_ShouldClip(global::UnityEngine.UIElements.VisualElement self);
@@ -1402,40 +1402,40 @@ public static partial class VisualElement
 	public delegate void orig_ToggleInClassList(global::UnityEngine.UIElements.VisualElement self, string className);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_TransformAlignedBounds(ref Matrix4x4 matrix, ref Bounds bounds);
+	public delegate void orig_TransformAlignedBounds(ref global::UnityEngine.Matrix4x4 matrix, ref global::UnityEngine.Bounds bounds);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_TransformAlignedBoundsToParentSpace(global::UnityEngine.UIElements.VisualElement self, ref Bounds bounds);
+	public delegate void orig_TransformAlignedBoundsToParentSpace(global::UnityEngine.UIElements.VisualElement self, ref global::UnityEngine.Bounds bounds);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_TransformAlignedRect(ref Matrix4x4 matrix, ref Rect rect);
+	public delegate void orig_TransformAlignedRect(ref global::UnityEngine.Matrix4x4 matrix, ref global::UnityEngine.Rect rect);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_TryConvertBackgroundPositionUnits(global::UnityEngine.UIElements.VisualElement self, ref BackgroundPosition from, ref BackgroundPosition to);
+	public delegate bool orig_TryConvertBackgroundPositionUnits(global::UnityEngine.UIElements.VisualElement self, ref global::UnityEngine.UIElements.BackgroundPosition from, ref global::UnityEngine.UIElements.BackgroundPosition to);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_TryConvertBackgroundSizeUnits(global::UnityEngine.UIElements.VisualElement self, ref BackgroundSize from, ref BackgroundSize to);
+	public delegate bool orig_TryConvertBackgroundSizeUnits(global::UnityEngine.UIElements.VisualElement self, ref global::UnityEngine.UIElements.BackgroundSize from, ref global::UnityEngine.UIElements.BackgroundSize to);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool orig_TryConvertLengthUnits(global::UnityEngine.UIElements.VisualElement self, int id, ref global::UnityEngine.UIElements.Length from, ref global::UnityEngine.UIElements.Length to, int subPropertyIndex);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_TryConvertTransformOriginUnits(global::UnityEngine.UIElements.VisualElement self, ref TransformOrigin from, ref TransformOrigin to);
+	public delegate bool orig_TryConvertTransformOriginUnits(global::UnityEngine.UIElements.VisualElement self, ref global::UnityEngine.UIElements.TransformOrigin from, ref global::UnityEngine.UIElements.TransformOrigin to);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_TryConvertTranslateUnits(global::UnityEngine.UIElements.VisualElement self, ref Translate from, ref Translate to);
+	public delegate bool orig_TryConvertTranslateUnits(global::UnityEngine.UIElements.VisualElement self, ref global::UnityEngine.UIElements.Translate from, ref global::UnityEngine.UIElements.Translate to);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_TryGetBinding(global::UnityEngine.UIElements.VisualElement self, BindingId bindingId, out Binding binding);
+	public delegate bool orig_TryGetBinding(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.BindingId bindingId, out global::UnityEngine.UIElements.Binding binding);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_TryGetDataSourceContext(global::UnityEngine.UIElements.VisualElement self, BindingId bindingId, out DataSourceContext context);
+	public delegate bool orig_TryGetDataSourceContext(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.BindingId bindingId, out global::UnityEngine.UIElements.DataSourceContext context);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_TryGetLastBindingToSourceResult(global::UnityEngine.UIElements.VisualElement self, [In] ref BindingId bindingId, out BindingResult result);
+	public delegate bool orig_TryGetLastBindingToSourceResult(global::UnityEngine.UIElements.VisualElement self, [In] ref global::UnityEngine.UIElements.BindingId bindingId, out global::UnityEngine.UIElements.BindingResult result);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_TryGetLastBindingToUIResult(global::UnityEngine.UIElements.VisualElement self, [In] ref BindingId bindingId, out BindingResult result);
+	public delegate bool orig_TryGetLastBindingToUIResult(global::UnityEngine.UIElements.VisualElement self, [In] ref global::UnityEngine.UIElements.BindingId bindingId, out global::UnityEngine.UIElements.BindingResult result);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_UnregisterAnimation(global::UnityEngine.UIElements.VisualElement self, object anim);
@@ -1453,7 +1453,7 @@ public static partial class VisualElement
 	public delegate void orig_UpdateHoverPseudoStateAfterCaptureChange(global::UnityEngine.UIElements.VisualElement self, int pointerId);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_UpdateInlineRule(global::UnityEngine.UIElements.VisualElement self, StyleSheet sheet, object rule);
+	public delegate void orig_UpdateInlineRule(global::UnityEngine.UIElements.VisualElement self, global::UnityEngine.UIElements.StyleSheet sheet, object rule);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_UpdateWorldBoundingBox(global::UnityEngine.UIElements.VisualElement self);

@@ -36,13 +36,13 @@ namespace IL.Febucci.UI.Effects {
 			add {
 				HookEndpointManager.Modify<On.Febucci.UI.Effects.VertexCurveAnimation.hook_SetModifier>(typeof(global::Febucci.UI.Effects.VertexCurveAnimation).GetMethod("SetModifier", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(ModifierInfo)
+					typeof(global::Febucci.UI.ModifierInfo)
 				}, null), value);
 			}
 			remove {
 				HookEndpointManager.Unmodify<On.Febucci.UI.Effects.VertexCurveAnimation.hook_SetModifier>(typeof(global::Febucci.UI.Effects.VertexCurveAnimation).GetMethod("SetModifier", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(ModifierInfo)
+					typeof(global::Febucci.UI.ModifierInfo)
 				}, null), value);
 			}
 		}

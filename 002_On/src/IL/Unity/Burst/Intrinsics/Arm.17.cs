@@ -19,7 +19,7 @@ namespace IL.Unity.Burst.Intrinsics
             /// registered. GetMethodInfo comes from System.Reflection, so that using directive is
             /// required.
             /// </summary>
-            public static event ILContext.Manipulator vminnm_f32 { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(new Func<v64, v64, v64>(global::Unity.Burst.Intrinsics.Arm.Neon.vminnm_f32).GetMethodInfo(), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(new Func<v64, v64, v64>(global::Unity.Burst.Intrinsics.Arm.Neon.vminnm_f32).GetMethodInfo(), value); }
+            public static event ILContext.Manipulator vminnm_f32 { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(new Func<global::Unity.Burst.Intrinsics.v64, global::Unity.Burst.Intrinsics.v64, global::Unity.Burst.Intrinsics.v64>(global::Unity.Burst.Intrinsics.Arm.Neon.vminnm_f32).GetMethodInfo(), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(new Func<global::Unity.Burst.Intrinsics.v64, global::Unity.Burst.Intrinsics.v64, global::Unity.Burst.Intrinsics.v64>(global::Unity.Burst.Intrinsics.Arm.Neon.vminnm_f32).GetMethodInfo(), value); }
             /// <summary>
             /// The q forms take and return v128 where the plain forms use v64. If the event name
             /// changes between the two, the Func width must change with it, or the binding fails.
@@ -30,7 +30,7 @@ namespace IL.Unity.Burst.Intrinsics
             /// the method name tells them apart, so a wrong name still compiles and hooks the other
             /// routine.
             /// </summary>
-            public static event ILContext.Manipulator vminnm_f64 { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(new Func<v64, v64, v64>(global::Unity.Burst.Intrinsics.Arm.Neon.vminnm_f64).GetMethodInfo(), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(new Func<v64, v64, v64>(global::Unity.Burst.Intrinsics.Arm.Neon.vminnm_f64).GetMethodInfo(), value); }
+            public static event ILContext.Manipulator vminnm_f64 { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(new Func<global::Unity.Burst.Intrinsics.v64, global::Unity.Burst.Intrinsics.v64, global::Unity.Burst.Intrinsics.v64>(global::Unity.Burst.Intrinsics.Arm.Neon.vminnm_f64).GetMethodInfo(), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(new Func<global::Unity.Burst.Intrinsics.v64, global::Unity.Burst.Intrinsics.v64, global::Unity.Burst.Intrinsics.v64>(global::Unity.Burst.Intrinsics.Arm.Neon.vminnm_f64).GetMethodInfo(), value); }
             public static event ILContext.Manipulator vminnmq_f64 { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(new Func<v128, v128, v128>(global::Unity.Burst.Intrinsics.Arm.Neon.vminnmq_f64).GetMethodInfo(), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(new Func<v128, v128, v128>(global::Unity.Burst.Intrinsics.Arm.Neon.vminnmq_f64).GetMethodInfo(), value); }
             /// <summary>
             /// The global:: prefix is needed because this code sits inside the

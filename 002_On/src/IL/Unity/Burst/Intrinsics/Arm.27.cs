@@ -27,8 +27,8 @@ namespace IL.Unity.Burst.Intrinsics
 					// hook class instead of the Burst routine it targets.
 					HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vcombine_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcombine_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 					{
-						typeof(v64),
-						typeof(v64)
+						typeof(global::Unity.Burst.Intrinsics.v64),
+						typeof(global::Unity.Burst.Intrinsics.v64)
 					}, null), value);
 				}
 				// Detaching needs the delegate instance that was attached. A new lambda with the
@@ -41,8 +41,8 @@ namespace IL.Unity.Burst.Intrinsics
 					// add did.
 					HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vcombine_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcombine_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 					{
-						typeof(v64),
-						typeof(v64)
+						typeof(global::Unity.Burst.Intrinsics.v64),
+						typeof(global::Unity.Burst.Intrinsics.v64)
 					}, null), value);
 				}
 			}
@@ -60,16 +60,16 @@ namespace IL.Unity.Burst.Intrinsics
 					// array, or the three will describe different routines.
 					HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vcombine_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcombine_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 					{
-						typeof(v64),
-						typeof(v64)
+						typeof(global::Unity.Burst.Intrinsics.v64),
+						typeof(global::Unity.Burst.Intrinsics.v64)
 					}, null), value);
 				}
 				remove
 				{
 					HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vcombine_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcombine_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 					{
-						typeof(v64),
-						typeof(v64)
+						typeof(global::Unity.Burst.Intrinsics.v64),
+						typeof(global::Unity.Burst.Intrinsics.v64)
 					}, null), value);
 				}
 			}
@@ -82,16 +82,16 @@ namespace IL.Unity.Burst.Intrinsics
 					// routine gets hooked, and a typo is only caught at run time.
 					HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vcombine_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcombine_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 					{
-						typeof(v64),
-						typeof(v64)
+						typeof(global::Unity.Burst.Intrinsics.v64),
+						typeof(global::Unity.Burst.Intrinsics.v64)
 					}, null), value);
 				}
 				remove
 				{
 					HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vcombine_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcombine_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 					{
-						typeof(v64),
-						typeof(v64)
+						typeof(global::Unity.Burst.Intrinsics.v64),
+						typeof(global::Unity.Burst.Intrinsics.v64)
 					}, null), value);
 				}
 			}
@@ -105,16 +105,16 @@ namespace IL.Unity.Burst.Intrinsics
 					// the argument types passed to GetMethod.
 					HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vcombine_f16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcombine_f16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 					{
-						typeof(v64),
-						typeof(v64)
+						typeof(global::Unity.Burst.Intrinsics.v64),
+						typeof(global::Unity.Burst.Intrinsics.v64)
 					}, null), value);
 				}
 				remove
 				{
 					HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vcombine_f16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcombine_f16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 					{
-						typeof(v64),
-						typeof(v64)
+						typeof(global::Unity.Burst.Intrinsics.v64),
+						typeof(global::Unity.Burst.Intrinsics.v64)
 					}, null), value);
 				}
 			}
@@ -125,16 +125,16 @@ namespace IL.Unity.Burst.Intrinsics
 				{
 					HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vcombine_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcombine_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 					{
-						typeof(v64),
-						typeof(v64)
+						typeof(global::Unity.Burst.Intrinsics.v64),
+						typeof(global::Unity.Burst.Intrinsics.v64)
 					}, null), value);
 				}
 				remove
 				{
 					HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vcombine_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcombine_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 					{
-						typeof(v64),
-						typeof(v64)
+						typeof(global::Unity.Burst.Intrinsics.v64),
+						typeof(global::Unity.Burst.Intrinsics.v64)
 					}, null), value);
 				}
 			}
@@ -148,16 +148,16 @@ namespace IL.Unity.Burst.Intrinsics
 					// lookup.
 					HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vcombine_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcombine_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 					{
-						typeof(v64),
-						typeof(v64)
+						typeof(global::Unity.Burst.Intrinsics.v64),
+						typeof(global::Unity.Burst.Intrinsics.v64)
 					}, null), value);
 				}
 				remove
 				{
 					HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vcombine_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vcombine_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 					{
-						typeof(v64),
-						typeof(v64)
+						typeof(global::Unity.Burst.Intrinsics.v64),
+						typeof(global::Unity.Burst.Intrinsics.v64)
 					}, null), value);
 				}
 			}

@@ -31,12 +31,12 @@ namespace IL.Unity.Burst.Intrinsics
                 // null when no static method of this name has a matching signature, so a changed
                 // parameter type on the target has to be reflected here. NonPublic is in the flags
                 // so the lookup still resolves if the target is not public.
-                add => HookEndpointManager.Modify<OnNeon.hook_vmull_u32>((MethodBase) typeof(BurstNeon).GetMethod("vmull_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
+                add => HookEndpointManager.Modify<OnNeon.hook_vmull_u32>((MethodBase) typeof(BurstNeon).GetMethod("vmull_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
                 // Remove repeats the lookup instead of reusing a stored result. The name, flags
                 // and type array must therefore stay identical to those in the add accessor, or
                 // the removal is aimed at a different method than the one modified. The delegate
                 // handed to remove must be the same instance that was added.
-                remove => HookEndpointManager.Unmodify<OnNeon.hook_vmull_u32>((MethodBase) typeof(BurstNeon).GetMethod("vmull_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
+                remove => HookEndpointManager.Unmodify<OnNeon.hook_vmull_u32>((MethodBase) typeof(BurstNeon).GetMethod("vmull_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
             }
 
             /// <summary>
@@ -47,14 +47,14 @@ namespace IL.Unity.Burst.Intrinsics
             {
                 // This lookup uses the same signature as its remove counterpart below. Keep the
                 // two in step when the target changes.
-                add => HookEndpointManager.Modify<OnNeon.hook_vqdmull_s16>((MethodBase) typeof(BurstNeon).GetMethod("vqdmull_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<OnNeon.hook_vqdmull_s16>((MethodBase) typeof(BurstNeon).GetMethod("vqdmull_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
+                add => HookEndpointManager.Modify<OnNeon.hook_vqdmull_s16>((MethodBase) typeof(BurstNeon).GetMethod("vqdmull_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
+                remove => HookEndpointManager.Unmodify<OnNeon.hook_vqdmull_s16>((MethodBase) typeof(BurstNeon).GetMethod("vqdmull_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
             }
 
             public static event ILContext.Manipulator vqdmull_s32
             {
-                add => HookEndpointManager.Modify<OnNeon.hook_vqdmull_s32>((MethodBase) typeof(BurstNeon).GetMethod("vqdmull_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<OnNeon.hook_vqdmull_s32>((MethodBase) typeof(BurstNeon).GetMethod("vqdmull_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
+                add => HookEndpointManager.Modify<OnNeon.hook_vqdmull_s32>((MethodBase) typeof(BurstNeon).GetMethod("vqdmull_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
+                remove => HookEndpointManager.Unmodify<OnNeon.hook_vqdmull_s32>((MethodBase) typeof(BurstNeon).GetMethod("vqdmull_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
             }
 
             /// <summary>
@@ -64,8 +64,8 @@ namespace IL.Unity.Burst.Intrinsics
             /// </summary>
             public static event ILContext.Manipulator vsub_s8
             {
-                add => HookEndpointManager.Modify<OnNeon.hook_vsub_s8>((MethodBase) typeof(BurstNeon).GetMethod("vsub_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsub_s8>((MethodBase) typeof(BurstNeon).GetMethod("vsub_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
+                add => HookEndpointManager.Modify<OnNeon.hook_vsub_s8>((MethodBase) typeof(BurstNeon).GetMethod("vsub_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
+                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsub_s8>((MethodBase) typeof(BurstNeon).GetMethod("vsub_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
             }
 
             /// <summary>
@@ -81,8 +81,8 @@ namespace IL.Unity.Burst.Intrinsics
 
             public static event ILContext.Manipulator vsub_s16
             {
-                add => HookEndpointManager.Modify<OnNeon.hook_vsub_s16>((MethodBase) typeof(BurstNeon).GetMethod("vsub_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsub_s16>((MethodBase) typeof(BurstNeon).GetMethod("vsub_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
+                add => HookEndpointManager.Modify<OnNeon.hook_vsub_s16>((MethodBase) typeof(BurstNeon).GetMethod("vsub_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
+                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsub_s16>((MethodBase) typeof(BurstNeon).GetMethod("vsub_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
             }
 
             public static event ILContext.Manipulator vsubq_s16
@@ -93,8 +93,8 @@ namespace IL.Unity.Burst.Intrinsics
 
             public static event ILContext.Manipulator vsub_s32
             {
-                add => HookEndpointManager.Modify<OnNeon.hook_vsub_s32>((MethodBase) typeof(BurstNeon).GetMethod("vsub_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsub_s32>((MethodBase) typeof(BurstNeon).GetMethod("vsub_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
+                add => HookEndpointManager.Modify<OnNeon.hook_vsub_s32>((MethodBase) typeof(BurstNeon).GetMethod("vsub_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
+                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsub_s32>((MethodBase) typeof(BurstNeon).GetMethod("vsub_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
             }
 
             public static event ILContext.Manipulator vsubq_s32
@@ -107,8 +107,8 @@ namespace IL.Unity.Burst.Intrinsics
             {
                 // The 64-bit element variants keep the same two-v64 argument shape as the narrower
                 // element types.
-                add => HookEndpointManager.Modify<OnNeon.hook_vsub_s64>((MethodBase) typeof(BurstNeon).GetMethod("vsub_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsub_s64>((MethodBase) typeof(BurstNeon).GetMethod("vsub_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
+                add => HookEndpointManager.Modify<OnNeon.hook_vsub_s64>((MethodBase) typeof(BurstNeon).GetMethod("vsub_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
+                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsub_s64>((MethodBase) typeof(BurstNeon).GetMethod("vsub_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
             }
 
             public static event ILContext.Manipulator vsubq_s64
@@ -119,8 +119,8 @@ namespace IL.Unity.Burst.Intrinsics
 
             public static event ILContext.Manipulator vsub_u8
             {
-                add => HookEndpointManager.Modify<OnNeon.hook_vsub_u8>((MethodBase) typeof(BurstNeon).GetMethod("vsub_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsub_u8>((MethodBase) typeof(BurstNeon).GetMethod("vsub_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
+                add => HookEndpointManager.Modify<OnNeon.hook_vsub_u8>((MethodBase) typeof(BurstNeon).GetMethod("vsub_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
+                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsub_u8>((MethodBase) typeof(BurstNeon).GetMethod("vsub_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
             }
 
             public static event ILContext.Manipulator vsubq_u8
@@ -131,8 +131,8 @@ namespace IL.Unity.Burst.Intrinsics
 
             public static event ILContext.Manipulator vsub_u16
             {
-                add => HookEndpointManager.Modify<OnNeon.hook_vsub_u16>((MethodBase) typeof(BurstNeon).GetMethod("vsub_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsub_u16>((MethodBase) typeof(BurstNeon).GetMethod("vsub_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
+                add => HookEndpointManager.Modify<OnNeon.hook_vsub_u16>((MethodBase) typeof(BurstNeon).GetMethod("vsub_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
+                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsub_u16>((MethodBase) typeof(BurstNeon).GetMethod("vsub_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
             }
 
             public static event ILContext.Manipulator vsubq_u16
@@ -143,8 +143,8 @@ namespace IL.Unity.Burst.Intrinsics
 
             public static event ILContext.Manipulator vsub_u32
             {
-                add => HookEndpointManager.Modify<OnNeon.hook_vsub_u32>((MethodBase) typeof(BurstNeon).GetMethod("vsub_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsub_u32>((MethodBase) typeof(BurstNeon).GetMethod("vsub_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
+                add => HookEndpointManager.Modify<OnNeon.hook_vsub_u32>((MethodBase) typeof(BurstNeon).GetMethod("vsub_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
+                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsub_u32>((MethodBase) typeof(BurstNeon).GetMethod("vsub_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
             }
 
             public static event ILContext.Manipulator vsubq_u32
@@ -155,8 +155,8 @@ namespace IL.Unity.Burst.Intrinsics
 
             public static event ILContext.Manipulator vsub_u64
             {
-                add => HookEndpointManager.Modify<OnNeon.hook_vsub_u64>((MethodBase) typeof(BurstNeon).GetMethod("vsub_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsub_u64>((MethodBase) typeof(BurstNeon).GetMethod("vsub_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
+                add => HookEndpointManager.Modify<OnNeon.hook_vsub_u64>((MethodBase) typeof(BurstNeon).GetMethod("vsub_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
+                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsub_u64>((MethodBase) typeof(BurstNeon).GetMethod("vsub_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
             }
 
             public static event ILContext.Manipulator vsubq_u64
@@ -173,8 +173,8 @@ namespace IL.Unity.Burst.Intrinsics
             /// </summary>
             public static event ILContext.Manipulator vsub_f32
             {
-                add => HookEndpointManager.Modify<OnNeon.hook_vsub_f32>((MethodBase) typeof(BurstNeon).GetMethod("vsub_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsub_f32>((MethodBase) typeof(BurstNeon).GetMethod("vsub_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
+                add => HookEndpointManager.Modify<OnNeon.hook_vsub_f32>((MethodBase) typeof(BurstNeon).GetMethod("vsub_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
+                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsub_f32>((MethodBase) typeof(BurstNeon).GetMethod("vsub_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
             }
 
             public static event ILContext.Manipulator vsubq_f32
@@ -190,14 +190,14 @@ namespace IL.Unity.Burst.Intrinsics
             /// </summary>
             public static event ILContext.Manipulator vsubl_s8
             {
-                add => HookEndpointManager.Modify<OnNeon.hook_vsubl_s8>((MethodBase) typeof(BurstNeon).GetMethod("vsubl_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsubl_s8>((MethodBase) typeof(BurstNeon).GetMethod("vsubl_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
+                add => HookEndpointManager.Modify<OnNeon.hook_vsubl_s8>((MethodBase) typeof(BurstNeon).GetMethod("vsubl_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
+                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsubl_s8>((MethodBase) typeof(BurstNeon).GetMethod("vsubl_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
             }
 
             public static event ILContext.Manipulator vsubl_s16
             {
-                add => HookEndpointManager.Modify<OnNeon.hook_vsubl_s16>((MethodBase) typeof(BurstNeon).GetMethod("vsubl_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsubl_s16>((MethodBase) typeof(BurstNeon).GetMethod("vsubl_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), (Delegate) value);
+                add => HookEndpointManager.Modify<OnNeon.hook_vsubl_s16>((MethodBase) typeof(BurstNeon).GetMethod("vsubl_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
+                remove => HookEndpointManager.Unmodify<OnNeon.hook_vsubl_s16>((MethodBase) typeof(BurstNeon).GetMethod("vsubl_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), (Delegate) value);
             }
         }
     }

@@ -181,11 +181,11 @@ public static partial class Arm
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_s8", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(v64), typeof(int)], null), value);
+                HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_s8", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_s8", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(v64), typeof(int)], null), value);
+                HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_s8", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)], null), value);
             }
         }
         /// <summary>
@@ -196,33 +196,33 @@ public static partial class Arm
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_s16", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(v64), typeof(int)], null), value);
+                HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_s16", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_s16", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(v64), typeof(int)], null), value);
+                HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_s16", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)], null), value);
             }
         }
         public static event ILContext.Manipulator vshll_n_s32
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_s32", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(v64), typeof(int)], null), value);
+                HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_s32", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_s32", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(v64), typeof(int)], null), value);
+                HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_s32", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)], null), value);
             }
         }
         public static event ILContext.Manipulator vshll_n_u8
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_u8", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(v64), typeof(int)], null), value);
+                HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_u8", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_u8", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(v64), typeof(int)], null), value);
+                HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_u8", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)], null), value);
             }
         }
         /// <summary>
@@ -233,22 +233,22 @@ public static partial class Arm
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_u16", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(v64), typeof(int)], null), value);
+                HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_u16", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_u16", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(v64), typeof(int)], null), value);
+                HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_u16", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)], null), value);
             }
         }
         public static event ILContext.Manipulator vshll_n_u32
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_u32", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(v64), typeof(int)], null), value);
+                HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_u32", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_u32", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(v64), typeof(int)], null), value);
+                HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vshll_n_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshll_n_u32", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)], null), value);
             }
         }
         /// <summary>
@@ -260,11 +260,11 @@ public static partial class Arm
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsri_n_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsri_n_s8", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(v64), typeof(v64), typeof(int)], null), value);
+                HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsri_n_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsri_n_s8", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsri_n_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsri_n_s8", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(v64), typeof(v64), typeof(int)], null), value);
+                HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsri_n_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsri_n_s8", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)], null), value);
             }
         }
         /// <summary>
@@ -291,11 +291,11 @@ public static partial class Arm
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsri_n_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsri_n_s16", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(v64), typeof(v64), typeof(int)], null), value);
+                HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsri_n_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsri_n_s16", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsri_n_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsri_n_s16", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(v64), typeof(v64), typeof(int)], null), value);
+                HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsri_n_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsri_n_s16", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)], null), value);
             }
         }
         /// <summary>
@@ -317,11 +317,11 @@ public static partial class Arm
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsri_n_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsri_n_s32", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(v64), typeof(v64), typeof(int)], null), value);
+                HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsri_n_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsri_n_s32", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsri_n_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsri_n_s32", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(v64), typeof(v64), typeof(int)], null), value);
+                HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsri_n_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsri_n_s32", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)], null), value);
             }
         }
         /// <summary>
@@ -348,11 +348,11 @@ public static partial class Arm
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsri_n_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsri_n_s64", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(v64), typeof(v64), typeof(int)], null), value);
+                HookEndpointManager.Modify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsri_n_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsri_n_s64", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsri_n_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsri_n_s64", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(v64), typeof(v64), typeof(int)], null), value);
+                HookEndpointManager.Unmodify<On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsri_n_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsri_n_s64", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)], null), value);
             }
         }
     }

@@ -23,14 +23,14 @@ namespace IL.Unity.Burst.Intrinsics {
           // method has this name and exactly these types, GetMethod returns null. Public and
           // NonPublic are both set so the lookup finds the routine at either visibility, and
           // Static leaves out instance methods.
-          HookEndpointManager.Modify<NeonHooks.hook_vset_lane_f32>(typeof(NeonTarget).GetMethod("vset_lane_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(v64), typeof(int) }, null), value);
+          HookEndpointManager.Modify<NeonHooks.hook_vset_lane_f32>(typeof(NeonTarget).GetMethod("vset_lane_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
         }
         remove {
           // This must resolve the same method as the add accessor, with the same name, flags and
           // type list, and receive the same delegate that was added. Only then is the withdrawn
           // edit the one that was registered. Changing one accessor without the other breaks that
           // pairing.
-          HookEndpointManager.Unmodify<NeonHooks.hook_vset_lane_f32>(typeof(NeonTarget).GetMethod("vset_lane_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(v64), typeof(int) }, null), value);
+          HookEndpointManager.Unmodify<NeonHooks.hook_vset_lane_f32>(typeof(NeonTarget).GetMethod("vset_lane_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(float), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
         }
       }
 
@@ -132,10 +132,10 @@ namespace IL.Unity.Burst.Intrinsics {
         add {
           // The 64-bit form takes v64 for both vectors. vfmaq_n_f32 below has the same shape with
           // v128.
-          HookEndpointManager.Modify<NeonHooks.hook_vfma_n_f32>(typeof(NeonTarget).GetMethod("vfma_n_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64), typeof(float) }, null), value);
+          HookEndpointManager.Modify<NeonHooks.hook_vfma_n_f32>(typeof(NeonTarget).GetMethod("vfma_n_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(float) }, null), value);
         }
         remove {
-          HookEndpointManager.Unmodify<NeonHooks.hook_vfma_n_f32>(typeof(NeonTarget).GetMethod("vfma_n_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64), typeof(float) }, null), value);
+          HookEndpointManager.Unmodify<NeonHooks.hook_vfma_n_f32>(typeof(NeonTarget).GetMethod("vfma_n_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(float) }, null), value);
         }
       }
 
@@ -155,10 +155,10 @@ namespace IL.Unity.Burst.Intrinsics {
         add {
           // The reflection lookup runs again on every add and remove. Nothing is cached between
           // calls, so each subscription pays for its own lookup.
-          HookEndpointManager.Modify<NeonHooks.hook_vadd_f64>(typeof(NeonTarget).GetMethod("vadd_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+          HookEndpointManager.Modify<NeonHooks.hook_vadd_f64>(typeof(NeonTarget).GetMethod("vadd_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
         }
         remove {
-          HookEndpointManager.Unmodify<NeonHooks.hook_vadd_f64>(typeof(NeonTarget).GetMethod("vadd_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+          HookEndpointManager.Unmodify<NeonHooks.hook_vadd_f64>(typeof(NeonTarget).GetMethod("vadd_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
         }
       }
 

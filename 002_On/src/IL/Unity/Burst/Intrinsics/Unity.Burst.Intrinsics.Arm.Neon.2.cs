@@ -54,9 +54,9 @@ public static partial class Arm
         public static event ILContext.Manipulator vsra_n_s64
         {
             add => HookEndpointManager.Modify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsra_n_s64>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsra_n_s64", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsra_n_s64", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsra_n_s64>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsra_n_s64", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsra_n_s64", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
         }
 
         public static event ILContext.Manipulator vsraq_n_s64
@@ -70,9 +70,9 @@ public static partial class Arm
         public static event ILContext.Manipulator vsra_n_u8
         {
             add => HookEndpointManager.Modify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsra_n_u8>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsra_n_u8", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsra_n_u8", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsra_n_u8>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsra_n_u8", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsra_n_u8", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
         }
 
         public static event ILContext.Manipulator vsraq_n_u8
@@ -86,9 +86,9 @@ public static partial class Arm
         public static event ILContext.Manipulator vsra_n_u16
         {
             add => HookEndpointManager.Modify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsra_n_u16>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsra_n_u16", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsra_n_u16", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsra_n_u16>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsra_n_u16", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsra_n_u16", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
         }
 
         public static event ILContext.Manipulator vsraq_n_u16
@@ -102,9 +102,9 @@ public static partial class Arm
         public static event ILContext.Manipulator vsra_n_u32
         {
             add => HookEndpointManager.Modify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsra_n_u32>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsra_n_u32", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsra_n_u32", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsra_n_u32>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsra_n_u32", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsra_n_u32", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
         }
 
         public static event ILContext.Manipulator vsraq_n_u32
@@ -118,9 +118,9 @@ public static partial class Arm
         public static event ILContext.Manipulator vsra_n_u64
         {
             add => HookEndpointManager.Modify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsra_n_u64>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsra_n_u64", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsra_n_u64", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vsra_n_u64>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsra_n_u64", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsra_n_u64", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
         }
 
         public static event ILContext.Manipulator vsraq_n_u64
@@ -139,9 +139,9 @@ public static partial class Arm
         public static event ILContext.Manipulator vrsra_n_s8
         {
             add => HookEndpointManager.Modify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vrsra_n_s8>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_s8", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_s8", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vrsra_n_s8>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_s8", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_s8", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
         }
 
         public static event ILContext.Manipulator vrsraq_n_s8
@@ -155,9 +155,9 @@ public static partial class Arm
         public static event ILContext.Manipulator vrsra_n_s16
         {
             add => HookEndpointManager.Modify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vrsra_n_s16>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_s16", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_s16", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vrsra_n_s16>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_s16", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_s16", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
         }
 
         public static event ILContext.Manipulator vrsraq_n_s16
@@ -171,9 +171,9 @@ public static partial class Arm
         public static event ILContext.Manipulator vrsra_n_s32
         {
             add => HookEndpointManager.Modify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vrsra_n_s32>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_s32", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_s32", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vrsra_n_s32>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_s32", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_s32", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
         }
 
         public static event ILContext.Manipulator vrsraq_n_s32
@@ -187,9 +187,9 @@ public static partial class Arm
         public static event ILContext.Manipulator vrsra_n_s64
         {
             add => HookEndpointManager.Modify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vrsra_n_s64>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_s64", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_s64", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vrsra_n_s64>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_s64", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_s64", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
         }
 
         public static event ILContext.Manipulator vrsraq_n_s64
@@ -203,9 +203,9 @@ public static partial class Arm
         public static event ILContext.Manipulator vrsra_n_u8
         {
             add => HookEndpointManager.Modify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vrsra_n_u8>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_u8", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_u8", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vrsra_n_u8>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_u8", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_u8", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
         }
 
         public static event ILContext.Manipulator vrsraq_n_u8
@@ -219,9 +219,9 @@ public static partial class Arm
         public static event ILContext.Manipulator vrsra_n_u16
         {
             add => HookEndpointManager.Modify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vrsra_n_u16>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_u16", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_u16", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Unity.Burst.Intrinsics.Arm.Neon.hook_vrsra_n_u16>(
-                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_u16", AnyStatic, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrsra_n_u16", AnyStatic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
         }
     }
 }

@@ -37,11 +37,11 @@ public static class TableEntryReference
 		add
 		{
 			// Only the overload taking a single SharedTableData is affected.
-			HookEndpointManager.Modify<global::On.UnityEngine.Localization.Tables.TableEntryReference.hook_ResolveKeyName>((MethodBase)typeof(global::UnityEngine.Localization.Tables.TableEntryReference).GetMethod("ResolveKeyName", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(SharedTableData) }, null), (Delegate)value);
+			HookEndpointManager.Modify<global::On.UnityEngine.Localization.Tables.TableEntryReference.hook_ResolveKeyName>((MethodBase)typeof(global::UnityEngine.Localization.Tables.TableEntryReference).GetMethod("ResolveKeyName", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::UnityEngine.Localization.Tables.SharedTableData) }, null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<global::On.UnityEngine.Localization.Tables.TableEntryReference.hook_ResolveKeyName>((MethodBase)typeof(global::UnityEngine.Localization.Tables.TableEntryReference).GetMethod("ResolveKeyName", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(SharedTableData) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<global::On.UnityEngine.Localization.Tables.TableEntryReference.hook_ResolveKeyName>((MethodBase)typeof(global::UnityEngine.Localization.Tables.TableEntryReference).GetMethod("ResolveKeyName", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::UnityEngine.Localization.Tables.SharedTableData) }, null), (Delegate)value);
 		}
 	}
 
@@ -68,11 +68,11 @@ public static class TableEntryReference
 	{
 		add
 		{
-			HookEndpointManager.Modify<global::On.UnityEngine.Localization.Tables.TableEntryReference.hook_ToString_TableReference>((MethodBase)typeof(global::UnityEngine.Localization.Tables.TableEntryReference).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(TableReference) }, null), (Delegate)value);
+			HookEndpointManager.Modify<global::On.UnityEngine.Localization.Tables.TableEntryReference.hook_ToString_TableReference>((MethodBase)typeof(global::UnityEngine.Localization.Tables.TableEntryReference).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::UnityEngine.Localization.Tables.TableReference) }, null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<global::On.UnityEngine.Localization.Tables.TableEntryReference.hook_ToString_TableReference>((MethodBase)typeof(global::UnityEngine.Localization.Tables.TableEntryReference).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(TableReference) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<global::On.UnityEngine.Localization.Tables.TableEntryReference.hook_ToString_TableReference>((MethodBase)typeof(global::UnityEngine.Localization.Tables.TableEntryReference).GetMethod("ToString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::UnityEngine.Localization.Tables.TableReference) }, null), (Delegate)value);
 		}
 	}
 

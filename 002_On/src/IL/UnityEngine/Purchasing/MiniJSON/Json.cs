@@ -506,7 +506,7 @@ namespace IL.UnityEngine.Purchasing.MiniJSON
                             @"Serialize",
                             BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                             null,
-                            new[] { typeof(Object) },
+                            new[] { typeof(global::UnityEngine.Object) },
                             null),
                         value);
                 }
@@ -517,7 +517,7 @@ namespace IL.UnityEngine.Purchasing.MiniJSON
                             @"Serialize",
                             BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
                             null,
-                            new[] { typeof(Object) },
+                            new[] { typeof(global::UnityEngine.Object) },
                             null),
                         value);
                 }
@@ -540,7 +540,7 @@ namespace IL.UnityEngine.Purchasing.MiniJSON
                             @"SerializeValue",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                             null,
-                            new[] { typeof(Object) },
+                            new[] { typeof(global::UnityEngine.Object) },
                             null),
                         value);
                 }
@@ -551,7 +551,7 @@ namespace IL.UnityEngine.Purchasing.MiniJSON
                             @"SerializeValue",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                             null,
-                            new[] { typeof(Object) },
+                            new[] { typeof(global::UnityEngine.Object) },
                             null),
                         value);
                 }
@@ -667,7 +667,7 @@ namespace IL.UnityEngine.Purchasing.MiniJSON
                             @"SerializeOther",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                             null,
-                            new[] { typeof(Object) },
+                            new[] { typeof(global::UnityEngine.Object) },
                             null),
                         value);
                 }
@@ -678,7 +678,7 @@ namespace IL.UnityEngine.Purchasing.MiniJSON
                             @"SerializeOther",
                             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                             null,
-                            new[] { typeof(Object) },
+                            new[] { typeof(global::UnityEngine.Object) },
                             null),
                         value);
                 }

@@ -44,14 +44,14 @@ namespace IL.UnityEngine.Rendering.PostProcessing
         // signature changes, GetMethod returns null rather than another overload.
         HookEndpointManager.Modify<On.UnityEngine.Rendering.PostProcessing.FSR3.hook_OnMipmapSingleTexture>((MethodBase) typeof (global::UnityEngine.Rendering.PostProcessing.FSR3).GetMethod("OnMipmapSingleTexture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
-          typeof (Texture)
+          typeof (global::UnityEngine.Texture)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
         HookEndpointManager.Unmodify<On.UnityEngine.Rendering.PostProcessing.FSR3.hook_OnMipmapSingleTexture>((MethodBase) typeof (global::UnityEngine.Rendering.PostProcessing.FSR3).GetMethod("OnMipmapSingleTexture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
-          typeof (Texture)
+          typeof (global::UnityEngine.Texture)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
     }
@@ -109,11 +109,11 @@ namespace IL.UnityEngine.Rendering.PostProcessing
     {
       add => HookEndpointManager.Modify<On.UnityEngine.Rendering.PostProcessing.FSR3.hook_ConfigureJitteredProjectionMatrix_PostProcessRenderContext>((MethodBase) typeof (global::UnityEngine.Rendering.PostProcessing.FSR3).GetMethod("ConfigureJitteredProjectionMatrix", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
       {
-        typeof (PostProcessRenderContext)
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
       }, (ParameterModifier[]) null), (Delegate) value);
       remove => HookEndpointManager.Unmodify<On.UnityEngine.Rendering.PostProcessing.FSR3.hook_ConfigureJitteredProjectionMatrix_PostProcessRenderContext>((MethodBase) typeof (global::UnityEngine.Rendering.PostProcessing.FSR3).GetMethod("ConfigureJitteredProjectionMatrix", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
       {
-        typeof (PostProcessRenderContext)
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
       }, (ParameterModifier[]) null), (Delegate) value);
     }
 
@@ -121,11 +121,11 @@ namespace IL.UnityEngine.Rendering.PostProcessing
     {
       add => HookEndpointManager.Modify<On.UnityEngine.Rendering.PostProcessing.FSR3.hook_ConfigureCameraViewport>((MethodBase) typeof (global::UnityEngine.Rendering.PostProcessing.FSR3).GetMethod("ConfigureCameraViewport", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
       {
-        typeof (PostProcessRenderContext)
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
       }, (ParameterModifier[]) null), (Delegate) value);
       remove => HookEndpointManager.Unmodify<On.UnityEngine.Rendering.PostProcessing.FSR3.hook_ConfigureCameraViewport>((MethodBase) typeof (global::UnityEngine.Rendering.PostProcessing.FSR3).GetMethod("ConfigureCameraViewport", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
       {
-        typeof (PostProcessRenderContext)
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
       }, (ParameterModifier[]) null), (Delegate) value);
     }
 
@@ -137,11 +137,11 @@ namespace IL.UnityEngine.Rendering.PostProcessing
     {
       add => HookEndpointManager.Modify<On.UnityEngine.Rendering.PostProcessing.FSR3.hook_ConfigureCameraViewportRightEye>((MethodBase) typeof (global::UnityEngine.Rendering.PostProcessing.FSR3).GetMethod("ConfigureCameraViewportRightEye", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
       {
-        typeof (PostProcessRenderContext)
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
       }, (ParameterModifier[]) null), (Delegate) value);
       remove => HookEndpointManager.Unmodify<On.UnityEngine.Rendering.PostProcessing.FSR3.hook_ConfigureCameraViewportRightEye>((MethodBase) typeof (global::UnityEngine.Rendering.PostProcessing.FSR3).GetMethod("ConfigureCameraViewportRightEye", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
       {
-        typeof (PostProcessRenderContext)
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
       }, (ParameterModifier[]) null), (Delegate) value);
     }
 
@@ -149,11 +149,11 @@ namespace IL.UnityEngine.Rendering.PostProcessing
     {
       add => HookEndpointManager.Modify<On.UnityEngine.Rendering.PostProcessing.FSR3.hook_ResetCameraViewport>((MethodBase) typeof (global::UnityEngine.Rendering.PostProcessing.FSR3).GetMethod("ResetCameraViewport", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
       {
-        typeof (PostProcessRenderContext)
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
       }, (ParameterModifier[]) null), (Delegate) value);
       remove => HookEndpointManager.Unmodify<On.UnityEngine.Rendering.PostProcessing.FSR3.hook_ResetCameraViewport>((MethodBase) typeof (global::UnityEngine.Rendering.PostProcessing.FSR3).GetMethod("ResetCameraViewport", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
       {
-        typeof (PostProcessRenderContext)
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
       }, (ParameterModifier[]) null), (Delegate) value);
     }
 
@@ -164,12 +164,12 @@ namespace IL.UnityEngine.Rendering.PostProcessing
     {
       add => HookEndpointManager.Modify<On.UnityEngine.Rendering.PostProcessing.FSR3.hook_Render>((MethodBase) typeof (global::UnityEngine.Rendering.PostProcessing.FSR3).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
       {
-        typeof (PostProcessRenderContext),
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext),
         typeof (bool)
       }, (ParameterModifier[]) null), (Delegate) value);
       remove => HookEndpointManager.Unmodify<On.UnityEngine.Rendering.PostProcessing.FSR3.hook_Render>((MethodBase) typeof (global::UnityEngine.Rendering.PostProcessing.FSR3).GetMethod("Render", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
       {
-        typeof (PostProcessRenderContext),
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext),
         typeof (bool)
       }, (ParameterModifier[]) null), (Delegate) value);
     }
@@ -201,12 +201,12 @@ namespace IL.UnityEngine.Rendering.PostProcessing
     {
       add => HookEndpointManager.Modify<On.UnityEngine.Rendering.PostProcessing.FSR3.hook_ConfigureStereoJitteredProjectionMatrices>((MethodBase) typeof (global::UnityEngine.Rendering.PostProcessing.FSR3).GetMethod("ConfigureStereoJitteredProjectionMatrices", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
       {
-        typeof (PostProcessRenderContext),
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext),
         typeof (Camera)
       }, (ParameterModifier[]) null), (Delegate) value);
       remove => HookEndpointManager.Unmodify<On.UnityEngine.Rendering.PostProcessing.FSR3.hook_ConfigureStereoJitteredProjectionMatrices>((MethodBase) typeof (global::UnityEngine.Rendering.PostProcessing.FSR3).GetMethod("ConfigureStereoJitteredProjectionMatrices", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
       {
-        typeof (PostProcessRenderContext),
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext),
         typeof (Camera)
       }, (ParameterModifier[]) null), (Delegate) value);
     }

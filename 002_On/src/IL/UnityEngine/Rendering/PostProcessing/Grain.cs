@@ -25,11 +25,11 @@ namespace IL.UnityEngine.Rendering.PostProcessing
     {
       add => HookEndpointManager.Modify<On.UnityEngine.Rendering.PostProcessing.Grain.hook_IsEnabledAndSupported>((MethodBase) typeof (global::UnityEngine.Rendering.PostProcessing.Grain).GetMethod("IsEnabledAndSupported", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
       {
-        typeof (PostProcessRenderContext)
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
       }, (ParameterModifier[]) null), (Delegate) value);
       remove => HookEndpointManager.Unmodify<On.UnityEngine.Rendering.PostProcessing.Grain.hook_IsEnabledAndSupported>((MethodBase) typeof (global::UnityEngine.Rendering.PostProcessing.Grain).GetMethod("IsEnabledAndSupported", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
       {
-        typeof (PostProcessRenderContext)
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
       }, (ParameterModifier[]) null), (Delegate) value);
     }
 

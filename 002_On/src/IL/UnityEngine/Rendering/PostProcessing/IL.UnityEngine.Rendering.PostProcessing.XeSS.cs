@@ -31,13 +31,13 @@ namespace IL.UnityEngine.Rendering.PostProcessing
       // type changes, this lookup no longer matches.
       add => HookEndpointManager.Modify<On.UnityEngine.Rendering.PostProcessing.XeSS.hook_OnMipmapSingleTexture>(typeof (global::UnityEngine.Rendering.PostProcessing.XeSS).GetMethod("OnMipmapSingleTexture", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, (Binder) null, new Type[1]
       {
-        typeof (Texture)
+        typeof (global::UnityEngine.Texture)
       }, (ParameterModifier[]) null), (Delegate) value);
       // This must stay identical to the add lookup so the removal targets the method that was
       // edited.
       remove => HookEndpointManager.Unmodify<On.UnityEngine.Rendering.PostProcessing.XeSS.hook_OnMipmapSingleTexture>(typeof (global::UnityEngine.Rendering.PostProcessing.XeSS).GetMethod("OnMipmapSingleTexture", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, (Binder) null, new Type[1]
       {
-        typeof (Texture)
+        typeof (global::UnityEngine.Texture)
       }, (ParameterModifier[]) null), (Delegate) value);
     }
 
@@ -60,11 +60,11 @@ namespace IL.UnityEngine.Rendering.PostProcessing
       // are each matched by a single PostProcessRenderContext parameter.
       add => HookEndpointManager.Modify<On.UnityEngine.Rendering.PostProcessing.XeSS.hook_ConfigureCameraViewport>(typeof (global::UnityEngine.Rendering.PostProcessing.XeSS).GetMethod("ConfigureCameraViewport", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, (Binder) null, new Type[1]
       {
-        typeof (PostProcessRenderContext)
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
       }, (ParameterModifier[]) null), (Delegate) value);
       remove => HookEndpointManager.Unmodify<On.UnityEngine.Rendering.PostProcessing.XeSS.hook_ConfigureCameraViewport>(typeof (global::UnityEngine.Rendering.PostProcessing.XeSS).GetMethod("ConfigureCameraViewport", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, (Binder) null, new Type[1]
       {
-        typeof (PostProcessRenderContext)
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
       }, (ParameterModifier[]) null), (Delegate) value);
     }
 
@@ -72,11 +72,11 @@ namespace IL.UnityEngine.Rendering.PostProcessing
     {
       add => HookEndpointManager.Modify<On.UnityEngine.Rendering.PostProcessing.XeSS.hook_ConfigureJitteredProjectionMatrix>(typeof (global::UnityEngine.Rendering.PostProcessing.XeSS).GetMethod("ConfigureJitteredProjectionMatrix", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, (Binder) null, new Type[1]
       {
-        typeof (PostProcessRenderContext)
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
       }, (ParameterModifier[]) null), (Delegate) value);
       remove => HookEndpointManager.Unmodify<On.UnityEngine.Rendering.PostProcessing.XeSS.hook_ConfigureJitteredProjectionMatrix>(typeof (global::UnityEngine.Rendering.PostProcessing.XeSS).GetMethod("ConfigureJitteredProjectionMatrix", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, (Binder) null, new Type[1]
       {
-        typeof (PostProcessRenderContext)
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
       }, (ParameterModifier[]) null), (Delegate) value);
     }
 
@@ -84,11 +84,11 @@ namespace IL.UnityEngine.Rendering.PostProcessing
     {
       add => HookEndpointManager.Modify<On.UnityEngine.Rendering.PostProcessing.XeSS.hook_Render>(typeof (global::UnityEngine.Rendering.PostProcessing.XeSS).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, (Binder) null, new Type[1]
       {
-        typeof (PostProcessRenderContext)
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
       }, (ParameterModifier[]) null), (Delegate) value);
       remove => HookEndpointManager.Unmodify<On.UnityEngine.Rendering.PostProcessing.XeSS.hook_Render>(typeof (global::UnityEngine.Rendering.PostProcessing.XeSS).GetMethod("Render", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, (Binder) null, new Type[1]
       {
-        typeof (PostProcessRenderContext)
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
       }, (ParameterModifier[]) null), (Delegate) value);
     }
 
@@ -96,11 +96,11 @@ namespace IL.UnityEngine.Rendering.PostProcessing
     {
       add => HookEndpointManager.Modify<On.UnityEngine.Rendering.PostProcessing.XeSS.hook_ResetCameraViewport>(typeof (global::UnityEngine.Rendering.PostProcessing.XeSS).GetMethod("ResetCameraViewport", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, (Binder) null, new Type[1]
       {
-        typeof (PostProcessRenderContext)
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
       }, (ParameterModifier[]) null), (Delegate) value);
       remove => HookEndpointManager.Unmodify<On.UnityEngine.Rendering.PostProcessing.XeSS.hook_ResetCameraViewport>(typeof (global::UnityEngine.Rendering.PostProcessing.XeSS).GetMethod("ResetCameraViewport", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, (Binder) null, new Type[1]
       {
-        typeof (PostProcessRenderContext)
+        typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
       }, (ParameterModifier[]) null), (Delegate) value);
     }
 

@@ -39,14 +39,14 @@ namespace IL.UnityEngine.Rendering.PostProcessing
 				// Matches SetValue by its single ParameterOverride parameter only.
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Rendering.PostProcessing.SplineParameter.hook_SetValue>(typeof(global::UnityEngine.Rendering.PostProcessing.SplineParameter).GetMethod("SetValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
-						typeof(ParameterOverride)
+						typeof(global::UnityEngine.Rendering.PostProcessing.ParameterOverride)
 					}, null), value);
 			}
 			remove
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Rendering.PostProcessing.SplineParameter.hook_SetValue>(typeof(global::UnityEngine.Rendering.PostProcessing.SplineParameter).GetMethod("SetValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
-						typeof(ParameterOverride)
+						typeof(global::UnityEngine.Rendering.PostProcessing.ParameterOverride)
 					}, null), value);
 			}
 		}
@@ -59,8 +59,8 @@ namespace IL.UnityEngine.Rendering.PostProcessing
 				// null.
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Rendering.PostProcessing.SplineParameter.hook_Interp>(typeof(global::UnityEngine.Rendering.PostProcessing.SplineParameter).GetMethod("Interp", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
-						typeof(Spline),
-						typeof(Spline),
+						typeof(global::UnityEngine.Rendering.PostProcessing.Spline),
+						typeof(global::UnityEngine.Rendering.PostProcessing.Spline),
 						typeof(float)
 					}, null), value);
 			}
@@ -68,8 +68,8 @@ namespace IL.UnityEngine.Rendering.PostProcessing
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Rendering.PostProcessing.SplineParameter.hook_Interp>(typeof(global::UnityEngine.Rendering.PostProcessing.SplineParameter).GetMethod("Interp", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
-						typeof(Spline),
-						typeof(Spline),
+						typeof(global::UnityEngine.Rendering.PostProcessing.Spline),
+						typeof(global::UnityEngine.Rendering.PostProcessing.Spline),
 						typeof(float)
 					}, null), value);
 			}

@@ -25,8 +25,8 @@ namespace IL.UnityEngine.Rendering.PostProcessing
 				// GetMethod return null.
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Rendering.PostProcessing.TextureParameter.hook_Interp>(typeof(global::UnityEngine.Rendering.PostProcessing.TextureParameter).GetMethod("Interp", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
-						typeof(Texture),
-						typeof(Texture),
+						typeof(global::UnityEngine.Texture),
+						typeof(global::UnityEngine.Texture),
 						typeof(float)
 					}, null), value);
 			}
@@ -35,8 +35,8 @@ namespace IL.UnityEngine.Rendering.PostProcessing
 				// Unmodify needs the same manipulator instance that was added.
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Rendering.PostProcessing.TextureParameter.hook_Interp>(typeof(global::UnityEngine.Rendering.PostProcessing.TextureParameter).GetMethod("Interp", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
-						typeof(Texture),
-						typeof(Texture),
+						typeof(global::UnityEngine.Texture),
+						typeof(global::UnityEngine.Texture),
 						typeof(float)
 					}, null), value);
 			}

@@ -25,8 +25,8 @@ namespace IL.UnityEngine.Rendering.PostProcessing
 				// overload leaves GetMethod with null.
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Rendering.PostProcessing.Vector3Parameter.hook_Interp>(typeof(global::UnityEngine.Rendering.PostProcessing.Vector3Parameter).GetMethod("Interp", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
-						typeof(Vector3),
-						typeof(Vector3),
+						typeof(global::UnityEngine.Vector3),
+						typeof(global::UnityEngine.Vector3),
 						typeof(float)
 					}, null), value);
 			}
@@ -36,8 +36,8 @@ namespace IL.UnityEngine.Rendering.PostProcessing
 				// add.
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Rendering.PostProcessing.Vector3Parameter.hook_Interp>(typeof(global::UnityEngine.Rendering.PostProcessing.Vector3Parameter).GetMethod("Interp", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
-						typeof(Vector3),
-						typeof(Vector3),
+						typeof(global::UnityEngine.Vector3),
+						typeof(global::UnityEngine.Vector3),
 						typeof(float)
 					}, null), value);
 			}

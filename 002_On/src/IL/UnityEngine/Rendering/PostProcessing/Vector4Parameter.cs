@@ -25,8 +25,8 @@ namespace IL.UnityEngine.Rendering.PostProcessing
 				// from GetMethod.
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.Rendering.PostProcessing.Vector4Parameter.hook_Interp>(typeof(global::UnityEngine.Rendering.PostProcessing.Vector4Parameter).GetMethod("Interp", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
-						typeof(Vector4),
-						typeof(Vector4),
+						typeof(global::UnityEngine.Vector4),
+						typeof(global::UnityEngine.Vector4),
 						typeof(float)
 					}, null), value);
 			}
@@ -35,8 +35,8 @@ namespace IL.UnityEngine.Rendering.PostProcessing
 				// Unmodify needs the same manipulator instance that was added.
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.Rendering.PostProcessing.Vector4Parameter.hook_Interp>(typeof(global::UnityEngine.Rendering.PostProcessing.Vector4Parameter).GetMethod("Interp", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
-						typeof(Vector4),
-						typeof(Vector4),
+						typeof(global::UnityEngine.Vector4),
+						typeof(global::UnityEngine.Vector4),
 						typeof(float)
 					}, null), value);
 			}

@@ -58,14 +58,14 @@ namespace On.Tayx.Graphy.Ram
         /// only at runtime.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetPosition(global::Tayx.Graphy.Ram.G_RamManager self, global::Tayx.Graphy.GraphyManager.ModulePosition newModulePosition, UnityEngine.Vector2 offset);
+        public delegate void orig_SetPosition(global::Tayx.Graphy.Ram.G_RamManager self, global::Tayx.Graphy.GraphyManager.ModulePosition newModulePosition, global::UnityEngine.Vector2 offset);
 
         /// <summary>
         /// Vector2 is a struct and is passed by value. A handler can pass a changed offset to orig,
         /// for example with x shifted by 10, without touching the caller's copy.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetPosition(global::On.Tayx.Graphy.Ram.G_RamManager.orig_SetPosition orig, global::Tayx.Graphy.Ram.G_RamManager self, global::Tayx.Graphy.GraphyManager.ModulePosition newModulePosition, UnityEngine.Vector2 offset);
+        public delegate void hook_SetPosition(global::On.Tayx.Graphy.Ram.G_RamManager.orig_SetPosition orig, global::Tayx.Graphy.Ram.G_RamManager self, global::Tayx.Graphy.GraphyManager.ModulePosition newModulePosition, global::UnityEngine.Vector2 offset);
 
         public static event global::On.Tayx.Graphy.Ram.G_RamManager.hook_SetPosition SetPosition
         {
@@ -76,7 +76,7 @@ namespace On.Tayx.Graphy.Ram
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Tayx.Graphy.Ram.G_RamManager.hook_SetPosition>(typeof(global::Tayx.Graphy.Ram.G_RamManager).GetMethod("SetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
                 {
                     typeof(global::Tayx.Graphy.GraphyManager.ModulePosition),
-                    typeof(UnityEngine.Vector2)
+                    typeof(global::UnityEngine.Vector2)
                 }, null), value);
             }
             remove
@@ -86,7 +86,7 @@ namespace On.Tayx.Graphy.Ram
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Tayx.Graphy.Ram.G_RamManager.hook_SetPosition>(typeof(global::Tayx.Graphy.Ram.G_RamManager).GetMethod("SetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
                 {
                     typeof(global::Tayx.Graphy.GraphyManager.ModulePosition),
-                    typeof(UnityEngine.Vector2)
+                    typeof(global::UnityEngine.Vector2)
                 }, null), value);
             }
         }

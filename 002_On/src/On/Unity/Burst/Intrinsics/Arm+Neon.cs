@@ -17,12 +17,12 @@ namespace On.Unity.Burst.Intrinsics {
                 // must match the hooked method's real signature. GetMethod returns null when no
                 // static method of this name takes exactly these types, and the binding flags let
                 // it match non-public methods too.
-                add => HookEndpointManager.Add<hook_vaddhn_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vaddhn_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_vaddhn_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vaddhn_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 // Remove repeats add's lookup exactly: same name, flags and parameter types. If
                 // the two ever differ, detaching resolves a different method and the handler
                 // attached through add stays in place. Detach with the same delegate instance that
                 // was attached.
-                remove => HookEndpointManager.Remove<hook_vaddhn_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vaddhn_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vaddhn_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vaddhn_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
 
             /// <summary>
@@ -31,18 +31,18 @@ namespace On.Unity.Burst.Intrinsics {
             /// half as many bits per lane.
             /// </summary>
             public static event hook_vraddhn_s16 vraddhn_s16 {
-                add => HookEndpointManager.Add<hook_vraddhn_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vraddhn_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_vraddhn_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vraddhn_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
 
             public static event hook_vraddhn_s32 vraddhn_s32 {
-                add => HookEndpointManager.Add<hook_vraddhn_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vraddhn_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_vraddhn_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vraddhn_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
 
             public static event hook_vraddhn_s64 vraddhn_s64 {
-                add => HookEndpointManager.Add<hook_vraddhn_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vraddhn_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_vraddhn_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vraddhn_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
 
             /// <summary>
@@ -51,18 +51,18 @@ namespace On.Unity.Burst.Intrinsics {
             /// where vaddhn would give 0.
             /// </summary>
             public static event hook_vraddhn_u16 vraddhn_u16 {
-                add => HookEndpointManager.Add<hook_vraddhn_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vraddhn_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_vraddhn_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vraddhn_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
 
             public static event hook_vraddhn_u32 vraddhn_u32 {
-                add => HookEndpointManager.Add<hook_vraddhn_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vraddhn_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_vraddhn_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vraddhn_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
 
             public static event hook_vraddhn_u64 vraddhn_u64 {
-                add => HookEndpointManager.Add<hook_vraddhn_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vraddhn_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_vraddhn_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vraddhn_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vraddhn_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
 
             /// <summary>
@@ -71,8 +71,8 @@ namespace On.Unity.Burst.Intrinsics {
             /// leaves calls to the other unaffected.
             /// </summary>
             public static event hook_vmul_s8 vmul_s8 {
-                add => HookEndpointManager.Add<hook_vmul_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vmul_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                add => HookEndpointManager.Add<hook_vmul_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vmul_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
             }
 
             /// <summary>
@@ -80,28 +80,28 @@ namespace On.Unity.Burst.Intrinsics {
             /// vmul_s8.
             /// </summary>
             public static event hook_vmulq_s8 vmulq_s8 {
-                add => HookEndpointManager.Add<hook_vmulq_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vmulq_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_vmulq_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vmulq_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
 
             public static event hook_vmul_s16 vmul_s16 {
-                add => HookEndpointManager.Add<hook_vmul_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vmul_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                add => HookEndpointManager.Add<hook_vmul_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vmul_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
             }
 
             public static event hook_vmulq_s16 vmulq_s16 {
-                add => HookEndpointManager.Add<hook_vmulq_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vmulq_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_vmulq_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vmulq_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
 
             public static event hook_vmul_s32 vmul_s32 {
-                add => HookEndpointManager.Add<hook_vmul_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vmul_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                add => HookEndpointManager.Add<hook_vmul_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vmul_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
             }
 
             public static event hook_vmulq_s32 vmulq_s32 {
-                add => HookEndpointManager.Add<hook_vmulq_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vmulq_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_vmulq_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vmulq_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
 
             /// <summary>
@@ -109,33 +109,33 @@ namespace On.Unity.Burst.Intrinsics {
             /// not 256. The signed forms wrap the same way.
             /// </summary>
             public static event hook_vmul_u8 vmul_u8 {
-                add => HookEndpointManager.Add<hook_vmul_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vmul_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                add => HookEndpointManager.Add<hook_vmul_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vmul_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
             }
 
             public static event hook_vmulq_u8 vmulq_u8 {
-                add => HookEndpointManager.Add<hook_vmulq_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vmulq_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_vmulq_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vmulq_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
 
             public static event hook_vmul_u16 vmul_u16 {
-                add => HookEndpointManager.Add<hook_vmul_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vmul_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                add => HookEndpointManager.Add<hook_vmul_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vmul_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
             }
 
             public static event hook_vmulq_u16 vmulq_u16 {
-                add => HookEndpointManager.Add<hook_vmulq_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vmulq_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_vmulq_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vmulq_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
 
             public static event hook_vmul_u32 vmul_u32 {
-                add => HookEndpointManager.Add<hook_vmul_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vmul_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                add => HookEndpointManager.Add<hook_vmul_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vmul_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
             }
 
             public static event hook_vmulq_u32 vmulq_u32 {
-                add => HookEndpointManager.Add<hook_vmulq_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vmulq_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_vmulq_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vmulq_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
 
             /// <summary>
@@ -143,13 +143,13 @@ namespace On.Unity.Burst.Intrinsics {
             /// v128 holds four.
             /// </summary>
             public static event hook_vmul_f32 vmul_f32 {
-                add => HookEndpointManager.Add<hook_vmul_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vmul_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                add => HookEndpointManager.Add<hook_vmul_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vmul_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmul_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
             }
 
             public static event hook_vmulq_f32 vmulq_f32 {
-                add => HookEndpointManager.Add<hook_vmulq_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vmulq_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_vmulq_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vmulq_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulq_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
 
             /// <summary>
@@ -159,8 +159,8 @@ namespace On.Unity.Burst.Intrinsics {
             /// wrapping as vmul.
             /// </summary>
             public static event hook_vmla_s8 vmla_s8 {
-                add => HookEndpointManager.Add<hook_vmla_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64), typeof(v64) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vmla_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64), typeof(v64) }, null), value);
+                add => HookEndpointManager.Add<hook_vmla_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vmla_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
             }
 
             /// <summary>
@@ -168,8 +168,8 @@ namespace On.Unity.Burst.Intrinsics {
             /// v64 and v128. This gives sixteen 8-bit lanes per call.
             /// </summary>
             public static event hook_vmlaq_s8 vmlaq_s8 {
-                add => HookEndpointManager.Add<hook_vmlaq_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128), typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vmlaq_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128), typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_vmlaq_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vmlaq_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
 
             /// <summary>
@@ -177,13 +177,13 @@ namespace On.Unity.Burst.Intrinsics {
             /// and v128 holds eight.
             /// </summary>
             public static event hook_vmla_s16 vmla_s16 {
-                add => HookEndpointManager.Add<hook_vmla_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64), typeof(v64) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vmla_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64), typeof(v64) }, null), value);
+                add => HookEndpointManager.Add<hook_vmla_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vmla_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
             }
 
             public static event hook_vmlaq_s16 vmlaq_s16 {
-                add => HookEndpointManager.Add<hook_vmlaq_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128), typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_vmlaq_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128), typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_vmlaq_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_vmlaq_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
         }
     }

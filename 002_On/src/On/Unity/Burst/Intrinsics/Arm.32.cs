@@ -19,13 +19,13 @@ namespace On.Unity.Burst.Intrinsics {
                     // falling back to a name-only match. The null binder and null modifiers select
                     // the default binder. Static is required because every target here is a static
                     // method. NonPublic lets the lookup still succeed if the target is not public.
-                    HookEndpointManager.Add<hook_vpadalq_u32>(typeof(NeonIntrinsics).GetMethod("vpadalq_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vpadalq_u32>(typeof(NeonIntrinsics).GetMethod("vpadalq_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
                     // Removal repeats the add-side lookup word for word, so the name, flags and
                     // parameter types in both accessors must change together. If they drift apart,
                     // remove resolves a different method than add did, or none at all.
-                    HookEndpointManager.Remove<hook_vpadalq_u32>(typeof(NeonIntrinsics).GetMethod("vpadalq_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vpadalq_u32>(typeof(NeonIntrinsics).GetMethod("vpadalq_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -39,55 +39,55 @@ namespace On.Unity.Burst.Intrinsics {
                 add {
                     // The name string is the only thing that distinguishes this target from its
                     // siblings, because they share the same parameter list.
-                    HookEndpointManager.Add<hook_vpmax_s8>(typeof(NeonIntrinsics).GetMethod("vpmax_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vpmax_s8>(typeof(NeonIntrinsics).GetMethod("vpmax_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vpmax_s8>(typeof(NeonIntrinsics).GetMethod("vpmax_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vpmax_s8>(typeof(NeonIntrinsics).GetMethod("vpmax_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vpmax_s16 vpmax_s16 {
                 add {
-                    HookEndpointManager.Add<hook_vpmax_s16>(typeof(NeonIntrinsics).GetMethod("vpmax_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vpmax_s16>(typeof(NeonIntrinsics).GetMethod("vpmax_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vpmax_s16>(typeof(NeonIntrinsics).GetMethod("vpmax_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vpmax_s16>(typeof(NeonIntrinsics).GetMethod("vpmax_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vpmax_s32 vpmax_s32 {
                 add {
-                    HookEndpointManager.Add<hook_vpmax_s32>(typeof(NeonIntrinsics).GetMethod("vpmax_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vpmax_s32>(typeof(NeonIntrinsics).GetMethod("vpmax_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vpmax_s32>(typeof(NeonIntrinsics).GetMethod("vpmax_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vpmax_s32>(typeof(NeonIntrinsics).GetMethod("vpmax_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vpmax_u8 vpmax_u8 {
                 add {
-                    HookEndpointManager.Add<hook_vpmax_u8>(typeof(NeonIntrinsics).GetMethod("vpmax_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vpmax_u8>(typeof(NeonIntrinsics).GetMethod("vpmax_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vpmax_u8>(typeof(NeonIntrinsics).GetMethod("vpmax_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vpmax_u8>(typeof(NeonIntrinsics).GetMethod("vpmax_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vpmax_u16 vpmax_u16 {
                 add {
-                    HookEndpointManager.Add<hook_vpmax_u16>(typeof(NeonIntrinsics).GetMethod("vpmax_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vpmax_u16>(typeof(NeonIntrinsics).GetMethod("vpmax_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vpmax_u16>(typeof(NeonIntrinsics).GetMethod("vpmax_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vpmax_u16>(typeof(NeonIntrinsics).GetMethod("vpmax_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vpmax_u32 vpmax_u32 {
                 add {
-                    HookEndpointManager.Add<hook_vpmax_u32>(typeof(NeonIntrinsics).GetMethod("vpmax_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vpmax_u32>(typeof(NeonIntrinsics).GetMethod("vpmax_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vpmax_u32>(typeof(NeonIntrinsics).GetMethod("vpmax_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vpmax_u32>(typeof(NeonIntrinsics).GetMethod("vpmax_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -97,64 +97,64 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vpmax_f32 vpmax_f32 {
                 add {
-                    HookEndpointManager.Add<hook_vpmax_f32>(typeof(NeonIntrinsics).GetMethod("vpmax_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vpmax_f32>(typeof(NeonIntrinsics).GetMethod("vpmax_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vpmax_f32>(typeof(NeonIntrinsics).GetMethod("vpmax_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vpmax_f32>(typeof(NeonIntrinsics).GetMethod("vpmax_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vpmin_s8 vpmin_s8 {
                 add {
-                    HookEndpointManager.Add<hook_vpmin_s8>(typeof(NeonIntrinsics).GetMethod("vpmin_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vpmin_s8>(typeof(NeonIntrinsics).GetMethod("vpmin_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vpmin_s8>(typeof(NeonIntrinsics).GetMethod("vpmin_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vpmin_s8>(typeof(NeonIntrinsics).GetMethod("vpmin_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vpmin_s16 vpmin_s16 {
                 add {
-                    HookEndpointManager.Add<hook_vpmin_s16>(typeof(NeonIntrinsics).GetMethod("vpmin_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vpmin_s16>(typeof(NeonIntrinsics).GetMethod("vpmin_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vpmin_s16>(typeof(NeonIntrinsics).GetMethod("vpmin_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vpmin_s16>(typeof(NeonIntrinsics).GetMethod("vpmin_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vpmin_s32 vpmin_s32 {
                 add {
-                    HookEndpointManager.Add<hook_vpmin_s32>(typeof(NeonIntrinsics).GetMethod("vpmin_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vpmin_s32>(typeof(NeonIntrinsics).GetMethod("vpmin_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vpmin_s32>(typeof(NeonIntrinsics).GetMethod("vpmin_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vpmin_s32>(typeof(NeonIntrinsics).GetMethod("vpmin_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vpmin_u8 vpmin_u8 {
                 add {
-                    HookEndpointManager.Add<hook_vpmin_u8>(typeof(NeonIntrinsics).GetMethod("vpmin_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vpmin_u8>(typeof(NeonIntrinsics).GetMethod("vpmin_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vpmin_u8>(typeof(NeonIntrinsics).GetMethod("vpmin_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vpmin_u8>(typeof(NeonIntrinsics).GetMethod("vpmin_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vpmin_u16 vpmin_u16 {
                 add {
-                    HookEndpointManager.Add<hook_vpmin_u16>(typeof(NeonIntrinsics).GetMethod("vpmin_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vpmin_u16>(typeof(NeonIntrinsics).GetMethod("vpmin_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vpmin_u16>(typeof(NeonIntrinsics).GetMethod("vpmin_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vpmin_u16>(typeof(NeonIntrinsics).GetMethod("vpmin_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vpmin_u32 vpmin_u32 {
                 add {
-                    HookEndpointManager.Add<hook_vpmin_u32>(typeof(NeonIntrinsics).GetMethod("vpmin_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vpmin_u32>(typeof(NeonIntrinsics).GetMethod("vpmin_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vpmin_u32>(typeof(NeonIntrinsics).GetMethod("vpmin_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vpmin_u32>(typeof(NeonIntrinsics).GetMethod("vpmin_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -164,10 +164,10 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vpmin_f32 vpmin_f32 {
                 add {
-                    HookEndpointManager.Add<hook_vpmin_f32>(typeof(NeonIntrinsics).GetMethod("vpmin_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vpmin_f32>(typeof(NeonIntrinsics).GetMethod("vpmin_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vpmin_f32>(typeof(NeonIntrinsics).GetMethod("vpmin_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vpmin_f32>(typeof(NeonIntrinsics).GetMethod("vpmin_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -180,10 +180,10 @@ namespace On.Unity.Burst.Intrinsics {
                 add {
                     // The int is part of the signature only. This lookup does not read or check
                     // its value; whatever a handler receives is what the caller passed.
-                    HookEndpointManager.Add<hook_vext_s8>(typeof(NeonIntrinsics).GetMethod("vext_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Add<hook_vext_s8>(typeof(NeonIntrinsics).GetMethod("vext_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vext_s8>(typeof(NeonIntrinsics).GetMethod("vext_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Remove<hook_vext_s8>(typeof(NeonIntrinsics).GetMethod("vext_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
             }
 
@@ -193,10 +193,10 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vextq_s8 vextq_s8 {
                 add {
-                    HookEndpointManager.Add<hook_vextq_s8>(typeof(NeonIntrinsics).GetMethod("vextq_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128), typeof(int) }, null), value);
+                    HookEndpointManager.Add<hook_vextq_s8>(typeof(NeonIntrinsics).GetMethod("vextq_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vextq_s8>(typeof(NeonIntrinsics).GetMethod("vextq_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128), typeof(int) }, null), value);
+                    HookEndpointManager.Remove<hook_vextq_s8>(typeof(NeonIntrinsics).GetMethod("vextq_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
                 }
             }
 
@@ -206,19 +206,19 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vext_s16 vext_s16 {
                 add {
-                    HookEndpointManager.Add<hook_vext_s16>(typeof(NeonIntrinsics).GetMethod("vext_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Add<hook_vext_s16>(typeof(NeonIntrinsics).GetMethod("vext_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vext_s16>(typeof(NeonIntrinsics).GetMethod("vext_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Remove<hook_vext_s16>(typeof(NeonIntrinsics).GetMethod("vext_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
             }
 
             public static event hook_vextq_s16 vextq_s16 {
                 add {
-                    HookEndpointManager.Add<hook_vextq_s16>(typeof(NeonIntrinsics).GetMethod("vextq_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128), typeof(int) }, null), value);
+                    HookEndpointManager.Add<hook_vextq_s16>(typeof(NeonIntrinsics).GetMethod("vextq_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vextq_s16>(typeof(NeonIntrinsics).GetMethod("vextq_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128), typeof(int) }, null), value);
+                    HookEndpointManager.Remove<hook_vextq_s16>(typeof(NeonIntrinsics).GetMethod("vextq_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
                 }
             }
 
@@ -227,19 +227,19 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vext_s32 vext_s32 {
                 add {
-                    HookEndpointManager.Add<hook_vext_s32>(typeof(NeonIntrinsics).GetMethod("vext_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Add<hook_vext_s32>(typeof(NeonIntrinsics).GetMethod("vext_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vext_s32>(typeof(NeonIntrinsics).GetMethod("vext_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Remove<hook_vext_s32>(typeof(NeonIntrinsics).GetMethod("vext_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
             }
 
             public static event hook_vextq_s32 vextq_s32 {
                 add {
-                    HookEndpointManager.Add<hook_vextq_s32>(typeof(NeonIntrinsics).GetMethod("vextq_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128), typeof(int) }, null), value);
+                    HookEndpointManager.Add<hook_vextq_s32>(typeof(NeonIntrinsics).GetMethod("vextq_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vextq_s32>(typeof(NeonIntrinsics).GetMethod("vextq_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128), typeof(int) }, null), value);
+                    HookEndpointManager.Remove<hook_vextq_s32>(typeof(NeonIntrinsics).GetMethod("vextq_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
                 }
             }
 
@@ -249,10 +249,10 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vext_s64 vext_s64 {
                 add {
-                    HookEndpointManager.Add<hook_vext_s64>(typeof(NeonIntrinsics).GetMethod("vext_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Add<hook_vext_s64>(typeof(NeonIntrinsics).GetMethod("vext_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vext_s64>(typeof(NeonIntrinsics).GetMethod("vext_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Remove<hook_vext_s64>(typeof(NeonIntrinsics).GetMethod("vext_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
             }
 
@@ -262,10 +262,10 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vextq_s64 vextq_s64 {
                 add {
-                    HookEndpointManager.Add<hook_vextq_s64>(typeof(NeonIntrinsics).GetMethod("vextq_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128), typeof(int) }, null), value);
+                    HookEndpointManager.Add<hook_vextq_s64>(typeof(NeonIntrinsics).GetMethod("vextq_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vextq_s64>(typeof(NeonIntrinsics).GetMethod("vextq_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128), typeof(int) }, null), value);
+                    HookEndpointManager.Remove<hook_vextq_s64>(typeof(NeonIntrinsics).GetMethod("vextq_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
                 }
             }
 
@@ -276,10 +276,10 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vext_u8 vext_u8 {
                 add {
-                    HookEndpointManager.Add<hook_vext_u8>(typeof(NeonIntrinsics).GetMethod("vext_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Add<hook_vext_u8>(typeof(NeonIntrinsics).GetMethod("vext_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vext_u8>(typeof(NeonIntrinsics).GetMethod("vext_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Remove<hook_vext_u8>(typeof(NeonIntrinsics).GetMethod("vext_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
             }
 
@@ -289,10 +289,10 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vextq_u8 vextq_u8 {
                 add {
-                    HookEndpointManager.Add<hook_vextq_u8>(typeof(NeonIntrinsics).GetMethod("vextq_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128), typeof(int) }, null), value);
+                    HookEndpointManager.Add<hook_vextq_u8>(typeof(NeonIntrinsics).GetMethod("vextq_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vextq_u8>(typeof(NeonIntrinsics).GetMethod("vextq_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128), typeof(int) }, null), value);
+                    HookEndpointManager.Remove<hook_vextq_u8>(typeof(NeonIntrinsics).GetMethod("vextq_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
                 }
             }
         }

@@ -30,7 +30,7 @@ namespace On.Unity.Burst.Intrinsics
             /// estimate works on unsigned fixed-point lanes, so the lanes are not floats.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_vrsqrteq_u32(orig_vrsqrteq_u32 orig, v128 a0);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsqrteq_u32(orig_vrsqrteq_u32 orig, global::Unity.Burst.Intrinsics.v128 a0);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate float hook_vrsqrtes_f32(orig_vrsqrtes_f32 orig, float a0);
@@ -40,10 +40,10 @@ namespace On.Unity.Burst.Intrinsics
             /// a1) / 2 per lane. Example: a0 = 0.5 and a1 = 2 give (3 - 1) / 2 = 1.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v64 hook_vrsqrts_f32(orig_vrsqrts_f32 orig, v64 a0, v64 a1);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vrsqrts_f32(orig_vrsqrts_f32 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v64 hook_vrsqrts_f64(orig_vrsqrts_f64 orig, v64 a0, v64 a1);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vrsqrts_f64(orig_vrsqrts_f64 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
             
             /// <summary>
             /// This is the scalar double form of the same step, (3 - a0 * a1) / 2, with no vector
@@ -53,10 +53,10 @@ namespace On.Unity.Burst.Intrinsics
             public delegate double hook_vrsqrtsd_f64(orig_vrsqrtsd_f64 orig, double a0, double a1);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_vrsqrtsq_f32(orig_vrsqrtsq_f32 orig, v128 a0, v128 a1);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsqrtsq_f32(orig_vrsqrtsq_f32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_vrsqrtsq_f64(orig_vrsqrtsq_f64 orig, v128 a0, v128 a1);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsqrtsq_f64(orig_vrsqrtsq_f64 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate float hook_vrsqrtss_f32(orig_vrsqrtss_f32 orig, float a0, float a1);
@@ -68,28 +68,28 @@ namespace On.Unity.Burst.Intrinsics
             /// 1..16 here.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v64 hook_vrsra_n_s16(orig_vrsra_n_s16 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vrsra_n_s16(orig_vrsra_n_s16 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v64 hook_vrsra_n_s32(orig_vrsra_n_s32 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vrsra_n_s32(orig_vrsra_n_s32 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v64 hook_vrsra_n_s64(orig_vrsra_n_s64 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vrsra_n_s64(orig_vrsra_n_s64 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v64 hook_vrsra_n_s8(orig_vrsra_n_s8 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vrsra_n_s8(orig_vrsra_n_s8 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v64 hook_vrsra_n_u16(orig_vrsra_n_u16 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vrsra_n_u16(orig_vrsra_n_u16 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v64 hook_vrsra_n_u32(orig_vrsra_n_u32 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vrsra_n_u32(orig_vrsra_n_u32 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v64 hook_vrsra_n_u64(orig_vrsra_n_u64 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vrsra_n_u64(orig_vrsra_n_u64 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v64 hook_vrsra_n_u8(orig_vrsra_n_u8 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vrsra_n_u8(orig_vrsra_n_u8 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate long hook_vrsrad_n_s64(orig_vrsrad_n_s64 orig, long a0, long a1, int a2);
@@ -98,28 +98,28 @@ namespace On.Unity.Burst.Intrinsics
             public delegate ulong hook_vrsrad_n_u64(orig_vrsrad_n_u64 orig, ulong a0, ulong a1, int a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_vrsraq_n_s16(orig_vrsraq_n_s16 orig, v128 a0, v128 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsraq_n_s16(orig_vrsraq_n_s16 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, int a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_vrsraq_n_s32(orig_vrsraq_n_s32 orig, v128 a0, v128 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsraq_n_s32(orig_vrsraq_n_s32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, int a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_vrsraq_n_s64(orig_vrsraq_n_s64 orig, v128 a0, v128 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsraq_n_s64(orig_vrsraq_n_s64 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, int a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_vrsraq_n_s8(orig_vrsraq_n_s8 orig, v128 a0, v128 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsraq_n_s8(orig_vrsraq_n_s8 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, int a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_vrsraq_n_u16(orig_vrsraq_n_u16 orig, v128 a0, v128 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsraq_n_u16(orig_vrsraq_n_u16 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, int a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_vrsraq_n_u32(orig_vrsraq_n_u32 orig, v128 a0, v128 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsraq_n_u32(orig_vrsraq_n_u32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, int a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_vrsraq_n_u64(orig_vrsraq_n_u64 orig, v128 a0, v128 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsraq_n_u64(orig_vrsraq_n_u64 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, int a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_vrsraq_n_u8(orig_vrsraq_n_u8 orig, v128 a0, v128 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsraq_n_u8(orig_vrsraq_n_u8 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, int a2);
             
             /// <summary>
             /// The plain narrowing form fills only 64 bits. This high form keeps a0 as the lower
@@ -127,22 +127,22 @@ namespace On.Unity.Burst.Intrinsics
             /// returned v128.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_vrsubhn_high_s16(orig_vrsubhn_high_s16 orig, v64 a0, v128 a1, v128 a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsubhn_high_s16(orig_vrsubhn_high_s16 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_vrsubhn_high_s32(orig_vrsubhn_high_s32 orig, v64 a0, v128 a1, v128 a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsubhn_high_s32(orig_vrsubhn_high_s32 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_vrsubhn_high_s64(orig_vrsubhn_high_s64 orig, v64 a0, v128 a1, v128 a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsubhn_high_s64(orig_vrsubhn_high_s64 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_vrsubhn_high_u16(orig_vrsubhn_high_u16 orig, v64 a0, v128 a1, v128 a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsubhn_high_u16(orig_vrsubhn_high_u16 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_vrsubhn_high_u32(orig_vrsubhn_high_u32 orig, v64 a0, v128 a1, v128 a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsubhn_high_u32(orig_vrsubhn_high_u32 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_vrsubhn_high_u64(orig_vrsubhn_high_u64 orig, v64 a0, v128 a1, v128 a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsubhn_high_u64(orig_vrsubhn_high_u64 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
             
             /// <summary>
             /// Each lane keeps the rounded upper half of a0 minus a1. Example for 16-bit lanes:
@@ -150,10 +150,10 @@ namespace On.Unity.Burst.Intrinsics
             /// 0x12 is kept.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v64 hook_vrsubhn_s16(orig_vrsubhn_s16 orig, v128 a0, v128 a1);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vrsubhn_s16(orig_vrsubhn_s16 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v64 hook_vrsubhn_s32(orig_vrsubhn_s32 orig, v128 a0, v128 a1);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vrsubhn_s32(orig_vrsubhn_s32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
         }
     }
 }

@@ -13,35 +13,35 @@ namespace On.Unity.Burst.Intrinsics
         {
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vshrn_high_n_u16(orig_vshrn_high_n_u16 orig, v64 a0, v128 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vshrn_high_n_u16(orig_vshrn_high_n_u16 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v128 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vshrn_high_n_u32(orig_vshrn_high_n_u32 orig, v64 a0, v128 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vshrn_high_n_u32(orig_vshrn_high_n_u32 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v128 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vshrn_high_n_u64(orig_vshrn_high_n_u64 orig, v64 a0, v128 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vshrn_high_n_u64(orig_vshrn_high_n_u64 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v128 a1, int a2);
 
             /// <summary>
             /// The vshrn_n variants are the reverse of vshll_n: they read a v128 and return a v64,
             /// since each lane narrows to half its width after the shift.
             /// </summary>
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vshrn_n_s16(orig_vshrn_n_s16 orig, v128 a0, int a1);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vshrn_n_s16(orig_vshrn_n_s16 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vshrn_n_s32(orig_vshrn_n_s32 orig, v128 a0, int a1);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vshrn_n_s32(orig_vshrn_n_s32 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vshrn_n_s64(orig_vshrn_n_s64 orig, v128 a0, int a1);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vshrn_n_s64(orig_vshrn_n_s64 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vshrn_n_u16(orig_vshrn_n_u16 orig, v128 a0, int a1);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vshrn_n_u16(orig_vshrn_n_u16 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vshrn_n_u32(orig_vshrn_n_u32 orig, v128 a0, int a1);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vshrn_n_u32(orig_vshrn_n_u32 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vshrn_n_u64(orig_vshrn_n_u64 orig, v128 a0, int a1);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vshrn_n_u64(orig_vshrn_n_u64 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
             /// <summary>
             /// For vshrq_n the signed and unsigned variants share an identical signature apart from
@@ -49,28 +49,28 @@ namespace On.Unity.Burst.Intrinsics
             /// routine.
             /// </summary>
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vshrq_n_s16(orig_vshrq_n_s16 orig, v128 a0, int a1);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vshrq_n_s16(orig_vshrq_n_s16 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vshrq_n_s32(orig_vshrq_n_s32 orig, v128 a0, int a1);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vshrq_n_s32(orig_vshrq_n_s32 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vshrq_n_s64(orig_vshrq_n_s64 orig, v128 a0, int a1);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vshrq_n_s64(orig_vshrq_n_s64 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vshrq_n_s8(orig_vshrq_n_s8 orig, v128 a0, int a1);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vshrq_n_s8(orig_vshrq_n_s8 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vshrq_n_u16(orig_vshrq_n_u16 orig, v128 a0, int a1);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vshrq_n_u16(orig_vshrq_n_u16 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vshrq_n_u32(orig_vshrq_n_u32 orig, v128 a0, int a1);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vshrq_n_u32(orig_vshrq_n_u32 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vshrq_n_u64(orig_vshrq_n_u64 orig, v128 a0, int a1);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vshrq_n_u64(orig_vshrq_n_u64 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vshrq_n_u8(orig_vshrq_n_u8 orig, v128 a0, int a1);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vshrq_n_u8(orig_vshrq_n_u8 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
             /// <summary>
             /// In vsli_n and vsliq_n, a0 comes first and a1 second, followed by the int count.
@@ -79,28 +79,28 @@ namespace On.Unity.Burst.Intrinsics
             /// as received.
             /// </summary>
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vsli_n_s16(orig_vsli_n_s16 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vsli_n_s16(orig_vsli_n_s16 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vsli_n_s32(orig_vsli_n_s32 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vsli_n_s32(orig_vsli_n_s32 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vsli_n_s64(orig_vsli_n_s64 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vsli_n_s64(orig_vsli_n_s64 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vsli_n_s8(orig_vsli_n_s8 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vsli_n_s8(orig_vsli_n_s8 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vsli_n_u16(orig_vsli_n_u16 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vsli_n_u16(orig_vsli_n_u16 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vsli_n_u32(orig_vsli_n_u32 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vsli_n_u32(orig_vsli_n_u32 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vsli_n_u64(orig_vsli_n_u64 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vsli_n_u64(orig_vsli_n_u64 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vsli_n_u8(orig_vsli_n_u8 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vsli_n_u8(orig_vsli_n_u8 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
 
             /// <summary>
             /// The scalar vslid_n forms take the same order of arguments as the vector vsli_n
@@ -117,28 +117,28 @@ namespace On.Unity.Burst.Intrinsics
             /// order.
             /// </summary>
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vsliq_n_s16(orig_vsliq_n_s16 orig, v128 a0, v128 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vsliq_n_s16(orig_vsliq_n_s16 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vsliq_n_s32(orig_vsliq_n_s32 orig, v128 a0, v128 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vsliq_n_s32(orig_vsliq_n_s32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vsliq_n_s64(orig_vsliq_n_s64 orig, v128 a0, v128 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vsliq_n_s64(orig_vsliq_n_s64 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vsliq_n_s8(orig_vsliq_n_s8 orig, v128 a0, v128 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vsliq_n_s8(orig_vsliq_n_s8 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vsliq_n_u16(orig_vsliq_n_u16 orig, v128 a0, v128 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vsliq_n_u16(orig_vsliq_n_u16 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vsliq_n_u32(orig_vsliq_n_u32 orig, v128 a0, v128 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vsliq_n_u32(orig_vsliq_n_u32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vsliq_n_u64(orig_vsliq_n_u64 orig, v128 a0, v128 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vsliq_n_u64(orig_vsliq_n_u64 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vsliq_n_u8(orig_vsliq_n_u8 orig, v128 a0, v128 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vsliq_n_u8(orig_vsliq_n_u8 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, int a2);
 
             /// <summary>
             /// The vector vsqadd variants accept both operands as raw v64 or v128 values. Nothing
@@ -146,16 +146,16 @@ namespace On.Unity.Burst.Intrinsics
             /// interpret the bits as the name indicates rather than relying on the type.
             /// </summary>
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vsqadd_u16(orig_vsqadd_u16 orig, v64 a0, v64 a1);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vsqadd_u16(orig_vsqadd_u16 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vsqadd_u32(orig_vsqadd_u32 orig, v64 a0, v64 a1);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vsqadd_u32(orig_vsqadd_u32 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vsqadd_u64(orig_vsqadd_u64 orig, v64 a0, v64 a1);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vsqadd_u64(orig_vsqadd_u64 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vsqadd_u8(orig_vsqadd_u8 orig, v64 a0, v64 a1);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vsqadd_u8(orig_vsqadd_u8 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
 
             /// <summary>
             /// For the scalar vsqadd forms, the first operand is unsigned and the second is signed
@@ -176,16 +176,16 @@ namespace On.Unity.Burst.Intrinsics
             /// both operands as raw vectors.
             /// </summary>
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vsqaddq_u16(orig_vsqaddq_u16 orig, v128 a0, v128 a1);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vsqaddq_u16(orig_vsqaddq_u16 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vsqaddq_u32(orig_vsqaddq_u32 orig, v128 a0, v128 a1);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vsqaddq_u32(orig_vsqaddq_u32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vsqaddq_u64(orig_vsqaddq_u64 orig, v128 a0, v128 a1);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vsqaddq_u64(orig_vsqaddq_u64 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vsqaddq_u8(orig_vsqaddq_u8 orig, v128 a0, v128 a1);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vsqaddq_u8(orig_vsqaddq_u8 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
 
             /// <summary>
             /// The u32 scalar form pairs a uint with an int, as the other scalar vsqadd forms pair
@@ -201,38 +201,38 @@ namespace On.Unity.Burst.Intrinsics
             /// element width.
             /// </summary>
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vsqrt_f32(orig_vsqrt_f32 orig, v64 a0);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vsqrt_f32(orig_vsqrt_f32 orig, global::Unity.Burst.Intrinsics.v64 a0);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vsqrt_f64(orig_vsqrt_f64 orig, v64 a0);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vsqrt_f64(orig_vsqrt_f64 orig, global::Unity.Burst.Intrinsics.v64 a0);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vsqrtq_f32(orig_vsqrtq_f32 orig, v128 a0);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vsqrtq_f32(orig_vsqrtq_f32 orig, global::Unity.Burst.Intrinsics.v128 a0);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 hook_vsqrtq_f64(orig_vsqrtq_f64 orig, v128 a0);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_vsqrtq_f64(orig_vsqrtq_f64 orig, global::Unity.Burst.Intrinsics.v128 a0);
 
             /// <summary>
             /// vsra_n takes an accumulator a0, a source a1 and a shift count a2. Since a0 and a1
             /// share a type, swapping them passes compilation yet feeds the wrong values into orig.
             /// </summary>
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vsra_n_s16(orig_vsra_n_s16 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vsra_n_s16(orig_vsra_n_s16 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vsra_n_s32(orig_vsra_n_s32 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vsra_n_s32(orig_vsra_n_s32 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vsra_n_s64(orig_vsra_n_s64 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vsra_n_s64(orig_vsra_n_s64 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vsra_n_s8(orig_vsra_n_s8 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vsra_n_s8(orig_vsra_n_s8 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vsra_n_u16(orig_vsra_n_u16 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vsra_n_u16(orig_vsra_n_u16 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
 
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-            public delegate v64 hook_vsra_n_u32(orig_vsra_n_u32 orig, v64 a0, v64 a1, int a2);
+            public delegate global::Unity.Burst.Intrinsics.v64 hook_vsra_n_u32(orig_vsra_n_u32 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, int a2);
         }
     }
 }

@@ -22,12 +22,12 @@ namespace On.Unity.Burst.Intrinsics
             {
                 // The method is looked up again on every add and every remove. Nothing is cached,
                 // so each subscription costs one reflection lookup.
-                add { HookEndpointManager.Add<hook_vsqrtq_f64>(typeof(NeonTarget).GetMethod("vsqrtq_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128) }, null), value); }
+                add { HookEndpointManager.Add<hook_vsqrtq_f64>(typeof(NeonTarget).GetMethod("vsqrtq_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
                 // Removal must look up the method with the same name, flags and parameter types as
                 // add. If the two lookups drift apart, a hook attached through this event can no
                 // longer be detached through it. Unsubscribe with the same delegate instance that
                 // was subscribed.
-                remove { HookEndpointManager.Remove<hook_vsqrtq_f64>(typeof(NeonTarget).GetMethod("vsqrtq_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vsqrtq_f64>(typeof(NeonTarget).GetMethod("vsqrtq_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
             }
 
             /// <summary>
@@ -36,14 +36,14 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_vrsqrte_f64 vrsqrte_f64
             {
-                add { HookEndpointManager.Add<hook_vrsqrte_f64>(typeof(NeonTarget).GetMethod("vrsqrte_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vrsqrte_f64>(typeof(NeonTarget).GetMethod("vrsqrte_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64) }, null), value); }
+                add { HookEndpointManager.Add<hook_vrsqrte_f64>(typeof(NeonTarget).GetMethod("vrsqrte_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vrsqrte_f64>(typeof(NeonTarget).GetMethod("vrsqrte_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
             }
 
             public static event hook_vrsqrteq_f64 vrsqrteq_f64
             {
-                add { HookEndpointManager.Add<hook_vrsqrteq_f64>(typeof(NeonTarget).GetMethod("vrsqrteq_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vrsqrteq_f64>(typeof(NeonTarget).GetMethod("vrsqrteq_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128) }, null), value); }
+                add { HookEndpointManager.Add<hook_vrsqrteq_f64>(typeof(NeonTarget).GetMethod("vrsqrteq_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vrsqrteq_f64>(typeof(NeonTarget).GetMethod("vrsqrteq_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
             }
 
             /// <summary>
@@ -67,14 +67,14 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_vrsqrts_f64 vrsqrts_f64
             {
-                add { HookEndpointManager.Add<hook_vrsqrts_f64>(typeof(NeonTarget).GetMethod("vrsqrts_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vrsqrts_f64>(typeof(NeonTarget).GetMethod("vrsqrts_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
+                add { HookEndpointManager.Add<hook_vrsqrts_f64>(typeof(NeonTarget).GetMethod("vrsqrts_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vrsqrts_f64>(typeof(NeonTarget).GetMethod("vrsqrts_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
             }
 
             public static event hook_vrsqrtsq_f64 vrsqrtsq_f64
             {
-                add { HookEndpointManager.Add<hook_vrsqrtsq_f64>(typeof(NeonTarget).GetMethod("vrsqrtsq_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vrsqrtsq_f64>(typeof(NeonTarget).GetMethod("vrsqrtsq_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
+                add { HookEndpointManager.Add<hook_vrsqrtsq_f64>(typeof(NeonTarget).GetMethod("vrsqrtsq_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vrsqrtsq_f64>(typeof(NeonTarget).GetMethod("vrsqrtsq_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
             }
 
             public static event hook_vrsqrtss_f32 vrsqrtss_f32
@@ -95,14 +95,14 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_vbsl_f64 vbsl_f64
             {
-                add { HookEndpointManager.Add<hook_vbsl_f64>(typeof(NeonTarget).GetMethod("vbsl_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64), typeof(v64) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vbsl_f64>(typeof(NeonTarget).GetMethod("vbsl_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64), typeof(v64) }, null), value); }
+                add { HookEndpointManager.Add<hook_vbsl_f64>(typeof(NeonTarget).GetMethod("vbsl_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vbsl_f64>(typeof(NeonTarget).GetMethod("vbsl_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
             }
 
             public static event hook_vbslq_f64 vbslq_f64
             {
-                add { HookEndpointManager.Add<hook_vbslq_f64>(typeof(NeonTarget).GetMethod("vbslq_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128), typeof(v128) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vbslq_f64>(typeof(NeonTarget).GetMethod("vbslq_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128), typeof(v128) }, null), value); }
+                add { HookEndpointManager.Add<hook_vbslq_f64>(typeof(NeonTarget).GetMethod("vbslq_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vbslq_f64>(typeof(NeonTarget).GetMethod("vbslq_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
             }
 
             /// <summary>
@@ -111,8 +111,8 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_vcopy_lane_s8 vcopy_lane_s8
             {
-                add { HookEndpointManager.Add<hook_vcopy_lane_s8>(typeof(NeonTarget).GetMethod("vcopy_lane_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(int), typeof(v64), typeof(int) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vcopy_lane_s8>(typeof(NeonTarget).GetMethod("vcopy_lane_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(int), typeof(v64), typeof(int) }, null), value); }
+                add { HookEndpointManager.Add<hook_vcopy_lane_s8>(typeof(NeonTarget).GetMethod("vcopy_lane_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vcopy_lane_s8>(typeof(NeonTarget).GetMethod("vcopy_lane_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
             }
 
             /// <summary>
@@ -122,8 +122,8 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_vcopyq_lane_s8 vcopyq_lane_s8
             {
-                add { HookEndpointManager.Add<hook_vcopyq_lane_s8>(typeof(NeonTarget).GetMethod("vcopyq_lane_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int), typeof(v64), typeof(int) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vcopyq_lane_s8>(typeof(NeonTarget).GetMethod("vcopyq_lane_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int), typeof(v64), typeof(int) }, null), value); }
+                add { HookEndpointManager.Add<hook_vcopyq_lane_s8>(typeof(NeonTarget).GetMethod("vcopyq_lane_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vcopyq_lane_s8>(typeof(NeonTarget).GetMethod("vcopyq_lane_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
             }
 
             /// <summary>
@@ -131,14 +131,14 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_vcopy_lane_s16 vcopy_lane_s16
             {
-                add { HookEndpointManager.Add<hook_vcopy_lane_s16>(typeof(NeonTarget).GetMethod("vcopy_lane_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(int), typeof(v64), typeof(int) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vcopy_lane_s16>(typeof(NeonTarget).GetMethod("vcopy_lane_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(int), typeof(v64), typeof(int) }, null), value); }
+                add { HookEndpointManager.Add<hook_vcopy_lane_s16>(typeof(NeonTarget).GetMethod("vcopy_lane_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vcopy_lane_s16>(typeof(NeonTarget).GetMethod("vcopy_lane_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
             }
 
             public static event hook_vcopyq_lane_s16 vcopyq_lane_s16
             {
-                add { HookEndpointManager.Add<hook_vcopyq_lane_s16>(typeof(NeonTarget).GetMethod("vcopyq_lane_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int), typeof(v64), typeof(int) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vcopyq_lane_s16>(typeof(NeonTarget).GetMethod("vcopyq_lane_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int), typeof(v64), typeof(int) }, null), value); }
+                add { HookEndpointManager.Add<hook_vcopyq_lane_s16>(typeof(NeonTarget).GetMethod("vcopyq_lane_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vcopyq_lane_s16>(typeof(NeonTarget).GetMethod("vcopyq_lane_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
             }
 
             /// <summary>
@@ -146,14 +146,14 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_vcopy_lane_s32 vcopy_lane_s32
             {
-                add { HookEndpointManager.Add<hook_vcopy_lane_s32>(typeof(NeonTarget).GetMethod("vcopy_lane_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(int), typeof(v64), typeof(int) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vcopy_lane_s32>(typeof(NeonTarget).GetMethod("vcopy_lane_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(int), typeof(v64), typeof(int) }, null), value); }
+                add { HookEndpointManager.Add<hook_vcopy_lane_s32>(typeof(NeonTarget).GetMethod("vcopy_lane_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vcopy_lane_s32>(typeof(NeonTarget).GetMethod("vcopy_lane_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
             }
 
             public static event hook_vcopyq_lane_s32 vcopyq_lane_s32
             {
-                add { HookEndpointManager.Add<hook_vcopyq_lane_s32>(typeof(NeonTarget).GetMethod("vcopyq_lane_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int), typeof(v64), typeof(int) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vcopyq_lane_s32>(typeof(NeonTarget).GetMethod("vcopyq_lane_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int), typeof(v64), typeof(int) }, null), value); }
+                add { HookEndpointManager.Add<hook_vcopyq_lane_s32>(typeof(NeonTarget).GetMethod("vcopyq_lane_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vcopyq_lane_s32>(typeof(NeonTarget).GetMethod("vcopyq_lane_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
             }
 
             /// <summary>
@@ -162,14 +162,14 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_vcopy_lane_s64 vcopy_lane_s64
             {
-                add { HookEndpointManager.Add<hook_vcopy_lane_s64>(typeof(NeonTarget).GetMethod("vcopy_lane_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(int), typeof(v64), typeof(int) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vcopy_lane_s64>(typeof(NeonTarget).GetMethod("vcopy_lane_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(int), typeof(v64), typeof(int) }, null), value); }
+                add { HookEndpointManager.Add<hook_vcopy_lane_s64>(typeof(NeonTarget).GetMethod("vcopy_lane_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vcopy_lane_s64>(typeof(NeonTarget).GetMethod("vcopy_lane_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
             }
 
             public static event hook_vcopyq_lane_s64 vcopyq_lane_s64
             {
-                add { HookEndpointManager.Add<hook_vcopyq_lane_s64>(typeof(NeonTarget).GetMethod("vcopyq_lane_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int), typeof(v64), typeof(int) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vcopyq_lane_s64>(typeof(NeonTarget).GetMethod("vcopyq_lane_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int), typeof(v64), typeof(int) }, null), value); }
+                add { HookEndpointManager.Add<hook_vcopyq_lane_s64>(typeof(NeonTarget).GetMethod("vcopyq_lane_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vcopyq_lane_s64>(typeof(NeonTarget).GetMethod("vcopyq_lane_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
             }
 
             /// <summary>
@@ -179,32 +179,32 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_vcopy_lane_u8 vcopy_lane_u8
             {
-                add { HookEndpointManager.Add<hook_vcopy_lane_u8>(typeof(NeonTarget).GetMethod("vcopy_lane_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(int), typeof(v64), typeof(int) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vcopy_lane_u8>(typeof(NeonTarget).GetMethod("vcopy_lane_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(int), typeof(v64), typeof(int) }, null), value); }
+                add { HookEndpointManager.Add<hook_vcopy_lane_u8>(typeof(NeonTarget).GetMethod("vcopy_lane_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vcopy_lane_u8>(typeof(NeonTarget).GetMethod("vcopy_lane_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
             }
 
             public static event hook_vcopyq_lane_u8 vcopyq_lane_u8
             {
-                add { HookEndpointManager.Add<hook_vcopyq_lane_u8>(typeof(NeonTarget).GetMethod("vcopyq_lane_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int), typeof(v64), typeof(int) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vcopyq_lane_u8>(typeof(NeonTarget).GetMethod("vcopyq_lane_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int), typeof(v64), typeof(int) }, null), value); }
+                add { HookEndpointManager.Add<hook_vcopyq_lane_u8>(typeof(NeonTarget).GetMethod("vcopyq_lane_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vcopyq_lane_u8>(typeof(NeonTarget).GetMethod("vcopyq_lane_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
             }
 
             public static event hook_vcopy_lane_u16 vcopy_lane_u16
             {
-                add { HookEndpointManager.Add<hook_vcopy_lane_u16>(typeof(NeonTarget).GetMethod("vcopy_lane_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(int), typeof(v64), typeof(int) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vcopy_lane_u16>(typeof(NeonTarget).GetMethod("vcopy_lane_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(int), typeof(v64), typeof(int) }, null), value); }
+                add { HookEndpointManager.Add<hook_vcopy_lane_u16>(typeof(NeonTarget).GetMethod("vcopy_lane_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vcopy_lane_u16>(typeof(NeonTarget).GetMethod("vcopy_lane_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
             }
 
             public static event hook_vcopyq_lane_u16 vcopyq_lane_u16
             {
-                add { HookEndpointManager.Add<hook_vcopyq_lane_u16>(typeof(NeonTarget).GetMethod("vcopyq_lane_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int), typeof(v64), typeof(int) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vcopyq_lane_u16>(typeof(NeonTarget).GetMethod("vcopyq_lane_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int), typeof(v64), typeof(int) }, null), value); }
+                add { HookEndpointManager.Add<hook_vcopyq_lane_u16>(typeof(NeonTarget).GetMethod("vcopyq_lane_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vcopyq_lane_u16>(typeof(NeonTarget).GetMethod("vcopyq_lane_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
             }
 
             public static event hook_vcopy_lane_u32 vcopy_lane_u32
             {
-                add { HookEndpointManager.Add<hook_vcopy_lane_u32>(typeof(NeonTarget).GetMethod("vcopy_lane_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(int), typeof(v64), typeof(int) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vcopy_lane_u32>(typeof(NeonTarget).GetMethod("vcopy_lane_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(int), typeof(v64), typeof(int) }, null), value); }
+                add { HookEndpointManager.Add<hook_vcopy_lane_u32>(typeof(NeonTarget).GetMethod("vcopy_lane_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vcopy_lane_u32>(typeof(NeonTarget).GetMethod("vcopy_lane_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(int), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value); }
             }
         }
     }

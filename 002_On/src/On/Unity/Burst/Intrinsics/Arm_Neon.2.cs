@@ -24,7 +24,7 @@ namespace On.Unity.Burst.Intrinsics {
                 // null rather than throwing when no method has this name and these parameter
                 // types.
                 add => HookEndpointManager.Add<hook_vget_low_u32>(
-                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vget_low_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128) }, null),
+                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vget_low_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                     value
                 );
                 // The removal resolves the routine with the same name string, flags and parameter
@@ -32,7 +32,7 @@ namespace On.Unity.Burst.Intrinsics {
                 // it was attached to. Change both lookups together. If they drift apart, -=
                 // targets another method or none, and the handler stays attached.
                 remove => HookEndpointManager.Remove<hook_vget_low_u32>(
-                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vget_low_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128) }, null),
+                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vget_low_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                     value
                 );
             }
@@ -44,11 +44,11 @@ namespace On.Unity.Burst.Intrinsics {
                 // The lookup runs again on every += and -=, so its reflection cost is paid per
                 // subscription, not once per type.
                 add => HookEndpointManager.Add<hook_vget_low_u64>(
-                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vget_low_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128) }, null),
+                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vget_low_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                     value
                 );
                 remove => HookEndpointManager.Remove<hook_vget_low_u64>(
-                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vget_low_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128) }, null),
+                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vget_low_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                     value
                 );
             }
@@ -58,11 +58,11 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vget_low_f32 vget_low_f32 {
                 add => HookEndpointManager.Add<hook_vget_low_f32>(
-                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vget_low_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128) }, null),
+                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vget_low_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                     value
                 );
                 remove => HookEndpointManager.Remove<hook_vget_low_f32>(
-                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vget_low_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128) }, null),
+                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vget_low_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                     value
                 );
             }
@@ -72,11 +72,11 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vget_low_f64 vget_low_f64 {
                 add => HookEndpointManager.Add<hook_vget_low_f64>(
-                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vget_low_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128) }, null),
+                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vget_low_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                     value
                 );
                 remove => HookEndpointManager.Remove<hook_vget_low_f64>(
-                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vget_low_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128) }, null),
+                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vget_low_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                     value
                 );
             }
@@ -310,11 +310,11 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vst1_s8 vst1_s8 {
                 add => HookEndpointManager.Add<hook_vst1_s8>(
-                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vst1_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(sbyte*), typeof(v64) }, null),
+                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vst1_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(sbyte*), typeof(global::Unity.Burst.Intrinsics.v64) }, null),
                     value
                 );
                 remove => HookEndpointManager.Remove<hook_vst1_s8>(
-                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vst1_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(sbyte*), typeof(v64) }, null),
+                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vst1_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(sbyte*), typeof(global::Unity.Burst.Intrinsics.v64) }, null),
                     value
                 );
             }
@@ -325,11 +325,11 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vst1q_s8 vst1q_s8 {
                 add => HookEndpointManager.Add<hook_vst1q_s8>(
-                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vst1q_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(sbyte*), typeof(v128) }, null),
+                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vst1q_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(sbyte*), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                     value
                 );
                 remove => HookEndpointManager.Remove<hook_vst1q_s8>(
-                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vst1q_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(sbyte*), typeof(v128) }, null),
+                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vst1q_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(sbyte*), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                     value
                 );
             }
@@ -339,21 +339,21 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vst1_s16 vst1_s16 {
                 add => HookEndpointManager.Add<hook_vst1_s16>(
-                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vst1_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(short*), typeof(v64) }, null),
+                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vst1_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(short*), typeof(global::Unity.Burst.Intrinsics.v64) }, null),
                     value
                 );
                 remove => HookEndpointManager.Remove<hook_vst1_s16>(
-                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vst1_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(short*), typeof(v64) }, null),
+                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vst1_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(short*), typeof(global::Unity.Burst.Intrinsics.v64) }, null),
                     value
                 );
             }
             public static event hook_vst1q_s16 vst1q_s16 {
                 add => HookEndpointManager.Add<hook_vst1q_s16>(
-                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vst1q_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(short*), typeof(v128) }, null),
+                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vst1q_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(short*), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                     value
                 );
                 remove => HookEndpointManager.Remove<hook_vst1q_s16>(
-                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vst1q_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(short*), typeof(v128) }, null),
+                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vst1q_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(short*), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                     value
                 );
             }
@@ -363,14 +363,14 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vst1_s32 vst1_s32 {
                 add => HookEndpointManager.Add<hook_vst1_s32>(
-                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vst1_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int*), typeof(v64) }, null),
+                    typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vst1_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int*), typeof(global::Unity.Burst.Intrinsics.v64) }, null),
                     value
                 );
                 // This lookup must stay identical to the one in the add accessor, including the
                 // order of int* and v64. Reordering the parameter types makes GetMethod return
                 // null instead of the store routine.
                 remove => HookEndpointManager.Remove<hook_vst1_s32>(
-                        typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vst1_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int*), typeof(v64) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vst1_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int*), typeof(global::Unity.Burst.Intrinsics.v64) }, null),
                     value
                 );
             }

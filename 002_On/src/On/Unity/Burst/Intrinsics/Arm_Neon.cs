@@ -9,16 +9,16 @@ namespace On.Unity.Burst.Intrinsics
     {
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrndx_f32(orig_vrndx_f32 orig, v64 a0);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrndx_f32(orig_vrndx_f32 orig, global::Unity.Burst.Intrinsics.v64 a0);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrndx_f64(orig_vrndx_f64 orig, v64 a0);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrndx_f64(orig_vrndx_f64 orig, global::Unity.Burst.Intrinsics.v64 a0);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrndxq_f32(orig_vrndxq_f32 orig, v128 a0);
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrndxq_f32(orig_vrndxq_f32 orig, global::Unity.Burst.Intrinsics.v128 a0);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrndxq_f64(orig_vrndxq_f64 orig, v128 a0);
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrndxq_f64(orig_vrndxq_f64 orig, global::Unity.Burst.Intrinsics.v128 a0);
 
       /// <summary>
       /// In the vrshl family the per-lane shift counts in a1 are signed, so negative lanes shift
@@ -26,28 +26,28 @@ namespace On.Unity.Burst.Intrinsics
       /// large left shifts.
       /// </summary>
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshl_s16(orig_vrshl_s16 orig, v64 a0, v64 a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshl_s16(orig_vrshl_s16 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshl_s32(orig_vrshl_s32 orig, v64 a0, v64 a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshl_s32(orig_vrshl_s32 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshl_s64(orig_vrshl_s64 orig, v64 a0, v64 a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshl_s64(orig_vrshl_s64 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshl_s8(orig_vrshl_s8 orig, v64 a0, v64 a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshl_s8(orig_vrshl_s8 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshl_u16(orig_vrshl_u16 orig, v64 a0, v64 a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshl_u16(orig_vrshl_u16 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshl_u32(orig_vrshl_u32 orig, v64 a0, v64 a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshl_u32(orig_vrshl_u32 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshl_u64(orig_vrshl_u64 orig, v64 a0, v64 a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshl_u64(orig_vrshl_u64 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshl_u8(orig_vrshl_u8 orig, v64 a0, v64 a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshl_u8(orig_vrshl_u8 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
 
       /// <summary>
       /// A negative a1 shifts right with rounding and a positive one shifts left, so one hook
@@ -64,28 +64,28 @@ namespace On.Unity.Burst.Intrinsics
       public delegate ulong hook_vrshld_u64(orig_vrshld_u64 orig, ulong a0, long a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshlq_s16(orig_vrshlq_s16 orig, v128 a0, v128 a1);
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshlq_s16(orig_vrshlq_s16 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshlq_s32(orig_vrshlq_s32 orig, v128 a0, v128 a1);
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshlq_s32(orig_vrshlq_s32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshlq_s64(orig_vrshlq_s64 orig, v128 a0, v128 a1);
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshlq_s64(orig_vrshlq_s64 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshlq_s8(orig_vrshlq_s8 orig, v128 a0, v128 a1);
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshlq_s8(orig_vrshlq_s8 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshlq_u16(orig_vrshlq_u16 orig, v128 a0, v128 a1);
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshlq_u16(orig_vrshlq_u16 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshlq_u32(orig_vrshlq_u32 orig, v128 a0, v128 a1);
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshlq_u32(orig_vrshlq_u32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshlq_u64(orig_vrshlq_u64 orig, v128 a0, v128 a1);
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshlq_u64(orig_vrshlq_u64 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshlq_u8(orig_vrshlq_u8 orig, v128 a0, v128 a1);
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshlq_u8(orig_vrshlq_u8 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1);
 
       /// <summary>
       /// The immediate count a1 is a plain int here, and the engine expects it within 1 to the lane
@@ -93,28 +93,28 @@ namespace On.Unity.Burst.Intrinsics
       /// the engine's handling of out-of-range counts.
       /// </summary>
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshr_n_s16(orig_vrshr_n_s16 orig, v64 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshr_n_s16(orig_vrshr_n_s16 orig, global::Unity.Burst.Intrinsics.v64 a0, int a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshr_n_s32(orig_vrshr_n_s32 orig, v64 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshr_n_s32(orig_vrshr_n_s32 orig, global::Unity.Burst.Intrinsics.v64 a0, int a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshr_n_s64(orig_vrshr_n_s64 orig, v64 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshr_n_s64(orig_vrshr_n_s64 orig, global::Unity.Burst.Intrinsics.v64 a0, int a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshr_n_s8(orig_vrshr_n_s8 orig, v64 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshr_n_s8(orig_vrshr_n_s8 orig, global::Unity.Burst.Intrinsics.v64 a0, int a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshr_n_u16(orig_vrshr_n_u16 orig, v64 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshr_n_u16(orig_vrshr_n_u16 orig, global::Unity.Burst.Intrinsics.v64 a0, int a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshr_n_u32(orig_vrshr_n_u32 orig, v64 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshr_n_u32(orig_vrshr_n_u32 orig, global::Unity.Burst.Intrinsics.v64 a0, int a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshr_n_u64(orig_vrshr_n_u64 orig, v64 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshr_n_u64(orig_vrshr_n_u64 orig, global::Unity.Burst.Intrinsics.v64 a0, int a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshr_n_u8(orig_vrshr_n_u8 orig, v64 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshr_n_u8(orig_vrshr_n_u8 orig, global::Unity.Burst.Intrinsics.v64 a0, int a1);
 
       /// <summary>
       /// Rounding adds half of the divisor before shifting, so shifting 5 right by 1 gives 3, not
@@ -133,45 +133,45 @@ namespace On.Unity.Burst.Intrinsics
       /// lanes.
       /// </summary>
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshrn_high_n_s16(
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshrn_high_n_s16(
         orig_vrshrn_high_n_s16 orig,
-        v64 a0,
-        v128 a1,
+        global::Unity.Burst.Intrinsics.v64 a0,
+        global::Unity.Burst.Intrinsics.v128 a1,
         int a2);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshrn_high_n_s32(
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshrn_high_n_s32(
         orig_vrshrn_high_n_s32 orig,
-        v64 a0,
-        v128 a1,
+        global::Unity.Burst.Intrinsics.v64 a0,
+        global::Unity.Burst.Intrinsics.v128 a1,
         int a2);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshrn_high_n_s64(
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshrn_high_n_s64(
         orig_vrshrn_high_n_s64 orig,
-        v64 a0,
-        v128 a1,
+        global::Unity.Burst.Intrinsics.v64 a0,
+        global::Unity.Burst.Intrinsics.v128 a1,
         int a2);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshrn_high_n_u16(
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshrn_high_n_u16(
         orig_vrshrn_high_n_u16 orig,
-        v64 a0,
-        v128 a1,
+        global::Unity.Burst.Intrinsics.v64 a0,
+        global::Unity.Burst.Intrinsics.v128 a1,
         int a2);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshrn_high_n_u32(
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshrn_high_n_u32(
         orig_vrshrn_high_n_u32 orig,
-        v64 a0,
-        v128 a1,
+        global::Unity.Burst.Intrinsics.v64 a0,
+        global::Unity.Burst.Intrinsics.v128 a1,
         int a2);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshrn_high_n_u64(
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshrn_high_n_u64(
         orig_vrshrn_high_n_u64 orig,
-        v64 a0,
-        v128 a1,
+        global::Unity.Burst.Intrinsics.v64 a0,
+        global::Unity.Burst.Intrinsics.v128 a1,
         int a2);
 
       /// <summary>
@@ -179,63 +179,63 @@ namespace On.Unity.Burst.Intrinsics
       /// eight 8-bit lanes.
       /// </summary>
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshrn_n_s16(orig_vrshrn_n_s16 orig, v128 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshrn_n_s16(orig_vrshrn_n_s16 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshrn_n_s32(orig_vrshrn_n_s32 orig, v128 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshrn_n_s32(orig_vrshrn_n_s32 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshrn_n_s64(orig_vrshrn_n_s64 orig, v128 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshrn_n_s64(orig_vrshrn_n_s64 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshrn_n_u16(orig_vrshrn_n_u16 orig, v128 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshrn_n_u16(orig_vrshrn_n_u16 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshrn_n_u32(orig_vrshrn_n_u32 orig, v128 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshrn_n_u32(orig_vrshrn_n_u32 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrshrn_n_u64(orig_vrshrn_n_u64 orig, v128 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrshrn_n_u64(orig_vrshrn_n_u64 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshrq_n_s16(orig_vrshrq_n_s16 orig, v128 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshrq_n_s16(orig_vrshrq_n_s16 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshrq_n_s32(orig_vrshrq_n_s32 orig, v128 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshrq_n_s32(orig_vrshrq_n_s32 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshrq_n_s64(orig_vrshrq_n_s64 orig, v128 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshrq_n_s64(orig_vrshrq_n_s64 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshrq_n_s8(orig_vrshrq_n_s8 orig, v128 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshrq_n_s8(orig_vrshrq_n_s8 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshrq_n_u16(orig_vrshrq_n_u16 orig, v128 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshrq_n_u16(orig_vrshrq_n_u16 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshrq_n_u32(orig_vrshrq_n_u32 orig, v128 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshrq_n_u32(orig_vrshrq_n_u32 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshrq_n_u64(orig_vrshrq_n_u64 orig, v128 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshrq_n_u64(orig_vrshrq_n_u64 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrshrq_n_u8(orig_vrshrq_n_u8 orig, v128 a0, int a1);
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrshrq_n_u8(orig_vrshrq_n_u8 orig, global::Unity.Burst.Intrinsics.v128 a0, int a1);
 
       /// <summary>
       /// The result is an estimate, not an exact reciprocal square root; a replacement returning
       /// the exact value changes the numbers seen by code that refines the estimate itself.
       /// </summary>
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrsqrte_f32(orig_vrsqrte_f32 orig, v64 a0);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrsqrte_f32(orig_vrsqrte_f32 orig, global::Unity.Burst.Intrinsics.v64 a0);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrsqrte_f64(orig_vrsqrte_f64 orig, v64 a0);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrsqrte_f64(orig_vrsqrte_f64 orig, global::Unity.Burst.Intrinsics.v64 a0);
 
       /// <summary>
       /// The u32 estimate works on fixed-point lanes rather than floats, so its input and output
       /// are not IEEE values.
       /// </summary>
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v64 hook_vrsqrte_u32(orig_vrsqrte_u32 orig, v64 a0);
+      public delegate global::Unity.Burst.Intrinsics.v64 hook_vrsqrte_u32(orig_vrsqrte_u32 orig, global::Unity.Burst.Intrinsics.v64 a0);
 
       /// <summary>
       /// This scalar double form bypasses vectors, and a hook here affects only callers of this
@@ -245,10 +245,10 @@ namespace On.Unity.Burst.Intrinsics
       public delegate double hook_vrsqrted_f64(orig_vrsqrted_f64 orig, double a0);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrsqrteq_f32(orig_vrsqrteq_f32 orig, v128 a0);
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsqrteq_f32(orig_vrsqrteq_f32 orig, global::Unity.Burst.Intrinsics.v128 a0);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate v128 hook_vrsqrteq_f64(orig_vrsqrteq_f64 orig, v128 a0);
+      public delegate global::Unity.Burst.Intrinsics.v128 hook_vrsqrteq_f64(orig_vrsqrteq_f64 orig, global::Unity.Burst.Intrinsics.v128 a0);
     }
   }
 }

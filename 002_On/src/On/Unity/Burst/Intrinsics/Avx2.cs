@@ -24,10 +24,10 @@ public static partial class X86
             // must be set because the target is static, and both Public and NonPublic are set so
             // the lookup still works if the target's visibility changes. If the Type[] no longer
             // matches the target's signature, GetMethod returns null rather than throwing.
-            add => HookEndpointManager.Add<hook_mm256_unpacklo_epi64>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_unpacklo_epi64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(v256), }, null), value);
+            add => HookEndpointManager.Add<hook_mm256_unpacklo_epi64>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_unpacklo_epi64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256), }, null), value);
             // Remove must resolve the same MethodBase as add, so keep both lookups identical. Pass
             // the same delegate instance that was added, or the detour stays attached.
-            remove => HookEndpointManager.Remove<hook_mm256_unpacklo_epi64>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_unpacklo_epi64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(v256), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mm256_unpacklo_epi64>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_unpacklo_epi64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256), }, null), value);
         }
 
         /// <summary>
@@ -36,8 +36,8 @@ public static partial class X86
         /// </summary>
         public static event hook_mm256_shuffle_epi8 mm256_shuffle_epi8
         {
-            add => HookEndpointManager.Add<hook_mm256_shuffle_epi8>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_shuffle_epi8", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(v256), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mm256_shuffle_epi8>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_shuffle_epi8", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(v256), }, null), value);
+            add => HookEndpointManager.Add<hook_mm256_shuffle_epi8>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_shuffle_epi8", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mm256_shuffle_epi8>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_shuffle_epi8", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256), }, null), value);
         }
 
         /// <summary>
@@ -46,8 +46,8 @@ public static partial class X86
         /// </summary>
         public static event hook_mm256_shuffle_epi32 mm256_shuffle_epi32
         {
-            add => HookEndpointManager.Add<hook_mm256_shuffle_epi32>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_shuffle_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(int), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mm256_shuffle_epi32>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_shuffle_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(int), }, null), value);
+            add => HookEndpointManager.Add<hook_mm256_shuffle_epi32>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_shuffle_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mm256_shuffle_epi32>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_shuffle_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(int), }, null), value);
         }
 
         /// <summary>
@@ -57,14 +57,14 @@ public static partial class X86
         /// </summary>
         public static event hook_mm256_shufflehi_epi16 mm256_shufflehi_epi16
         {
-            add => HookEndpointManager.Add<hook_mm256_shufflehi_epi16>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_shufflehi_epi16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(int), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mm256_shufflehi_epi16>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_shufflehi_epi16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(int), }, null), value);
+            add => HookEndpointManager.Add<hook_mm256_shufflehi_epi16>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_shufflehi_epi16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mm256_shufflehi_epi16>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_shufflehi_epi16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(int), }, null), value);
         }
 
         public static event hook_mm256_shufflelo_epi16 mm256_shufflelo_epi16
         {
-            add => HookEndpointManager.Add<hook_mm256_shufflelo_epi16>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_shufflelo_epi16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(int), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mm256_shufflelo_epi16>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_shufflelo_epi16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(int), }, null), value);
+            add => HookEndpointManager.Add<hook_mm256_shufflelo_epi16>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_shufflelo_epi16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mm256_shufflelo_epi16>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_shufflelo_epi16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(int), }, null), value);
         }
 
         /// <summary>
@@ -73,8 +73,8 @@ public static partial class X86
         /// </summary>
         public static event hook_mm256_extracti128_si256 mm256_extracti128_si256
         {
-            add => HookEndpointManager.Add<hook_mm256_extracti128_si256>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_extracti128_si256", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(int), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mm256_extracti128_si256>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_extracti128_si256", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(int), }, null), value);
+            add => HookEndpointManager.Add<hook_mm256_extracti128_si256>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_extracti128_si256", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mm256_extracti128_si256>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_extracti128_si256", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(int), }, null), value);
         }
 
         /// <summary>
@@ -83,8 +83,8 @@ public static partial class X86
         /// </summary>
         public static event hook_mm256_inserti128_si256 mm256_inserti128_si256
         {
-            add => HookEndpointManager.Add<hook_mm256_inserti128_si256>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_inserti128_si256", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(v128), typeof(int), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mm256_inserti128_si256>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_inserti128_si256", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(v128), typeof(int), }, null), value);
+            add => HookEndpointManager.Add<hook_mm256_inserti128_si256>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_inserti128_si256", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mm256_inserti128_si256>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_inserti128_si256", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int), }, null), value);
         }
 
         /// <summary>
@@ -94,14 +94,14 @@ public static partial class X86
         /// </summary>
         public static event hook_broadcastss_ps broadcastss_ps
         {
-            add => HookEndpointManager.Add<hook_broadcastss_ps>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastss_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
-            remove => HookEndpointManager.Remove<hook_broadcastss_ps>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastss_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
+            add => HookEndpointManager.Add<hook_broadcastss_ps>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastss_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
+            remove => HookEndpointManager.Remove<hook_broadcastss_ps>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastss_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
         }
 
         public static event hook_mm256_broadcastss_ps mm256_broadcastss_ps
         {
-            add => HookEndpointManager.Add<hook_mm256_broadcastss_ps>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastss_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mm256_broadcastss_ps>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastss_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
+            add => HookEndpointManager.Add<hook_mm256_broadcastss_ps>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastss_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mm256_broadcastss_ps>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastss_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
         }
 
         /// <summary>
@@ -110,14 +110,14 @@ public static partial class X86
         /// </summary>
         public static event hook_broadcastsd_pd broadcastsd_pd
         {
-            add => HookEndpointManager.Add<hook_broadcastsd_pd>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastsd_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
-            remove => HookEndpointManager.Remove<hook_broadcastsd_pd>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastsd_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
+            add => HookEndpointManager.Add<hook_broadcastsd_pd>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastsd_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
+            remove => HookEndpointManager.Remove<hook_broadcastsd_pd>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastsd_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
         }
 
         public static event hook_mm256_broadcastsd_pd mm256_broadcastsd_pd
         {
-            add => HookEndpointManager.Add<hook_mm256_broadcastsd_pd>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastsd_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mm256_broadcastsd_pd>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastsd_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
+            add => HookEndpointManager.Add<hook_mm256_broadcastsd_pd>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastsd_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mm256_broadcastsd_pd>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastsd_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
         }
 
         /// <summary>
@@ -126,50 +126,50 @@ public static partial class X86
         /// </summary>
         public static event hook_broadcastb_epi8 broadcastb_epi8
         {
-            add => HookEndpointManager.Add<hook_broadcastb_epi8>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastb_epi8", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
-            remove => HookEndpointManager.Remove<hook_broadcastb_epi8>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastb_epi8", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
+            add => HookEndpointManager.Add<hook_broadcastb_epi8>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastb_epi8", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
+            remove => HookEndpointManager.Remove<hook_broadcastb_epi8>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastb_epi8", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
         }
 
         public static event hook_broadcastw_epi16 broadcastw_epi16
         {
-            add => HookEndpointManager.Add<hook_broadcastw_epi16>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastw_epi16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
-            remove => HookEndpointManager.Remove<hook_broadcastw_epi16>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastw_epi16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
+            add => HookEndpointManager.Add<hook_broadcastw_epi16>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastw_epi16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
+            remove => HookEndpointManager.Remove<hook_broadcastw_epi16>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastw_epi16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
         }
 
         public static event hook_broadcastd_epi32 broadcastd_epi32
         {
-            add => HookEndpointManager.Add<hook_broadcastd_epi32>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastd_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
-            remove => HookEndpointManager.Remove<hook_broadcastd_epi32>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastd_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
+            add => HookEndpointManager.Add<hook_broadcastd_epi32>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastd_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
+            remove => HookEndpointManager.Remove<hook_broadcastd_epi32>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastd_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
         }
 
         public static event hook_broadcastq_epi64 broadcastq_epi64
         {
-            add => HookEndpointManager.Add<hook_broadcastq_epi64>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastq_epi64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
-            remove => HookEndpointManager.Remove<hook_broadcastq_epi64>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastq_epi64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
+            add => HookEndpointManager.Add<hook_broadcastq_epi64>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastq_epi64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
+            remove => HookEndpointManager.Remove<hook_broadcastq_epi64>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("broadcastq_epi64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
         }
 
         public static event hook_mm256_broadcastb_epi8 mm256_broadcastb_epi8
         {
-            add => HookEndpointManager.Add<hook_mm256_broadcastb_epi8>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastb_epi8", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mm256_broadcastb_epi8>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastb_epi8", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
+            add => HookEndpointManager.Add<hook_mm256_broadcastb_epi8>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastb_epi8", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mm256_broadcastb_epi8>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastb_epi8", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
         }
 
         public static event hook_mm256_broadcastw_epi16 mm256_broadcastw_epi16
         {
-            add => HookEndpointManager.Add<hook_mm256_broadcastw_epi16>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastw_epi16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mm256_broadcastw_epi16>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastw_epi16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
+            add => HookEndpointManager.Add<hook_mm256_broadcastw_epi16>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastw_epi16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mm256_broadcastw_epi16>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastw_epi16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
         }
 
         public static event hook_mm256_broadcastd_epi32 mm256_broadcastd_epi32
         {
-            add => HookEndpointManager.Add<hook_mm256_broadcastd_epi32>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastd_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mm256_broadcastd_epi32>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastd_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
+            add => HookEndpointManager.Add<hook_mm256_broadcastd_epi32>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastd_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mm256_broadcastd_epi32>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastd_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
         }
 
         public static event hook_mm256_broadcastq_epi64 mm256_broadcastq_epi64
         {
-            add => HookEndpointManager.Add<hook_mm256_broadcastq_epi64>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastq_epi64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mm256_broadcastq_epi64>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastq_epi64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
+            add => HookEndpointManager.Add<hook_mm256_broadcastq_epi64>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastq_epi64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mm256_broadcastq_epi64>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastq_epi64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
         }
 
         /// <summary>
@@ -178,8 +178,8 @@ public static partial class X86
         /// </summary>
         public static event hook_mm256_broadcastsi128_si256 mm256_broadcastsi128_si256
         {
-            add => HookEndpointManager.Add<hook_mm256_broadcastsi128_si256>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastsi128_si256", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mm256_broadcastsi128_si256>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastsi128_si256", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
+            add => HookEndpointManager.Add<hook_mm256_broadcastsi128_si256>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastsi128_si256", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mm256_broadcastsi128_si256>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_broadcastsi128_si256", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
         }
 
         /// <summary>
@@ -189,14 +189,14 @@ public static partial class X86
         /// </summary>
         public static event hook_mm256_cvtepi8_epi16 mm256_cvtepi8_epi16
         {
-            add => HookEndpointManager.Add<hook_mm256_cvtepi8_epi16>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtepi8_epi16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mm256_cvtepi8_epi16>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtepi8_epi16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
+            add => HookEndpointManager.Add<hook_mm256_cvtepi8_epi16>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtepi8_epi16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mm256_cvtepi8_epi16>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtepi8_epi16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
         }
 
         public static event hook_mm256_cvtepi8_epi32 mm256_cvtepi8_epi32
         {
-            add => HookEndpointManager.Add<hook_mm256_cvtepi8_epi32>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtepi8_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mm256_cvtepi8_epi32>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtepi8_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
+            add => HookEndpointManager.Add<hook_mm256_cvtepi8_epi32>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtepi8_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mm256_cvtepi8_epi32>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtepi8_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
         }
 
         /// <summary>
@@ -205,14 +205,14 @@ public static partial class X86
         /// </summary>
         public static event hook_mm256_cvtepi8_epi64 mm256_cvtepi8_epi64
         {
-            add => HookEndpointManager.Add<hook_mm256_cvtepi8_epi64>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtepi8_epi64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mm256_cvtepi8_epi64>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtepi8_epi64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
+            add => HookEndpointManager.Add<hook_mm256_cvtepi8_epi64>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtepi8_epi64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mm256_cvtepi8_epi64>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtepi8_epi64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
         }
 
         public static event hook_mm256_cvtepi16_epi32 mm256_cvtepi16_epi32
         {
-            add => HookEndpointManager.Add<hook_mm256_cvtepi16_epi32>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtepi16_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mm256_cvtepi16_epi32>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtepi16_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
+            add => HookEndpointManager.Add<hook_mm256_cvtepi16_epi32>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtepi16_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mm256_cvtepi16_epi32>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtepi16_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
         }
 
         /// <summary>
@@ -220,8 +220,8 @@ public static partial class X86
         /// </summary>
         public static event hook_mm256_cvtepi16_epi64 mm256_cvtepi16_epi64
         {
-            add => HookEndpointManager.Add<hook_mm256_cvtepi16_epi64>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtepi16_epi64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mm256_cvtepi16_epi64>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtepi16_epi64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), }, null), value);
+            add => HookEndpointManager.Add<hook_mm256_cvtepi16_epi64>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtepi16_epi64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mm256_cvtepi16_epi64>((MethodBase) typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtepi16_epi64", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), }, null), value);
         }
     }
 }

@@ -237,13 +237,13 @@ namespace On.Unity.Burst.Intrinsics
                 // parameter list comes from the declared type, not the name.
                 add => HookEndpointManager.Add<hook_mm256_setr_m128>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_setr_m128", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v128),
-                    typeof(v128)
+                    typeof(global::Unity.Burst.Intrinsics.v128),
+                    typeof(global::Unity.Burst.Intrinsics.v128)
                 }, null), value);
                 remove => HookEndpointManager.Remove<hook_mm256_setr_m128>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_setr_m128", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v128),
-                    typeof(v128)
+                    typeof(global::Unity.Burst.Intrinsics.v128),
+                    typeof(global::Unity.Burst.Intrinsics.v128)
                 }, null), value);
             }
 
@@ -254,13 +254,13 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add => HookEndpointManager.Add<hook_mm256_setr_m128d>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_setr_m128d", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v128),
-                    typeof(v128)
+                    typeof(global::Unity.Burst.Intrinsics.v128),
+                    typeof(global::Unity.Burst.Intrinsics.v128)
                 }, null), value);
                 remove => HookEndpointManager.Remove<hook_mm256_setr_m128d>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_setr_m128d", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v128),
-                    typeof(v128)
+                    typeof(global::Unity.Burst.Intrinsics.v128),
+                    typeof(global::Unity.Burst.Intrinsics.v128)
                 }, null), value);
             }
 
@@ -272,13 +272,13 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add => HookEndpointManager.Add<hook_mm256_setr_m128i>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_setr_m128i", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v128),
-                    typeof(v128)
+                    typeof(global::Unity.Burst.Intrinsics.v128),
+                    typeof(global::Unity.Burst.Intrinsics.v128)
                 }, null), value);
                 remove => HookEndpointManager.Remove<hook_mm256_setr_m128i>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_setr_m128i", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v128),
-                    typeof(v128)
+                    typeof(global::Unity.Burst.Intrinsics.v128),
+                    typeof(global::Unity.Burst.Intrinsics.v128)
                 }, null), value);
             }
 
@@ -382,11 +382,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add => HookEndpointManager.Add<hook_mm256_castpd_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castpd_ps", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v256)
+                    typeof(global::Unity.Burst.Intrinsics.v256)
                 }, null), value);
                 remove => HookEndpointManager.Remove<hook_mm256_castpd_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castpd_ps", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v256)
+                    typeof(global::Unity.Burst.Intrinsics.v256)
                 }, null), value);
             }
 
@@ -398,11 +398,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add => HookEndpointManager.Add<hook_mm256_castps_pd>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castps_pd", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v256)
+                    typeof(global::Unity.Burst.Intrinsics.v256)
                 }, null), value);
                 remove => HookEndpointManager.Remove<hook_mm256_castps_pd>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castps_pd", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v256)
+                    typeof(global::Unity.Burst.Intrinsics.v256)
                 }, null), value);
             }
 
@@ -413,11 +413,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add => HookEndpointManager.Add<hook_mm256_castps_si256>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castps_si256", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v256)
+                    typeof(global::Unity.Burst.Intrinsics.v256)
                 }, null), value);
                 remove => HookEndpointManager.Remove<hook_mm256_castps_si256>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castps_si256", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v256)
+                    typeof(global::Unity.Burst.Intrinsics.v256)
                 }, null), value);
             }
 
@@ -425,11 +425,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add => HookEndpointManager.Add<hook_mm256_castpd_si256>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castpd_si256", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v256)
+                    typeof(global::Unity.Burst.Intrinsics.v256)
                 }, null), value);
                 remove => HookEndpointManager.Remove<hook_mm256_castpd_si256>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castpd_si256", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v256)
+                    typeof(global::Unity.Burst.Intrinsics.v256)
                 }, null), value);
             }
 
@@ -437,11 +437,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add => HookEndpointManager.Add<hook_mm256_castsi256_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castsi256_ps", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v256)
+                    typeof(global::Unity.Burst.Intrinsics.v256)
                 }, null), value);
                 remove => HookEndpointManager.Remove<hook_mm256_castsi256_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castsi256_ps", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v256)
+                    typeof(global::Unity.Burst.Intrinsics.v256)
                 }, null), value);
             }
 
@@ -449,11 +449,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add => HookEndpointManager.Add<hook_mm256_castsi256_pd>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castsi256_pd", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v256)
+                    typeof(global::Unity.Burst.Intrinsics.v256)
                 }, null), value);
                 remove => HookEndpointManager.Remove<hook_mm256_castsi256_pd>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castsi256_pd", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v256)
+                    typeof(global::Unity.Burst.Intrinsics.v256)
                 }, null), value);
             }
 
@@ -465,11 +465,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add => HookEndpointManager.Add<hook_mm256_castps256_ps128>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castps256_ps128", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v256)
+                    typeof(global::Unity.Burst.Intrinsics.v256)
                 }, null), value);
                 remove => HookEndpointManager.Remove<hook_mm256_castps256_ps128>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castps256_ps128", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v256)
+                    typeof(global::Unity.Burst.Intrinsics.v256)
                 }, null), value);
             }
 
@@ -481,11 +481,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add => HookEndpointManager.Add<hook_mm256_castpd256_pd128>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castpd256_pd128", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v256)
+                    typeof(global::Unity.Burst.Intrinsics.v256)
                 }, null), value);
                 remove => HookEndpointManager.Remove<hook_mm256_castpd256_pd128>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castpd256_pd128", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v256)
+                    typeof(global::Unity.Burst.Intrinsics.v256)
                 }, null), value);
             }
 
@@ -493,11 +493,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add => HookEndpointManager.Add<hook_mm256_castsi256_si128>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castsi256_si128", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v256)
+                    typeof(global::Unity.Burst.Intrinsics.v256)
                 }, null), value);
                 remove => HookEndpointManager.Remove<hook_mm256_castsi256_si128>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castsi256_si128", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v256)
+                    typeof(global::Unity.Burst.Intrinsics.v256)
                 }, null), value);
             }
 
@@ -510,11 +510,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add => HookEndpointManager.Add<hook_mm256_castps128_ps256>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castps128_ps256", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v128)
+                    typeof(global::Unity.Burst.Intrinsics.v128)
                 }, null), value);
                 remove => HookEndpointManager.Remove<hook_mm256_castps128_ps256>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castps128_ps256", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v128)
+                    typeof(global::Unity.Burst.Intrinsics.v128)
                 }, null), value);
             }
 
@@ -525,11 +525,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add => HookEndpointManager.Add<hook_mm256_castpd128_pd256>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castpd128_pd256", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v128)
+                    typeof(global::Unity.Burst.Intrinsics.v128)
                 }, null), value);
                 remove => HookEndpointManager.Remove<hook_mm256_castpd128_pd256>(typeof(global::Unity.Burst.Intrinsics.X86.Avx).GetMethod("mm256_castpd128_pd256", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(v128)
+                    typeof(global::Unity.Burst.Intrinsics.v128)
                 }, null), value);
             }
 

@@ -122,40 +122,40 @@ namespace On.Unity.Burst.Intrinsics {
         /// </summary>
         public static partial class F16C {
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_cvtph_ps(v128 a);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_cvtph_ps(global::Unity.Burst.Intrinsics.v128 a);
 
             /// <summary>
             /// rounding is passed through unchanged; a hook that replaces the conversion has to
             /// honour it to give the same results as the original.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_cvtps_ph(v128 a, int rounding);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_cvtps_ph(global::Unity.Burst.Intrinsics.v128 a, int rounding);
 
             /// <summary>
             /// Input is v128 but the result is v256, because eight half-precision values widen to
             /// eight single-precision values.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_cvtph_ps(v128 a);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_cvtph_ps(global::Unity.Burst.Intrinsics.v128 a);
 
             /// <summary>
             /// Narrowing from v256 back to v128; the reverse of mm256_cvtph_ps, with a rounding
             /// mode.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_mm256_cvtps_ph(v256 a, int rounding);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_mm256_cvtps_ph(global::Unity.Burst.Intrinsics.v256 a, int rounding);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_cvtph_ps(orig_cvtph_ps orig, v128 a);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_cvtph_ps(orig_cvtph_ps orig, global::Unity.Burst.Intrinsics.v128 a);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_cvtps_ph(orig_cvtps_ph orig, v128 a, int rounding);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_cvtps_ph(orig_cvtps_ph orig, global::Unity.Burst.Intrinsics.v128 a, int rounding);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 hook_mm256_cvtph_ps(orig_mm256_cvtph_ps orig, v128 a);
+            public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_cvtph_ps(orig_mm256_cvtph_ps orig, global::Unity.Burst.Intrinsics.v128 a);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_mm256_cvtps_ph(orig_mm256_cvtps_ph orig, v256 a, int rounding);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_mm256_cvtps_ph(orig_mm256_cvtps_ph orig, global::Unity.Burst.Intrinsics.v256 a, int rounding);
 
         }
         /// <summary>
@@ -164,208 +164,208 @@ namespace On.Unity.Burst.Intrinsics {
         /// </summary>
         public static partial class Fma {
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_fmadd_pd(v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_fmadd_pd(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_fmadd_ps(v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_fmadd_ps(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             /// <summary>
             /// The sd and ss forms still take and return a full v128, even though the names
             /// indicate a scalar operation.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_fmadd_sd(v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_fmadd_sd(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_fmadd_ss(v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_fmadd_ss(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_fmaddsub_pd(v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_fmaddsub_pd(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_fmaddsub_ps(v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_fmaddsub_ps(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_fmsub_pd(v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_fmsub_pd(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_fmsub_ps(v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_fmsub_ps(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_fmsub_sd(v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_fmsub_sd(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_fmsub_ss(v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_fmsub_ss(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_fmsubadd_pd(v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_fmsubadd_pd(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_fmsubadd_ps(v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_fmsubadd_ps(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_fnmadd_pd(v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_fnmadd_pd(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_fnmadd_ps(v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_fnmadd_ps(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_fnmadd_sd(v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_fnmadd_sd(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_fnmadd_ss(v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_fnmadd_ss(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_fnmsub_pd(v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_fnmsub_pd(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_fnmsub_ps(v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_fnmsub_ps(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_fnmsub_sd(v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_fnmsub_sd(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 orig_fnmsub_ss(v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_fnmsub_ss(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_fmadd_pd(v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_fmadd_pd(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_fmadd_ps(v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_fmadd_ps(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_fmaddsub_pd(v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_fmaddsub_pd(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_fmaddsub_ps(v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_fmaddsub_ps(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_fmsub_pd(v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_fmsub_pd(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_fmsub_ps(v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_fmsub_ps(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_fmsubadd_pd(v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_fmsubadd_pd(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_fmsubadd_ps(v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_fmsubadd_ps(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_fnmadd_pd(v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_fnmadd_pd(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_fnmadd_ps(v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_fnmadd_ps(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_fnmsub_pd(v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_fnmsub_pd(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_fnmsub_ps(v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_fnmsub_ps(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             /// <summary>
             /// A hook that calls orig with reordered a, b or c changes which operand is multiplied
             /// and which is added, and so the result.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_fmadd_pd(orig_fmadd_pd orig, v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_fmadd_pd(orig_fmadd_pd orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_fmadd_ps(orig_fmadd_ps orig, v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_fmadd_ps(orig_fmadd_ps orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_fmadd_sd(orig_fmadd_sd orig, v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_fmadd_sd(orig_fmadd_sd orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_fmadd_ss(orig_fmadd_ss orig, v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_fmadd_ss(orig_fmadd_ss orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_fmaddsub_pd(orig_fmaddsub_pd orig, v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_fmaddsub_pd(orig_fmaddsub_pd orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_fmaddsub_ps(orig_fmaddsub_ps orig, v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_fmaddsub_ps(orig_fmaddsub_ps orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_fmsub_pd(orig_fmsub_pd orig, v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_fmsub_pd(orig_fmsub_pd orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_fmsub_ps(orig_fmsub_ps orig, v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_fmsub_ps(orig_fmsub_ps orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_fmsub_sd(orig_fmsub_sd orig, v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_fmsub_sd(orig_fmsub_sd orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_fmsub_ss(orig_fmsub_ss orig, v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_fmsub_ss(orig_fmsub_ss orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_fmsubadd_pd(orig_fmsubadd_pd orig, v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_fmsubadd_pd(orig_fmsubadd_pd orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_fmsubadd_ps(orig_fmsubadd_ps orig, v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_fmsubadd_ps(orig_fmsubadd_ps orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_fnmadd_pd(orig_fnmadd_pd orig, v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_fnmadd_pd(orig_fnmadd_pd orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_fnmadd_ps(orig_fnmadd_ps orig, v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_fnmadd_ps(orig_fnmadd_ps orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_fnmadd_sd(orig_fnmadd_sd orig, v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_fnmadd_sd(orig_fnmadd_sd orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_fnmadd_ss(orig_fnmadd_ss orig, v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_fnmadd_ss(orig_fnmadd_ss orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_fnmsub_pd(orig_fnmsub_pd orig, v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_fnmsub_pd(orig_fnmsub_pd orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_fnmsub_ps(orig_fnmsub_ps orig, v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_fnmsub_ps(orig_fnmsub_ps orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_fnmsub_sd(orig_fnmsub_sd orig, v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_fnmsub_sd(orig_fnmsub_sd orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_fnmsub_ss(orig_fnmsub_ss orig, v128 a, v128 b, v128 c);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_fnmsub_ss(orig_fnmsub_ss orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, global::Unity.Burst.Intrinsics.v128 c);
 
             /// <summary>
             /// 256-bit hooks must return v256; mixing the v128 orig types with these signatures
             /// will not compile.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 hook_mm256_fmadd_pd(orig_mm256_fmadd_pd orig, v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_fmadd_pd(orig_mm256_fmadd_pd orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 hook_mm256_fmadd_ps(orig_mm256_fmadd_ps orig, v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_fmadd_ps(orig_mm256_fmadd_ps orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 hook_mm256_fmaddsub_pd(orig_mm256_fmaddsub_pd orig, v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_fmaddsub_pd(orig_mm256_fmaddsub_pd orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 hook_mm256_fmaddsub_ps(orig_mm256_fmaddsub_ps orig, v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_fmaddsub_ps(orig_mm256_fmaddsub_ps orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 hook_mm256_fmsub_pd(orig_mm256_fmsub_pd orig, v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_fmsub_pd(orig_mm256_fmsub_pd orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 hook_mm256_fmsub_ps(orig_mm256_fmsub_ps orig, v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_fmsub_ps(orig_mm256_fmsub_ps orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 hook_mm256_fmsubadd_pd(orig_mm256_fmsubadd_pd orig, v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_fmsubadd_pd(orig_mm256_fmsubadd_pd orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 hook_mm256_fmsubadd_ps(orig_mm256_fmsubadd_ps orig, v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_fmsubadd_ps(orig_mm256_fmsubadd_ps orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 hook_mm256_fnmadd_pd(orig_mm256_fnmadd_pd orig, v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_fnmadd_pd(orig_mm256_fnmadd_pd orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 hook_mm256_fnmadd_ps(orig_mm256_fnmadd_ps orig, v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_fnmadd_ps(orig_mm256_fnmadd_ps orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 hook_mm256_fnmsub_pd(orig_mm256_fnmsub_pd orig, v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_fnmsub_pd(orig_mm256_fnmsub_pd orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 hook_mm256_fnmsub_ps(orig_mm256_fnmsub_ps orig, v256 a, v256 b, v256 c);
+            public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_fnmsub_ps(orig_mm256_fnmsub_ps orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 c);
 
         }
         public static partial class Popcnt {

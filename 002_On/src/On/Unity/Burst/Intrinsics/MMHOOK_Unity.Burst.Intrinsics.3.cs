@@ -24,7 +24,7 @@ namespace On.Unity.Burst.Intrinsics {
                     // same order as orig_vmovn_high_s64, or the lookup finds a different method or
                     // none. Public, NonPublic and Static together match the target whatever its
                     // access, but never an instance method.
-                    HookEndpointManager.Add<hook_vmovn_high_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovn_high_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vmovn_high_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovn_high_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 // Runs on each -=. Pass the same delegate instance that was added, since two
                 // lambdas with identical bodies are still different delegates.
@@ -32,7 +32,7 @@ namespace On.Unity.Burst.Intrinsics {
                     // Remove repeats the lookup from add, so the name and type list in both
                     // accessors must stay identical. If only one is edited, removal looks for a
                     // different method than the one that was hooked.
-                    HookEndpointManager.Remove<hook_vmovn_high_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovn_high_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vmovn_high_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovn_high_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
             /// <summary>
@@ -41,198 +41,198 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vmovn_high_u16 vmovn_high_u16 {
                 add {
-                    HookEndpointManager.Add<hook_vmovn_high_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovn_high_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vmovn_high_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovn_high_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmovn_high_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovn_high_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vmovn_high_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovn_high_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
             public static event hook_vmovn_high_u32 vmovn_high_u32 {
                 add {
-                    HookEndpointManager.Add<hook_vmovn_high_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovn_high_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vmovn_high_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovn_high_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmovn_high_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovn_high_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vmovn_high_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovn_high_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
             public static event hook_vmovn_high_u64 vmovn_high_u64 {
                 add {
-                    HookEndpointManager.Add<hook_vmovn_high_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovn_high_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vmovn_high_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovn_high_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmovn_high_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovn_high_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vmovn_high_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovn_high_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
             public static event hook_vmovl_s8 vmovl_s8 {
                 add {
                     // Add is generic over hook_vmovl_s8, so the delegate type is fixed at compile
                     // time and must agree with the parameters of the method found here.
-                    HookEndpointManager.Add<hook_vmovl_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vmovl_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmovl_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vmovl_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
             public static event hook_vmovl_s16 vmovl_s16 {
                 add {
-                    HookEndpointManager.Add<hook_vmovl_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vmovl_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmovl_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vmovl_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
             public static event hook_vmovl_s32 vmovl_s32 {
                 add {
-                    HookEndpointManager.Add<hook_vmovl_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vmovl_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmovl_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vmovl_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
             public static event hook_vmovl_u8 vmovl_u8 {
                 add {
-                    HookEndpointManager.Add<hook_vmovl_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vmovl_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmovl_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vmovl_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
             public static event hook_vmovl_u16 vmovl_u16 {
                 add {
-                    HookEndpointManager.Add<hook_vmovl_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vmovl_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmovl_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vmovl_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
             public static event hook_vmovl_u32 vmovl_u32 {
                 add {
-                    HookEndpointManager.Add<hook_vmovl_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vmovl_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmovl_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vmovl_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmovl_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
             public static event hook_vqmovn_s16 vqmovn_s16 {
                 add {
-                    HookEndpointManager.Add<hook_vqmovn_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vqmovn_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vqmovn_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vqmovn_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
             public static event hook_vqmovn_s32 vqmovn_s32 {
                 add {
-                    HookEndpointManager.Add<hook_vqmovn_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vqmovn_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vqmovn_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vqmovn_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
             public static event hook_vqmovn_s64 vqmovn_s64 {
                 add {
-                    HookEndpointManager.Add<hook_vqmovn_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vqmovn_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vqmovn_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vqmovn_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
             public static event hook_vqmovn_u16 vqmovn_u16 {
                 add {
-                    HookEndpointManager.Add<hook_vqmovn_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vqmovn_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vqmovn_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vqmovn_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
             public static event hook_vqmovn_u32 vqmovn_u32 {
                 add {
-                    HookEndpointManager.Add<hook_vqmovn_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vqmovn_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vqmovn_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vqmovn_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
             public static event hook_vqmovn_u64 vqmovn_u64 {
                 add {
-                    HookEndpointManager.Add<hook_vqmovn_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vqmovn_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vqmovn_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vqmovn_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovn_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
             public static event hook_vqmovun_s16 vqmovun_s16 {
                 add {
-                    HookEndpointManager.Add<hook_vqmovun_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovun_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vqmovun_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovun_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vqmovun_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovun_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vqmovun_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovun_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
             public static event hook_vqmovun_s32 vqmovun_s32 {
                 add {
-                    HookEndpointManager.Add<hook_vqmovun_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovun_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vqmovun_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovun_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vqmovun_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovun_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vqmovun_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovun_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
             public static event hook_vqmovun_s64 vqmovun_s64 {
                 add {
-                    HookEndpointManager.Add<hook_vqmovun_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovun_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vqmovun_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovun_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vqmovun_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovun_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vqmovun_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqmovun_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
             public static event hook_vmla_lane_s16 vmla_lane_s16 {
                 add {
                     // The type array ends with typeof(int) for the lane, and it must stay in step
                     // with the int parameter of orig_vmla_lane_s16.
-                    HookEndpointManager.Add<hook_vmla_lane_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_lane_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64), typeof(v64), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Add<hook_vmla_lane_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_lane_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmla_lane_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_lane_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64), typeof(v64), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Remove<hook_vmla_lane_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_lane_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
             }
             public static event hook_vmlaq_lane_s16 vmlaq_lane_s16 {
                 add {
-                    HookEndpointManager.Add<hook_vmlaq_lane_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_lane_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128), typeof(v128), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Add<hook_vmlaq_lane_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_lane_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmlaq_lane_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_lane_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128), typeof(v128), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Remove<hook_vmlaq_lane_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_lane_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
             }
             public static event hook_vmla_lane_s32 vmla_lane_s32 {
                 add {
-                    HookEndpointManager.Add<hook_vmla_lane_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_lane_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64), typeof(v64), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Add<hook_vmla_lane_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_lane_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmla_lane_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_lane_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64), typeof(v64), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Remove<hook_vmla_lane_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_lane_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
             }
             public static event hook_vmlaq_lane_s32 vmlaq_lane_s32 {
                 add {
-                    HookEndpointManager.Add<hook_vmlaq_lane_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_lane_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128), typeof(v128), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Add<hook_vmlaq_lane_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_lane_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmlaq_lane_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_lane_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128), typeof(v128), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Remove<hook_vmlaq_lane_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_lane_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
             }
             public static event hook_vmla_lane_u16 vmla_lane_u16 {
                 add {
-                    HookEndpointManager.Add<hook_vmla_lane_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_lane_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64), typeof(v64), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Add<hook_vmla_lane_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_lane_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmla_lane_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_lane_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v64), typeof(v64), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Remove<hook_vmla_lane_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_lane_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
             }
             public static event hook_vmlaq_lane_u16 vmlaq_lane_u16 {
                 add {
-                    HookEndpointManager.Add<hook_vmlaq_lane_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_lane_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128), typeof(v128), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Add<hook_vmlaq_lane_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_lane_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmlaq_lane_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_lane_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(v128), typeof(v128), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Remove<hook_vmlaq_lane_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_lane_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
             }
         }

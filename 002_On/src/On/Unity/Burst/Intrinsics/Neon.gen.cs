@@ -24,7 +24,7 @@ namespace On.Unity.Burst.Intrinsics {
                     // Burst renames the method or changes its parameter types, GetMethod returns
                     // null rather than picking some other overload. Both Public and NonPublic are
                     // set so the match does not depend on the target's visibility.
-                    HookEndpointManager.Add<hook_vmaxq_u32>(typeof(NeonTarget).GetMethod("vmaxq_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vmaxq_u32>(typeof(NeonTarget).GetMethod("vmaxq_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
                     // Removal must name the same method and pass the same delegate instance that
@@ -32,7 +32,7 @@ namespace On.Unity.Burst.Intrinsics {
                     // accessor has to be copied to the other, or the hook can no longer be found
                     // to detach. The lookup is repeated on every add and every remove; the result
                     // is not cached.
-                    HookEndpointManager.Remove<hook_vmaxq_u32>(typeof(NeonTarget).GetMethod("vmaxq_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vmaxq_u32>(typeof(NeonTarget).GetMethod("vmaxq_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -44,10 +44,10 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vmax_f32 vmax_f32 {
                 add {
-                    HookEndpointManager.Add<hook_vmax_f32>(typeof(NeonTarget).GetMethod("vmax_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vmax_f32>(typeof(NeonTarget).GetMethod("vmax_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmax_f32>(typeof(NeonTarget).GetMethod("vmax_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vmax_f32>(typeof(NeonTarget).GetMethod("vmax_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -58,10 +58,10 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vmaxq_f32 vmaxq_f32 {
                 add {
-                    HookEndpointManager.Add<hook_vmaxq_f32>(typeof(NeonTarget).GetMethod("vmaxq_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vmaxq_f32>(typeof(NeonTarget).GetMethod("vmaxq_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmaxq_f32>(typeof(NeonTarget).GetMethod("vmaxq_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vmaxq_f32>(typeof(NeonTarget).GetMethod("vmaxq_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -73,109 +73,109 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vmin_s8 vmin_s8 {
                 add {
-                    HookEndpointManager.Add<hook_vmin_s8>(typeof(NeonTarget).GetMethod("vmin_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vmin_s8>(typeof(NeonTarget).GetMethod("vmin_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmin_s8>(typeof(NeonTarget).GetMethod("vmin_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vmin_s8>(typeof(NeonTarget).GetMethod("vmin_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vminq_s8 vminq_s8 {
                 add {
-                    HookEndpointManager.Add<hook_vminq_s8>(typeof(NeonTarget).GetMethod("vminq_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vminq_s8>(typeof(NeonTarget).GetMethod("vminq_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vminq_s8>(typeof(NeonTarget).GetMethod("vminq_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vminq_s8>(typeof(NeonTarget).GetMethod("vminq_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
             public static event hook_vmin_s16 vmin_s16 {
                 add {
-                    HookEndpointManager.Add<hook_vmin_s16>(typeof(NeonTarget).GetMethod("vmin_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vmin_s16>(typeof(NeonTarget).GetMethod("vmin_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmin_s16>(typeof(NeonTarget).GetMethod("vmin_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vmin_s16>(typeof(NeonTarget).GetMethod("vmin_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vminq_s16 vminq_s16 {
                 add {
-                    HookEndpointManager.Add<hook_vminq_s16>(typeof(NeonTarget).GetMethod("vminq_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vminq_s16>(typeof(NeonTarget).GetMethod("vminq_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vminq_s16>(typeof(NeonTarget).GetMethod("vminq_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vminq_s16>(typeof(NeonTarget).GetMethod("vminq_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
             public static event hook_vmin_s32 vmin_s32 {
                 add {
-                    HookEndpointManager.Add<hook_vmin_s32>(typeof(NeonTarget).GetMethod("vmin_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vmin_s32>(typeof(NeonTarget).GetMethod("vmin_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmin_s32>(typeof(NeonTarget).GetMethod("vmin_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vmin_s32>(typeof(NeonTarget).GetMethod("vmin_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vminq_s32 vminq_s32 {
                 add {
-                    HookEndpointManager.Add<hook_vminq_s32>(typeof(NeonTarget).GetMethod("vminq_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vminq_s32>(typeof(NeonTarget).GetMethod("vminq_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vminq_s32>(typeof(NeonTarget).GetMethod("vminq_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vminq_s32>(typeof(NeonTarget).GetMethod("vminq_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
             public static event hook_vmin_u8 vmin_u8 {
                 add {
-                    HookEndpointManager.Add<hook_vmin_u8>(typeof(NeonTarget).GetMethod("vmin_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vmin_u8>(typeof(NeonTarget).GetMethod("vmin_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmin_u8>(typeof(NeonTarget).GetMethod("vmin_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vmin_u8>(typeof(NeonTarget).GetMethod("vmin_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vminq_u8 vminq_u8 {
                 add {
-                    HookEndpointManager.Add<hook_vminq_u8>(typeof(NeonTarget).GetMethod("vminq_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vminq_u8>(typeof(NeonTarget).GetMethod("vminq_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vminq_u8>(typeof(NeonTarget).GetMethod("vminq_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vminq_u8>(typeof(NeonTarget).GetMethod("vminq_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
             public static event hook_vmin_u16 vmin_u16 {
                 add {
-                    HookEndpointManager.Add<hook_vmin_u16>(typeof(NeonTarget).GetMethod("vmin_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vmin_u16>(typeof(NeonTarget).GetMethod("vmin_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmin_u16>(typeof(NeonTarget).GetMethod("vmin_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vmin_u16>(typeof(NeonTarget).GetMethod("vmin_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vminq_u16 vminq_u16 {
                 add {
-                    HookEndpointManager.Add<hook_vminq_u16>(typeof(NeonTarget).GetMethod("vminq_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vminq_u16>(typeof(NeonTarget).GetMethod("vminq_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vminq_u16>(typeof(NeonTarget).GetMethod("vminq_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vminq_u16>(typeof(NeonTarget).GetMethod("vminq_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
             public static event hook_vmin_u32 vmin_u32 {
                 add {
-                    HookEndpointManager.Add<hook_vmin_u32>(typeof(NeonTarget).GetMethod("vmin_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vmin_u32>(typeof(NeonTarget).GetMethod("vmin_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmin_u32>(typeof(NeonTarget).GetMethod("vmin_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vmin_u32>(typeof(NeonTarget).GetMethod("vmin_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vminq_u32 vminq_u32 {
                 add {
-                    HookEndpointManager.Add<hook_vminq_u32>(typeof(NeonTarget).GetMethod("vminq_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vminq_u32>(typeof(NeonTarget).GetMethod("vminq_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vminq_u32>(typeof(NeonTarget).GetMethod("vminq_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vminq_u32>(typeof(NeonTarget).GetMethod("vminq_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -186,19 +186,19 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vmin_f32 vmin_f32 {
                 add {
-                    HookEndpointManager.Add<hook_vmin_f32>(typeof(NeonTarget).GetMethod("vmin_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vmin_f32>(typeof(NeonTarget).GetMethod("vmin_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vmin_f32>(typeof(NeonTarget).GetMethod("vmin_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vmin_f32>(typeof(NeonTarget).GetMethod("vmin_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vminq_f32 vminq_f32 {
                 add {
-                    HookEndpointManager.Add<hook_vminq_f32>(typeof(NeonTarget).GetMethod("vminq_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vminq_f32>(typeof(NeonTarget).GetMethod("vminq_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vminq_f32>(typeof(NeonTarget).GetMethod("vminq_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vminq_f32>(typeof(NeonTarget).GetMethod("vminq_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -208,55 +208,55 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vshl_s8 vshl_s8 {
                 add {
-                    HookEndpointManager.Add<hook_vshl_s8>(typeof(NeonTarget).GetMethod("vshl_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vshl_s8>(typeof(NeonTarget).GetMethod("vshl_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vshl_s8>(typeof(NeonTarget).GetMethod("vshl_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vshl_s8>(typeof(NeonTarget).GetMethod("vshl_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vshlq_s8 vshlq_s8 {
                 add {
-                    HookEndpointManager.Add<hook_vshlq_s8>(typeof(NeonTarget).GetMethod("vshlq_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vshlq_s8>(typeof(NeonTarget).GetMethod("vshlq_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vshlq_s8>(typeof(NeonTarget).GetMethod("vshlq_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vshlq_s8>(typeof(NeonTarget).GetMethod("vshlq_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
             public static event hook_vshl_s16 vshl_s16 {
                 add {
-                    HookEndpointManager.Add<hook_vshl_s16>(typeof(NeonTarget).GetMethod("vshl_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vshl_s16>(typeof(NeonTarget).GetMethod("vshl_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vshl_s16>(typeof(NeonTarget).GetMethod("vshl_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vshl_s16>(typeof(NeonTarget).GetMethod("vshl_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vshlq_s16 vshlq_s16 {
                 add {
-                    HookEndpointManager.Add<hook_vshlq_s16>(typeof(NeonTarget).GetMethod("vshlq_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vshlq_s16>(typeof(NeonTarget).GetMethod("vshlq_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vshlq_s16>(typeof(NeonTarget).GetMethod("vshlq_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vshlq_s16>(typeof(NeonTarget).GetMethod("vshlq_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
             public static event hook_vshl_s32 vshl_s32 {
                 add {
-                    HookEndpointManager.Add<hook_vshl_s32>(typeof(NeonTarget).GetMethod("vshl_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vshl_s32>(typeof(NeonTarget).GetMethod("vshl_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vshl_s32>(typeof(NeonTarget).GetMethod("vshl_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vshl_s32>(typeof(NeonTarget).GetMethod("vshl_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vshlq_s32 vshlq_s32 {
                 add {
-                    HookEndpointManager.Add<hook_vshlq_s32>(typeof(NeonTarget).GetMethod("vshlq_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vshlq_s32>(typeof(NeonTarget).GetMethod("vshlq_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vshlq_s32>(typeof(NeonTarget).GetMethod("vshlq_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vshlq_s32>(typeof(NeonTarget).GetMethod("vshlq_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -267,19 +267,19 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vshl_s64 vshl_s64 {
                 add {
-                    HookEndpointManager.Add<hook_vshl_s64>(typeof(NeonTarget).GetMethod("vshl_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vshl_s64>(typeof(NeonTarget).GetMethod("vshl_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vshl_s64>(typeof(NeonTarget).GetMethod("vshl_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vshl_s64>(typeof(NeonTarget).GetMethod("vshl_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
             public static event hook_vshlq_s64 vshlq_s64 {
                 add {
-                    HookEndpointManager.Add<hook_vshlq_s64>(typeof(NeonTarget).GetMethod("vshlq_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vshlq_s64>(typeof(NeonTarget).GetMethod("vshlq_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vshlq_s64>(typeof(NeonTarget).GetMethod("vshlq_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vshlq_s64>(typeof(NeonTarget).GetMethod("vshlq_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
         }

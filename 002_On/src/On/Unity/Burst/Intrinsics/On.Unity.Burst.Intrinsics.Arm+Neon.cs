@@ -24,7 +24,7 @@ namespace On.Unity.Burst.Intrinsics
                     // the name of the method it hooks.
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpmaxnm_f32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64), typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 // Detaching repeats the same name, flags and argument types as attaching, so both
                 // resolve to the same MethodInfo. If one side is edited without the other, remove
@@ -37,7 +37,7 @@ namespace On.Unity.Burst.Intrinsics
                     // returns null when nothing matches.
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpmaxnm_f32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64), typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -51,7 +51,7 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpmaxnmq_f32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128), typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
@@ -59,7 +59,7 @@ namespace On.Unity.Burst.Intrinsics
                     // yields "vpmaxnmq_f32", the same string the add accessor passes.
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(vpmaxnmq_f32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128), typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -73,13 +73,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpmaxnmq_f64),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128), typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpmaxnmq_f64),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128), typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -92,13 +92,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpminnm_f32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64), typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpminnm_f32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64), typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -108,13 +108,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpminnmq_f32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128), typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpminnmq_f32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128), typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -128,13 +128,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpminnmq_f64),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128), typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpminnmq_f64),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128), typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -147,13 +147,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpaddd_s64),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpaddd_s64),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -167,13 +167,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpaddd_u64),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpaddd_u64),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -187,13 +187,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpadds_f32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpadds_f32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -207,13 +207,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpaddd_f64),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpaddd_f64),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -226,13 +226,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpmaxs_f32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpmaxs_f32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -246,13 +246,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpmaxqd_f64),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpmaxqd_f64),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -265,13 +265,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpmins_f32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpmins_f32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -284,13 +284,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpminqd_f64),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpminqd_f64),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -304,13 +304,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpmaxnms_f32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpmaxnms_f32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -324,13 +324,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpmaxnmqd_f64),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpmaxnmqd_f64),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -342,13 +342,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpminnms_f32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpminnms_f32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -362,13 +362,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpminnmqd_f64),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vpminnmqd_f64),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -381,13 +381,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vaddv_s8),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vaddv_s8),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -401,13 +401,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vaddvq_s8),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vaddvq_s8),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -420,13 +420,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vaddv_s16),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vaddv_s16),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -436,13 +436,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vaddvq_s16),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vaddvq_s16),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -455,13 +455,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vaddv_s32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vaddv_s32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -471,13 +471,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vaddvq_s32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vaddvq_s32),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -490,13 +490,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vaddvq_s64),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vaddvq_s64),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v128) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -509,13 +509,13 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     HookEndpointManager.Add(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vaddv_u8),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(nameof(Arm.Neon.vaddv_u8),
                         BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                        new Type[] { typeof(v64) }, null), value);
+                        new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
         }

@@ -31,7 +31,7 @@ namespace On.Unity.Burst.Intrinsics
                     // the Burst declaration. Instance is left out of the flags, so only static
                     // methods can match. Listing both Public and NonPublic lets the lookup succeed
                     // whichever visibility the target has.
-                    HookEndpointManager.Add<hook_vminnmv_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vminnmv_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vminnmv_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vminnmv_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 // value is the handler passed to -=. A newly written lambda is a different
                 // delegate from one added earlier, even when its body is the same.
@@ -41,7 +41,7 @@ namespace On.Unity.Burst.Intrinsics
                     // Type array must therefore stay identical to the ones in add. If they differ,
                     // removal targets a different overload or null, and the hook from add stays
                     // installed.
-                    HookEndpointManager.Remove<hook_vminnmv_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vminnmv_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vminnmv_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vminnmv_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -52,11 +52,11 @@ namespace On.Unity.Burst.Intrinsics
                     // The q form takes v128, while vminnmv_f32 takes v64. A copied accessor needs
                     // both the name string and the parameter type changed, or GetMethod finds
                     // nothing.
-                    HookEndpointManager.Add<hook_vminnmvq_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vminnmvq_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vminnmvq_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vminnmvq_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vminnmvq_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vminnmvq_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vminnmvq_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vminnmvq_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -66,11 +66,11 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     // vminnmvq_f64 and vminnmvq_f32 share a single v128 parameter and differ only
                     // by name. Here the name string alone selects the method.
-                    HookEndpointManager.Add<hook_vminnmvq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vminnmvq_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vminnmvq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vminnmvq_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vminnmvq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vminnmvq_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vminnmvq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vminnmvq_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -80,11 +80,11 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     // The int is part of the signature GetMethod matches against. Leaving it out
                     // of the array would not match this three-parameter routine.
-                    HookEndpointManager.Add<hook_vext_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vext_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Add<hook_vext_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vext_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vext_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vext_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64), typeof(int) }, null), value);
+                    HookEndpointManager.Remove<hook_vext_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vext_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int) }, null), value);
                 }
             }
 
@@ -94,11 +94,11 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     // Same layout as vext_f64, with v128 in place of v64 for both vector operands.
                     // The trailing int stays.
-                    HookEndpointManager.Add<hook_vextq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vextq_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128), typeof(int) }, null), value);
+                    HookEndpointManager.Add<hook_vextq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vextq_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vextq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vextq_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128), typeof(int) }, null), value);
+                    HookEndpointManager.Remove<hook_vextq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vextq_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
                 }
             }
 
@@ -108,11 +108,11 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     // The generic argument and the name string must name the same routine. The
                     // compiler cannot check that they agree, because the name is only a string.
-                    HookEndpointManager.Add<hook_vzip1_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_s8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vzip1_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_s8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vzip1_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_s8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vzip1_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_s8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -121,11 +121,11 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     // The q variant takes two v128 operands, while vzip1_s8 takes two v64.
-                    HookEndpointManager.Add<hook_vzip1q_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_s8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vzip1q_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_s8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vzip1q_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_s8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vzip1q_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_s8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -133,11 +133,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_vzip1_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_s16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vzip1_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_s16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vzip1_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_s16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vzip1_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_s16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -145,11 +145,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_vzip1q_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_s16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vzip1q_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_s16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vzip1q_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_s16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vzip1q_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_s16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -157,11 +157,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_vzip1_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_s32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vzip1_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_s32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vzip1_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_s32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vzip1_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_s32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -169,11 +169,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_vzip1q_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_s32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vzip1q_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_s32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vzip1q_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_s32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vzip1q_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_s32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -183,11 +183,11 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     // Only a v128 pair is listed for this 64-bit element form, so the lookup
                     // matches the q routine by this exact name.
-                    HookEndpointManager.Add<hook_vzip1q_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_s64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vzip1q_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_s64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vzip1q_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_s64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vzip1q_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_s64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -195,11 +195,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_vzip1_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_u8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vzip1_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_u8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vzip1_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_u8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vzip1_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_u8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -207,11 +207,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_vzip1q_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_u8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vzip1q_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_u8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vzip1q_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_u8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vzip1q_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_u8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -219,11 +219,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_vzip1_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_u16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vzip1_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_u16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vzip1_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_u16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vzip1_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_u16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -231,11 +231,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_vzip1q_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_u16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vzip1q_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_u16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vzip1q_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_u16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vzip1q_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_u16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -243,11 +243,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_vzip1_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_u32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vzip1_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_u32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vzip1_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_u32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vzip1_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_u32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -255,11 +255,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_vzip1q_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_u32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vzip1q_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_u32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vzip1q_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_u32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vzip1q_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_u32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -267,11 +267,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_vzip1q_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_u64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vzip1q_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_u64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vzip1q_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_u64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vzip1q_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_u64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -281,11 +281,11 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     // Float lanes use the same v64 container as the integer forms. The name string
                     // alone tells vzip1_f32 apart from vzip1_s32 and vzip1_u32.
-                    HookEndpointManager.Add<hook_vzip1_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vzip1_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vzip1_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vzip1_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -295,11 +295,11 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     // Same as vzip1_f32 but with v128 operands. The name string again separates it
                     // from vzip1q_s32 and vzip1q_u32, which have identical parameter types.
-                    HookEndpointManager.Add<hook_vzip1q_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vzip1q_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vzip1q_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vzip1q_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_f32", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -307,11 +307,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_vzip1q_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vzip1q_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vzip1q_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vzip1q_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip1q_f64", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -322,11 +322,11 @@ namespace On.Unity.Burst.Intrinsics
                     // The vzip2 events repeat the vzip1 layout. Only the name string and the
                     // delegate type change, and the v64 or v128 pair follows the q suffix in the
                     // same way.
-                    HookEndpointManager.Add<hook_vzip2_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip2_s8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vzip2_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip2_s8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vzip2_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip2_s8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vzip2_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip2_s8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
 
@@ -334,11 +334,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_vzip2q_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip2q_s8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vzip2q_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip2q_s8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vzip2q_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip2q_s8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vzip2q_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip2q_s8", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
 
@@ -346,11 +346,11 @@ namespace On.Unity.Burst.Intrinsics
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_vzip2_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip2_s16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vzip2_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip2_s16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_vzip2_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip2_s16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vzip2_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vzip2_s16", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
         }

@@ -29,8 +29,8 @@ namespace On.Unity.Burst.Intrinsics {
                     // returns null instead of throwing, and that null is what gets passed to
                     // HookEndpointManager.
                     HookEndpointManager.Add<hook_vqrshl_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrshl_u16", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
-                                typeof(v64)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64)}, null), value);
                 }
                 // Detaching needs the same delegate instance that was attached. Keep a reference
                 // to the handler passed to += and pass that to -=, because a lambda written out
@@ -41,8 +41,8 @@ namespace On.Unity.Burst.Intrinsics {
                     // only would detach from a different method, or from none, while the hook
                     // added there stays in place.
                     HookEndpointManager.Remove<hook_vqrshl_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrshl_u16", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
-                                typeof(v64)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64)}, null), value);
                 }
             }
             
@@ -55,13 +55,13 @@ namespace On.Unity.Burst.Intrinsics {
                     // The hook_vqrshlq_u16 type argument has to belong to this method; reusing the
                     // v64 event's delegate type here would pair a handler with the wrong target.
                     HookEndpointManager.Add<hook_vqrshlq_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrshlq_u16", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vqrshlq_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrshlq_u16", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
@@ -72,13 +72,13 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vqrshl_u32 vqrshl_u32 {
                 add {
                     HookEndpointManager.Add<hook_vqrshl_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrshl_u32", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
-                                typeof(v64)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vqrshl_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrshl_u32", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
-                                typeof(v64)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64)}, null), value);
                 }
             }
             
@@ -89,13 +89,13 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vqrshlq_u32 vqrshlq_u32 {
                 add {
                     HookEndpointManager.Add<hook_vqrshlq_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrshlq_u32", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vqrshlq_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrshlq_u32", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
@@ -107,13 +107,13 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vqrshl_u64 vqrshl_u64 {
                 add {
                     HookEndpointManager.Add<hook_vqrshl_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrshl_u64", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
-                                typeof(v64)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vqrshl_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrshl_u64", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
-                                typeof(v64)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64)}, null), value);
                 }
             }
             
@@ -124,13 +124,13 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vqrshlq_u64 vqrshlq_u64 {
                 add {
                     HookEndpointManager.Add<hook_vqrshlq_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrshlq_u64", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vqrshlq_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrshlq_u64", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
@@ -144,12 +144,12 @@ namespace On.Unity.Burst.Intrinsics {
                     // The first Type is v64 and the second is int, in that order. Swapping them
                     // changes the signature being searched for.
                     HookEndpointManager.Add<hook_vshr_n_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshr_n_s8", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vshr_n_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshr_n_s8", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
                                 typeof(int)}, null), value);
                 }
             }
@@ -160,12 +160,12 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vshrq_n_s8 vshrq_n_s8 {
                 add {
                     HookEndpointManager.Add<hook_vshrq_n_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshrq_n_s8", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vshrq_n_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshrq_n_s8", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
             }
@@ -177,12 +177,12 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vshr_n_s16 vshr_n_s16 {
                 add {
                     HookEndpointManager.Add<hook_vshr_n_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshr_n_s16", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vshr_n_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshr_n_s16", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
                                 typeof(int)}, null), value);
                 }
             }
@@ -194,12 +194,12 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vshrq_n_s16 vshrq_n_s16 {
                 add {
                     HookEndpointManager.Add<hook_vshrq_n_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshrq_n_s16", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vshrq_n_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshrq_n_s16", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
             }
@@ -210,12 +210,12 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vshr_n_s32 vshr_n_s32 {
                 add {
                     HookEndpointManager.Add<hook_vshr_n_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshr_n_s32", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vshr_n_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshr_n_s32", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
                                 typeof(int)}, null), value);
                 }
             }
@@ -226,12 +226,12 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vshrq_n_s32 vshrq_n_s32 {
                 add {
                     HookEndpointManager.Add<hook_vshrq_n_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshrq_n_s32", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vshrq_n_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshrq_n_s32", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
             }
@@ -243,12 +243,12 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vshr_n_s64 vshr_n_s64 {
                 add {
                     HookEndpointManager.Add<hook_vshr_n_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshr_n_s64", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vshr_n_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshr_n_s64", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
                                 typeof(int)}, null), value);
                 }
             }
@@ -259,12 +259,12 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vshrq_n_s64 vshrq_n_s64 {
                 add {
                     HookEndpointManager.Add<hook_vshrq_n_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshrq_n_s64", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vshrq_n_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshrq_n_s64", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
             }
@@ -277,12 +277,12 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vshr_n_u8 vshr_n_u8 {
                 add {
                     HookEndpointManager.Add<hook_vshr_n_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshr_n_u8", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vshr_n_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshr_n_u8", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
                                 typeof(int)}, null), value);
                 }
             }
@@ -293,12 +293,12 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vshrq_n_u8 vshrq_n_u8 {
                 add {
                     HookEndpointManager.Add<hook_vshrq_n_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshrq_n_u8", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vshrq_n_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshrq_n_u8", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
             }
@@ -309,12 +309,12 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vshr_n_u16 vshr_n_u16 {
                 add {
                     HookEndpointManager.Add<hook_vshr_n_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshr_n_u16", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vshr_n_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshr_n_u16", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
                                 typeof(int)}, null), value);
                 }
             }
@@ -325,12 +325,12 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vshrq_n_u16 vshrq_n_u16 {
                 add {
                     HookEndpointManager.Add<hook_vshrq_n_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshrq_n_u16", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vshrq_n_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshrq_n_u16", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
             }
@@ -341,12 +341,12 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vshr_n_u32 vshr_n_u32 {
                 add {
                     HookEndpointManager.Add<hook_vshr_n_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshr_n_u32", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vshr_n_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshr_n_u32", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
                                 typeof(int)}, null), value);
                 }
             }
@@ -357,12 +357,12 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vshrq_n_u32 vshrq_n_u32 {
                 add {
                     HookEndpointManager.Add<hook_vshrq_n_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshrq_n_u32", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vshrq_n_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshrq_n_u32", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
             }
@@ -373,12 +373,12 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vshr_n_u64 vshr_n_u64 {
                 add {
                     HookEndpointManager.Add<hook_vshr_n_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshr_n_u64", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vshr_n_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshr_n_u64", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
                                 typeof(int)}, null), value);
                 }
             }
@@ -389,12 +389,12 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vshrq_n_u64 vshrq_n_u64 {
                 add {
                     HookEndpointManager.Add<hook_vshrq_n_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshrq_n_u64", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vshrq_n_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshrq_n_u64", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
             }
@@ -409,12 +409,12 @@ namespace On.Unity.Burst.Intrinsics {
                     // If only this string were changed and the remove accessor still said
                     // vshr_n_s8, -= would look up a different method from the one += attached to.
                     HookEndpointManager.Add<hook_vshl_n_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshl_n_s8", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vshl_n_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshl_n_s8", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
                                 typeof(int)}, null), value);
                 }
             }
@@ -425,12 +425,12 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vshlq_n_s8 vshlq_n_s8 {
                 add {
                     HookEndpointManager.Add<hook_vshlq_n_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshlq_n_s8", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vshlq_n_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshlq_n_s8", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
             }
@@ -441,12 +441,12 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vshl_n_s16 vshl_n_s16 {
                 add {
                     HookEndpointManager.Add<hook_vshl_n_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshl_n_s16", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vshl_n_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshl_n_s16", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
                                 typeof(int)}, null), value);
                 }
             }
@@ -458,12 +458,12 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_vshlq_n_s16 vshlq_n_s16 {
                 add {
                     HookEndpointManager.Add<hook_vshlq_n_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshlq_n_s16", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_vshlq_n_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vshlq_n_s16", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic)), null, new global::System.Type[] {
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
             }

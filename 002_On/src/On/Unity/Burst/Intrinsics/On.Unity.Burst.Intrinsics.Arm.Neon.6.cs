@@ -27,7 +27,7 @@ public static partial class Arm
 				// not depend on the target's visibility.
 				HookEndpointManager.Add<hook_vmull_n_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmull_n_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(short)
 				}, null), (Delegate)value);
 			}
@@ -40,7 +40,7 @@ public static partial class Arm
 				// added earlier stays in place.
 				HookEndpointManager.Remove<hook_vmull_n_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmull_n_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(short)
 				}, null), (Delegate)value);
 			}
@@ -56,7 +56,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vmull_n_s32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmull_n_s32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -64,7 +64,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vmull_n_s32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmull_n_s32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -80,7 +80,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vmull_n_u16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmull_n_u16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(ushort)
 				}, null), (Delegate)value);
 			}
@@ -88,7 +88,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vmull_n_u16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmull_n_u16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(ushort)
 				}, null), (Delegate)value);
 			}
@@ -104,7 +104,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vmull_n_u32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmull_n_u32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(uint)
 				}, null), (Delegate)value);
 			}
@@ -112,7 +112,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vmull_n_u32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmull_n_u32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(uint)
 				}, null), (Delegate)value);
 			}
@@ -128,8 +128,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vmull_lane_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmull_lane_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v64),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -137,8 +137,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vmull_lane_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmull_lane_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v64),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -150,8 +150,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vmull_lane_s32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmull_lane_s32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v64),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -159,8 +159,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vmull_lane_s32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmull_lane_s32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v64),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -176,8 +176,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vmull_lane_u16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmull_lane_u16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v64),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -185,8 +185,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vmull_lane_u16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmull_lane_u16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v64),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -198,8 +198,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vmull_lane_u32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmull_lane_u32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v64),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -207,8 +207,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vmull_lane_u32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmull_lane_u32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v64),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -225,7 +225,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vqdmull_n_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmull_n_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(short)
 				}, null), (Delegate)value);
 			}
@@ -233,7 +233,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vqdmull_n_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmull_n_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(short)
 				}, null), (Delegate)value);
 			}
@@ -245,7 +245,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vqdmull_n_s32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmull_n_s32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -253,7 +253,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vqdmull_n_s32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmull_n_s32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -265,8 +265,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vqdmull_lane_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmull_lane_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v64),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -274,8 +274,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vqdmull_lane_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmull_lane_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v64),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -287,8 +287,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vqdmull_lane_s32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmull_lane_s32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v64),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -296,8 +296,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vqdmull_lane_s32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmull_lane_s32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v64),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -313,7 +313,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vqdmulh_n_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmulh_n_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(short)
 				}, null), (Delegate)value);
 			}
@@ -321,7 +321,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vqdmulh_n_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmulh_n_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(short)
 				}, null), (Delegate)value);
 			}
@@ -337,7 +337,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vqdmulhq_n_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmulhq_n_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v128),
+					typeof(global::Unity.Burst.Intrinsics.v128),
 					typeof(short)
 				}, null), (Delegate)value);
 			}
@@ -345,7 +345,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vqdmulhq_n_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmulhq_n_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v128),
+					typeof(global::Unity.Burst.Intrinsics.v128),
 					typeof(short)
 				}, null), (Delegate)value);
 			}
@@ -357,7 +357,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vqdmulh_n_s32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmulh_n_s32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -365,7 +365,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vqdmulh_n_s32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmulh_n_s32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -377,7 +377,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vqdmulhq_n_s32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmulhq_n_s32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v128),
+					typeof(global::Unity.Burst.Intrinsics.v128),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -385,7 +385,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vqdmulhq_n_s32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmulhq_n_s32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v128),
+					typeof(global::Unity.Burst.Intrinsics.v128),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -397,8 +397,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vqdmulh_lane_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmulh_lane_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v64),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -406,8 +406,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vqdmulh_lane_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmulh_lane_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v64),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -423,8 +423,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vqdmulhq_lane_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmulhq_lane_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v128),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v128),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -432,8 +432,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vqdmulhq_lane_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmulhq_lane_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v128),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v128),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -445,8 +445,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vqdmulh_lane_s32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmulh_lane_s32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v64),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -454,8 +454,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vqdmulh_lane_s32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmulh_lane_s32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v64),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -471,8 +471,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vqdmulhq_lane_s32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmulhq_lane_s32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v128),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v128),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -480,8 +480,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vqdmulhq_lane_s32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqdmulhq_lane_s32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v128),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v128),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -497,7 +497,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vqrdmulh_n_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrdmulh_n_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(short)
 				}, null), (Delegate)value);
 			}
@@ -505,7 +505,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vqrdmulh_n_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrdmulh_n_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(short)
 				}, null), (Delegate)value);
 			}
@@ -517,7 +517,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vqrdmulhq_n_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrdmulhq_n_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v128),
+					typeof(global::Unity.Burst.Intrinsics.v128),
 					typeof(short)
 				}, null), (Delegate)value);
 			}
@@ -525,7 +525,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vqrdmulhq_n_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrdmulhq_n_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v128),
+					typeof(global::Unity.Burst.Intrinsics.v128),
 					typeof(short)
 				}, null), (Delegate)value);
 			}
@@ -537,7 +537,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vqrdmulh_n_s32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrdmulh_n_s32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -545,7 +545,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vqrdmulh_n_s32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrdmulh_n_s32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -557,7 +557,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vqrdmulhq_n_s32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrdmulhq_n_s32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v128),
+					typeof(global::Unity.Burst.Intrinsics.v128),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -565,7 +565,7 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vqrdmulhq_n_s32>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrdmulhq_n_s32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
-					typeof(v128),
+					typeof(global::Unity.Burst.Intrinsics.v128),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -582,8 +582,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Add<hook_vqrdmulh_lane_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrdmulh_lane_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v64),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}
@@ -591,8 +591,8 @@ public static partial class Arm
 			{
 				HookEndpointManager.Remove<hook_vqrdmulh_lane_s16>((MethodBase)typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqrdmulh_lane_s16", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 				{
-					typeof(v64),
-					typeof(v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
+					typeof(global::Unity.Burst.Intrinsics.v64),
 					typeof(int)
 				}, null), (Delegate)value);
 			}

@@ -26,8 +26,8 @@ namespace On.Unity.Burst.Intrinsics {
                     // exactly these parameter types, so changing any type here changes which
                     // routine, if any, is targeted.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vmulx_laneq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulx_laneq_f64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v64),
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
                 // Runs on every -= from a mod. The method is looked up again rather than cached,
@@ -37,8 +37,8 @@ namespace On.Unity.Burst.Intrinsics {
                     // Otherwise remove resolves a different method than the one the hook was
                     // attached to, and the hook stays in place.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vmulx_laneq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulx_laneq_f64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v64),
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
             }
@@ -51,8 +51,8 @@ namespace On.Unity.Burst.Intrinsics {
                     // Both vectors are v128 here, whereas vmulx_laneq_f64 takes a v64 first
                     // operand. A v128 holds two doubles, so the lane index selects 0 or 1.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vmulxq_laneq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulxq_laneq_f64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
                 // This accessor keeps no bookkeeping of its own. Removing a delegate that was
@@ -60,8 +60,8 @@ namespace On.Unity.Burst.Intrinsics {
                 // the outcome.
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vmulxq_laneq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulxq_laneq_f64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
             }
@@ -75,7 +75,7 @@ namespace On.Unity.Burst.Intrinsics {
                     // v128, and 128 / 32 = 4, so the valid lanes are 0 to 3.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vmulxs_laneq_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulxs_laneq_f32", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                 typeof(float),
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
                 remove {
@@ -84,7 +84,7 @@ namespace On.Unity.Burst.Intrinsics {
                     // only if the name changed too, so both name and types have to stay paired.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vmulxs_laneq_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulxs_laneq_f32", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                 typeof(float),
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
             }
@@ -98,13 +98,13 @@ namespace On.Unity.Burst.Intrinsics {
                     // range shrinks to 0 and 1.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vmulxd_laneq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulxd_laneq_f64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                 typeof(double),
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vmulxd_laneq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmulxd_laneq_f64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                 typeof(double),
-                                typeof(v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
                                 typeof(int)}, null), value);
                 }
             }
@@ -116,13 +116,13 @@ namespace On.Unity.Burst.Intrinsics {
                 add {
                     // A v64 holds two floats, so the hooked routine divides two lanes at once.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vdiv_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vdiv_f32", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v64),
-                                typeof(v64)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vdiv_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vdiv_f32", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v64),
-                                typeof(v64)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64)}, null), value);
                 }
             }
             
@@ -133,13 +133,13 @@ namespace On.Unity.Burst.Intrinsics {
                 add {
                     // With v128 operands the division covers four float lanes (128 / 32).
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vdivq_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vdivq_f32", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vdivq_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vdivq_f32", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
@@ -152,15 +152,15 @@ namespace On.Unity.Burst.Intrinsics {
                     // string tells the two lookups apart. A v64 holds a single double here,
                     // against two floats for vdiv_f32.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vdiv_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vdiv_f64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v64),
-                                typeof(v64)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64)}, null), value);
                 }
                 remove {
                     // Must use vdiv_f64 and not vdiv_f32 even though the types match. Otherwise -=
                     // detaches from the wrong routine.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vdiv_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vdiv_f64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v64),
-                                typeof(v64)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64)}, null), value);
                 }
             }
             
@@ -171,13 +171,13 @@ namespace On.Unity.Burst.Intrinsics {
                 add {
                     // v128 operands carry two double lanes (128 / 64).
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vdivq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vdivq_f64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vdivq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vdivq_f64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
@@ -189,15 +189,15 @@ namespace On.Unity.Burst.Intrinsics {
                     // Three v64 operands, each holding one double: the accumulator and the two
                     // factors being multiplied.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vmla_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_f64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v64),
-                                typeof(v64),
-                                typeof(v64)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vmla_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmla_f64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v64),
-                                typeof(v64),
-                                typeof(v64)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64)}, null), value);
                 }
             }
             
@@ -208,15 +208,15 @@ namespace On.Unity.Burst.Intrinsics {
                 add {
                     // The v128 form of vmla_f64, which works on two double lanes per operand.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vmlaq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_f64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vmlaq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlaq_f64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
@@ -229,15 +229,15 @@ namespace On.Unity.Burst.Intrinsics {
                     // the sources, and the two sources contribute only their upper halves. For s8,
                     // the top 8 of 16 bytes widen into 8 sixteen-bit lanes, which fill one v128.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vmlal_high_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlal_high_s8", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vmlal_high_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlal_high_s8", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
@@ -249,15 +249,15 @@ namespace On.Unity.Burst.Intrinsics {
                     // Same shape as vmlal_high_s8 one size up. The top 4 of 8 sixteen-bit lanes
                     // widen into 4 thirty-two-bit lanes.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vmlal_high_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlal_high_s16", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vmlal_high_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlal_high_s16", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
@@ -269,15 +269,15 @@ namespace On.Unity.Burst.Intrinsics {
                     // The top 2 of 4 thirty-two-bit lanes widen into 2 sixty-four-bit lanes. That
                     // is still one v128 for the accumulator.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vmlal_high_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlal_high_s32", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vmlal_high_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlal_high_s32", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
@@ -289,15 +289,15 @@ namespace On.Unity.Burst.Intrinsics {
                     // The parameter list matches vmlal_high_s8 exactly, so the name string alone
                     // decides whether the signed or the unsigned routine is hooked.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vmlal_high_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlal_high_u8", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vmlal_high_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlal_high_u8", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
@@ -309,15 +309,15 @@ namespace On.Unity.Burst.Intrinsics {
                     // Unsigned counterpart of vmlal_high_s16, with an identical parameter list.
                     // Only the name separates them.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vmlal_high_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlal_high_u16", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vmlal_high_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlal_high_u16", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
@@ -329,15 +329,15 @@ namespace On.Unity.Burst.Intrinsics {
                     // Unsigned counterpart of vmlal_high_s32, with an identical parameter list.
                     // Only the name separates them.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vmlal_high_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlal_high_u32", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vmlal_high_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlal_high_u32", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
@@ -349,15 +349,15 @@ namespace On.Unity.Burst.Intrinsics {
                     // Subtracting counterpart of vmla_f64. Its (v64, v64, v64) list is identical
                     // to vmla_f64, so only the name string keeps the hooks apart.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vmls_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmls_f64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v64),
-                                typeof(v64),
-                                typeof(v64)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vmls_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmls_f64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v64),
-                                typeof(v64),
-                                typeof(v64)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64),
+                                typeof(global::Unity.Burst.Intrinsics.v64)}, null), value);
                 }
             }
             
@@ -368,15 +368,15 @@ namespace On.Unity.Burst.Intrinsics {
                 add {
                     // Subtracting counterpart of vmlaq_f64, with an identical v128 list.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vmlsq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlsq_f64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vmlsq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlsq_f64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
@@ -388,15 +388,15 @@ namespace On.Unity.Burst.Intrinsics {
                     // Subtracting counterpart of vmlal_high_s8 with the same (v128, v128, v128)
                     // list. The name string is the only difference between the two lookups.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vmlsl_high_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlsl_high_s8", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vmlsl_high_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlsl_high_s8", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
@@ -408,15 +408,15 @@ namespace On.Unity.Burst.Intrinsics {
                     // Same widening as vmlal_high_s16, with the product subtracted from the
                     // accumulator rather than added.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vmlsl_high_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlsl_high_s16", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vmlsl_high_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlsl_high_s16", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
@@ -428,15 +428,15 @@ namespace On.Unity.Burst.Intrinsics {
                     // Same widening as vmlal_high_s32, with the product subtracted from the
                     // accumulator.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vmlsl_high_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlsl_high_s32", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vmlsl_high_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlsl_high_s32", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
@@ -448,15 +448,15 @@ namespace On.Unity.Burst.Intrinsics {
                     // Unsigned counterpart of vmlsl_high_s8. The parameter list is the same, so a
                     // wrong name here silently targets a different routine or none.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vmlsl_high_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlsl_high_u8", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vmlsl_high_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlsl_high_u8", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
@@ -467,15 +467,15 @@ namespace On.Unity.Burst.Intrinsics {
                 add {
                     // Unsigned counterpart of vmlsl_high_s16, with an identical parameter list.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_vmlsl_high_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlsl_high_u16", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_vmlsl_high_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vmlsl_high_u16", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
-                                typeof(v128),
-                                typeof(v128),
-                                typeof(v128)}, null), value);
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128),
+                                typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
         }

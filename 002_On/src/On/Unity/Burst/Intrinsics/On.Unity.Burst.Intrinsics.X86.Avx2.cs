@@ -24,11 +24,11 @@ namespace On.Unity.Burst.Intrinsics
                 // The explicit Type array picks out one overload by exact parameter types.
                 // GetMethod returns null when no static method with this name has exactly these
                 // types. The lookup runs again on every add and remove because nothing is cached.
-                add { HookEndpointManager.Add<hook_mm256_movemask_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_movemask_epi8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256) }, null), value); }
+                add { HookEndpointManager.Add<hook_mm256_movemask_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_movemask_epi8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
                 // Removal undoes an earlier add only when it resolves the same method and passes
                 // the same delegate instance. A new lambda with the same body is a different
                 // instance and will not detach the first one.
-                remove { HookEndpointManager.Remove<hook_mm256_movemask_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_movemask_epi8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_mm256_movemask_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_movemask_epi8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
             }
 
             /// <summary>
@@ -37,14 +37,14 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_mm256_extract_epi8 mm256_extract_epi8
             {
-                add { HookEndpointManager.Add<hook_mm256_extract_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_extract_epi8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(int) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_mm256_extract_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_extract_epi8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(int) }, null), value); }
+                add { HookEndpointManager.Add<hook_mm256_extract_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_extract_epi8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(int) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_mm256_extract_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_extract_epi8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(int) }, null), value); }
             }
 
             public static event hook_mm256_extract_epi16 mm256_extract_epi16
             {
-                add { HookEndpointManager.Add<hook_mm256_extract_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_extract_epi16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(int) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_mm256_extract_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_extract_epi16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(int) }, null), value); }
+                add { HookEndpointManager.Add<hook_mm256_extract_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_extract_epi16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(int) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_mm256_extract_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_extract_epi16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(int) }, null), value); }
             }
 
             /// <summary>
@@ -54,20 +54,20 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_mm256_cvtsd_f64 mm256_cvtsd_f64
             {
-                add { HookEndpointManager.Add<hook_mm256_cvtsd_f64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtsd_f64", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_mm256_cvtsd_f64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtsd_f64", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256) }, null), value); }
+                add { HookEndpointManager.Add<hook_mm256_cvtsd_f64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtsd_f64", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_mm256_cvtsd_f64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtsd_f64", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
             }
 
             public static event hook_mm256_cvtsi256_si32 mm256_cvtsi256_si32
             {
-                add { HookEndpointManager.Add<hook_mm256_cvtsi256_si32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtsi256_si32", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_mm256_cvtsi256_si32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtsi256_si32", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256) }, null), value); }
+                add { HookEndpointManager.Add<hook_mm256_cvtsi256_si32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtsi256_si32", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_mm256_cvtsi256_si32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtsi256_si32", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
             }
 
             public static event hook_mm256_cvtsi256_si64 mm256_cvtsi256_si64
             {
-                add { HookEndpointManager.Add<hook_mm256_cvtsi256_si64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtsi256_si64", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_mm256_cvtsi256_si64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtsi256_si64", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256) }, null), value); }
+                add { HookEndpointManager.Add<hook_mm256_cvtsi256_si64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtsi256_si64", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_mm256_cvtsi256_si64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cvtsi256_si64", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
             }
 
             /// <summary>
@@ -76,23 +76,23 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_mm256_cmpeq_epi8 mm256_cmpeq_epi8
             {
-                add { HookEndpointManager.Add<hook_mm256_cmpeq_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpeq_epi8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_mm256_cmpeq_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpeq_epi8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
+                add { HookEndpointManager.Add<hook_mm256_cmpeq_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpeq_epi8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_mm256_cmpeq_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpeq_epi8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
             }
             public static event hook_mm256_cmpeq_epi16 mm256_cmpeq_epi16
             {
-                add { HookEndpointManager.Add<hook_mm256_cmpeq_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpeq_epi16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_mm256_cmpeq_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpeq_epi16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
+                add { HookEndpointManager.Add<hook_mm256_cmpeq_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpeq_epi16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_mm256_cmpeq_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpeq_epi16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
             }
             public static event hook_mm256_cmpeq_epi32 mm256_cmpeq_epi32
             {
-                add { HookEndpointManager.Add<hook_mm256_cmpeq_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpeq_epi32", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_mm256_cmpeq_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpeq_epi32", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
+                add { HookEndpointManager.Add<hook_mm256_cmpeq_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpeq_epi32", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_mm256_cmpeq_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpeq_epi32", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
             }
             public static event hook_mm256_cmpeq_epi64 mm256_cmpeq_epi64
             {
-                add { HookEndpointManager.Add<hook_mm256_cmpeq_epi64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpeq_epi64", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_mm256_cmpeq_epi64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpeq_epi64", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
+                add { HookEndpointManager.Add<hook_mm256_cmpeq_epi64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpeq_epi64", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_mm256_cmpeq_epi64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpeq_epi64", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
             }
 
             /// <summary>
@@ -101,23 +101,23 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_mm256_cmpgt_epi8 mm256_cmpgt_epi8
             {
-                add { HookEndpointManager.Add<hook_mm256_cmpgt_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpgt_epi8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_mm256_cmpgt_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpgt_epi8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
+                add { HookEndpointManager.Add<hook_mm256_cmpgt_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpgt_epi8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_mm256_cmpgt_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpgt_epi8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
             }
             public static event hook_mm256_cmpgt_epi16 mm256_cmpgt_epi16
             {
-                add { HookEndpointManager.Add<hook_mm256_cmpgt_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpgt_epi16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_mm256_cmpgt_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpgt_epi16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
+                add { HookEndpointManager.Add<hook_mm256_cmpgt_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpgt_epi16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_mm256_cmpgt_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpgt_epi16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
             }
             public static event hook_mm256_cmpgt_epi32 mm256_cmpgt_epi32
             {
-                add { HookEndpointManager.Add<hook_mm256_cmpgt_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpgt_epi32", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_mm256_cmpgt_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpgt_epi32", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
+                add { HookEndpointManager.Add<hook_mm256_cmpgt_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpgt_epi32", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_mm256_cmpgt_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpgt_epi32", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
             }
             public static event hook_mm256_cmpgt_epi64 mm256_cmpgt_epi64
             {
-                add { HookEndpointManager.Add<hook_mm256_cmpgt_epi64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpgt_epi64", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_mm256_cmpgt_epi64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpgt_epi64", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
+                add { HookEndpointManager.Add<hook_mm256_cmpgt_epi64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpgt_epi64", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_mm256_cmpgt_epi64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_cmpgt_epi64", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
             }
 
             /// <summary>
@@ -128,18 +128,18 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_mm256_max_epi8 mm256_max_epi8
             {
-                add { HookEndpointManager.Add<hook_mm256_max_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epi8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_mm256_max_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epi8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
+                add { HookEndpointManager.Add<hook_mm256_max_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epi8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_mm256_max_epi8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epi8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
             }
             public static event hook_mm256_max_epi16 mm256_max_epi16
             {
-                add { HookEndpointManager.Add<hook_mm256_max_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epi16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_mm256_max_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epi16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
+                add { HookEndpointManager.Add<hook_mm256_max_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epi16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_mm256_max_epi16>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epi16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
             }
             public static event hook_mm256_max_epi32 mm256_max_epi32
             {
-                add { HookEndpointManager.Add<hook_mm256_max_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epi32", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_mm256_max_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epi32", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
+                add { HookEndpointManager.Add<hook_mm256_max_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epi32", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_mm256_max_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epi32", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
             }
             /// <summary>
             /// Unsigned variants start here. A hook on mm256_max_epu8 does not also catch
@@ -147,18 +147,18 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_mm256_max_epu8 mm256_max_epu8
             {
-                add { HookEndpointManager.Add<hook_mm256_max_epu8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epu8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_mm256_max_epu8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epu8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
+                add { HookEndpointManager.Add<hook_mm256_max_epu8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epu8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_mm256_max_epu8>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epu8", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
             }
             public static event hook_mm256_max_epu16 mm256_max_epu16
             {
-                add { HookEndpointManager.Add<hook_mm256_max_epu16>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epu16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_mm256_max_epu16>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epu16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
+                add { HookEndpointManager.Add<hook_mm256_max_epu16>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epu16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_mm256_max_epu16>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epu16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
             }
             public static event hook_mm256_max_epu32 mm256_max_epu32
             {
-                add { HookEndpointManager.Add<hook_mm256_max_epu32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epu32", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_mm256_max_epu32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epu32", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(v256), typeof(v256) }, null), value); }
+                add { HookEndpointManager.Add<hook_mm256_max_epu32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epu32", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_mm256_max_epu32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mm256_max_epu32", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value); }
             }
         }
     }

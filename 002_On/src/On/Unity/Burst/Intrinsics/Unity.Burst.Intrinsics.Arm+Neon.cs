@@ -42,17 +42,17 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_vrshr_n_u64 vrshr_n_u64
             {
-                add { HookEndpointManager.Add<hook_vrshr_n_u64>(ResolveTarget("vrshr_n_u64", typeof(v64), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vrshr_n_u64>(ResolveTarget("vrshr_n_u64", typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
                 // Removal resolves the target again instead of reusing the one found on add. The
                 // two calls pair up only while the name and signature written in both accessors
                 // stay identical.
-                remove { HookEndpointManager.Remove<hook_vrshr_n_u64>(ResolveTarget("vrshr_n_u64", typeof(v64), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vrshr_n_u64>(ResolveTarget("vrshr_n_u64", typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
             }
 
             public static event hook_vrshrq_n_u64 vrshrq_n_u64
             {
-                add { HookEndpointManager.Add<hook_vrshrq_n_u64>(ResolveTarget("vrshrq_n_u64", typeof(v128), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vrshrq_n_u64>(ResolveTarget("vrshrq_n_u64", typeof(v128), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vrshrq_n_u64>(ResolveTarget("vrshrq_n_u64", typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vrshrq_n_u64>(ResolveTarget("vrshrq_n_u64", typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
             }
 
             /// <summary>
@@ -62,98 +62,98 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_vsra_n_s8 vsra_n_s8
             {
-                add { HookEndpointManager.Add<hook_vsra_n_s8>(ResolveTarget("vsra_n_s8", typeof(v64), typeof(v64), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vsra_n_s8>(ResolveTarget("vsra_n_s8", typeof(v64), typeof(v64), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vsra_n_s8>(ResolveTarget("vsra_n_s8", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vsra_n_s8>(ResolveTarget("vsra_n_s8", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
             }
 
             public static event hook_vsraq_n_s8 vsraq_n_s8
             {
-                add { HookEndpointManager.Add<hook_vsraq_n_s8>(ResolveTarget("vsraq_n_s8", typeof(v128), typeof(v128), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vsraq_n_s8>(ResolveTarget("vsraq_n_s8", typeof(v128), typeof(v128), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vsraq_n_s8>(ResolveTarget("vsraq_n_s8", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vsraq_n_s8>(ResolveTarget("vsraq_n_s8", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
             }
 
             public static event hook_vsra_n_s16 vsra_n_s16
             {
-                add { HookEndpointManager.Add<hook_vsra_n_s16>(ResolveTarget("vsra_n_s16", typeof(v64), typeof(v64), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vsra_n_s16>(ResolveTarget("vsra_n_s16", typeof(v64), typeof(v64), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vsra_n_s16>(ResolveTarget("vsra_n_s16", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vsra_n_s16>(ResolveTarget("vsra_n_s16", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
             }
 
             public static event hook_vsraq_n_s16 vsraq_n_s16
             {
-                add { HookEndpointManager.Add<hook_vsraq_n_s16>(ResolveTarget("vsraq_n_s16", typeof(v128), typeof(v128), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vsraq_n_s16>(ResolveTarget("vsraq_n_s16", typeof(v128), typeof(v128), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vsraq_n_s16>(ResolveTarget("vsraq_n_s16", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vsraq_n_s16>(ResolveTarget("vsraq_n_s16", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
             }
 
             public static event hook_vsra_n_s32 vsra_n_s32
             {
-                add { HookEndpointManager.Add<hook_vsra_n_s32>(ResolveTarget("vsra_n_s32", typeof(v64), typeof(v64), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vsra_n_s32>(ResolveTarget("vsra_n_s32", typeof(v64), typeof(v64), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vsra_n_s32>(ResolveTarget("vsra_n_s32", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vsra_n_s32>(ResolveTarget("vsra_n_s32", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
             }
 
             public static event hook_vsraq_n_s32 vsraq_n_s32
             {
-                add { HookEndpointManager.Add<hook_vsraq_n_s32>(ResolveTarget("vsraq_n_s32", typeof(v128), typeof(v128), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vsraq_n_s32>(ResolveTarget("vsraq_n_s32", typeof(v128), typeof(v128), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vsraq_n_s32>(ResolveTarget("vsraq_n_s32", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vsraq_n_s32>(ResolveTarget("vsraq_n_s32", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
             }
 
             public static event hook_vsra_n_s64 vsra_n_s64
             {
-                add { HookEndpointManager.Add<hook_vsra_n_s64>(ResolveTarget("vsra_n_s64", typeof(v64), typeof(v64), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vsra_n_s64>(ResolveTarget("vsra_n_s64", typeof(v64), typeof(v64), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vsra_n_s64>(ResolveTarget("vsra_n_s64", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vsra_n_s64>(ResolveTarget("vsra_n_s64", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
             }
 
             public static event hook_vsraq_n_s64 vsraq_n_s64
             {
-                add { HookEndpointManager.Add<hook_vsraq_n_s64>(ResolveTarget("vsraq_n_s64", typeof(v128), typeof(v128), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vsraq_n_s64>(ResolveTarget("vsraq_n_s64", typeof(v128), typeof(v128), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vsraq_n_s64>(ResolveTarget("vsraq_n_s64", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vsraq_n_s64>(ResolveTarget("vsraq_n_s64", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
             }
 
             public static event hook_vsra_n_u8 vsra_n_u8
             {
-                add { HookEndpointManager.Add<hook_vsra_n_u8>(ResolveTarget("vsra_n_u8", typeof(v64), typeof(v64), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vsra_n_u8>(ResolveTarget("vsra_n_u8", typeof(v64), typeof(v64), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vsra_n_u8>(ResolveTarget("vsra_n_u8", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vsra_n_u8>(ResolveTarget("vsra_n_u8", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
             }
 
             public static event hook_vsraq_n_u8 vsraq_n_u8
             {
-                add { HookEndpointManager.Add<hook_vsraq_n_u8>(ResolveTarget("vsraq_n_u8", typeof(v128), typeof(v128), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vsraq_n_u8>(ResolveTarget("vsraq_n_u8", typeof(v128), typeof(v128), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vsraq_n_u8>(ResolveTarget("vsraq_n_u8", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vsraq_n_u8>(ResolveTarget("vsraq_n_u8", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
             }
 
             public static event hook_vsra_n_u16 vsra_n_u16
             {
-                add { HookEndpointManager.Add<hook_vsra_n_u16>(ResolveTarget("vsra_n_u16", typeof(v64), typeof(v64), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vsra_n_u16>(ResolveTarget("vsra_n_u16", typeof(v64), typeof(v64), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vsra_n_u16>(ResolveTarget("vsra_n_u16", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vsra_n_u16>(ResolveTarget("vsra_n_u16", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
             }
 
             public static event hook_vsraq_n_u16 vsraq_n_u16
             {
-                add { HookEndpointManager.Add<hook_vsraq_n_u16>(ResolveTarget("vsraq_n_u16", typeof(v128), typeof(v128), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vsraq_n_u16>(ResolveTarget("vsraq_n_u16", typeof(v128), typeof(v128), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vsraq_n_u16>(ResolveTarget("vsraq_n_u16", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vsraq_n_u16>(ResolveTarget("vsraq_n_u16", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
             }
 
             public static event hook_vsra_n_u32 vsra_n_u32
             {
-                add { HookEndpointManager.Add<hook_vsra_n_u32>(ResolveTarget("vsra_n_u32", typeof(v64), typeof(v64), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vsra_n_u32>(ResolveTarget("vsra_n_u32", typeof(v64), typeof(v64), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vsra_n_u32>(ResolveTarget("vsra_n_u32", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vsra_n_u32>(ResolveTarget("vsra_n_u32", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
             }
 
             public static event hook_vsraq_n_u32 vsraq_n_u32
             {
-                add { HookEndpointManager.Add<hook_vsraq_n_u32>(ResolveTarget("vsraq_n_u32", typeof(v128), typeof(v128), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vsraq_n_u32>(ResolveTarget("vsraq_n_u32", typeof(v128), typeof(v128), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vsraq_n_u32>(ResolveTarget("vsraq_n_u32", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vsraq_n_u32>(ResolveTarget("vsraq_n_u32", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
             }
 
             public static event hook_vsra_n_u64 vsra_n_u64
             {
-                add { HookEndpointManager.Add<hook_vsra_n_u64>(ResolveTarget("vsra_n_u64", typeof(v64), typeof(v64), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vsra_n_u64>(ResolveTarget("vsra_n_u64", typeof(v64), typeof(v64), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vsra_n_u64>(ResolveTarget("vsra_n_u64", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vsra_n_u64>(ResolveTarget("vsra_n_u64", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
             }
 
             public static event hook_vsraq_n_u64 vsraq_n_u64
             {
-                add { HookEndpointManager.Add<hook_vsraq_n_u64>(ResolveTarget("vsraq_n_u64", typeof(v128), typeof(v128), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vsraq_n_u64>(ResolveTarget("vsraq_n_u64", typeof(v128), typeof(v128), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vsraq_n_u64>(ResolveTarget("vsraq_n_u64", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vsraq_n_u64>(ResolveTarget("vsraq_n_u64", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
             }
 
             /// <summary>
@@ -162,38 +162,38 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_vrsra_n_s8 vrsra_n_s8
             {
-                add { HookEndpointManager.Add<hook_vrsra_n_s8>(ResolveTarget("vrsra_n_s8", typeof(v64), typeof(v64), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vrsra_n_s8>(ResolveTarget("vrsra_n_s8", typeof(v64), typeof(v64), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vrsra_n_s8>(ResolveTarget("vrsra_n_s8", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vrsra_n_s8>(ResolveTarget("vrsra_n_s8", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
             }
 
             public static event hook_vrsraq_n_s8 vrsraq_n_s8
             {
-                add { HookEndpointManager.Add<hook_vrsraq_n_s8>(ResolveTarget("vrsraq_n_s8", typeof(v128), typeof(v128), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vrsraq_n_s8>(ResolveTarget("vrsraq_n_s8", typeof(v128), typeof(v128), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vrsraq_n_s8>(ResolveTarget("vrsraq_n_s8", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vrsraq_n_s8>(ResolveTarget("vrsraq_n_s8", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
             }
 
             public static event hook_vrsra_n_s16 vrsra_n_s16
             {
-                add { HookEndpointManager.Add<hook_vrsra_n_s16>(ResolveTarget("vrsra_n_s16", typeof(v64), typeof(v64), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vrsra_n_s16>(ResolveTarget("vrsra_n_s16", typeof(v64), typeof(v64), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vrsra_n_s16>(ResolveTarget("vrsra_n_s16", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vrsra_n_s16>(ResolveTarget("vrsra_n_s16", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
             }
 
             public static event hook_vrsraq_n_s16 vrsraq_n_s16
             {
-                add { HookEndpointManager.Add<hook_vrsraq_n_s16>(ResolveTarget("vrsraq_n_s16", typeof(v128), typeof(v128), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vrsraq_n_s16>(ResolveTarget("vrsraq_n_s16", typeof(v128), typeof(v128), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vrsraq_n_s16>(ResolveTarget("vrsraq_n_s16", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vrsraq_n_s16>(ResolveTarget("vrsraq_n_s16", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
             }
 
             public static event hook_vrsra_n_s32 vrsra_n_s32
             {
-                add { HookEndpointManager.Add<hook_vrsra_n_s32>(ResolveTarget("vrsra_n_s32", typeof(v64), typeof(v64), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vrsra_n_s32>(ResolveTarget("vrsra_n_s32", typeof(v64), typeof(v64), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vrsra_n_s32>(ResolveTarget("vrsra_n_s32", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vrsra_n_s32>(ResolveTarget("vrsra_n_s32", typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64), typeof(int)), value); }
             }
 
             public static event hook_vrsraq_n_s32 vrsraq_n_s32
             {
-                add { HookEndpointManager.Add<hook_vrsraq_n_s32>(ResolveTarget("vrsraq_n_s32", typeof(v128), typeof(v128), typeof(int)), value); }
-                remove { HookEndpointManager.Remove<hook_vrsraq_n_s32>(ResolveTarget("vrsraq_n_s32", typeof(v128), typeof(v128), typeof(int)), value); }
+                add { HookEndpointManager.Add<hook_vrsraq_n_s32>(ResolveTarget("vrsraq_n_s32", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
+                remove { HookEndpointManager.Remove<hook_vrsraq_n_s32>(ResolveTarget("vrsraq_n_s32", typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)), value); }
             }
         }
     }

@@ -37,13 +37,13 @@ namespace On.Unity.Burst.Intrinsics
                 // shows up at subscribe time, never at compile time. The generic argument
                 // hook_vtrn1q_s8 has to describe that same signature. The lookup runs again on
                 // every add and remove; nothing is cached between calls.
-                add { HookEndpointManager.Add<hook_vtrn1q_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn1q_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
                 // Keep the name string, the binding flags and the Type array identical to the add
                 // accessor above. If they drift apart, remove resolves a different method, or
                 // none, and the hook attached by add is not the one being detached. Callers must
                 // pass the same delegate instance they subscribed with for the removal to refer to
                 // that hook.
-                remove { HookEndpointManager.Remove<hook_vtrn1q_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn1q_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
             }
 
             /// <summary>
@@ -53,26 +53,26 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_vtrn1_s16 vtrn1_s16
             {
-                add { HookEndpointManager.Add<hook_vtrn1_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn1_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn1_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn1_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
             }
 
             public static event hook_vtrn1q_s16 vtrn1q_s16
             {
-                add { HookEndpointManager.Add<hook_vtrn1q_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn1q_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn1q_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn1q_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
             }
 
             public static event hook_vtrn1_s32 vtrn1_s32
             {
-                add { HookEndpointManager.Add<hook_vtrn1_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn1_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn1_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn1_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
             }
 
             public static event hook_vtrn1q_s32 vtrn1q_s32
             {
-                add { HookEndpointManager.Add<hook_vtrn1q_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn1q_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn1q_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn1q_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
             }
 
             /// <summary>
@@ -82,50 +82,50 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_vtrn1q_s64 vtrn1q_s64
             {
-                add { HookEndpointManager.Add<hook_vtrn1q_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn1q_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn1q_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn1q_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
             }
 
             public static event hook_vtrn1_u8 vtrn1_u8
             {
-                add { HookEndpointManager.Add<hook_vtrn1_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn1_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn1_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn1_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
             }
 
             public static event hook_vtrn1q_u8 vtrn1q_u8
             {
-                add { HookEndpointManager.Add<hook_vtrn1q_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn1q_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn1q_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn1q_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
             }
 
             public static event hook_vtrn1_u16 vtrn1_u16
             {
-                add { HookEndpointManager.Add<hook_vtrn1_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn1_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn1_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn1_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
             }
 
             public static event hook_vtrn1q_u16 vtrn1q_u16
             {
-                add { HookEndpointManager.Add<hook_vtrn1q_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn1q_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn1q_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn1q_u16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_u16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
             }
 
             public static event hook_vtrn1_u32 vtrn1_u32
             {
-                add { HookEndpointManager.Add<hook_vtrn1_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn1_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn1_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn1_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
             }
 
             public static event hook_vtrn1q_u32 vtrn1q_u32
             {
-                add { HookEndpointManager.Add<hook_vtrn1q_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn1q_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn1q_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn1q_u32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_u32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
             }
 
             public static event hook_vtrn1q_u64 vtrn1q_u64
             {
-                add { HookEndpointManager.Add<hook_vtrn1q_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn1q_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn1q_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn1q_u64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_u64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
             }
 
             /// <summary>
@@ -135,20 +135,20 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_vtrn1_f32 vtrn1_f32
             {
-                add { HookEndpointManager.Add<hook_vtrn1_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn1_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn1_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn1_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
             }
 
             public static event hook_vtrn1q_f32 vtrn1q_f32
             {
-                add { HookEndpointManager.Add<hook_vtrn1q_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn1q_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn1q_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn1q_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_f32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
             }
 
             public static event hook_vtrn1q_f64 vtrn1q_f64
             {
-                add { HookEndpointManager.Add<hook_vtrn1q_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn1q_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn1q_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn1q_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn1q_f64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
             }
 
             /// <summary>
@@ -158,50 +158,50 @@ namespace On.Unity.Burst.Intrinsics
             /// </summary>
             public static event hook_vtrn2_s8 vtrn2_s8
             {
-                add { HookEndpointManager.Add<hook_vtrn2_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn2_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn2_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn2_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
             }
 
             public static event hook_vtrn2q_s8 vtrn2q_s8
             {
-                add { HookEndpointManager.Add<hook_vtrn2q_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2q_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn2q_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2q_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn2q_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2q_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn2q_s8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2q_s8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
             }
 
             public static event hook_vtrn2_s16 vtrn2_s16
             {
-                add { HookEndpointManager.Add<hook_vtrn2_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn2_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn2_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn2_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
             }
 
             public static event hook_vtrn2q_s16 vtrn2q_s16
             {
-                add { HookEndpointManager.Add<hook_vtrn2q_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2q_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn2q_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2q_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn2q_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2q_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn2q_s16>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2q_s16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
             }
 
             public static event hook_vtrn2_s32 vtrn2_s32
             {
-                add { HookEndpointManager.Add<hook_vtrn2_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn2_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn2_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn2_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
             }
 
             public static event hook_vtrn2q_s32 vtrn2q_s32
             {
-                add { HookEndpointManager.Add<hook_vtrn2q_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2q_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn2q_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2q_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn2q_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2q_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn2q_s32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2q_s32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
             }
 
             public static event hook_vtrn2q_s64 vtrn2q_s64
             {
-                add { HookEndpointManager.Add<hook_vtrn2q_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2q_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn2q_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2q_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn2q_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2q_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn2q_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2q_s64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value); }
             }
 
             public static event hook_vtrn2_u8 vtrn2_u8
             {
-                add { HookEndpointManager.Add<hook_vtrn2_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
-                remove { HookEndpointManager.Remove<hook_vtrn2_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v64), typeof(v64) }, null), value); }
+                add { HookEndpointManager.Add<hook_vtrn2_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
+                remove { HookEndpointManager.Remove<hook_vtrn2_u8>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vtrn2_u8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value); }
             }
         }
     }

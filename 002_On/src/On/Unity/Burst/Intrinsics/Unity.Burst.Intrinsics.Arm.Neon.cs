@@ -18,96 +18,96 @@ public static partial class Arm
         public delegate void hook_ctor(orig_ctor orig, global::Unity.Burst.Intrinsics.Arm.Neon self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v64 hook_vabd_s16(orig_vabd_s16 orig, v64 a0, v64 a1);
+        public delegate global::Unity.Burst.Intrinsics.v64 hook_vabd_s16(orig_vabd_s16 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v64 hook_vabd_s32(orig_vabd_s32 orig, v64 a0, v64 a1);
+        public delegate global::Unity.Burst.Intrinsics.v64 hook_vabd_s32(orig_vabd_s32 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v64 hook_vabd_f32(orig_vabd_f32 orig, v64 a0, v64 a1);
+        public delegate global::Unity.Burst.Intrinsics.v64 hook_vabd_f32(orig_vabd_f32 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v64 hook_vabd_f64(orig_vabd_f64 orig, v64 a0, v64 a1);
+        public delegate global::Unity.Burst.Intrinsics.v64 hook_vabd_f64(orig_vabd_f64 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1);
 
         /// <summary>
         /// The accumulating forms take three operands, and a0 comes first. Passing the arguments to
         /// orig in any other order changes which operand is the accumulator.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v64 hook_vaba_u8(orig_vaba_u8 orig, v64 a0, v64 a1, v64 a2);
+        public delegate global::Unity.Burst.Intrinsics.v64 hook_vaba_u8(orig_vaba_u8 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, global::Unity.Burst.Intrinsics.v64 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v64 hook_vaba_u16(orig_vaba_u16 orig, v64 a0, v64 a1, v64 a2);
+        public delegate global::Unity.Burst.Intrinsics.v64 hook_vaba_u16(orig_vaba_u16 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, global::Unity.Burst.Intrinsics.v64 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v64 hook_vaba_u32(orig_vaba_u32 orig, v64 a0, v64 a1, v64 a2);
+        public delegate global::Unity.Burst.Intrinsics.v64 hook_vaba_u32(orig_vaba_u32 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, global::Unity.Burst.Intrinsics.v64 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v64 hook_vaba_s8(orig_vaba_s8 orig, v64 a0, v64 a1, v64 a2);
+        public delegate global::Unity.Burst.Intrinsics.v64 hook_vaba_s8(orig_vaba_s8 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, global::Unity.Burst.Intrinsics.v64 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v64 hook_vaba_s16(orig_vaba_s16 orig, v64 a0, v64 a1, v64 a2);
+        public delegate global::Unity.Burst.Intrinsics.v64 hook_vaba_s16(orig_vaba_s16 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, global::Unity.Burst.Intrinsics.v64 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v64 hook_vaba_s32(orig_vaba_s32 orig, v64 a0, v64 a1, v64 a2);
+        public delegate global::Unity.Burst.Intrinsics.v64 hook_vaba_s32(orig_vaba_s32 orig, global::Unity.Burst.Intrinsics.v64 a0, global::Unity.Burst.Intrinsics.v64 a1, global::Unity.Burst.Intrinsics.v64 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v128 hook_vabaq_u8(orig_vabaq_u8 orig, v128 a0, v128 a1, v128 a2);
+        public delegate global::Unity.Burst.Intrinsics.v128 hook_vabaq_u8(orig_vabaq_u8 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v128 hook_vabaq_u16(orig_vabaq_u16 orig, v128 a0, v128 a1, v128 a2);
+        public delegate global::Unity.Burst.Intrinsics.v128 hook_vabaq_u16(orig_vabaq_u16 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v128 hook_vabaq_u32(orig_vabaq_u32 orig, v128 a0, v128 a1, v128 a2);
+        public delegate global::Unity.Burst.Intrinsics.v128 hook_vabaq_u32(orig_vabaq_u32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v128 hook_vabaq_s8(orig_vabaq_s8 orig, v128 a0, v128 a1, v128 a2);
+        public delegate global::Unity.Burst.Intrinsics.v128 hook_vabaq_s8(orig_vabaq_s8 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v128 hook_vabaq_s16(orig_vabaq_s16 orig, v128 a0, v128 a1, v128 a2);
+        public delegate global::Unity.Burst.Intrinsics.v128 hook_vabaq_s16(orig_vabaq_s16 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v128 hook_vabaq_s32(orig_vabaq_s32 orig, v128 a0, v128 a1, v128 a2);
+        public delegate global::Unity.Burst.Intrinsics.v128 hook_vabaq_s32(orig_vabaq_s32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v128 hook_vabal_high_u8(orig_vabal_high_u8 orig, v128 a0, v128 a1, v128 a2);
+        public delegate global::Unity.Burst.Intrinsics.v128 hook_vabal_high_u8(orig_vabal_high_u8 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v128 hook_vabal_high_u16(orig_vabal_high_u16 orig, v128 a0, v128 a1, v128 a2);
+        public delegate global::Unity.Burst.Intrinsics.v128 hook_vabal_high_u16(orig_vabal_high_u16 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v128 hook_vabal_high_u32(orig_vabal_high_u32 orig, v128 a0, v128 a1, v128 a2);
+        public delegate global::Unity.Burst.Intrinsics.v128 hook_vabal_high_u32(orig_vabal_high_u32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v128 hook_vabal_high_s8(orig_vabal_high_s8 orig, v128 a0, v128 a1, v128 a2);
+        public delegate global::Unity.Burst.Intrinsics.v128 hook_vabal_high_s8(orig_vabal_high_s8 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v128 hook_vabal_high_s16(orig_vabal_high_s16 orig, v128 a0, v128 a1, v128 a2);
+        public delegate global::Unity.Burst.Intrinsics.v128 hook_vabal_high_s16(orig_vabal_high_s16 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v128 hook_vabal_high_s32(orig_vabal_high_s32 orig, v128 a0, v128 a1, v128 a2);
+        public delegate global::Unity.Burst.Intrinsics.v128 hook_vabal_high_s32(orig_vabal_high_s32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v128 a1, global::Unity.Burst.Intrinsics.v128 a2);
 
         /// <summary>
         /// The mixed signature is deliberate: a0 is a v128 while a1 and a2 are v64. Swapping those
         /// types would stop this hook matching its routine.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v128 hook_vabal_u8(orig_vabal_u8 orig, v128 a0, v64 a1, v64 a2);
+        public delegate global::Unity.Burst.Intrinsics.v128 hook_vabal_u8(orig_vabal_u8 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v64 a1, global::Unity.Burst.Intrinsics.v64 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v128 hook_vabal_u16(orig_vabal_u16 orig, v128 a0, v64 a1, v64 a2);
+        public delegate global::Unity.Burst.Intrinsics.v128 hook_vabal_u16(orig_vabal_u16 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v64 a1, global::Unity.Burst.Intrinsics.v64 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v128 hook_vabal_u32(orig_vabal_u32 orig, v128 a0, v64 a1, v64 a2);
+        public delegate global::Unity.Burst.Intrinsics.v128 hook_vabal_u32(orig_vabal_u32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v64 a1, global::Unity.Burst.Intrinsics.v64 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v128 hook_vabal_s8(orig_vabal_s8 orig, v128 a0, v64 a1, v64 a2);
+        public delegate global::Unity.Burst.Intrinsics.v128 hook_vabal_s8(orig_vabal_s8 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v64 a1, global::Unity.Burst.Intrinsics.v64 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v128 hook_vabal_s16(orig_vabal_s16 orig, v128 a0, v64 a1, v64 a2);
+        public delegate global::Unity.Burst.Intrinsics.v128 hook_vabal_s16(orig_vabal_s16 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v64 a1, global::Unity.Burst.Intrinsics.v64 a2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate v128 hook_vabal_s32(orig_vabal_s32 orig, v128 a0, v64 a1, v64 a2);
+        public delegate global::Unity.Burst.Intrinsics.v128 hook_vabal_s32(orig_vabal_s32 orig, global::Unity.Burst.Intrinsics.v128 a0, global::Unity.Burst.Intrinsics.v64 a1, global::Unity.Burst.Intrinsics.v64 a2);
 
         /// <summary>
         /// The checksum hooks take a uint running value first and a data value second, and return

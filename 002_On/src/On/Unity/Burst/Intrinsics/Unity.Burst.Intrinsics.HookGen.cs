@@ -114,30 +114,30 @@ namespace On.Unity.Burst.Intrinsics {
 
             // hook_cvtph_ps
             public static event hook_cvtph_ps cvtph_ps {
-                add => HookEndpointManager.Add<hook_cvtph_ps>(typeof(global::Unity.Burst.Intrinsics.X86.F16C).GetMethod("cvtph_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_cvtph_ps>(typeof(global::Unity.Burst.Intrinsics.X86.F16C).GetMethod("cvtph_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_cvtph_ps>(typeof(global::Unity.Burst.Intrinsics.X86.F16C).GetMethod("cvtph_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_cvtph_ps>(typeof(global::Unity.Burst.Intrinsics.X86.F16C).GetMethod("cvtph_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
 
             // hook_cvtps_ph
             public static event hook_cvtps_ph cvtps_ph {
-                add => HookEndpointManager.Add<hook_cvtps_ph>(typeof(global::Unity.Burst.Intrinsics.X86.F16C).GetMethod("cvtps_ph", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), typeof(int) }, null), value);
-                remove => HookEndpointManager.Remove<hook_cvtps_ph>(typeof(global::Unity.Burst.Intrinsics.X86.F16C).GetMethod("cvtps_ph", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), typeof(int) }, null), value);
+                add => HookEndpointManager.Add<hook_cvtps_ph>(typeof(global::Unity.Burst.Intrinsics.X86.F16C).GetMethod("cvtps_ph", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
+                remove => HookEndpointManager.Remove<hook_cvtps_ph>(typeof(global::Unity.Burst.Intrinsics.X86.F16C).GetMethod("cvtps_ph", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
             }
 
             // hook_mm256_cvtph_ps
             public static event hook_mm256_cvtph_ps mm256_cvtph_ps {
                 // The 256-bit variant still takes a v128 input, because eight half-floats fit in
                 // 128 bits and widen to eight floats in a v256.
-                add => HookEndpointManager.Add<hook_mm256_cvtph_ps>(typeof(global::Unity.Burst.Intrinsics.X86.F16C).GetMethod("mm256_cvtph_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_mm256_cvtph_ps>(typeof(global::Unity.Burst.Intrinsics.X86.F16C).GetMethod("mm256_cvtph_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_mm256_cvtph_ps>(typeof(global::Unity.Burst.Intrinsics.X86.F16C).GetMethod("mm256_cvtph_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_mm256_cvtph_ps>(typeof(global::Unity.Burst.Intrinsics.X86.F16C).GetMethod("mm256_cvtph_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
 
             // hook_mm256_cvtps_ph
             public static event hook_mm256_cvtps_ph mm256_cvtps_ph {
                 // The reverse of mm256_cvtph_ps: a v256 of eight floats narrows into a v128 of
                 // halves. The Type array must list v256 first, not v128.
-                add => HookEndpointManager.Add<hook_mm256_cvtps_ph>(typeof(global::Unity.Burst.Intrinsics.X86.F16C).GetMethod("mm256_cvtps_ph", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(int) }, null), value);
-                remove => HookEndpointManager.Remove<hook_mm256_cvtps_ph>(typeof(global::Unity.Burst.Intrinsics.X86.F16C).GetMethod("mm256_cvtps_ph", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(int) }, null), value);
+                add => HookEndpointManager.Add<hook_mm256_cvtps_ph>(typeof(global::Unity.Burst.Intrinsics.X86.F16C).GetMethod("mm256_cvtps_ph", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(int) }, null), value);
+                remove => HookEndpointManager.Remove<hook_mm256_cvtps_ph>(typeof(global::Unity.Burst.Intrinsics.X86.F16C).GetMethod("mm256_cvtps_ph", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(int) }, null), value);
             }
         }
 
@@ -147,40 +147,40 @@ namespace On.Unity.Burst.Intrinsics {
             public static event hook_fmadd_pd fmadd_pd {
                 // Each Fma overload is found by its vector width. Mixing up v128 and v256 here
                 // would bind to the wrong overload or none.
-                add => HookEndpointManager.Add<hook_fmadd_pd>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("fmadd_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), typeof(v128), typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_fmadd_pd>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("fmadd_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), typeof(v128), typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_fmadd_pd>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("fmadd_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_fmadd_pd>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("fmadd_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
 
             // hook_mm256_fmadd_pd
             public static event hook_mm256_fmadd_pd mm256_fmadd_pd {
-                add => HookEndpointManager.Add<hook_mm256_fmadd_pd>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("mm256_fmadd_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(v256), typeof(v256) }, null), value);
-                remove => HookEndpointManager.Remove<hook_mm256_fmadd_pd>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("mm256_fmadd_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(v256), typeof(v256) }, null), value);
+                add => HookEndpointManager.Add<hook_mm256_fmadd_pd>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("mm256_fmadd_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value);
+                remove => HookEndpointManager.Remove<hook_mm256_fmadd_pd>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("mm256_fmadd_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value);
             }
 
             // hook_fmadd_ps
             public static event hook_fmadd_ps fmadd_ps {
-                add => HookEndpointManager.Add<hook_fmadd_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("fmadd_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), typeof(v128), typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_fmadd_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("fmadd_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), typeof(v128), typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_fmadd_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("fmadd_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_fmadd_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("fmadd_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
 
             // hook_mm256_fmadd_ps
             public static event hook_mm256_fmadd_ps mm256_fmadd_ps {
-                add => HookEndpointManager.Add<hook_mm256_fmadd_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("mm256_fmadd_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(v256), typeof(v256) }, null), value);
-                remove => HookEndpointManager.Remove<hook_mm256_fmadd_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("mm256_fmadd_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v256), typeof(v256), typeof(v256) }, null), value);
+                add => HookEndpointManager.Add<hook_mm256_fmadd_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("mm256_fmadd_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value);
+                remove => HookEndpointManager.Remove<hook_mm256_fmadd_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("mm256_fmadd_ps", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256), typeof(global::Unity.Burst.Intrinsics.v256) }, null), value);
             }
 
             // hook_fmadd_sd
             public static event hook_fmadd_sd fmadd_sd {
                 // The scalar forms compute only the lowest lane. The upper lanes of the result
                 // come from a, so a replacement should keep them.
-                add => HookEndpointManager.Add<hook_fmadd_sd>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("fmadd_sd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), typeof(v128), typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_fmadd_sd>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("fmadd_sd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), typeof(v128), typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_fmadd_sd>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("fmadd_sd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_fmadd_sd>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("fmadd_sd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
 
             // hook_fmadd_ss
             public static event hook_fmadd_ss fmadd_ss {
-                add => HookEndpointManager.Add<hook_fmadd_ss>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("fmadd_ss", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), typeof(v128), typeof(v128) }, null), value);
-                remove => HookEndpointManager.Remove<hook_fmadd_ss>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("fmadd_ss", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(v128), typeof(v128), typeof(v128) }, null), value);
+                add => HookEndpointManager.Add<hook_fmadd_ss>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("fmadd_ss", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
+                remove => HookEndpointManager.Remove<hook_fmadd_ss>(typeof(global::Unity.Burst.Intrinsics.X86.Fma).GetMethod("fmadd_ss", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
             }
         }
     }

@@ -26,7 +26,7 @@ namespace On.Unity.Burst.Intrinsics
                     // hook class itself. That class has events, not methods, with these names, so
                     // every lookup would come back empty.
                     HookEndpointManager.Add<hook_mulhi_epu16>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("mulhi_epu16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("mulhi_epu16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
                 // A handler that was never added, or a different delegate than the one given to
@@ -38,7 +38,7 @@ namespace On.Unity.Burst.Intrinsics
                     // removal is asked about a different method than the one the handler was added
                     // to.
                     HookEndpointManager.Remove<hook_mulhi_epu16>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("mulhi_epu16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("mulhi_epu16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
             }
@@ -50,13 +50,13 @@ namespace On.Unity.Burst.Intrinsics
                     // Public and NonPublic together let the lookup succeed whatever the target's
                     // visibility. Static leaves out any instance method with the same name.
                     HookEndpointManager.Add<hook_mullo_epi16>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("mullo_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("mullo_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_mullo_epi16>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("mullo_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("mullo_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
             }
@@ -69,13 +69,13 @@ namespace On.Unity.Burst.Intrinsics
                     // returns null rather than throwing when nothing matches, so a wrong type here
                     // is not caught at this line.
                     HookEndpointManager.Add<hook_mul_epu32>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("mul_epu32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("mul_epu32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_mul_epu32>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("mul_epu32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("mul_epu32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
             }
@@ -88,13 +88,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_sad_epu8>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sad_epu8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sad_epu8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_sad_epu8>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sad_epu8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sad_epu8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
             }
@@ -109,13 +109,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_sub_epi8>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sub_epi8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sub_epi8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_sub_epi8>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sub_epi8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sub_epi8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
             }
@@ -127,13 +127,13 @@ namespace On.Unity.Burst.Intrinsics
                     // The generic argument to Add and Remove names the same delegate type as the
                     // event. Keep all three in step when copying a block for a new target.
                     HookEndpointManager.Add<hook_sub_epi16>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sub_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sub_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_sub_epi16>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sub_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sub_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
             }
@@ -143,13 +143,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_sub_epi32>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sub_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sub_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_sub_epi32>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sub_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sub_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
             }
@@ -159,13 +159,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_sub_epi64>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sub_epi64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sub_epi64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_sub_epi64>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sub_epi64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sub_epi64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
             }
@@ -179,13 +179,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_subs_epi8>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("subs_epi8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("subs_epi8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_subs_epi8>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("subs_epi8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("subs_epi8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
             }
@@ -195,13 +195,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_subs_epi16>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("subs_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("subs_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_subs_epi16>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("subs_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("subs_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
             }
@@ -211,13 +211,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_subs_epu8>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("subs_epu8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("subs_epu8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_subs_epu8>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("subs_epu8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("subs_epu8", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
             }
@@ -227,13 +227,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_subs_epu16>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("subs_epu16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("subs_epu16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_subs_epu16>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("subs_epu16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("subs_epu16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
             }
@@ -248,13 +248,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_slli_si128>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("slli_si128", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("slli_si128", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_slli_si128>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("slli_si128", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("slli_si128", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null),
                         value);
                 }
             }
@@ -268,13 +268,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_bslli_si128>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("bslli_si128", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("bslli_si128", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_bslli_si128>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("bslli_si128", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("bslli_si128", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null),
                         value);
                 }
             }
@@ -288,13 +288,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_bsrli_si128>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("bsrli_si128", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("bsrli_si128", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_bsrli_si128>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("bsrli_si128", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("bsrli_si128", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null),
                         value);
                 }
             }
@@ -304,13 +304,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_slli_epi16>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("slli_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("slli_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_slli_epi16>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("slli_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("slli_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null),
                         value);
                 }
             }
@@ -325,13 +325,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_sll_epi16>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sll_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sll_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_sll_epi16>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sll_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sll_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
             }
@@ -341,13 +341,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_slli_epi32>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("slli_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("slli_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_slli_epi32>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("slli_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("slli_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null),
                         value);
                 }
             }
@@ -361,13 +361,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_sll_epi32>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sll_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sll_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_sll_epi32>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sll_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sll_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
             }
@@ -377,13 +377,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_slli_epi64>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("slli_epi64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("slli_epi64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_slli_epi64>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("slli_epi64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("slli_epi64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null),
                         value);
                 }
             }
@@ -396,13 +396,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_sll_epi64>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sll_epi64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sll_epi64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_sll_epi64>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sll_epi64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sll_epi64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
             }
@@ -416,13 +416,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_srai_epi16>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("srai_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("srai_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_srai_epi16>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("srai_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("srai_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null),
                         value);
                 }
             }
@@ -432,13 +432,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_sra_epi16>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sra_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sra_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_sra_epi16>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sra_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sra_epi16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
             }
@@ -448,13 +448,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_srai_epi32>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("srai_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("srai_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_srai_epi32>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("srai_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("srai_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null),
                         value);
                 }
             }
@@ -464,13 +464,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_sra_epi32>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sra_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sra_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_sra_epi32>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sra_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(v128) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("sra_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null),
                         value);
                 }
             }
@@ -484,13 +484,13 @@ namespace On.Unity.Burst.Intrinsics
                 add
                 {
                     HookEndpointManager.Add<hook_srli_si128>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("srli_si128", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("srli_si128", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null),
                         value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_srli_si128>(
-                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("srli_si128", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(int) }, null),
+                        typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("srli_si128", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null),
                         value);
                 }
             }

@@ -18,13 +18,13 @@ namespace On.Unity.Burst.Intrinsics {
                     // NonPublic lets the lookup also match a non-public method. The add and remove
                     // accessors repeat the same lookup so that a handler is detached from the same
                     // method it was attached to.
-                    HookEndpointManager.Add<hook_move_ss>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("move_ss", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(v128), typeof(v128)}, null), value);
+                    HookEndpointManager.Add<hook_move_ss>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("move_ss", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
                     // Removal has to be given the same delegate that was added. A fresh lambda
                     // with the same body is a different delegate and leaves the original handler
                     // attached.
-                    HookEndpointManager.Remove<hook_move_ss>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("move_ss", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(v128), typeof(v128)}, null), value);
+                    HookEndpointManager.Remove<hook_move_ss>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("move_ss", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             /// <summary>
@@ -46,19 +46,19 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_shuffle_ps shuffle_ps {
                 add {
-                    HookEndpointManager.Add<hook_shuffle_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("shuffle_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(v128), typeof(v128), typeof(int)}, null), value);
+                    HookEndpointManager.Add<hook_shuffle_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("shuffle_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_shuffle_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("shuffle_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(v128), typeof(v128), typeof(int)}, null), value);
+                    HookEndpointManager.Remove<hook_shuffle_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("shuffle_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)}, null), value);
                 }
             }
             
             public static event hook_unpackhi_ps unpackhi_ps {
                 add {
-                    HookEndpointManager.Add<hook_unpackhi_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("unpackhi_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(v128), typeof(v128)}, null), value);
+                    HookEndpointManager.Add<hook_unpackhi_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("unpackhi_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_unpackhi_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("unpackhi_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(v128), typeof(v128)}, null), value);
+                    HookEndpointManager.Remove<hook_unpackhi_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("unpackhi_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
@@ -68,28 +68,28 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_unpacklo_ps unpacklo_ps {
                 add {
-                    HookEndpointManager.Add<hook_unpacklo_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("unpacklo_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(v128), typeof(v128)}, null), value);
+                    HookEndpointManager.Add<hook_unpacklo_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("unpacklo_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_unpacklo_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("unpacklo_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(v128), typeof(v128)}, null), value);
+                    HookEndpointManager.Remove<hook_unpacklo_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("unpacklo_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
             public static event hook_movehl_ps movehl_ps {
                 add {
-                    HookEndpointManager.Add<hook_movehl_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("movehl_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(v128), typeof(v128)}, null), value);
+                    HookEndpointManager.Add<hook_movehl_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("movehl_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_movehl_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("movehl_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(v128), typeof(v128)}, null), value);
+                    HookEndpointManager.Remove<hook_movehl_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("movehl_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
             public static event hook_movelh_ps movelh_ps {
                 add {
-                    HookEndpointManager.Add<hook_movelh_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("movelh_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(v128), typeof(v128)}, null), value);
+                    HookEndpointManager.Add<hook_movelh_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("movelh_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_movelh_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("movelh_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(v128), typeof(v128)}, null), value);
+                    HookEndpointManager.Remove<hook_movelh_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("movelh_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
@@ -99,10 +99,10 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_movemask_ps movemask_ps {
                 add {
-                    HookEndpointManager.Add<hook_movemask_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("movemask_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(v128)}, null), value);
+                    HookEndpointManager.Add<hook_movemask_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("movemask_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_movemask_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("movemask_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(v128)}, null), value);
+                    HookEndpointManager.Remove<hook_movemask_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("movemask_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             public static event hook_TRANSPOSE4_PS TRANSPOSE4_PS {
@@ -112,10 +112,10 @@ namespace On.Unity.Burst.Intrinsics {
                     // would describe a by-value signature, so the lookup would find nothing. The
                     // remove accessor below must build the same array so that it resolves the same
                     // method.
-                    HookEndpointManager.Add<hook_TRANSPOSE4_PS>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("TRANSPOSE4_PS", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(v128).MakeByRefType(), typeof(v128).MakeByRefType(), typeof(v128).MakeByRefType(), typeof(v128).MakeByRefType()}, null), value);
+                    HookEndpointManager.Add<hook_TRANSPOSE4_PS>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("TRANSPOSE4_PS", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128).MakeByRefType(), typeof(global::Unity.Burst.Intrinsics.v128).MakeByRefType(), typeof(global::Unity.Burst.Intrinsics.v128).MakeByRefType(), typeof(global::Unity.Burst.Intrinsics.v128).MakeByRefType()}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_TRANSPOSE4_PS>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("TRANSPOSE4_PS", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(v128).MakeByRefType(), typeof(v128).MakeByRefType(), typeof(v128).MakeByRefType(), typeof(v128).MakeByRefType()}, null), value);
+                    HookEndpointManager.Remove<hook_TRANSPOSE4_PS>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("TRANSPOSE4_PS", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128).MakeByRefType(), typeof(global::Unity.Burst.Intrinsics.v128).MakeByRefType(), typeof(global::Unity.Burst.Intrinsics.v128).MakeByRefType(), typeof(global::Unity.Burst.Intrinsics.v128).MakeByRefType()}, null), value);
                 }
             }
             
@@ -156,10 +156,10 @@ namespace On.Unity.Burst.Intrinsics {
                     // The lookup includes the pointer and the value in that order, so the hook
                     // sees the destination first. A handler that does not call orig leaves the
                     // destination memory unwritten.
-                    HookEndpointManager.Add<hook_storeu_si16>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("storeu_si16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(void*), typeof(v128)}, null), value);
+                    HookEndpointManager.Add<hook_storeu_si16>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("storeu_si16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(void*), typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_storeu_si16>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("storeu_si16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(void*), typeof(v128)}, null), value);
+                    HookEndpointManager.Remove<hook_storeu_si16>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("storeu_si16", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(void*), typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
             
@@ -178,10 +178,10 @@ namespace On.Unity.Burst.Intrinsics {
             
             public static unsafe event hook_storeu_si64 storeu_si64 {
                 add {
-                    HookEndpointManager.Add<hook_storeu_si64>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("storeu_si64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(void*), typeof(v128)}, null), value);
+                    HookEndpointManager.Add<hook_storeu_si64>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("storeu_si64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(void*), typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_storeu_si64>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("storeu_si64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(void*), typeof(v128)}, null), value);
+                    HookEndpointManager.Remove<hook_storeu_si64>(typeof(global::Unity.Burst.Intrinsics.X86.Sse).GetMethod("storeu_si64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(void*), typeof(global::Unity.Burst.Intrinsics.v128)}, null), value);
                 }
             }
         }

@@ -21,25 +21,25 @@ namespace On.Unity.Burst.Intrinsics
             /// replacement.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate v128 orig_mask_i32gather_epi64(v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+            public unsafe delegate global::Unity.Burst.Intrinsics.v128 orig_mask_i32gather_epi64(global::Unity.Burst.Intrinsics.v128 src, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, global::Unity.Burst.Intrinsics.v128 mask, int scale);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate v128 orig_mask_i32gather_pd(v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+            public unsafe delegate global::Unity.Burst.Intrinsics.v128 orig_mask_i32gather_pd(global::Unity.Burst.Intrinsics.v128 src, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, global::Unity.Burst.Intrinsics.v128 mask, int scale);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate v128 orig_mask_i32gather_ps(v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+            public unsafe delegate global::Unity.Burst.Intrinsics.v128 orig_mask_i32gather_ps(global::Unity.Burst.Intrinsics.v128 src, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, global::Unity.Burst.Intrinsics.v128 mask, int scale);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate v128 orig_mask_i64gather_epi32(v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+            public unsafe delegate global::Unity.Burst.Intrinsics.v128 orig_mask_i64gather_epi32(global::Unity.Burst.Intrinsics.v128 src, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, global::Unity.Burst.Intrinsics.v128 mask, int scale);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate v128 orig_mask_i64gather_epi64(v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+            public unsafe delegate global::Unity.Burst.Intrinsics.v128 orig_mask_i64gather_epi64(global::Unity.Burst.Intrinsics.v128 src, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, global::Unity.Burst.Intrinsics.v128 mask, int scale);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate v128 orig_mask_i64gather_pd(v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+            public unsafe delegate global::Unity.Burst.Intrinsics.v128 orig_mask_i64gather_pd(global::Unity.Burst.Intrinsics.v128 src, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, global::Unity.Burst.Intrinsics.v128 mask, int scale);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate v128 orig_mask_i64gather_ps(v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+            public unsafe delegate global::Unity.Burst.Intrinsics.v128 orig_mask_i64gather_ps(global::Unity.Burst.Intrinsics.v128 src, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, global::Unity.Burst.Intrinsics.v128 mask, int scale);
 
             /// <summary>
             /// The 128-bit masked forms take v128 for both data and mask, while the mm256_ forms
@@ -47,10 +47,10 @@ namespace On.Unity.Burst.Intrinsics
             /// delegate types differ.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate v128 orig_maskload_epi32(void* mem_addr, v128 mask);
+            public unsafe delegate global::Unity.Burst.Intrinsics.v128 orig_maskload_epi32(void* mem_addr, global::Unity.Burst.Intrinsics.v128 mask);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate v128 orig_maskload_epi64(void* mem_addr, v128 mask);
+            public unsafe delegate global::Unity.Burst.Intrinsics.v128 orig_maskload_epi64(void* mem_addr, global::Unity.Burst.Intrinsics.v128 mask);
 
             /// <summary>
             /// Masked stores return nothing, so a replacement that skips calling the original
@@ -58,43 +58,43 @@ namespace On.Unity.Burst.Intrinsics
             /// through unchanged and its lifetime belongs to the caller.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void orig_maskstore_epi32(void* mem_addr, v128 mask, v128 a);
+            public unsafe delegate void orig_maskstore_epi32(void* mem_addr, global::Unity.Burst.Intrinsics.v128 mask, global::Unity.Burst.Intrinsics.v128 a);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void orig_maskstore_epi64(void* mem_addr, v128 mask, v128 a);
+            public unsafe delegate void orig_maskstore_epi64(void* mem_addr, global::Unity.Burst.Intrinsics.v128 mask, global::Unity.Burst.Intrinsics.v128 a);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_abs_epi16(v256 a);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_abs_epi16(global::Unity.Burst.Intrinsics.v256 a);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_abs_epi32(v256 a);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_abs_epi32(global::Unity.Burst.Intrinsics.v256 a);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_abs_epi8(v256 a);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_abs_epi8(global::Unity.Burst.Intrinsics.v256 a);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_add_epi16(v256 a, v256 b);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_add_epi16(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_add_epi32(v256 a, v256 b);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_add_epi32(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_add_epi64(v256 a, v256 b);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_add_epi64(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_add_epi8(v256 a, v256 b);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_add_epi8(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_adds_epi16(v256 a, v256 b);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_adds_epi16(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_adds_epi8(v256 a, v256 b);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_adds_epi8(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_adds_epu16(v256 a, v256 b);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_adds_epu16(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_adds_epu8(v256 a, v256 b);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_adds_epu8(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
 
             /// <summary>
             /// imm8 is carried as a plain int in the delegate; any range the original routine
@@ -102,61 +102,61 @@ namespace On.Unity.Burst.Intrinsics
             /// passes the new value straight on.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_alignr_epi8(v256 a, v256 b, int imm8);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_alignr_epi8(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, int imm8);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_and_si256(v256 a, v256 b);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_and_si256(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_andnot_si256(v256 a, v256 b);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_andnot_si256(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_avg_epu16(v256 a, v256 b);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_avg_epu16(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_avg_epu8(v256 a, v256 b);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_avg_epu8(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_blend_epi16(v256 a, v256 b, int imm8);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_blend_epi16(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, int imm8);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_blend_epi32(v256 a, v256 b, int imm8);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_blend_epi32(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, int imm8);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_blendv_epi8(v256 a, v256 b, v256 mask);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_blendv_epi8(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b, global::Unity.Burst.Intrinsics.v256 mask);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_broadcastb_epi8(v128 a);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_broadcastb_epi8(global::Unity.Burst.Intrinsics.v128 a);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_broadcastd_epi32(v128 a);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_broadcastd_epi32(global::Unity.Burst.Intrinsics.v128 a);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_broadcastq_epi64(v128 a);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_broadcastq_epi64(global::Unity.Burst.Intrinsics.v128 a);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_broadcastsd_pd(v128 a);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_broadcastsd_pd(global::Unity.Burst.Intrinsics.v128 a);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_broadcastsi128_si256(v128 a);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_broadcastsi128_si256(global::Unity.Burst.Intrinsics.v128 a);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_broadcastss_ps(v128 a);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_broadcastss_ps(global::Unity.Burst.Intrinsics.v128 a);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_broadcastw_epi16(v128 a);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_broadcastw_epi16(global::Unity.Burst.Intrinsics.v128 a);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_bslli_epi128(v256 a, int imm8);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_bslli_epi128(global::Unity.Burst.Intrinsics.v256 a, int imm8);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_bsrli_epi128(v256 a, int imm8);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_bsrli_epi128(global::Unity.Burst.Intrinsics.v256 a, int imm8);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_cmpeq_epi16(v256 a, v256 b);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_cmpeq_epi16(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_cmpeq_epi32(v256 a, v256 b);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_cmpeq_epi32(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
         }
     }
 }

@@ -19,119 +19,119 @@ namespace On.Unity.Burst.Intrinsics
 			/// restrict their use.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public unsafe delegate v128 hook_mask_i32gather_pd(orig_mask_i32gather_pd orig, v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+			public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_mask_i32gather_pd(orig_mask_i32gather_pd orig, global::Unity.Burst.Intrinsics.v128 src, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, global::Unity.Burst.Intrinsics.v128 mask, int scale);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public unsafe delegate v128 hook_mask_i64gather_pd(orig_mask_i64gather_pd orig, v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+			public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_mask_i64gather_pd(orig_mask_i64gather_pd orig, global::Unity.Burst.Intrinsics.v128 src, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, global::Unity.Burst.Intrinsics.v128 mask, int scale);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public unsafe delegate v128 hook_mask_i32gather_ps(orig_mask_i32gather_ps orig, v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+			public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_mask_i32gather_ps(orig_mask_i32gather_ps orig, global::Unity.Burst.Intrinsics.v128 src, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, global::Unity.Burst.Intrinsics.v128 mask, int scale);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public unsafe delegate v128 hook_mask_i64gather_ps(orig_mask_i64gather_ps orig, v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+			public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_mask_i64gather_ps(orig_mask_i64gather_ps orig, global::Unity.Burst.Intrinsics.v128 src, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, global::Unity.Burst.Intrinsics.v128 mask, int scale);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public unsafe delegate v128 hook_mask_i32gather_epi32(orig_mask_i32gather_epi32 orig, v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+			public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_mask_i32gather_epi32(orig_mask_i32gather_epi32 orig, global::Unity.Burst.Intrinsics.v128 src, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, global::Unity.Burst.Intrinsics.v128 mask, int scale);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public unsafe delegate v128 hook_mask_i32gather_epi64(orig_mask_i32gather_epi64 orig, v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+			public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_mask_i32gather_epi64(orig_mask_i32gather_epi64 orig, global::Unity.Burst.Intrinsics.v128 src, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, global::Unity.Burst.Intrinsics.v128 mask, int scale);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public unsafe delegate v128 hook_mask_i64gather_epi32(orig_mask_i64gather_epi32 orig, v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+			public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_mask_i64gather_epi32(orig_mask_i64gather_epi32 orig, global::Unity.Burst.Intrinsics.v128 src, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, global::Unity.Burst.Intrinsics.v128 mask, int scale);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public unsafe delegate v128 hook_mask_i64gather_epi64(orig_mask_i64gather_epi64 orig, v128 src, void* base_addr, v128 vindex, v128 mask, int scale);
+			public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_mask_i64gather_epi64(orig_mask_i64gather_epi64 orig, global::Unity.Burst.Intrinsics.v128 src, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, global::Unity.Burst.Intrinsics.v128 mask, int scale);
 
 			/// <summary>
 			/// Unmasked gathers take no src or mask, so their hooks leave out those two arguments.
 			/// Any reflection lookup for these routines must list only void*, v128 and int.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public unsafe delegate v128 hook_i32gather_pd(orig_i32gather_pd orig, void* base_addr, v128 vindex, int scale);
+			public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_i32gather_pd(orig_i32gather_pd orig, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, int scale);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public unsafe delegate v128 hook_i64gather_pd(orig_i64gather_pd orig, void* base_addr, v128 vindex, int scale);
+			public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_i64gather_pd(orig_i64gather_pd orig, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, int scale);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public unsafe delegate v128 hook_i32gather_ps(orig_i32gather_ps orig, void* base_addr, v128 vindex, int scale);
+			public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_i32gather_ps(orig_i32gather_ps orig, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, int scale);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public unsafe delegate v128 hook_i64gather_ps(orig_i64gather_ps orig, void* base_addr, v128 vindex, int scale);
+			public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_i64gather_ps(orig_i64gather_ps orig, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, int scale);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public unsafe delegate v128 hook_i32gather_epi32(orig_i32gather_epi32 orig, void* base_addr, v128 vindex, int scale);
+			public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_i32gather_epi32(orig_i32gather_epi32 orig, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, int scale);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public unsafe delegate v128 hook_i32gather_epi64(orig_i32gather_epi64 orig, void* base_addr, v128 vindex, int scale);
+			public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_i32gather_epi64(orig_i32gather_epi64 orig, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, int scale);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public unsafe delegate v128 hook_i64gather_epi32(orig_i64gather_epi32 orig, void* base_addr, v128 vindex, int scale);
+			public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_i64gather_epi32(orig_i64gather_epi32 orig, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, int scale);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public unsafe delegate v128 hook_i64gather_epi64(orig_i64gather_epi64 orig, void* base_addr, v128 vindex, int scale);
+			public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_i64gather_epi64(orig_i64gather_epi64 orig, void* base_addr, global::Unity.Burst.Intrinsics.v128 vindex, int scale);
 
 			/// <summary>
 			/// The pointer parameter is why this delegate and the gather delegates are declared
 			/// unsafe. The hooks that take only vector values and ints need no unsafe context.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public unsafe delegate v128 hook_maskload_epi32(orig_maskload_epi32 orig, void* mem_addr, v128 mask);
+			public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_maskload_epi32(orig_maskload_epi32 orig, void* mem_addr, global::Unity.Burst.Intrinsics.v128 mask);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public unsafe delegate v128 hook_maskload_epi64(orig_maskload_epi64 orig, void* mem_addr, v128 mask);
+			public unsafe delegate global::Unity.Burst.Intrinsics.v128 hook_maskload_epi64(orig_maskload_epi64 orig, void* mem_addr, global::Unity.Burst.Intrinsics.v128 mask);
 
 			/// <summary>
 			/// Mask stores return nothing, so memory is written only if the hook calls orig or
 			/// writes through mem_addr itself.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public unsafe delegate void hook_maskstore_epi32(orig_maskstore_epi32 orig, void* mem_addr, v128 mask, v128 a);
+			public unsafe delegate void hook_maskstore_epi32(orig_maskstore_epi32 orig, void* mem_addr, global::Unity.Burst.Intrinsics.v128 mask, global::Unity.Burst.Intrinsics.v128 a);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public unsafe delegate void hook_maskstore_epi64(orig_maskstore_epi64 orig, void* mem_addr, v128 mask, v128 a);
+			public unsafe delegate void hook_maskstore_epi64(orig_maskstore_epi64 orig, void* mem_addr, global::Unity.Burst.Intrinsics.v128 mask, global::Unity.Burst.Intrinsics.v128 a);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate v128 hook_blend_epi32(orig_blend_epi32 orig, v128 a, v128 b, int imm8);
+			public delegate global::Unity.Burst.Intrinsics.v128 hook_blend_epi32(orig_blend_epi32 orig, global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b, int imm8);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate v128 hook_broadcastb_epi8(orig_broadcastb_epi8 orig, v128 a);
+			public delegate global::Unity.Burst.Intrinsics.v128 hook_broadcastb_epi8(orig_broadcastb_epi8 orig, global::Unity.Burst.Intrinsics.v128 a);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate v128 hook_broadcastd_epi32(orig_broadcastd_epi32 orig, v128 a);
+			public delegate global::Unity.Burst.Intrinsics.v128 hook_broadcastd_epi32(orig_broadcastd_epi32 orig, global::Unity.Burst.Intrinsics.v128 a);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate v128 hook_broadcastq_epi64(orig_broadcastq_epi64 orig, v128 a);
+			public delegate global::Unity.Burst.Intrinsics.v128 hook_broadcastq_epi64(orig_broadcastq_epi64 orig, global::Unity.Burst.Intrinsics.v128 a);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate v128 hook_broadcastsd_pd(orig_broadcastsd_pd orig, v128 a);
+			public delegate global::Unity.Burst.Intrinsics.v128 hook_broadcastsd_pd(orig_broadcastsd_pd orig, global::Unity.Burst.Intrinsics.v128 a);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate v128 hook_broadcastss_ps(orig_broadcastss_ps orig, v128 a);
+			public delegate global::Unity.Burst.Intrinsics.v128 hook_broadcastss_ps(orig_broadcastss_ps orig, global::Unity.Burst.Intrinsics.v128 a);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate v128 hook_broadcastw_epi16(orig_broadcastw_epi16 orig, v128 a);
+			public delegate global::Unity.Burst.Intrinsics.v128 hook_broadcastw_epi16(orig_broadcastw_epi16 orig, global::Unity.Burst.Intrinsics.v128 a);
 
 			/// <summary>
 			/// From here on the hooks work on 256-bit v256 values. The mm256 broadcast and cvt
 			/// hooks still take a v128 input and return a v256.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate v256 hook_mm256_abs_epi16(orig_mm256_abs_epi16 orig, v256 a);
+			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_abs_epi16(orig_mm256_abs_epi16 orig, global::Unity.Burst.Intrinsics.v256 a);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate v256 hook_mm256_abs_epi32(orig_mm256_abs_epi32 orig, v256 a);
+			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_abs_epi32(orig_mm256_abs_epi32 orig, global::Unity.Burst.Intrinsics.v256 a);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate v256 hook_mm256_abs_epi8(orig_mm256_abs_epi8 orig, v256 a);
+			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_abs_epi8(orig_mm256_abs_epi8 orig, global::Unity.Burst.Intrinsics.v256 a);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate v256 hook_mm256_add_epi16(orig_mm256_add_epi16 orig, v256 a, v256 b);
+			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_add_epi16(orig_mm256_add_epi16 orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate v256 hook_mm256_add_epi32(orig_mm256_add_epi32 orig, v256 a, v256 b);
+			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_add_epi32(orig_mm256_add_epi32 orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate v256 hook_mm256_add_epi64(orig_mm256_add_epi64 orig, v256 a, v256 b);
+			public delegate global::Unity.Burst.Intrinsics.v256 hook_mm256_add_epi64(orig_mm256_add_epi64 orig, global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
 
 			/// <summary>
 			/// Attaches or detaches a mod's replacement for the engine's masked gather with 64-bit
@@ -147,13 +147,13 @@ namespace On.Unity.Burst.Intrinsics
 					// type drifts, GetMethod returns null instead of throwing. The global:: prefix
 					// is needed because inside this namespace a bare Unity would resolve to
 					// On.Unity and find this hook class rather than the engine's Avx2.
-					HookEndpointManager.Add<hook_mask_i64gather_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mask_i64gather_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(void*), typeof(v128), typeof(v128), typeof(int) }, null), value);
+					HookEndpointManager.Add<hook_mask_i64gather_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mask_i64gather_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(void*), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
 				}
 				remove
 				{
 					// Keep this lookup identical to the one in add, so that both resolve the same
 					// method.
-					HookEndpointManager.Remove<hook_mask_i64gather_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mask_i64gather_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(void*), typeof(v128), typeof(v128), typeof(int) }, null), value);
+					HookEndpointManager.Remove<hook_mask_i64gather_ps>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mask_i64gather_ps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(void*), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
 				}
 			}
 
@@ -165,11 +165,11 @@ namespace On.Unity.Burst.Intrinsics
 			{
 				add
 				{
-					HookEndpointManager.Add<hook_mask_i32gather_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mask_i32gather_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(void*), typeof(v128), typeof(v128), typeof(int) }, null), value);
+					HookEndpointManager.Add<hook_mask_i32gather_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mask_i32gather_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(void*), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Remove<hook_mask_i32gather_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mask_i32gather_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(void*), typeof(v128), typeof(v128), typeof(int) }, null), value);
+					HookEndpointManager.Remove<hook_mask_i32gather_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mask_i32gather_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(void*), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
 				}
 			}
 
@@ -181,11 +181,11 @@ namespace On.Unity.Burst.Intrinsics
 			{
 				add
 				{
-					HookEndpointManager.Add<hook_mask_i32gather_epi64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mask_i32gather_epi64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(void*), typeof(v128), typeof(v128), typeof(int) }, null), value);
+					HookEndpointManager.Add<hook_mask_i32gather_epi64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mask_i32gather_epi64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(void*), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Remove<hook_mask_i32gather_epi64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mask_i32gather_epi64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(void*), typeof(v128), typeof(v128), typeof(int) }, null), value);
+					HookEndpointManager.Remove<hook_mask_i32gather_epi64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mask_i32gather_epi64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(void*), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
 				}
 			}
 
@@ -197,11 +197,11 @@ namespace On.Unity.Burst.Intrinsics
 			{
 				add
 				{
-					HookEndpointManager.Add<hook_mask_i64gather_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mask_i64gather_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(void*), typeof(v128), typeof(v128), typeof(int) }, null), value);
+					HookEndpointManager.Add<hook_mask_i64gather_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mask_i64gather_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(void*), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Remove<hook_mask_i64gather_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mask_i64gather_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(void*), typeof(v128), typeof(v128), typeof(int) }, null), value);
+					HookEndpointManager.Remove<hook_mask_i64gather_epi32>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mask_i64gather_epi32", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(void*), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
 				}
 			}
 
@@ -213,11 +213,11 @@ namespace On.Unity.Burst.Intrinsics
 			{
 				add
 				{
-					HookEndpointManager.Add<hook_mask_i64gather_epi64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mask_i64gather_epi64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(void*), typeof(v128), typeof(v128), typeof(int) }, null), value);
+					HookEndpointManager.Add<hook_mask_i64gather_epi64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mask_i64gather_epi64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(void*), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Remove<hook_mask_i64gather_epi64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mask_i64gather_epi64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(v128), typeof(void*), typeof(v128), typeof(v128), typeof(int) }, null), value);
+					HookEndpointManager.Remove<hook_mask_i64gather_epi64>(typeof(global::Unity.Burst.Intrinsics.X86.Avx2).GetMethod("mask_i64gather_epi64", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(void*), typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int) }, null), value);
 				}
 			}
 		}

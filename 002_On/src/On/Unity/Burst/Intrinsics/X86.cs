@@ -8,13 +8,13 @@ namespace On.Unity.Burst.Intrinsics
         public static partial class Avx
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_unpacklo_pd(v256 a, v256 b);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_unpacklo_pd(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_unpacklo_ps(v256 a, v256 b);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_unpacklo_ps(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_xor_pd(v256 a, v256 b);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_xor_pd(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_xor_ps(v256 a, v256 b);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_xor_ps(global::Unity.Burst.Intrinsics.v256 a, global::Unity.Burst.Intrinsics.v256 b);
             /// <summary>
             /// zeroall and zeroupper take nothing and return nothing, so any effect a hook has must
             /// come from whether it calls orig.
@@ -28,41 +28,41 @@ namespace On.Unity.Burst.Intrinsics
             /// and a replacement should keep that behaviour.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_zextpd128_pd256(v128 a);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_zextpd128_pd256(global::Unity.Burst.Intrinsics.v128 a);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_zextps128_ps256(v128 a);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_zextps128_ps256(global::Unity.Burst.Intrinsics.v128 a);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v256 orig_mm256_zextsi128_si256(v128 a);
+            public delegate global::Unity.Burst.Intrinsics.v256 orig_mm256_zextsi128_si256(global::Unity.Burst.Intrinsics.v128 a);
             /// <summary>
             /// These Avx signatures work on v128, unlike the mm256 ones above, so hooks for them
             /// use 128-bit values in and out.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 orig_permute_pd(v128 a, int imm8);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_permute_pd(global::Unity.Burst.Intrinsics.v128 a, int imm8);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 orig_permute_ps(v128 a, int imm8);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_permute_ps(global::Unity.Burst.Intrinsics.v128 a, int imm8);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 orig_permutevar_pd(v128 a, v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_permutevar_pd(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 orig_permutevar_ps(v128 a, v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_permutevar_ps(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_testc_pd(v128 a, v128 b);
+            public delegate int orig_testc_pd(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_testc_ps(v128 a, v128 b);
+            public delegate int orig_testc_ps(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_testnzc_pd(v128 a, v128 b);
+            public delegate int orig_testnzc_pd(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_testnzc_ps(v128 a, v128 b);
+            public delegate int orig_testnzc_ps(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_testz_pd(v128 a, v128 b);
+            public delegate int orig_testz_pd(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_testz_ps(v128 a, v128 b);
+            public delegate int orig_testz_ps(global::Unity.Burst.Intrinsics.v128 a, global::Unity.Burst.Intrinsics.v128 b);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 orig_undefined_pd();
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_undefined_pd();
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 orig_undefined_ps();
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_undefined_ps();
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate v128 orig_undefined_si128();
+            public delegate global::Unity.Burst.Intrinsics.v128 orig_undefined_si128();
         }
     }
 }

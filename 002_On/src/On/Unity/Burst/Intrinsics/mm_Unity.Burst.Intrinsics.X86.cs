@@ -34,7 +34,7 @@ namespace On.Unity.Burst.Intrinsics
                     // rather than the real Sse2. The Type[] picks the one overload taking a single
                     // v128. GetMethod by name alone throws AmbiguousMatchException when a name is
                     // overloaded, and with a type list it returns null when nothing matches.
-                    HookEndpointManager.Add<hook_cvttps_epi32>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("cvttps_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(v128)}, null)).Invoke(), value);
+                    HookEndpointManager.Add<hook_cvttps_epi32>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("cvttps_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128)}, null)).Invoke(), value);
                 }
                 // The remove accessor runs on every "-=". It must name the same method and receive
                 // the same handler instance that add did, so the manager can pair this removal
@@ -45,7 +45,7 @@ namespace On.Unity.Burst.Intrinsics
                     // list. If only one accessor is edited, removal asks about a different method
                     // than the one that was hooked. Instance is left out of the flags, so only
                     // static methods, public or not, can match.
-                    HookEndpointManager.Remove<hook_cvttps_epi32>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("cvttps_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(v128)}, null)).Invoke(), value);
+                    HookEndpointManager.Remove<hook_cvttps_epi32>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("cvttps_epi32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128)}, null)).Invoke(), value);
                 }
             }
 
@@ -148,11 +148,11 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     // Both entries must be typeof(v128). Reordering or replacing one with another
                     // vector type would stop the lookup from matching.
-                    HookEndpointManager.Add<hook_unpackhi_pd>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("unpackhi_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(v128), typeof(v128)}, null)).Invoke(), value);
+                    HookEndpointManager.Add<hook_unpackhi_pd>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("unpackhi_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128)}, null)).Invoke(), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_unpackhi_pd>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("unpackhi_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(v128), typeof(v128)}, null)).Invoke(), value);
+                    HookEndpointManager.Remove<hook_unpackhi_pd>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("unpackhi_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128)}, null)).Invoke(), value);
                 }
             }
 
@@ -164,11 +164,11 @@ namespace On.Unity.Burst.Intrinsics
                 // events.
                 add
                 {
-                    HookEndpointManager.Add<hook_unpacklo_pd>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("unpacklo_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(v128), typeof(v128)}, null)).Invoke(), value);
+                    HookEndpointManager.Add<hook_unpacklo_pd>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("unpacklo_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128)}, null)).Invoke(), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_unpacklo_pd>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("unpacklo_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(v128), typeof(v128)}, null)).Invoke(), value);
+                    HookEndpointManager.Remove<hook_unpacklo_pd>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("unpacklo_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128)}, null)).Invoke(), value);
                 }
             }
 
@@ -180,11 +180,11 @@ namespace On.Unity.Burst.Intrinsics
                 // name is what selects the target.
                 add
                 {
-                    HookEndpointManager.Add<hook_movemask_pd>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("movemask_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(v128)}, null)).Invoke(), value);
+                    HookEndpointManager.Add<hook_movemask_pd>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("movemask_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128)}, null)).Invoke(), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_movemask_pd>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("movemask_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(v128)}, null)).Invoke(), value);
+                    HookEndpointManager.Remove<hook_movemask_pd>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("movemask_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128)}, null)).Invoke(), value);
                 }
             }
 
@@ -198,11 +198,11 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     // An overload of shuffle_pd with a different third parameter type would not
                     // match this list and is left unhooked.
-                    HookEndpointManager.Add<hook_shuffle_pd>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("shuffle_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(v128), typeof(v128), typeof(int)}, null)).Invoke(), value);
+                    HookEndpointManager.Add<hook_shuffle_pd>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("shuffle_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)}, null)).Invoke(), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_shuffle_pd>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("shuffle_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(v128), typeof(v128), typeof(int)}, null)).Invoke(), value);
+                    HookEndpointManager.Remove<hook_shuffle_pd>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("shuffle_pd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128), typeof(int)}, null)).Invoke(), value);
                 }
             }
 
@@ -214,11 +214,11 @@ namespace On.Unity.Burst.Intrinsics
                 // delegates declared below.
                 add
                 {
-                    HookEndpointManager.Add<hook_move_sd>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("move_sd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(v128), typeof(v128)}, null)).Invoke(), value);
+                    HookEndpointManager.Add<hook_move_sd>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("move_sd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128)}, null)).Invoke(), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_move_sd>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("move_sd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(v128), typeof(v128)}, null)).Invoke(), value);
+                    HookEndpointManager.Remove<hook_move_sd>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("move_sd", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128)}, null)).Invoke(), value);
                 }
             }
 
@@ -253,11 +253,11 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     // Swapping the two entries would search for a (v128, void*) overload, which
                     // would not be the method this event names.
-                    HookEndpointManager.Add<hook_storeu_si32>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("storeu_si32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(void*), typeof(v128)}, null)).Invoke(), value);
+                    HookEndpointManager.Add<hook_storeu_si32>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("storeu_si32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(void*), typeof(global::Unity.Burst.Intrinsics.v128)}, null)).Invoke(), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_storeu_si32>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("storeu_si32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(void*), typeof(v128)}, null)).Invoke(), value);
+                    HookEndpointManager.Remove<hook_storeu_si32>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("storeu_si32", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(void*), typeof(global::Unity.Burst.Intrinsics.v128)}, null)).Invoke(), value);
                 }
             }
 
@@ -303,11 +303,11 @@ namespace On.Unity.Burst.Intrinsics
                 {
                     // The generic argument hook_store_si128 fixes the handler type, so a handler
                     // for the wrong method is rejected at compile time rather than at lookup.
-                    HookEndpointManager.Add<hook_store_si128>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("store_si128", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(void*), typeof(v128)}, null)).Invoke(), value);
+                    HookEndpointManager.Add<hook_store_si128>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("store_si128", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(void*), typeof(global::Unity.Burst.Intrinsics.v128)}, null)).Invoke(), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_store_si128>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("store_si128", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(void*), typeof(v128)}, null)).Invoke(), value);
+                    HookEndpointManager.Remove<hook_store_si128>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("store_si128", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(void*), typeof(global::Unity.Burst.Intrinsics.v128)}, null)).Invoke(), value);
                 }
             }
 
@@ -319,11 +319,11 @@ namespace On.Unity.Burst.Intrinsics
                 // in first position.
                 add
                 {
-                    HookEndpointManager.Add<hook_storeu_si128>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("storeu_si128", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(void*), typeof(v128)}, null)).Invoke(), value);
+                    HookEndpointManager.Add<hook_storeu_si128>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("storeu_si128", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(void*), typeof(global::Unity.Burst.Intrinsics.v128)}, null)).Invoke(), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_storeu_si128>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("storeu_si128", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(void*), typeof(v128)}, null)).Invoke(), value);
+                    HookEndpointManager.Remove<hook_storeu_si128>(new System.Func<MethodBase>(() => typeof(global::Unity.Burst.Intrinsics.X86.Sse2).GetMethod("storeu_si128", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(void*), typeof(global::Unity.Burst.Intrinsics.v128)}, null)).Invoke(), value);
                 }
             }
 
@@ -361,99 +361,99 @@ namespace On.Unity.Burst.Intrinsics
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.add_epi16(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_add_epi16(orig_add_epi16 orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_add_epi16(orig_add_epi16 orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.add_epi32(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_add_epi32(orig_add_epi32 orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_add_epi32(orig_add_epi32 orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.add_epi64(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_add_epi64(orig_add_epi64 orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_add_epi64(orig_add_epi64 orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.add_epi8(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_add_epi8(orig_add_epi8 orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_add_epi8(orig_add_epi8 orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.add_pd(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_add_pd(orig_add_pd orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_add_pd(orig_add_pd orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.add_sd(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_add_sd(orig_add_sd orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_add_sd(orig_add_sd orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.adds_epi16(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_adds_epi16(orig_adds_epi16 orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_adds_epi16(orig_adds_epi16 orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.adds_epi8(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_adds_epi8(orig_adds_epi8 orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_adds_epi8(orig_adds_epi8 orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.adds_epu16(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_adds_epu16(orig_adds_epu16 orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_adds_epu16(orig_adds_epu16 orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.adds_epu8(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_adds_epu8(orig_adds_epu8 orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_adds_epu8(orig_adds_epu8 orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.and_pd(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_and_pd(orig_and_pd orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_and_pd(orig_and_pd orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.and_si128(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_and_si128(orig_and_si128 orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_and_si128(orig_and_si128 orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.andnot_pd(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_andnot_pd(orig_andnot_pd orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_andnot_pd(orig_andnot_pd orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.andnot_si128(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_andnot_si128(orig_andnot_si128 orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_andnot_si128(orig_andnot_si128 orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.avg_epu16(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_avg_epu16(orig_avg_epu16 orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_avg_epu16(orig_avg_epu16 orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.avg_epu8(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_avg_epu8(orig_avg_epu8 orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_avg_epu8(orig_avg_epu8 orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.bslli_si128(Unity.Burst.Intrinsics.v128,int)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_bslli_si128(orig_bslli_si128 orig,  v128 a,  int imm8);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_bslli_si128(orig_bslli_si128 orig,  global::Unity.Burst.Intrinsics.v128 a,  int imm8);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.bsrli_si128(Unity.Burst.Intrinsics.v128,int)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_bsrli_si128(orig_bsrli_si128 orig,  v128 a,  int imm8);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_bsrli_si128(orig_bsrli_si128 orig,  global::Unity.Burst.Intrinsics.v128 a,  int imm8);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.cmpeq_epi16(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpeq_epi16(orig_cmpeq_epi16 orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_cmpeq_epi16(orig_cmpeq_epi16 orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.cmpeq_epi32(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpeq_epi32(orig_cmpeq_epi32 orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_cmpeq_epi32(orig_cmpeq_epi32 orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.cmpeq_epi8(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpeq_epi8(orig_cmpeq_epi8 orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_cmpeq_epi8(orig_cmpeq_epi8 orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.cmpeq_pd(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpeq_pd(orig_cmpeq_pd orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_cmpeq_pd(orig_cmpeq_pd orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.cmpeq_sd(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpeq_sd(orig_cmpeq_sd orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_cmpeq_sd(orig_cmpeq_sd orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
 
             /// <summary>The delegate type required for the <see cref="Unity.Burst.Intrinsics.X86.Sse2.cmpge_pd(Unity.Burst.Intrinsics.v128,Unity.Burst.Intrinsics.v128)"/> hook. Use this to construct new delegates.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate v128 hook_cmpge_pd(orig_cmpge_pd orig,  v128 a,  v128 b);
+            public delegate global::Unity.Burst.Intrinsics.v128 hook_cmpge_pd(orig_cmpge_pd orig,  global::Unity.Burst.Intrinsics.v128 a,  global::Unity.Burst.Intrinsics.v128 b);
         }
     }
 }

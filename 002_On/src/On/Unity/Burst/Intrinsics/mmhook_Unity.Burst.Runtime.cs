@@ -26,14 +26,14 @@ namespace On.Unity.Burst.Intrinsics {
                     // parameter list, so only the overload taking a single v64 matches. The Public
                     // | NonPublic | Static flags match the method whatever its visibility, but
                     // never an instance method. If nothing matches, GetMethod returns null.
-                    HookEndpointManager.Add<hook_vqabs_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqabs_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vqabs_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqabs_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 // Remove repeats the lookup instead of reusing a cached result. Both accessors
                 // must therefore keep the same name string, flags and parameter types, or removal
                 // would target a different method than the one the handler was added to. Callers
                 // must pass the same delegate instance they added.
                 remove {
-                    HookEndpointManager.Remove<hook_vqabs_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqabs_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vqabs_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqabs_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
             /// <summary>
@@ -42,10 +42,10 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vqabsq_s64 vqabsq_s64 {
                 add {
-                    HookEndpointManager.Add<hook_vqabsq_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqabsq_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vqabsq_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqabsq_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vqabsq_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqabsq_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vqabsq_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqabsq_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
             /// <summary>
@@ -96,10 +96,10 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vneg_s64 vneg_s64 {
                 add {
-                    HookEndpointManager.Add<hook_vneg_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vneg_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vneg_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vneg_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vneg_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vneg_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vneg_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vneg_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
             public static event hook_vnegd_s64 vnegd_s64 {
@@ -112,10 +112,10 @@ namespace On.Unity.Burst.Intrinsics {
             }
             public static event hook_vnegq_s64 vnegq_s64 {
                 add {
-                    HookEndpointManager.Add<hook_vnegq_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vnegq_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vnegq_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vnegq_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vnegq_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vnegq_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vnegq_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vnegq_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
             /// <summary>
@@ -124,18 +124,18 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vneg_f64 vneg_f64 {
                 add {
-                    HookEndpointManager.Add<hook_vneg_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vneg_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vneg_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vneg_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vneg_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vneg_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vneg_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vneg_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
             public static event hook_vnegq_f64 vnegq_f64 {
                 add {
-                    HookEndpointManager.Add<hook_vnegq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vnegq_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vnegq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vnegq_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vnegq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vnegq_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vnegq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vnegq_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
             /// <summary>
@@ -144,18 +144,18 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vqneg_s64 vqneg_s64 {
                 add {
-                    HookEndpointManager.Add<hook_vqneg_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqneg_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vqneg_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqneg_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vqneg_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqneg_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vqneg_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqneg_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
             public static event hook_vqnegq_s64 vqnegq_s64 {
                 add {
-                    HookEndpointManager.Add<hook_vqnegq_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqnegq_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vqnegq_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqnegq_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vqnegq_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqnegq_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vqnegq_s64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vqnegq_s64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
             public static event hook_vqnegb_s8 vqnegb_s8 {
@@ -196,18 +196,18 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vrecpe_f64 vrecpe_f64 {
                 add {
-                    HookEndpointManager.Add<hook_vrecpe_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecpe_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vrecpe_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecpe_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vrecpe_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecpe_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vrecpe_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecpe_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
             public static event hook_vrecpeq_f64 vrecpeq_f64 {
                 add {
-                    HookEndpointManager.Add<hook_vrecpeq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecpeq_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vrecpeq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecpeq_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vrecpeq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecpeq_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vrecpeq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecpeq_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
             public static event hook_vrecpes_f32 vrecpes_f32 {
@@ -234,20 +234,20 @@ namespace On.Unity.Burst.Intrinsics {
                 add {
                     // Both operand types are listed in declaration order. A one-element array
                     // would not match this two-parameter method even though the name is right.
-                    HookEndpointManager.Add<hook_vrecps_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecps_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vrecps_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecps_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vrecps_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecps_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v64), typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vrecps_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecps_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
             public static event hook_vrecpsq_f64 vrecpsq_f64 {
                 add {
                     // Both parameters are v128 here, while vrecps_f64 lists two v64 values. The
                     // array must not mix the two widths.
-                    HookEndpointManager.Add<hook_vrecpsq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecpsq_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vrecpsq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecpsq_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vrecpsq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecpsq_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v128), typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vrecpsq_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vrecpsq_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128), typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
             /// <summary>
@@ -277,10 +277,10 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vsqrt_f32 vsqrt_f32 {
                 add {
-                    HookEndpointManager.Add<hook_vsqrt_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsqrt_f32", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vsqrt_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsqrt_f32", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vsqrt_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsqrt_f32", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vsqrt_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsqrt_f32", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
             /// <summary>
@@ -289,10 +289,10 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vsqrtq_f32 vsqrtq_f32 {
                 add {
-                    HookEndpointManager.Add<hook_vsqrtq_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsqrtq_f32", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Add<hook_vsqrtq_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsqrtq_f32", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vsqrtq_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsqrtq_f32", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v128) }, null), value);
+                    HookEndpointManager.Remove<hook_vsqrtq_f32>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsqrtq_f32", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v128) }, null), value);
                 }
             }
             /// <summary>
@@ -301,10 +301,10 @@ namespace On.Unity.Burst.Intrinsics {
             /// </summary>
             public static event hook_vsqrt_f64 vsqrt_f64 {
                 add {
-                    HookEndpointManager.Add<hook_vsqrt_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsqrt_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Add<hook_vsqrt_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsqrt_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_vsqrt_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsqrt_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(v64) }, null), value);
+                    HookEndpointManager.Remove<hook_vsqrt_f64>(typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod("vsqrt_f64", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Unity.Burst.Intrinsics.v64) }, null), value);
                 }
             }
         }

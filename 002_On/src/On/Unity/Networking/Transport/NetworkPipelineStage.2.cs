@@ -19,14 +19,14 @@ namespace On.Unity.Networking.Transport
 		/// signature bounds the pointer.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public unsafe delegate NetworkPipelineStage hook_StaticInitialize(orig_StaticInitialize orig, ref global::Unity.Networking.Transport.NullPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, NetworkSettings netParams);
+		public unsafe delegate global::Unity.Networking.Transport.NetworkPipelineStage hook_StaticInitialize(orig_StaticInitialize orig, ref global::Unity.Networking.Transport.NullPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, global::Unity.Networking.Transport.NetworkSettings netParams);
 
 		/// <summary>
 		/// self is passed by ref to a struct, so changes a hook makes to self before calling orig
 		/// are what orig sees, and changes after orig are what the caller keeps.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public unsafe delegate NetworkPipelineStage orig_StaticInitialize(ref global::Unity.Networking.Transport.NullPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, NetworkSettings netParams);
+		public unsafe delegate global::Unity.Networking.Transport.NetworkPipelineStage orig_StaticInitialize(ref global::Unity.Networking.Transport.NullPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, global::Unity.Networking.Transport.NetworkSettings netParams);
 
 	}
 	public static partial class OperationResult
@@ -173,7 +173,7 @@ namespace On.Unity.Networking.Transport
 		/// local will not compile, and the usual way through is to return orig's ref.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ref NetworkEndpoint hook_GetEndpointRef(orig_GetEndpointRef orig, ref global::Unity.Networking.Transport.PacketsQueue self, int bufferIndex);
+		public delegate ref global::Unity.Networking.Transport.NetworkEndpoint hook_GetEndpointRef(orig_GetEndpointRef orig, ref global::Unity.Networking.Transport.PacketsQueue self, int bufferIndex);
 
 		/// <summary>
 		/// The return is boxed as ValueType. Changing the boxed copy does not write back into the
@@ -240,7 +240,7 @@ namespace On.Unity.Networking.Transport
 		public delegate void orig_EnqueuePackets(ref global::Unity.Networking.Transport.PacketsQueue self, ref global::Unity.Networking.Transport.PacketsQueue originQueue);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ref NetworkEndpoint orig_GetEndpointRef(ref global::Unity.Networking.Transport.PacketsQueue self, int bufferIndex);
+		public delegate ref global::Unity.Networking.Transport.NetworkEndpoint orig_GetEndpointRef(ref global::Unity.Networking.Transport.PacketsQueue self, int bufferIndex);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate ValueType orig_GetMetadataRef(ref global::Unity.Networking.Transport.PacketsQueue self, int bufferIndex);
@@ -280,19 +280,19 @@ namespace On.Unity.Networking.Transport
 		/// the caller uses, so a hook that skips orig must build a complete stage itself.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public unsafe delegate NetworkPipelineStage hook_StaticInitialize(orig_StaticInitialize orig, ref global::Unity.Networking.Transport.ReliableSequencedPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, NetworkSettings settings);
+		public unsafe delegate global::Unity.Networking.Transport.NetworkPipelineStage hook_StaticInitialize(orig_StaticInitialize orig, ref global::Unity.Networking.Transport.ReliableSequencedPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, global::Unity.Networking.Transport.NetworkSettings settings);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public unsafe delegate NetworkPipelineStage orig_StaticInitialize(ref global::Unity.Networking.Transport.ReliableSequencedPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, NetworkSettings settings);
+		public unsafe delegate global::Unity.Networking.Transport.NetworkPipelineStage orig_StaticInitialize(ref global::Unity.Networking.Transport.ReliableSequencedPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, global::Unity.Networking.Transport.NetworkSettings settings);
 
 	}
 	public static partial class SimulatorPipelineStage
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public unsafe delegate NetworkPipelineStage hook_StaticInitialize(orig_StaticInitialize orig, ref global::Unity.Networking.Transport.SimulatorPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, NetworkSettings settings);
+		public unsafe delegate global::Unity.Networking.Transport.NetworkPipelineStage hook_StaticInitialize(orig_StaticInitialize orig, ref global::Unity.Networking.Transport.SimulatorPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, global::Unity.Networking.Transport.NetworkSettings settings);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public unsafe delegate NetworkPipelineStage orig_StaticInitialize(ref global::Unity.Networking.Transport.SimulatorPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, NetworkSettings settings);
+		public unsafe delegate global::Unity.Networking.Transport.NetworkPipelineStage orig_StaticInitialize(ref global::Unity.Networking.Transport.SimulatorPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, global::Unity.Networking.Transport.NetworkSettings settings);
 
 	}
 	/// <summary>
@@ -302,10 +302,10 @@ namespace On.Unity.Networking.Transport
 	public static partial class SimulatorPipelineStageInSend
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public unsafe delegate NetworkPipelineStage hook_StaticInitialize(orig_StaticInitialize orig, ref global::Unity.Networking.Transport.SimulatorPipelineStageInSend self, byte* staticInstanceBuffer, int staticInstanceBufferLength, NetworkSettings settings);
+		public unsafe delegate global::Unity.Networking.Transport.NetworkPipelineStage hook_StaticInitialize(orig_StaticInitialize orig, ref global::Unity.Networking.Transport.SimulatorPipelineStageInSend self, byte* staticInstanceBuffer, int staticInstanceBufferLength, global::Unity.Networking.Transport.NetworkSettings settings);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public unsafe delegate NetworkPipelineStage orig_StaticInitialize(ref global::Unity.Networking.Transport.SimulatorPipelineStageInSend self, byte* staticInstanceBuffer, int staticInstanceBufferLength, NetworkSettings settings);
+		public unsafe delegate global::Unity.Networking.Transport.NetworkPipelineStage orig_StaticInitialize(ref global::Unity.Networking.Transport.SimulatorPipelineStageInSend self, byte* staticInstanceBuffer, int staticInstanceBufferLength, global::Unity.Networking.Transport.NetworkSettings settings);
 
 	}
 	public static partial class UDPNetworkInterface
@@ -337,7 +337,7 @@ namespace On.Unity.Networking.Transport
 		/// Callers treat it as a status code from binding.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int hook_Bind(orig_Bind orig, ref global::Unity.Networking.Transport.UDPNetworkInterface self, NetworkEndpoint endpoint);
+		public delegate int hook_Bind(orig_Bind orig, ref global::Unity.Networking.Transport.UDPNetworkInterface self, global::Unity.Networking.Transport.NetworkEndpoint endpoint);
 
 		/// <summary>
 		/// sendQueue and receiveQueue are both out parameters, so a hook must assign both on every
@@ -361,7 +361,7 @@ namespace On.Unity.Networking.Transport
 		/// initialization, and values left after orig are what the caller receives.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int hook_Initialize(orig_Initialize orig, ref global::Unity.Networking.Transport.UDPNetworkInterface self, ref NetworkSettings settings, ref int packetPadding);
+		public delegate int hook_Initialize(orig_Initialize orig, ref global::Unity.Networking.Transport.UDPNetworkInterface self, ref global::Unity.Networking.Transport.NetworkSettings settings, ref int packetPadding);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate int hook_Listen(orig_Listen orig, ref global::Unity.Networking.Transport.UDPNetworkInterface self);
@@ -382,7 +382,7 @@ namespace On.Unity.Networking.Transport
 		public delegate global::Unity.Jobs.JobHandle hook_ScheduleSend(orig_ScheduleSend orig, ref global::Unity.Networking.Transport.UDPNetworkInterface self, ref SendJobArguments arguments, global::Unity.Jobs.JobHandle dep);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int orig_Bind(ref global::Unity.Networking.Transport.UDPNetworkInterface self, NetworkEndpoint endpoint);
+		public delegate int orig_Bind(ref global::Unity.Networking.Transport.UDPNetworkInterface self, global::Unity.Networking.Transport.NetworkEndpoint endpoint);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_CreateQueues(ref global::Unity.Networking.Transport.UDPNetworkInterface self, int sendQueueCapacity, int receiveQueueCapacity, int payloadSize, out global::Unity.Networking.Transport.PacketsQueue sendQueue, out global::Unity.Networking.Transport.PacketsQueue receiveQueue);
@@ -394,7 +394,7 @@ namespace On.Unity.Networking.Transport
 		public delegate global::Unity.Collections.FixedString512Bytes orig_GetBaselibErrorMessage(ValueType error);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int orig_Initialize(ref global::Unity.Networking.Transport.UDPNetworkInterface self, ref NetworkSettings settings, ref int packetPadding);
+		public delegate int orig_Initialize(ref global::Unity.Networking.Transport.UDPNetworkInterface self, ref global::Unity.Networking.Transport.NetworkSettings settings, ref int packetPadding);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate int orig_Listen(ref global::Unity.Networking.Transport.UDPNetworkInterface self);
@@ -447,10 +447,10 @@ namespace On.Unity.Networking.Transport
 
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public unsafe delegate NetworkPipelineStage hook_StaticInitialize(orig_StaticInitialize orig, ref global::Unity.Networking.Transport.UnreliableSequencedPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, NetworkSettings settings);
+		public unsafe delegate global::Unity.Networking.Transport.NetworkPipelineStage hook_StaticInitialize(orig_StaticInitialize orig, ref global::Unity.Networking.Transport.UnreliableSequencedPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, global::Unity.Networking.Transport.NetworkSettings settings);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public unsafe delegate NetworkPipelineStage orig_StaticInitialize(ref global::Unity.Networking.Transport.UnreliableSequencedPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, NetworkSettings settings);
+		public unsafe delegate global::Unity.Networking.Transport.NetworkPipelineStage orig_StaticInitialize(ref global::Unity.Networking.Transport.UnreliableSequencedPipelineStage self, byte* staticInstanceBuffer, int staticInstanceBufferLength, global::Unity.Networking.Transport.NetworkSettings settings);
 
 	}
 }

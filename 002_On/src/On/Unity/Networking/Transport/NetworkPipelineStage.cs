@@ -64,29 +64,29 @@ namespace On.Unity.Networking.Transport
 			/// pipeline; systemHeadersSize is read only.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate int hook_Invoke(NetworkPipelineStage.SendDelegate.orig_Invoke orig, global::Unity.Networking.Transport.NetworkPipelineStage.SendDelegate self, ref NetworkPipelineContext ctx, ref InboundSendBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, int systemHeadersSize);
+			public delegate int hook_Invoke(NetworkPipelineStage.SendDelegate.orig_Invoke orig, global::Unity.Networking.Transport.NetworkPipelineStage.SendDelegate self, ref NetworkPipelineContext ctx, ref global::Unity.Networking.Transport.InboundSendBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, int systemHeadersSize);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(NetworkPipelineStage.SendDelegate.orig_BeginInvoke orig, global::Unity.Networking.Transport.NetworkPipelineStage.SendDelegate self, ref NetworkPipelineContext ctx, ref InboundSendBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, int systemHeadersSize, AsyncCallback callback, object @object);
+			public delegate IAsyncResult hook_BeginInvoke(NetworkPipelineStage.SendDelegate.orig_BeginInvoke orig, global::Unity.Networking.Transport.NetworkPipelineStage.SendDelegate self, ref NetworkPipelineContext ctx, ref global::Unity.Networking.Transport.InboundSendBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, int systemHeadersSize, AsyncCallback callback, object @object);
 
 			/// <summary>
 			/// EndInvoke repeats the ref arguments so their final values can be copied back after
 			/// the async call.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate int hook_EndInvoke(NetworkPipelineStage.SendDelegate.orig_EndInvoke orig, global::Unity.Networking.Transport.NetworkPipelineStage.SendDelegate self, ref NetworkPipelineContext ctx, ref InboundSendBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, IAsyncResult result);
+			public delegate int hook_EndInvoke(NetworkPipelineStage.SendDelegate.orig_EndInvoke orig, global::Unity.Networking.Transport.NetworkPipelineStage.SendDelegate self, ref NetworkPipelineContext ctx, ref global::Unity.Networking.Transport.InboundSendBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, IAsyncResult result);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::Unity.Networking.Transport.NetworkPipelineStage.SendDelegate self, object @object, IntPtr method);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate int orig_Invoke(global::Unity.Networking.Transport.NetworkPipelineStage.SendDelegate self, ref NetworkPipelineContext ctx, ref InboundSendBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, int systemHeadersSize);
+			public delegate int orig_Invoke(global::Unity.Networking.Transport.NetworkPipelineStage.SendDelegate self, ref NetworkPipelineContext ctx, ref global::Unity.Networking.Transport.InboundSendBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, int systemHeadersSize);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::Unity.Networking.Transport.NetworkPipelineStage.SendDelegate self, ref NetworkPipelineContext ctx, ref InboundSendBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, int systemHeadersSize, AsyncCallback callback, object @object);
+			public delegate IAsyncResult orig_BeginInvoke(global::Unity.Networking.Transport.NetworkPipelineStage.SendDelegate self, ref NetworkPipelineContext ctx, ref global::Unity.Networking.Transport.InboundSendBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, int systemHeadersSize, AsyncCallback callback, object @object);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate int orig_EndInvoke(global::Unity.Networking.Transport.NetworkPipelineStage.SendDelegate self, ref NetworkPipelineContext ctx, ref InboundSendBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, IAsyncResult result);
+			public delegate int orig_EndInvoke(global::Unity.Networking.Transport.NetworkPipelineStage.SendDelegate self, ref NetworkPipelineContext ctx, ref global::Unity.Networking.Transport.InboundSendBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, IAsyncResult result);
 		}
 
 		/// <summary>
@@ -102,28 +102,28 @@ namespace On.Unity.Networking.Transport
 			/// Any result must go through the ref arguments, since Invoke returns void.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(NetworkPipelineStage.ReceiveDelegate.orig_Invoke orig, global::Unity.Networking.Transport.NetworkPipelineStage.ReceiveDelegate self, ref NetworkPipelineContext ctx, ref InboundRecvBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, int systemHeadersSize);
+			public delegate void hook_Invoke(NetworkPipelineStage.ReceiveDelegate.orig_Invoke orig, global::Unity.Networking.Transport.NetworkPipelineStage.ReceiveDelegate self, ref NetworkPipelineContext ctx, ref global::Unity.Networking.Transport.InboundRecvBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, int systemHeadersSize);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(NetworkPipelineStage.ReceiveDelegate.orig_BeginInvoke orig, global::Unity.Networking.Transport.NetworkPipelineStage.ReceiveDelegate self, ref NetworkPipelineContext ctx, ref InboundRecvBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, int systemHeadersSize, AsyncCallback callback, object @object);
+			public delegate IAsyncResult hook_BeginInvoke(NetworkPipelineStage.ReceiveDelegate.orig_BeginInvoke orig, global::Unity.Networking.Transport.NetworkPipelineStage.ReceiveDelegate self, ref NetworkPipelineContext ctx, ref global::Unity.Networking.Transport.InboundRecvBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, int systemHeadersSize, AsyncCallback callback, object @object);
 
 			/// <summary>
 			/// Ref arguments are written back when the async call ends here.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(NetworkPipelineStage.ReceiveDelegate.orig_EndInvoke orig, global::Unity.Networking.Transport.NetworkPipelineStage.ReceiveDelegate self, ref NetworkPipelineContext ctx, ref InboundRecvBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, IAsyncResult result);
+			public delegate void hook_EndInvoke(NetworkPipelineStage.ReceiveDelegate.orig_EndInvoke orig, global::Unity.Networking.Transport.NetworkPipelineStage.ReceiveDelegate self, ref NetworkPipelineContext ctx, ref global::Unity.Networking.Transport.InboundRecvBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, IAsyncResult result);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::Unity.Networking.Transport.NetworkPipelineStage.ReceiveDelegate self, object @object, IntPtr method);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::Unity.Networking.Transport.NetworkPipelineStage.ReceiveDelegate self, ref NetworkPipelineContext ctx, ref InboundRecvBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, int systemHeadersSize);
+			public delegate void orig_Invoke(global::Unity.Networking.Transport.NetworkPipelineStage.ReceiveDelegate self, ref NetworkPipelineContext ctx, ref global::Unity.Networking.Transport.InboundRecvBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, int systemHeadersSize);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::Unity.Networking.Transport.NetworkPipelineStage.ReceiveDelegate self, ref NetworkPipelineContext ctx, ref InboundRecvBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, int systemHeadersSize, AsyncCallback callback, object @object);
+			public delegate IAsyncResult orig_BeginInvoke(global::Unity.Networking.Transport.NetworkPipelineStage.ReceiveDelegate self, ref NetworkPipelineContext ctx, ref global::Unity.Networking.Transport.InboundRecvBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, int systemHeadersSize, AsyncCallback callback, object @object);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::Unity.Networking.Transport.NetworkPipelineStage.ReceiveDelegate self, ref NetworkPipelineContext ctx, ref InboundRecvBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, IAsyncResult result);
+			public delegate void orig_EndInvoke(global::Unity.Networking.Transport.NetworkPipelineStage.ReceiveDelegate self, ref NetworkPipelineContext ctx, ref global::Unity.Networking.Transport.InboundRecvBuffer inboundBuffer, ref global::Unity.Networking.Transport.NetworkPipelineStage.Requests requests, IAsyncResult result);
 		}
 
 		/// <summary>

@@ -96,9 +96,9 @@ public static class Converters {
     /// on every path, including one that skips orig.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate IntPtr orig_StringArrayToUTF8StringArray_StringArray_DisposableCollection_refSizeT(string[] strings, global::Unity.XGamingRuntime.Interop.DisposableCollection disposableCollection, out SizeT count);
+    public delegate IntPtr orig_StringArrayToUTF8StringArray_StringArray_DisposableCollection_refSizeT(string[] strings, global::Unity.XGamingRuntime.Interop.DisposableCollection disposableCollection, out global::Unity.XGamingRuntime.Interop.SizeT count);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate IntPtr hook_StringArrayToUTF8StringArray_StringArray_DisposableCollection_refSizeT(orig_StringArrayToUTF8StringArray_StringArray_DisposableCollection_refSizeT orig, string[] strings, global::Unity.XGamingRuntime.Interop.DisposableCollection disposableCollection, out SizeT count);
+    public delegate IntPtr hook_StringArrayToUTF8StringArray_StringArray_DisposableCollection_refSizeT(orig_StringArrayToUTF8StringArray_StringArray_DisposableCollection_refSizeT orig, string[] strings, global::Unity.XGamingRuntime.Interop.DisposableCollection disposableCollection, out global::Unity.XGamingRuntime.Interop.SizeT count);
 
     /// <summary>
     /// The byte offset is a long, so it can cover offsets beyond what an int can hold.

@@ -25,13 +25,13 @@ namespace On.UnityEngine.Localization.Components
                 // typeof(GameObject) must equal the declared parameter type exactly. An
                 // UpdateAsset overload taking any other type is not found, and no match returns
                 // null.
-                HookEndpointManager.Add<hook_UpdateAsset>(typeof(global::UnityEngine.Localization.Components.LocalizedGameObjectEvent).GetMethod("UpdateAsset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GameObject) }, null), value);
+                HookEndpointManager.Add<hook_UpdateAsset>(typeof(global::UnityEngine.Localization.Components.LocalizedGameObjectEvent).GetMethod("UpdateAsset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.GameObject) }, null), value);
             }
 
             // Removal repeats the same lookup and needs a delegate equal to the one added.
             remove
             {
-                HookEndpointManager.Remove<hook_UpdateAsset>(typeof(global::UnityEngine.Localization.Components.LocalizedGameObjectEvent).GetMethod("UpdateAsset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GameObject) }, null), value);
+                HookEndpointManager.Remove<hook_UpdateAsset>(typeof(global::UnityEngine.Localization.Components.LocalizedGameObjectEvent).GetMethod("UpdateAsset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.GameObject) }, null), value);
             }
         }
 
@@ -49,12 +49,12 @@ namespace On.UnityEngine.Localization.Components
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_UpdateAsset(global::UnityEngine.Localization.Components.LocalizedGameObjectEvent self, GameObject localizedAsset);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_UpdateAsset(global::UnityEngine.Localization.Components.LocalizedGameObjectEvent self, global::UnityEngine.GameObject localizedAsset);
         /// <summary>
         /// A hook may pass orig a different GameObject than it received, changing what the original
         /// method sees. Returning without calling orig skips the original body.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UpdateAsset(orig_UpdateAsset orig, global::UnityEngine.Localization.Components.LocalizedGameObjectEvent self, GameObject localizedAsset);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UpdateAsset(orig_UpdateAsset orig, global::UnityEngine.Localization.Components.LocalizedGameObjectEvent self, global::UnityEngine.GameObject localizedAsset);
 
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::UnityEngine.Localization.Components.LocalizedGameObjectEvent self);
         /// <summary>
@@ -76,11 +76,11 @@ namespace IL.UnityEngine.Localization.Components
             {
                 // The type argument is the matching On delegate, so this manipulator targets the
                 // same UpdateAsset(GameObject) as the On event.
-                HookEndpointManager.Modify<On.UnityEngine.Localization.Components.LocalizedGameObjectEvent.hook_UpdateAsset>(typeof(global::UnityEngine.Localization.Components.LocalizedGameObjectEvent).GetMethod("UpdateAsset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GameObject) }, null), value);
+                HookEndpointManager.Modify<On.UnityEngine.Localization.Components.LocalizedGameObjectEvent.hook_UpdateAsset>(typeof(global::UnityEngine.Localization.Components.LocalizedGameObjectEvent).GetMethod("UpdateAsset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.GameObject) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.UnityEngine.Localization.Components.LocalizedGameObjectEvent.hook_UpdateAsset>(typeof(global::UnityEngine.Localization.Components.LocalizedGameObjectEvent).GetMethod("UpdateAsset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GameObject) }, null), value);
+                HookEndpointManager.Unmodify<On.UnityEngine.Localization.Components.LocalizedGameObjectEvent.hook_UpdateAsset>(typeof(global::UnityEngine.Localization.Components.LocalizedGameObjectEvent).GetMethod("UpdateAsset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.GameObject) }, null), value);
             }
         }
 

@@ -36,14 +36,14 @@ namespace On.UnityEngine.Networking.PlayerConnection
             add => HookEndpointManager.Add<hook_Register>(
                 typeof(global::UnityEngine.Networking.PlayerConnection.PlayerConnection).GetMethod("Register", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(Guid),
-                    typeof(UnityAction<MessageEventArgs>)
+                    typeof(UnityAction<global::UnityEngine.Networking.PlayerConnection.MessageEventArgs>)
                 }, null),
             value);
             // Keep this type list identical to the one in add, so both resolve the same overload.
             remove => HookEndpointManager.Remove<hook_Register>(
                 typeof(global::UnityEngine.Networking.PlayerConnection.PlayerConnection).GetMethod("Register", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(Guid),
-                    typeof(UnityAction<MessageEventArgs>)
+                    typeof(UnityAction<global::UnityEngine.Networking.PlayerConnection.MessageEventArgs>)
                 }, null),
             value);
         }
@@ -53,13 +53,13 @@ namespace On.UnityEngine.Networking.PlayerConnection
             add => HookEndpointManager.Add<hook_Unregister>(
                 typeof(global::UnityEngine.Networking.PlayerConnection.PlayerConnection).GetMethod("Unregister", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(Guid),
-                    typeof(UnityAction<MessageEventArgs>)
+                    typeof(UnityAction<global::UnityEngine.Networking.PlayerConnection.MessageEventArgs>)
                 }, null),
             value);
             remove => HookEndpointManager.Remove<hook_Unregister>(
                 typeof(global::UnityEngine.Networking.PlayerConnection.PlayerConnection).GetMethod("Unregister", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
                     typeof(Guid),
-                    typeof(UnityAction<MessageEventArgs>)
+                    typeof(UnityAction<global::UnityEngine.Networking.PlayerConnection.MessageEventArgs>)
                 }, null),
             value);
         }

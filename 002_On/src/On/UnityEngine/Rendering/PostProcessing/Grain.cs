@@ -26,14 +26,14 @@ namespace On.UnityEngine.Rendering.PostProcessing
       {
         HookEndpointManager.Add<hook_IsEnabledAndSupported>((MethodBase) typeof (global::UnityEngine.Rendering.PostProcessing.Grain).GetMethod("IsEnabledAndSupported", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
-          typeof (PostProcessRenderContext)
+          typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
         HookEndpointManager.Remove<hook_IsEnabledAndSupported>((MethodBase) typeof (global::UnityEngine.Rendering.PostProcessing.Grain).GetMethod("IsEnabledAndSupported", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
-          typeof (PostProcessRenderContext)
+          typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
     }
@@ -48,7 +48,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// EditorBrowsable only hides these delegates from code completion and has no runtime effect.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_IsEnabledAndSupported(global::UnityEngine.Rendering.PostProcessing.Grain self, PostProcessRenderContext context);
+    public delegate bool orig_IsEnabledAndSupported(global::UnityEngine.Rendering.PostProcessing.Grain self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.Grain self);
@@ -61,7 +61,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     public delegate bool hook_IsEnabledAndSupported(
       Grain.orig_IsEnabledAndSupported orig,
       global::UnityEngine.Rendering.PostProcessing.Grain self,
-      PostProcessRenderContext context);
+      global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
 
     /// <summary>
     /// If the hook never calls orig, the original constructor body does not run for that instance.

@@ -26,14 +26,14 @@ namespace On.UnityEngine.Rendering.PostProcessing
       {
         HookEndpointManager.Add<hook_IsEnabledAndSupported>((MethodBase) typeof (global::UnityEngine.Rendering.PostProcessing.LensDistortion).GetMethod("IsEnabledAndSupported", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
-          typeof (PostProcessRenderContext)
+          typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
         HookEndpointManager.Remove<hook_IsEnabledAndSupported>((MethodBase) typeof (global::UnityEngine.Rendering.PostProcessing.LensDistortion).GetMethod("IsEnabledAndSupported", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
-          typeof (PostProcessRenderContext)
+          typeof (global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
     }
@@ -49,7 +49,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     /// to continue into the original method.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_IsEnabledAndSupported(global::UnityEngine.Rendering.PostProcessing.LensDistortion self, PostProcessRenderContext context);
+    public delegate bool orig_IsEnabledAndSupported(global::UnityEngine.Rendering.PostProcessing.LensDistortion self, global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::UnityEngine.Rendering.PostProcessing.LensDistortion self);
@@ -62,7 +62,7 @@ namespace On.UnityEngine.Rendering.PostProcessing
     public delegate bool hook_IsEnabledAndSupported(
       LensDistortion.orig_IsEnabledAndSupported orig,
       global::UnityEngine.Rendering.PostProcessing.LensDistortion self,
-      PostProcessRenderContext context);
+      global::UnityEngine.Rendering.PostProcessing.PostProcessRenderContext context);
 
     /// <summary>
     /// The constructor hook gets the instance under construction as self. Calling orig runs the

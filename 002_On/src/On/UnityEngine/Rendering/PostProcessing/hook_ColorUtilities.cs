@@ -43,18 +43,18 @@ namespace On.UnityEngine.Rendering.PostProcessing
         /// </summary>
         public static event hook_ColorToGain ColorToGain
         {
-            add => HookEndpointManager.Add<hook_ColorToGain>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToGain", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Vector4) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ColorToGain>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToGain", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Vector4) }, null), value);
+            add => HookEndpointManager.Add<hook_ColorToGain>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToGain", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Vector4) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ColorToGain>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToGain", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Vector4) }, null), value);
         }
         public static event hook_ColorToInverseGamma ColorToInverseGamma
         {
-            add => HookEndpointManager.Add<hook_ColorToInverseGamma>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToInverseGamma", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Vector4) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ColorToInverseGamma>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToInverseGamma", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Vector4) }, null), value);
+            add => HookEndpointManager.Add<hook_ColorToInverseGamma>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToInverseGamma", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Vector4) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ColorToInverseGamma>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToInverseGamma", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Vector4) }, null), value);
         }
         public static event hook_ColorToLift ColorToLift
         {
-            add => HookEndpointManager.Add<hook_ColorToLift>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToLift", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Vector4) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ColorToLift>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToLift", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Vector4) }, null), value);
+            add => HookEndpointManager.Add<hook_ColorToLift>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToLift", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Vector4) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ColorToLift>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToLift", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Vector4) }, null), value);
         }
         /// <summary>
         /// ComputeColorBalance has the same (float, float) parameter list as CIExyToLMS. Only the
@@ -90,8 +90,8 @@ namespace On.UnityEngine.Rendering.PostProcessing
         /// </summary>
         public static event hook_ToHex ToHex
         {
-            add => HookEndpointManager.Add<hook_ToHex>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ToHex", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ToHex>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ToHex", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
+            add => HookEndpointManager.Add<hook_ToHex>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ToHex", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Color) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ToHex>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ToHex", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Color) }, null), value);
         }
         /// <summary>
         /// ToRGBA is looked up with uint. Because parameter types must match exactly, a method
@@ -131,18 +131,18 @@ namespace IL.UnityEngine.Rendering.PostProcessing
         }
         public static event ILContext.Manipulator ColorToGain
         {
-            add => HookEndpointManager.Modify<OnColorUtilities.hook_ColorToGain>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToGain", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Vector4) }, null), value);
-            remove => HookEndpointManager.Unmodify<OnColorUtilities.hook_ColorToGain>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToGain", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Vector4) }, null), value);
+            add => HookEndpointManager.Modify<OnColorUtilities.hook_ColorToGain>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToGain", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Vector4) }, null), value);
+            remove => HookEndpointManager.Unmodify<OnColorUtilities.hook_ColorToGain>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToGain", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Vector4) }, null), value);
         }
         public static event ILContext.Manipulator ColorToInverseGamma
         {
-            add => HookEndpointManager.Modify<OnColorUtilities.hook_ColorToInverseGamma>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToInverseGamma", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Vector4) }, null), value);
-            remove => HookEndpointManager.Unmodify<OnColorUtilities.hook_ColorToInverseGamma>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToInverseGamma", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Vector4) }, null), value);
+            add => HookEndpointManager.Modify<OnColorUtilities.hook_ColorToInverseGamma>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToInverseGamma", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Vector4) }, null), value);
+            remove => HookEndpointManager.Unmodify<OnColorUtilities.hook_ColorToInverseGamma>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToInverseGamma", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Vector4) }, null), value);
         }
         public static event ILContext.Manipulator ColorToLift
         {
-            add => HookEndpointManager.Modify<OnColorUtilities.hook_ColorToLift>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToLift", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Vector4) }, null), value);
-            remove => HookEndpointManager.Unmodify<OnColorUtilities.hook_ColorToLift>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToLift", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Vector4) }, null), value);
+            add => HookEndpointManager.Modify<OnColorUtilities.hook_ColorToLift>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToLift", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Vector4) }, null), value);
+            remove => HookEndpointManager.Unmodify<OnColorUtilities.hook_ColorToLift>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ColorToLift", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Vector4) }, null), value);
         }
         public static event ILContext.Manipulator ComputeColorBalance
         {
@@ -166,8 +166,8 @@ namespace IL.UnityEngine.Rendering.PostProcessing
         }
         public static event ILContext.Manipulator ToHex
         {
-            add => HookEndpointManager.Modify<OnColorUtilities.hook_ToHex>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ToHex", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
-            remove => HookEndpointManager.Unmodify<OnColorUtilities.hook_ToHex>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ToHex", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Color) }, null), value);
+            add => HookEndpointManager.Modify<OnColorUtilities.hook_ToHex>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ToHex", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Color) }, null), value);
+            remove => HookEndpointManager.Unmodify<OnColorUtilities.hook_ToHex>(typeof(global::UnityEngine.Rendering.PostProcessing.ColorUtilities).GetMethod("ToHex", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Color) }, null), value);
         }
         public static event ILContext.Manipulator ToRGBA
         {

@@ -30,7 +30,7 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders
             typeof(TargetProvider).GetMethod("Convert", AllInstance, null, new Type[] { typeof(Type), typeof(string) }, null);
 
         internal static MethodBase ProvideMethod =>
-            typeof(TargetProvider).GetMethod("Provide", AllInstance, null, new Type[] { typeof(ProvideHandle) }, null);
+            typeof(TargetProvider).GetMethod("Provide", AllInstance, null, new Type[] { typeof(global::UnityEngine.ResourceManagement.ResourceProviders.ProvideHandle) }, null);
 
         /// <summary>
         /// An empty type array matches only a parameterless constructor.
@@ -66,7 +66,7 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders
         public static partial class InternalOp
         {
             internal static MethodBase StartMethod =>
-                typeof(TargetInternalOp).GetMethod("Start", AllInstance, null, new Type[] { typeof(ProvideHandle), typeof(TargetProvider) }, null);
+                typeof(TargetInternalOp).GetMethod("Start", AllInstance, null, new Type[] { typeof(global::UnityEngine.ResourceManagement.ResourceProviders.ProvideHandle), typeof(TargetProvider) }, null);
 
             internal static MethodBase CompleteOperationMethod =>
                 typeof(TargetInternalOp).GetMethod("CompleteOperation", AllInstance, null, new Type[] { typeof(string), typeof(Exception) }, null);

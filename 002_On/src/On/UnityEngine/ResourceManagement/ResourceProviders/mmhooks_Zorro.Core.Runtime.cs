@@ -31,7 +31,7 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders
                 // back to a nearby overload.
                 HookEndpointManager.Add<BundledAssetProvider.hook_Provide>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.BundledAssetProvider).GetMethod("Provide", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(ProvideHandle)
+                    typeof(global::UnityEngine.ResourceManagement.ResourceProviders.ProvideHandle)
                 }, null), value);
             }
             remove
@@ -41,7 +41,7 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders
                 // found again.
                 HookEndpointManager.Remove<BundledAssetProvider.hook_Provide>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.BundledAssetProvider).GetMethod("Provide", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(ProvideHandle)
+                    typeof(global::UnityEngine.ResourceManagement.ResourceProviders.ProvideHandle)
                 }, null), value);
             }
         }
@@ -93,14 +93,14 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders
                 {
                     HookEndpointManager.Add<BundledAssetProvider.InternalOp.hook_Start>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.BundledAssetProvider.InternalOp).GetMethod("Start", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
-                        typeof(ProvideHandle)
+                        typeof(global::UnityEngine.ResourceManagement.ResourceProviders.ProvideHandle)
                     }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<BundledAssetProvider.InternalOp.hook_Start>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.BundledAssetProvider.InternalOp).GetMethod("Start", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
-                        typeof(ProvideHandle)
+                        typeof(global::UnityEngine.ResourceManagement.ResourceProviders.ProvideHandle)
                     }, null), value);
                 }
             }
@@ -152,10 +152,10 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders
             /// self before touching any of its members.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Start(object self, ProvideHandle provideHandle);
+            public delegate void orig_Start(object self, global::UnityEngine.ResourceManagement.ResourceProviders.ProvideHandle provideHandle);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Start(BundledAssetProvider.InternalOp.orig_Start orig, object self, ProvideHandle provideHandle);
+            public delegate void hook_Start(BundledAssetProvider.InternalOp.orig_Start orig, object self, global::UnityEngine.ResourceManagement.ResourceProviders.ProvideHandle provideHandle);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate float orig_ProgressCallback(object self);
@@ -178,14 +178,14 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders
         /// the chain, with whatever self and handle the hook passes on.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Provide(global::UnityEngine.ResourceManagement.ResourceProviders.BundledAssetProvider self, ProvideHandle provideHandle);
+        public delegate void orig_Provide(global::UnityEngine.ResourceManagement.ResourceProviders.BundledAssetProvider self, global::UnityEngine.ResourceManagement.ResourceProviders.ProvideHandle provideHandle);
 
         /// <summary>
         /// EditorBrowsable(Never) only hides these delegates from editor completion; they stay
         /// public and are the types hooks must match.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Provide(BundledAssetProvider.orig_Provide orig, global::UnityEngine.ResourceManagement.ResourceProviders.BundledAssetProvider self, ProvideHandle provideHandle);
+        public delegate void hook_Provide(BundledAssetProvider.orig_Provide orig, global::UnityEngine.ResourceManagement.ResourceProviders.BundledAssetProvider self, global::UnityEngine.ResourceManagement.ResourceProviders.ProvideHandle provideHandle);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.ResourceManagement.ResourceProviders.BundledAssetProvider self);
@@ -208,7 +208,7 @@ namespace IL.UnityEngine.ResourceManagement.ResourceProviders
             {
                 HookEndpointManager.Modify<On.UnityEngine.ResourceManagement.ResourceProviders.BundledAssetProvider.hook_Provide>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.BundledAssetProvider).GetMethod("Provide", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(ProvideHandle)
+                    typeof(global::UnityEngine.ResourceManagement.ResourceProviders.ProvideHandle)
                 }, null), value);
             }
             remove
@@ -217,7 +217,7 @@ namespace IL.UnityEngine.ResourceManagement.ResourceProviders
                 // or the edit stays applied.
                 HookEndpointManager.Unmodify<On.UnityEngine.ResourceManagement.ResourceProviders.BundledAssetProvider.hook_Provide>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.BundledAssetProvider).GetMethod("Provide", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(ProvideHandle)
+                    typeof(global::UnityEngine.ResourceManagement.ResourceProviders.ProvideHandle)
                 }, null), value);
             }
         }
@@ -270,14 +270,14 @@ namespace IL.UnityEngine.ResourceManagement.ResourceProviders
                     // Start event so both resolve to the same method.
                     HookEndpointManager.Modify<On.UnityEngine.ResourceManagement.ResourceProviders.BundledAssetProvider.InternalOp.hook_Start>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.BundledAssetProvider.InternalOp).GetMethod("Start", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
-                        typeof(ProvideHandle)
+                        typeof(global::UnityEngine.ResourceManagement.ResourceProviders.ProvideHandle)
                     }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Unmodify<On.UnityEngine.ResourceManagement.ResourceProviders.BundledAssetProvider.InternalOp.hook_Start>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.BundledAssetProvider.InternalOp).GetMethod("Start", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
-                        typeof(ProvideHandle)
+                        typeof(global::UnityEngine.ResourceManagement.ResourceProviders.ProvideHandle)
                     }, null), value);
                 }
             }
@@ -322,7 +322,7 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders
             {
                 HookEndpointManager.Add<InstantiationParameters.hook_ctor_Transform_bool>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(Transform),
+                    typeof(global::UnityEngine.Transform),
                     typeof(bool)
                 }, null), value);
             }
@@ -330,7 +330,7 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders
             {
                 HookEndpointManager.Remove<InstantiationParameters.hook_ctor_Transform_bool>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(Transform),
+                    typeof(global::UnityEngine.Transform),
                     typeof(bool)
                 }, null), value);
             }
@@ -344,18 +344,18 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders
                 // exactly; reordering it makes GetConstructor return null.
                 HookEndpointManager.Add<InstantiationParameters.hook_ctor_Vector3_Quaternion_Transform>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Quaternion),
-                    typeof(Transform)
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Quaternion),
+                    typeof(global::UnityEngine.Transform)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<InstantiationParameters.hook_ctor_Vector3_Quaternion_Transform>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Quaternion),
-                    typeof(Transform)
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Quaternion),
+                    typeof(global::UnityEngine.Transform)
                 }, null), value);
             }
         }
@@ -366,20 +366,20 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders
         /// calling orig leaves that value as it was before the constructor ran.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Transform_bool(ref global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters self, Transform parent, bool instantiateInWorldSpace);
+        public delegate void orig_ctor_Transform_bool(ref global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters self, global::UnityEngine.Transform parent, bool instantiateInWorldSpace);
 
         /// <summary>
         /// The hook receives the parent transform and the world-space flag before orig does, and
         /// may substitute either when calling orig.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Transform_bool(InstantiationParameters.orig_ctor_Transform_bool orig, ref global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters self, Transform parent, bool instantiateInWorldSpace);
+        public delegate void hook_ctor_Transform_bool(InstantiationParameters.orig_ctor_Transform_bool orig, ref global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters self, global::UnityEngine.Transform parent, bool instantiateInWorldSpace);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Vector3_Quaternion_Transform(ref global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters self, Vector3 position, Quaternion rotation, Transform parent);
+        public delegate void orig_ctor_Vector3_Quaternion_Transform(ref global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters self, global::UnityEngine.Vector3 position, global::UnityEngine.Quaternion rotation, global::UnityEngine.Transform parent);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Vector3_Quaternion_Transform(InstantiationParameters.orig_ctor_Vector3_Quaternion_Transform orig, ref global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters self, Vector3 position, Quaternion rotation, Transform parent);
+        public delegate void hook_ctor_Vector3_Quaternion_Transform(InstantiationParameters.orig_ctor_Vector3_Quaternion_Transform orig, ref global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters self, global::UnityEngine.Vector3 position, global::UnityEngine.Quaternion rotation, global::UnityEngine.Transform parent);
     }
 }
 namespace IL.UnityEngine.ResourceManagement.ResourceProviders
@@ -392,7 +392,7 @@ namespace IL.UnityEngine.ResourceManagement.ResourceProviders
             {
                 HookEndpointManager.Modify<On.UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters.hook_ctor_Transform_bool>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(Transform),
+                    typeof(global::UnityEngine.Transform),
                     typeof(bool)
                 }, null), value);
             }
@@ -400,7 +400,7 @@ namespace IL.UnityEngine.ResourceManagement.ResourceProviders
             {
                 HookEndpointManager.Unmodify<On.UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters.hook_ctor_Transform_bool>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(Transform),
+                    typeof(global::UnityEngine.Transform),
                     typeof(bool)
                 }, null), value);
             }
@@ -412,18 +412,18 @@ namespace IL.UnityEngine.ResourceManagement.ResourceProviders
             {
                 HookEndpointManager.Modify<On.UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters.hook_ctor_Vector3_Quaternion_Transform>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Quaternion),
-                    typeof(Transform)
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Quaternion),
+                    typeof(global::UnityEngine.Transform)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters.hook_ctor_Vector3_Quaternion_Transform>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(Vector3),
-                    typeof(Quaternion),
-                    typeof(Transform)
+                    typeof(global::UnityEngine.Vector3),
+                    typeof(global::UnityEngine.Quaternion),
+                    typeof(global::UnityEngine.Transform)
                 }, null), value);
             }
         }
@@ -447,8 +447,8 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders
             {
                 HookEndpointManager.Add<InstanceProvider.hook_ProvideInstance>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.InstanceProvider).GetMethod("ProvideInstance", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(ResourceManager),
-                    typeof(AsyncOperationHandle<GameObject>),
+                    typeof(global::UnityEngine.ResourceManagement.ResourceManager),
+                    typeof(AsyncOperationHandle<global::UnityEngine.GameObject>),
                     typeof(global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters)
                 }, null), value);
             }
@@ -456,8 +456,8 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders
             {
                 HookEndpointManager.Remove<InstanceProvider.hook_ProvideInstance>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.InstanceProvider).GetMethod("ProvideInstance", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(ResourceManager),
-                    typeof(AsyncOperationHandle<GameObject>),
+                    typeof(global::UnityEngine.ResourceManagement.ResourceManager),
+                    typeof(AsyncOperationHandle<global::UnityEngine.GameObject>),
                     typeof(global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters)
                 }, null), value);
             }
@@ -473,16 +473,16 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders
             {
                 HookEndpointManager.Add<InstanceProvider.hook_ReleaseInstance>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.InstanceProvider).GetMethod("ReleaseInstance", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(ResourceManager),
-                    typeof(GameObject)
+                    typeof(global::UnityEngine.ResourceManagement.ResourceManager),
+                    typeof(global::UnityEngine.GameObject)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<InstanceProvider.hook_ReleaseInstance>(typeof(global::UnityEngine.ResourceManagement.ResourceProviders.InstanceProvider).GetMethod("ReleaseInstance", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(ResourceManager),
-                    typeof(GameObject)
+                    typeof(global::UnityEngine.ResourceManagement.ResourceManager),
+                    typeof(global::UnityEngine.GameObject)
                 }, null), value);
             }
         }
@@ -500,24 +500,24 @@ namespace On.UnityEngine.ResourceManagement.ResourceProviders
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate GameObject orig_ProvideInstance(global::UnityEngine.ResourceManagement.ResourceProviders.InstanceProvider self, ResourceManager resourceManager, AsyncOperationHandle<GameObject> prefabHandle, global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters instantiateParameters);
+        public delegate global::UnityEngine.GameObject orig_ProvideInstance(global::UnityEngine.ResourceManagement.ResourceProviders.InstanceProvider self, global::UnityEngine.ResourceManagement.ResourceManager resourceManager, AsyncOperationHandle<global::UnityEngine.GameObject> prefabHandle, global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters instantiateParameters);
 
         /// <summary>
         /// The GameObject a hook returns is what the caller receives as the instance. Returning
         /// without calling orig means the original never instantiates anything for this request.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate GameObject hook_ProvideInstance(InstanceProvider.orig_ProvideInstance orig, global::UnityEngine.ResourceManagement.ResourceProviders.InstanceProvider self, ResourceManager resourceManager, AsyncOperationHandle<GameObject> prefabHandle, global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters instantiateParameters);
+        public delegate global::UnityEngine.GameObject hook_ProvideInstance(InstanceProvider.orig_ProvideInstance orig, global::UnityEngine.ResourceManagement.ResourceProviders.InstanceProvider self, global::UnityEngine.ResourceManagement.ResourceManager resourceManager, AsyncOperationHandle<global::UnityEngine.GameObject> prefabHandle, global::UnityEngine.ResourceManagement.ResourceProviders.InstantiationParameters instantiateParameters);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ReleaseInstance(global::UnityEngine.ResourceManagement.ResourceProviders.InstanceProvider self, ResourceManager resourceManager, GameObject instance);
+        public delegate void orig_ReleaseInstance(global::UnityEngine.ResourceManagement.ResourceProviders.InstanceProvider self, global::UnityEngine.ResourceManagement.ResourceManager resourceManager, global::UnityEngine.GameObject instance);
 
         /// <summary>
         /// The instance is handed over before the original sees it; a hook can inspect or alter it
         /// before passing it on to orig.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ReleaseInstance(InstanceProvider.orig_ReleaseInstance orig, global::UnityEngine.ResourceManagement.ResourceProviders.InstanceProvider self, ResourceManager resourceManager, GameObject instance);
+        public delegate void hook_ReleaseInstance(InstanceProvider.orig_ReleaseInstance orig, global::UnityEngine.ResourceManagement.ResourceProviders.InstanceProvider self, global::UnityEngine.ResourceManagement.ResourceManager resourceManager, global::UnityEngine.GameObject instance);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::UnityEngine.ResourceManagement.ResourceProviders.InstanceProvider self);

@@ -15,8 +15,8 @@ namespace IL.UnityEngine.Localization.SmartFormat.Extensions {
     public static event ILContext.Manipulator ctor {
       // This lookup is identical to the On ctor event so that IL edits and call hooks apply to the
       // same constructor.
-      add => MonoModHooks.Modify<global::On.UnityEngine.Localization.SmartFormat.Extensions.ReflectionSource.hook_ctor>(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.ReflectionSource).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SmartFormatter) }, null), value);
-      remove => MonoModHooks.Unmodify<global::On.UnityEngine.Localization.SmartFormat.Extensions.ReflectionSource.hook_ctor>(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.ReflectionSource).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SmartFormatter) }, null), value);
+      add => MonoModHooks.Modify<global::On.UnityEngine.Localization.SmartFormat.Extensions.ReflectionSource.hook_ctor>(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.ReflectionSource).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Localization.SmartFormat.SmartFormatter) }, null), value);
+      remove => MonoModHooks.Unmodify<global::On.UnityEngine.Localization.SmartFormat.Extensions.ReflectionSource.hook_ctor>(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.ReflectionSource).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Localization.SmartFormat.SmartFormatter) }, null), value);
     }
 
     public static event ILContext.Manipulator TryEvaluateSelector {

@@ -22,11 +22,11 @@ namespace On.Febucci.UI.Core.Parsing
         {
             add
             {
-                HookEndpointManager.Add<hook_ctor>(typeof(global::Febucci.UI.Core.Parsing.TagRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2Int), typeof(global::Febucci.UI.ModifierInfo[]) }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Febucci.UI.Core.Parsing.TagRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector2Int), typeof(global::Febucci.UI.ModifierInfo[]) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::Febucci.UI.Core.Parsing.TagRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2Int), typeof(global::Febucci.UI.ModifierInfo[]) }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Febucci.UI.Core.Parsing.TagRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Vector2Int), typeof(global::Febucci.UI.ModifierInfo[]) }, null), value);
             }
         }
         /// <summary>
@@ -45,9 +45,9 @@ namespace On.Febucci.UI.Core.Parsing
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::Febucci.UI.Core.Parsing.TagRange self, UnityEngine.Vector2Int indexes, global::Febucci.UI.ModifierInfo[] modifiers);
+        public delegate void orig_ctor(ref global::Febucci.UI.Core.Parsing.TagRange self, global::UnityEngine.Vector2Int indexes, global::Febucci.UI.ModifierInfo[] modifiers);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::Febucci.UI.Core.Parsing.TagRange self, UnityEngine.Vector2Int indexes, global::Febucci.UI.ModifierInfo[] modifiers);
+        public delegate void hook_ctor(orig_ctor orig, ref global::Febucci.UI.Core.Parsing.TagRange self, global::UnityEngine.Vector2Int indexes, global::Febucci.UI.ModifierInfo[] modifiers);
         /// <summary>
         /// orig_ToString also takes self by ref. If a hook changes self before calling orig, the
         /// changed value is what gets formatted.

@@ -58,16 +58,16 @@ namespace On.Unity.IO.LowLevel.Unsafe
         public delegate void hook_GetMetrics_NoAlloc_Internal(orig_GetMetrics_NoAlloc_Internal orig, List<AsyncReadManagerRequestMetric> metrics, bool clear);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerRequestMetric[] orig_GetMetrics_Filtered_Internal(AsyncReadManagerMetricsFilters filters, bool clear);
+        public delegate AsyncReadManagerRequestMetric[] orig_GetMetrics_Filtered_Internal(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters filters, bool clear);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerRequestMetric[] hook_GetMetrics_Filtered_Internal(orig_GetMetrics_Filtered_Internal orig, AsyncReadManagerMetricsFilters filters, bool clear);
+        public delegate AsyncReadManagerRequestMetric[] hook_GetMetrics_Filtered_Internal(orig_GetMetrics_Filtered_Internal orig, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters filters, bool clear);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GetMetrics_NoAlloc_Filtered_Internal(List<AsyncReadManagerRequestMetric> metrics, AsyncReadManagerMetricsFilters filters, bool clear);
+        public delegate void orig_GetMetrics_NoAlloc_Filtered_Internal(List<AsyncReadManagerRequestMetric> metrics, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters filters, bool clear);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GetMetrics_NoAlloc_Filtered_Internal(orig_GetMetrics_NoAlloc_Filtered_Internal orig, List<AsyncReadManagerRequestMetric> metrics, AsyncReadManagerMetricsFilters filters, bool clear);
+        public delegate void hook_GetMetrics_NoAlloc_Filtered_Internal(orig_GetMetrics_NoAlloc_Filtered_Internal orig, List<AsyncReadManagerRequestMetric> metrics, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters filters, bool clear);
 
         /// <summary>
         /// Flags is written with global:: because inside namespace On.Unity.IO.LowLevel.Unsafe a
@@ -76,16 +76,16 @@ namespace On.Unity.IO.LowLevel.Unsafe
         /// the wrong type.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerRequestMetric[] orig_GetMetrics_AsyncReadManagerMetricsFilters_Flags(AsyncReadManagerMetricsFilters filters, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags flags);
+        public delegate AsyncReadManagerRequestMetric[] orig_GetMetrics_AsyncReadManagerMetricsFilters_Flags(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters filters, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags flags);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerRequestMetric[] hook_GetMetrics_AsyncReadManagerMetricsFilters_Flags(orig_GetMetrics_AsyncReadManagerMetricsFilters_Flags orig, AsyncReadManagerMetricsFilters filters, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags flags);
+        public delegate AsyncReadManagerRequestMetric[] hook_GetMetrics_AsyncReadManagerMetricsFilters_Flags(orig_GetMetrics_AsyncReadManagerMetricsFilters_Flags orig, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters filters, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags flags);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GetMetrics_List1_AsyncReadManagerMetricsFilters_Flags(List<AsyncReadManagerRequestMetric> outMetrics, AsyncReadManagerMetricsFilters filters, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags flags);
+        public delegate void orig_GetMetrics_List1_AsyncReadManagerMetricsFilters_Flags(List<AsyncReadManagerRequestMetric> outMetrics, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters filters, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags flags);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GetMetrics_List1_AsyncReadManagerMetricsFilters_Flags(orig_GetMetrics_List1_AsyncReadManagerMetricsFilters_Flags orig, List<AsyncReadManagerRequestMetric> outMetrics, AsyncReadManagerMetricsFilters filters, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags flags);
+        public delegate void hook_GetMetrics_List1_AsyncReadManagerMetricsFilters_Flags(orig_GetMetrics_List1_AsyncReadManagerMetricsFilters_Flags orig, List<AsyncReadManagerRequestMetric> outMetrics, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters filters, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags flags);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate AsyncReadManagerRequestMetric[] orig_GetMetrics_Flags(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags flags);
@@ -116,38 +116,38 @@ namespace On.Unity.IO.LowLevel.Unsafe
         /// and return a summary of its own.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics orig_GetSummaryMetrics_Internal(bool clear);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics orig_GetSummaryMetrics_Internal(bool clear);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics hook_GetSummaryMetrics_Internal(orig_GetSummaryMetrics_Internal orig, bool clear);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics hook_GetSummaryMetrics_Internal(orig_GetSummaryMetrics_Internal orig, bool clear);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics orig_GetCurrentSummaryMetrics_Flags(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags flags);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics orig_GetCurrentSummaryMetrics_Flags(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags flags);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics hook_GetCurrentSummaryMetrics_Flags(orig_GetCurrentSummaryMetrics_Flags orig, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags flags);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics hook_GetCurrentSummaryMetrics_Flags(orig_GetCurrentSummaryMetrics_Flags orig, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags flags);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics orig_GetSummaryMetricsWithFilters_Internal(AsyncReadManagerMetricsFilters metricsFilters, bool clear);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics orig_GetSummaryMetricsWithFilters_Internal(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters metricsFilters, bool clear);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics hook_GetSummaryMetricsWithFilters_Internal(orig_GetSummaryMetricsWithFilters_Internal orig, AsyncReadManagerMetricsFilters metricsFilters, bool clear);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics hook_GetSummaryMetricsWithFilters_Internal(orig_GetSummaryMetricsWithFilters_Internal orig, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters metricsFilters, bool clear);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics orig_GetCurrentSummaryMetrics_AsyncReadManagerMetricsFilters_Flags(AsyncReadManagerMetricsFilters metricsFilters, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags flags);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics orig_GetCurrentSummaryMetrics_AsyncReadManagerMetricsFilters_Flags(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters metricsFilters, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags flags);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics hook_GetCurrentSummaryMetrics_AsyncReadManagerMetricsFilters_Flags(orig_GetCurrentSummaryMetrics_AsyncReadManagerMetricsFilters_Flags orig, AsyncReadManagerMetricsFilters metricsFilters, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags flags);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics hook_GetCurrentSummaryMetrics_AsyncReadManagerMetricsFilters_Flags(orig_GetCurrentSummaryMetrics_AsyncReadManagerMetricsFilters_Flags orig, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters metricsFilters, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags flags);
 
         /// <summary>
         /// Takes an array reference. A hook that changes its elements before calling orig changes
         /// the data the original summarizes and the caller's array as well.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics orig_GetSummaryOfMetrics_Internal(AsyncReadManagerRequestMetric[] metrics);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics orig_GetSummaryOfMetrics_Internal(AsyncReadManagerRequestMetric[] metrics);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics hook_GetSummaryOfMetrics_Internal(orig_GetSummaryOfMetrics_Internal orig, AsyncReadManagerRequestMetric[] metrics);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics hook_GetSummaryOfMetrics_Internal(orig_GetSummaryOfMetrics_Internal orig, AsyncReadManagerRequestMetric[] metrics);
 
         /// <summary>
         /// This delegate has the same signature as orig_GetSummaryOfMetrics_Internal but is a
@@ -155,50 +155,50 @@ namespace On.Unity.IO.LowLevel.Unsafe
         /// orig can only be passed to its own hook_ type.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics orig_GetSummaryOfMetrics_AsyncReadManagerRequestMetricArray(AsyncReadManagerRequestMetric[] metrics);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics orig_GetSummaryOfMetrics_AsyncReadManagerRequestMetricArray(AsyncReadManagerRequestMetric[] metrics);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics hook_GetSummaryOfMetrics_AsyncReadManagerRequestMetricArray(orig_GetSummaryOfMetrics_AsyncReadManagerRequestMetricArray orig, AsyncReadManagerRequestMetric[] metrics);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics hook_GetSummaryOfMetrics_AsyncReadManagerRequestMetricArray(orig_GetSummaryOfMetrics_AsyncReadManagerRequestMetricArray orig, AsyncReadManagerRequestMetric[] metrics);
 
         /// <summary>
         /// The list counterpart of the array summary. As with the other list delegates, the
         /// caller's list instance is passed through as-is.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics orig_GetSummaryOfMetrics_FromContainer_Internal(List<AsyncReadManagerRequestMetric> metrics);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics orig_GetSummaryOfMetrics_FromContainer_Internal(List<AsyncReadManagerRequestMetric> metrics);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics hook_GetSummaryOfMetrics_FromContainer_Internal(orig_GetSummaryOfMetrics_FromContainer_Internal orig, List<AsyncReadManagerRequestMetric> metrics);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics hook_GetSummaryOfMetrics_FromContainer_Internal(orig_GetSummaryOfMetrics_FromContainer_Internal orig, List<AsyncReadManagerRequestMetric> metrics);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics orig_GetSummaryOfMetrics_List1(List<AsyncReadManagerRequestMetric> metrics);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics orig_GetSummaryOfMetrics_List1(List<AsyncReadManagerRequestMetric> metrics);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics hook_GetSummaryOfMetrics_List1(orig_GetSummaryOfMetrics_List1 orig, List<AsyncReadManagerRequestMetric> metrics);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics hook_GetSummaryOfMetrics_List1(orig_GetSummaryOfMetrics_List1 orig, List<AsyncReadManagerRequestMetric> metrics);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics orig_GetSummaryOfMetricsWithFilters_Internal(AsyncReadManagerRequestMetric[] metrics, AsyncReadManagerMetricsFilters metricsFilters);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics orig_GetSummaryOfMetricsWithFilters_Internal(AsyncReadManagerRequestMetric[] metrics, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters metricsFilters);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics hook_GetSummaryOfMetricsWithFilters_Internal(orig_GetSummaryOfMetricsWithFilters_Internal orig, AsyncReadManagerRequestMetric[] metrics, AsyncReadManagerMetricsFilters metricsFilters);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics hook_GetSummaryOfMetricsWithFilters_Internal(orig_GetSummaryOfMetricsWithFilters_Internal orig, AsyncReadManagerRequestMetric[] metrics, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters metricsFilters);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics orig_GetSummaryOfMetrics_AsyncReadManagerRequestMetricArray_AsyncReadManagerMetricsFilters(AsyncReadManagerRequestMetric[] metrics, AsyncReadManagerMetricsFilters metricsFilters);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics orig_GetSummaryOfMetrics_AsyncReadManagerRequestMetricArray_AsyncReadManagerMetricsFilters(AsyncReadManagerRequestMetric[] metrics, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters metricsFilters);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics hook_GetSummaryOfMetrics_AsyncReadManagerRequestMetricArray_AsyncReadManagerMetricsFilters(orig_GetSummaryOfMetrics_AsyncReadManagerRequestMetricArray_AsyncReadManagerMetricsFilters orig, AsyncReadManagerRequestMetric[] metrics, AsyncReadManagerMetricsFilters metricsFilters);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics hook_GetSummaryOfMetrics_AsyncReadManagerRequestMetricArray_AsyncReadManagerMetricsFilters(orig_GetSummaryOfMetrics_AsyncReadManagerRequestMetricArray_AsyncReadManagerMetricsFilters orig, AsyncReadManagerRequestMetric[] metrics, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters metricsFilters);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics orig_GetSummaryOfMetricsWithFilters_FromContainer_Internal(List<AsyncReadManagerRequestMetric> metrics, AsyncReadManagerMetricsFilters metricsFilters);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics orig_GetSummaryOfMetricsWithFilters_FromContainer_Internal(List<AsyncReadManagerRequestMetric> metrics, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters metricsFilters);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics hook_GetSummaryOfMetricsWithFilters_FromContainer_Internal(orig_GetSummaryOfMetricsWithFilters_FromContainer_Internal orig, List<AsyncReadManagerRequestMetric> metrics, AsyncReadManagerMetricsFilters metricsFilters);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics hook_GetSummaryOfMetricsWithFilters_FromContainer_Internal(orig_GetSummaryOfMetricsWithFilters_FromContainer_Internal orig, List<AsyncReadManagerRequestMetric> metrics, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters metricsFilters);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics orig_GetSummaryOfMetrics_List1_AsyncReadManagerMetricsFilters(List<AsyncReadManagerRequestMetric> metrics, AsyncReadManagerMetricsFilters metricsFilters);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics orig_GetSummaryOfMetrics_List1_AsyncReadManagerMetricsFilters(List<AsyncReadManagerRequestMetric> metrics, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters metricsFilters);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AsyncReadManagerSummaryMetrics hook_GetSummaryOfMetrics_List1_AsyncReadManagerMetricsFilters(orig_GetSummaryOfMetrics_List1_AsyncReadManagerMetricsFilters orig, List<AsyncReadManagerRequestMetric> metrics, AsyncReadManagerMetricsFilters metricsFilters);
+        public delegate global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerSummaryMetrics hook_GetSummaryOfMetrics_List1_AsyncReadManagerMetricsFilters(orig_GetSummaryOfMetrics_List1_AsyncReadManagerMetricsFilters orig, List<AsyncReadManagerRequestMetric> metrics, global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters metricsFilters);
 
         /// <summary>
         /// The total is a ulong, so it can never be negative. A hook returning a computed value
@@ -259,14 +259,14 @@ namespace On.Unity.IO.LowLevel.Unsafe
         {
             // NonPublic is included so the lookup finds the target whatever its access level.
             // Public alone would not match a non-public method.
-            add => HookEndpointManager.Add<hook_GetMetrics_Filtered_Internal>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetMetrics_Filtered_Internal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AsyncReadManagerMetricsFilters), typeof(bool) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_GetMetrics_Filtered_Internal>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetMetrics_Filtered_Internal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AsyncReadManagerMetricsFilters), typeof(bool) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_GetMetrics_Filtered_Internal>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetMetrics_Filtered_Internal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters), typeof(bool) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_GetMetrics_Filtered_Internal>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetMetrics_Filtered_Internal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters), typeof(bool) }, null), (Delegate)value);
         }
 
         public static event hook_GetMetrics_NoAlloc_Filtered_Internal GetMetrics_NoAlloc_Filtered_Internal
         {
-            add => HookEndpointManager.Add<hook_GetMetrics_NoAlloc_Filtered_Internal>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetMetrics_NoAlloc_Filtered_Internal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(List<AsyncReadManagerRequestMetric>), typeof(AsyncReadManagerMetricsFilters), typeof(bool) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_GetMetrics_NoAlloc_Filtered_Internal>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetMetrics_NoAlloc_Filtered_Internal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(List<AsyncReadManagerRequestMetric>), typeof(AsyncReadManagerMetricsFilters), typeof(bool) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_GetMetrics_NoAlloc_Filtered_Internal>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetMetrics_NoAlloc_Filtered_Internal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(List<AsyncReadManagerRequestMetric>), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters), typeof(bool) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_GetMetrics_NoAlloc_Filtered_Internal>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetMetrics_NoAlloc_Filtered_Internal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(List<AsyncReadManagerRequestMetric>), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters), typeof(bool) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -279,14 +279,14 @@ namespace On.Unity.IO.LowLevel.Unsafe
             // This array must match orig_GetMetrics_AsyncReadManagerMetricsFilters_Flags exactly,
             // in the same order (filters, then flags). If the two disagree, the hook is attached
             // to a method whose parameters differ from what the handler expects.
-            add => HookEndpointManager.Add<hook_GetMetrics_AsyncReadManagerMetricsFilters_Flags>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetMetrics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AsyncReadManagerMetricsFilters), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_GetMetrics_AsyncReadManagerMetricsFilters_Flags>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetMetrics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AsyncReadManagerMetricsFilters), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_GetMetrics_AsyncReadManagerMetricsFilters_Flags>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetMetrics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_GetMetrics_AsyncReadManagerMetricsFilters_Flags>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetMetrics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags) }, null), (Delegate)value);
         }
 
         public static event hook_GetMetrics_List1_AsyncReadManagerMetricsFilters_Flags GetMetrics_List1_AsyncReadManagerMetricsFilters_Flags
         {
-            add => HookEndpointManager.Add<hook_GetMetrics_List1_AsyncReadManagerMetricsFilters_Flags>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetMetrics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(List<AsyncReadManagerRequestMetric>), typeof(AsyncReadManagerMetricsFilters), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_GetMetrics_List1_AsyncReadManagerMetricsFilters_Flags>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetMetrics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(List<AsyncReadManagerRequestMetric>), typeof(AsyncReadManagerMetricsFilters), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_GetMetrics_List1_AsyncReadManagerMetricsFilters_Flags>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetMetrics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(List<AsyncReadManagerRequestMetric>), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_GetMetrics_List1_AsyncReadManagerMetricsFilters_Flags>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetMetrics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(List<AsyncReadManagerRequestMetric>), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -350,8 +350,8 @@ namespace On.Unity.IO.LowLevel.Unsafe
 
         public static event hook_GetSummaryMetricsWithFilters_Internal GetSummaryMetricsWithFilters_Internal
         {
-            add => HookEndpointManager.Add<hook_GetSummaryMetricsWithFilters_Internal>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetSummaryMetricsWithFilters_Internal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AsyncReadManagerMetricsFilters), typeof(bool) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_GetSummaryMetricsWithFilters_Internal>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetSummaryMetricsWithFilters_Internal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AsyncReadManagerMetricsFilters), typeof(bool) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_GetSummaryMetricsWithFilters_Internal>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetSummaryMetricsWithFilters_Internal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters), typeof(bool) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_GetSummaryMetricsWithFilters_Internal>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetSummaryMetricsWithFilters_Internal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters), typeof(bool) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -360,8 +360,8 @@ namespace On.Unity.IO.LowLevel.Unsafe
         /// </summary>
         public static event hook_GetCurrentSummaryMetrics_AsyncReadManagerMetricsFilters_Flags GetCurrentSummaryMetrics_AsyncReadManagerMetricsFilters_Flags
         {
-            add => HookEndpointManager.Add<hook_GetCurrentSummaryMetrics_AsyncReadManagerMetricsFilters_Flags>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetCurrentSummaryMetrics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AsyncReadManagerMetricsFilters), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_GetCurrentSummaryMetrics_AsyncReadManagerMetricsFilters_Flags>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetCurrentSummaryMetrics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AsyncReadManagerMetricsFilters), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_GetCurrentSummaryMetrics_AsyncReadManagerMetricsFilters_Flags>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetCurrentSummaryMetrics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_GetCurrentSummaryMetrics_AsyncReadManagerMetricsFilters_Flags>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetCurrentSummaryMetrics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics.Flags) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -403,8 +403,8 @@ namespace On.Unity.IO.LowLevel.Unsafe
 
         public static event hook_GetSummaryOfMetricsWithFilters_Internal GetSummaryOfMetricsWithFilters_Internal
         {
-            add => HookEndpointManager.Add<hook_GetSummaryOfMetricsWithFilters_Internal>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetSummaryOfMetricsWithFilters_Internal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AsyncReadManagerRequestMetric[]), typeof(AsyncReadManagerMetricsFilters) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_GetSummaryOfMetricsWithFilters_Internal>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetSummaryOfMetricsWithFilters_Internal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AsyncReadManagerRequestMetric[]), typeof(AsyncReadManagerMetricsFilters) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_GetSummaryOfMetricsWithFilters_Internal>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetSummaryOfMetricsWithFilters_Internal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AsyncReadManagerRequestMetric[]), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_GetSummaryOfMetricsWithFilters_Internal>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetSummaryOfMetricsWithFilters_Internal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AsyncReadManagerRequestMetric[]), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -414,8 +414,8 @@ namespace On.Unity.IO.LowLevel.Unsafe
         /// </summary>
         public static event hook_GetSummaryOfMetrics_AsyncReadManagerRequestMetricArray_AsyncReadManagerMetricsFilters GetSummaryOfMetrics_AsyncReadManagerRequestMetricArray_AsyncReadManagerMetricsFilters
         {
-            add => HookEndpointManager.Add<hook_GetSummaryOfMetrics_AsyncReadManagerRequestMetricArray_AsyncReadManagerMetricsFilters>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetSummaryOfMetrics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AsyncReadManagerRequestMetric[]), typeof(AsyncReadManagerMetricsFilters) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_GetSummaryOfMetrics_AsyncReadManagerRequestMetricArray_AsyncReadManagerMetricsFilters>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetSummaryOfMetrics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AsyncReadManagerRequestMetric[]), typeof(AsyncReadManagerMetricsFilters) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_GetSummaryOfMetrics_AsyncReadManagerRequestMetricArray_AsyncReadManagerMetricsFilters>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetSummaryOfMetrics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AsyncReadManagerRequestMetric[]), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_GetSummaryOfMetrics_AsyncReadManagerRequestMetricArray_AsyncReadManagerMetricsFilters>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetSummaryOfMetrics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(AsyncReadManagerRequestMetric[]), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -424,8 +424,8 @@ namespace On.Unity.IO.LowLevel.Unsafe
         /// </summary>
         public static event hook_GetSummaryOfMetricsWithFilters_FromContainer_Internal GetSummaryOfMetricsWithFilters_FromContainer_Internal
         {
-            add => HookEndpointManager.Add<hook_GetSummaryOfMetricsWithFilters_FromContainer_Internal>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetSummaryOfMetricsWithFilters_FromContainer_Internal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(List<AsyncReadManagerRequestMetric>), typeof(AsyncReadManagerMetricsFilters) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_GetSummaryOfMetricsWithFilters_FromContainer_Internal>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetSummaryOfMetricsWithFilters_FromContainer_Internal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(List<AsyncReadManagerRequestMetric>), typeof(AsyncReadManagerMetricsFilters) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_GetSummaryOfMetricsWithFilters_FromContainer_Internal>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetSummaryOfMetricsWithFilters_FromContainer_Internal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(List<AsyncReadManagerRequestMetric>), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_GetSummaryOfMetricsWithFilters_FromContainer_Internal>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetSummaryOfMetricsWithFilters_FromContainer_Internal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(List<AsyncReadManagerRequestMetric>), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters) }, null), (Delegate)value);
         }
 
         /// <summary>
@@ -434,8 +434,8 @@ namespace On.Unity.IO.LowLevel.Unsafe
         /// </summary>
         public static event hook_GetSummaryOfMetrics_List1_AsyncReadManagerMetricsFilters GetSummaryOfMetrics_List1_AsyncReadManagerMetricsFilters
         {
-            add => HookEndpointManager.Add<hook_GetSummaryOfMetrics_List1_AsyncReadManagerMetricsFilters>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetSummaryOfMetrics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(List<AsyncReadManagerRequestMetric>), typeof(AsyncReadManagerMetricsFilters) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_GetSummaryOfMetrics_List1_AsyncReadManagerMetricsFilters>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetSummaryOfMetrics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(List<AsyncReadManagerRequestMetric>), typeof(AsyncReadManagerMetricsFilters) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_GetSummaryOfMetrics_List1_AsyncReadManagerMetricsFilters>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetSummaryOfMetrics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(List<AsyncReadManagerRequestMetric>), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_GetSummaryOfMetrics_List1_AsyncReadManagerMetricsFilters>(typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetrics).GetMethod("GetSummaryOfMetrics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(List<AsyncReadManagerRequestMetric>), typeof(global::Unity.IO.LowLevel.Unsafe.AsyncReadManagerMetricsFilters) }, null), (Delegate)value);
         }
 
         /// <summary>

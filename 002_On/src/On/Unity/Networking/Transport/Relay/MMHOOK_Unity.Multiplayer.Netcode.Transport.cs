@@ -21,10 +21,10 @@ namespace On.Unity.Networking.Transport.Relay
     public static partial class NetworkDriverRelayExtensions
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate NetworkConnection orig_Connect(NetworkDriver driver);
+        public delegate global::Unity.Networking.Transport.NetworkConnection orig_Connect(global::Unity.Networking.Transport.NetworkDriver driver);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate NetworkConnection hook_Connect(orig_Connect orig, NetworkDriver driver);
+        public delegate global::Unity.Networking.Transport.NetworkConnection hook_Connect(orig_Connect orig, global::Unity.Networking.Transport.NetworkDriver driver);
         public static event hook_Connect Connect
         {
             add
@@ -38,10 +38,10 @@ namespace On.Unity.Networking.Transport.Relay
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate RelayConnectionStatus orig_GetRelayConnectionStatus(NetworkDriver driver);
+        public delegate RelayConnectionStatus orig_GetRelayConnectionStatus(global::Unity.Networking.Transport.NetworkDriver driver);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate RelayConnectionStatus hook_GetRelayConnectionStatus(orig_GetRelayConnectionStatus orig, NetworkDriver driver);
+        public delegate RelayConnectionStatus hook_GetRelayConnectionStatus(orig_GetRelayConnectionStatus orig, global::Unity.Networking.Transport.NetworkDriver driver);
         public static event hook_GetRelayConnectionStatus GetRelayConnectionStatus
         {
             add
@@ -136,10 +136,10 @@ namespace On.Unity.Networking.Transport.Relay
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate NetworkEndpoint orig_ToNetworkEndpoint(ref global::Unity.Networking.Transport.Relay.RelayAllocationId self);
+        public delegate global::Unity.Networking.Transport.NetworkEndpoint orig_ToNetworkEndpoint(ref global::Unity.Networking.Transport.Relay.RelayAllocationId self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate NetworkEndpoint hook_ToNetworkEndpoint(orig_ToNetworkEndpoint orig, ref global::Unity.Networking.Transport.Relay.RelayAllocationId self);
+        public delegate global::Unity.Networking.Transport.NetworkEndpoint hook_ToNetworkEndpoint(orig_ToNetworkEndpoint orig, ref global::Unity.Networking.Transport.Relay.RelayAllocationId self);
         public static event hook_ToNetworkEndpoint ToNetworkEndpoint
         {
             add

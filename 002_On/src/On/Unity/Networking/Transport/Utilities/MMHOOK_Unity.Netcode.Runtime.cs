@@ -14,13 +14,13 @@ namespace On.Unity.Networking.Transport.Utilities {
     /// being usable from code.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Networking.Transport.Utilities.FragmentationUtility.Parameters orig_GetFragmentationStageParameters(ref NetworkSettings settings);
+    public delegate global::Unity.Networking.Transport.Utilities.FragmentationUtility.Parameters orig_GetFragmentationStageParameters(ref global::Unity.Networking.Transport.NetworkSettings settings);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Networking.Transport.Utilities.FragmentationUtility.Parameters hook_GetFragmentationStageParameters(orig_GetFragmentationStageParameters orig, ref NetworkSettings settings);
+    public delegate global::Unity.Networking.Transport.Utilities.FragmentationUtility.Parameters hook_GetFragmentationStageParameters(orig_GetFragmentationStageParameters orig, ref global::Unity.Networking.Transport.NetworkSettings settings);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate ref NetworkSettings orig_WithFragmentationStageParameters(ref NetworkSettings settings, int payloadCapacity);
+    public delegate ref global::Unity.Networking.Transport.NetworkSettings orig_WithFragmentationStageParameters(ref global::Unity.Networking.Transport.NetworkSettings settings, int payloadCapacity);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate ref NetworkSettings hook_WithFragmentationStageParameters(orig_WithFragmentationStageParameters orig, ref NetworkSettings settings, int payloadCapacity);
+    public delegate ref global::Unity.Networking.Transport.NetworkSettings hook_WithFragmentationStageParameters(orig_WithFragmentationStageParameters orig, ref global::Unity.Networking.Transport.NetworkSettings settings, int payloadCapacity);
   }
   public static partial class FragmentationUtility {
     /// <summary>
@@ -37,12 +37,12 @@ namespace On.Unity.Networking.Transport.Utilities {
 
   public static partial class ReliableStageParameterExtensions {
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Networking.Transport.Utilities.ReliableUtility.Parameters orig_GetReliableStageParameters(ref NetworkSettings settings);
+    public delegate global::Unity.Networking.Transport.Utilities.ReliableUtility.Parameters orig_GetReliableStageParameters(ref global::Unity.Networking.Transport.NetworkSettings settings);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Unity.Networking.Transport.Utilities.ReliableUtility.Parameters hook_GetReliableStageParameters(orig_GetReliableStageParameters orig, ref NetworkSettings settings);
+    public delegate global::Unity.Networking.Transport.Utilities.ReliableUtility.Parameters hook_GetReliableStageParameters(orig_GetReliableStageParameters orig, ref global::Unity.Networking.Transport.NetworkSettings settings);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate ref NetworkSettings orig_WithReliableStageParameters(ref NetworkSettings settings, int windowSize, int minimumResendTime, int maximumResendTime);
+    public delegate ref global::Unity.Networking.Transport.NetworkSettings orig_WithReliableStageParameters(ref global::Unity.Networking.Transport.NetworkSettings settings, int windowSize, int minimumResendTime, int maximumResendTime);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate ref NetworkSettings hook_WithReliableStageParameters(orig_WithReliableStageParameters orig, ref NetworkSettings settings, int windowSize, int minimumResendTime, int maximumResendTime);
+    public delegate ref global::Unity.Networking.Transport.NetworkSettings hook_WithReliableStageParameters(orig_WithReliableStageParameters orig, ref global::Unity.Networking.Transport.NetworkSettings settings, int windowSize, int minimumResendTime, int maximumResendTime);
   }
 }

@@ -11,9 +11,9 @@ namespace On.UnityEngine.Localization.SmartFormat.Extensions {
     /// </summary>
     public static class ReflectionSource {
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.Extensions.ReflectionSource self, SmartFormatter formatter);
+        public delegate void orig_ctor(global::UnityEngine.Localization.SmartFormat.Extensions.ReflectionSource self, global::UnityEngine.Localization.SmartFormat.SmartFormatter formatter);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.SmartFormat.Extensions.ReflectionSource self, SmartFormatter formatter);
+        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.Localization.SmartFormat.Extensions.ReflectionSource self, global::UnityEngine.Localization.SmartFormat.SmartFormatter formatter);
         /// <summary>
         /// The bool reports whether this source resolved the selector. A hook that returns false
         /// without calling orig reports failure no matter what the hooked body would have found.
@@ -25,8 +25,8 @@ namespace On.UnityEngine.Localization.SmartFormat.Extensions {
 
         public static event hook_ctor ctor {
             // Only the constructor taking a single SmartFormatter matches.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.ReflectionSource).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SmartFormatter) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.ReflectionSource).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SmartFormatter) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.ReflectionSource).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Localization.SmartFormat.SmartFormatter) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityEngine.Localization.SmartFormat.Extensions.ReflectionSource).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Localization.SmartFormat.SmartFormatter) }, null), value);
         }
 
         public static event hook_TryEvaluateSelector TryEvaluateSelector {
