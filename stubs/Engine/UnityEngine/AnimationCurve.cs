@@ -64,7 +64,7 @@ namespace UnityEngine
 		public override bool Equals(object o) => o is AnimationCurve c && Equals(c);
 		public override int GetHashCode() => m_Keys.Count;
 
-		internal static class BindingsMarshaller
+		public static class BindingsMarshaller
 		{
 		}
 	}

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace UnityEngine
 {
-	public static class Application
+	public class Application
 	{
 		public delegate void LogCallback(string condition, string stackTrace, LogType type);
 

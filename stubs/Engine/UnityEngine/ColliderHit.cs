@@ -2,5 +2,5 @@
 
 namespace UnityEngine
 {
-	public class ColliderHit { }
+	public struct ColliderHit { }
 }

@@ -3,7 +3,7 @@ using System.Globalization;
 
 namespace UnityEngine
 {
-	public static class ColorUtility
+	public class ColorUtility
 	{
 		// Reads "#RGB", "#RGBA", "#RRGGBB" or "#RRGGBBAA" (the named colours of the engine are not read).
 		public static bool TryParseHtmlString(string htmlString, out Color color)

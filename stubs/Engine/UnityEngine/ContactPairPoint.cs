@@ -2,5 +2,5 @@
 
 namespace UnityEngine
 {
-	public class ContactPairPoint { }
+	public struct ContactPairPoint { }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the engine's UnityEngine.Cursor: the cursor's lock and visibility, kept as set (there is no window).
 namespace UnityEngine
 {
-	public static class Cursor
+	public class Cursor
 	{
 		public static CursorLockMode lockState { get; set; }
 

@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine
 {
-	public static class Debug
+	public class Debug
 	{
 		public static bool isDebugBuild => true;
 

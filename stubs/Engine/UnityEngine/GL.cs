@@ -1,7 +1,7 @@
 // Stand-in for the engine's UnityEngine.GL: low-level drawing state; nothing is drawn.
 namespace UnityEngine
 {
-	public static class GL
+	public class GL
 	{
 		public static void PushMatrix()
 		{

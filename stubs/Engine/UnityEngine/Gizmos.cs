@@ -1,7 +1,7 @@
 // Stand-in for the engine's UnityEngine.Gizmos: editor scene-view drawing; nothing is drawn, the colour and matrix are kept.
 namespace UnityEngine
 {
-	public static class Gizmos
+	public class Gizmos
 	{
 		public static Color color { get; set; } = Color.white;
 		public static Matrix4x4 matrix { get; set; } = Matrix4x4.identity;

@@ -58,7 +58,7 @@ namespace UnityEngine
 		public override bool Equals(object o) => o is Gradient g && Equals(g);
 		public override int GetHashCode() => m_ColorKeys.Length ^ (m_AlphaKeys.Length << 4);
 
-		internal static class BindingsMarshaller
+		public static class BindingsMarshaller
 		{
 		}
 	}

@@ -1,7 +1,7 @@
 // Stand-in for the engine's legacy UnityEngine.Input: no mouse or keyboard is read, so every value is at rest.
 namespace UnityEngine
 {
-	public static class Input
+	public class Input
 	{
 		public static Vector2 mouseScrollDelta => Vector2.zero;
 		public static Vector3 mousePosition => Vector3.zero;

@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace UnityEngine
 {
-	public static class Physics
+	public class Physics
 	{
 		public const int DefaultRaycastLayers = -5;
 

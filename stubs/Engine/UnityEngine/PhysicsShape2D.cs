@@ -2,5 +2,5 @@
 
 namespace UnityEngine
 {
-	public class PhysicsShape2D { }
+	public struct PhysicsShape2D { }
 }

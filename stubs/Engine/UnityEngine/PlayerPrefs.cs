@@ -6,7 +6,7 @@ using System.Text;
 
 namespace UnityEngine
 {
-	public static class PlayerPrefs
+	public class PlayerPrefs
 	{
 		private static Dictionary<string, object> s_Values;
 

@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace UnityEngine
 {
-	public static class Resources
+	public class Resources
 	{
 		public static Object Load(string path)
 		{

@@ -1,7 +1,7 @@
 // Stand-in for the engine's UnityEngine.Screen: a 1920x1080 screen with no window; setting the resolution or mode only changes what it reports.
 namespace UnityEngine
 {
-	public static class Screen
+	public class Screen
 	{
 		public static int width { get; private set; } = 1920;
 

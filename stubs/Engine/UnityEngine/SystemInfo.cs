@@ -1,7 +1,7 @@
 // Stand-in for the engine's UnityEngine.SystemInfo: a machine with no graphics device, so no compute shaders.
 namespace UnityEngine
 {
-	public static class SystemInfo
+	public class SystemInfo
 	{
 		public static bool supportsComputeShaders => false;
 	}

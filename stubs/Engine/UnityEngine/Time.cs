@@ -1,7 +1,7 @@
 // Stand-in for the engine's UnityEngine.Time: frame and fixed-step clocks, advanced by EngineLoop by a fixed frame step (real time is simulated too).
 namespace UnityEngine
 {
-	public static class Time
+	public class Time
 	{
 		private static float s_DeltaTime;
 

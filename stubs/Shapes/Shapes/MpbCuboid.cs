@@ -2,5 +2,8 @@
 
 namespace Shapes
 {
-	public class MpbCuboid { }
+	public class MpbCuboid
+	{
+		public void TransferShapeProperties() { }
+	}
 }

@@ -2,5 +2,8 @@
 
 namespace Shapes
 {
-	public class MpbDisc { }
+	public class MpbDisc
+	{
+		public void TransferShapeProperties() { }
+	}
 }

@@ -2,5 +2,8 @@
 
 namespace Shapes
 {
-	public class MpbLine2D { }
+	public class MpbLine2D
+	{
+		public void TransferShapeProperties() { }
+	}
 }

@@ -2,5 +2,8 @@
 
 namespace Shapes
 {
-	public class MpbLine3D { }
+	public class MpbLine3D
+	{
+		public void TransferShapeProperties() { }
+	}
 }

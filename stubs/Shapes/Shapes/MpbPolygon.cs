@@ -2,5 +2,8 @@
 
 namespace Shapes
 {
-	public class MpbPolygon { }
+	public class MpbPolygon
+	{
+		public void TransferShapeProperties() { }
+	}
 }

@@ -2,5 +2,8 @@
 
 namespace Shapes
 {
-	public class MpbPolyline2D { }
+	public class MpbPolyline2D
+	{
+		public void TransferShapeProperties() { }
+	}
 }

@@ -3,7 +3,7 @@ namespace Unity.Mathematics
 {
 	public struct double3
 	{
-		internal sealed class DebuggerProxy
+		public sealed class DebuggerProxy
 		{
 		}
 	}

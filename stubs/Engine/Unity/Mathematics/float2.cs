@@ -47,7 +47,7 @@ namespace Unity.Mathematics
 		public override string ToString() => $"float2({x}f, {y}f)";
 		public string ToString(string format, IFormatProvider formatProvider) => $"float2({x.ToString(format, formatProvider)}f, {y.ToString(format, formatProvider)}f)";
 
-		internal sealed class DebuggerProxy
+		public sealed class DebuggerProxy
 		{
 		}
 	}

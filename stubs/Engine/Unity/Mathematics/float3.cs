@@ -51,7 +51,7 @@ namespace Unity.Mathematics
 		public override string ToString() => $"float3({x}f, {y}f, {z}f)";
 		public string ToString(string format, IFormatProvider formatProvider) => $"float3({x.ToString(format, formatProvider)}f, {y.ToString(format, formatProvider)}f, {z.ToString(format, formatProvider)}f)";
 
-		internal sealed class DebuggerProxy
+		public sealed class DebuggerProxy
 		{
 		}
 	}

@@ -50,7 +50,7 @@ namespace Unity.Mathematics
 		public override string ToString() => $"float4({x}f, {y}f, {z}f, {w}f)";
 		public string ToString(string format, IFormatProvider formatProvider) => $"float4({x.ToString(format, formatProvider)}f, {y.ToString(format, formatProvider)}f, {z.ToString(format, formatProvider)}f, {w.ToString(format, formatProvider)}f)";
 
-		internal sealed class DebuggerProxy
+		public sealed class DebuggerProxy
 		{
 		}
 	}

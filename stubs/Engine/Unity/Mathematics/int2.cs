@@ -45,7 +45,7 @@ namespace Unity.Mathematics
 		public override string ToString() => $"int2({x}, {y})";
 		public string ToString(string format, IFormatProvider formatProvider) => $"int2({x.ToString(format, formatProvider)}, {y.ToString(format, formatProvider)})";
 
-		internal sealed class DebuggerProxy
+		public sealed class DebuggerProxy
 		{
 		}
 	}

@@ -44,7 +44,7 @@ namespace Unity.Mathematics
 		public override string ToString() => $"int3({x}, {y}, {z})";
 		public string ToString(string format, IFormatProvider formatProvider) => $"int3({x.ToString(format, formatProvider)}, {y.ToString(format, formatProvider)}, {z.ToString(format, formatProvider)})";
 
-		internal sealed class DebuggerProxy
+		public sealed class DebuggerProxy
 		{
 		}
 	}

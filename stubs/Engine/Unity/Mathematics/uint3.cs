@@ -3,7 +3,7 @@ namespace Unity.Mathematics
 {
 	public struct uint3
 	{
-		internal sealed class DebuggerProxy
+		public sealed class DebuggerProxy
 		{
 		}
 	}

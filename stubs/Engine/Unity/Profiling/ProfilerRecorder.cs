@@ -2,5 +2,8 @@
 
 namespace Unity.Profiling
 {
-	public struct ProfilerRecorder { }
+	public struct ProfilerRecorder
+	{
+		public static void StartNew() { }
+	}
 }

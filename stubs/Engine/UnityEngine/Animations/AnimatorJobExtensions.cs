@@ -2,5 +2,8 @@
 
 namespace UnityEngine.Animations
 {
-	public class AnimatorJobExtensions { }
+	public class AnimatorJobExtensions
+	{
+		public static void AddJobDependency() { }
+	}
 }

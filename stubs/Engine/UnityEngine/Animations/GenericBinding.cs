@@ -2,5 +2,5 @@
 
 namespace UnityEngine.Animations
 {
-	public class GenericBinding { }
+	public struct GenericBinding { }
 }

@@ -2,5 +2,5 @@
 
 namespace UnityEngine.LowLevelPhysics
 {
-	public class ImmediateContact { }
+	public struct ImmediateContact { }
 }

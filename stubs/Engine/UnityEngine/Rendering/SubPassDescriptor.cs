@@ -2,5 +2,5 @@
 
 namespace UnityEngine.Rendering
 {
-	public class SubPassDescriptor { }
+	public struct SubPassDescriptor { }
 }

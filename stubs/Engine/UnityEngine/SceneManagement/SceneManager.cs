@@ -6,7 +6,7 @@ using UnityEngine.Events;
 
 namespace UnityEngine.SceneManagement
 {
-	public static class SceneManager
+	public class SceneManager
 	{
 		internal sealed class SceneData
 		{

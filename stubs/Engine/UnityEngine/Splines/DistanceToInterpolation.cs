@@ -2,5 +2,5 @@
 
 namespace UnityEngine.Splines
 {
-	public class DistanceToInterpolation { }
+	public struct DistanceToInterpolation { }
 }

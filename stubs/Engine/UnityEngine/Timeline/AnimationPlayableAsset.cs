@@ -4,6 +4,7 @@ namespace UnityEngine.Timeline
 {
 	public class AnimationPlayableAsset
 	{
+		public void CreatePlayable() { }
 		public class AnimationPlayableAssetUpgrade { }
 		public class LoopMode { }
 	}

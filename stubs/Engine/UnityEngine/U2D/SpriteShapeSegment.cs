@@ -2,5 +2,5 @@
 
 namespace UnityEngine.U2D
 {
-	public class SpriteShapeSegment { }
+	public struct SpriteShapeSegment { }
 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine.UI
 {
-	public static class LayoutRebuilder
+	public class LayoutRebuilder
 	{
 		public static void MarkLayoutForRebuild(RectTransform rect)
 		{

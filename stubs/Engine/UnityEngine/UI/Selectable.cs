@@ -6,7 +6,7 @@ namespace UnityEngine.UI
 {
 	public class Selectable : UIBehaviour, IMoveHandler, IPointerDownHandler, IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler, ISelectHandler, IDeselectHandler
 	{
-		protected enum SelectionState
+		public enum SelectionState
 		{
 			Normal,
 			Highlighted,

@@ -4,6 +4,7 @@ namespace UnityEngine.UIElements
 {
 	public class UnsignedIntegerField
 	{
+		public void ValueToString() { }
 		public class UnsignedIntegerInput { }
 		public class UxmlFactory { }
 		public class UxmlSerializedData { }

@@ -3,7 +3,10 @@ namespace Unity.Burst.Intrinsics
 {
 	public static class X86
 	{
-		public class Avx { }
+		public class Avx
+		{
+			public static void mm256_castsi128_si256() { }
+		}
 		public class Avx2 { }
 		public class Bmi1 { }
 		public class Bmi2 { }
@@ -13,7 +16,10 @@ namespace Unity.Burst.Intrinsics
 		public class Popcnt { }
 		public class RoundingScope { }
 		public class Sse { }
-		public class Sse2 { }
+		public class Sse2
+		{
+			public static void comieq_sd() { }
+		}
 		public class Sse3 { }
 		public class Sse4_1 { }
 		public class Sse4_2

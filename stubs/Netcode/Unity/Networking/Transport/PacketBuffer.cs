@@ -2,5 +2,5 @@
 
 namespace Unity.Networking.Transport
 {
-	public class PacketBuffer { }
+	public struct PacketBuffer { }
 }

@@ -1,0 +1,6 @@
+// Stand-in for BurstLibNoise's BurstLibNoise.GenerateMode: declaration only, named by the hook library.
+
+namespace BurstLibNoise
+{
+	public enum GenerateMode { }
+}
