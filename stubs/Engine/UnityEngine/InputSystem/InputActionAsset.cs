@@ -2,6 +2,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using Newtonsoft.Json.Linq;
 using UnityEngine.InputSystem.Utilities;
 
 namespace UnityEngine.InputSystem
@@ -41,6 +42,31 @@ namespace UnityEngine.InputSystem
 			if (found == null && throwIfNotFound)
 				throw new ArgumentException($"No action '{actionNameOrId}' in '{this}'", nameof(actionNameOrId));
 			return found;
+		}
+
+		/// <summary>
+		/// Reads an actions file: its maps, each with its actions (name, type, expected control type) and
+		/// bindings (path, groups, interactions, processors, action).
+		/// </summary>
+		public static InputActionAsset FromJson(string json)
+		{
+			JObject file = JObject.Parse(json);
+			InputActionAsset asset = CreateInstance<InputActionAsset>();
+			asset.name = (string)file["name"];
+			foreach (JToken mapJson in file["maps"] ?? new JArray())
+			{
+				InputActionMap map = asset.AddActionMap((string)mapJson["name"]);
+				foreach (JToken actionJson in mapJson["actions"] ?? new JArray())
+				{
+					Enum.TryParse((string)actionJson["type"], out InputActionType type);
+					map.AddAction((string)actionJson["name"], type, interactions: (string)actionJson["interactions"], processors: (string)actionJson["processors"], expectedControlLayout: (string)actionJson["expectedControlType"]);
+				}
+				foreach (JToken bindingJson in mapJson["bindings"] ?? new JArray())
+				{
+					map.FindAction((string)bindingJson["action"], throwIfNotFound: true).AddBinding((string)bindingJson["path"], (string)bindingJson["interactions"], (string)bindingJson["processors"], (string)bindingJson["groups"]);
+				}
+			}
+			return asset;
 		}
 
 		public InputActionMap FindActionMap(string nameOrId, bool throwIfNotFound = false)

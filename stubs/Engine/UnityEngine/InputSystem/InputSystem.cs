@@ -53,10 +53,36 @@ namespace UnityEngine.InputSystem
 
 		internal static event Action<InputControl> onControlActuated;
 
+		private static InputActionAsset s_Actions;
+
+		private static bool s_ProjectActionsRead;
+
 		/// <summary>
-		/// The project-wide actions.
+		/// The project-wide actions: unless set in code, the project's actions file
+		/// (InputSystem_Actions.inputactions under Application.dataPath), read and enabled on first use
+		/// as the engine does at play start.
 		/// </summary>
-		public static InputActionAsset actions { get; set; }
+		public static InputActionAsset actions
+		{
+			get
+			{
+				if (s_Actions == null && !s_ProjectActionsRead)
+				{
+					s_ProjectActionsRead = true;
+					string path = System.IO.Path.Combine(EngineLoop.DataPath, "InputSystem_Actions.inputactions");
+					if (System.IO.File.Exists(path))
+					{
+						s_Actions = InputActionAsset.FromJson(System.IO.File.ReadAllText(path));
+						s_Actions.Enable();
+					}
+				}
+				return s_Actions;
+			}
+			set
+			{
+				s_Actions = value;
+			}
+		}
 
 		public static ReadOnlyArray<InputDevice> devices => s_Devices.ToArray();
 
