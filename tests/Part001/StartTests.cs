@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Landfall.Haste;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+namespace Tests.Part001;
+
+/// <summary>
+/// The jobs run from start/: each test plays from the boot scene through GameStart, as the start does.
+/// </summary>
+public class StartTests : IDisposable
+{
+	private readonly string folder = Path.Combine(Path.GetTempPath(), "start-test-" + Guid.NewGuid().ToString("N"));
+
+	private readonly List<string> logs = new List<string>();
+
+	public void Dispose()
+	{
+		EngineLoop.Reset();
+		PlatformSelector.Platform = null;
+		if (Directory.Exists(folder))
+		{
+			Directory.Delete(folder, recursive: true);
+		}
+	}
+
+	private void Capture(string condition, string stackTrace, LogType type)
+	{
+		logs.Add(type + " " + condition);
+	}
+
+	/// <summary>
+	/// Starts the program anew on the test's data folder, typing the given lines; the log is kept.
+	/// </summary>
+	private int Start(string typed = "")
+	{
+		EngineLoop.Reset();
+		PlatformSelector.Platform = null;
+		Application.logMessageReceived += Capture;
+		return GameStart.Run(folder, new StringReader(typed));
+	}
+
+	private static float Fact(string key)
+	{
+		return FactSystem.GetFact(new Fact(key));
+	}
+
+	[Fact]
+	public void BootEndsOnTheDebugPlatformWithTheSavesReadAndTheGameHandlerAlive()
+	{
+		Directory.CreateDirectory(folder);
+		File.WriteAllText(Path.Combine(folder, "save.haste"), "{\"Version\":\"editor:1.0.0\",\"RunInProgress\":false,\"RunData\":null,\"Facts\":[{\"Key\":\"start_boot\",\"Value\":4.0}]}");
+		Assert.Equal(0, Start());
+		Assert.IsType<DebugPlatform>(PlatformSelector.Platform);
+		Assert.Equal(0, SaveSystem.CurrentSlot);
+		Assert.Contains(SaveSystem.SaveSlots[0].Facts, f => f.Key == "start_boot" && f.Value == 4f);
+		Assert.Null(SaveSystem.SaveSlots[1]);
+		Assert.NotNull(GameHandler.Instance.SettingsHandler.GetSetting<MouseSensitivitySetting>());
+		Assert.Equal(1, SceneManager.GetActiveScene().buildIndex);
+	}
+
+	[Fact]
+	public void ProgressSavedInTheChosenSlotIsLoadedAfterARestart()
+	{
+		Start();
+		SaveSystem.CurrentSlot = 1;
+		FactSystem.SetFact(new Fact("start_progress"), 3f);
+		SaveSystem.Save();
+		Assert.True(EngineLoop.RunUntil(() => File.Exists(Path.Combine(folder, "save1.haste")), 100));
+		FactSystem.SetFact(new Fact("start_progress"), 0f);
+
+		Start();
+		SaveSystem.CurrentSlot = 1;
+		Assert.Contains(SaveSystem.Load().Facts, f => f.Key == "start_progress");
+		Assert.Equal(3f, Fact("start_progress"));
+		SaveSystem.CurrentSlot = 0;
+		Assert.Null(SaveSystem.Load());
+		Assert.Equal(0f, Fact("start_progress"));
+	}
+
+	[Fact]
+	public void FactsAreSetAddedDeletedAndKeptByASave()
+	{
+		Start();
+		FactSystem.SetFact(new Fact("start_fact"), 2f);
+		FactSystem.AddToFact(new Fact("start_fact"), 1.5f);
+		FactSystem.SetFact(new Fact("start_gone"), 1f);
+		Assert.True(FactSystem.DeleteFact(new Fact("start_gone")));
+		Assert.False(FactSystem.DeleteFact(new Fact("start_gone")));
+		SaveSystem.Save();
+		FactSystem.SetFact(new Fact("start_fact"), 0f);
+		FactSystem.SetFact(new Fact("start_gone"), 9f);
+		SaveSystem.Load();
+		Assert.Equal(3.5f, Fact("start_fact"));
+		Assert.Equal(0f, Fact("start_gone"));
+	}
+
+	[Fact]
+	public void ChangedSettingIsWrittenAndANewSettingsHandlerLoadsIt()
+	{
+		Start();
+		MouseSensitivitySetting setting = GameHandler.Instance.SettingsHandler.GetSetting<MouseSensitivitySetting>();
+		setting.SetValue(2.5f, GameHandler.Instance.SettingsHandler, fromUI: true);
+		Assert.True(File.Exists(Path.Combine(folder, "settings.json")));
+		Assert.Equal(2.5f, new HasteSettingsHandler().GetSetting<MouseSensitivitySetting>().Value);
+	}
+
+	[Fact]
+	public void LinesTypedOnInputRunAsConsoleCommandsAndAnUnknownOneIsReported()
+	{
+		Assert.Equal(0, Start("FactSystem.SetFact start_typed 7\nFactSystem.GetFact start_typed\nSaveSystem.Save\nFactSystem.Nothing 1\n"));
+		Assert.Contains("Log FactSystem.GetFact returned 7", logs);
+		Assert.Contains(logs, l => l.StartsWith("Error Unknown command: FactSystem.Nothing"));
+		Assert.True(EngineLoop.RunUntil(() => File.Exists(Path.Combine(folder, "save.haste")), 100));
+		Assert.Contains("\"start_typed\"", File.ReadAllText(Path.Combine(folder, "save.haste")));
+	}
+}
