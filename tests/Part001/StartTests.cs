@@ -19,8 +19,7 @@ public class StartTests : IDisposable
 
 	public void Dispose()
 	{
-		EngineLoop.Reset();
-		PlatformSelector.Platform = null;
+		Reset();
 		if (Directory.Exists(folder))
 		{
 			Directory.Delete(folder, recursive: true);
@@ -37,10 +36,20 @@ public class StartTests : IDisposable
 	/// </summary>
 	private int Start(string typed = "")
 	{
-		EngineLoop.Reset();
-		PlatformSelector.Platform = null;
+		Reset();
 		Application.logMessageReceived += Capture;
 		return GameStart.Run(folder, new StringReader(typed));
+	}
+
+	/// <summary>
+	/// Leaves the engine and the game's static state as a program that has not started yet.
+	/// </summary>
+	private static void Reset()
+	{
+		EngineLoop.Reset();
+		PlatformSelector.Platform = null;
+		SaveSystem.SaveSlots.Clear();
+		SaveSystem.CurrentSlot = -1;
 	}
 
 	private static float Fact(string key)
