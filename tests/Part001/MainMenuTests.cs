@@ -27,11 +27,16 @@ public class MainMenuTests : IDisposable
 		}
 		InputSystem.actions = asset;
 		PlatformSelector.Platform = new DebugPlatform();
+		// Saves read by earlier tests stay in memory; this test starts from an empty data folder.
+		SaveSystem.SaveSlots.Clear();
+		SaveSystem.CurrentSlot = -1;
 	}
 
 	public void Dispose()
 	{
 		PlatformSelector.Platform = null;
+		SaveSystem.SaveSlots.Clear();
+		SaveSystem.CurrentSlot = -1;
 		InputSystem.actions = null;
 		EngineLoop.Reset();
 		if (Directory.Exists(folder))
