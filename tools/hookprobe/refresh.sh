@@ -24,7 +24,8 @@ for f in 002_On/bin/Debug/net10.0/*.dll; do
   case $(basename "$f") in MMHOOK_Assembly-CSharp.dll|Newtonsoft.Json.dll|0Harmony.dll|Mono.Cecil*) continue;; esac
   refs+=(--ref "$root/$f"); done
 nuget=${NUGET_PACKAGES:-$HOME/.nuget/packages}
-refs+=(--ref "$nuget/newtonsoft.json/13.0.4/lib/net6.0/Newtonsoft.Json.dll" --ref "$nuget/lib.harmony/2.4.3/lib/net10.0/0Harmony.dll" --ref "$nuget/mono.cecil/0.11.6/lib/netstandard2.0")
+refs+=(--ref "$nuget/newtonsoft.json/13.0.4/lib/net6.0/Newtonsoft.Json.dll" --ref "$nuget/lib.harmony/2.4.3/lib/net10.0/0Harmony.dll" --ref "$nuget/mono.cecil/0.11.6/lib/netstandard2.0"
+  --ref "$nuget/jetbrains.annotations/2025.2.4/lib/netstandard2.0/JetBrains.Annotations.dll")
 dotnet run --project "$tool" -- qualify 002_On/src "$work/qualify.tsv" "${refs[@]}" --skip "$work/skip.txt" | tail -6
 dotnet run --project tools/hookprobe -- "$src" "$work/candidates.txt" "$work/ok.txt" "$work/fail.tsv" "${refs[@]}" | tail -1
 awk -F'\t' '{printf "%s\t%s %s\n", $1, $3, $4}' "$work/fail.tsv" > 002_On/held-out.tsv

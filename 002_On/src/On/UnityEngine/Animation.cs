@@ -11,7 +11,6 @@ namespace On.UnityEngine {
     using System.Reflection;
     using AssemblyName = System.Reflection.AssemblyName;
     using AnimationClip = global::UnityEngine.AnimationClip;
-    using AnimationState = global::UnityEngine.AnimationState;
     using AnimationPlayMode = global::UnityEngine.AnimationPlayMode;
     using PlayMode = global::UnityEngine.PlayMode;
     using QueueMode = global::UnityEngine.QueueMode;
@@ -409,13 +408,13 @@ namespace On.UnityEngine {
         /// Returns what the replaced CrossFadeQueued(string) would have returned once invoked.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AnimationState orig_CrossFadeQueued_string(global::UnityEngine.Animation self, string animation);
+        public delegate global::UnityEngine.AnimationState orig_CrossFadeQueued_string(global::UnityEngine.Animation self, string animation);
         /// <summary>
         /// The AnimationState this returns replaces the one the caller would have received.
         /// Returning null hands the caller null.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AnimationState hook_CrossFadeQueued_string(orig_CrossFadeQueued_string orig, global::UnityEngine.Animation self, string animation);
+        public delegate global::UnityEngine.AnimationState hook_CrossFadeQueued_string(orig_CrossFadeQueued_string orig, global::UnityEngine.Animation self, string animation);
         
         public static event hook_CrossFadeQueued_string_float CrossFadeQueued_string_float {
             add {
@@ -433,9 +432,9 @@ namespace On.UnityEngine {
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AnimationState orig_CrossFadeQueued_string_float(global::UnityEngine.Animation self, string animation, float fadeLength);
+        public delegate global::UnityEngine.AnimationState orig_CrossFadeQueued_string_float(global::UnityEngine.Animation self, string animation, float fadeLength);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AnimationState hook_CrossFadeQueued_string_float(orig_CrossFadeQueued_string_float orig, global::UnityEngine.Animation self, string animation, float fadeLength);
+        public delegate global::UnityEngine.AnimationState hook_CrossFadeQueued_string_float(orig_CrossFadeQueued_string_float orig, global::UnityEngine.Animation self, string animation, float fadeLength);
         
         /// <summary>
         /// QueueMode sits third in this list, after string and float, matching the orig delegate's
@@ -459,9 +458,9 @@ namespace On.UnityEngine {
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AnimationState orig_CrossFadeQueued_string_float_QueueMode(global::UnityEngine.Animation self, string animation, float fadeLength, QueueMode queue);
+        public delegate global::UnityEngine.AnimationState orig_CrossFadeQueued_string_float_QueueMode(global::UnityEngine.Animation self, string animation, float fadeLength, QueueMode queue);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AnimationState hook_CrossFadeQueued_string_float_QueueMode(orig_CrossFadeQueued_string_float_QueueMode orig, global::UnityEngine.Animation self, string animation, float fadeLength, QueueMode queue);
+        public delegate global::UnityEngine.AnimationState hook_CrossFadeQueued_string_float_QueueMode(orig_CrossFadeQueued_string_float_QueueMode orig, global::UnityEngine.Animation self, string animation, float fadeLength, QueueMode queue);
         
         /// <summary>
         /// The widest CrossFadeQueued overload takes four parameters, with QueueMode before
@@ -487,9 +486,9 @@ namespace On.UnityEngine {
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AnimationState orig_CrossFadeQueued_string_float_QueueMode_PlayMode(global::UnityEngine.Animation self, string animation, float fadeLength, QueueMode queue, PlayMode mode);
+        public delegate global::UnityEngine.AnimationState orig_CrossFadeQueued_string_float_QueueMode_PlayMode(global::UnityEngine.Animation self, string animation, float fadeLength, QueueMode queue, PlayMode mode);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AnimationState hook_CrossFadeQueued_string_float_QueueMode_PlayMode(orig_CrossFadeQueued_string_float_QueueMode_PlayMode orig, global::UnityEngine.Animation self, string animation, float fadeLength, QueueMode queue, PlayMode mode);
+        public delegate global::UnityEngine.AnimationState hook_CrossFadeQueued_string_float_QueueMode_PlayMode(orig_CrossFadeQueued_string_float_QueueMode_PlayMode orig, global::UnityEngine.Animation self, string animation, float fadeLength, QueueMode queue, PlayMode mode);
         
         /// <summary>
         /// PlayQueued mirrors CrossFadeQueued without the fade length: string, then optionally
@@ -509,12 +508,12 @@ namespace On.UnityEngine {
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AnimationState orig_PlayQueued_string(global::UnityEngine.Animation self, string animation);
+        public delegate global::UnityEngine.AnimationState orig_PlayQueued_string(global::UnityEngine.Animation self, string animation);
         /// <summary>
         /// As with CrossFadeQueued, the returned AnimationState replaces the caller's result.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AnimationState hook_PlayQueued_string(orig_PlayQueued_string orig, global::UnityEngine.Animation self, string animation);
+        public delegate global::UnityEngine.AnimationState hook_PlayQueued_string(orig_PlayQueued_string orig, global::UnityEngine.Animation self, string animation);
         
         public static event hook_PlayQueued_string_QueueMode PlayQueued_string_QueueMode {
             add {
@@ -532,9 +531,9 @@ namespace On.UnityEngine {
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AnimationState orig_PlayQueued_string_QueueMode(global::UnityEngine.Animation self, string animation, QueueMode queue);
+        public delegate global::UnityEngine.AnimationState orig_PlayQueued_string_QueueMode(global::UnityEngine.Animation self, string animation, QueueMode queue);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AnimationState hook_PlayQueued_string_QueueMode(orig_PlayQueued_string_QueueMode orig, global::UnityEngine.Animation self, string animation, QueueMode queue);
+        public delegate global::UnityEngine.AnimationState hook_PlayQueued_string_QueueMode(orig_PlayQueued_string_QueueMode orig, global::UnityEngine.Animation self, string animation, QueueMode queue);
         
         /// <summary>
         /// QueueMode precedes PlayMode here too, so the suffix order matches the type list and the
@@ -558,9 +557,9 @@ namespace On.UnityEngine {
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AnimationState orig_PlayQueued_string_QueueMode_PlayMode(global::UnityEngine.Animation self, string animation, QueueMode queue, PlayMode mode);
+        public delegate global::UnityEngine.AnimationState orig_PlayQueued_string_QueueMode_PlayMode(global::UnityEngine.Animation self, string animation, QueueMode queue, PlayMode mode);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AnimationState hook_PlayQueued_string_QueueMode_PlayMode(orig_PlayQueued_string_QueueMode_PlayMode orig, global::UnityEngine.Animation self, string animation, QueueMode queue, PlayMode mode);
+        public delegate global::UnityEngine.AnimationState hook_PlayQueued_string_QueueMode_PlayMode(orig_PlayQueued_string_QueueMode_PlayMode orig, global::UnityEngine.Animation self, string animation, QueueMode queue, PlayMode mode);
         
         /// <summary>
         /// AddClip is hooked in three forms with two, four and five parameters. They share the
@@ -806,9 +805,9 @@ namespace On.UnityEngine {
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AnimationState orig_GetState(global::UnityEngine.Animation self, string name);
+        public delegate global::UnityEngine.AnimationState orig_GetState(global::UnityEngine.Animation self, string name);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AnimationState hook_GetState(orig_GetState orig, global::UnityEngine.Animation self, string name);
+        public delegate global::UnityEngine.AnimationState hook_GetState(orig_GetState orig, global::UnityEngine.Animation self, string name);
         
         /// <summary>
         /// The index reaches the hook unchecked. Any bounds handling happens in orig or in the hook
@@ -828,9 +827,9 @@ namespace On.UnityEngine {
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AnimationState orig_GetStateAtIndex(global::UnityEngine.Animation self, int index);
+        public delegate global::UnityEngine.AnimationState orig_GetStateAtIndex(global::UnityEngine.Animation self, int index);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate AnimationState hook_GetStateAtIndex(orig_GetStateAtIndex orig, global::UnityEngine.Animation self, int index);
+        public delegate global::UnityEngine.AnimationState hook_GetStateAtIndex(orig_GetStateAtIndex orig, global::UnityEngine.Animation self, int index);
         
         /// <summary>
         /// Pairs with GetStateAtIndex. A hook changing one count without the other can lead callers

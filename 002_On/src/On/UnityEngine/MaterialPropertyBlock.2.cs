@@ -10,7 +10,6 @@ namespace On.UnityEngine
     using global::MonoMod.RuntimeDetour.HookGen;
 
     using BindingFlags = global::System.Reflection.BindingFlags;
-    using Vector4 = global::UnityEngine.Vector4;
     using Color = global::UnityEngine.Color;
     using Matrix4x4 = global::UnityEngine.Matrix4x4;
     using Texture = global::UnityEngine.Texture;
@@ -91,7 +90,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Add<hook_AddVector_string_Vector4>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"AddVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(string),
-                    typeof(Vector4)
+                    typeof(global::UnityEngine.Vector4)
                 }
                 , null)).Invoke(), value);
             }
@@ -100,7 +99,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Remove<hook_AddVector_string_Vector4>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"AddVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(string),
-                    typeof(Vector4)
+                    typeof(global::UnityEngine.Vector4)
                 }
                 , null)).Invoke(), value);
             }
@@ -117,7 +116,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Add<hook_AddVector_int_Vector4>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"AddVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(int),
-                    typeof(Vector4)
+                    typeof(global::UnityEngine.Vector4)
                 }
                 , null)).Invoke(), value);
             }
@@ -126,7 +125,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Remove<hook_AddVector_int_Vector4>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"AddVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(int),
-                    typeof(Vector4)
+                    typeof(global::UnityEngine.Vector4)
                 }
                 , null)).Invoke(), value);
             }
@@ -335,7 +334,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Add<hook_Internal_CopyProbeOcclusionArrayFrom>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"Internal_CopyProbeOcclusionArrayFrom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, 
                 new Type[] {
                     typeof(global::UnityEngine.MaterialPropertyBlock),
-                    typeof(Vector4[]),
+                    typeof(global::UnityEngine.Vector4[]),
                     typeof(int),
                     typeof(int),
                     typeof(int)
@@ -349,7 +348,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Remove<hook_Internal_CopyProbeOcclusionArrayFrom>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"Internal_CopyProbeOcclusionArrayFrom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, 
                 new Type[] {
                     typeof(global::UnityEngine.MaterialPropertyBlock),
-                    typeof(Vector4[]),
+                    typeof(global::UnityEngine.Vector4[]),
                     typeof(int),
                     typeof(int),
                     typeof(int)
@@ -582,7 +581,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Add<hook_SetVector_string_Vector4>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"SetVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(string),
-                    typeof(Vector4)
+                    typeof(global::UnityEngine.Vector4)
                 }
                 , null)).Invoke(), value);
             }
@@ -591,7 +590,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Remove<hook_SetVector_string_Vector4>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"SetVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(string),
-                    typeof(Vector4)
+                    typeof(global::UnityEngine.Vector4)
                 }
                 , null)).Invoke(), value);
             }
@@ -607,7 +606,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Add<hook_SetVector_int_Vector4>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"SetVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(int),
-                    typeof(Vector4)
+                    typeof(global::UnityEngine.Vector4)
                 }
                 , null)).Invoke(), value);
             }
@@ -616,7 +615,7 @@ namespace On.UnityEngine
                 HookEndpointManager.Remove<hook_SetVector_int_Vector4>(new Func<global::System.Reflection.MethodBase>(() => typeof(global::UnityEngine.MaterialPropertyBlock).GetMethod(@"SetVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, 
                 new Type[] {
                     typeof(int),
-                    typeof(Vector4)
+                    typeof(global::UnityEngine.Vector4)
                 }
                 , null)).Invoke(), value);
             }

@@ -9,7 +9,6 @@ using System.Runtime.CompilerServices;
 using UnityEngine;
 
 namespace IL.Unity.Mathematics {
-    using float3 = global::Unity.Mathematics.float3;
     using float3x4 = global::Unity.Mathematics.float3x4;
     using bool3x4 = global::Unity.Mathematics.bool3x4;
     using int3x4 = global::Unity.Mathematics.int3x4;
@@ -31,11 +30,11 @@ namespace IL.Unity.Mathematics {
             // The Type array is the only thing that tells the float3x4 overloads apart, because
             // they all share one name. It must list exactly four float3 in this order. If it
             // matches no overload, GetMethod returns null and no patch lands on this routine.
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float3x4_float3_float3_float3_float3>(typeof(global::Unity.Mathematics.math).GetMethod("float3x4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float3), typeof(float3), typeof(float3), typeof(float3)}, null), value);
+            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float3x4_float3_float3_float3_float3>(typeof(global::Unity.Mathematics.math).GetMethod("float3x4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.float3)}, null), value);
             // Remove must resolve the same method with the same Type array as add, and be given
             // the same delegate instance. Otherwise the manipulator registered by add is not found
             // and its patch stays in place.
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float3x4_float3_float3_float3_float3>(typeof(global::Unity.Mathematics.math).GetMethod("float3x4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float3), typeof(float3), typeof(float3), typeof(float3)}, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float3x4_float3_float3_float3_float3>(typeof(global::Unity.Mathematics.math).GetMethod("float3x4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.float3), typeof(global::Unity.Mathematics.float3)}, null), value);
         }
         
         /// <summary>
@@ -166,8 +165,8 @@ namespace IL.Unity.Mathematics {
         public static event ILContext.Manipulator float4_float_float3 {
             // A float followed by a float3 is a different overload from float3 followed by float
             // in float4_float3_float. The order in the array decides which one is patched.
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float4_float_float3>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float), typeof(float3)}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float4_float_float3>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float), typeof(float3)}, null), value);
+            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float4_float_float3>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float), typeof(global::Unity.Mathematics.float3)}, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float4_float_float3>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float), typeof(global::Unity.Mathematics.float3)}, null), value);
         }
         
         public static event ILContext.Manipulator float4_float2_float_float {
@@ -185,8 +184,8 @@ namespace IL.Unity.Mathematics {
         public static event ILContext.Manipulator float4_float3_float {
             // The float3 comes first and the scalar is appended after it. This is the mirror of
             // float4_float_float3.
-            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float4_float3_float>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float3), typeof(float)}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float4_float3_float>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(float3), typeof(float)}, null), value);
+            add => HookEndpointManager.Modify<global::On.Unity.Mathematics.math.hook_float4_float3_float>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(global::Unity.Mathematics.float3), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Unity.Mathematics.math.hook_float4_float3_float>(typeof(global::Unity.Mathematics.math).GetMethod("float4", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {typeof(global::Unity.Mathematics.float3), typeof(float)}, null), value);
         }
         
         /// <summary>

@@ -18,7 +18,7 @@ namespace IL.Unity.XGamingRuntime
                     // signature must agree with the reflected method. The GetMethod lookup needs
                     // an exact parameter list. If the target's signature changes, GetMethod
                     // returns null instead of a near match, and this call then gets a null method.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerRemoveLocalUser>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerRemoveLocalUser", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XblSocialManagerExtraDetailLevel) }, null),
                         value);
                 }
@@ -28,7 +28,7 @@ namespace IL.Unity.XGamingRuntime
                 // applied.
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerRemoveLocalUser>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerRemoveLocalUser", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XblSocialManagerExtraDetailLevel) }, null),
                         value);
                 }
@@ -46,14 +46,14 @@ namespace IL.Unity.XGamingRuntime
                     // Modify and Unmodify key the registration on both the method and the
                     // delegate. The same reflected method is therefore looked up again in remove
                     // instead of being shared.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerDoWork>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerDoWork", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblSocialManagerEvent[]).MakeByRefType() }, null),
                         value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerDoWork>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerDoWork", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblSocialManagerEvent[]).MakeByRefType() }, null),
                         value);
                 }
@@ -71,14 +71,14 @@ namespace IL.Unity.XGamingRuntime
                     // Both public and non-public static methods are searched, so the hook still
                     // binds if the target's visibility changes. Instance methods are never
                     // matched.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerCreateSocialUserGroupFromFilters>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerCreateSocialUserGroupFromFilters", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XblPresenceFilter), typeof(global::Unity.XGamingRuntime.XblRelationshipFilter), typeof(global::Unity.XGamingRuntime.XblSocialManagerUserGroupHandle).MakeByRefType() }, null),
                         value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerCreateSocialUserGroupFromFilters>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerCreateSocialUserGroupFromFilters", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XblPresenceFilter), typeof(global::Unity.XGamingRuntime.XblRelationshipFilter), typeof(global::Unity.XGamingRuntime.XblSocialManagerUserGroupHandle).MakeByRefType() }, null),
                         value);
                 }
@@ -93,14 +93,14 @@ namespace IL.Unity.XGamingRuntime
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerCreateSocialUserGroupFromList>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerCreateSocialUserGroupFromList", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.XblSocialManagerUserGroupHandle).MakeByRefType() }, null),
                         value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerCreateSocialUserGroupFromList>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerCreateSocialUserGroupFromList", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.XblSocialManagerUserGroupHandle).MakeByRefType() }, null),
                         value);
                 }
@@ -114,14 +114,14 @@ namespace IL.Unity.XGamingRuntime
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerDestroySocialUserGroup>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerDestroySocialUserGroup", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblSocialManagerUserGroupHandle) }, null),
                         value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerDestroySocialUserGroup>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerDestroySocialUserGroup", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblSocialManagerUserGroupHandle) }, null),
                         value);
                 }
@@ -135,14 +135,14 @@ namespace IL.Unity.XGamingRuntime
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerGetLocalUsers>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerGetLocalUsers", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle[]).MakeByRefType() }, null),
                         value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerGetLocalUsers>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerGetLocalUsers", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle[]).MakeByRefType() }, null),
                         value);
                 }
@@ -156,14 +156,14 @@ namespace IL.Unity.XGamingRuntime
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerUpdateSocialUserGroup>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerUpdateSocialUserGroup", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblSocialManagerUserGroupHandle), typeof(ulong[]) }, null),
                         value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerUpdateSocialUserGroup>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerUpdateSocialUserGroup", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblSocialManagerUserGroupHandle), typeof(ulong[]) }, null),
                         value);
                 }
@@ -176,14 +176,14 @@ namespace IL.Unity.XGamingRuntime
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerSetRichPresencePollingStatus>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerSetRichPresencePollingStatus", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(bool) }, null),
                         value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerSetRichPresencePollingStatus>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerSetRichPresencePollingStatus", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(bool) }, null),
                         value);
                 }
@@ -197,14 +197,14 @@ namespace IL.Unity.XGamingRuntime
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerUserGroupGetType>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerUserGroupGetType", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblSocialManagerUserGroupHandle), typeof(global::Unity.XGamingRuntime.XblSocialUserGroupType).MakeByRefType() }, null),
                         value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerUserGroupGetType>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerUserGroupGetType", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblSocialManagerUserGroupHandle), typeof(global::Unity.XGamingRuntime.XblSocialUserGroupType).MakeByRefType() }, null),
                         value);
                 }
@@ -218,14 +218,14 @@ namespace IL.Unity.XGamingRuntime
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerUserGroupGetLocalUser>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerUserGroupGetLocalUser", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblSocialManagerUserGroupHandle), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null),
                         value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerUserGroupGetLocalUser>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerUserGroupGetLocalUser", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblSocialManagerUserGroupHandle), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null),
                         value);
                 }
@@ -239,14 +239,14 @@ namespace IL.Unity.XGamingRuntime
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerUserGroupGetFilters>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerUserGroupGetFilters", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblSocialManagerUserGroupHandle), typeof(global::Unity.XGamingRuntime.XblPresenceFilter).MakeByRefType(), typeof(global::Unity.XGamingRuntime.XblRelationshipFilter).MakeByRefType() }, null),
                         value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblSocialManagerUserGroupGetFilters>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblSocialManagerUserGroupGetFilters", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblSocialManagerUserGroupHandle), typeof(global::Unity.XGamingRuntime.XblPresenceFilter).MakeByRefType(), typeof(global::Unity.XGamingRuntime.XblRelationshipFilter).MakeByRefType() }, null),
                         value);
                 }
@@ -261,14 +261,14 @@ namespace IL.Unity.XGamingRuntime
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblStringVerifyStringAsync>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblStringVerifyStringAsync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XblStringVerifyStringCompleted) }, null),
                         value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblStringVerifyStringAsync>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblStringVerifyStringAsync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XblStringVerifyStringCompleted) }, null),
                         value);
                 }
@@ -283,14 +283,14 @@ namespace IL.Unity.XGamingRuntime
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblStringVerifyStringsAsync>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblStringVerifyStringsAsync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string[]), typeof(global::Unity.XGamingRuntime.XblStringVerifyStringsCompleted) }, null),
                         value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblStringVerifyStringsAsync>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblStringVerifyStringsAsync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string[]), typeof(global::Unity.XGamingRuntime.XblStringVerifyStringsCompleted) }, null),
                         value);
                 }
@@ -304,14 +304,14 @@ namespace IL.Unity.XGamingRuntime
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleManagedStatsWriteAsync>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleManagedStatsWriteAsync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong), typeof(global::Unity.XGamingRuntime.XblTitleManagedStatistic[]), typeof(global::Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted) }, null),
                         value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleManagedStatsWriteAsync>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleManagedStatsWriteAsync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong), typeof(global::Unity.XGamingRuntime.XblTitleManagedStatistic[]), typeof(global::Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted) }, null),
                         value);
                 }
@@ -325,14 +325,14 @@ namespace IL.Unity.XGamingRuntime
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleManagedStatsUpdateStatsAsync>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleManagedStatsUpdateStatsAsync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblTitleManagedStatistic[]), typeof(global::Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted) }, null),
                         value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleManagedStatsUpdateStatsAsync>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleManagedStatsUpdateStatsAsync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblTitleManagedStatistic[]), typeof(global::Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted) }, null),
                         value);
                 }
@@ -346,14 +346,14 @@ namespace IL.Unity.XGamingRuntime
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleManagedStatsDeleteStatsAsync>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleManagedStatsDeleteStatsAsync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string[]), typeof(global::Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted) }, null),
                         value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleManagedStatsDeleteStatsAsync>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleManagedStatsDeleteStatsAsync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string[]), typeof(global::Unity.XGamingRuntime.XblTitleManagedStatsOperationCompleted) }, null),
                         value);
                 }
@@ -367,14 +367,14 @@ namespace IL.Unity.XGamingRuntime
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleStorageBlobMetadataResultGetItems>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageBlobMetadataResultGetItems", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata[]).MakeByRefType() }, null),
                         value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleStorageBlobMetadataResultGetItems>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageBlobMetadataResultGetItems", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata[]).MakeByRefType() }, null),
                         value);
                 }
@@ -388,14 +388,14 @@ namespace IL.Unity.XGamingRuntime
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleStorageBlobMetadataResultHasNext>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageBlobMetadataResultHasNext", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle), typeof(bool).MakeByRefType() }, null),
                         value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleStorageBlobMetadataResultHasNext>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageBlobMetadataResultHasNext", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle), typeof(bool).MakeByRefType() }, null),
                         value);
                 }
@@ -409,14 +409,14 @@ namespace IL.Unity.XGamingRuntime
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleStorageBlobMetadataResultGetNextAsync>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageBlobMetadataResultGetNextAsync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle), typeof(uint), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultGetNextCompleted) }, null),
                         value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleStorageBlobMetadataResultGetNextAsync>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageBlobMetadataResultGetNextAsync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle), typeof(uint), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultGetNextCompleted) }, null),
                         value);
                 }
@@ -433,7 +433,7 @@ namespace IL.Unity.XGamingRuntime
                 {
                     // The second handle type is by reference. Without MakeByRefType the lookup
                     // would look for two by-value handles and return null.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleStorageBlobMetadataResultDuplicateHandle>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageBlobMetadataResultDuplicateHandle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle).MakeByRefType() }, null),
                         value);
                 }
@@ -442,7 +442,7 @@ namespace IL.Unity.XGamingRuntime
                 // must be made in both places.
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleStorageBlobMetadataResultDuplicateHandle>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageBlobMetadataResultDuplicateHandle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle).MakeByRefType() }, null),
                         value);
                 }

@@ -23,7 +23,7 @@ namespace IL.Unity.XGamingRuntime
             {
                 // GetMethod is given an exact parameter list, so a change to the target's
                 // signature makes it return null rather than bind to another overload.
-                HookEndpointManager.Modify<OnSdk.hook_XStoreShowProductPageUIResult>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XStoreShowProductPageUIResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XAsyncBlock) }, null), value);
             }
@@ -31,7 +31,7 @@ namespace IL.Unity.XGamingRuntime
             // endpoint manager keys modifications by delegate.
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XStoreShowProductPageUIResult>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XStoreShowProductPageUIResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XAsyncBlock) }, null), value);
             }
@@ -48,7 +48,7 @@ namespace IL.Unity.XGamingRuntime
             // strings, XAsyncBlock); reordering them changes which method GetMethod resolves.
             add
             {
-                HookEndpointManager.Modify<OnSdk.hook_XStoreShowPurchaseUIAsync_XStoreContext_string_string_string_XAsyncBlock>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XStoreShowPurchaseUIAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XStoreContext), typeof(string), typeof(string), typeof(string), typeof(Xgr.XAsyncBlock) }, null), value);
             }
@@ -56,7 +56,7 @@ namespace IL.Unity.XGamingRuntime
             // method.
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XStoreShowPurchaseUIAsync_XStoreContext_string_string_string_XAsyncBlock>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XStoreShowPurchaseUIAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XStoreContext), typeof(string), typeof(string), typeof(string), typeof(Xgr.XAsyncBlock) }, null), value);
             }
@@ -71,13 +71,13 @@ namespace IL.Unity.XGamingRuntime
             {
                 // The generic argument names the matching On hook delegate type, which ties this
                 // IL edit to the same hook endpoint that On-style detours use.
-                HookEndpointManager.Modify<OnSdk.hook_XStoreShowPurchaseUIResult>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XStoreShowPurchaseUIResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XAsyncBlock) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XStoreShowPurchaseUIResult>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XStoreShowPurchaseUIResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XAsyncBlock) }, null), value);
             }
@@ -91,13 +91,13 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<OnSdk.hook_XStoreShowRateAndReviewUIAsync_XStoreContext_XAsyncBlock>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XStoreShowRateAndReviewUIAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XStoreContext), typeof(Xgr.XAsyncBlock) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XStoreShowRateAndReviewUIAsync_XStoreContext_XAsyncBlock>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XStoreShowRateAndReviewUIAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XStoreContext), typeof(Xgr.XAsyncBlock) }, null), value);
             }
@@ -114,13 +114,13 @@ namespace IL.Unity.XGamingRuntime
                 // MakeByRefType is needed because the second parameter is passed by reference, and
                 // a plain typeof would not match an out or ref parameter, so the lookup would
                 // yield null.
-                HookEndpointManager.Modify<OnSdk.hook_XStoreShowRateAndReviewUIResult>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XStoreShowRateAndReviewUIResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XAsyncBlock), typeof(Xgr.XStoreRateAndReviewResult).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XStoreShowRateAndReviewUIResult>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XStoreShowRateAndReviewUIResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XAsyncBlock), typeof(Xgr.XStoreRateAndReviewResult).MakeByRefType() }, null), value);
             }
@@ -136,13 +136,13 @@ namespace IL.Unity.XGamingRuntime
             {
                 // The parameter types are XStoreContext, string, string[], bool and XAsyncBlock,
                 // and the order must match the declaration.
-                HookEndpointManager.Modify<OnSdk.hook_XStoreShowRedeemTokenUIAsync_XStoreContext_string_StringArray_bool_XAsyncBlock>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XStoreShowRedeemTokenUIAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XStoreContext), typeof(string), typeof(string[]), typeof(bool), typeof(Xgr.XAsyncBlock) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XStoreShowRedeemTokenUIAsync_XStoreContext_string_StringArray_bool_XAsyncBlock>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XStoreShowRedeemTokenUIAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XStoreContext), typeof(string), typeof(string[]), typeof(bool), typeof(Xgr.XAsyncBlock) }, null), value);
             }
@@ -155,13 +155,13 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<OnSdk.hook_XStoreShowRedeemTokenUIResult>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XStoreShowRedeemTokenUIResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XAsyncBlock) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XStoreShowRedeemTokenUIResult>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XStoreShowRedeemTokenUIResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XAsyncBlock) }, null), value);
             }
@@ -176,13 +176,13 @@ namespace IL.Unity.XGamingRuntime
             {
                 // Type.EmptyTypes selects only the overload with no parameters, whereas passing
                 // null as the types array would throw.
-                HookEndpointManager.Modify<OnSdk.hook_XSystemGetAnalyticsInfo>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XSystemGetAnalyticsInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XSystemGetAnalyticsInfo>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XSystemGetAnalyticsInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         Type.EmptyTypes, null), value);
             }
@@ -198,13 +198,13 @@ namespace IL.Unity.XGamingRuntime
             {
                 // The string must be given as a by-ref type to match the out parameter, otherwise
                 // the lookup finds nothing.
-                HookEndpointManager.Modify<OnSdk.hook_XSystemGetAppSpecificDeviceId>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XSystemGetAppSpecificDeviceId", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(string).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XSystemGetAppSpecificDeviceId>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XSystemGetAppSpecificDeviceId", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(string).MakeByRefType() }, null), value);
             }
@@ -218,13 +218,13 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<OnSdk.hook_XSystemGetConsoleId>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XSystemGetConsoleId", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(string).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XSystemGetConsoleId>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XSystemGetConsoleId", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(string).MakeByRefType() }, null), value);
             }
@@ -237,13 +237,13 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<OnSdk.hook_XSystemGetDeviceType>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XSystemGetDeviceType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XSystemGetDeviceType>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XSystemGetDeviceType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         Type.EmptyTypes, null), value);
             }
@@ -256,13 +256,13 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<OnSdk.hook_XSystemGetXboxLiveSandboxId>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XSystemGetXboxLiveSandboxId", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(string).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XSystemGetXboxLiveSandboxId>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XSystemGetXboxLiveSandboxId", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(string).MakeByRefType() }, null), value);
             }
@@ -275,13 +275,13 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<OnSdk.hook_XSystemGetRuntimeInfo>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XSystemGetRuntimeInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XSystemGetRuntimeInfo>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XSystemGetRuntimeInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         Type.EmptyTypes, null), value);
             }
@@ -295,13 +295,13 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<OnSdk.hook_XSystemIsHandleValid>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XSystemIsHandleValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(IntPtr) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XSystemIsHandleValid>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XSystemIsHandleValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(IntPtr) }, null), value);
             }
@@ -317,13 +317,13 @@ namespace IL.Unity.XGamingRuntime
             {
                 // Only the third parameter is by reference, and marking either of the others
                 // by-ref would cause the lookup to miss.
-                HookEndpointManager.Modify<OnSdk.hook_XSystemHandleTrack>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XSystemHandleTrack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XSystemHandleCallback), typeof(IntPtr), typeof(Xgr.XSystemHandleCallbackHandle).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XSystemHandleTrack>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XSystemHandleTrack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XSystemHandleCallback), typeof(IntPtr), typeof(Xgr.XSystemHandleCallbackHandle).MakeByRefType() }, null), value);
             }
@@ -336,13 +336,13 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<OnSdk.hook_XTaskQueueCloseHandle>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XTaskQueueCloseHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XTaskQueueHandle) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XTaskQueueCloseHandle>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XTaskQueueCloseHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XTaskQueueHandle) }, null), value);
             }
@@ -357,13 +357,13 @@ namespace IL.Unity.XGamingRuntime
             add
             {
                 // The last parameter is the by-ref output handle.
-                HookEndpointManager.Modify<OnSdk.hook_XTaskQueueCreate>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XTaskQueueCreate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XTaskQueueDispatchMode), typeof(Xgr.XTaskQueueDispatchMode), typeof(Xgr.XTaskQueueHandle).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XTaskQueueCreate>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XTaskQueueCreate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XTaskQueueDispatchMode), typeof(Xgr.XTaskQueueDispatchMode), typeof(Xgr.XTaskQueueHandle).MakeByRefType() }, null), value);
             }
@@ -377,13 +377,13 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<OnSdk.hook_XTaskQueueCreateComposite>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XTaskQueueCreateComposite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XTaskQueuePortHandle), typeof(Xgr.XTaskQueuePortHandle), typeof(Xgr.XTaskQueueHandle).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XTaskQueueCreateComposite>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XTaskQueueCreateComposite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XTaskQueuePortHandle), typeof(Xgr.XTaskQueuePortHandle), typeof(Xgr.XTaskQueueHandle).MakeByRefType() }, null), value);
             }
@@ -399,13 +399,13 @@ namespace IL.Unity.XGamingRuntime
             {
                 // The third parameter must be typeof(uint), because an int here would not match
                 // the declared unsigned parameter.
-                HookEndpointManager.Modify<OnSdk.hook_XTaskQueueDispatch_XTaskQueueHandle_XTaskQueuePort_uint>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XTaskQueueDispatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XTaskQueueHandle), typeof(Xgr.XTaskQueuePort), typeof(uint) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XTaskQueueDispatch_XTaskQueueHandle_XTaskQueuePort_uint>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XTaskQueueDispatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XTaskQueueHandle), typeof(Xgr.XTaskQueuePort), typeof(uint) }, null), value);
             }
@@ -421,13 +421,13 @@ namespace IL.Unity.XGamingRuntime
             {
                 // The by-ref marker on the second parameter alone separates it from the first in
                 // the lookup.
-                HookEndpointManager.Modify<OnSdk.hook_XTaskQueueDuplicateHandle>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XTaskQueueDuplicateHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XTaskQueueHandle), typeof(Xgr.XTaskQueueHandle).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XTaskQueueDuplicateHandle>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XTaskQueueDuplicateHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XTaskQueueHandle), typeof(Xgr.XTaskQueueHandle).MakeByRefType() }, null), value);
             }
@@ -441,13 +441,13 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<OnSdk.hook_XTaskQueueGetCurrentProcessTaskQueue>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XTaskQueueGetCurrentProcessTaskQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XTaskQueueHandle).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XTaskQueueGetCurrentProcessTaskQueue>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XTaskQueueGetCurrentProcessTaskQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XTaskQueueHandle).MakeByRefType() }, null), value);
             }
@@ -461,13 +461,13 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<OnSdk.hook_XTaskQueueGetPort>(
+                HookEndpointManager.Modify(
                     typeof(GameSdk).GetMethod("XTaskQueueGetPort", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XTaskQueueHandle), typeof(Xgr.XTaskQueuePort), typeof(Xgr.XTaskQueuePortHandle).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<OnSdk.hook_XTaskQueueGetPort>(
+                HookEndpointManager.Unmodify(
                     typeof(GameSdk).GetMethod("XTaskQueueGetPort", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                         new[] { typeof(Xgr.XTaskQueueHandle), typeof(Xgr.XTaskQueuePort), typeof(Xgr.XTaskQueuePortHandle).MakeByRefType() }, null), value);
             }

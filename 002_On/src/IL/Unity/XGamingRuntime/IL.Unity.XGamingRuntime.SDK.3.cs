@@ -17,13 +17,13 @@ namespace IL.Unity.XGamingRuntime {
                 // The monitor handle is an out or ref parameter in the target, so its type is made
                 // by-ref here. The array order must follow the target's parameter order: queue
                 // handle, context pointer, callback, handle.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XTaskQueueRegisterMonitor>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueRegisterMonitor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XTaskQueueMonitorCallback), typeof(global::Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueRegisterMonitor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XTaskQueueMonitorCallback), typeof(global::Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle).MakeByRefType() }, null), value);
             }
             remove {
                 // Unmodify is given the same delegate instance that was passed to Modify. Removing
                 // a manipulator that was never added goes through the same call, with no separate
                 // check here.
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XTaskQueueRegisterMonitor>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueRegisterMonitor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XTaskQueueMonitorCallback), typeof(global::Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueRegisterMonitor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XTaskQueueMonitorCallback), typeof(global::Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle).MakeByRefType() }, null), value);
             }
         }
 
@@ -33,10 +33,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event ILContext.Manipulator XTaskQueueRegisterWaiter {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XTaskQueueRegisterWaiter>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueRegisterWaiter", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XTaskQueuePort), typeof(System.Threading.WaitHandle), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XTaskQueueCallback), typeof(global::Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueRegisterWaiter", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XTaskQueuePort), typeof(System.Threading.WaitHandle), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XTaskQueueCallback), typeof(global::Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XTaskQueueRegisterWaiter>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueRegisterWaiter", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XTaskQueuePort), typeof(System.Threading.WaitHandle), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XTaskQueueCallback), typeof(global::Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueRegisterWaiter", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XTaskQueuePort), typeof(System.Threading.WaitHandle), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XTaskQueueCallback), typeof(global::Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle).MakeByRefType() }, null), value);
             }
         }
 
@@ -46,10 +46,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event ILContext.Manipulator XTaskQueueSetCurrentProcessTaskQueue {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XTaskQueueSetCurrentProcessTaskQueue>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueSetCurrentProcessTaskQueue", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueSetCurrentProcessTaskQueue", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XTaskQueueSetCurrentProcessTaskQueue>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueSetCurrentProcessTaskQueue", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueSetCurrentProcessTaskQueue", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle) }, null), value);
             }
         }
 
@@ -60,10 +60,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event ILContext.Manipulator XTaskQueueSubmitCallback {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XTaskQueueSubmitCallback>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueSubmitCallback", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XTaskQueuePort), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XTaskQueueCallback), typeof(global::Unity.XGamingRuntime.XTaskQueueCallbackHandle).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueSubmitCallback", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XTaskQueuePort), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XTaskQueueCallback), typeof(global::Unity.XGamingRuntime.XTaskQueueCallbackHandle).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XTaskQueueSubmitCallback>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueSubmitCallback", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XTaskQueuePort), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XTaskQueueCallback), typeof(global::Unity.XGamingRuntime.XTaskQueueCallbackHandle).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueSubmitCallback", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XTaskQueuePort), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XTaskQueueCallback), typeof(global::Unity.XGamingRuntime.XTaskQueueCallbackHandle).MakeByRefType() }, null), value);
             }
         }
 
@@ -73,10 +73,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event ILContext.Manipulator XTaskQueueSubmitDelayedCallback {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XTaskQueueSubmitDelayedCallback>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueSubmitDelayedCallback", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XTaskQueuePort), typeof(uint), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XTaskQueueCallback), typeof(global::Unity.XGamingRuntime.XTaskQueueCallbackHandle).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueSubmitDelayedCallback", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XTaskQueuePort), typeof(uint), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XTaskQueueCallback), typeof(global::Unity.XGamingRuntime.XTaskQueueCallbackHandle).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XTaskQueueSubmitDelayedCallback>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueSubmitDelayedCallback", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XTaskQueuePort), typeof(uint), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XTaskQueueCallback), typeof(global::Unity.XGamingRuntime.XTaskQueueCallbackHandle).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueSubmitDelayedCallback", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XTaskQueuePort), typeof(uint), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XTaskQueueCallback), typeof(global::Unity.XGamingRuntime.XTaskQueueCallbackHandle).MakeByRefType() }, null), value);
             }
         }
 
@@ -91,10 +91,10 @@ namespace IL.Unity.XGamingRuntime {
                 // The last entry uses MakeByRefType because the target parameter is a ref handle.
                 // A plain typeof(XTaskQueueTerminateCallbackHandle) would not match that overload,
                 // so the lookup would fail.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XTaskQueueTerminate_XTaskQueueHandle_bool_IntPtr_XTaskQueueTerminatedCallback_refXTaskQueueTerminateCallbackHandle>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueTerminate", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(bool), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XTaskQueueTerminatedCallback), typeof(global::Unity.XGamingRuntime.XTaskQueueTerminateCallbackHandle).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueTerminate", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(bool), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XTaskQueueTerminatedCallback), typeof(global::Unity.XGamingRuntime.XTaskQueueTerminateCallbackHandle).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XTaskQueueTerminate_XTaskQueueHandle_bool_IntPtr_XTaskQueueTerminatedCallback_refXTaskQueueTerminateCallbackHandle>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueTerminate", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(bool), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XTaskQueueTerminatedCallback), typeof(global::Unity.XGamingRuntime.XTaskQueueTerminateCallbackHandle).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueTerminate", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(bool), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XTaskQueueTerminatedCallback), typeof(global::Unity.XGamingRuntime.XTaskQueueTerminateCallbackHandle).MakeByRefType() }, null), value);
             }
         }
 
@@ -105,10 +105,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event ILContext.Manipulator XTaskQueueTerminate_XTaskQueueHandle_bool_IntPtr {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XTaskQueueTerminate_XTaskQueueHandle_bool_IntPtr>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueTerminate", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(bool), typeof(IntPtr) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueTerminate", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(bool), typeof(IntPtr) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XTaskQueueTerminate_XTaskQueueHandle_bool_IntPtr>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueTerminate", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(bool), typeof(IntPtr) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueTerminate", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(bool), typeof(IntPtr) }, null), value);
             }
         }
 
@@ -118,10 +118,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event ILContext.Manipulator XTaskQueueUnregisterMonitor {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XTaskQueueUnregisterMonitor>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueUnregisterMonitor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueUnregisterMonitor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XTaskQueueUnregisterMonitor>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueUnregisterMonitor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueUnregisterMonitor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XTaskQueueMonitorCallbackHandle) }, null), value);
             }
         }
 
@@ -131,10 +131,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event ILContext.Manipulator XTaskQueueUnregisterWaiter {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XTaskQueueUnregisterWaiter>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueUnregisterWaiter", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueUnregisterWaiter", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XTaskQueueUnregisterWaiter>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueUnregisterWaiter", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueUnregisterWaiter", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XTaskQueueWaiterCallbackHandle) }, null), value);
             }
         }
 
@@ -145,10 +145,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event ILContext.Manipulator XThreadAssertNotTimeSensitive {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XThreadAssertNotTimeSensitive>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XThreadAssertNotTimeSensitive", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XThreadAssertNotTimeSensitive", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XThreadAssertNotTimeSensitive>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XThreadAssertNotTimeSensitive", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XThreadAssertNotTimeSensitive", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
 
@@ -158,10 +158,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event ILContext.Manipulator XThreadIsTimeSensitive {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XThreadIsTimeSensitive>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XThreadIsTimeSensitive", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XThreadIsTimeSensitive", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XThreadIsTimeSensitive>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XThreadIsTimeSensitive", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XThreadIsTimeSensitive", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
 
@@ -170,10 +170,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event ILContext.Manipulator XThreadSetTimeSensitive {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XThreadSetTimeSensitive>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XThreadSetTimeSensitive", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XThreadSetTimeSensitive", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XThreadSetTimeSensitive>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XThreadSetTimeSensitive", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XThreadSetTimeSensitive", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(bool) }, null), value);
             }
         }
 
@@ -183,10 +183,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event ILContext.Manipulator XUserAddAsync_XUserAddOptions_XAsyncBlock {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserAddAsync_XUserAddOptions_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserAddAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserAddOptions), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserAddAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserAddOptions), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserAddAsync_XUserAddOptions_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserAddAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserAddOptions), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserAddAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserAddOptions), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
             }
         }
 
@@ -196,10 +196,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event ILContext.Manipulator XUserAddResult {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserAddResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserAddResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserAddResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserAddResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserAddResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserAddResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value);
             }
         }
 
@@ -209,10 +209,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event ILContext.Manipulator XUserAddByIdWithUiAsync_ulong_XAsyncBlock {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserAddByIdWithUiAsync_ulong_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserAddByIdWithUiAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(ulong), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserAddByIdWithUiAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(ulong), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserAddByIdWithUiAsync_ulong_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserAddByIdWithUiAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(ulong), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserAddByIdWithUiAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(ulong), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
             }
         }
 
@@ -222,10 +222,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event ILContext.Manipulator XUserAddByIdWithUiResult {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserAddByIdWithUiResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserAddByIdWithUiResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserAddByIdWithUiResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserAddByIdWithUiResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserAddByIdWithUiResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserAddByIdWithUiResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value);
             }
         }
 
@@ -236,10 +236,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event ILContext.Manipulator XUserCheckPrivilege {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserCheckPrivilege>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserCheckPrivilege", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserPrivilegeOptions), typeof(global::Unity.XGamingRuntime.XUserPrivilege), typeof(bool).MakeByRefType(), typeof(global::Unity.XGamingRuntime.XUserPrivilegeDenyReason).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserCheckPrivilege", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserPrivilegeOptions), typeof(global::Unity.XGamingRuntime.XUserPrivilege), typeof(bool).MakeByRefType(), typeof(global::Unity.XGamingRuntime.XUserPrivilegeDenyReason).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserCheckPrivilege>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserCheckPrivilege", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserPrivilegeOptions), typeof(global::Unity.XGamingRuntime.XUserPrivilege), typeof(bool).MakeByRefType(), typeof(global::Unity.XGamingRuntime.XUserPrivilegeDenyReason).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserCheckPrivilege", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserPrivilegeOptions), typeof(global::Unity.XGamingRuntime.XUserPrivilege), typeof(bool).MakeByRefType(), typeof(global::Unity.XGamingRuntime.XUserPrivilegeDenyReason).MakeByRefType() }, null), value);
             }
         }
 
@@ -249,10 +249,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event ILContext.Manipulator XUserCloseHandle {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserCloseHandle>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserCloseHandle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserCloseHandle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserCloseHandle>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserCloseHandle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserCloseHandle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
             }
         }
 
@@ -262,10 +262,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event ILContext.Manipulator XUserCloseSignOutDeferralHandle {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserCloseSignOutDeferralHandle>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserCloseSignOutDeferralHandle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserSignOutDeferralHandle) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserCloseSignOutDeferralHandle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserSignOutDeferralHandle) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserCloseSignOutDeferralHandle>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserCloseSignOutDeferralHandle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserSignOutDeferralHandle) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserCloseSignOutDeferralHandle", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserSignOutDeferralHandle) }, null), value);
             }
         }
 
@@ -276,10 +276,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event ILContext.Manipulator XUserCompare_XUserHandle_XUserHandle {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserCompare_XUserHandle_XUserHandle>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserCompare", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserCompare", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserCompare_XUserHandle_XUserHandle>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserCompare", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserCompare", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
             }
         }
 
@@ -292,10 +292,10 @@ namespace IL.Unity.XGamingRuntime {
                 // The generic argument names the hook delegate type whose signature matches this
                 // exact overload. The Type array and the delegate must describe the same
                 // parameters.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserCompare_XUserHandle_XUserHandle_refInt32>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserCompare", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserCompare", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(int).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserCompare_XUserHandle_XUserHandle_refInt32>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserCompare", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(int).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserCompare", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(int).MakeByRefType() }, null), value);
             }
         }
     }

@@ -17,7 +17,7 @@ namespace IL.Unity.XGamingRuntime {
           // up by name plus exact parameter types. The Static, Public and NonPublic flags together
           // find the method whether or not it is public. Instance is left out because every target
           // here is static.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerGetActivitiesForUsersAsync>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetActivitiesForUsersAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetActivitiesForUsersAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult)}, null), filter);
         }
         // Removal repeats the reflection lookup rather than reusing a stored MethodBase. Any edit
         // to the add lookup must therefore be copied here, or the two accessors will refer to
@@ -27,7 +27,7 @@ namespace IL.Unity.XGamingRuntime {
           // Unmodify receives the same method lookup and the same delegate that Modify received. A
           // handler only comes off if the caller passes the instance it added, not merely an
           // equivalent lambda.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerGetActivitiesForUsersAsync>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetActivitiesForUsersAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetActivitiesForUsersAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult)}, null), filter);
         }
       }
       /// <summary>
@@ -40,11 +40,11 @@ namespace IL.Unity.XGamingRuntime {
           var filter = value;
           // The result parameter type matches the plain GetActivities overload. Keep the name
           // string and the hook type argument in step with each other.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerGetActivitiesWithPropertiesForUsersAsync>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetActivitiesWithPropertiesForUsersAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetActivitiesWithPropertiesForUsersAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult)}, null), filter);
         }
         remove {
           var filter = value;
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerGetActivitiesWithPropertiesForUsersAsync>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetActivitiesWithPropertiesForUsersAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetActivitiesWithPropertiesForUsersAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult)}, null), filter);
         }
       }
       public static event MonoMod.Cil.ILContext.Manipulator XblMultiplayerSetSubscriptionsEnabled {
@@ -52,11 +52,11 @@ namespace IL.Unity.XGamingRuntime {
           var filter = value;
           // The parameters are (XblContextHandle, bool). A bool parameter is matched as
           // System.Boolean exactly.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSetSubscriptionsEnabled>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSetSubscriptionsEnabled", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(bool)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSetSubscriptionsEnabled", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(bool)}, null), filter);
         }
         remove {
           var filter = value;
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSetSubscriptionsEnabled>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSetSubscriptionsEnabled", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(bool)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSetSubscriptionsEnabled", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(bool)}, null), filter);
         }
       }
       public static event MonoMod.Cil.ILContext.Manipulator XblMultiplayerSubscriptionsEnabled {
@@ -65,11 +65,11 @@ namespace IL.Unity.XGamingRuntime {
           // There is a single XblContextHandle parameter. This distinguishes it from
           // XblMultiplayerSetSubscriptionsEnabled, whose name is similar but which also takes a
           // bool.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSubscriptionsEnabled>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSubscriptionsEnabled", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSubscriptionsEnabled", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle)}, null), filter);
         }
         remove {
           var filter = value;
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSubscriptionsEnabled>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSubscriptionsEnabled", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSubscriptionsEnabled", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle)}, null), filter);
         }
       }
       public static event MonoMod.Cil.ILContext.Manipulator XblMultiplayerSessionSetCustomPropertyJson {
@@ -78,22 +78,22 @@ namespace IL.Unity.XGamingRuntime {
           // The parameters are the session handle followed by two strings. With two strings in a
           // row, their order cannot be told apart by type, so only the count and position in this
           // array matter to the lookup.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionSetCustomPropertyJson>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionSetCustomPropertyJson", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle), typeof(string), typeof(string)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionSetCustomPropertyJson", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle), typeof(string), typeof(string)}, null), filter);
         }
         remove {
           var filter = value;
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionSetCustomPropertyJson>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionSetCustomPropertyJson", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle), typeof(string), typeof(string)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionSetCustomPropertyJson", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle), typeof(string), typeof(string)}, null), filter);
         }
       }
       public static event MonoMod.Cil.ILContext.Manipulator XblMultiplayerSessionDeleteCustomPropertyJson {
         add {
           var filter = value;
           // There is one string after the session handle, one fewer than SetCustomPropertyJson.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionDeleteCustomPropertyJson>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionDeleteCustomPropertyJson", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle), typeof(string)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionDeleteCustomPropertyJson", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle), typeof(string)}, null), filter);
         }
         remove {
           var filter = value;
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionDeleteCustomPropertyJson>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionDeleteCustomPropertyJson", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle), typeof(string)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionDeleteCustomPropertyJson", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle), typeof(string)}, null), filter);
         }
       }
       /// <summary>
@@ -105,11 +105,11 @@ namespace IL.Unity.XGamingRuntime {
           var filter = value;
           // Both parameters are session handles, and the type list must include both. A single
           // entry would look for a different overload.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionCompare>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionCompare", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionCompare", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle)}, null), filter);
         }
         remove {
           var filter = value;
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionCompare>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionCompare", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionCompare", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle)}, null), filter);
         }
       }
       public static event MonoMod.Cil.ILContext.Manipulator XblMultiplayerActivityUpdateRecentPlayers {
@@ -117,11 +117,11 @@ namespace IL.Unity.XGamingRuntime {
           var filter = value;
           // The second parameter is an array of XblMultiplayerActivityRecentPlayerUpdate, not a
           // single update. The array type must be stated explicitly.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerActivityUpdateRecentPlayers>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivityUpdateRecentPlayers", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityRecentPlayerUpdate[])}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivityUpdateRecentPlayers", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityRecentPlayerUpdate[])}, null), filter);
         }
         remove {
           var filter = value;
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerActivityUpdateRecentPlayers>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivityUpdateRecentPlayers", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityRecentPlayerUpdate[])}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivityUpdateRecentPlayers", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityRecentPlayerUpdate[])}, null), filter);
         }
       }
       public static event MonoMod.Cil.ILContext.Manipulator XblMultiplayerActivityFlushRecentPlayersAsync {
@@ -129,11 +129,11 @@ namespace IL.Unity.XGamingRuntime {
           var filter = value;
           // The second parameter is the completion delegate type nested in SDK.XBL. Nested types
           // must be named through their declaring class, as they are here.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerActivityFlushRecentPlayersAsync>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivityFlushRecentPlayersAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivityFlushRecentPlayersAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted)}, null), filter);
         }
         remove {
           var filter = value;
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerActivityFlushRecentPlayersAsync>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivityFlushRecentPlayersAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivityFlushRecentPlayersAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted)}, null), filter);
         }
       }
       public static event MonoMod.Cil.ILContext.Manipulator XblMultiplayerActivitySetActivityAsync {
@@ -141,11 +141,11 @@ namespace IL.Unity.XGamingRuntime {
           var filter = value;
           // The order is context, activity info, bool, then the completion delegate. Reordering
           // these entries would stop the lookup from matching.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerActivitySetActivityAsync>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivitySetActivityAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityInfo), typeof(bool), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivitySetActivityAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityInfo), typeof(bool), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted)}, null), filter);
         }
         remove {
           var filter = value;
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerActivitySetActivityAsync>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivitySetActivityAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityInfo), typeof(bool), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivitySetActivityAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityInfo), typeof(bool), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted)}, null), filter);
         }
       }
       public static event MonoMod.Cil.ILContext.Manipulator XblMultiplayerActivityGetActivityAsync {
@@ -154,11 +154,11 @@ namespace IL.Unity.XGamingRuntime {
           // This one uses XblMultiplayerGetActivityAsyncOperationCompleted, not the
           // XblMultiplayerActivityAsyncOperationCompleted delegate that the other activity calls
           // use.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerActivityGetActivityAsync>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivityGetActivityAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivityGetActivityAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted)}, null), filter);
         }
         remove {
           var filter = value;
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerActivityGetActivityAsync>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivityGetActivityAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivityGetActivityAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted)}, null), filter);
         }
       }
       public static event MonoMod.Cil.ILContext.Manipulator XblMultiplayerActivityDeleteActivityAsync {
@@ -166,11 +166,11 @@ namespace IL.Unity.XGamingRuntime {
           var filter = value;
           // The parameters are context and completion delegate, the same shape as
           // FlushRecentPlayersAsync. Only the name string separates the two lookups.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerActivityDeleteActivityAsync>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivityDeleteActivityAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivityDeleteActivityAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted)}, null), filter);
         }
         remove {
           var filter = value;
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerActivityDeleteActivityAsync>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivityDeleteActivityAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivityDeleteActivityAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted)}, null), filter);
         }
       }
       public static event MonoMod.Cil.ILContext.Manipulator XblMultiplayerActivitySendInvitesAsync {
@@ -178,11 +178,11 @@ namespace IL.Unity.XGamingRuntime {
           var filter = value;
           // The parameter list is context, user ids as ulong[], bool, string, then the completion
           // delegate.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerActivitySendInvitesAsync>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivitySendInvitesAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(bool), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivitySendInvitesAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(bool), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted)}, null), filter);
         }
         remove {
           var filter = value;
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerActivitySendInvitesAsync>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivitySendInvitesAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(bool), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerActivitySendInvitesAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(bool), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted)}, null), filter);
         }
       }
       public static event MonoMod.Cil.ILContext.Manipulator XblMultiplayerManagerInitialize {
@@ -191,11 +191,11 @@ namespace IL.Unity.XGamingRuntime {
           // The target takes a single string parameter. XblMultiplayerManagerSetQosMeasurements
           // and XblMultiplayerManagerJoinGameFromLobby share this shape, so each is selected by
           // name alone.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerInitialize>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerInitialize", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(string)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerInitialize", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(string)}, null), filter);
         }
         remove {
           var filter = value;
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerInitialize>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerInitialize", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(string)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerInitialize", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(string)}, null), filter);
         }
       }
       /// <summary>
@@ -208,35 +208,35 @@ namespace IL.Unity.XGamingRuntime {
           // The parameter is an array passed by reference, so the lookup must use MakeByRefType().
           // A plain XblMultiplayerEvent[] entry would not match this signature, and GetMethod
           // would find nothing.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerDoWork>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerDoWork", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblMultiplayerEvent[]).MakeByRefType()}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerDoWork", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblMultiplayerEvent[]).MakeByRefType()}, null), filter);
         }
         remove {
           var filter = value;
           // This must use the same by-reference array type as the add accessor. Otherwise removal
           // looks up a different signature than the one that was modified.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerDoWork>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerDoWork", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblMultiplayerEvent[]).MakeByRefType()}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerDoWork", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblMultiplayerEvent[]).MakeByRefType()}, null), filter);
         }
       }
       public static event MonoMod.Cil.ILContext.Manipulator XblMultiplayerSessionReferenceCreate {
         add {
           var filter = value;
           // The target takes three strings. The lookup needs exactly three string entries.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionReferenceCreate>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionReferenceCreate", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(string), typeof(string), typeof(string)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionReferenceCreate", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(string), typeof(string), typeof(string)}, null), filter);
         }
         remove {
           var filter = value;
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionReferenceCreate>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionReferenceCreate", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(string), typeof(string), typeof(string)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionReferenceCreate", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(string), typeof(string), typeof(string)}, null), filter);
         }
       }
       public static event MonoMod.Cil.ILContext.Manipulator XblMultiplayerManagerJoinLobby {
         add {
           var filter = value;
           // The order is string then XUserHandle. Both entries must stay in this order.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerJoinLobby>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerJoinLobby", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(string), typeof(global::Unity.XGamingRuntime.XUserHandle)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerJoinLobby", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(string), typeof(global::Unity.XGamingRuntime.XUserHandle)}, null), filter);
         }
         remove {
           var filter = value;
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerJoinLobby>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerJoinLobby", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(string), typeof(global::Unity.XGamingRuntime.XUserHandle)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerJoinLobby", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(string), typeof(global::Unity.XGamingRuntime.XUserHandle)}, null), filter);
         }
       }
       public static event MonoMod.Cil.ILContext.Manipulator XblMultiplayerManagerSetQosMeasurements {
@@ -244,11 +244,11 @@ namespace IL.Unity.XGamingRuntime {
           var filter = value;
           // Like Initialize and JoinGameFromLobby, this takes one string. The name string is what
           // keeps the three lookups apart.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerSetQosMeasurements>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerSetQosMeasurements", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(string)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerSetQosMeasurements", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(string)}, null), filter);
         }
         remove {
           var filter = value;
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerSetQosMeasurements>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerSetQosMeasurements", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(string)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerSetQosMeasurements", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(string)}, null), filter);
         }
       }
       /// <summary>
@@ -261,13 +261,13 @@ namespace IL.Unity.XGamingRuntime {
           // The second parameter type is given as object, and GetMethod matches parameter types
           // exactly. Narrowing it here to a more specific type would stop the lookup from finding
           // this method.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerSetJoinability>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerSetJoinability", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblMultiplayerJoinability), typeof(object)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerSetJoinability", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblMultiplayerJoinability), typeof(object)}, null), filter);
         }
         remove {
           var filter = value;
           // This must repeat the add accessor's lookup exactly, including object as the second
           // parameter type, so the manipulator is removed from the same method it was attached to.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerSetJoinability>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerSetJoinability", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblMultiplayerJoinability), typeof(object)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerSetJoinability", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(global::Unity.XGamingRuntime.XblMultiplayerJoinability), typeof(object)}, null), filter);
         }
       }
       public static event MonoMod.Cil.ILContext.Manipulator XblMultiplayerManagerJoinGameFromLobby {
@@ -275,22 +275,22 @@ namespace IL.Unity.XGamingRuntime {
           var filter = value;
           // The target takes one string. Keep the name string and the hook type argument in step
           // with each other.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerJoinGameFromLobby>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerJoinGameFromLobby", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(string)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerJoinGameFromLobby", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(string)}, null), filter);
         }
         remove {
           var filter = value;
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerJoinGameFromLobby>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerJoinGameFromLobby", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(string)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerJoinGameFromLobby", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(string)}, null), filter);
         }
       }
       public static event MonoMod.Cil.ILContext.Manipulator XblMultiplayerManagerSetAutoFillMembersDuringMatchmaking {
         add {
           var filter = value;
           // The target takes a single bool parameter.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerSetAutoFillMembersDuringMatchmaking>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerSetAutoFillMembersDuringMatchmaking", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(bool)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerSetAutoFillMembersDuringMatchmaking", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(bool)}, null), filter);
         }
         remove {
           var filter = value;
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerSetAutoFillMembersDuringMatchmaking>((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerSetAutoFillMembersDuringMatchmaking", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(bool)}, null), filter);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerSetAutoFillMembersDuringMatchmaking", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(bool)}, null), filter);
         }
       }
     }

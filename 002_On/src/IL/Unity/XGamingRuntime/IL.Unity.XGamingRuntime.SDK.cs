@@ -19,7 +19,7 @@ namespace IL.Unity.XGamingRuntime
         // The Type array picks one exact overload. The fourth parameter is passed by reference, so
         // it is matched with MakeByRefType; a plain XGameProtocolActivationToken would not match,
         // and GetMethod would return null.
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameProtocolRegisterForActivation>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameProtocolRegisterForActivation", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameProtocolRegisterForActivation", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]
         {
           typeof (global::Unity.XGamingRuntime.XTaskQueueHandle),
           typeof (IntPtr),
@@ -32,7 +32,7 @@ namespace IL.Unity.XGamingRuntime
         // Removal has to resolve the same MethodBase as the add did, so this signature must stay
         // identical to the one in the add accessor. If one is edited without the other, the
         // manipulator stays attached.
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameProtocolRegisterForActivation>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameProtocolRegisterForActivation", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameProtocolRegisterForActivation", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]
         {
           typeof (global::Unity.XGamingRuntime.XTaskQueueHandle),
           typeof (IntPtr),
@@ -52,7 +52,7 @@ namespace IL.Unity.XGamingRuntime
       {
         // Static, Public and NonPublic are all included, so the lookup finds the target whatever
         // its access level. Instance methods are never considered.
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameProtocolUnregisterForActivation>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameProtocolUnregisterForActivation", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameProtocolUnregisterForActivation", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
         {
           typeof (global::Unity.XGamingRuntime.XGameProtocolActivationToken),
           typeof (bool)
@@ -60,7 +60,7 @@ namespace IL.Unity.XGamingRuntime
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameProtocolUnregisterForActivation>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameProtocolUnregisterForActivation", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameProtocolUnregisterForActivation", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
         {
           typeof (global::Unity.XGamingRuntime.XGameProtocolActivationToken),
           typeof (bool)
@@ -76,14 +76,14 @@ namespace IL.Unity.XGamingRuntime
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameRuntimeIsFeatureAvailable>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameRuntimeIsFeatureAvailable", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameRuntimeIsFeatureAvailable", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
           typeof (global::Unity.XGamingRuntime.XGameRuntimeFeature)
         }, (ParameterModifier[]) null), (Delegate)value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameRuntimeIsFeatureAvailable>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameRuntimeIsFeatureAvailable", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameRuntimeIsFeatureAvailable", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
           typeof (global::Unity.XGamingRuntime.XGameRuntimeFeature)
         }, (ParameterModifier[]) null), (Delegate)value);
@@ -99,11 +99,11 @@ namespace IL.Unity.XGamingRuntime
       {
         // An empty Type array matches only an overload with no parameters. It does not act as a
         // wildcard, so a parameterless overload must exist for the lookup to succeed.
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameRuntimeInitialize>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameRuntimeInitialize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate)value);
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameRuntimeInitialize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate)value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameRuntimeInitialize>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameRuntimeInitialize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate)value);
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameRuntimeInitialize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate)value);
       }
     }
 
@@ -115,11 +115,11 @@ namespace IL.Unity.XGamingRuntime
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameRuntimeUninitialize>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameRuntimeUninitialize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate)value);
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameRuntimeUninitialize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate)value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameRuntimeUninitialize>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameRuntimeUninitialize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate)value);
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameRuntimeUninitialize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate)value);
       }
     }
 
@@ -131,14 +131,14 @@ namespace IL.Unity.XGamingRuntime
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveCloseContainer>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCloseContainer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCloseContainer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveContainerHandle)
         }, (ParameterModifier[]) null), (Delegate)value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveCloseContainer>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCloseContainer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCloseContainer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveContainerHandle)
         }, (ParameterModifier[]) null), (Delegate)value);
@@ -153,14 +153,14 @@ namespace IL.Unity.XGamingRuntime
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveCloseProvider>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCloseProvider", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCloseProvider", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveProviderHandle)
         }, (ParameterModifier[]) null), (Delegate)value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveCloseProvider>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCloseProvider", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCloseProvider", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveProviderHandle)
         }, (ParameterModifier[]) null), (Delegate)value);
@@ -175,14 +175,14 @@ namespace IL.Unity.XGamingRuntime
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveCloseUpdate>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCloseUpdate", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCloseUpdate", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveUpdateHandle)
         }, (ParameterModifier[]) null), (Delegate)value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveCloseUpdate>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCloseUpdate", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCloseUpdate", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveUpdateHandle)
         }, (ParameterModifier[]) null), (Delegate)value);
@@ -200,7 +200,7 @@ namespace IL.Unity.XGamingRuntime
         // The order of the Type array matters. For example, (XUserHandle, string, bool, ref
         // XGameSaveProviderHandle) would not match a method that declares the bool before the
         // string.
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveInitializeProvider>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveInitializeProvider", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveInitializeProvider", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]
         {
           typeof (global::Unity.XGamingRuntime.XUserHandle),
           typeof (string),
@@ -210,7 +210,7 @@ namespace IL.Unity.XGamingRuntime
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveInitializeProvider>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveInitializeProvider", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveInitializeProvider", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]
         {
           typeof (global::Unity.XGamingRuntime.XUserHandle),
           typeof (string),
@@ -231,7 +231,7 @@ namespace IL.Unity.XGamingRuntime
       {
         // The fourth parameter is an XAsyncBlock passed by value, not by reference, so no
         // MakeByRefType is used here.
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveInitializeProviderAsync_XUserHandle_string_bool_XAsyncBlock>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveInitializeProviderAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveInitializeProviderAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]
         {
           typeof (global::Unity.XGamingRuntime.XUserHandle),
           typeof (string),
@@ -241,7 +241,7 @@ namespace IL.Unity.XGamingRuntime
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveInitializeProviderAsync_XUserHandle_string_bool_XAsyncBlock>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveInitializeProviderAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveInitializeProviderAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]
         {
           typeof (global::Unity.XGamingRuntime.XUserHandle),
           typeof (string),
@@ -259,7 +259,7 @@ namespace IL.Unity.XGamingRuntime
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveInitializeProviderResult>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveInitializeProviderResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveInitializeProviderResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
         {
           typeof (global::Unity.XGamingRuntime.XAsyncBlock),
           typeof (global::Unity.XGamingRuntime.XGameSaveProviderHandle).MakeByRefType()
@@ -267,7 +267,7 @@ namespace IL.Unity.XGamingRuntime
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveInitializeProviderResult>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveInitializeProviderResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveInitializeProviderResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
         {
           typeof (global::Unity.XGamingRuntime.XAsyncBlock),
           typeof (global::Unity.XGamingRuntime.XGameSaveProviderHandle).MakeByRefType()
@@ -285,7 +285,7 @@ namespace IL.Unity.XGamingRuntime
       {
         // typeof(long).MakeByRefType() matches both ref long and out long, because reflection does
         // not tell the two apart.
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveGetRemainingQuota>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveGetRemainingQuota", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveGetRemainingQuota", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveProviderHandle),
           typeof (long).MakeByRefType()
@@ -293,7 +293,7 @@ namespace IL.Unity.XGamingRuntime
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveGetRemainingQuota>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveGetRemainingQuota", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveGetRemainingQuota", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveProviderHandle),
           typeof (long).MakeByRefType()
@@ -309,7 +309,7 @@ namespace IL.Unity.XGamingRuntime
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveGetRemainingQuotaAsync_XGameSaveProviderHandle_XAsyncBlock>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveGetRemainingQuotaAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveGetRemainingQuotaAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveProviderHandle),
           typeof (global::Unity.XGamingRuntime.XAsyncBlock)
@@ -317,7 +317,7 @@ namespace IL.Unity.XGamingRuntime
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveGetRemainingQuotaAsync_XGameSaveProviderHandle_XAsyncBlock>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveGetRemainingQuotaAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveGetRemainingQuotaAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveProviderHandle),
           typeof (global::Unity.XGamingRuntime.XAsyncBlock)
@@ -333,7 +333,7 @@ namespace IL.Unity.XGamingRuntime
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveGetRemainingQuotaResult>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveGetRemainingQuotaResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveGetRemainingQuotaResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
         {
           typeof (global::Unity.XGamingRuntime.XAsyncBlock),
           typeof (long).MakeByRefType()
@@ -341,7 +341,7 @@ namespace IL.Unity.XGamingRuntime
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveGetRemainingQuotaResult>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveGetRemainingQuotaResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveGetRemainingQuotaResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
         {
           typeof (global::Unity.XGamingRuntime.XAsyncBlock),
           typeof (long).MakeByRefType()
@@ -357,7 +357,7 @@ namespace IL.Unity.XGamingRuntime
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveDeleteContainer>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveDeleteContainer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveDeleteContainer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveProviderHandle),
           typeof (string)
@@ -365,7 +365,7 @@ namespace IL.Unity.XGamingRuntime
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveDeleteContainer>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveDeleteContainer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveDeleteContainer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[2]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveProviderHandle),
           typeof (string)
@@ -381,7 +381,7 @@ namespace IL.Unity.XGamingRuntime
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveDeleteContainerAsync_XGameSaveProviderHandle_string_XAsyncBlock>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveDeleteContainerAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveDeleteContainerAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveProviderHandle),
           typeof (string),
@@ -390,7 +390,7 @@ namespace IL.Unity.XGamingRuntime
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveDeleteContainerAsync_XGameSaveProviderHandle_string_XAsyncBlock>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveDeleteContainerAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveDeleteContainerAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveProviderHandle),
           typeof (string),
@@ -407,14 +407,14 @@ namespace IL.Unity.XGamingRuntime
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveDeleteContainerResult>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveDeleteContainerResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveDeleteContainerResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
           typeof (global::Unity.XGamingRuntime.XAsyncBlock)
         }, (ParameterModifier[]) null), (Delegate)value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveDeleteContainerResult>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveDeleteContainerResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveDeleteContainerResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
           typeof (global::Unity.XGamingRuntime.XAsyncBlock)
         }, (ParameterModifier[]) null), (Delegate)value);
@@ -431,7 +431,7 @@ namespace IL.Unity.XGamingRuntime
       {
         // The name string is "XGameSaveGetContainerInfo" without the suffix. Renaming the event
         // does not change the target, but changing this string does.
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveGetContainerInfo_XGameSaveProviderHandle_string_IntPtr_XGameSaveContainerInfoCallback>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveGetContainerInfo", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveGetContainerInfo", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveProviderHandle),
           typeof (string),
@@ -441,7 +441,7 @@ namespace IL.Unity.XGamingRuntime
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveGetContainerInfo_XGameSaveProviderHandle_string_IntPtr_XGameSaveContainerInfoCallback>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveGetContainerInfo", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveGetContainerInfo", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveProviderHandle),
           typeof (string),
@@ -459,7 +459,7 @@ namespace IL.Unity.XGamingRuntime
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveEnumerateContainerInfo_XGameSaveProviderHandle_IntPtr_XGameSaveContainerInfoCallback>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateContainerInfo", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateContainerInfo", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveProviderHandle),
           typeof (IntPtr),
@@ -468,7 +468,7 @@ namespace IL.Unity.XGamingRuntime
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveEnumerateContainerInfo_XGameSaveProviderHandle_IntPtr_XGameSaveContainerInfoCallback>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateContainerInfo", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateContainerInfo", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveProviderHandle),
           typeof (IntPtr),
@@ -485,7 +485,7 @@ namespace IL.Unity.XGamingRuntime
     {
       add
       {
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveEnumerateContainerInfoByName_XGameSaveProviderHandle_string_IntPtr_XGameSaveContainerInfoCallback>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateContainerInfoByName", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateContainerInfoByName", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveProviderHandle),
           typeof (string),
@@ -495,7 +495,7 @@ namespace IL.Unity.XGamingRuntime
       }
       remove
       {
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveEnumerateContainerInfoByName_XGameSaveProviderHandle_string_IntPtr_XGameSaveContainerInfoCallback>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateContainerInfoByName", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateContainerInfoByName", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[4]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveProviderHandle),
           typeof (string),
@@ -516,7 +516,7 @@ namespace IL.Unity.XGamingRuntime
         // Array types are matched by element type and by whether they are passed by reference.
         // Here XGameSaveBlobInfo[] is passed by value, while XGameSaveBlob[] needs MakeByRefType
         // to match its ref parameter.
-        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveReadBlobData_XGameSaveContainerHandle_XGameSaveBlobInfoArray_refXGameSaveBlobArray>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveReadBlobData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
+        HookEndpointManager.Modify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveReadBlobData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveContainerHandle),
           typeof (global::Unity.XGamingRuntime.XGameSaveBlobInfo[]),
@@ -527,7 +527,7 @@ namespace IL.Unity.XGamingRuntime
       {
         // This signature must mirror the add accessor exactly, including the by-reference second
         // array, so that Unmodify finds the same method and detaches this manipulator.
-        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveReadBlobData_XGameSaveContainerHandle_XGameSaveBlobInfoArray_refXGameSaveBlobArray>((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveReadBlobData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveReadBlobData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[3]
         {
           typeof (global::Unity.XGamingRuntime.XGameSaveContainerHandle),
           typeof (global::Unity.XGamingRuntime.XGameSaveBlobInfo[]),

@@ -24,14 +24,14 @@ public static partial class SDK
                 // The binding flags take public and non-public static methods, so the lookup still
                 // finds the method if its accessibility changes, but an instance method with the
                 // same name is never matched.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleStorageBlobMetadataResultCloseHandle>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageBlobMetadataResultCloseHandle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle)], null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageBlobMetadataResultCloseHandle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle)], null), value);
             }
 
             // Removing a manipulator that was never added goes straight to Unmodify; this accessor
             // does no check of its own first.
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleStorageBlobMetadataResultCloseHandle>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageBlobMetadataResultCloseHandle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle)], null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageBlobMetadataResultCloseHandle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadataResultHandle)], null), value);
             }
         }
         /// <summary>
@@ -44,12 +44,12 @@ public static partial class SDK
             {
                 // The four types are the context handle, a string, the storage type and the
                 // completion delegate, in that order; GetMethod matches on this exact order.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleStorageGetQuotaAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageGetQuotaAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XblTitleStorageType), typeof(global::Unity.XGamingRuntime.XblTitleStorageGetQuotaCompleted)], null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageGetQuotaAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XblTitleStorageType), typeof(global::Unity.XGamingRuntime.XblTitleStorageGetQuotaCompleted)], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleStorageGetQuotaAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageGetQuotaAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XblTitleStorageType), typeof(global::Unity.XGamingRuntime.XblTitleStorageGetQuotaCompleted)], null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageGetQuotaAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XblTitleStorageType), typeof(global::Unity.XGamingRuntime.XblTitleStorageGetQuotaCompleted)], null), value);
             }
         }
         /// <summary>
@@ -61,12 +61,12 @@ public static partial class SDK
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleStorageGetBlobMetadataAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageGetBlobMetadataAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XblTitleStorageType), typeof(string), typeof(ulong), typeof(uint), typeof(uint), typeof(global::Unity.XGamingRuntime.XblTitleStorageGetBlobMetadataCompleted)], null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageGetBlobMetadataAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XblTitleStorageType), typeof(string), typeof(ulong), typeof(uint), typeof(uint), typeof(global::Unity.XGamingRuntime.XblTitleStorageGetBlobMetadataCompleted)], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleStorageGetBlobMetadataAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageGetBlobMetadataAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XblTitleStorageType), typeof(string), typeof(ulong), typeof(uint), typeof(uint), typeof(global::Unity.XGamingRuntime.XblTitleStorageGetBlobMetadataCompleted)], null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageGetBlobMetadataAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XblTitleStorageType), typeof(string), typeof(ulong), typeof(uint), typeof(uint), typeof(global::Unity.XGamingRuntime.XblTitleStorageGetBlobMetadataCompleted)], null), value);
             }
         }
         /// <summary>
@@ -77,12 +77,12 @@ public static partial class SDK
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleStorageDeleteBlobAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageDeleteBlobAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata), typeof(bool), typeof(global::Unity.XGamingRuntime.XblTitleStorageDeleteBlobCompleted)], null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageDeleteBlobAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata), typeof(bool), typeof(global::Unity.XGamingRuntime.XblTitleStorageDeleteBlobCompleted)], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleStorageDeleteBlobAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageDeleteBlobAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata), typeof(bool), typeof(global::Unity.XGamingRuntime.XblTitleStorageDeleteBlobCompleted)], null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageDeleteBlobAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata), typeof(bool), typeof(global::Unity.XGamingRuntime.XblTitleStorageDeleteBlobCompleted)], null), value);
             }
         }
         /// <summary>
@@ -94,12 +94,12 @@ public static partial class SDK
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleStorageDownloadBlobAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageDownloadBlobAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata), typeof(global::Unity.XGamingRuntime.XblTitleStorageETagMatchCondition), typeof(string), typeof(ulong), typeof(global::Unity.XGamingRuntime.XblTitleStorageDownloadBlobCompleted)], null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageDownloadBlobAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata), typeof(global::Unity.XGamingRuntime.XblTitleStorageETagMatchCondition), typeof(string), typeof(ulong), typeof(global::Unity.XGamingRuntime.XblTitleStorageDownloadBlobCompleted)], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleStorageDownloadBlobAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageDownloadBlobAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata), typeof(global::Unity.XGamingRuntime.XblTitleStorageETagMatchCondition), typeof(string), typeof(ulong), typeof(global::Unity.XGamingRuntime.XblTitleStorageDownloadBlobCompleted)], null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageDownloadBlobAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata), typeof(global::Unity.XGamingRuntime.XblTitleStorageETagMatchCondition), typeof(string), typeof(ulong), typeof(global::Unity.XGamingRuntime.XblTitleStorageDownloadBlobCompleted)], null), value);
             }
         }
         /// <summary>
@@ -110,12 +110,12 @@ public static partial class SDK
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleStorageUploadBlobAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageUploadBlobAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata), typeof(byte[]), typeof(global::Unity.XGamingRuntime.XblTitleStorageETagMatchCondition), typeof(ulong), typeof(global::Unity.XGamingRuntime.XblTitleStorageUploadBlobCompleted)], null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageUploadBlobAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata), typeof(byte[]), typeof(global::Unity.XGamingRuntime.XblTitleStorageETagMatchCondition), typeof(ulong), typeof(global::Unity.XGamingRuntime.XblTitleStorageUploadBlobCompleted)], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblTitleStorageUploadBlobAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageUploadBlobAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata), typeof(byte[]), typeof(global::Unity.XGamingRuntime.XblTitleStorageETagMatchCondition), typeof(ulong), typeof(global::Unity.XGamingRuntime.XblTitleStorageUploadBlobCompleted)], null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblTitleStorageUploadBlobAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblTitleStorageBlobMetadata), typeof(byte[]), typeof(global::Unity.XGamingRuntime.XblTitleStorageETagMatchCondition), typeof(ulong), typeof(global::Unity.XGamingRuntime.XblTitleStorageUploadBlobCompleted)], null), value);
             }
         }
         /// <summary>
@@ -126,12 +126,12 @@ public static partial class SDK
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblUserStatisticsGetSingleUserStatisticAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsGetSingleUserStatisticAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XblUserStatisticsGetSingleUserStatisticCompleted)], null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsGetSingleUserStatisticAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XblUserStatisticsGetSingleUserStatisticCompleted)], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblUserStatisticsGetSingleUserStatisticAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsGetSingleUserStatisticAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XblUserStatisticsGetSingleUserStatisticCompleted)], null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsGetSingleUserStatisticAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XblUserStatisticsGetSingleUserStatisticCompleted)], null), value);
             }
         }
         /// <summary>
@@ -141,12 +141,12 @@ public static partial class SDK
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblUserStatisticsGetSingleUserStatisticsAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsGetSingleUserStatisticsAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong), typeof(string), typeof(string[]), typeof(global::Unity.XGamingRuntime.XblUserStatisticsGetSingleUserStatisticsCompleted)], null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsGetSingleUserStatisticsAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong), typeof(string), typeof(string[]), typeof(global::Unity.XGamingRuntime.XblUserStatisticsGetSingleUserStatisticsCompleted)], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblUserStatisticsGetSingleUserStatisticsAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsGetSingleUserStatisticsAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong), typeof(string), typeof(string[]), typeof(global::Unity.XGamingRuntime.XblUserStatisticsGetSingleUserStatisticsCompleted)], null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsGetSingleUserStatisticsAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong), typeof(string), typeof(string[]), typeof(global::Unity.XGamingRuntime.XblUserStatisticsGetSingleUserStatisticsCompleted)], null), value);
             }
         }
         /// <summary>
@@ -157,12 +157,12 @@ public static partial class SDK
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblUserStatisticsGetMultipleUserStatisticsAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsGetMultipleUserStatisticsAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(string), typeof(string[]), typeof(global::Unity.XGamingRuntime.XblUserStatisticsGetMultipleUserStatisticsCompleted)], null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsGetMultipleUserStatisticsAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(string), typeof(string[]), typeof(global::Unity.XGamingRuntime.XblUserStatisticsGetMultipleUserStatisticsCompleted)], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblUserStatisticsGetMultipleUserStatisticsAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsGetMultipleUserStatisticsAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(string), typeof(string[]), typeof(global::Unity.XGamingRuntime.XblUserStatisticsGetMultipleUserStatisticsCompleted)], null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsGetMultipleUserStatisticsAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(string), typeof(string[]), typeof(global::Unity.XGamingRuntime.XblUserStatisticsGetMultipleUserStatisticsCompleted)], null), value);
             }
         }
         /// <summary>
@@ -173,12 +173,12 @@ public static partial class SDK
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblUserStatisticsGetMultipleUserStatisticsForMultipleServiceConfigurationsAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsGetMultipleUserStatisticsForMultipleServiceConfigurationsAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.XblRequestedStatistics[]), typeof(global::Unity.XGamingRuntime.XblUserStatisticsGetMultipleUserStatisticsForMultipleServiceConfigurationsCompleted)], null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsGetMultipleUserStatisticsForMultipleServiceConfigurationsAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.XblRequestedStatistics[]), typeof(global::Unity.XGamingRuntime.XblUserStatisticsGetMultipleUserStatisticsForMultipleServiceConfigurationsCompleted)], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblUserStatisticsGetMultipleUserStatisticsForMultipleServiceConfigurationsAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsGetMultipleUserStatisticsForMultipleServiceConfigurationsAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.XblRequestedStatistics[]), typeof(global::Unity.XGamingRuntime.XblUserStatisticsGetMultipleUserStatisticsForMultipleServiceConfigurationsCompleted)], null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsGetMultipleUserStatisticsForMultipleServiceConfigurationsAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.XblRequestedStatistics[]), typeof(global::Unity.XGamingRuntime.XblUserStatisticsGetMultipleUserStatisticsForMultipleServiceConfigurationsCompleted)], null), value);
             }
         }
         /// <summary>
@@ -189,12 +189,12 @@ public static partial class SDK
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblUserStatisticsAddStatisticChangedHandler>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsAddStatisticChangedHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblStatisticChangedCallback)], null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsAddStatisticChangedHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblStatisticChangedCallback)], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblUserStatisticsAddStatisticChangedHandler>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsAddStatisticChangedHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblStatisticChangedCallback)], null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsAddStatisticChangedHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblStatisticChangedCallback)], null), value);
             }
         }
         /// <summary>
@@ -205,12 +205,12 @@ public static partial class SDK
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblUserStatisticsRemoveStatisticChangedHandler>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsRemoveStatisticChangedHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(int)], null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsRemoveStatisticChangedHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(int)], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblUserStatisticsRemoveStatisticChangedHandler>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsRemoveStatisticChangedHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(int)], null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsRemoveStatisticChangedHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(int)], null), value);
             }
         }
         /// <summary>
@@ -221,12 +221,12 @@ public static partial class SDK
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblUserStatisticsTrackStatistics>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsTrackStatistics", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(string), typeof(string[])], null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsTrackStatistics", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(string), typeof(string[])], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblUserStatisticsTrackStatistics>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsTrackStatistics", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(string), typeof(string[])], null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsTrackStatistics", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(string), typeof(string[])], null), value);
             }
         }
         /// <summary>
@@ -237,12 +237,12 @@ public static partial class SDK
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblUserStatisticsStopTrackingStatistics>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsStopTrackingStatistics", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(string), typeof(string[])], null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsStopTrackingStatistics", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(string), typeof(string[])], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblUserStatisticsStopTrackingStatistics>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsStopTrackingStatistics", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(string), typeof(string[])], null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsStopTrackingStatistics", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(string), typeof(string[])], null), value);
             }
         }
         /// <summary>
@@ -253,12 +253,12 @@ public static partial class SDK
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblUserStatisticsStopTrackingUsers>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsStopTrackingUsers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[])], null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsStopTrackingUsers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[])], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblUserStatisticsStopTrackingUsers>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsStopTrackingUsers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[])], null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblUserStatisticsStopTrackingUsers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[])], null), value);
             }
         }
         /// <summary>
@@ -269,12 +269,12 @@ public static partial class SDK
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblInitialize>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblInitialize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(string)], null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblInitialize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(string)], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblInitialize>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblInitialize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(string)], null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblInitialize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(string)], null), value);
             }
         }
         /// <summary>
@@ -286,12 +286,12 @@ public static partial class SDK
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblCleanup>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblCleanup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.SDK.XBL.XblCleanupResult)], null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblCleanup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.SDK.XBL.XblCleanupResult)], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblCleanup>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblCleanup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.SDK.XBL.XblCleanupResult)], null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblCleanup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.SDK.XBL.XblCleanupResult)], null), value);
             }
         }
         /// <summary>
@@ -305,12 +305,12 @@ public static partial class SDK
                 // The global:: prefix is needed because this file's own namespace also contains
                 // Unity.XGamingRuntime.SDK.XBL; without it, typeof would resolve to the hook class
                 // instead of the SDK class.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblContextCreateHandle>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblContextCreateHandle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XblContextHandle).MakeByRefType()], null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblContextCreateHandle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XblContextHandle).MakeByRefType()], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblContextCreateHandle>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblContextCreateHandle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XblContextHandle).MakeByRefType()], null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblContextCreateHandle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XblContextHandle).MakeByRefType()], null), value);
             }
         }
         /// <summary>
@@ -321,12 +321,12 @@ public static partial class SDK
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblContextCloseHandle>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblContextCloseHandle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle)], null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblContextCloseHandle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle)], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblContextCloseHandle>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblContextCloseHandle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle)], null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblContextCloseHandle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle)], null), value);
             }
         }
         /// <summary>
@@ -337,12 +337,12 @@ public static partial class SDK
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblContextDuplicateHandle>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblContextDuplicateHandle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblContextHandle).MakeByRefType()], null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblContextDuplicateHandle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblContextHandle).MakeByRefType()], null), value);
             }
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblContextDuplicateHandle>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblContextDuplicateHandle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblContextHandle).MakeByRefType()], null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblContextDuplicateHandle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblContextHandle).MakeByRefType()], null), value);
             }
         }
     }

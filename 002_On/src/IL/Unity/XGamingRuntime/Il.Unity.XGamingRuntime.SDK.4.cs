@@ -20,11 +20,11 @@ namespace IL.Unity.XGamingRuntime
             // can match, and the target is found whether it is public or not. If a parameter type
             // or its by-ref form is changed on only one side, add and remove stop pointing at the
             // same method.
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserDuplicateHandle>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserDuplicateHandle", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserDuplicateHandle", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value); }
             // This lookup must stay identical to the one in the add accessor. Otherwise the
             // manipulator is removed from a different method, or from none, and the original
             // rewrite stays in place.
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserDuplicateHandle>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserDuplicateHandle", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserDuplicateHandle", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value); }
         }
         
         /// <summary>
@@ -34,43 +34,43 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XUserFindControllerForUserWithUiAsync_XUserHandle_XAsyncBlock
         {
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserFindControllerForUserWithUiAsync_XUserHandle_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserFindControllerForUserWithUiAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserFindControllerForUserWithUiAsync_XUserHandle_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserFindControllerForUserWithUiAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserFindControllerForUserWithUiAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserFindControllerForUserWithUiAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value); }
         }
         
         public static event ILContext.Manipulator XUserFindControllerForUserWithUiResult
         {
             // The device id is returned through a by-ref APP_LOCAL_DEVICE_ID, so it is matched
             // with MakeByRefType.
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserFindControllerForUserWithUiResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserFindControllerForUserWithUiResult", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.APP_LOCAL_DEVICE_ID).MakeByRefType() }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserFindControllerForUserWithUiResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserFindControllerForUserWithUiResult", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.APP_LOCAL_DEVICE_ID).MakeByRefType() }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserFindControllerForUserWithUiResult", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.APP_LOCAL_DEVICE_ID).MakeByRefType() }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserFindControllerForUserWithUiResult", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.APP_LOCAL_DEVICE_ID).MakeByRefType() }, null), value); }
         }
         
         public static event ILContext.Manipulator XUserFindForDevice
         {
             // The device id is passed by value here, and only the resulting handle is by
             // reference.
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserFindForDevice>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserFindForDevice", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.APP_LOCAL_DEVICE_ID), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserFindForDevice>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserFindForDevice", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.APP_LOCAL_DEVICE_ID), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserFindForDevice", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.APP_LOCAL_DEVICE_ID), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserFindForDevice", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.APP_LOCAL_DEVICE_ID), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value); }
         }
         
         public static event ILContext.Manipulator XUserFindUserById
         {
             // The user id is matched as a ulong passed by value. A signed long would not match.
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserFindUserById>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserFindUserById", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(ulong), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserFindUserById>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserFindUserById", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(ulong), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserFindUserById", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(ulong), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserFindUserById", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(ulong), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value); }
         }
         
         public static event ILContext.Manipulator XUserFindUserByLocalId
         {
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserFindUserByLocalId>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserFindUserByLocalId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserLocalId), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserFindUserByLocalId>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserFindUserByLocalId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserLocalId), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserFindUserByLocalId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserLocalId), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserFindUserByLocalId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserLocalId), typeof(global::Unity.XGamingRuntime.XUserHandle).MakeByRefType() }, null), value); }
         }
         
         public static event ILContext.Manipulator XUserGetAgeGroup
         {
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetAgeGroup>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetAgeGroup", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserAgeGroup).MakeByRefType() }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetAgeGroup>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetAgeGroup", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserAgeGroup).MakeByRefType() }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetAgeGroup", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserAgeGroup).MakeByRefType() }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetAgeGroup", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserAgeGroup).MakeByRefType() }, null), value); }
         }
         
         /// <summary>
@@ -80,8 +80,8 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XUserGetDefaultAudioEndpointUtf16
         {
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetDefaultAudioEndpointUtf16>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetDefaultAudioEndpointUtf16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserLocalId), typeof(global::Unity.XGamingRuntime.XUserDefaultAudioEndpointKind), typeof(ulong), typeof(char[]), typeof(ulong).MakeByRefType() }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetDefaultAudioEndpointUtf16>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetDefaultAudioEndpointUtf16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserLocalId), typeof(global::Unity.XGamingRuntime.XUserDefaultAudioEndpointKind), typeof(ulong), typeof(char[]), typeof(ulong).MakeByRefType() }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetDefaultAudioEndpointUtf16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserLocalId), typeof(global::Unity.XGamingRuntime.XUserDefaultAudioEndpointKind), typeof(ulong), typeof(char[]), typeof(ulong).MakeByRefType() }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetDefaultAudioEndpointUtf16", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserLocalId), typeof(global::Unity.XGamingRuntime.XUserDefaultAudioEndpointKind), typeof(ulong), typeof(char[]), typeof(ulong).MakeByRefType() }, null), value); }
         }
         
         /// <summary>
@@ -90,8 +90,8 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XUserGetGamerPictureAsync_XUserHandle_XUserGamerPictureSize_XAsyncBlock
         {
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetGamerPictureAsync_XUserHandle_XUserGamerPictureSize_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetGamerPictureAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserGamerPictureSize), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetGamerPictureAsync_XUserHandle_XUserGamerPictureSize_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetGamerPictureAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserGamerPictureSize), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetGamerPictureAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserGamerPictureSize), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetGamerPictureAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserGamerPictureSize), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value); }
         }
         
         /// <summary>
@@ -101,8 +101,8 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XUserGetGamerPictureResultSize
         {
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetGamerPictureResultSize>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetGamerPictureResultSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(ulong).MakeByRefType() }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetGamerPictureResultSize>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetGamerPictureResultSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(ulong).MakeByRefType() }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetGamerPictureResultSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(ulong).MakeByRefType() }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetGamerPictureResultSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(ulong).MakeByRefType() }, null), value); }
         }
         
         public static event ILContext.Manipulator XUserGetGamerPictureResult
@@ -110,8 +110,8 @@ namespace IL.Unity.XGamingRuntime
             // The byte array is passed by value and is expected to be sized from
             // XUserGetGamerPictureResultSize. The by-ref ulong receives the count actually
             // written.
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetGamerPictureResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetGamerPictureResult", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(byte[]), typeof(ulong).MakeByRefType() }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetGamerPictureResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetGamerPictureResult", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(byte[]), typeof(ulong).MakeByRefType() }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetGamerPictureResult", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(byte[]), typeof(ulong).MakeByRefType() }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetGamerPictureResult", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(byte[]), typeof(ulong).MakeByRefType() }, null), value); }
         }
         
         /// <summary>
@@ -124,14 +124,14 @@ namespace IL.Unity.XGamingRuntime
             // The StringBuilder type is written with the global prefix so it resolves to
             // System.Text. Inside the IL namespace tree, a relative name could bind to a generated
             // type with the same simple name.
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetGamertag_XUserHandle_XUserGamertagComponent_StringBuilder_refUInt64>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetGamertag", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserGamertagComponent), typeof(global::System.Text.StringBuilder), typeof(ulong).MakeByRefType() }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetGamertag_XUserHandle_XUserGamertagComponent_StringBuilder_refUInt64>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetGamertag", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserGamertagComponent), typeof(global::System.Text.StringBuilder), typeof(ulong).MakeByRefType() }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetGamertag", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserGamertagComponent), typeof(global::System.Text.StringBuilder), typeof(ulong).MakeByRefType() }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetGamertag", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserGamertagComponent), typeof(global::System.Text.StringBuilder), typeof(ulong).MakeByRefType() }, null), value); }
         }
         
         public static event ILContext.Manipulator XUserGetId
         {
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetId>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(ulong).MakeByRefType() }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetId>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(ulong).MakeByRefType() }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(ulong).MakeByRefType() }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(ulong).MakeByRefType() }, null), value); }
         }
         
         /// <summary>
@@ -139,14 +139,14 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XUserGetIsGuest
         {
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetIsGuest>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetIsGuest", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(bool).MakeByRefType() }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetIsGuest>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetIsGuest", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(bool).MakeByRefType() }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetIsGuest", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(bool).MakeByRefType() }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetIsGuest", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(bool).MakeByRefType() }, null), value); }
         }
         
         public static event ILContext.Manipulator XUserGetLocalId
         {
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetLocalId>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetLocalId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserLocalId).MakeByRefType() }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetLocalId>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetLocalId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserLocalId).MakeByRefType() }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetLocalId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserLocalId).MakeByRefType() }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetLocalId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserLocalId).MakeByRefType() }, null), value); }
         }
         
         /// <summary>
@@ -155,8 +155,8 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XUserGetMaxUsers
         {
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetMaxUsers>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetMaxUsers", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(uint).MakeByRefType() }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetMaxUsers>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetMaxUsers", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(uint).MakeByRefType() }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetMaxUsers", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(uint).MakeByRefType() }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetMaxUsers", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(uint).MakeByRefType() }, null), value); }
         }
         
         /// <summary>
@@ -164,14 +164,14 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XUserGetSignOutDeferral
         {
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetSignOutDeferral>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetSignOutDeferral", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserSignOutDeferralHandle).MakeByRefType() }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetSignOutDeferral>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetSignOutDeferral", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserSignOutDeferralHandle).MakeByRefType() }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetSignOutDeferral", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserSignOutDeferralHandle).MakeByRefType() }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetSignOutDeferral", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserSignOutDeferralHandle).MakeByRefType() }, null), value); }
         }
         
         public static event ILContext.Manipulator XUserGetState
         {
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetState>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetState", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserState).MakeByRefType() }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetState>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetState", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserState).MakeByRefType() }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetState", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserState).MakeByRefType() }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetState", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserState).MakeByRefType() }, null), value); }
         }
         
         /// <summary>
@@ -181,22 +181,22 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XUserGetTokenAndSignatureAsync
         {
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetTokenAndSignatureAsync>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureOptions), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureHttpHeader[]), typeof(byte[]), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetTokenAndSignatureAsync>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureOptions), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureHttpHeader[]), typeof(byte[]), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureOptions), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureHttpHeader[]), typeof(byte[]), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureOptions), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureHttpHeader[]), typeof(byte[]), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value); }
         }
         
         public static event ILContext.Manipulator XUserGetTokenAndSignatureResultSize
         {
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetTokenAndSignatureResultSize>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureResultSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(ulong).MakeByRefType() }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetTokenAndSignatureResultSize>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureResultSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(ulong).MakeByRefType() }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureResultSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(ulong).MakeByRefType() }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureResultSize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(ulong).MakeByRefType() }, null), value); }
         }
         
         public static event ILContext.Manipulator XUserGetTokenAndSignatureResult
         {
             // The last parameter is a by-ref result struct. The byte array before it is the
             // caller's buffer, sized from XUserGetTokenAndSignatureResultSize.
-            add { HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetTokenAndSignatureResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureResult", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(byte[]), typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureData).MakeByRefType() }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetTokenAndSignatureResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureResult", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(byte[]), typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureData).MakeByRefType() }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureResult", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(byte[]), typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureData).MakeByRefType() }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureResult", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(byte[]), typeof(global::Unity.XGamingRuntime.XUserGetTokenAndSignatureData).MakeByRefType() }, null), value); }
         }
     }
 }

@@ -28,7 +28,7 @@ namespace IL.Unity.XGamingRuntime
                         // prefix, Unity.XGamingRuntime.SDK.XBL would resolve to these hook classes
                         // instead of the runtime types, and the lookup would point at the wrong
                         // type.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler.hook_ctor>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                     // Pass the same Manipulator instance that was given to add. This class keeps
                     // no state of its own, and what gets undone is decided entirely by the
@@ -38,7 +38,7 @@ namespace IL.Unity.XGamingRuntime
                         // flags and the same Type array. If only one side is edited, Unmodify
                         // targets a different overload or null, and the manipulator added earlier
                         // stays applied.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler.hook_ctor>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                 }
                 /// <summary>
@@ -50,10 +50,10 @@ namespace IL.Unity.XGamingRuntime
                         // The empty Type array selects the parameterless Invoke, since this
                         // handler takes no arguments. GetMethod needs an exact match, so a Type
                         // array that differs from the real signature makes the lookup return null.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler.hook_Invoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler.hook_Invoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                     }
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
@@ -61,10 +61,10 @@ namespace IL.Unity.XGamingRuntime
                         // BeginInvoke always takes Invoke's parameters followed by an
                         // AsyncCallback and an Object state. Invoke has none here, so only those
                         // two types remain.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
@@ -72,10 +72,10 @@ namespace IL.Unity.XGamingRuntime
                         // EndInvoke takes only the IAsyncResult from BeginInvoke, whatever
                         // parameters Invoke has. That is why the same one-element Type array
                         // appears in all four handler classes.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler.hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler.hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerConnectionIdChangedHandler).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
             }
@@ -86,10 +86,10 @@ namespace IL.Unity.XGamingRuntime
             public static class XblMultiplayerSendInvitesResult {
                 public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult.hook_ctor>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult.hook_ctor>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                 }
                 /// <summary>
@@ -103,10 +103,10 @@ namespace IL.Unity.XGamingRuntime
                         // XblMultiplayerInviteHandle[]). If the delegate's parameters change, this
                         // array, the BeginInvoke array and both remove lookups all have to change
                         // together.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult.hook_Invoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerInviteHandle[]) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerInviteHandle[]) }, null), value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult.hook_Invoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerInviteHandle[]) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerInviteHandle[]) }, null), value);
                     }
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
@@ -115,18 +115,18 @@ namespace IL.Unity.XGamingRuntime
                         // XblMultiplayerInviteHandle[]) becomes BeginInvoke(Int32,
                         // XblMultiplayerInviteHandle[], AsyncCallback, Object). That gives four
                         // types, in this order.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerInviteHandle[]), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerInviteHandle[]), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerInviteHandle[]), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerInviteHandle[]), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult.hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult.hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
             }
@@ -137,10 +137,10 @@ namespace IL.Unity.XGamingRuntime
             public static class XblMultiplayerGetActivitiesResult {
                 public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult.hook_ctor>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult.hook_ctor>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
@@ -148,26 +148,26 @@ namespace IL.Unity.XGamingRuntime
                         // The array element type must be XblMultiplayerActivityDetails exactly. An
                         // array of a related type is a different Type, and GetMethod would not
                         // match it.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult.hook_Invoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityDetails[]) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityDetails[]) }, null), value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult.hook_Invoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityDetails[]) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityDetails[]) }, null), value);
                     }
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     add {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityDetails[]), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityDetails[]), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityDetails[]), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityDetails[]), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult.hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult.hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
             }
@@ -178,38 +178,38 @@ namespace IL.Unity.XGamingRuntime
             public static class XblMultiplayerActivityAsyncOperationCompleted {
                 public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted.hook_ctor>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted.hook_ctor>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     add {
                         // Keep typeof(Int32) exactly. A different integer type such as UInt32 or
                         // Int64 does not match, and the lookup returns null.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted.hook_Invoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32) }, null), value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted.hook_Invoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32) }, null), value);
                     }
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     add {
                         // Invoke takes only an Int32 here, so BeginInvoke is that Int32 followed
                         // by AsyncCallback and Object, three types in all.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted.hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted.hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerActivityAsyncOperationCompleted).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
             }
@@ -220,10 +220,10 @@ namespace IL.Unity.XGamingRuntime
             public static class XblMultiplayerGetActivityAsyncOperationCompleted {
                 public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted.hook_ctor>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted.hook_ctor>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
@@ -231,28 +231,28 @@ namespace IL.Unity.XGamingRuntime
                         // This array is XblMultiplayerActivityInfo[], not
                         // XblMultiplayerActivityDetails[] as in XblMultiplayerGetActivitiesResult,
                         // so don't copy the two lookups across.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted.hook_Invoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityInfo[]) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityInfo[]) }, null), value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted.hook_Invoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityInfo[]) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityInfo[]) }, null), value);
                     }
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     add {
                         // This follows the same BeginInvoke pattern: Invoke's (Int32,
                         // XblMultiplayerActivityInfo[]) followed by AsyncCallback and Object.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityInfo[]), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityInfo[]), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityInfo[]), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Int32), typeof(global::Unity.XGamingRuntime.XblMultiplayerActivityInfo[]), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted.hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted.hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivityAsyncOperationCompleted).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
             }
@@ -272,12 +272,12 @@ namespace IL.Unity.XGamingRuntime
                         // nothing and return null, so the manipulator would never reach the
                         // callback. Its parameters are exactly (IntPtr,
                         // XblRealTimeActivityConnectionState).
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.ConnectionStateChangeCallbackManager.hook_InteropPInvokeCallback>(typeof(global::Unity.XGamingRuntime.SDK.XBL.ConnectionStateChangeCallbackManager).GetMethod("InteropPInvokeCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::Unity.XGamingRuntime.Interop.XblRealTimeActivityConnectionState) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.ConnectionStateChangeCallbackManager).GetMethod("InteropPInvokeCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::Unity.XGamingRuntime.Interop.XblRealTimeActivityConnectionState) }, null), value);
                     }
                     remove {
                         // The Static flag has to stay here as well. Otherwise removal looks up an
                         // instance method, finds nothing, and the manipulator stays applied.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.ConnectionStateChangeCallbackManager.hook_InteropPInvokeCallback>(typeof(global::Unity.XGamingRuntime.SDK.XBL.ConnectionStateChangeCallbackManager).GetMethod("InteropPInvokeCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::Unity.XGamingRuntime.Interop.XblRealTimeActivityConnectionState) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.ConnectionStateChangeCallbackManager).GetMethod("InteropPInvokeCallback", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::Unity.XGamingRuntime.Interop.XblRealTimeActivityConnectionState) }, null), value);
                     }
                 }
                 /// <summary>
@@ -289,10 +289,10 @@ namespace IL.Unity.XGamingRuntime
                         // The empty Type array selects the parameterless instance constructor. A
                         // constructor that takes arguments would not match, and the lookup would
                         // return null.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.ConnectionStateChangeCallbackManager.hook_ctor>(typeof(global::Unity.XGamingRuntime.SDK.XBL.ConnectionStateChangeCallbackManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.ConnectionStateChangeCallbackManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.ConnectionStateChangeCallbackManager.hook_ctor>(typeof(global::Unity.XGamingRuntime.SDK.XBL.ConnectionStateChangeCallbackManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.ConnectionStateChangeCallbackManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                     }
                 }
             }

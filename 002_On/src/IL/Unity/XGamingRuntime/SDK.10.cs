@@ -18,7 +18,7 @@ namespace IL.Unity.XGamingRuntime
                 // this method. The out string needs MakeByRefType, because a plain typeof(string)
                 // would not match a ref or out parameter. If the lookup fails, GetMethod returns
                 // null rather than the method.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetSessionId>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetSessionId", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetSessionId", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XGameStreamingClientId),
                     typeof(string).MakeByRefType()
@@ -32,7 +32,7 @@ namespace IL.Unity.XGamingRuntime
                 // Removal repeats the same lookup so that it reaches the same MethodBase that the
                 // add accessor modified. Pass the same manipulator instance that was added,
                 // because Unmodify matches the delegate that was registered.
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetSessionId>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetSessionId", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetSessionId", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XGameStreamingClientId),
                     typeof(string).MakeByRefType()
@@ -50,7 +50,7 @@ namespace IL.Unity.XGamingRuntime
                 // Five parameter types select this method. The trailing display-details struct is
                 // passed by reference, hence MakeByRefType. The two floats and the uint must stay
                 // in this order to match.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetDisplayDetails>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetDisplayDetails", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetDisplayDetails", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XGameStreamingClientId),
                     typeof(uint),
@@ -64,7 +64,7 @@ namespace IL.Unity.XGamingRuntime
             {
                 // This lookup must stay identical to the add accessor's type list, otherwise the
                 // manipulator is never detached.
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetDisplayDetails>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetDisplayDetails", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetDisplayDetails", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XGameStreamingClientId),
                     typeof(uint),
@@ -84,7 +84,7 @@ namespace IL.Unity.XGamingRuntime
             {
                 // Two uint parameters identify this method. Changing either to int would make the
                 // lookup miss it.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingSetResolution>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingSetResolution", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingSetResolution", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(uint),
                     typeof(uint)
@@ -93,7 +93,7 @@ namespace IL.Unity.XGamingRuntime
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingSetResolution>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingSetResolution", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingSetResolution", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(uint),
                     typeof(uint)
@@ -113,7 +113,7 @@ namespace IL.Unity.XGamingRuntime
                 // The name passed to GetMethod is the bare method name; only the type array
                 // chooses among overloads. Its five strings followed by two button values must
                 // match the target's order exactly.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowMessageDialogAsync_XAsyncBlock_string_string_string_string_string_XGameUiMessageDialogButton_XGameUiMessageDialogButton>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowMessageDialogAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowMessageDialogAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(string),
@@ -128,7 +128,7 @@ namespace IL.Unity.XGamingRuntime
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowMessageDialogAsync_XAsyncBlock_string_string_string_string_string_XGameUiMessageDialogButton_XGameUiMessageDialogButton>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowMessageDialogAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowMessageDialogAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(string),
@@ -151,7 +151,7 @@ namespace IL.Unity.XGamingRuntime
             {
                 // The button result comes back through a by-reference parameter, so MakeByRefType
                 // is required here.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowMessageDialogResult>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowMessageDialogResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowMessageDialogResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(global::Unity.XGamingRuntime.XGameUiMessageDialogButton).MakeByRefType()
@@ -160,7 +160,7 @@ namespace IL.Unity.XGamingRuntime
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowMessageDialogResult>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowMessageDialogResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowMessageDialogResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(global::Unity.XGamingRuntime.XGameUiMessageDialogButton).MakeByRefType()
@@ -178,7 +178,7 @@ namespace IL.Unity.XGamingRuntime
             {
                 // The user handle comes second, before the five strings. Reordering the array
                 // would select a different overload or none.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowSendGameInviteAsync_XAsyncBlock_XUserHandle_string_string_string_string_string>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowSendGameInviteAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowSendGameInviteAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(global::Unity.XGamingRuntime.XUserHandle),
@@ -192,7 +192,7 @@ namespace IL.Unity.XGamingRuntime
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowSendGameInviteAsync_XAsyncBlock_XUserHandle_string_string_string_string_string>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowSendGameInviteAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowSendGameInviteAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(global::Unity.XGamingRuntime.XUserHandle),
@@ -214,7 +214,7 @@ namespace IL.Unity.XGamingRuntime
             add
             {
                 // The single XAsyncBlock parameter is the whole signature of this result method.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowSendGameInviteResult>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowSendGameInviteResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowSendGameInviteResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock)
                 }, null), value);
@@ -222,7 +222,7 @@ namespace IL.Unity.XGamingRuntime
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowSendGameInviteResult>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowSendGameInviteResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowSendGameInviteResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock)
                 }, null), value);
@@ -238,7 +238,7 @@ namespace IL.Unity.XGamingRuntime
             add
             {
                 // The async block and user handle are the only parameters of this overload.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowMultiplayerActivityGameInviteAsync_XAsyncBlock_XUserHandle>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowMultiplayerActivityGameInviteAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowMultiplayerActivityGameInviteAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(global::Unity.XGamingRuntime.XUserHandle)
@@ -247,7 +247,7 @@ namespace IL.Unity.XGamingRuntime
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowMultiplayerActivityGameInviteAsync_XAsyncBlock_XUserHandle>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowMultiplayerActivityGameInviteAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowMultiplayerActivityGameInviteAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(global::Unity.XGamingRuntime.XUserHandle)
@@ -263,7 +263,7 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowMultiplayerActivityGameInviteResult>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowMultiplayerActivityGameInviteResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowMultiplayerActivityGameInviteResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock)
                 }, null), value);
@@ -271,7 +271,7 @@ namespace IL.Unity.XGamingRuntime
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowMultiplayerActivityGameInviteResult>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowMultiplayerActivityGameInviteResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowMultiplayerActivityGameInviteResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock)
                 }, null), value);
@@ -287,7 +287,7 @@ namespace IL.Unity.XGamingRuntime
             {
                 // The third parameter is ulong, not long. Reflection treats these as different
                 // types, so the array must say ulong.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowPlayerProfileCardAsync_XAsyncBlock_XUserHandle_ulong>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowPlayerProfileCardAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowPlayerProfileCardAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(global::Unity.XGamingRuntime.XUserHandle),
@@ -297,7 +297,7 @@ namespace IL.Unity.XGamingRuntime
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowPlayerProfileCardAsync_XAsyncBlock_XUserHandle_ulong>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowPlayerProfileCardAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowPlayerProfileCardAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(global::Unity.XGamingRuntime.XUserHandle),
@@ -313,7 +313,7 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowPlayerProfileCardResult>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowPlayerProfileCardResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowPlayerProfileCardResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock)
                 }, null), value);
@@ -321,7 +321,7 @@ namespace IL.Unity.XGamingRuntime
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowPlayerProfileCardResult>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowPlayerProfileCardResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowPlayerProfileCardResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock)
                 }, null), value);
@@ -335,7 +335,7 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowAchievementsAsync_XAsyncBlock_XUserHandle_uint>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowAchievementsAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowAchievementsAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(global::Unity.XGamingRuntime.XUserHandle),
@@ -345,7 +345,7 @@ namespace IL.Unity.XGamingRuntime
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowAchievementsAsync_XAsyncBlock_XUserHandle_uint>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowAchievementsAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowAchievementsAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(global::Unity.XGamingRuntime.XUserHandle),
@@ -361,7 +361,7 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowAchievementsResult>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowAchievementsResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowAchievementsResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock)
                 }, null), value);
@@ -369,7 +369,7 @@ namespace IL.Unity.XGamingRuntime
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowAchievementsResult>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowAchievementsResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowAchievementsResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock)
                 }, null), value);
@@ -386,7 +386,7 @@ namespace IL.Unity.XGamingRuntime
             {
                 // Both array parameters are ulong[], passed by value rather than by reference, so
                 // they take no MakeByRefType. The two trailing uints complete the signature.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowPlayerPickerAsync_XAsyncBlock_XUserHandle_string_UInt64Array_UInt64Array_uint_uint>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowPlayerPickerAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowPlayerPickerAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(global::Unity.XGamingRuntime.XUserHandle),
@@ -400,7 +400,7 @@ namespace IL.Unity.XGamingRuntime
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowPlayerPickerAsync_XAsyncBlock_XUserHandle_string_UInt64Array_UInt64Array_uint_uint>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowPlayerPickerAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowPlayerPickerAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(global::Unity.XGamingRuntime.XUserHandle),
@@ -422,7 +422,7 @@ namespace IL.Unity.XGamingRuntime
             {
                 // The byte array is passed by value, while the result-data struct is by reference.
                 // Only the struct takes MakeByRefType.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowWebAuthenticationResult>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowWebAuthenticationResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowWebAuthenticationResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(byte[]),
@@ -432,7 +432,7 @@ namespace IL.Unity.XGamingRuntime
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowWebAuthenticationResult>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowWebAuthenticationResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowWebAuthenticationResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(byte[]),
@@ -449,7 +449,7 @@ namespace IL.Unity.XGamingRuntime
             add
             {
                 // The async block comes first and the by-reference count second.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowPlayerPickerResultCount>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowPlayerPickerResultCount", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowPlayerPickerResultCount", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(uint).MakeByRefType()
@@ -458,7 +458,7 @@ namespace IL.Unity.XGamingRuntime
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowPlayerPickerResultCount>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowPlayerPickerResultCount", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowPlayerPickerResultCount", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(uint).MakeByRefType()
@@ -473,7 +473,7 @@ namespace IL.Unity.XGamingRuntime
                 // The ulong[] buffer is passed by value, and the uint after it is by reference.
                 // This separates it from the count method above, whose only by-reference parameter
                 // follows the async block directly.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowPlayerPickerResult>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowPlayerPickerResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowPlayerPickerResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(ulong[]),
@@ -483,7 +483,7 @@ namespace IL.Unity.XGamingRuntime
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowPlayerPickerResult>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowPlayerPickerResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowPlayerPickerResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(ulong[]),
@@ -501,7 +501,7 @@ namespace IL.Unity.XGamingRuntime
             {
                 // The second parameter is int, not uint. Getting the signedness wrong makes the
                 // lookup miss.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowErrorDialogAsync_XAsyncBlock_int_string>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowErrorDialogAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowErrorDialogAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(int),
@@ -511,7 +511,7 @@ namespace IL.Unity.XGamingRuntime
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowErrorDialogAsync_XAsyncBlock_int_string>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowErrorDialogAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowErrorDialogAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(int),
@@ -527,7 +527,7 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowErrorDialogResult>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowErrorDialogResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowErrorDialogResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock)
                 }, null), value);
@@ -535,7 +535,7 @@ namespace IL.Unity.XGamingRuntime
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowErrorDialogResult>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowErrorDialogResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowErrorDialogResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock)
                 }, null), value);
@@ -552,7 +552,7 @@ namespace IL.Unity.XGamingRuntime
             {
                 // One enum parameter identifies this method; no MakeByRefType is needed because it
                 // is passed by value.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiSetNotificationPositionHint>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiSetNotificationPositionHint", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiSetNotificationPositionHint", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XGameUiNotificationPositionHint)
                 }, null), value);
@@ -560,7 +560,7 @@ namespace IL.Unity.XGamingRuntime
 
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiSetNotificationPositionHint>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiSetNotificationPositionHint", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiSetNotificationPositionHint", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XGameUiNotificationPositionHint)
                 }, null), value);
@@ -577,7 +577,7 @@ namespace IL.Unity.XGamingRuntime
             {
                 // The enum type must be named by its full type here; passing its underlying
                 // integer type would not match the parameter.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowTextEntryAsync_XAsyncBlock_string_string_string_XGameUiTextEntryInputScope_uint>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowTextEntryAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowTextEntryAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(string),
@@ -592,7 +592,7 @@ namespace IL.Unity.XGamingRuntime
             {
                 // Removal mirrors the add lookup exactly, with the same six types in the same
                 // order.
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowTextEntryAsync_XAsyncBlock_string_string_string_XGameUiTextEntryInputScope_uint>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowTextEntryAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowTextEntryAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(string),

@@ -29,13 +29,13 @@ namespace IL.Unity.XGamingRuntime {
         // if it is not public. Without the explicit Type[] the lookup could not tell overloads
         // apart. MakeByRefType is needed to match a ref or out parameter, because a plain uint
         // never matches uint&.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowTextEntryResultSize>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowTextEntryResultSize", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(uint).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowTextEntryResultSize", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(uint).MakeByRefType() }, null), value);
       }
       // To remove a manipulator, pass the same delegate instance that was added. Unmodify is given
       // the same method and hook type as Modify so that it can find the registration made in the
       // add accessor.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowTextEntryResultSize>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowTextEntryResultSize", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(uint).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowTextEntryResultSize", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(uint).MakeByRefType() }, null), value);
       }
     }
 
@@ -45,10 +45,10 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XGameUiShowTextEntryResult {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowTextEntryResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowTextEntryResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(uint), typeof(string).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowTextEntryResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(uint), typeof(string).MakeByRefType() }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowTextEntryResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowTextEntryResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(uint), typeof(string).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowTextEntryResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(uint), typeof(string).MakeByRefType() }, null), value);
       }
     }
 
@@ -62,10 +62,10 @@ namespace IL.Unity.XGamingRuntime {
         // The two string parameters are plain, by-value entries. Their position relative to the
         // user handle matters, because reflection matches parameters by position as well as by
         // type.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowWebAuthenticationAsync_XAsyncBlock_XUserHandle_string_string>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowWebAuthenticationAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(string) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowWebAuthenticationAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(string) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowWebAuthenticationAsync_XAsyncBlock_XUserHandle_string_string>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowWebAuthenticationAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(string) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowWebAuthenticationAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(string) }, null), value);
       }
     }
 
@@ -76,10 +76,10 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XGameUiShowWebAuthenticationWithOptionsAsync_XAsyncBlock_XUserHandle_string_string_XGameUiWebAuthenticationOptions {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowWebAuthenticationWithOptionsAsync_XAsyncBlock_XUserHandle_string_string_XGameUiWebAuthenticationOptions>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowWebAuthenticationWithOptionsAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XGameUiWebAuthenticationOptions) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowWebAuthenticationWithOptionsAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XGameUiWebAuthenticationOptions) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowWebAuthenticationWithOptionsAsync_XAsyncBlock_XUserHandle_string_string_XGameUiWebAuthenticationOptions>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowWebAuthenticationWithOptionsAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XGameUiWebAuthenticationOptions) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowWebAuthenticationWithOptionsAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XGameUiWebAuthenticationOptions) }, null), value);
       }
     }
 
@@ -88,10 +88,10 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XGameUiShowWebAuthenticationResultSize {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowWebAuthenticationResultSize>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowWebAuthenticationResultSize", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(ulong).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowWebAuthenticationResultSize", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(ulong).MakeByRefType() }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiShowWebAuthenticationResultSize>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowWebAuthenticationResultSize", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(ulong).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiShowWebAuthenticationResultSize", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(ulong).MakeByRefType() }, null), value);
       }
     }
 
@@ -101,10 +101,10 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XGameUiTextEntryClose {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiTextEntryClose>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryClose", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryClose", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiTextEntryClose>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryClose", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryClose", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle) }, null), value);
       }
     }
 
@@ -114,10 +114,10 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XGameUiTextEntryGetExtents {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiTextEntryGetExtents>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryGetExtents", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle), typeof(global::Unity.XGamingRuntime.XGameUiTextEntryExtents).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryGetExtents", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle), typeof(global::Unity.XGamingRuntime.XGameUiTextEntryExtents).MakeByRefType() }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiTextEntryGetExtents>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryGetExtents", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle), typeof(global::Unity.XGamingRuntime.XGameUiTextEntryExtents).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryGetExtents", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle), typeof(global::Unity.XGamingRuntime.XGameUiTextEntryExtents).MakeByRefType() }, null), value);
       }
     }
 
@@ -128,10 +128,10 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XGameUiTextEntryOpen {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiTextEntryOpen>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryOpen", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryOptions), typeof(uint), typeof(string), typeof(uint), typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryOpen", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryOptions), typeof(uint), typeof(string), typeof(uint), typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle).MakeByRefType() }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiTextEntryOpen>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryOpen", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryOptions), typeof(uint), typeof(string), typeof(uint), typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryOpen", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryOptions), typeof(uint), typeof(string), typeof(uint), typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle).MakeByRefType() }, null), value);
       }
     }
 
@@ -142,10 +142,10 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XGameUiTextEntryGetState {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiTextEntryGetState>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryGetState", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle), typeof(global::Unity.XGamingRuntime.XGameUiTextEntryChangeTypeFlags).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint), typeof(string).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryGetState", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle), typeof(global::Unity.XGamingRuntime.XGameUiTextEntryChangeTypeFlags).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint), typeof(string).MakeByRefType() }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiTextEntryGetState>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryGetState", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle), typeof(global::Unity.XGamingRuntime.XGameUiTextEntryChangeTypeFlags).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint), typeof(string).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryGetState", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle), typeof(global::Unity.XGamingRuntime.XGameUiTextEntryChangeTypeFlags).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint), typeof(string).MakeByRefType() }, null), value);
       }
     }
 
@@ -154,10 +154,10 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XGameUiTextEntryUpdatePositionHint {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiTextEntryUpdatePositionHint>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryUpdatePositionHint", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle), typeof(global::Unity.XGamingRuntime.XGameUiTextEntryPositionHint) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryUpdatePositionHint", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle), typeof(global::Unity.XGamingRuntime.XGameUiTextEntryPositionHint) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiTextEntryUpdatePositionHint>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryUpdatePositionHint", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle), typeof(global::Unity.XGamingRuntime.XGameUiTextEntryPositionHint) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryUpdatePositionHint", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle), typeof(global::Unity.XGamingRuntime.XGameUiTextEntryPositionHint) }, null), value);
       }
     }
 
@@ -167,10 +167,10 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XGameUiTextEntryUpdateVisibility {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameUiTextEntryUpdateVisibility>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryUpdateVisibility", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle), typeof(global::Unity.XGamingRuntime.XGameUiTextEntryVisibilityFlags) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryUpdateVisibility", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle), typeof(global::Unity.XGamingRuntime.XGameUiTextEntryVisibilityFlags) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameUiTextEntryUpdateVisibility>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryUpdateVisibility", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle), typeof(global::Unity.XGamingRuntime.XGameUiTextEntryVisibilityFlags) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameUiTextEntryUpdateVisibility", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameUiTextEntryHandle), typeof(global::Unity.XGamingRuntime.XGameUiTextEntryVisibilityFlags) }, null), value);
       }
     }
 
@@ -180,10 +180,10 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XLaunchUri {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XLaunchUri>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XLaunchUri", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XLaunchUri", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XLaunchUri>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XLaunchUri", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XLaunchUri", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string) }, null), value);
       }
     }
 
@@ -192,10 +192,10 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XNetworkingGetConnectivityHint {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XNetworkingGetConnectivityHint>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingGetConnectivityHint", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XNetworkingConnectivityHint).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingGetConnectivityHint", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XNetworkingConnectivityHint).MakeByRefType() }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XNetworkingGetConnectivityHint>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingGetConnectivityHint", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XNetworkingConnectivityHint).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingGetConnectivityHint", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XNetworkingConnectivityHint).MakeByRefType() }, null), value);
       }
     }
 
@@ -204,10 +204,10 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XNetworkingQueryConfigurationSetting {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XNetworkingQueryConfigurationSetting>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQueryConfigurationSetting", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XNetworkingConfigurationSetting), typeof(ulong).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQueryConfigurationSetting", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XNetworkingConfigurationSetting), typeof(ulong).MakeByRefType() }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XNetworkingQueryConfigurationSetting>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQueryConfigurationSetting", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XNetworkingConfigurationSetting), typeof(ulong).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQueryConfigurationSetting", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XNetworkingConfigurationSetting), typeof(ulong).MakeByRefType() }, null), value);
       }
     }
 
@@ -217,10 +217,10 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XNetworkingQueryPreferredLocalUdpMultiplayerPort {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XNetworkingQueryPreferredLocalUdpMultiplayerPort>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQueryPreferredLocalUdpMultiplayerPort", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(ushort).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQueryPreferredLocalUdpMultiplayerPort", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(ushort).MakeByRefType() }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XNetworkingQueryPreferredLocalUdpMultiplayerPort>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQueryPreferredLocalUdpMultiplayerPort", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(ushort).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQueryPreferredLocalUdpMultiplayerPort", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(ushort).MakeByRefType() }, null), value);
       }
     }
 
@@ -230,10 +230,10 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XNetworkingQueryPreferredLocalUdpMultiplayerPortAsync_XAsyncBlock {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XNetworkingQueryPreferredLocalUdpMultiplayerPortAsync_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQueryPreferredLocalUdpMultiplayerPortAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQueryPreferredLocalUdpMultiplayerPortAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XNetworkingQueryPreferredLocalUdpMultiplayerPortAsync_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQueryPreferredLocalUdpMultiplayerPortAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQueryPreferredLocalUdpMultiplayerPortAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
       }
     }
 
@@ -243,10 +243,10 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XNetworkingQueryPreferredLocalUdpMultiplayerPortAsyncResult {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XNetworkingQueryPreferredLocalUdpMultiplayerPortAsyncResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQueryPreferredLocalUdpMultiplayerPortAsyncResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(ushort).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQueryPreferredLocalUdpMultiplayerPortAsyncResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(ushort).MakeByRefType() }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XNetworkingQueryPreferredLocalUdpMultiplayerPortAsyncResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQueryPreferredLocalUdpMultiplayerPortAsyncResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(ushort).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQueryPreferredLocalUdpMultiplayerPortAsyncResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(ushort).MakeByRefType() }, null), value);
       }
     }
 
@@ -257,10 +257,10 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XNetworkingQuerySecurityInformationForUrlAsync_string_XAsyncBlock {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XNetworkingQuerySecurityInformationForUrlAsync_string_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQuerySecurityInformationForUrlAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQuerySecurityInformationForUrlAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XNetworkingQuerySecurityInformationForUrlAsync_string_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQuerySecurityInformationForUrlAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQuerySecurityInformationForUrlAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
       }
     }
 
@@ -270,10 +270,10 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XNetworkingQuerySecurityInformationForUrlAsyncResultSize {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XNetworkingQuerySecurityInformationForUrlAsyncResultSize>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQuerySecurityInformationForUrlAsyncResultSize", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(ulong).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQuerySecurityInformationForUrlAsyncResultSize", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(ulong).MakeByRefType() }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XNetworkingQuerySecurityInformationForUrlAsyncResultSize>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQuerySecurityInformationForUrlAsyncResultSize", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(ulong).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQuerySecurityInformationForUrlAsyncResultSize", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(ulong).MakeByRefType() }, null), value);
       }
     }
 
@@ -284,10 +284,10 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XNetworkingQuerySecurityInformationForUrlAsyncResult {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XNetworkingQuerySecurityInformationForUrlAsyncResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQuerySecurityInformationForUrlAsyncResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(byte[]), typeof(ulong).MakeByRefType(), typeof(global::Unity.XGamingRuntime.XNetworkingSecurityInformation).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQuerySecurityInformationForUrlAsyncResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(byte[]), typeof(ulong).MakeByRefType(), typeof(global::Unity.XGamingRuntime.XNetworkingSecurityInformation).MakeByRefType() }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XNetworkingQuerySecurityInformationForUrlAsyncResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQuerySecurityInformationForUrlAsyncResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(byte[]), typeof(ulong).MakeByRefType(), typeof(global::Unity.XGamingRuntime.XNetworkingSecurityInformation).MakeByRefType() }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQuerySecurityInformationForUrlAsyncResult", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(byte[]), typeof(ulong).MakeByRefType(), typeof(global::Unity.XGamingRuntime.XNetworkingSecurityInformation).MakeByRefType() }, null), value);
       }
     }
 
@@ -298,10 +298,10 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XNetworkingQuerySecurityInformationForUrlUtf16Async_string_XAsyncBlock {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XNetworkingQuerySecurityInformationForUrlUtf16Async_string_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQuerySecurityInformationForUrlUtf16Async", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQuerySecurityInformationForUrlUtf16Async", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XNetworkingQuerySecurityInformationForUrlUtf16Async_string_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQuerySecurityInformationForUrlUtf16Async", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQuerySecurityInformationForUrlUtf16Async", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
       }
     }
   }

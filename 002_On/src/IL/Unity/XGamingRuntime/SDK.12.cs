@@ -22,12 +22,12 @@ namespace IL.Unity.XGamingRuntime
             // method is renamed or its signature changes, GetMethod returns null and that null is
             // handed straight to HookEndpointManager, so the failure shows up inside the hook
             // library rather than here.
-            add => HookEndpointManager.Modify<OnSdk.hook_XPackageUnregisterPackageInstalled_XPackageRegisterPackageInstalledToken_bool>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XPackageUnregisterPackageInstalled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XPackageRegisterPackageInstalledToken), typeof(bool) }, null), value);
             // The lookup is repeated rather than cached, so every removal performs a fresh
             // reflection search; keep it matching the add accessor above.
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XPackageUnregisterPackageInstalled_XPackageRegisterPackageInstalledToken_bool>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XPackageUnregisterPackageInstalled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XPackageRegisterPackageInstalledToken), typeof(bool) }, null), value);
         }
@@ -42,10 +42,10 @@ namespace IL.Unity.XGamingRuntime
             // The generic argument is the On hook delegate for the same method;
             // HookEndpointManager uses it only as a type tag, and it must correspond to the method
             // found by reflection.
-            add => HookEndpointManager.Modify<OnSdk.hook_XPersistentLocalStorageGetPathSize>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XPersistentLocalStorageGetPathSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(ulong).MakeByRefType() }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XPersistentLocalStorageGetPathSize>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XPersistentLocalStorageGetPathSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(ulong).MakeByRefType() }, null), value);
         }
@@ -56,10 +56,10 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XPersistentLocalStorageGetPath
         {
-            add => HookEndpointManager.Modify<OnSdk.hook_XPersistentLocalStorageGetPath>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XPersistentLocalStorageGetPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(ulong), typeof(string).MakeByRefType() }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XPersistentLocalStorageGetPath>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XPersistentLocalStorageGetPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(ulong), typeof(string).MakeByRefType() }, null), value);
         }
@@ -70,10 +70,10 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XPersistentLocalStorageGetSpaceInfo
         {
-            add => HookEndpointManager.Modify<OnSdk.hook_XPersistentLocalStorageGetSpaceInfo>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XPersistentLocalStorageGetSpaceInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XPersistentLocalStorageSpaceInfo).MakeByRefType() }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XPersistentLocalStorageGetSpaceInfo>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XPersistentLocalStorageGetSpaceInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XPersistentLocalStorageSpaceInfo).MakeByRefType() }, null), value);
         }
@@ -84,10 +84,10 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XPersistentLocalStoragePromptUserForSpaceAsync_ulong_XAsyncBlock
         {
-            add => HookEndpointManager.Modify<OnSdk.hook_XPersistentLocalStoragePromptUserForSpaceAsync_ulong_XAsyncBlock>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XPersistentLocalStoragePromptUserForSpaceAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(ulong), typeof(XGR.XAsyncBlock) }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XPersistentLocalStoragePromptUserForSpaceAsync_ulong_XAsyncBlock>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XPersistentLocalStoragePromptUserForSpaceAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(ulong), typeof(XGR.XAsyncBlock) }, null), value);
         }
@@ -98,10 +98,10 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XPersistentLocalStoragePromptUserForSpaceResult
         {
-            add => HookEndpointManager.Modify<OnSdk.hook_XPersistentLocalStoragePromptUserForSpaceResult>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XPersistentLocalStoragePromptUserForSpaceResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XAsyncBlock) }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XPersistentLocalStoragePromptUserForSpaceResult>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XPersistentLocalStoragePromptUserForSpaceResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XAsyncBlock) }, null), value);
         }
@@ -113,10 +113,10 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XSpeechSynthesizerEnumerateInstalledVoices_IntPtr_XSpeechSynthesizerInstalledVoicesCallback
         {
-            add => HookEndpointManager.Modify<OnSdk.hook_XSpeechSynthesizerEnumerateInstalledVoices_IntPtr_XSpeechSynthesizerInstalledVoicesCallback>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XSpeechSynthesizerEnumerateInstalledVoices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(IntPtr), typeof(XGR.XSpeechSynthesizerInstalledVoicesCallback) }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XSpeechSynthesizerEnumerateInstalledVoices_IntPtr_XSpeechSynthesizerInstalledVoicesCallback>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XSpeechSynthesizerEnumerateInstalledVoices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(IntPtr), typeof(XGR.XSpeechSynthesizerInstalledVoicesCallback) }, null), value);
         }
@@ -127,20 +127,20 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XSpeechSynthesizerCreate
         {
-            add => HookEndpointManager.Modify<OnSdk.hook_XSpeechSynthesizerCreate>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XSpeechSynthesizerCreate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XSpeechSynthesizerHandle).MakeByRefType() }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XSpeechSynthesizerCreate>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XSpeechSynthesizerCreate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XSpeechSynthesizerHandle).MakeByRefType() }, null), value);
         }
 
         public static event ILContext.Manipulator XSpeechSynthesizerCloseHandle
         {
-            add => HookEndpointManager.Modify<OnSdk.hook_XSpeechSynthesizerCloseHandle>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XSpeechSynthesizerCloseHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XSpeechSynthesizerHandle) }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XSpeechSynthesizerCloseHandle>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XSpeechSynthesizerCloseHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XSpeechSynthesizerHandle) }, null), value);
         }
@@ -151,10 +151,10 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XSpeechSynthesizerSetDefaultVoice
         {
-            add => HookEndpointManager.Modify<OnSdk.hook_XSpeechSynthesizerSetDefaultVoice>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XSpeechSynthesizerSetDefaultVoice", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XSpeechSynthesizerHandle) }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XSpeechSynthesizerSetDefaultVoice>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XSpeechSynthesizerSetDefaultVoice", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XSpeechSynthesizerHandle) }, null), value);
         }
@@ -164,10 +164,10 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XSpeechSynthesizerSetCustomVoice_XSpeechSynthesizerHandle_string
         {
-            add => HookEndpointManager.Modify<OnSdk.hook_XSpeechSynthesizerSetCustomVoice_XSpeechSynthesizerHandle_string>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XSpeechSynthesizerSetCustomVoice", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XSpeechSynthesizerHandle), typeof(string) }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XSpeechSynthesizerSetCustomVoice_XSpeechSynthesizerHandle_string>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XSpeechSynthesizerSetCustomVoice", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XSpeechSynthesizerHandle), typeof(string) }, null), value);
         }
@@ -178,20 +178,20 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XSpeechSynthesizerCreateStreamFromText
         {
-            add => HookEndpointManager.Modify<OnSdk.hook_XSpeechSynthesizerCreateStreamFromText>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XSpeechSynthesizerCreateStreamFromText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XSpeechSynthesizerHandle), typeof(string), typeof(XGR.XSpeechSynthesizerStreamHandle).MakeByRefType() }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XSpeechSynthesizerCreateStreamFromText>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XSpeechSynthesizerCreateStreamFromText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XSpeechSynthesizerHandle), typeof(string), typeof(XGR.XSpeechSynthesizerStreamHandle).MakeByRefType() }, null), value);
         }
 
         public static event ILContext.Manipulator XSpeechSynthesizerCreateStreamFromSsml
         {
-            add => HookEndpointManager.Modify<OnSdk.hook_XSpeechSynthesizerCreateStreamFromSsml>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XSpeechSynthesizerCreateStreamFromSsml", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XSpeechSynthesizerHandle), typeof(string), typeof(XGR.XSpeechSynthesizerStreamHandle).MakeByRefType() }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XSpeechSynthesizerCreateStreamFromSsml>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XSpeechSynthesizerCreateStreamFromSsml", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XSpeechSynthesizerHandle), typeof(string), typeof(XGR.XSpeechSynthesizerStreamHandle).MakeByRefType() }, null), value);
         }
@@ -202,10 +202,10 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XSpeechSynthesizerCloseStreamHandle
         {
-            add => HookEndpointManager.Modify<OnSdk.hook_XSpeechSynthesizerCloseStreamHandle>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XSpeechSynthesizerCloseStreamHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XSpeechSynthesizerStreamHandle) }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XSpeechSynthesizerCloseStreamHandle>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XSpeechSynthesizerCloseStreamHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XSpeechSynthesizerStreamHandle) }, null), value);
         }
@@ -215,10 +215,10 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XSpeechSynthesizerGetStreamDataSize
         {
-            add => HookEndpointManager.Modify<OnSdk.hook_XSpeechSynthesizerGetStreamDataSize>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XSpeechSynthesizerGetStreamDataSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XSpeechSynthesizerStreamHandle), typeof(ulong).MakeByRefType() }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XSpeechSynthesizerGetStreamDataSize>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XSpeechSynthesizerGetStreamDataSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XSpeechSynthesizerStreamHandle), typeof(ulong).MakeByRefType() }, null), value);
         }
@@ -229,10 +229,10 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XSpeechSynthesizerGetStreamData_XSpeechSynthesizerStreamHandle_ByteArray_refUInt64
         {
-            add => HookEndpointManager.Modify<OnSdk.hook_XSpeechSynthesizerGetStreamData_XSpeechSynthesizerStreamHandle_ByteArray_refUInt64>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XSpeechSynthesizerGetStreamData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XSpeechSynthesizerStreamHandle), typeof(byte[]), typeof(ulong).MakeByRefType() }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XSpeechSynthesizerGetStreamData_XSpeechSynthesizerStreamHandle_ByteArray_refUInt64>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XSpeechSynthesizerGetStreamData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XSpeechSynthesizerStreamHandle), typeof(byte[]), typeof(ulong).MakeByRefType() }, null), value);
         }
@@ -244,10 +244,10 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XStoreCreateContext_XUserHandle_refXStoreContext
         {
-            add => HookEndpointManager.Modify<OnSdk.hook_XStoreCreateContext_XUserHandle_refXStoreContext>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XStoreCreateContext", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XUserHandle), typeof(XGR.XStoreContext).MakeByRefType() }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XStoreCreateContext_XUserHandle_refXStoreContext>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XStoreCreateContext", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XUserHandle), typeof(XGR.XStoreContext).MakeByRefType() }, null), value);
         }
@@ -258,10 +258,10 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XStoreCreateContext_refXStoreContext
         {
-            add => HookEndpointManager.Modify<OnSdk.hook_XStoreCreateContext_refXStoreContext>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XStoreCreateContext", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XStoreContext).MakeByRefType() }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XStoreCreateContext_refXStoreContext>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XStoreCreateContext", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XStoreContext).MakeByRefType() }, null), value);
         }
@@ -272,10 +272,10 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XStoreCloseContextHandle
         {
-            add => HookEndpointManager.Modify<OnSdk.hook_XStoreCloseContextHandle>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XStoreCloseContextHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XStoreContext) }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XStoreCloseContextHandle>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XStoreCloseContextHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XStoreContext) }, null), value);
         }
@@ -286,10 +286,10 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XStoreCloseLicenseHandle
         {
-            add => HookEndpointManager.Modify<OnSdk.hook_XStoreCloseLicenseHandle>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XStoreCloseLicenseHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XStoreLicense) }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XStoreCloseLicenseHandle>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XStoreCloseLicenseHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XStoreLicense) }, null), value);
         }
@@ -300,10 +300,10 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XStoreAcquireLicenseForDurablesAsync_XStoreContext_string_XAsyncBlock
         {
-            add => HookEndpointManager.Modify<OnSdk.hook_XStoreAcquireLicenseForDurablesAsync_XStoreContext_string_XAsyncBlock>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XStoreAcquireLicenseForDurablesAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XStoreContext), typeof(string), typeof(XGR.XAsyncBlock) }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XStoreAcquireLicenseForDurablesAsync_XStoreContext_string_XAsyncBlock>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XStoreAcquireLicenseForDurablesAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XStoreContext), typeof(string), typeof(XGR.XAsyncBlock) }, null), value);
         }
@@ -314,10 +314,10 @@ namespace IL.Unity.XGamingRuntime
         /// </summary>
         public static event ILContext.Manipulator XStoreAcquireLicenseForDurablesResult
         {
-            add => HookEndpointManager.Modify<OnSdk.hook_XStoreAcquireLicenseForDurablesResult>(
+            add => HookEndpointManager.Modify(
                 typeof(XGR.SDK).GetMethod("XStoreAcquireLicenseForDurablesResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XAsyncBlock), typeof(XGR.XStoreLicense).MakeByRefType() }, null), value);
-            remove => HookEndpointManager.Unmodify<OnSdk.hook_XStoreAcquireLicenseForDurablesResult>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(XGR.SDK).GetMethod("XStoreAcquireLicenseForDurablesResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null,
                     new Type[] { typeof(XGR.XAsyncBlock), typeof(XGR.XStoreLicense).MakeByRefType() }, null), value);
         }

@@ -23,7 +23,7 @@ namespace IL.Unity.XGamingRuntime
 					// The generic argument names the On hook delegate type, and the reflected
 					// method is the IL target. The remove accessor must build the identical pair
 					// so that Unmodify detaches the same registration.
-					HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsResultGetAchievements>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsResultGetAchievements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsResultGetAchievements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblAchievementsResultHandle),
 						typeof(global::Unity.XGamingRuntime.XblAchievement[]).MakeByRefType()
@@ -34,7 +34,7 @@ namespace IL.Unity.XGamingRuntime
 					// This repeats the lookup from add exactly: same name, flags and parameter
 					// list. Change both together, or removal will target a different method than
 					// the one that was modified.
-					HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsResultGetAchievements>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsResultGetAchievements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsResultGetAchievements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblAchievementsResultHandle),
 						typeof(global::Unity.XGamingRuntime.XblAchievement[]).MakeByRefType()
@@ -50,7 +50,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				add
 				{
-					HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsResultHasNext>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsResultHasNext", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsResultHasNext", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblAchievementsResultHandle),
 						typeof(bool).MakeByRefType()
@@ -58,7 +58,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsResultHasNext>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsResultHasNext", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsResultHasNext", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblAchievementsResultHandle),
 						typeof(bool).MakeByRefType()
@@ -78,7 +78,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				// Seven parameters in declaration order. Any change in order or type makes
 				// GetMethod miss this overload.
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetTokenAndSignatureUtf16Async_XUserHandle_XUserGetTokenAndSignatureOptions_string_string_XUserGetTokenAndSignatureUtf16HttpHeaderArray_ByteArray_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureUtf16Async", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureUtf16Async", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XUserHandle),
 					typeof(XUserGetTokenAndSignatureOptions),
@@ -91,7 +91,7 @@ namespace IL.Unity.XGamingRuntime
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetTokenAndSignatureUtf16Async_XUserHandle_XUserGetTokenAndSignatureOptions_string_string_XUserGetTokenAndSignatureUtf16HttpHeaderArray_ByteArray_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureUtf16Async", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureUtf16Async", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XUserHandle),
 					typeof(XUserGetTokenAndSignatureOptions),
@@ -112,7 +112,7 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetTokenAndSignatureUtf16ResultSize>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureUtf16ResultSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureUtf16ResultSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XAsyncBlock),
 					typeof(ulong).MakeByRefType()
@@ -120,7 +120,7 @@ namespace IL.Unity.XGamingRuntime
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetTokenAndSignatureUtf16ResultSize>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureUtf16ResultSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureUtf16ResultSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XAsyncBlock),
 					typeof(ulong).MakeByRefType()
@@ -136,7 +136,7 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserGetTokenAndSignatureUtf16Result>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureUtf16Result", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureUtf16Result", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XAsyncBlock),
 					typeof(byte[]),
@@ -145,7 +145,7 @@ namespace IL.Unity.XGamingRuntime
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserGetTokenAndSignatureUtf16Result>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureUtf16Result", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetTokenAndSignatureUtf16Result", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XAsyncBlock),
 					typeof(byte[]),
@@ -162,11 +162,11 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserIsStoreUser>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserIsStoreUser", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
+				HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserIsStoreUser", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserIsStoreUser>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserIsStoreUser", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserIsStoreUser", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
 			}
 		}
 
@@ -178,7 +178,7 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserRegisterForChangeEvent_XTaskQueueHandle_IntPtr_XUserChangeEventCallback_refXUserChangeRegistrationToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForChangeEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForChangeEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XTaskQueueHandle),
 					typeof(IntPtr),
@@ -188,7 +188,7 @@ namespace IL.Unity.XGamingRuntime
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserRegisterForChangeEvent_XTaskQueueHandle_IntPtr_XUserChangeEventCallback_refXUserChangeRegistrationToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForChangeEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForChangeEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XTaskQueueHandle),
 					typeof(IntPtr),
@@ -206,7 +206,7 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserRegisterForDefaultAudioEndpointUtf16Changed>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForDefaultAudioEndpointUtf16Changed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForDefaultAudioEndpointUtf16Changed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XTaskQueueHandle),
 					typeof(IntPtr),
@@ -216,7 +216,7 @@ namespace IL.Unity.XGamingRuntime
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserRegisterForDefaultAudioEndpointUtf16Changed>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForDefaultAudioEndpointUtf16Changed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForDefaultAudioEndpointUtf16Changed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XTaskQueueHandle),
 					typeof(IntPtr),
@@ -234,7 +234,7 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserRegisterForDeviceAssociationChanged>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForDeviceAssociationChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForDeviceAssociationChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XTaskQueueHandle),
 					typeof(IntPtr),
@@ -244,7 +244,7 @@ namespace IL.Unity.XGamingRuntime
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserRegisterForDeviceAssociationChanged>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForDeviceAssociationChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForDeviceAssociationChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XTaskQueueHandle),
 					typeof(IntPtr),
@@ -262,7 +262,7 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserResolveIssueWithUiAsync>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XUserHandle),
 					typeof(string),
@@ -271,7 +271,7 @@ namespace IL.Unity.XGamingRuntime
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserResolveIssueWithUiAsync>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XUserHandle),
 					typeof(string),
@@ -288,11 +288,11 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserResolveIssueWithUiResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
+				HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserResolveIssueWithUiResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
 			}
 		}
 
@@ -304,7 +304,7 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserResolveIssueWithUiUtf16Async_XUserHandle_string_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiUtf16Async", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiUtf16Async", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XUserHandle),
 					typeof(string),
@@ -313,7 +313,7 @@ namespace IL.Unity.XGamingRuntime
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserResolveIssueWithUiUtf16Async_XUserHandle_string_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiUtf16Async", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiUtf16Async", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XUserHandle),
 					typeof(string),
@@ -330,11 +330,11 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserResolveIssueWithUiUtf16Result>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiUtf16Result", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
+				HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiUtf16Result", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserResolveIssueWithUiUtf16Result>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiUtf16Result", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolveIssueWithUiUtf16Result", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
 			}
 		}
 
@@ -346,7 +346,7 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserResolvePrivilegeWithUiAsync_XUserHandle_XUserPrivilegeOptions_XUserPrivilege_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolvePrivilegeWithUiAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolvePrivilegeWithUiAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XUserHandle),
 					typeof(XUserPrivilegeOptions),
@@ -356,7 +356,7 @@ namespace IL.Unity.XGamingRuntime
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserResolvePrivilegeWithUiAsync_XUserHandle_XUserPrivilegeOptions_XUserPrivilege_XAsyncBlock>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolvePrivilegeWithUiAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolvePrivilegeWithUiAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XUserHandle),
 					typeof(XUserPrivilegeOptions),
@@ -374,11 +374,11 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserResolvePrivilegeWithUiResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolvePrivilegeWithUiResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
+				HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolvePrivilegeWithUiResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserResolvePrivilegeWithUiResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolvePrivilegeWithUiResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserResolvePrivilegeWithUiResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null), value);
 			}
 		}
 
@@ -390,7 +390,7 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserUnregisterForChangeEvent_XUserChangeRegistrationToken_bool>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForChangeEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForChangeEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XUserChangeRegistrationToken),
 					typeof(bool)
@@ -398,7 +398,7 @@ namespace IL.Unity.XGamingRuntime
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserUnregisterForChangeEvent_XUserChangeRegistrationToken_bool>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForChangeEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForChangeEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XUserChangeRegistrationToken),
 					typeof(bool)
@@ -414,11 +414,11 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserUnregisterForChangeEvent_XUserChangeRegistrationToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForChangeEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserChangeRegistrationToken) }, null), value);
+				HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForChangeEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserChangeRegistrationToken) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserUnregisterForChangeEvent_XUserChangeRegistrationToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForChangeEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserChangeRegistrationToken) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForChangeEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserChangeRegistrationToken) }, null), value);
 			}
 		}
 
@@ -430,7 +430,7 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserUnregisterForDefaultAudioEndpointUtf16Changed>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForDefaultAudioEndpointUtf16Changed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForDefaultAudioEndpointUtf16Changed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XUserDefaultAudioEndpointUtf16RegistrationToken),
 					typeof(bool)
@@ -438,7 +438,7 @@ namespace IL.Unity.XGamingRuntime
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserUnregisterForDefaultAudioEndpointUtf16Changed>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForDefaultAudioEndpointUtf16Changed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForDefaultAudioEndpointUtf16Changed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XUserDefaultAudioEndpointUtf16RegistrationToken),
 					typeof(bool)
@@ -454,7 +454,7 @@ namespace IL.Unity.XGamingRuntime
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserUnregisterForDeviceAssociationChanged>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForDeviceAssociationChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForDeviceAssociationChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken),
 					typeof(bool)
@@ -462,7 +462,7 @@ namespace IL.Unity.XGamingRuntime
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserUnregisterForDeviceAssociationChanged>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForDeviceAssociationChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserUnregisterForDeviceAssociationChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::Unity.XGamingRuntime.XUserDeviceAssociationChangedRegistrationToken),
 					typeof(bool)
@@ -481,13 +481,13 @@ namespace IL.Unity.XGamingRuntime
 			{
 				// GetConstructor is used instead of GetMethod because constructors are not
 				// returned by a method lookup.
-				HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_ctor>(typeof(global::Unity.XGamingRuntime.SDK).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
 				// The constructor lookup is repeated so that Unmodify receives the same target
 				// that Modify did.
-				HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_ctor>(typeof(global::Unity.XGamingRuntime.SDK).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 	}

@@ -25,7 +25,7 @@ namespace IL.Unity.XGamingRuntime
 					// Public, NonPublic and Static let the lookup find the method whatever its
 					// access level. The null binder and null modifiers keep the default exact-type
 					// matching on the Type[] signature.
-					HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsResultGetNextAsync>(
+					HookEndpointManager.Modify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsResultGetNextAsync",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -37,7 +37,7 @@ namespace IL.Unity.XGamingRuntime
 				// parameter types. Otherwise the manipulator cannot be removed.
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsResultGetNextAsync>(
+					HookEndpointManager.Unmodify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsResultGetNextAsync",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -56,7 +56,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsGetAchievementsForTitleIdAsync>(
+					HookEndpointManager.Modify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsGetAchievementsForTitleIdAsync",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -78,7 +78,7 @@ namespace IL.Unity.XGamingRuntime
 				// Mirrors add exactly, so the same manipulator is removed from the same method.
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsGetAchievementsForTitleIdAsync>(
+					HookEndpointManager.Unmodify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsGetAchievementsForTitleIdAsync",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -108,7 +108,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsUpdateAchievementAsync_XblContextHandle_ulong_string_uint_XblAchievementsUpdateAchievementResult>(
+					HookEndpointManager.Modify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsUpdateAchievementAsync",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -127,7 +127,7 @@ namespace IL.Unity.XGamingRuntime
 				// other UpdateAchievementAsync overload or nothing at all.
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsUpdateAchievementAsync_XblContextHandle_ulong_string_uint_XblAchievementsUpdateAchievementResult>(
+					HookEndpointManager.Unmodify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsUpdateAchievementAsync",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -154,7 +154,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsUpdateAchievementAsync_XblContextHandle_ulong_uint_string_string_uint_XblAchievementsUpdateAchievementForTitleIdResult>(
+					HookEndpointManager.Modify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsUpdateAchievementAsync",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -174,7 +174,7 @@ namespace IL.Unity.XGamingRuntime
 				// Must repeat the seven-type signature used in add.
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsUpdateAchievementAsync_XblContextHandle_ulong_uint_string_string_uint_XblAchievementsUpdateAchievementForTitleIdResult>(
+					HookEndpointManager.Unmodify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsUpdateAchievementAsync",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -201,7 +201,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsUpdateAchievementForTitleIdAsync>(
+					HookEndpointManager.Modify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsUpdateAchievementForTitleIdAsync",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -221,7 +221,7 @@ namespace IL.Unity.XGamingRuntime
 				// Mirrors add so the manipulator is detached from this method only.
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsUpdateAchievementForTitleIdAsync>(
+					HookEndpointManager.Unmodify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsUpdateAchievementForTitleIdAsync",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -248,7 +248,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsGetAchievementAsync>(
+					HookEndpointManager.Modify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsGetAchievementAsync",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -266,7 +266,7 @@ namespace IL.Unity.XGamingRuntime
 				// Mirrors add.
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsGetAchievementAsync>(
+					HookEndpointManager.Unmodify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsGetAchievementAsync",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -292,7 +292,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsAddAchievementProgressChangeHandler_XblContextHandle_XblAchievementsProgressChangeHandlerResult_IntPtr>(
+					HookEndpointManager.Modify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsAddAchievementProgressChangeHandler",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -309,7 +309,7 @@ namespace IL.Unity.XGamingRuntime
 				// overload.
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsAddAchievementProgressChangeHandler_XblContextHandle_XblAchievementsProgressChangeHandlerResult_IntPtr>(
+					HookEndpointManager.Unmodify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsAddAchievementProgressChangeHandler",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -332,7 +332,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsAddAchievementProgressChangeHandler_XblContextHandle_XblAchievementsProgressChangeHandlerResult>(
+					HookEndpointManager.Modify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsAddAchievementProgressChangeHandler",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -348,7 +348,7 @@ namespace IL.Unity.XGamingRuntime
 				// overload.
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsAddAchievementProgressChangeHandler_XblContextHandle_XblAchievementsProgressChangeHandlerResult>(
+					HookEndpointManager.Unmodify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsAddAchievementProgressChangeHandler",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -370,7 +370,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsRemoveAchievementProgressChangeHandler>(
+					HookEndpointManager.Modify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsRemoveAchievementProgressChangeHandler",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -385,7 +385,7 @@ namespace IL.Unity.XGamingRuntime
 				// Mirrors add.
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsRemoveAchievementProgressChangeHandler>(
+					HookEndpointManager.Unmodify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsRemoveAchievementProgressChangeHandler",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -409,7 +409,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsResultDuplicateHandle>(
+					HookEndpointManager.Modify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsResultDuplicateHandle",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -424,7 +424,7 @@ namespace IL.Unity.XGamingRuntime
 				// Keep MakeByRefType here too. A plain handle type would find no method.
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsResultDuplicateHandle>(
+					HookEndpointManager.Unmodify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsResultDuplicateHandle",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -445,7 +445,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsResultCloseHandle>(
+					HookEndpointManager.Modify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsResultCloseHandle",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -459,7 +459,7 @@ namespace IL.Unity.XGamingRuntime
 				// Mirrors add.
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsResultCloseHandle>(
+					HookEndpointManager.Unmodify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsResultCloseHandle",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -480,7 +480,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsManagerResultGetAchievements>(
+					HookEndpointManager.Modify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsManagerResultGetAchievements",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -494,7 +494,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsManagerResultGetAchievements>(
+					HookEndpointManager.Unmodify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsManagerResultGetAchievements",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -516,7 +516,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsManagerResultDuplicateHandle>(
+					HookEndpointManager.Modify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsManagerResultDuplicateHandle",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -531,7 +531,7 @@ namespace IL.Unity.XGamingRuntime
 				// Keep the by-ref output type identical to add.
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsManagerResultDuplicateHandle>(
+					HookEndpointManager.Unmodify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsManagerResultDuplicateHandle",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -552,7 +552,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsManagerResultCloseHandle>(
+					HookEndpointManager.Modify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsManagerResultCloseHandle",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -565,7 +565,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsManagerResultCloseHandle>(
+					HookEndpointManager.Unmodify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsManagerResultCloseHandle",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -586,7 +586,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsManagerAddLocalUser>(
+					HookEndpointManager.Modify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsManagerAddLocalUser",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -599,7 +599,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsManagerAddLocalUser>(
+					HookEndpointManager.Unmodify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsManagerAddLocalUser",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -620,7 +620,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsManagerRemoveLocalUser>(
+					HookEndpointManager.Modify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsManagerRemoveLocalUser",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -633,7 +633,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsManagerRemoveLocalUser>(
+					HookEndpointManager.Unmodify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsManagerRemoveLocalUser",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -653,7 +653,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsManagerIsUserInitialized>(
+					HookEndpointManager.Modify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsManagerIsUserInitialized",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -666,7 +666,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsManagerIsUserInitialized>(
+					HookEndpointManager.Unmodify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsManagerIsUserInitialized",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -687,7 +687,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsManagerDoWork>(
+					HookEndpointManager.Modify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsManagerDoWork",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -700,7 +700,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsManagerDoWork>(
+					HookEndpointManager.Unmodify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsManagerDoWork",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -721,7 +721,7 @@ namespace IL.Unity.XGamingRuntime
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsManagerGetAchievement>(
+					HookEndpointManager.Modify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsManagerGetAchievement",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,
@@ -737,7 +737,7 @@ namespace IL.Unity.XGamingRuntime
 				// Mirrors add, including the by-ref handle type.
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblAchievementsManagerGetAchievement>(
+					HookEndpointManager.Unmodify(
 						typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblAchievementsManagerGetAchievement",
 							BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 							null,

@@ -31,10 +31,10 @@ namespace IL.Unity.XGamingRuntime
 				// The parameter types must match the target overload exactly, including by-ref for
 				// out parameters; if GetMethod finds no match it returns null and Modify has no
 				// method to attach to.
-				add { HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetSessionClosed>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetSessionClosed", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle), typeof(bool).MakeByRefType() }, null), value); }
+				add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetSessionClosed", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle), typeof(bool).MakeByRefType() }, null), value); }
 				// Unmodify must resolve the same method and receive the same delegate instance
 				// that was added, or the manipulator stays attached.
-				remove { HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetSessionClosed>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetSessionClosed", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle), typeof(bool).MakeByRefType() }, null), value); }
+				remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetSessionClosed", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle), typeof(bool).MakeByRefType() }, null), value); }
 			}
 
 			/// <summary>
@@ -45,8 +45,8 @@ namespace IL.Unity.XGamingRuntime
 			{
 				// Both uint parameters are made by-ref, since a by-value uint signature would not
 				// match this method.
-				add { HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetMemberCounts>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetMemberCounts", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value); }
-				remove { HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetMemberCounts>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetMemberCounts", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value); }
+				add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetMemberCounts", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value); }
+				remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetMemberCounts", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType() }, null), value); }
 			}
 
 			/// <summary>
@@ -55,8 +55,8 @@ namespace IL.Unity.XGamingRuntime
 			/// </summary>
 			public static event ILContext.Manipulator XblMultiplayerSearchHandleGetCreationTime
 			{
-				add { HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetCreationTime>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetCreationTime", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle), typeof(global::System.DateTime).MakeByRefType() }, null), value); }
-				remove { HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetCreationTime>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetCreationTime", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle), typeof(global::System.DateTime).MakeByRefType() }, null), value); }
+				add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetCreationTime", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle), typeof(global::System.DateTime).MakeByRefType() }, null), value); }
+				remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetCreationTime", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle), typeof(global::System.DateTime).MakeByRefType() }, null), value); }
 			}
 
 			/// <summary>
@@ -64,8 +64,8 @@ namespace IL.Unity.XGamingRuntime
 			/// </summary>
 			public static event ILContext.Manipulator XblMultiplayerSearchHandleGetCustomSessionPropertiesJson
 			{
-				add { HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetCustomSessionPropertiesJson>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetCustomSessionPropertiesJson", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle), typeof(string).MakeByRefType() }, null), value); }
-				remove { HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetCustomSessionPropertiesJson>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetCustomSessionPropertiesJson", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle), typeof(string).MakeByRefType() }, null), value); }
+				add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetCustomSessionPropertiesJson", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle), typeof(string).MakeByRefType() }, null), value); }
+				remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetCustomSessionPropertiesJson", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle), typeof(string).MakeByRefType() }, null), value); }
 			}
 
 			/// <summary>
@@ -74,8 +74,8 @@ namespace IL.Unity.XGamingRuntime
 			/// </summary>
 			public static event ILContext.Manipulator XblMultiplayerWriteSessionAsync
 			{
-				add { HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerWriteSessionAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerWriteSessionAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionWriteMode), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerWriteSessionHandleResult) }, null), value); }
-				remove { HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerWriteSessionAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerWriteSessionAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionWriteMode), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerWriteSessionHandleResult) }, null), value); }
+				add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerWriteSessionAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionWriteMode), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerWriteSessionHandleResult) }, null), value); }
+				remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerWriteSessionAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionWriteMode), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerWriteSessionHandleResult) }, null), value); }
 			}
 
 			/// <summary>
@@ -84,8 +84,8 @@ namespace IL.Unity.XGamingRuntime
 			/// </summary>
 			public static event ILContext.Manipulator XblMultiplayerWriteSessionByHandleAsync
 			{
-				add { HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerWriteSessionByHandleAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerWriteSessionByHandleAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionWriteMode), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerWriteSessionHandleResult) }, null), value); }
-				remove { HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerWriteSessionByHandleAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerWriteSessionByHandleAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionWriteMode), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerWriteSessionHandleResult) }, null), value); }
+				add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerWriteSessionByHandleAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionWriteMode), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerWriteSessionHandleResult) }, null), value); }
+				remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerWriteSessionByHandleAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionWriteMode), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerWriteSessionHandleResult) }, null), value); }
 			}
 
 			/// <summary>
@@ -93,8 +93,8 @@ namespace IL.Unity.XGamingRuntime
 			/// </summary>
 			public static event ILContext.Manipulator XblMultiplayerGetSessionAsync
 			{
-				add { HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerGetSessionAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetSessionAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSessionHandleResult) }, null), value); }
-				remove { HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerGetSessionAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetSessionAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSessionHandleResult) }, null), value); }
+				add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetSessionAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSessionHandleResult) }, null), value); }
+				remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetSessionAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSessionHandleResult) }, null), value); }
 			}
 
 			/// <summary>
@@ -103,8 +103,8 @@ namespace IL.Unity.XGamingRuntime
 			/// </summary>
 			public static event ILContext.Manipulator XblMultiplayerGetSessionByHandleAsync
 			{
-				add { HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerGetSessionByHandleAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetSessionByHandleAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSessionHandleResult) }, null), value); }
-				remove { HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerGetSessionByHandleAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetSessionByHandleAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSessionHandleResult) }, null), value); }
+				add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetSessionByHandleAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSessionHandleResult) }, null), value); }
+				remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetSessionByHandleAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSessionHandleResult) }, null), value); }
 			}
 
 			/// <summary>
@@ -112,8 +112,8 @@ namespace IL.Unity.XGamingRuntime
 			/// </summary>
 			public static event ILContext.Manipulator XblMultiplayerQuerySessionsAsync
 			{
-				add { HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerQuerySessionsAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerQuerySessionsAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionQuery), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionQueryHandleResult) }, null), value); }
-				remove { HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerQuerySessionsAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerQuerySessionsAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionQuery), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionQueryHandleResult) }, null), value); }
+				add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerQuerySessionsAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionQuery), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionQueryHandleResult) }, null), value); }
+				remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerQuerySessionsAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionQuery), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionQueryHandleResult) }, null), value); }
 			}
 
 			/// <summary>
@@ -121,8 +121,8 @@ namespace IL.Unity.XGamingRuntime
 			/// </summary>
 			public static event ILContext.Manipulator XblMultiplayerSetActivityAsync
 			{
-				add { HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSetActivityAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSetActivityAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSetActivityHandleResult) }, null), value); }
-				remove { HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSetActivityAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSetActivityAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSetActivityHandleResult) }, null), value); }
+				add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSetActivityAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSetActivityHandleResult) }, null), value); }
+				remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSetActivityAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSetActivityHandleResult) }, null), value); }
 			}
 
 			/// <summary>
@@ -130,8 +130,8 @@ namespace IL.Unity.XGamingRuntime
 			/// </summary>
 			public static event ILContext.Manipulator XblMultiplayerClearActivityAsync
 			{
-				add { HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerClearActivityAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerClearActivityAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerClearActivityHandleResult) }, null), value); }
-				remove { HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerClearActivityAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerClearActivityAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerClearActivityHandleResult) }, null), value); }
+				add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerClearActivityAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerClearActivityHandleResult) }, null), value); }
+				remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerClearActivityAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerClearActivityHandleResult) }, null), value); }
 			}
 
 			/// <summary>
@@ -141,8 +141,8 @@ namespace IL.Unity.XGamingRuntime
 			public static event ILContext.Manipulator XblMultiplayerSetTransferHandleAsync
 			{
 				// Both references are listed so GetMethod resolves the two-reference overload.
-				add { HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSetTransferHandleAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSetTransferHandleAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSetTransferHandleResult) }, null), value); }
-				remove { HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSetTransferHandleAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSetTransferHandleAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSetTransferHandleResult) }, null), value); }
+				add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSetTransferHandleAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSetTransferHandleResult) }, null), value); }
+				remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSetTransferHandleAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSetTransferHandleResult) }, null), value); }
 			}
 
 			/// <summary>
@@ -151,8 +151,8 @@ namespace IL.Unity.XGamingRuntime
 			/// </summary>
 			public static event ILContext.Manipulator XblMultiplayerCreateSearchHandleAsync
 			{
-				add { HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerCreateSearchHandleAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerCreateSearchHandleAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionTag[]), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionNumberAttribute[]), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionStringAttribute[]), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerCreateSearchHandleResult) }, null), value); }
-				remove { HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerCreateSearchHandleAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerCreateSearchHandleAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionTag[]), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionNumberAttribute[]), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionStringAttribute[]), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerCreateSearchHandleResult) }, null), value); }
+				add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerCreateSearchHandleAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionTag[]), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionNumberAttribute[]), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionStringAttribute[]), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerCreateSearchHandleResult) }, null), value); }
+				remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerCreateSearchHandleAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionTag[]), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionNumberAttribute[]), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionStringAttribute[]), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerCreateSearchHandleResult) }, null), value); }
 			}
 
 			/// <summary>
@@ -160,8 +160,8 @@ namespace IL.Unity.XGamingRuntime
 			/// </summary>
 			public static event ILContext.Manipulator XblMultiplayerDeleteSearchHandleAsync
 			{
-				add { HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerDeleteSearchHandleAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerDeleteSearchHandleAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult) }, null), value); }
-				remove { HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerDeleteSearchHandleAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerDeleteSearchHandleAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult) }, null), value); }
+				add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerDeleteSearchHandleAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult) }, null), value); }
+				remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerDeleteSearchHandleAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult) }, null), value); }
 			}
 
 			/// <summary>
@@ -170,8 +170,8 @@ namespace IL.Unity.XGamingRuntime
 			/// </summary>
 			public static event ILContext.Manipulator XblMultiplayerGetSearchHandlesAsync
 			{
-				add { HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerGetSearchHandlesAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetSearchHandlesAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(string), typeof(string), typeof(bool), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult) }, null), value); }
-				remove { HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerGetSearchHandlesAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetSearchHandlesAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(string), typeof(string), typeof(bool), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult) }, null), value); }
+				add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetSearchHandlesAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(string), typeof(string), typeof(bool), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult) }, null), value); }
+				remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetSearchHandlesAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(string), typeof(string), typeof(bool), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult) }, null), value); }
 			}
 
 			/// <summary>
@@ -179,8 +179,8 @@ namespace IL.Unity.XGamingRuntime
 			/// </summary>
 			public static event ILContext.Manipulator XblMultiplayerSendInvitesAsync
 			{
-				add { HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSendInvitesAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSendInvitesAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(ulong[]), typeof(uint), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult) }, null), value); }
-				remove { HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSendInvitesAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSendInvitesAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(ulong[]), typeof(uint), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult) }, null), value); }
+				add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSendInvitesAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(ulong[]), typeof(uint), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult) }, null), value); }
+				remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSendInvitesAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference), typeof(ulong[]), typeof(uint), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSendInvitesResult) }, null), value); }
 			}
 
 			/// <summary>
@@ -189,8 +189,8 @@ namespace IL.Unity.XGamingRuntime
 			/// </summary>
 			public static event ILContext.Manipulator XblMultiplayerGetActivitiesForSocialGroupAsync
 			{
-				add { HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerGetActivitiesForSocialGroupAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetActivitiesForSocialGroupAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(ulong), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult) }, null), value); }
-				remove { HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerGetActivitiesForSocialGroupAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetActivitiesForSocialGroupAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(ulong), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult) }, null), value); }
+				add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetActivitiesForSocialGroupAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(ulong), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult) }, null), value); }
+				remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetActivitiesForSocialGroupAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(ulong), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult) }, null), value); }
 			}
 
 			/// <summary>
@@ -199,8 +199,8 @@ namespace IL.Unity.XGamingRuntime
 			/// </summary>
 			public static event ILContext.Manipulator XblMultiplayerGetActivitiesWithPropertiesForSocialGroupAsync
 			{
-				add { HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerGetActivitiesWithPropertiesForSocialGroupAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetActivitiesWithPropertiesForSocialGroupAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(ulong), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult) }, null), value); }
-				remove { HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerGetActivitiesWithPropertiesForSocialGroupAsync>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetActivitiesWithPropertiesForSocialGroupAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(ulong), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult) }, null), value); }
+				add { HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetActivitiesWithPropertiesForSocialGroupAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(ulong), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult) }, null), value); }
+				remove { HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerGetActivitiesWithPropertiesForSocialGroupAsync", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(ulong), typeof(string), typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetActivitiesResult) }, null), value); }
 			}
 
 		}

@@ -32,65 +32,65 @@ namespace IL.Unity.XGamingRuntime
                 // The parameter types select one overload. MakeByRefType matches a ref or out
                 // parameter, so a lookup without it would find the by-value overload, or none at
                 // all.
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerGameSessionHost>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionHost", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerManagerMember).MakeByRefType() }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionHost", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerManagerMember).MakeByRefType() }, null), value);
                 // The remove accessor repeats the add lookup rather than caching it. Both must
                 // keep the same name, flags and parameter types, or the manipulator would be
                 // detached from a different overload than the one it was attached to.
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerGameSessionHost>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerManagerMember).MakeByRefType() }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerManagerMember).MakeByRefType() }, null), value);
             }
 
             public static event ILContext.Manipulator XblMultiplayerManagerLobbySessionSessionReference
             {
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerLobbySessionSessionReference>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSessionReference", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference).MakeByRefType() }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerLobbySessionSessionReference>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSessionReference", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference).MakeByRefType() }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSessionReference", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference).MakeByRefType() }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSessionReference", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference).MakeByRefType() }, null), value);
             }
 
             public static event ILContext.Manipulator XblMultiplayerManagerGameSessionSessionReference
             {
                 // An empty Type array selects only the overload that takes no parameters. Any
                 // overload with parameters is never matched here.
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerGameSessionSessionReference>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionSessionReference", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerGameSessionSessionReference>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionSessionReference", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionSessionReference", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionSessionReference", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
 
             public static event ILContext.Manipulator XblMultiplayerManagerGameSessionActive
             {
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerGameSessionActive>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionActive", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerGameSessionActive>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionActive", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
 
             public static event ILContext.Manipulator XblMultiplayerManagerGameSessionSetProperties
             {
                 // The order of string, string, object must match the declared parameters exactly,
                 // because GetMethod compares positions, not names.
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerGameSessionSetProperties>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionSetProperties", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(string), typeof(object) }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerGameSessionSetProperties>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionSetProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(string), typeof(object) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionSetProperties", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(string), typeof(object) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionSetProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(string), typeof(object) }, null), value);
             }
 
             public static event ILContext.Manipulator XblMultiplayerManagerGameSessionSetSynchronizedHost
             {
                 // The flag order differs between add and remove, but the combined set is the same,
                 // so both calls resolve the same method.
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerGameSessionSetSynchronizedHost>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionSetSynchronizedHost", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(object) }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerGameSessionSetSynchronizedHost>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionSetSynchronizedHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(object) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionSetSynchronizedHost", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(object) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionSetSynchronizedHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(object) }, null), value);
             }
 
             public static event ILContext.Manipulator XblMultiplayerManagerGameSessionSetSynchronizedProperties
             {
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerGameSessionSetSynchronizedProperties>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionSetSynchronizedProperties", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(string), typeof(object) }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerGameSessionSetSynchronizedProperties>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionSetSynchronizedProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(string), typeof(object) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionSetSynchronizedProperties", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(string), typeof(object) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionSetSynchronizedProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(string), typeof(object) }, null), value);
             }
 
             public static event ILContext.Manipulator XblMultiplayerManagerGameSessionCorrelationId
             {
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerGameSessionCorrelationId>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionCorrelationId", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerGameSessionCorrelationId>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionCorrelationId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionCorrelationId", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionCorrelationId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
 
             public static event ILContext.Manipulator XblMultiplayerManagerGameSessionConstants
             {
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerGameSessionConstants>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionConstants", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerGameSessionConstants>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionConstants", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionConstants", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionConstants", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
 
             public static event ILContext.Manipulator XblMultiplayerManagerGameSessionMembers
@@ -98,34 +98,34 @@ namespace IL.Unity.XGamingRuntime
                 // The array type is passed by reference, so the target is the overload whose
                 // member array is a ref or out parameter. An overload returning the array directly
                 // is a different signature and is not hooked here.
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerGameSessionMembers>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionMembers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerManagerMember[]).MakeByRefType() }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerGameSessionMembers>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionMembers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerManagerMember[]).MakeByRefType() }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionMembers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerManagerMember[]).MakeByRefType() }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionMembers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerManagerMember[]).MakeByRefType() }, null), value);
             }
 
             public static event ILContext.Manipulator XblMultiplayerManagerGameSessionPropertiesJson
             {
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerGameSessionPropertiesJson>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionPropertiesJson", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerGameSessionPropertiesJson>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionPropertiesJson", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionPropertiesJson", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerGameSessionPropertiesJson", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
             public static event ILContext.Manipulator XblMultiplayerManagerLobbySessionHost
             {
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerLobbySessionHost>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionHost", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerManagerMember).MakeByRefType() }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerLobbySessionHost>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerManagerMember).MakeByRefType() }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionHost", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerManagerMember).MakeByRefType() }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionHost", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerManagerMember).MakeByRefType() }, null), value);
             }
 
             public static event ILContext.Manipulator XblMultiplayerManagerLobbySessionInviteUsers
             {
                 // The remove accessor for this event uses the same flag order as the add accessor,
                 // unlike most of the others. The resolved method is identical either way.
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerLobbySessionInviteUsers>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionInviteUsers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(ulong[]), typeof(string), typeof(string) }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerLobbySessionInviteUsers>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionInviteUsers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(ulong[]), typeof(string), typeof(string) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionInviteUsers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(ulong[]), typeof(string), typeof(string) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionInviteUsers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(ulong[]), typeof(string), typeof(string) }, null), value);
 
             }
 
             public static event ILContext.Manipulator XblMultiplayerManagerLobbySessionInviteFriends
             {
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerLobbySessionInviteFriends>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionInviteFriends", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(string) }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerLobbySessionInviteFriends>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionInviteFriends", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(string) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionInviteFriends", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(string) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionInviteFriends", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(string) }, null), value);
 
             }
 
@@ -133,35 +133,35 @@ namespace IL.Unity.XGamingRuntime
             {
                 // Overloads taking a user handle are told apart only by their parameter list.
                 // Adding a parameter to the target changes which method this lookup finds.
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerLobbySessionAddLocalUser>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionAddLocalUser", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerLobbySessionAddLocalUser>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionAddLocalUser", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionAddLocalUser", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionAddLocalUser", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
 
             }
 
             public static event ILContext.Manipulator XblMultiplayerManagerLobbySessionMembers
             {
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerLobbySessionMembers>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionMembers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerManagerMember[]).MakeByRefType() }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerLobbySessionMembers>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionMembers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerManagerMember[]).MakeByRefType() }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionMembers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerManagerMember[]).MakeByRefType() }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionMembers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerManagerMember[]).MakeByRefType() }, null), value);
             }
 
             public static event ILContext.Manipulator XblMultiplayerManagerLobbySessionPropertiesJson
             {
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerLobbySessionPropertiesJson>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionPropertiesJson", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerLobbySessionPropertiesJson>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionPropertiesJson", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionPropertiesJson", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionPropertiesJson", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
 
             public static event ILContext.Manipulator XblMultiplayerManagerLobbySessionConstants
             {
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerLobbySessionConstants>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionConstants", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerLobbySessionConstants>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionConstants", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionConstants", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionConstants", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
 
             public static event ILContext.Manipulator XblMultiplayerManagerLobbySessionLocalMembers
             {
                 // The local-members lookup shares its parameter shape with the session-members
                 // lookups. Only the method name keeps these hooks apart.
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerLobbySessionLocalMembers>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionLocalMembers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerManagerMember[]).MakeByRefType() }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerLobbySessionLocalMembers>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionLocalMembers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerManagerMember[]).MakeByRefType() }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionLocalMembers", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerManagerMember[]).MakeByRefType() }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionLocalMembers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblMultiplayerManagerMember[]).MakeByRefType() }, null), value);
             }
 
             public static event ILContext.Manipulator XblMultiplayerManagerLobbySessionRemoveLocalUser
@@ -169,16 +169,16 @@ namespace IL.Unity.XGamingRuntime
                 // The add and remove accessors for removing a local user must name the same handle
                 // type as the add-local-user hook's own lookup. Otherwise each hook resolves a
                 // different method.
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerLobbySessionRemoveLocalUser>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionRemoveLocalUser", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerLobbySessionRemoveLocalUser>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionRemoveLocalUser", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionRemoveLocalUser", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionRemoveLocalUser", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
 
             }
 
             public static event ILContext.Manipulator XblMultiplayerManagerLobbySessionLastTournamentTeamResult
             {
                 // This target takes no arguments, so the empty Type array is what selects it.
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerLobbySessionLastTournamentTeamResult>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionLastTournamentTeamResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerLobbySessionLastTournamentTeamResult>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionLastTournamentTeamResult", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionLastTournamentTeamResult", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionLastTournamentTeamResult", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
 
             public static event ILContext.Manipulator XblMultiplayerManagerLobbySessionIsHost
@@ -186,16 +186,16 @@ namespace IL.Unity.XGamingRuntime
                 // The ulong parameter type must match exactly. GetMethod with explicit types does
                 // not apply widening conversions, so a signature using another integer type would
                 // not match.
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerLobbySessionIsHost>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionIsHost", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(ulong) }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerLobbySessionIsHost>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionIsHost", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(ulong) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionIsHost", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(ulong) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionIsHost", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(ulong) }, null), value);
 
             }
             public static event ILContext.Manipulator XblMultiplayerManagerLobbySessionCorrelationId
             {
                 // The correlation id is received through a by-reference XblGuid. If the target
                 // instead returned the id directly, this lookup would stop matching it.
-                add => HookEndpointManager.Modify<hook_XblMultiplayerManagerLobbySessionCorrelationId>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionCorrelationId", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblGuid).MakeByRefType() }, null), value);
-                remove => HookEndpointManager.Unmodify<hook_XblMultiplayerManagerLobbySessionCorrelationId>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionCorrelationId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblGuid).MakeByRefType() }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionCorrelationId", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Unity.XGamingRuntime.XblGuid).MakeByRefType() }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionCorrelationId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblGuid).MakeByRefType() }, null), value);
             }
         }
     }

@@ -31,7 +31,7 @@ namespace IL.Unity.XGamingRuntime
 					// parameter type array, so only the overload with this signature is picked. If
 					// no static method matches, GetMethod returns null, and that null is what
 					// Modify receives.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerLobbySessionSetSynchronizedHost>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSetSynchronizedHost", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(object) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSetSynchronizedHost", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(object) }, null), (global::System.Delegate)value);
 				}
 				// Unsubscribing with -= runs this accessor and undoes the add above. Pass the same
 				// manipulator instance that was added; a new delegate built from the same lambda
@@ -41,7 +41,7 @@ namespace IL.Unity.XGamingRuntime
 					// This lookup must stay identical to the one in the add accessor, because it
 					// names the method to be unmodified. If only one side changes, add and remove
 					// point at different targets and the manipulator stays in place.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerLobbySessionSetSynchronizedHost>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSetSynchronizedHost", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(object) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSetSynchronizedHost", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(object) }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -56,11 +56,11 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// The generic argument is the hook delegate type for this same method. If it
 					// is renamed or retargeted, keep it paired with the method name string.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerLobbySessionSetProperties>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSetProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(string), typeof(object) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSetProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(string), typeof(object) }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerLobbySessionSetProperties>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSetProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(string), typeof(object) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSetProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(string), typeof(object) }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -74,11 +74,11 @@ namespace IL.Unity.XGamingRuntime
 					// XUserHandle comes first in this signature, unlike the lobby calls that start
 					// with a string. A type array copied from a neighbouring event would miss this
 					// method.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerLobbySessionSetLocalMemberProperties>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSetLocalMemberProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(string), typeof(object) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSetLocalMemberProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(string), typeof(object) }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerLobbySessionSetLocalMemberProperties>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSetLocalMemberProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(string), typeof(object) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSetLocalMemberProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(string), typeof(object) }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -93,11 +93,11 @@ namespace IL.Unity.XGamingRuntime
 					// XblMultiplayerManagerLobbySessionSetProperties. Only the name string tells
 					// them apart, and the match on that name is case-sensitive, because no
 					// IgnoreCase flag is given.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerLobbySessionSetSynchronizedProperties>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSetSynchronizedProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(string), typeof(object) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSetSynchronizedProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(string), typeof(object) }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerLobbySessionSetSynchronizedProperties>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSetSynchronizedProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(string), typeof(object) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSetSynchronizedProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(string), typeof(object) }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -111,11 +111,11 @@ namespace IL.Unity.XGamingRuntime
 					// XUserHandle, string, object is also the shape of
 					// XblMultiplayerManagerLobbySessionDeleteLocalMemberProperties, so the name
 					// alone separates the two targets.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerLobbySessionSetLocalMemberConnectionAddress>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSetLocalMemberConnectionAddress", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(object) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSetLocalMemberConnectionAddress", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(object) }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerLobbySessionSetLocalMemberConnectionAddress>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSetLocalMemberConnectionAddress", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(object) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionSetLocalMemberConnectionAddress", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(object) }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -130,11 +130,11 @@ namespace IL.Unity.XGamingRuntime
 					// XblMultiplayerManagerLobbySessionSetLocalMemberConnectionAddress. A typo in
 					// the name here cannot fall through to that method; the lookup just returns
 					// null.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerLobbySessionDeleteLocalMemberProperties>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionDeleteLocalMemberProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(object) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionDeleteLocalMemberProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(object) }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerManagerLobbySessionDeleteLocalMemberProperties>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionDeleteLocalMemberProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(object) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerManagerLobbySessionDeleteLocalMemberProperties", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(object) }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -148,13 +148,13 @@ namespace IL.Unity.XGamingRuntime
 					// The second parameter is matched as a by-ref ulong through MakeByRefType,
 					// because the target declares it as UInt64@. A plain typeof(ulong) matches no
 					// method, and GetMethod returns null.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPresenceRecordGetXuid>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceRecordGetXuid", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle), typeof(ulong).MakeByRefType() }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceRecordGetXuid", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle), typeof(ulong).MakeByRefType() }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
 					// Unmodify must be given the same by-ref signature as the add accessor, or it
 					// resolves a different method or none, and the manipulator stays applied.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPresenceRecordGetXuid>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceRecordGetXuid", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle), typeof(ulong).MakeByRefType() }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceRecordGetXuid", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle), typeof(ulong).MakeByRefType() }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -167,13 +167,13 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// XblPresenceUserState is passed by reference, so MakeByRefType is needed for
 					// the lookup to match the declared signature.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPresenceRecordGetUserState>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceRecordGetUserState", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle), typeof(global::Unity.XGamingRuntime.XblPresenceUserState).MakeByRefType() }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceRecordGetUserState", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle), typeof(global::Unity.XGamingRuntime.XblPresenceUserState).MakeByRefType() }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
 					// Keep the by-ref step here in step with the add accessor. Without it this
 					// lookup finds nothing while the add still succeeded.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPresenceRecordGetUserState>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceRecordGetUserState", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle), typeof(global::Unity.XGamingRuntime.XblPresenceUserState).MakeByRefType() }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceRecordGetUserState", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle), typeof(global::Unity.XGamingRuntime.XblPresenceUserState).MakeByRefType() }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -187,13 +187,13 @@ namespace IL.Unity.XGamingRuntime
 					// The array type itself is made by-ref: the target takes a
 					// XblPresenceDeviceRecord[] by reference, so both the array step and the
 					// by-ref step are part of the match.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPresenceRecordGetDeviceRecords>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceRecordGetDeviceRecords", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle), typeof(global::Unity.XGamingRuntime.XblPresenceDeviceRecord[]).MakeByRefType() }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceRecordGetDeviceRecords", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle), typeof(global::Unity.XGamingRuntime.XblPresenceDeviceRecord[]).MakeByRefType() }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
 					// Both the array and the by-ref step must be repeated here, as in the add
 					// accessor.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPresenceRecordGetDeviceRecords>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceRecordGetDeviceRecords", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle), typeof(global::Unity.XGamingRuntime.XblPresenceDeviceRecord[]).MakeByRefType() }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceRecordGetDeviceRecords", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle), typeof(global::Unity.XGamingRuntime.XblPresenceDeviceRecord[]).MakeByRefType() }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -207,13 +207,13 @@ namespace IL.Unity.XGamingRuntime
 					// Both parameters are XblPresenceRecordHandle, and only the second is by-ref.
 					// Marking the first one instead, or both, gives a signature that does not
 					// match the declaration.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPresenceRecordDuplicateHandle>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceRecordDuplicateHandle", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle), typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle).MakeByRefType() }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceRecordDuplicateHandle", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle), typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle).MakeByRefType() }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
 					// The by-ref handle must sit in second place here too, matching the add
 					// accessor exactly.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPresenceRecordDuplicateHandle>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceRecordDuplicateHandle", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle), typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle).MakeByRefType() }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceRecordDuplicateHandle", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle), typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle).MakeByRefType() }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -226,11 +226,11 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// A one-element type array matches only an overload taking exactly one
 					// XblPresenceRecordHandle and nothing else.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPresenceRecordCloseHandle>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceRecordCloseHandle", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceRecordCloseHandle", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle) }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPresenceRecordCloseHandle>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceRecordCloseHandle", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceRecordCloseHandle", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblPresenceRecordHandle) }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -244,11 +244,11 @@ namespace IL.Unity.XGamingRuntime
 					// The completion delegate type is part of the match. Each async call in this
 					// class has its own completion type, except the two permission checks, so
 					// completion types cannot be swapped between entries.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPresenceSetPresenceAsync>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceSetPresenceAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(bool), typeof(global::Unity.XGamingRuntime.XblPresenceRichPresenceIds), typeof(global::Unity.XGamingRuntime.XblPresenceSetPresenceCompleted) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceSetPresenceAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(bool), typeof(global::Unity.XGamingRuntime.XblPresenceRichPresenceIds), typeof(global::Unity.XGamingRuntime.XblPresenceSetPresenceCompleted) }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPresenceSetPresenceAsync>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceSetPresenceAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(bool), typeof(global::Unity.XGamingRuntime.XblPresenceRichPresenceIds), typeof(global::Unity.XGamingRuntime.XblPresenceSetPresenceCompleted) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceSetPresenceAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(bool), typeof(global::Unity.XGamingRuntime.XblPresenceRichPresenceIds), typeof(global::Unity.XGamingRuntime.XblPresenceSetPresenceCompleted) }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -261,11 +261,11 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// Here ulong is passed by value, unlike the by-ref ulong in
 					// XblPresenceRecordGetXuid. Adding MakeByRefType would make this lookup fail.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPresenceGetPresenceAsync>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceGetPresenceAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong), typeof(global::Unity.XGamingRuntime.XblPresenceGetPresenceCompleted) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceGetPresenceAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong), typeof(global::Unity.XGamingRuntime.XblPresenceGetPresenceCompleted) }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPresenceGetPresenceAsync>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceGetPresenceAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong), typeof(global::Unity.XGamingRuntime.XblPresenceGetPresenceCompleted) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceGetPresenceAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong), typeof(global::Unity.XGamingRuntime.XblPresenceGetPresenceCompleted) }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -278,11 +278,11 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// typeof(ulong[]) matches an array parameter passed by value. The array is not
 					// by-ref in this signature.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPresenceGetPresenceForMultipleUsersAsync>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceGetPresenceForMultipleUsersAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.XblPresenceQueryFilters), typeof(global::Unity.XGamingRuntime.XblPresenceGetPresenceForMultipleUsersCompleted) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceGetPresenceForMultipleUsersAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.XblPresenceQueryFilters), typeof(global::Unity.XGamingRuntime.XblPresenceGetPresenceForMultipleUsersCompleted) }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPresenceGetPresenceForMultipleUsersAsync>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceGetPresenceForMultipleUsersAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.XblPresenceQueryFilters), typeof(global::Unity.XGamingRuntime.XblPresenceGetPresenceForMultipleUsersCompleted) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceGetPresenceForMultipleUsersAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.XblPresenceQueryFilters), typeof(global::Unity.XGamingRuntime.XblPresenceGetPresenceForMultipleUsersCompleted) }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -295,13 +295,13 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// typeof(ulong?) is Nullable<UInt64>, which is how the third parameter is
 					// declared; typeof(ulong) would not match it.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPresenceGetPresenceForSocialGroupAsync>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceGetPresenceForSocialGroupAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(ulong?), typeof(global::Unity.XGamingRuntime.XblPresenceQueryFilters), typeof(global::Unity.XGamingRuntime.XblPresenceGetPresenceForSocialGroupCompleted) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceGetPresenceForSocialGroupAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(ulong?), typeof(global::Unity.XGamingRuntime.XblPresenceQueryFilters), typeof(global::Unity.XGamingRuntime.XblPresenceGetPresenceForSocialGroupCompleted) }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
 					// The nullable type must be repeated here as well, or removal resolves no
 					// method.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPresenceGetPresenceForSocialGroupAsync>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceGetPresenceForSocialGroupAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(ulong?), typeof(global::Unity.XGamingRuntime.XblPresenceQueryFilters), typeof(global::Unity.XGamingRuntime.XblPresenceGetPresenceForSocialGroupCompleted) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPresenceGetPresenceForSocialGroupAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(string), typeof(ulong?), typeof(global::Unity.XGamingRuntime.XblPresenceQueryFilters), typeof(global::Unity.XGamingRuntime.XblPresenceGetPresenceForSocialGroupCompleted) }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -314,11 +314,11 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// Apart from the method name, the avoid-list and mute-list calls differ only
 					// in their completion delegate types.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPrivacyGetAvoidListAsync>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPrivacyGetAvoidListAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblPrivacyGetAvoidListCompleted) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPrivacyGetAvoidListAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblPrivacyGetAvoidListCompleted) }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPrivacyGetAvoidListAsync>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPrivacyGetAvoidListAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblPrivacyGetAvoidListCompleted) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPrivacyGetAvoidListAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblPrivacyGetAvoidListCompleted) }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -331,11 +331,11 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// XblPrivacyGetMuteListCompleted must match the declared completion type.
 					// Reusing the avoid-list completion type here finds nothing.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPrivacyGetMuteListAsync>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPrivacyGetMuteListAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblPrivacyGetMuteListCompleted) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPrivacyGetMuteListAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblPrivacyGetMuteListCompleted) }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPrivacyGetMuteListAsync>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPrivacyGetMuteListAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblPrivacyGetMuteListCompleted) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPrivacyGetMuteListAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblPrivacyGetMuteListCompleted) }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -349,11 +349,11 @@ namespace IL.Unity.XGamingRuntime
 					// This lookup takes a ulong third parameter and uses the
 					// XblPrivacyCheckPermissionCompleted completion type, which is shared with the
 					// anonymous-user variant.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPrivacyCheckPermissionAsync>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPrivacyCheckPermissionAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblPermission), typeof(ulong), typeof(global::Unity.XGamingRuntime.XblPrivacyCheckPermissionCompleted) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPrivacyCheckPermissionAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblPermission), typeof(ulong), typeof(global::Unity.XGamingRuntime.XblPrivacyCheckPermissionCompleted) }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPrivacyCheckPermissionAsync>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPrivacyCheckPermissionAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblPermission), typeof(ulong), typeof(global::Unity.XGamingRuntime.XblPrivacyCheckPermissionCompleted) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPrivacyCheckPermissionAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblPermission), typeof(ulong), typeof(global::Unity.XGamingRuntime.XblPrivacyCheckPermissionCompleted) }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -367,11 +367,11 @@ namespace IL.Unity.XGamingRuntime
 					// The completion type is the same as in XblPrivacyCheckPermissionAsync. The
 					// third parameter, XblAnonymousUserType instead of ulong, and the name
 					// separate the two lookups.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPrivacyCheckPermissionForAnonymousUserAsync>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPrivacyCheckPermissionForAnonymousUserAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblPermission), typeof(global::Unity.XGamingRuntime.XblAnonymousUserType), typeof(global::Unity.XGamingRuntime.XblPrivacyCheckPermissionCompleted) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPrivacyCheckPermissionForAnonymousUserAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblPermission), typeof(global::Unity.XGamingRuntime.XblAnonymousUserType), typeof(global::Unity.XGamingRuntime.XblPrivacyCheckPermissionCompleted) }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPrivacyCheckPermissionForAnonymousUserAsync>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPrivacyCheckPermissionForAnonymousUserAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblPermission), typeof(global::Unity.XGamingRuntime.XblAnonymousUserType), typeof(global::Unity.XGamingRuntime.XblPrivacyCheckPermissionCompleted) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPrivacyCheckPermissionForAnonymousUserAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblPermission), typeof(global::Unity.XGamingRuntime.XblAnonymousUserType), typeof(global::Unity.XGamingRuntime.XblPrivacyCheckPermissionCompleted) }, null), (global::System.Delegate)value);
 				}
 			}
 
@@ -385,13 +385,13 @@ namespace IL.Unity.XGamingRuntime
 					// The three array parameters are all passed by value, and their order,
 					// XblPermission[], ulong[], XblAnonymousUserType[], must follow the
 					// declaration; a different order matches nothing.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPrivacyBatchCheckPermissionAsync>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPrivacyBatchCheckPermissionAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblPermission[]), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.XblAnonymousUserType[]), typeof(global::Unity.XGamingRuntime.XblPrivacyBatchCheckPermissionCompleted) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPrivacyBatchCheckPermissionAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblPermission[]), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.XblAnonymousUserType[]), typeof(global::Unity.XGamingRuntime.XblPrivacyBatchCheckPermissionCompleted) }, null), (global::System.Delegate)value);
 				}
 				remove
 				{
 					// The three arrays must appear in the same order as in the add accessor, or
 					// removal targets no method.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.hook_XblPrivacyBatchCheckPermissionAsync>((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPrivacyBatchCheckPermissionAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblPermission[]), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.XblAnonymousUserType[]), typeof(global::Unity.XGamingRuntime.XblPrivacyBatchCheckPermissionCompleted) }, null), (global::System.Delegate)value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblPrivacyBatchCheckPermissionAsync", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XblContextHandle), typeof(global::Unity.XGamingRuntime.XblPermission[]), typeof(ulong[]), typeof(global::Unity.XGamingRuntime.XblAnonymousUserType[]), typeof(global::Unity.XGamingRuntime.XblPrivacyBatchCheckPermissionCompleted) }, null), (global::System.Delegate)value);
 				}
 			}
 		}

@@ -23,7 +23,7 @@ namespace IL.Unity.XGamingRuntime
                         // The generic argument names the matching On-side delegate type, so
                         // HookEndpointManager files this IL change under the same endpoint as
                         // detours on that method; it is a type tag and is never invoked here.
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblAchievementsGetAchievementResult.hook_EndInvoke>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblAchievementsGetAchievementResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null),
                             value);
                     }
@@ -31,7 +31,7 @@ namespace IL.Unity.XGamingRuntime
                     {
                         // Detaching must resolve the same MethodBase and pass the same Manipulator
                         // instance that was attached, or Unmodify has no entry to remove.
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblAchievementsGetAchievementResult.hook_EndInvoke>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblAchievementsGetAchievementResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null),
                             value);
                     }
@@ -55,13 +55,13 @@ namespace IL.Unity.XGamingRuntime
                     {
                         // GetConstructor is used here instead of GetMethod because a constructor
                         // cannot be found by name.
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblAchievementsProgressChangeHandlerResult.hook_ctor>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblAchievementsProgressChangeHandlerResult).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
                             value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblAchievementsProgressChangeHandlerResult.hook_ctor>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblAchievementsProgressChangeHandlerResult).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
                             value);
                     }
@@ -78,13 +78,13 @@ namespace IL.Unity.XGamingRuntime
                     {
                         // Every add and remove in this file repeats the full reflection lookup on
                         // each call, so adding a hook pays the reflection cost every time.
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblAchievementsProgressChangeHandlerResult.hook_Invoke>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblAchievementsProgressChangeHandlerResult).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblAchievementProgressChangeEventArgs), typeof(IntPtr) }, null),
                             value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblAchievementsProgressChangeHandlerResult.hook_Invoke>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblAchievementsProgressChangeHandlerResult).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblAchievementProgressChangeEventArgs), typeof(IntPtr) }, null),
                             value);
                     }
@@ -98,13 +98,13 @@ namespace IL.Unity.XGamingRuntime
                 {
                     add
                     {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblAchievementsProgressChangeHandlerResult.hook_BeginInvoke>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblAchievementsProgressChangeHandlerResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblAchievementProgressChangeEventArgs), typeof(IntPtr), typeof(AsyncCallback), typeof(object) }, null),
                             value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblAchievementsProgressChangeHandlerResult.hook_BeginInvoke>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblAchievementsProgressChangeHandlerResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblAchievementProgressChangeEventArgs), typeof(IntPtr), typeof(AsyncCallback), typeof(object) }, null),
                             value);
                     }
@@ -118,13 +118,13 @@ namespace IL.Unity.XGamingRuntime
                 {
                     add
                     {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblAchievementsProgressChangeHandlerResult.hook_EndInvoke>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblAchievementsProgressChangeHandlerResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null),
                             value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblAchievementsProgressChangeHandlerResult.hook_EndInvoke>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblAchievementsProgressChangeHandlerResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null),
                             value);
                     }
@@ -145,13 +145,13 @@ namespace IL.Unity.XGamingRuntime
                 {
                     add
                     {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingCreateMatchTicketHandleResult.hook_ctor>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingCreateMatchTicketHandleResult).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
                             value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingCreateMatchTicketHandleResult.hook_ctor>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingCreateMatchTicketHandleResult).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
                             value);
                     }
@@ -166,13 +166,13 @@ namespace IL.Unity.XGamingRuntime
                 {
                     add
                     {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingCreateMatchTicketHandleResult.hook_Invoke>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingCreateMatchTicketHandleResult).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblCreateMatchTicketResponse) }, null),
                             value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingCreateMatchTicketHandleResult.hook_Invoke>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingCreateMatchTicketHandleResult).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblCreateMatchTicketResponse) }, null),
                             value);
                     }
@@ -185,13 +185,13 @@ namespace IL.Unity.XGamingRuntime
                 {
                     add
                     {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingCreateMatchTicketHandleResult.hook_BeginInvoke>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingCreateMatchTicketHandleResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblCreateMatchTicketResponse), typeof(AsyncCallback), typeof(object) }, null),
                             value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingCreateMatchTicketHandleResult.hook_BeginInvoke>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingCreateMatchTicketHandleResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblCreateMatchTicketResponse), typeof(AsyncCallback), typeof(object) }, null),
                             value);
                     }
@@ -205,13 +205,13 @@ namespace IL.Unity.XGamingRuntime
                 {
                     add
                     {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingCreateMatchTicketHandleResult.hook_EndInvoke>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingCreateMatchTicketHandleResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null),
                             value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingCreateMatchTicketHandleResult.hook_EndInvoke>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingCreateMatchTicketHandleResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null),
                             value);
                     }
@@ -228,13 +228,13 @@ namespace IL.Unity.XGamingRuntime
                 {
                     add
                     {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingDeleteMatchTicketHandleResult.hook_ctor>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingDeleteMatchTicketHandleResult).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
                             value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingDeleteMatchTicketHandleResult.hook_ctor>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingDeleteMatchTicketHandleResult).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
                             value);
                     }
@@ -248,13 +248,13 @@ namespace IL.Unity.XGamingRuntime
                 {
                     add
                     {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingDeleteMatchTicketHandleResult.hook_Invoke>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingDeleteMatchTicketHandleResult).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null),
                             value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingDeleteMatchTicketHandleResult.hook_Invoke>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingDeleteMatchTicketHandleResult).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null),
                             value);
                     }
@@ -267,13 +267,13 @@ namespace IL.Unity.XGamingRuntime
                 {
                     add
                     {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingDeleteMatchTicketHandleResult.hook_BeginInvoke>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingDeleteMatchTicketHandleResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null),
                             value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingDeleteMatchTicketHandleResult.hook_BeginInvoke>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingDeleteMatchTicketHandleResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null),
                             value);
                     }
@@ -287,13 +287,13 @@ namespace IL.Unity.XGamingRuntime
                 {
                     add
                     {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingDeleteMatchTicketHandleResult.hook_EndInvoke>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingDeleteMatchTicketHandleResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null),
                             value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingDeleteMatchTicketHandleResult.hook_EndInvoke>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingDeleteMatchTicketHandleResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null),
                             value);
                     }
@@ -313,13 +313,13 @@ namespace IL.Unity.XGamingRuntime
                 {
                     add
                     {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetMatchTicketDetailsHandleResult.hook_ctor>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetMatchTicketDetailsHandleResult).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
                             value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetMatchTicketDetailsHandleResult.hook_ctor>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetMatchTicketDetailsHandleResult).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
                             value);
                     }
@@ -333,13 +333,13 @@ namespace IL.Unity.XGamingRuntime
                 {
                     add
                     {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetMatchTicketDetailsHandleResult.hook_Invoke>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetMatchTicketDetailsHandleResult).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblMatchTicketDetailsResponse) }, null),
                             value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetMatchTicketDetailsHandleResult.hook_Invoke>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetMatchTicketDetailsHandleResult).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblMatchTicketDetailsResponse) }, null),
                             value);
                     }
@@ -352,13 +352,13 @@ namespace IL.Unity.XGamingRuntime
                 {
                     add
                     {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetMatchTicketDetailsHandleResult.hook_BeginInvoke>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetMatchTicketDetailsHandleResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblMatchTicketDetailsResponse), typeof(AsyncCallback), typeof(object) }, null),
                             value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetMatchTicketDetailsHandleResult.hook_BeginInvoke>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetMatchTicketDetailsHandleResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblMatchTicketDetailsResponse), typeof(AsyncCallback), typeof(object) }, null),
                             value);
                     }
@@ -372,13 +372,13 @@ namespace IL.Unity.XGamingRuntime
                 {
                     add
                     {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetMatchTicketDetailsHandleResult.hook_EndInvoke>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetMatchTicketDetailsHandleResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null),
                             value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetMatchTicketDetailsHandleResult.hook_EndInvoke>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetMatchTicketDetailsHandleResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null),
                             value);
                     }
@@ -398,13 +398,13 @@ namespace IL.Unity.XGamingRuntime
                 {
                     add
                     {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetHopperStatisticsHandleResult.hook_ctor>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetHopperStatisticsHandleResult).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
                             value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetHopperStatisticsHandleResult.hook_ctor>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetHopperStatisticsHandleResult).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
                             value);
                     }
@@ -417,13 +417,13 @@ namespace IL.Unity.XGamingRuntime
                 {
                     add
                     {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetHopperStatisticsHandleResult.hook_Invoke>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetHopperStatisticsHandleResult).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblHopperStatisticsResponse) }, null),
                             value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetHopperStatisticsHandleResult.hook_Invoke>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetHopperStatisticsHandleResult).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblHopperStatisticsResponse) }, null),
                             value);
                     }
@@ -437,13 +437,13 @@ namespace IL.Unity.XGamingRuntime
                 {
                     add
                     {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetHopperStatisticsHandleResult.hook_BeginInvoke>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetHopperStatisticsHandleResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblHopperStatisticsResponse), typeof(AsyncCallback), typeof(object) }, null),
                             value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetHopperStatisticsHandleResult.hook_BeginInvoke>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetHopperStatisticsHandleResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblHopperStatisticsResponse), typeof(AsyncCallback), typeof(object) }, null),
                             value);
                     }
@@ -457,13 +457,13 @@ namespace IL.Unity.XGamingRuntime
                 {
                     add
                     {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetHopperStatisticsHandleResult.hook_EndInvoke>(
+                        HookEndpointManager.Modify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetHopperStatisticsHandleResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null),
                             value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetHopperStatisticsHandleResult.hook_EndInvoke>(
+                        HookEndpointManager.Unmodify(
                             typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMatchmakingGetHopperStatisticsHandleResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null),
                             value);
                     }

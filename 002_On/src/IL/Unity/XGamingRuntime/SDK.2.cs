@@ -23,13 +23,13 @@ public static partial class SDK
             // GetMethod with an explicit Type array returns null when no SDK method has exactly
             // these parameters, so a change in the SDK signature surfaces here on attach rather
             // than at compile time.
-            HookEndpointManager.Modify<OnSdk.hook_XAppBroadcastShowUI>(typeof(Gdk.SDK).GetMethod("XAppBroadcastShowUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XUserHandle) }, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppBroadcastShowUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XUserHandle) }, null), value);
         }
         remove
         {
             // The signature must stay identical to the one in add, otherwise Unmodify targets a
             // different method, or none, and the manipulator applied on add is never undone.
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppBroadcastShowUI>(typeof(Gdk.SDK).GetMethod("XAppBroadcastShowUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XUserHandle) }, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppBroadcastShowUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XUserHandle) }, null), value);
         }
     }
     /// <summary>
@@ -43,11 +43,11 @@ public static partial class SDK
         {
             // MakeByRefType is needed for the ref token parameter; looking it up as a plain value
             // type would match no overload and yield null.
-            HookEndpointManager.Modify<OnSdk.hook_XAppBroadcastRegisterIsAppBroadcastingChanged_XTaskQueueHandle_IntPtr_XAppBroadcastMonitorCallback_refXIsAppBroadcastingChangedRegistrationToken>(typeof(Gdk.SDK).GetMethod("XAppBroadcastRegisterIsAppBroadcastingChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XTaskQueueHandle), typeof(IntPtr), typeof(Gdk.XAppBroadcastMonitorCallback), typeof(Gdk.XIsAppBroadcastingChangedRegistrationToken).MakeByRefType() }, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppBroadcastRegisterIsAppBroadcastingChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XTaskQueueHandle), typeof(IntPtr), typeof(Gdk.XAppBroadcastMonitorCallback), typeof(Gdk.XIsAppBroadcastingChangedRegistrationToken).MakeByRefType() }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppBroadcastRegisterIsAppBroadcastingChanged_XTaskQueueHandle_IntPtr_XAppBroadcastMonitorCallback_refXIsAppBroadcastingChangedRegistrationToken>(typeof(Gdk.SDK).GetMethod("XAppBroadcastRegisterIsAppBroadcastingChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XTaskQueueHandle), typeof(IntPtr), typeof(Gdk.XAppBroadcastMonitorCallback), typeof(Gdk.XIsAppBroadcastingChangedRegistrationToken).MakeByRefType() }, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppBroadcastRegisterIsAppBroadcastingChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XTaskQueueHandle), typeof(IntPtr), typeof(Gdk.XAppBroadcastMonitorCallback), typeof(Gdk.XIsAppBroadcastingChangedRegistrationToken).MakeByRefType() }, null), value);
         }
     }
     /// <summary>
@@ -60,22 +60,22 @@ public static partial class SDK
         {
             // Three parameters here against four in the sibling entry; GetMethod tells the
             // overloads apart by this count and order alone.
-            HookEndpointManager.Modify<OnSdk.hook_XAppBroadcastRegisterIsAppBroadcastingChanged_XTaskQueueHandle_XAppBroadcastMonitorCallback_refXIsAppBroadcastingChangedRegistrationToken>(typeof(Gdk.SDK).GetMethod("XAppBroadcastRegisterIsAppBroadcastingChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XTaskQueueHandle), typeof(Gdk.XAppBroadcastMonitorCallback), typeof(Gdk.XIsAppBroadcastingChangedRegistrationToken).MakeByRefType() }, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppBroadcastRegisterIsAppBroadcastingChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XTaskQueueHandle), typeof(Gdk.XAppBroadcastMonitorCallback), typeof(Gdk.XIsAppBroadcastingChangedRegistrationToken).MakeByRefType() }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppBroadcastRegisterIsAppBroadcastingChanged_XTaskQueueHandle_XAppBroadcastMonitorCallback_refXIsAppBroadcastingChangedRegistrationToken>(typeof(Gdk.SDK).GetMethod("XAppBroadcastRegisterIsAppBroadcastingChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XTaskQueueHandle), typeof(Gdk.XAppBroadcastMonitorCallback), typeof(Gdk.XIsAppBroadcastingChangedRegistrationToken).MakeByRefType() }, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppBroadcastRegisterIsAppBroadcastingChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XTaskQueueHandle), typeof(Gdk.XAppBroadcastMonitorCallback), typeof(Gdk.XIsAppBroadcastingChangedRegistrationToken).MakeByRefType() }, null), value);
         }
     }
     public static event ILContext.Manipulator XAppCaptureCloseLocalStream
     {
         add
         {
-            HookEndpointManager.Modify<OnSdk.hook_XAppCaptureCloseLocalStream>(typeof(Gdk.SDK).GetMethod("XAppCaptureCloseLocalStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XAppCaptureLocalStreamHandle) }, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppCaptureCloseLocalStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XAppCaptureLocalStreamHandle) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppCaptureCloseLocalStream>(typeof(Gdk.SDK).GetMethod("XAppCaptureCloseLocalStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XAppCaptureLocalStreamHandle) }, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppCaptureCloseLocalStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XAppCaptureLocalStreamHandle) }, null), value);
         }
     }
     /// <summary>
@@ -87,11 +87,11 @@ public static partial class SDK
     {
         add
         {
-            HookEndpointManager.Modify<OnSdk.hook_XAppCaptureCloseScreenshotStream_IntPtr>(typeof(Gdk.SDK).GetMethod("XAppCaptureCloseScreenshotStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppCaptureCloseScreenshotStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppCaptureCloseScreenshotStream_IntPtr>(typeof(Gdk.SDK).GetMethod("XAppCaptureCloseScreenshotStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppCaptureCloseScreenshotStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null), value);
         }
     }
     /// <summary>
@@ -102,11 +102,11 @@ public static partial class SDK
     {
         add
         {
-            HookEndpointManager.Modify<OnSdk.hook_XAppCaptureCloseScreenshotStream_XAppCaptureScreenshotStreamHandle>(typeof(Gdk.SDK).GetMethod("XAppCaptureCloseScreenshotStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XAppCaptureScreenshotStreamHandle) }, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppCaptureCloseScreenshotStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XAppCaptureScreenshotStreamHandle) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppCaptureCloseScreenshotStream_XAppCaptureScreenshotStreamHandle>(typeof(Gdk.SDK).GetMethod("XAppCaptureCloseScreenshotStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XAppCaptureScreenshotStreamHandle) }, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppCaptureCloseScreenshotStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XAppCaptureScreenshotStreamHandle) }, null), value);
         }
     }
     /// <summary>
@@ -119,22 +119,22 @@ public static partial class SDK
         {
             // Type.EmptyTypes is used rather than null, since GetMethod does not accept a null
             // types array.
-            HookEndpointManager.Modify<OnSdk.hook_XAppCaptureEnableRecord>(typeof(Gdk.SDK).GetMethod("XAppCaptureEnableRecord", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppCaptureEnableRecord", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppCaptureEnableRecord>(typeof(Gdk.SDK).GetMethod("XAppCaptureEnableRecord", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppCaptureEnableRecord", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
         }
     }
     public static event ILContext.Manipulator XAppCaptureDisableRecord
     {
         add
         {
-            HookEndpointManager.Modify<OnSdk.hook_XAppCaptureDisableRecord>(typeof(Gdk.SDK).GetMethod("XAppCaptureDisableRecord", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppCaptureDisableRecord", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppCaptureDisableRecord>(typeof(Gdk.SDK).GetMethod("XAppCaptureDisableRecord", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppCaptureDisableRecord", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
         }
     }
     /// <summary>
@@ -147,11 +147,11 @@ public static partial class SDK
         {
             // Unlike the register methods, the token here is passed by value, so no MakeByRefType
             // is used.
-            HookEndpointManager.Modify<OnSdk.hook_XAppBroadcastUnregisterIsAppBroadcastingChanged_XIsAppBroadcastingChangedRegistrationToken_bool>(typeof(Gdk.SDK).GetMethod("XAppBroadcastUnregisterIsAppBroadcastingChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XIsAppBroadcastingChangedRegistrationToken), typeof(bool) }, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppBroadcastUnregisterIsAppBroadcastingChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XIsAppBroadcastingChangedRegistrationToken), typeof(bool) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppBroadcastUnregisterIsAppBroadcastingChanged_XIsAppBroadcastingChangedRegistrationToken_bool>(typeof(Gdk.SDK).GetMethod("XAppBroadcastUnregisterIsAppBroadcastingChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XIsAppBroadcastingChangedRegistrationToken), typeof(bool) }, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppBroadcastUnregisterIsAppBroadcastingChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XIsAppBroadcastingChangedRegistrationToken), typeof(bool) }, null), value);
         }
     }
     /// <summary>
@@ -162,66 +162,66 @@ public static partial class SDK
     {
         add
         {
-            HookEndpointManager.Modify<OnSdk.hook_XAppCaptureMetadataAddStringEvent>(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataAddStringEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataAddStringEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppCaptureMetadataAddStringEvent>(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataAddStringEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataAddStringEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
         }
     }
     public static event ILContext.Manipulator XAppCaptureMetadataAddInt32Event
     {
         add
         {
-            HookEndpointManager.Modify<OnSdk.hook_XAppCaptureMetadataAddInt32Event>(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataAddInt32Event", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(int), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataAddInt32Event", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(int), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppCaptureMetadataAddInt32Event>(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataAddInt32Event", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(int), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataAddInt32Event", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(int), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
         }
     }
     public static event ILContext.Manipulator XAppCaptureMetadataAddDoubleEvent
     {
         add
         {
-            HookEndpointManager.Modify<OnSdk.hook_XAppCaptureMetadataAddDoubleEvent>(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataAddDoubleEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(double), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataAddDoubleEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(double), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppCaptureMetadataAddDoubleEvent>(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataAddDoubleEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(double), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataAddDoubleEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(double), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
         }
     }
     public static event ILContext.Manipulator XAppCaptureMetadataStartStringState
     {
         add
         {
-            HookEndpointManager.Modify<OnSdk.hook_XAppCaptureMetadataStartStringState>(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataStartStringState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataStartStringState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppCaptureMetadataStartStringState>(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataStartStringState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataStartStringState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
         }
     }
     public static event ILContext.Manipulator XAppCaptureMetadataStartInt32State
     {
         add
         {
-            HookEndpointManager.Modify<OnSdk.hook_XAppCaptureMetadataStartInt32State>(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataStartInt32State", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(int), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataStartInt32State", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(int), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppCaptureMetadataStartInt32State>(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataStartInt32State", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(int), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataStartInt32State", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(int), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
         }
     }
     public static event ILContext.Manipulator XAppCaptureMetadataStartDoubleState
     {
         add
         {
-            HookEndpointManager.Modify<OnSdk.hook_XAppCaptureMetadataStartDoubleState>(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataStartDoubleState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(double), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataStartDoubleState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(double), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppCaptureMetadataStartDoubleState>(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataStartDoubleState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(double), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataStartDoubleState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(double), typeof(Gdk.XAppCaptureMetadataPriority) }, null), value);
         }
     }
     /// <summary>
@@ -232,22 +232,22 @@ public static partial class SDK
     {
         add
         {
-            HookEndpointManager.Modify<OnSdk.hook_XAppCaptureMetadataStopState>(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataStopState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataStopState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppCaptureMetadataStopState>(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataStopState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataStopState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
         }
     }
     public static event ILContext.Manipulator XAppCaptureMetadataStopAllStates
     {
         add
         {
-            HookEndpointManager.Modify<OnSdk.hook_XAppCaptureMetadataStopAllStates>(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataStopAllStates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataStopAllStates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppCaptureMetadataStopAllStates>(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataStopAllStates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataStopAllStates", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
         }
     }
     /// <summary>
@@ -258,11 +258,11 @@ public static partial class SDK
     {
         add
         {
-            HookEndpointManager.Modify<OnSdk.hook_XAppCaptureMetadataRemainingStorageBytesAvailable>(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataRemainingStorageBytesAvailable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(ulong).MakeByRefType() }, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataRemainingStorageBytesAvailable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(ulong).MakeByRefType() }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppCaptureMetadataRemainingStorageBytesAvailable>(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataRemainingStorageBytesAvailable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(ulong).MakeByRefType() }, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppCaptureMetadataRemainingStorageBytesAvailable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(ulong).MakeByRefType() }, null), value);
         }
     }
     /// <summary>
@@ -276,11 +276,11 @@ public static partial class SDK
         {
             // Both the IntPtr and the ulong outputs are by ref and must keep MakeByRefType, or the
             // lookup finds no method.
-            HookEndpointManager.Modify<OnSdk.hook_XAppCaptureOpenScreenshotStream_XAppScreenshotLocalId_XAppCaptureScreenshotFormatFlag_refIntPtr_refUInt64>(typeof(Gdk.SDK).GetMethod("XAppCaptureOpenScreenshotStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XAppScreenshotLocalId), typeof(Gdk.XAppCaptureScreenshotFormatFlag), typeof(IntPtr).MakeByRefType(), typeof(ulong).MakeByRefType() }, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppCaptureOpenScreenshotStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XAppScreenshotLocalId), typeof(Gdk.XAppCaptureScreenshotFormatFlag), typeof(IntPtr).MakeByRefType(), typeof(ulong).MakeByRefType() }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppCaptureOpenScreenshotStream_XAppScreenshotLocalId_XAppCaptureScreenshotFormatFlag_refIntPtr_refUInt64>(typeof(Gdk.SDK).GetMethod("XAppCaptureOpenScreenshotStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XAppScreenshotLocalId), typeof(Gdk.XAppCaptureScreenshotFormatFlag), typeof(IntPtr).MakeByRefType(), typeof(ulong).MakeByRefType() }, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppCaptureOpenScreenshotStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Gdk.XAppScreenshotLocalId), typeof(Gdk.XAppCaptureScreenshotFormatFlag), typeof(IntPtr).MakeByRefType(), typeof(ulong).MakeByRefType() }, null), value);
         }
     }
     /// <summary>
@@ -291,11 +291,11 @@ public static partial class SDK
     {
         add
         {
-            HookEndpointManager.Modify<OnSdk.hook_XAppCaptureOpenScreenshotStream_string_XAppCaptureScreenshotFormatFlag_refXAppCaptureScreenshotStreamHandle_refUInt64>(typeof(Gdk.SDK).GetMethod("XAppCaptureOpenScreenshotStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(Gdk.XAppCaptureScreenshotFormatFlag), typeof(Gdk.XAppCaptureScreenshotStreamHandle).MakeByRefType(), typeof(ulong).MakeByRefType() }, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppCaptureOpenScreenshotStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(Gdk.XAppCaptureScreenshotFormatFlag), typeof(Gdk.XAppCaptureScreenshotStreamHandle).MakeByRefType(), typeof(ulong).MakeByRefType() }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppCaptureOpenScreenshotStream_string_XAppCaptureScreenshotFormatFlag_refXAppCaptureScreenshotStreamHandle_refUInt64>(typeof(Gdk.SDK).GetMethod("XAppCaptureOpenScreenshotStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(Gdk.XAppCaptureScreenshotFormatFlag), typeof(Gdk.XAppCaptureScreenshotStreamHandle).MakeByRefType(), typeof(ulong).MakeByRefType() }, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppCaptureOpenScreenshotStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(Gdk.XAppCaptureScreenshotFormatFlag), typeof(Gdk.XAppCaptureScreenshotStreamHandle).MakeByRefType(), typeof(ulong).MakeByRefType() }, null), value);
         }
     }
     /// <summary>
@@ -308,11 +308,11 @@ public static partial class SDK
         {
             // The order of the five types must follow the SDK declaration exactly, because
             // GetMethod compares parameters by position.
-            HookEndpointManager.Modify<OnSdk.hook_XAppCaptureReadScreenshotStream_IntPtr_ulong_uint_ByteArray_refInt32>(typeof(Gdk.SDK).GetMethod("XAppCaptureReadScreenshotStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(ulong), typeof(uint), typeof(byte[]), typeof(int).MakeByRefType() }, null), value);
+            HookEndpointManager.Modify(typeof(Gdk.SDK).GetMethod("XAppCaptureReadScreenshotStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(ulong), typeof(uint), typeof(byte[]), typeof(int).MakeByRefType() }, null), value);
         }
         remove
         {
-            HookEndpointManager.Unmodify<OnSdk.hook_XAppCaptureReadScreenshotStream_IntPtr_ulong_uint_ByteArray_refInt32>(typeof(Gdk.SDK).GetMethod("XAppCaptureReadScreenshotStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(ulong), typeof(uint), typeof(byte[]), typeof(int).MakeByRefType() }, null), value);
+            HookEndpointManager.Unmodify(typeof(Gdk.SDK).GetMethod("XAppCaptureReadScreenshotStream", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(ulong), typeof(uint), typeof(byte[]), typeof(int).MakeByRefType() }, null), value);
         }
     }
 }

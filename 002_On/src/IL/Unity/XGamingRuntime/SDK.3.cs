@@ -22,7 +22,7 @@ namespace IL.Unity.XGamingRuntime
                 // GetMethod returns null when no overload matches the given name and parameter
                 // types, whether the name is misspelled or the signature differs. Modify is then
                 // handed that null target.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureReadScreenshotStream_XAppCaptureScreenshotStreamHandle_ulong_uint_ByteArray_refUInt32>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureReadScreenshotStream", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureReadScreenshotStream", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAppCaptureScreenshotStreamHandle),
                     typeof(ulong),
@@ -39,7 +39,7 @@ namespace IL.Unity.XGamingRuntime
                 // Unmodify is given the same delegate instance the caller passed to add. A freshly
                 // built lambda with the same body is a different instance from the one attached
                 // earlier.
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureReadScreenshotStream_XAppCaptureScreenshotStreamHandle_ulong_uint_ByteArray_refUInt32>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureReadScreenshotStream", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureReadScreenshotStream", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAppCaptureScreenshotStreamHandle),
                     typeof(ulong),
@@ -58,7 +58,7 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureRecordDiagnosticClip_long_uint_string_refXAppCaptureRecordClipResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRecordDiagnosticClip", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRecordDiagnosticClip", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(long),
                     typeof(uint),
@@ -68,7 +68,7 @@ namespace IL.Unity.XGamingRuntime
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureRecordDiagnosticClip_long_uint_string_refXAppCaptureRecordClipResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRecordDiagnosticClip", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRecordDiagnosticClip", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(long),
                     typeof(uint),
@@ -86,7 +86,7 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureTakeDiagnosticScreenshot>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureTakeDiagnosticScreenshot", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureTakeDiagnosticScreenshot", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(bool),
                     typeof(global::Unity.XGamingRuntime.XAppCaptureScreenshotFormatFlag),
@@ -96,7 +96,7 @@ namespace IL.Unity.XGamingRuntime
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureTakeDiagnosticScreenshot>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureTakeDiagnosticScreenshot", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureTakeDiagnosticScreenshot", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(bool),
                     typeof(global::Unity.XGamingRuntime.XAppCaptureScreenshotFormatFlag),
@@ -114,7 +114,7 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureTakeScreenshot>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureTakeScreenshot", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureTakeScreenshot", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XUserHandle),
                     typeof(global::Unity.XGamingRuntime.XAppCaptureTakeScreenshotResult).MakeByRefType()
@@ -122,7 +122,7 @@ namespace IL.Unity.XGamingRuntime
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureTakeScreenshot>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureTakeScreenshot", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureTakeScreenshot", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XUserHandle),
                     typeof(global::Unity.XGamingRuntime.XAppCaptureTakeScreenshotResult).MakeByRefType()
@@ -140,7 +140,7 @@ namespace IL.Unity.XGamingRuntime
             {
                 // The IntPtr entry is what separates this target from the three-argument overload
                 // below. Dropping it from the array would point this event at that other overload.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureRegisterMetadataPurged_XTaskQueueHandle_IntPtr_XAppCaptureMetadataPurgedCallback_refXMetadataPurgedToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRegisterMetadataPurged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRegisterMetadataPurged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XTaskQueueHandle),
                     typeof(IntPtr),
@@ -150,7 +150,7 @@ namespace IL.Unity.XGamingRuntime
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureRegisterMetadataPurged_XTaskQueueHandle_IntPtr_XAppCaptureMetadataPurgedCallback_refXMetadataPurgedToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRegisterMetadataPurged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRegisterMetadataPurged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XTaskQueueHandle),
                     typeof(IntPtr),
@@ -168,7 +168,7 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureRegisterMetadataPurged_XTaskQueueHandle_XAppCaptureMetadataPurgedCallback_refXMetadataPurgedToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRegisterMetadataPurged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRegisterMetadataPurged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XTaskQueueHandle),
                     typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback),
@@ -177,7 +177,7 @@ namespace IL.Unity.XGamingRuntime
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureRegisterMetadataPurged_XTaskQueueHandle_XAppCaptureMetadataPurgedCallback_refXMetadataPurgedToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRegisterMetadataPurged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRegisterMetadataPurged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XTaskQueueHandle),
                     typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback),
@@ -194,7 +194,7 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureUnRegisterMetadataPurged_XMetadataPurgedToken_bool>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureUnRegisterMetadataPurged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureUnRegisterMetadataPurged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XMetadataPurgedToken),
                     typeof(bool)
@@ -202,7 +202,7 @@ namespace IL.Unity.XGamingRuntime
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureUnRegisterMetadataPurged_XMetadataPurgedToken_bool>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureUnRegisterMetadataPurged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureUnRegisterMetadataPurged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XMetadataPurgedToken),
                     typeof(bool)
@@ -218,7 +218,7 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureReadLocalStream>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureReadLocalStream", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureReadLocalStream", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAppCaptureLocalStreamHandle),
                     typeof(long),
@@ -231,7 +231,7 @@ namespace IL.Unity.XGamingRuntime
             // both accessors resolve to the same method.
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureReadLocalStream>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureReadLocalStream", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureReadLocalStream", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAppCaptureLocalStreamHandle),
                     typeof(long),
@@ -250,7 +250,7 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureRecordTimespan_SYSTEMTIME_ulong_refXAppCaptureLocalResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRecordTimespan", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRecordTimespan", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.SYSTEMTIME),
                     typeof(ulong),
@@ -259,7 +259,7 @@ namespace IL.Unity.XGamingRuntime
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureRecordTimespan_SYSTEMTIME_ulong_refXAppCaptureLocalResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRecordTimespan", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRecordTimespan", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.SYSTEMTIME),
                     typeof(ulong),
@@ -276,7 +276,7 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureRecordTimespan_ulong_refXAppCaptureLocalResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRecordTimespan", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRecordTimespan", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(ulong),
                     typeof(global::Unity.XGamingRuntime.XAppCaptureLocalResult).MakeByRefType()
@@ -284,7 +284,7 @@ namespace IL.Unity.XGamingRuntime
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureRecordTimespan_ulong_refXAppCaptureLocalResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRecordTimespan", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRecordTimespan", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(ulong),
                     typeof(global::Unity.XGamingRuntime.XAppCaptureLocalResult).MakeByRefType()
@@ -300,14 +300,14 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureGetVideoCaptureSettings>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureGetVideoCaptureSettings", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureGetVideoCaptureSettings", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAppCaptureVideoCaptureSettings).MakeByRefType()
                 }, null), (Delegate)value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureGetVideoCaptureSettings>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureGetVideoCaptureSettings", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureGetVideoCaptureSettings", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAppCaptureVideoCaptureSettings).MakeByRefType()
                 }, null), (Delegate)value);
@@ -322,7 +322,7 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAsyncGetStatus>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncGetStatus", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncGetStatus", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(bool)
@@ -330,7 +330,7 @@ namespace IL.Unity.XGamingRuntime
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAsyncGetStatus>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncGetStatus", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncGetStatus", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(bool)
@@ -345,7 +345,7 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAsyncGetResultSize>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncGetResultSize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncGetResultSize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(ulong).MakeByRefType()
@@ -353,7 +353,7 @@ namespace IL.Unity.XGamingRuntime
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAsyncGetResultSize>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncGetResultSize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncGetResultSize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(ulong).MakeByRefType()
@@ -368,14 +368,14 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAsyncCancel>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncCancel", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncCancel", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock)
                 }, null), (Delegate)value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAsyncCancel>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncCancel", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncCancel", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock)
                 }, null), (Delegate)value);
@@ -390,7 +390,7 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAsyncRun>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncRun", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncRun", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(global::Unity.XGamingRuntime.XAsyncWork)
@@ -398,7 +398,7 @@ namespace IL.Unity.XGamingRuntime
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAsyncRun>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncRun", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncRun", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XAsyncBlock),
                     typeof(global::Unity.XGamingRuntime.XAsyncWork)
@@ -414,13 +414,13 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_CreateDefaultTaskQueue>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("CreateDefaultTaskQueue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("CreateDefaultTaskQueue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                 }, null), (Delegate)value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_CreateDefaultTaskQueue>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("CreateDefaultTaskQueue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("CreateDefaultTaskQueue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                 }, null), (Delegate)value);
             }
@@ -434,13 +434,13 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_CloseDefaultXTaskQueue>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("CloseDefaultXTaskQueue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("CloseDefaultXTaskQueue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                 }, null), (Delegate)value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_CloseDefaultXTaskQueue>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("CloseDefaultXTaskQueue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("CloseDefaultXTaskQueue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                 }, null), (Delegate)value);
             }
@@ -454,14 +454,14 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XTaskQueueDispatch_uint>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueDispatch", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueDispatch", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(uint)
                 }, null), (Delegate)value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XTaskQueueDispatch_uint>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueDispatch", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XTaskQueueDispatch", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(uint)
                 }, null), (Delegate)value);
@@ -476,7 +476,7 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserRegisterForChangeEvent_XUserChangeEventCallback_refXUserChangeRegistrationToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForChangeEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForChangeEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XUserChangeEventCallback),
                     typeof(global::Unity.XGamingRuntime.XUserChangeRegistrationToken).MakeByRefType()
@@ -484,7 +484,7 @@ namespace IL.Unity.XGamingRuntime
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserRegisterForChangeEvent_XUserChangeEventCallback_refXUserChangeRegistrationToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForChangeEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserRegisterForChangeEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XUserChangeEventCallback),
                     typeof(global::Unity.XGamingRuntime.XUserChangeRegistrationToken).MakeByRefType()
@@ -499,14 +499,14 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveCloseUpdateHandle>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCloseUpdateHandle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCloseUpdateHandle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle)
                 }, null), (Delegate)value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveCloseUpdateHandle>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCloseUpdateHandle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCloseUpdateHandle", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle)
                 }, null), (Delegate)value);
@@ -521,7 +521,7 @@ namespace IL.Unity.XGamingRuntime
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveDeleteContainerAsync_XGameSaveProviderHandle_string_XGameSaveDeleteContainerCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveDeleteContainerAsync", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveDeleteContainerAsync", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XGameSaveProviderHandle),
                     typeof(string),
@@ -530,7 +530,7 @@ namespace IL.Unity.XGamingRuntime
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveDeleteContainerAsync_XGameSaveProviderHandle_string_XGameSaveDeleteContainerCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveDeleteContainerAsync", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveDeleteContainerAsync", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::Unity.XGamingRuntime.XGameSaveProviderHandle),
                     typeof(string),

@@ -17,7 +17,7 @@ namespace IL.Unity.XGamingRuntime {
                 // The generic argument is the matching On hook delegate type and names the same
                 // signature. The method passed must be the overload that delegate describes, or
                 // the hook endpoint ties the manipulator to the wrong method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XNetworkingQuerySecurityInformationForUrlUtf16Async_string_XNetworkingQuerySecurityInformationForUrlResultCallback>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQuerySecurityInformationForUrlUtf16Async", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQuerySecurityInformationForUrlUtf16Async", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(string),
                             typeof(global::Unity.XGamingRuntime.XNetworkingQuerySecurityInformationForUrlResultCallback)}, null), value);
             }
@@ -25,7 +25,7 @@ namespace IL.Unity.XGamingRuntime {
                 // To detach, pass the same delegate instance that was added. A new lambda with the
                 // same body is a different delegate, and Unmodify does not remove the one already
                 // applied.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XNetworkingQuerySecurityInformationForUrlUtf16Async_string_XNetworkingQuerySecurityInformationForUrlResultCallback>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQuerySecurityInformationForUrlUtf16Async", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingQuerySecurityInformationForUrlUtf16Async", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(string),
                             typeof(global::Unity.XGamingRuntime.XNetworkingQuerySecurityInformationForUrlResultCallback)}, null), value);
             }
@@ -40,7 +40,7 @@ namespace IL.Unity.XGamingRuntime {
                 // The token is a ref or out parameter, so its type has to be given through
                 // MakeByRefType. A plain typeof of the token would match no parameter, GetMethod
                 // would return null, and Modify would get no target method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XNetworkingRegisterConnectivityHintChanged_XNetworkingConnectivityHintChangedCallback_refXNetworkingRegisterConnectivityHintChangedCallbackToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingRegisterConnectivityHintChanged", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingRegisterConnectivityHintChanged", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::Unity.XGamingRuntime.XNetworkingConnectivityHintChangedCallback),
                             typeof(global::Unity.XGamingRuntime.XNetworkingRegisterConnectivityHintChangedCallbackToken).MakeByRefType()}, null), value);
             }
@@ -48,7 +48,7 @@ namespace IL.Unity.XGamingRuntime {
                 // Remove has to resolve the same method as add, including the by-ref token type.
                 // If the two type lists differ, Unmodify looks for the manipulator under another
                 // method and leaves it applied.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XNetworkingRegisterConnectivityHintChanged_XNetworkingConnectivityHintChangedCallback_refXNetworkingRegisterConnectivityHintChangedCallbackToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingRegisterConnectivityHintChanged", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingRegisterConnectivityHintChanged", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::Unity.XGamingRuntime.XNetworkingConnectivityHintChangedCallback),
                             typeof(global::Unity.XGamingRuntime.XNetworkingRegisterConnectivityHintChangedCallbackToken).MakeByRefType()}, null), value);
             }
@@ -60,12 +60,12 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XNetworkingRegisterPreferredLocalUdpMultiplayerPortChanged_XNetworkingPreferredLocalUdpMultiplayerPortChangedCallback_refXNetworkingPreferredLocalUdpMultiplayerPortChangedCallbackToken {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XNetworkingRegisterPreferredLocalUdpMultiplayerPortChanged_XNetworkingPreferredLocalUdpMultiplayerPortChangedCallback_refXNetworkingPreferredLocalUdpMultiplayerPortChangedCallbackToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingRegisterPreferredLocalUdpMultiplayerPortChanged", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingRegisterPreferredLocalUdpMultiplayerPortChanged", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::Unity.XGamingRuntime.XNetworkingPreferredLocalUdpMultiplayerPortChangedCallback),
                             typeof(global::Unity.XGamingRuntime.XNetworkingPreferredLocalUdpMultiplayerPortChangedCallbackToken).MakeByRefType()}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XNetworkingRegisterPreferredLocalUdpMultiplayerPortChanged_XNetworkingPreferredLocalUdpMultiplayerPortChangedCallback_refXNetworkingPreferredLocalUdpMultiplayerPortChangedCallbackToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingRegisterPreferredLocalUdpMultiplayerPortChanged", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingRegisterPreferredLocalUdpMultiplayerPortChanged", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::Unity.XGamingRuntime.XNetworkingPreferredLocalUdpMultiplayerPortChangedCallback),
                             typeof(global::Unity.XGamingRuntime.XNetworkingPreferredLocalUdpMultiplayerPortChangedCallbackToken).MakeByRefType()}, null), value);
             }
@@ -78,11 +78,11 @@ namespace IL.Unity.XGamingRuntime {
         public static event global::MonoMod.Cil.ILContext.Manipulator XNetworkingUnregisterPreferredLocalUdpMultiplayerPortChanged_XNetworkingPreferredLocalUdpMultiplayerPortChangedCallbackToken {
             add {
                 // The only parameter is the token, so the array holds a single type.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XNetworkingUnregisterPreferredLocalUdpMultiplayerPortChanged_XNetworkingPreferredLocalUdpMultiplayerPortChangedCallbackToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingUnregisterPreferredLocalUdpMultiplayerPortChanged", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingUnregisterPreferredLocalUdpMultiplayerPortChanged", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::Unity.XGamingRuntime.XNetworkingPreferredLocalUdpMultiplayerPortChangedCallbackToken)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XNetworkingUnregisterPreferredLocalUdpMultiplayerPortChanged_XNetworkingPreferredLocalUdpMultiplayerPortChangedCallbackToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingUnregisterPreferredLocalUdpMultiplayerPortChanged", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XNetworkingUnregisterPreferredLocalUdpMultiplayerPortChanged", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::Unity.XGamingRuntime.XNetworkingPreferredLocalUdpMultiplayerPortChangedCallbackToken)}, null), value);
             }
         }
@@ -96,7 +96,7 @@ namespace IL.Unity.XGamingRuntime {
             add {
                 // The order of the types must follow the declared parameter order: string, chunk
                 // selector array, uint, then the by-ref monitor handle.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageCreateInstallationMonitor_string_XPackageChunkSelectorArray_uint_refXPackageInstallationMonitorHandle>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageCreateInstallationMonitor", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageCreateInstallationMonitor", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(string),
                             typeof(global::Unity.XGamingRuntime.XPackageChunkSelector[]),
                             typeof(uint),
@@ -104,7 +104,7 @@ namespace IL.Unity.XGamingRuntime {
             }
             remove {
                 // This mirrors the add accessor's type list so the same overload is detached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageCreateInstallationMonitor_string_XPackageChunkSelectorArray_uint_refXPackageInstallationMonitorHandle>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageCreateInstallationMonitor", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageCreateInstallationMonitor", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(string),
                             typeof(global::Unity.XGamingRuntime.XPackageChunkSelector[]),
                             typeof(uint),
@@ -121,13 +121,13 @@ namespace IL.Unity.XGamingRuntime {
             add {
                 // The hook delegate type in the generic argument carries no chunk selector, which
                 // matches the three-parameter lookup.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageCreateInstallationMonitor_string_uint_refXPackageInstallationMonitorHandle>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageCreateInstallationMonitor", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageCreateInstallationMonitor", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(string),
                             typeof(uint),
                             typeof(global::Unity.XGamingRuntime.XPackageInstallationMonitorHandle).MakeByRefType()}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageCreateInstallationMonitor_string_uint_refXPackageInstallationMonitorHandle>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageCreateInstallationMonitor", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageCreateInstallationMonitor", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(string),
                             typeof(uint),
                             typeof(global::Unity.XGamingRuntime.XPackageInstallationMonitorHandle).MakeByRefType()}, null), value);
@@ -143,7 +143,7 @@ namespace IL.Unity.XGamingRuntime {
             add {
                 // The bool sits between the uint and the completion delegate. Moving it in the
                 // array makes the signature differ and the lookup returns null.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageInstallChunksAsync_string_XPackageChunkSelectorArray_uint_bool_XPackageInstallChunksCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageInstallChunksAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageInstallChunksAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(string),
                             typeof(global::Unity.XGamingRuntime.XPackageChunkSelector[]),
                             typeof(uint),
@@ -151,7 +151,7 @@ namespace IL.Unity.XGamingRuntime {
                             typeof(global::Unity.XGamingRuntime.XPackageInstallChunksCompleted)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageInstallChunksAsync_string_XPackageChunkSelectorArray_uint_bool_XPackageInstallChunksCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageInstallChunksAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageInstallChunksAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(string),
                             typeof(global::Unity.XGamingRuntime.XPackageChunkSelector[]),
                             typeof(uint),
@@ -168,12 +168,12 @@ namespace IL.Unity.XGamingRuntime {
             add {
                 // The mount handle is produced through a by-ref parameter, so MakeByRefType is
                 // needed as with the monitor handle.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageMount>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageMount", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageMount", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(string),
                             typeof(global::Unity.XGamingRuntime.XPackageMountHandle).MakeByRefType()}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageMount>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageMount", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageMount", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(string),
                             typeof(global::Unity.XGamingRuntime.XPackageMountHandle).MakeByRefType()}, null), value);
             }
@@ -185,12 +185,12 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XPackageMountWithUiAsync_string_XPackageMountWithUiAsyncCompleted {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageMountWithUiAsync_string_XPackageMountWithUiAsyncCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageMountWithUiAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageMountWithUiAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(string),
                             typeof(global::Unity.XGamingRuntime.XPackageMountWithUiAsyncCompleted)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageMountWithUiAsync_string_XPackageMountWithUiAsyncCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageMountWithUiAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageMountWithUiAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(string),
                             typeof(global::Unity.XGamingRuntime.XPackageMountWithUiAsyncCompleted)}, null), value);
             }
@@ -202,12 +202,12 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XPackageRegisterPackageInstalled_XPackageInstalledCallback_refXPackageRegisterPackageInstalledToken {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageRegisterPackageInstalled_XPackageInstalledCallback_refXPackageRegisterPackageInstalledToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageRegisterPackageInstalled", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageRegisterPackageInstalled", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::Unity.XGamingRuntime.XPackageInstalledCallback),
                             typeof(global::Unity.XGamingRuntime.XPackageRegisterPackageInstalledToken).MakeByRefType()}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageRegisterPackageInstalled_XPackageInstalledCallback_refXPackageRegisterPackageInstalledToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageRegisterPackageInstalled", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageRegisterPackageInstalled", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::Unity.XGamingRuntime.XPackageInstalledCallback),
                             typeof(global::Unity.XGamingRuntime.XPackageRegisterPackageInstalledToken).MakeByRefType()}, null), value);
             }
@@ -221,13 +221,13 @@ namespace IL.Unity.XGamingRuntime {
             add {
                 // There are three types in declared order: the handle, the progress callback, then
                 // the by-ref token.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageRegisterInstallationProgressChanged_XPackageInstallationMonitorHandle_XPackageInstallationProgressCallback_refXPackageRegisterInstallationProgressChangedToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageRegisterInstallationProgressChanged", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageRegisterInstallationProgressChanged", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::Unity.XGamingRuntime.XPackageInstallationMonitorHandle),
                             typeof(global::Unity.XGamingRuntime.XPackageInstallationProgressCallback),
                             typeof(global::Unity.XGamingRuntime.XPackageRegisterInstallationProgressChangedToken).MakeByRefType()}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageRegisterInstallationProgressChanged_XPackageInstallationMonitorHandle_XPackageInstallationProgressCallback_refXPackageRegisterInstallationProgressChangedToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageRegisterInstallationProgressChanged", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageRegisterInstallationProgressChanged", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::Unity.XGamingRuntime.XPackageInstallationMonitorHandle),
                             typeof(global::Unity.XGamingRuntime.XPackageInstallationProgressCallback),
                             typeof(global::Unity.XGamingRuntime.XPackageRegisterInstallationProgressChangedToken).MakeByRefType()}, null), value);
@@ -242,12 +242,12 @@ namespace IL.Unity.XGamingRuntime {
             add {
                 // The flags include Static because SDK methods are looked up as static members.
                 // Without that flag GetMethod skips them.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPersistentLocalStoragePromptUserForSpaceAsync_ulong_XPersistentLocalStoragePromptUserForSpaceAsyncCallback>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPersistentLocalStoragePromptUserForSpaceAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPersistentLocalStoragePromptUserForSpaceAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(ulong),
                             typeof(global::Unity.XGamingRuntime.XPersistentLocalStoragePromptUserForSpaceAsyncCallback)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPersistentLocalStoragePromptUserForSpaceAsync_ulong_XPersistentLocalStoragePromptUserForSpaceAsyncCallback>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPersistentLocalStoragePromptUserForSpaceAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPersistentLocalStoragePromptUserForSpaceAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(ulong),
                             typeof(global::Unity.XGamingRuntime.XPersistentLocalStoragePromptUserForSpaceAsyncCallback)}, null), value);
             }
@@ -259,13 +259,13 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XStoreAcquireLicenseForDurablesAsync_XStoreContext_string_XStoreAcquireLicenseForDurablesCompleted {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreAcquireLicenseForDurablesAsync_XStoreContext_string_XStoreAcquireLicenseForDurablesCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreAcquireLicenseForDurablesAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreAcquireLicenseForDurablesAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::Unity.XGamingRuntime.XStoreContext),
                             typeof(string),
                             typeof(global::Unity.XGamingRuntime.XStoreAcquireLicenseForDurablesCompleted)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreAcquireLicenseForDurablesAsync_XStoreContext_string_XStoreAcquireLicenseForDurablesCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreAcquireLicenseForDurablesAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreAcquireLicenseForDurablesAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::Unity.XGamingRuntime.XStoreContext),
                             typeof(string),
                             typeof(global::Unity.XGamingRuntime.XStoreAcquireLicenseForDurablesCompleted)}, null), value);
@@ -278,13 +278,13 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XStoreAcquireLicenseForPackageAsync_XStoreContext_string_XStoreAcquireLicenseForPackageCompleted {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreAcquireLicenseForPackageAsync_XStoreContext_string_XStoreAcquireLicenseForPackageCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreAcquireLicenseForPackageAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreAcquireLicenseForPackageAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::Unity.XGamingRuntime.XStoreContext),
                             typeof(string),
                             typeof(global::Unity.XGamingRuntime.XStoreAcquireLicenseForPackageCompleted)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreAcquireLicenseForPackageAsync_XStoreContext_string_XStoreAcquireLicenseForPackageCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreAcquireLicenseForPackageAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreAcquireLicenseForPackageAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::Unity.XGamingRuntime.XStoreContext),
                             typeof(string),
                             typeof(global::Unity.XGamingRuntime.XStoreAcquireLicenseForPackageCompleted)}, null), value);
@@ -297,13 +297,13 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XStoreCanAcquireLicenseForPackageAsync_XStoreContext_string_XStoreCanAcquireLicenseForPackageCompleted {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreCanAcquireLicenseForPackageAsync_XStoreContext_string_XStoreCanAcquireLicenseForPackageCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreCanAcquireLicenseForPackageAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreCanAcquireLicenseForPackageAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::Unity.XGamingRuntime.XStoreContext),
                             typeof(string),
                             typeof(global::Unity.XGamingRuntime.XStoreCanAcquireLicenseForPackageCompleted)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreCanAcquireLicenseForPackageAsync_XStoreContext_string_XStoreCanAcquireLicenseForPackageCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreCanAcquireLicenseForPackageAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreCanAcquireLicenseForPackageAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::Unity.XGamingRuntime.XStoreContext),
                             typeof(string),
                             typeof(global::Unity.XGamingRuntime.XStoreCanAcquireLicenseForPackageCompleted)}, null), value);
@@ -316,13 +316,13 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XStoreCanAcquireLicenseForStoreIdAsync_XStoreContext_string_XStoreCanAcquireLicenseForStoreIdCompleted {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreCanAcquireLicenseForStoreIdAsync_XStoreContext_string_XStoreCanAcquireLicenseForStoreIdCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreCanAcquireLicenseForStoreIdAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreCanAcquireLicenseForStoreIdAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::Unity.XGamingRuntime.XStoreContext),
                             typeof(string),
                             typeof(global::Unity.XGamingRuntime.XStoreCanAcquireLicenseForStoreIdCompleted)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreCanAcquireLicenseForStoreIdAsync_XStoreContext_string_XStoreCanAcquireLicenseForStoreIdCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreCanAcquireLicenseForStoreIdAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreCanAcquireLicenseForStoreIdAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::Unity.XGamingRuntime.XStoreContext),
                             typeof(string),
                             typeof(global::Unity.XGamingRuntime.XStoreCanAcquireLicenseForStoreIdCompleted)}, null), value);
@@ -337,7 +337,7 @@ namespace IL.Unity.XGamingRuntime {
             add {
                 // The StringArray in the event and hook names stands for the string[] parameter,
                 // and the lookup must use string[] to stay in step with them.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreDownloadAndInstallPackagesAsync_XStoreContext_StringArray_XStoreDownloadAndInstallPackagesCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreDownloadAndInstallPackagesAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreDownloadAndInstallPackagesAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::Unity.XGamingRuntime.XStoreContext),
                             typeof(string[]),
                             typeof(global::Unity.XGamingRuntime.XStoreDownloadAndInstallPackagesCompleted)}, null), value);
@@ -345,7 +345,7 @@ namespace IL.Unity.XGamingRuntime {
             remove {
                 // This uses the same lookup as add, so the manipulator is removed from the method
                 // it was attached to.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreDownloadAndInstallPackagesAsync_XStoreContext_StringArray_XStoreDownloadAndInstallPackagesCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreDownloadAndInstallPackagesAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreDownloadAndInstallPackagesAsync", global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                             typeof(global::Unity.XGamingRuntime.XStoreContext),
                             typeof(string[]),
                             typeof(global::Unity.XGamingRuntime.XStoreDownloadAndInstallPackagesCompleted)}, null), value);

@@ -29,13 +29,13 @@ namespace IL.Unity.XGamingRuntime {
                 // would not match the real signature and GetMethod would find no method. The
                 // generic List arguments must also match exactly, since List of XGameSaveBlobInfo
                 // and List of XGameSaveBlob are distinct types.
-                HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveReadBlobData_XGameSaveContainerHandle_List1_refList1>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveReadBlobData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(global::System.Collections.Generic.List<global::Unity.XGamingRuntime.XGameSaveBlobInfo>), typeof(global::System.Collections.Generic.List<global::Unity.XGamingRuntime.XGameSaveBlob>).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveReadBlobData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(global::System.Collections.Generic.List<global::Unity.XGamingRuntime.XGameSaveBlobInfo>), typeof(global::System.Collections.Generic.List<global::Unity.XGamingRuntime.XGameSaveBlob>).MakeByRefType() }, null), value);
             }
             remove {
                 // Remove must resolve the same MethodBase as add and be given the same delegate
                 // instance, otherwise HookEndpointManager has no matching registration to undo and
                 // the IL change stays applied.
-                HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameSaveReadBlobData_XGameSaveContainerHandle_List1_refList1>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveReadBlobData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(global::System.Collections.Generic.List<global::Unity.XGamingRuntime.XGameSaveBlobInfo>), typeof(global::System.Collections.Generic.List<global::Unity.XGamingRuntime.XGameSaveBlob>).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveReadBlobData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(global::System.Collections.Generic.List<global::Unity.XGamingRuntime.XGameSaveBlobInfo>), typeof(global::System.Collections.Generic.List<global::Unity.XGamingRuntime.XGameSaveBlob>).MakeByRefType() }, null), value);
             }
         }
 
@@ -43,12 +43,12 @@ namespace IL.Unity.XGamingRuntime {
             add {
                 // The voice array is returned through a ref parameter, so the array type is turned
                 // into a by-ref type before the lookup.
-                HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XSpeechSynthesizerEnumerateInstalledVoices_refXSpeechSynthesizerVoiceInformationArray>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XSpeechSynthesizerEnumerateInstalledVoices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XSpeechSynthesizerVoiceInformation[]).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XSpeechSynthesizerEnumerateInstalledVoices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XSpeechSynthesizerVoiceInformation[]).MakeByRefType() }, null), value);
             }
             remove {
                 // The remove lookup repeats the add lookup verbatim so both resolve the same
                 // method.
-                HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XSpeechSynthesizerEnumerateInstalledVoices_refXSpeechSynthesizerVoiceInformationArray>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XSpeechSynthesizerEnumerateInstalledVoices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XSpeechSynthesizerVoiceInformation[]).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XSpeechSynthesizerEnumerateInstalledVoices", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XSpeechSynthesizerVoiceInformation[]).MakeByRefType() }, null), value);
             }
         }
 
@@ -56,11 +56,11 @@ namespace IL.Unity.XGamingRuntime {
             add {
                 // The byte array is a ref parameter; passing typeof(byte[]) without MakeByRefType
                 // would not match and the lookup would return no method.
-                HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XSpeechSynthesizerGetStreamData_XSpeechSynthesizerStreamHandle_refByteArray>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XSpeechSynthesizerGetStreamData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XSpeechSynthesizerStreamHandle), typeof(byte[]).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XSpeechSynthesizerGetStreamData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XSpeechSynthesizerStreamHandle), typeof(byte[]).MakeByRefType() }, null), value);
             }
             remove {
                 // Kept identical to the add lookup so removal targets the same method.
-                HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XSpeechSynthesizerGetStreamData_XSpeechSynthesizerStreamHandle_refByteArray>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XSpeechSynthesizerGetStreamData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XSpeechSynthesizerStreamHandle), typeof(byte[]).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XSpeechSynthesizerGetStreamData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XSpeechSynthesizerStreamHandle), typeof(byte[]).MakeByRefType() }, null), value);
             }
         }
 
@@ -68,11 +68,11 @@ namespace IL.Unity.XGamingRuntime {
             add {
                 // The product query is passed by value and only the result array is by-ref, so
                 // only the last type gets MakeByRefType.
-                HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreEnumerateProductsQuery_XStoreProductQuery_refXStoreProductArray>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreEnumerateProductsQuery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreProductQuery), typeof(global::Unity.XGamingRuntime.XStoreProduct[]).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreEnumerateProductsQuery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreProductQuery), typeof(global::Unity.XGamingRuntime.XStoreProduct[]).MakeByRefType() }, null), value);
             }
             remove {
                 // Kept identical to the add lookup so removal targets the same method.
-                HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreEnumerateProductsQuery_XStoreProductQuery_refXStoreProductArray>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreEnumerateProductsQuery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreProductQuery), typeof(global::Unity.XGamingRuntime.XStoreProduct[]).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreEnumerateProductsQuery", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreProductQuery), typeof(global::Unity.XGamingRuntime.XStoreProduct[]).MakeByRefType() }, null), value);
             }
         }
 
@@ -80,11 +80,11 @@ namespace IL.Unity.XGamingRuntime {
             add {
                 // Only the gamertag string is by-ref; the handle and component are matched as
                 // plain value parameters.
-                HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XUserGetGamertag_XUserHandle_XUserGamertagComponent_refString>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetGamertag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserGamertagComponent), typeof(string).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetGamertag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserGamertagComponent), typeof(string).MakeByRefType() }, null), value);
             }
             remove {
                 // Kept identical to the add lookup so removal targets the same method.
-                HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XUserGetGamertag_XUserHandle_XUserGamertagComponent_refString>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetGamertag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserGamertagComponent), typeof(string).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserGetGamertag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(global::Unity.XGamingRuntime.XUserGamertagComponent), typeof(string).MakeByRefType() }, null), value);
             }
         }
 
@@ -92,11 +92,11 @@ namespace IL.Unity.XGamingRuntime {
             add {
                 // Parameter order here is DateTime, uint, string, then the by-ref result, and must
                 // match the declaration exactly for the lookup to succeed.
-                HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XAppCaptureRecordDiagnosticClip_DateTime_uint_string_refXAppCaptureRecordClipResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRecordDiagnosticClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(DateTime), typeof(uint), typeof(string), typeof(global::Unity.XGamingRuntime.XAppCaptureRecordClipResult).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRecordDiagnosticClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(DateTime), typeof(uint), typeof(string), typeof(global::Unity.XGamingRuntime.XAppCaptureRecordClipResult).MakeByRefType() }, null), value);
             }
             remove {
                 // Kept identical to the add lookup so removal targets the same method.
-                HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XAppCaptureRecordDiagnosticClip_DateTime_uint_string_refXAppCaptureRecordClipResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRecordDiagnosticClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(DateTime), typeof(uint), typeof(string), typeof(global::Unity.XGamingRuntime.XAppCaptureRecordClipResult).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRecordDiagnosticClip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(DateTime), typeof(uint), typeof(string), typeof(global::Unity.XGamingRuntime.XAppCaptureRecordClipResult).MakeByRefType() }, null), value);
             }
         }
 
@@ -104,11 +104,11 @@ namespace IL.Unity.XGamingRuntime {
             add {
                 // The mount path comes back through a ref string, so string is made a by-ref type
                 // for the match.
-                HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageGetMountPath_XPackageMountHandle_refString>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageGetMountPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XPackageMountHandle), typeof(string).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageGetMountPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XPackageMountHandle), typeof(string).MakeByRefType() }, null), value);
             }
             remove {
                 // Kept identical to the add lookup so removal targets the same method.
-                HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageGetMountPath_XPackageMountHandle_refString>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageGetMountPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XPackageMountHandle), typeof(string).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageGetMountPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XPackageMountHandle), typeof(string).MakeByRefType() }, null), value);
             }
         }
 
@@ -116,11 +116,11 @@ namespace IL.Unity.XGamingRuntime {
             add {
                 // Two by-ref outputs, a ulong then a bool, follow the string argument; both need
                 // MakeByRefType and must stay in this order.
-                HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageEstimateDownloadSize_string_refUInt64_refBoolean>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEstimateDownloadSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(ulong).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEstimateDownloadSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(ulong).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
             }
             remove {
                 // Kept identical to the add lookup so removal targets the same method.
-                HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageEstimateDownloadSize_string_refUInt64_refBoolean>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEstimateDownloadSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(ulong).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEstimateDownloadSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(ulong).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
             }
         }
 
@@ -128,11 +128,11 @@ namespace IL.Unity.XGamingRuntime {
             add {
                 // No parameter here is by-ref; the callback is matched by its delegate type, so
                 // changing that delegate's declared type breaks the lookup.
-                HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageEnumerateChunkAvailability_string_XPackageChunkSelectorType_XPackageChunkAvailabilityCallback>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEnumerateChunkAvailability", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XPackageChunkSelectorType), typeof(global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEnumerateChunkAvailability", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XPackageChunkSelectorType), typeof(global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback) }, null), value);
             }
             remove {
                 // Kept identical to the add lookup so removal targets the same method.
-                HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageEnumerateChunkAvailability_string_XPackageChunkSelectorType_XPackageChunkAvailabilityCallback>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEnumerateChunkAvailability", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XPackageChunkSelectorType), typeof(global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEnumerateChunkAvailability", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XPackageChunkSelectorType), typeof(global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback) }, null), value);
             }
         }
 
@@ -140,33 +140,33 @@ namespace IL.Unity.XGamingRuntime {
             add {
                 // The enum arguments are matched by their exact enum types, not by their
                 // underlying integer type.
-                HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageEnumeratePackages_XPackageKind_XPackageEnumerationScope_refXPackageDetailsArray>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEnumeratePackages", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XPackageKind), typeof(global::Unity.XGamingRuntime.XPackageEnumerationScope), typeof(global::Unity.XGamingRuntime.XPackageDetails[]).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEnumeratePackages", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XPackageKind), typeof(global::Unity.XGamingRuntime.XPackageEnumerationScope), typeof(global::Unity.XGamingRuntime.XPackageDetails[]).MakeByRefType() }, null), value);
             }
             remove {
                 // Kept identical to the add lookup so removal targets the same method.
-                HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageEnumeratePackages_XPackageKind_XPackageEnumerationScope_refXPackageDetailsArray>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEnumeratePackages", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XPackageKind), typeof(global::Unity.XGamingRuntime.XPackageEnumerationScope), typeof(global::Unity.XGamingRuntime.XPackageDetails[]).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEnumeratePackages", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XPackageKind), typeof(global::Unity.XGamingRuntime.XPackageEnumerationScope), typeof(global::Unity.XGamingRuntime.XPackageDetails[]).MakeByRefType() }, null), value);
             }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator XPackageEnumerateFeatures_string_refXPackageFeatureArray {
             add {
                 // Only the feature array is by-ref; the string identifier is passed by value.
-                HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageEnumerateFeatures_string_refXPackageFeatureArray>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEnumerateFeatures", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XPackageFeature[]).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEnumerateFeatures", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XPackageFeature[]).MakeByRefType() }, null), value);
             }
             remove {
                 // Kept identical to the add lookup so removal targets the same method.
-                HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageEnumerateFeatures_string_refXPackageFeatureArray>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEnumerateFeatures", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XPackageFeature[]).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEnumerateFeatures", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XPackageFeature[]).MakeByRefType() }, null), value);
             }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator XSpeechSynthesizerSetCustomVoice_XSpeechSynthesizerHandle_XSpeechSynthesizerVoiceInformation {
             add {
                 // Both parameters are by value, so neither type is made by-ref.
-                HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XSpeechSynthesizerSetCustomVoice_XSpeechSynthesizerHandle_XSpeechSynthesizerVoiceInformation>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XSpeechSynthesizerSetCustomVoice", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XSpeechSynthesizerHandle), typeof(global::Unity.XGamingRuntime.XSpeechSynthesizerVoiceInformation) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XSpeechSynthesizerSetCustomVoice", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XSpeechSynthesizerHandle), typeof(global::Unity.XGamingRuntime.XSpeechSynthesizerVoiceInformation) }, null), value);
             }
             remove {
                 // Kept identical to the add lookup so removal targets the same method.
-                HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XSpeechSynthesizerSetCustomVoice_XSpeechSynthesizerHandle_XSpeechSynthesizerVoiceInformation>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XSpeechSynthesizerSetCustomVoice", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XSpeechSynthesizerHandle), typeof(global::Unity.XGamingRuntime.XSpeechSynthesizerVoiceInformation) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XSpeechSynthesizerSetCustomVoice", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XSpeechSynthesizerHandle), typeof(global::Unity.XGamingRuntime.XSpeechSynthesizerVoiceInformation) }, null), value);
             }
         }
 
@@ -177,11 +177,11 @@ namespace IL.Unity.XGamingRuntime {
         public static event MonoMod.Cil.ILContext.Manipulator XGameGetXboxTitleId {
             add {
                 // The title id is written to a ref uint, hence uint made by-ref.
-                HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameGetXboxTitleId>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameGetXboxTitleId", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameGetXboxTitleId", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint).MakeByRefType() }, null), value);
             }
             remove {
                 // Kept identical to the add lookup so removal targets the same method.
-                HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameGetXboxTitleId>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameGetXboxTitleId", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameGetXboxTitleId", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint).MakeByRefType() }, null), value);
             }
         }
 
@@ -191,11 +191,11 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator XLaunchNewGame {
             add {
-                HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XLaunchNewGame>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XLaunchNewGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XLaunchNewGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
             }
             remove {
                 // Kept identical to the add lookup so removal targets the same method.
-                HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XLaunchNewGame>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XLaunchNewGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XLaunchNewGame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XUserHandle) }, null), value);
             }
         }
 
@@ -204,11 +204,11 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator XLaunchRestartOnCrash {
             add {
-                HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XLaunchRestartOnCrash>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XLaunchRestartOnCrash", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(uint) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XLaunchRestartOnCrash", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(uint) }, null), value);
             }
             remove {
                 // Kept identical to the add lookup so removal targets the same method.
-                HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XLaunchRestartOnCrash>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XLaunchRestartOnCrash", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(uint) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XLaunchRestartOnCrash", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(uint) }, null), value);
             }
         }
 
@@ -218,11 +218,11 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator XGameEventWrite {
             add {
-                HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameEventWrite>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameEventWrite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(string), typeof(string), typeof(string), typeof(string) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameEventWrite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(string), typeof(string), typeof(string), typeof(string) }, null), value);
             }
             remove {
                 // Kept identical to the add lookup so removal targets the same method.
-                HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameEventWrite>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameEventWrite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(string), typeof(string), typeof(string), typeof(string) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameEventWrite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(string), typeof(string), typeof(string), typeof(string), typeof(string) }, null), value);
             }
         }
 
@@ -235,11 +235,11 @@ namespace IL.Unity.XGamingRuntime {
             add {
                 // The IntPtr is matched as a by-value parameter, while only the registration token
                 // is by-ref.
-                HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameInviteRegisterForEvent_XTaskQueueHandle_XGameInviteEventCallback_IntPtr_refXGameInviteRegistrationToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameInviteRegisterForEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XGameInviteEventCallback), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XGameInviteRegistrationToken).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameInviteRegisterForEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XGameInviteEventCallback), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XGameInviteRegistrationToken).MakeByRefType() }, null), value);
             }
             remove {
                 // Kept identical to the add lookup so removal targets the same overload.
-                HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameInviteRegisterForEvent_XTaskQueueHandle_XGameInviteEventCallback_IntPtr_refXGameInviteRegistrationToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameInviteRegisterForEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XGameInviteEventCallback), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XGameInviteRegistrationToken).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameInviteRegisterForEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XGameInviteEventCallback), typeof(IntPtr), typeof(global::Unity.XGamingRuntime.XGameInviteRegistrationToken).MakeByRefType() }, null), value);
             }
         }
 
@@ -252,11 +252,11 @@ namespace IL.Unity.XGamingRuntime {
             add {
                 // Same lookup as the overload above minus the IntPtr; keep add and remove arrays
                 // identical so both resolve to this overload.
-                HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameInviteRegisterForEvent_XTaskQueueHandle_XGameInviteEventCallback_refXGameInviteRegistrationToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameInviteRegisterForEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XGameInviteEventCallback), typeof(global::Unity.XGamingRuntime.XGameInviteRegistrationToken).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameInviteRegisterForEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XGameInviteEventCallback), typeof(global::Unity.XGamingRuntime.XGameInviteRegistrationToken).MakeByRefType() }, null), value);
             }
             remove {
                 // Kept identical to the add lookup so removal targets the same overload.
-                HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameInviteRegisterForEvent_XTaskQueueHandle_XGameInviteEventCallback_refXGameInviteRegistrationToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameInviteRegisterForEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XGameInviteEventCallback), typeof(global::Unity.XGamingRuntime.XGameInviteRegistrationToken).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameInviteRegisterForEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(global::Unity.XGamingRuntime.XGameInviteEventCallback), typeof(global::Unity.XGamingRuntime.XGameInviteRegistrationToken).MakeByRefType() }, null), value);
             }
         }
 
@@ -268,11 +268,11 @@ namespace IL.Unity.XGamingRuntime {
         public static event MonoMod.Cil.ILContext.Manipulator XGameInviteUnregisterForEvent_XGameInviteRegistrationToken_bool {
             add {
                 // The token and the bool are both matched by value.
-                HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameInviteUnregisterForEvent_XGameInviteRegistrationToken_bool>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameInviteUnregisterForEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameInviteRegistrationToken), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameInviteUnregisterForEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameInviteRegistrationToken), typeof(bool) }, null), value);
             }
             remove {
                 // Kept identical to the add lookup so removal targets the same overload.
-                HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameInviteUnregisterForEvent_XGameInviteRegistrationToken_bool>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameInviteUnregisterForEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameInviteRegistrationToken), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameInviteUnregisterForEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameInviteRegistrationToken), typeof(bool) }, null), value);
             }
         }
 
@@ -283,11 +283,11 @@ namespace IL.Unity.XGamingRuntime {
         public static event MonoMod.Cil.ILContext.Manipulator XGameInviteUnregisterForEvent_XGameInviteRegistrationToken {
             add {
                 // Exactly one by-value token parameter is expected by this lookup.
-                HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XGameInviteUnregisterForEvent_XGameInviteRegistrationToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameInviteUnregisterForEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameInviteRegistrationToken) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameInviteUnregisterForEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameInviteRegistrationToken) }, null), value);
             }
             remove {
                 // Kept identical to the add lookup so removal targets the same overload.
-                HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XGameInviteUnregisterForEvent_XGameInviteRegistrationToken>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameInviteUnregisterForEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameInviteRegistrationToken) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameInviteUnregisterForEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XGameInviteRegistrationToken) }, null), value);
             }
         }
     }

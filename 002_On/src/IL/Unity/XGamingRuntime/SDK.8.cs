@@ -28,14 +28,14 @@ namespace IL.Unity.XGamingRuntime {
                 // The third parameter type must stay MakeByRefType because the container handle is
                 // passed back by reference. A plain handle type would describe a different
                 // signature, GetMethod would then find no match and return null.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveCreateContainer>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCreateContainer", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveProviderHandle), typeof(System.String), typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCreateContainer", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveProviderHandle), typeof(System.String), typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle).MakeByRefType()}, null), value);
             }
             remove
             {
                 // The removal lookup must mirror the add lookup exactly, with the same name,
                 // flags, parameter types and hook type argument. Otherwise the manipulator added
                 // above is looked up under a different target than the one it was attached to.
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveCreateContainer>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCreateContainer", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveProviderHandle), typeof(System.String), typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCreateContainer", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveProviderHandle), typeof(System.String), typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle).MakeByRefType()}, null), value);
             }
         }
         /// <summary>
@@ -46,11 +46,11 @@ namespace IL.Unity.XGamingRuntime {
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveReadBlobDataResult>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveReadBlobDataResult", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(System.UInt64), typeof(global::Unity.XGamingRuntime.XGameSaveBlob[]).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveReadBlobDataResult", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(System.UInt64), typeof(global::Unity.XGamingRuntime.XGameSaveBlob[]).MakeByRefType()}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveReadBlobDataResult>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveReadBlobDataResult", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(System.UInt64), typeof(global::Unity.XGamingRuntime.XGameSaveBlob[]).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveReadBlobDataResult", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(System.UInt64), typeof(global::Unity.XGamingRuntime.XGameSaveBlob[]).MakeByRefType()}, null), value);
             }
         }
         /// <summary>
@@ -65,11 +65,11 @@ namespace IL.Unity.XGamingRuntime {
                 // Static is included in the flags because every target is a static member of the
                 // platform class. Public and NonPublic are both included so the lookup does not
                 // depend on the target's visibility.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveEnumerateBlobInfo_XGameSaveContainerHandle_IntPtr_XGameSaveBlobInfoCallback>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateBlobInfo", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(System.IntPtr), typeof(global::Unity.XGamingRuntime.XGameSaveBlobInfoCallback)}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateBlobInfo", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(System.IntPtr), typeof(global::Unity.XGamingRuntime.XGameSaveBlobInfoCallback)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveEnumerateBlobInfo_XGameSaveContainerHandle_IntPtr_XGameSaveBlobInfoCallback>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateBlobInfo", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(System.IntPtr), typeof(global::Unity.XGamingRuntime.XGameSaveBlobInfoCallback)}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateBlobInfo", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(System.IntPtr), typeof(global::Unity.XGamingRuntime.XGameSaveBlobInfoCallback)}, null), value);
             }
         }
         /// <summary>
@@ -81,11 +81,11 @@ namespace IL.Unity.XGamingRuntime {
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveEnumerateBlobInfoByName_XGameSaveContainerHandle_string_IntPtr_XGameSaveBlobInfoCallback>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateBlobInfoByName", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(System.String), typeof(System.IntPtr), typeof(global::Unity.XGamingRuntime.XGameSaveBlobInfoCallback)}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateBlobInfoByName", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(System.String), typeof(System.IntPtr), typeof(global::Unity.XGamingRuntime.XGameSaveBlobInfoCallback)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveEnumerateBlobInfoByName_XGameSaveContainerHandle_string_IntPtr_XGameSaveBlobInfoCallback>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateBlobInfoByName", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(System.String), typeof(System.IntPtr), typeof(global::Unity.XGamingRuntime.XGameSaveBlobInfoCallback)}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateBlobInfoByName", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(System.String), typeof(System.IntPtr), typeof(global::Unity.XGamingRuntime.XGameSaveBlobInfoCallback)}, null), value);
             }
         }
         /// <summary>
@@ -96,11 +96,11 @@ namespace IL.Unity.XGamingRuntime {
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveReadBlobDataAsync_XGameSaveContainerHandle_StringArray_XAsyncBlock>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveReadBlobDataAsync", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(System.String[]), typeof(global::Unity.XGamingRuntime.XAsyncBlock)}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveReadBlobDataAsync", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(System.String[]), typeof(global::Unity.XGamingRuntime.XAsyncBlock)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveReadBlobDataAsync_XGameSaveContainerHandle_StringArray_XAsyncBlock>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveReadBlobDataAsync", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(System.String[]), typeof(global::Unity.XGamingRuntime.XAsyncBlock)}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveReadBlobDataAsync", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(System.String[]), typeof(global::Unity.XGamingRuntime.XAsyncBlock)}, null), value);
             }
         }
         /// <summary>
@@ -111,11 +111,11 @@ namespace IL.Unity.XGamingRuntime {
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveCreateUpdate>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCreateUpdate", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(System.String), typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCreateUpdate", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(System.String), typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle).MakeByRefType()}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveCreateUpdate>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCreateUpdate", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(System.String), typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveCreateUpdate", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(System.String), typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle).MakeByRefType()}, null), value);
             }
         }
         /// <summary>
@@ -126,11 +126,11 @@ namespace IL.Unity.XGamingRuntime {
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveSubmitBlobWrite_XGameSaveUpdateHandle_string_ByteArray>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitBlobWrite", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle), typeof(System.String), typeof(System.Byte[])}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitBlobWrite", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle), typeof(System.String), typeof(System.Byte[])}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveSubmitBlobWrite_XGameSaveUpdateHandle_string_ByteArray>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitBlobWrite", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle), typeof(System.String), typeof(System.Byte[])}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitBlobWrite", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle), typeof(System.String), typeof(System.Byte[])}, null), value);
             }
         }
         /// <summary>
@@ -141,11 +141,11 @@ namespace IL.Unity.XGamingRuntime {
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveSubmitBlobWrite_XGameSaveUpdateHandle_string_ByteArray_uint>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitBlobWrite", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle), typeof(System.String), typeof(System.Byte[]), typeof(System.UInt32)}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitBlobWrite", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle), typeof(System.String), typeof(System.Byte[]), typeof(System.UInt32)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveSubmitBlobWrite_XGameSaveUpdateHandle_string_ByteArray_uint>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitBlobWrite", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle), typeof(System.String), typeof(System.Byte[]), typeof(System.UInt32)}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitBlobWrite", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle), typeof(System.String), typeof(System.Byte[]), typeof(System.UInt32)}, null), value);
             }
         }
         /// <summary>
@@ -155,11 +155,11 @@ namespace IL.Unity.XGamingRuntime {
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveSubmitBlobDelete>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitBlobDelete", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle), typeof(System.String)}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitBlobDelete", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle), typeof(System.String)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveSubmitBlobDelete>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitBlobDelete", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle), typeof(System.String)}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitBlobDelete", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle), typeof(System.String)}, null), value);
             }
         }
         /// <summary>
@@ -171,11 +171,11 @@ namespace IL.Unity.XGamingRuntime {
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveSubmitUpdate>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitUpdate", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle)}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitUpdate", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveSubmitUpdate>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitUpdate", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle)}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitUpdate", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle)}, null), value);
             }
         }
         /// <summary>
@@ -187,11 +187,11 @@ namespace IL.Unity.XGamingRuntime {
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveSubmitUpdateAsync_XGameSaveUpdateHandle_XAsyncBlock>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitUpdateAsync", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle), typeof(global::Unity.XGamingRuntime.XAsyncBlock)}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitUpdateAsync", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle), typeof(global::Unity.XGamingRuntime.XAsyncBlock)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveSubmitUpdateAsync_XGameSaveUpdateHandle_XAsyncBlock>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitUpdateAsync", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle), typeof(global::Unity.XGamingRuntime.XAsyncBlock)}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitUpdateAsync", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveUpdateHandle), typeof(global::Unity.XGamingRuntime.XAsyncBlock)}, null), value);
             }
         }
         /// <summary>
@@ -202,11 +202,11 @@ namespace IL.Unity.XGamingRuntime {
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveSubmitUpdateResult>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitUpdateResult", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock)}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitUpdateResult", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveSubmitUpdateResult>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitUpdateResult", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock)}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveSubmitUpdateResult", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock)}, null), value);
             }
         }
         /// <summary>
@@ -217,11 +217,11 @@ namespace IL.Unity.XGamingRuntime {
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveFilesGetFolderWithUiAsync_XUserHandle_string_XAsyncBlock>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveFilesGetFolderWithUiAsync", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(System.String), typeof(global::Unity.XGamingRuntime.XAsyncBlock)}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveFilesGetFolderWithUiAsync", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(System.String), typeof(global::Unity.XGamingRuntime.XAsyncBlock)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveFilesGetFolderWithUiAsync_XUserHandle_string_XAsyncBlock>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveFilesGetFolderWithUiAsync", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(System.String), typeof(global::Unity.XGamingRuntime.XAsyncBlock)}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveFilesGetFolderWithUiAsync", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(System.String), typeof(global::Unity.XGamingRuntime.XAsyncBlock)}, null), value);
             }
         }
         /// <summary>
@@ -232,11 +232,11 @@ namespace IL.Unity.XGamingRuntime {
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveFilesGetFolderWithUiResult>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveFilesGetFolderWithUiResult", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(System.UInt64), typeof(System.String).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveFilesGetFolderWithUiResult", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(System.UInt64), typeof(System.String).MakeByRefType()}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveFilesGetFolderWithUiResult>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveFilesGetFolderWithUiResult", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(System.UInt64), typeof(System.String).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveFilesGetFolderWithUiResult", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(System.UInt64), typeof(System.String).MakeByRefType()}, null), value);
             }
         }
         /// <summary>
@@ -249,11 +249,11 @@ namespace IL.Unity.XGamingRuntime {
             {
                 // Int64 and UInt64 by-ref are distinct types for the lookup. Swapping them here
                 // would patch the other overload's event target, or none at all.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveFilesGetRemainingQuota_XUserHandle_string_refInt64>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveFilesGetRemainingQuota", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(System.String), typeof(System.Int64).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveFilesGetRemainingQuota", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(System.String), typeof(System.Int64).MakeByRefType()}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveFilesGetRemainingQuota_XUserHandle_string_refInt64>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveFilesGetRemainingQuota", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(System.String), typeof(System.Int64).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveFilesGetRemainingQuota", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(System.String), typeof(System.Int64).MakeByRefType()}, null), value);
             }
         }
         /// <summary>
@@ -264,11 +264,11 @@ namespace IL.Unity.XGamingRuntime {
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveFilesGetRemainingQuota_XUserHandle_string_refUInt64>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveFilesGetRemainingQuota", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(System.String), typeof(System.UInt64).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveFilesGetRemainingQuota", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(System.String), typeof(System.UInt64).MakeByRefType()}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveFilesGetRemainingQuota_XUserHandle_string_refUInt64>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveFilesGetRemainingQuota", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(System.String), typeof(System.UInt64).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveFilesGetRemainingQuota", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XUserHandle), typeof(System.String), typeof(System.UInt64).MakeByRefType()}, null), value);
             }
         }
         /// <summary>
@@ -281,11 +281,11 @@ namespace IL.Unity.XGamingRuntime {
             {
                 // new Type[] {} must not be replaced by null. An empty array is what requests the
                 // overload with zero parameters.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingInitialize>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingInitialize", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingInitialize", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingInitialize>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingInitialize", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingInitialize", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -296,11 +296,11 @@ namespace IL.Unity.XGamingRuntime {
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingUninitialize>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingUninitialize", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingUninitialize", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingUninitialize>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingUninitialize", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingUninitialize", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -310,11 +310,11 @@ namespace IL.Unity.XGamingRuntime {
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingIsStreaming>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingIsStreaming", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingIsStreaming", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingIsStreaming>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingIsStreaming", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingIsStreaming", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -324,11 +324,11 @@ namespace IL.Unity.XGamingRuntime {
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetClientCount>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetClientCount", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetClientCount", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetClientCount>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetClientCount", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetClientCount", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -339,11 +339,11 @@ namespace IL.Unity.XGamingRuntime {
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetClients>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetClients", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameStreamingClientId[]).MakeByRefType(), typeof(System.UInt32).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetClients", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameStreamingClientId[]).MakeByRefType(), typeof(System.UInt32).MakeByRefType()}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetClients>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetClients", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameStreamingClientId[]).MakeByRefType(), typeof(System.UInt32).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetClients", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameStreamingClientId[]).MakeByRefType(), typeof(System.UInt32).MakeByRefType()}, null), value);
             }
         }
         /// <summary>
@@ -353,11 +353,11 @@ namespace IL.Unity.XGamingRuntime {
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetConnectionState>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetConnectionState", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameStreamingClientId)}, null), value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetConnectionState", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameStreamingClientId)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetConnectionState>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetConnectionState", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameStreamingClientId)}, null), value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetConnectionState", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameStreamingClientId)}, null), value);
             }
         }
     }

@@ -20,8 +20,8 @@ public static partial class SDK
         // both ref and out parameters as by-ref types. Passing the plain token type instead would
         // match no method, and GetMethod then returns null. The generic argument is the On hook
         // delegate with the same name, so the IL and On hooks for one method stay paired.
-        add =>HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingRegisterConnectionStateChanged>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingRegisterConnectionStateChanged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(System.IntPtr), typeof(global::Unity.XGamingRuntime.XGameStreamingConnectionStateChangedCallback), typeof(global::Unity.XGamingRuntime.XGameStreamingConnectionStateChangedToken).MakeByRefType()], null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingRegisterConnectionStateChanged>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingRegisterConnectionStateChanged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(System.IntPtr), typeof(global::Unity.XGamingRuntime.XGameStreamingConnectionStateChangedCallback), typeof(global::Unity.XGamingRuntime.XGameStreamingConnectionStateChangedToken).MakeByRefType()], null), (Delegate)value);
+        add =>HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingRegisterConnectionStateChanged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(System.IntPtr), typeof(global::Unity.XGamingRuntime.XGameStreamingConnectionStateChangedCallback), typeof(global::Unity.XGamingRuntime.XGameStreamingConnectionStateChangedToken).MakeByRefType()], null), (Delegate)value);
+        remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingRegisterConnectionStateChanged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(System.IntPtr), typeof(global::Unity.XGamingRuntime.XGameStreamingConnectionStateChangedCallback), typeof(global::Unity.XGamingRuntime.XGameStreamingConnectionStateChangedToken).MakeByRefType()], null), (Delegate)value);
 
     }
 
@@ -33,7 +33,7 @@ public static partial class SDK
     {
         // The token is passed by value here, unlike the register call, so no MakeByRefType. Both
         // accessors share one line but must stay identical in name, flags and parameter types.
-        add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingUnregisterConnectionStateChanged>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingUnregisterConnectionStateChanged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingConnectionStateChangedToken), typeof(bool)], null), (Delegate)value); remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingUnregisterConnectionStateChanged>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingUnregisterConnectionStateChanged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingConnectionStateChangedToken), typeof(bool)], null), (Delegate)value);
+        add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingUnregisterConnectionStateChanged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingConnectionStateChangedToken), typeof(bool)], null), (Delegate)value); remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingUnregisterConnectionStateChanged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingConnectionStateChangedToken), typeof(bool)], null), (Delegate)value);
     }
 
     /// <summary>
@@ -43,7 +43,7 @@ public static partial class SDK
     {
         // The empty type array is needed. It asks GetMethod for the overload with no parameters,
         // distinct from the OnClient variant that takes a client id.
-        add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingHideTouchControls>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingHideTouchControls", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [], null), (Delegate)value); remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingHideTouchControls>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingHideTouchControls", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [], null), (Delegate)value);
+        add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingHideTouchControls", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [], null), (Delegate)value); remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingHideTouchControls", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [], null), (Delegate)value);
     }
 
     /// <summary>
@@ -55,8 +55,8 @@ public static partial class SDK
         // Removal only undoes an earlier add when it is given the same delegate instance. A fresh
         // lambda with the same body is a different delegate and leaves the first manipulator
         // attached.
-        add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingHideTouchControlsOnClient>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingHideTouchControlsOnClient", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId)], null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingHideTouchControlsOnClient>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingHideTouchControlsOnClient", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId)], null), (Delegate)value);
+        add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingHideTouchControlsOnClient", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId)], null), (Delegate)value);
+        remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingHideTouchControlsOnClient", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId)], null), (Delegate)value);
     }
 
     /// <summary>
@@ -66,8 +66,8 @@ public static partial class SDK
     {
         // typeof(string) distinguishes this from the OnClient overload, which puts a client id
         // first.
-        add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingShowTouchControlLayout>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingShowTouchControlLayout", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(string)], null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingShowTouchControlLayout>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingShowTouchControlLayout", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(string)], null), (Delegate)value);
+        add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingShowTouchControlLayout", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(string)], null), (Delegate)value);
+        remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingShowTouchControlLayout", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(string)], null), (Delegate)value);
     }
 
     /// <summary>
@@ -76,8 +76,8 @@ public static partial class SDK
     /// </summary>
     public static event ILContext.Manipulator XGameStreamingShowTouchControlLayoutOnClient
     {
-        add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingShowTouchControlLayoutOnClient>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingShowTouchControlLayoutOnClient", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(string)], null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingShowTouchControlLayoutOnClient>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingShowTouchControlLayoutOnClient", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(string)], null), (Delegate)value);
+        add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingShowTouchControlLayoutOnClient", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(string)], null), (Delegate)value);
+        remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingShowTouchControlLayoutOnClient", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(string)], null), (Delegate)value);
     }
 
     /// <summary>
@@ -88,8 +88,8 @@ public static partial class SDK
     {
         // Only the last parameter is by-ref. The callback and context pointer are matched by their
         // declared types, System.IntPtr and the callback delegate type.
-        add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingRegisterClientPropertiesChanged>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingRegisterClientPropertiesChanged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(System.IntPtr), typeof(global::Unity.XGamingRuntime.XGameStreamingClientPropertiesChangedCallback), typeof(global::Unity.XGamingRuntime.XGameStreamingRegisterClientPropertiesChangedToken).MakeByRefType()], null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingRegisterClientPropertiesChanged>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingRegisterClientPropertiesChanged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(System.IntPtr), typeof(global::Unity.XGamingRuntime.XGameStreamingClientPropertiesChangedCallback), typeof(global::Unity.XGamingRuntime.XGameStreamingRegisterClientPropertiesChangedToken).MakeByRefType()], null), (Delegate)value);
+        add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingRegisterClientPropertiesChanged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(System.IntPtr), typeof(global::Unity.XGamingRuntime.XGameStreamingClientPropertiesChangedCallback), typeof(global::Unity.XGamingRuntime.XGameStreamingRegisterClientPropertiesChangedToken).MakeByRefType()], null), (Delegate)value);
+        remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingRegisterClientPropertiesChanged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(System.IntPtr), typeof(global::Unity.XGamingRuntime.XGameStreamingClientPropertiesChangedCallback), typeof(global::Unity.XGamingRuntime.XGameStreamingRegisterClientPropertiesChangedToken).MakeByRefType()], null), (Delegate)value);
     }
 
     /// <summary>
@@ -99,8 +99,8 @@ public static partial class SDK
     {
         // The token type here is the client-properties token, not the connection-state one.
         // Swapping them would make GetMethod find nothing.
-        add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingUnregisterClientPropertiesChanged>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingUnregisterClientPropertiesChanged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(global::Unity.XGamingRuntime.XGameStreamingRegisterClientPropertiesChangedToken), typeof(bool)], null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingUnregisterClientPropertiesChanged>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingUnregisterClientPropertiesChanged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(global::Unity.XGamingRuntime.XGameStreamingRegisterClientPropertiesChangedToken), typeof(bool)], null), (Delegate)value);
+        add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingUnregisterClientPropertiesChanged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(global::Unity.XGamingRuntime.XGameStreamingRegisterClientPropertiesChangedToken), typeof(bool)], null), (Delegate)value);
+        remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingUnregisterClientPropertiesChanged", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(global::Unity.XGamingRuntime.XGameStreamingRegisterClientPropertiesChangedToken), typeof(bool)], null), (Delegate)value);
     }
 
     /// <summary>
@@ -110,8 +110,8 @@ public static partial class SDK
     {
         // Reflection treats out uint and ref uint the same, so typeof(uint).MakeByRefType()
         // matches either.
-        add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetStreamPhysicalDimensions>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetStreamPhysicalDimensions", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType()], null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetStreamPhysicalDimensions>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetStreamPhysicalDimensions", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType()], null), (Delegate)value);
+        add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetStreamPhysicalDimensions", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType()], null), (Delegate)value);
+        remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetStreamPhysicalDimensions", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType()], null), (Delegate)value);
     }
 
     /// <summary>
@@ -121,8 +121,8 @@ public static partial class SDK
     {
         // All three trailing uints must be by-ref. With one left as plain uint, no method matches
         // and the lookup yields null.
-        add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetStreamAddedLatency>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetStreamAddedLatency", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType()], null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetStreamAddedLatency>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetStreamAddedLatency", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType()], null), (Delegate)value);
+        add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetStreamAddedLatency", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType()], null), (Delegate)value);
+        remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetStreamAddedLatency", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType(), typeof(uint).MakeByRefType()], null), (Delegate)value);
     }
 
     /// <summary>
@@ -131,8 +131,8 @@ public static partial class SDK
     public static event ILContext.Manipulator XGameStreamingGetServerLocationNameSize
     {
         // The empty array again selects only the zero-parameter method.
-        add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetServerLocationNameSize>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetServerLocationNameSize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [], null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetServerLocationNameSize>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetServerLocationNameSize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [], null), (Delegate)value);
+        add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetServerLocationNameSize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [], null), (Delegate)value);
+        remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetServerLocationNameSize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [], null), (Delegate)value);
     }
 
     /// <summary>
@@ -142,8 +142,8 @@ public static partial class SDK
     {
         // The ulong comes before the by-ref string. Reflection matches parameters by position, so
         // their order matters as much as their types.
-        add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetServerLocationName>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetServerLocationName", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(ulong), typeof(string).MakeByRefType()], null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetServerLocationName>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetServerLocationName", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(ulong), typeof(string).MakeByRefType()], null), (Delegate)value);
+        add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetServerLocationName", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(ulong), typeof(string).MakeByRefType()], null), (Delegate)value);
+        remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetServerLocationName", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(ulong), typeof(string).MakeByRefType()], null), (Delegate)value);
     }
 
     /// <summary>
@@ -153,8 +153,8 @@ public static partial class SDK
     {
         // typeof(bool).MakeByRefType() is required for the output flag. A plain bool describes a
         // different signature.
-        add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingIsTouchInputEnabled>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingIsTouchInputEnabled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(bool).MakeByRefType()], null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingIsTouchInputEnabled>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingIsTouchInputEnabled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(bool).MakeByRefType()], null), (Delegate)value);
+        add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingIsTouchInputEnabled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(bool).MakeByRefType()], null), (Delegate)value);
+        remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingIsTouchInputEnabled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(bool).MakeByRefType()], null), (Delegate)value);
     }
 
     /// <summary>
@@ -163,8 +163,8 @@ public static partial class SDK
     public static event ILContext.Manipulator XGameStreamingGetLastFrameDisplayed
     {
         // The pipeline token type is matched exactly as declared, in its by-ref form.
-        add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetLastFrameDisplayed>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetLastFrameDisplayed", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(global::Unity.XGamingRuntime.D3D12XBOX_FRAME_PIPELINE_TOKEN).MakeByRefType()], null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetLastFrameDisplayed>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetLastFrameDisplayed", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(global::Unity.XGamingRuntime.D3D12XBOX_FRAME_PIPELINE_TOKEN).MakeByRefType()], null), (Delegate)value);
+        add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetLastFrameDisplayed", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(global::Unity.XGamingRuntime.D3D12XBOX_FRAME_PIPELINE_TOKEN).MakeByRefType()], null), (Delegate)value);
+        remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetLastFrameDisplayed", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(global::Unity.XGamingRuntime.D3D12XBOX_FRAME_PIPELINE_TOKEN).MakeByRefType()], null), (Delegate)value);
     }
 
     /// <summary>
@@ -174,8 +174,8 @@ public static partial class SDK
     {
         // An array type is matched as T[]. Passing the element type would describe a different
         // method.
-        add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingUpdateTouchControlsState>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingUpdateTouchControlsState", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingTouchControlsStateOperation[])], null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingUpdateTouchControlsState>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingUpdateTouchControlsState", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingTouchControlsStateOperation[])], null), (Delegate)value);
+        add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingUpdateTouchControlsState", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingTouchControlsStateOperation[])], null), (Delegate)value);
+        remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingUpdateTouchControlsState", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingTouchControlsStateOperation[])], null), (Delegate)value);
     }
 
     /// <summary>
@@ -184,8 +184,8 @@ public static partial class SDK
     public static event ILContext.Manipulator XGameStreamingUpdateTouchControlsStateOnClient
     {
         // Differs from the overload above only by the leading client id.
-        add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingUpdateTouchControlsStateOnClient>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingUpdateTouchControlsStateOnClient", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(global::Unity.XGamingRuntime.XGameStreamingTouchControlsStateOperation[])], null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingUpdateTouchControlsStateOnClient>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingUpdateTouchControlsStateOnClient", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(global::Unity.XGamingRuntime.XGameStreamingTouchControlsStateOperation[])], null), (Delegate)value);
+        add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingUpdateTouchControlsStateOnClient", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(global::Unity.XGamingRuntime.XGameStreamingTouchControlsStateOperation[])], null), (Delegate)value);
+        remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingUpdateTouchControlsStateOnClient", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(global::Unity.XGamingRuntime.XGameStreamingTouchControlsStateOperation[])], null), (Delegate)value);
     }
 
     /// <summary>
@@ -195,8 +195,8 @@ public static partial class SDK
     {
         // Both parameters are matched by type, so the string-plus-array pair selects this method
         // and not the plain layout overload.
-        add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingShowTouchControlsWithStateUpdate>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingShowTouchControlsWithStateUpdate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(string), typeof(global::Unity.XGamingRuntime.XGameStreamingTouchControlsStateOperation[])], null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingShowTouchControlsWithStateUpdate>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingShowTouchControlsWithStateUpdate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(string), typeof(global::Unity.XGamingRuntime.XGameStreamingTouchControlsStateOperation[])], null), (Delegate)value);
+        add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingShowTouchControlsWithStateUpdate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(string), typeof(global::Unity.XGamingRuntime.XGameStreamingTouchControlsStateOperation[])], null), (Delegate)value);
+        remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingShowTouchControlsWithStateUpdate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(string), typeof(global::Unity.XGamingRuntime.XGameStreamingTouchControlsStateOperation[])], null), (Delegate)value);
     }
 
     /// <summary>
@@ -206,8 +206,8 @@ public static partial class SDK
     {
         // Same three-parameter order as the method, so the lookup resolves this variant and not
         // the one without a client id.
-        add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingShowTouchControlsWithStateUpdateOnClient>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingShowTouchControlsWithStateUpdateOnClient", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(string), typeof(global::Unity.XGamingRuntime.XGameStreamingTouchControlsStateOperation[])], null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingShowTouchControlsWithStateUpdateOnClient>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingShowTouchControlsWithStateUpdateOnClient", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(string), typeof(global::Unity.XGamingRuntime.XGameStreamingTouchControlsStateOperation[])], null), (Delegate)value);
+        add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingShowTouchControlsWithStateUpdateOnClient", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(string), typeof(global::Unity.XGamingRuntime.XGameStreamingTouchControlsStateOperation[])], null), (Delegate)value);
+        remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingShowTouchControlsWithStateUpdateOnClient", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(string), typeof(global::Unity.XGamingRuntime.XGameStreamingTouchControlsStateOperation[])], null), (Delegate)value);
     }
 
     /// <summary>
@@ -217,8 +217,8 @@ public static partial class SDK
     {
         // Only one parameter, the client id, is given. A method with a different parameter list
         // does not match.
-        add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetTouchBundleVersionNameSize>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetTouchBundleVersionNameSize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId)], null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetTouchBundleVersionNameSize>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetTouchBundleVersionNameSize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId)], null), (Delegate)value);
+        add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetTouchBundleVersionNameSize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId)], null), (Delegate)value);
+        remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetTouchBundleVersionNameSize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId)], null), (Delegate)value);
     }
 
     /// <summary>
@@ -228,8 +228,8 @@ public static partial class SDK
     {
         // Two of the four parameters are by-ref and two are not. Each must keep its own form for
         // the lookup to succeed.
-        add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetTouchBundleVersion>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetTouchBundleVersion", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(global::Unity.XGamingRuntime.XVersion).MakeByRefType(), typeof(ulong), typeof(string).MakeByRefType()], null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetTouchBundleVersion>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetTouchBundleVersion", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(global::Unity.XGamingRuntime.XVersion).MakeByRefType(), typeof(ulong), typeof(string).MakeByRefType()], null), (Delegate)value);
+        add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetTouchBundleVersion", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(global::Unity.XGamingRuntime.XVersion).MakeByRefType(), typeof(ulong), typeof(string).MakeByRefType()], null), (Delegate)value);
+        remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetTouchBundleVersion", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(global::Unity.XGamingRuntime.XVersion).MakeByRefType(), typeof(ulong), typeof(string).MakeByRefType()], null), (Delegate)value);
     }
 
     /// <summary>
@@ -239,7 +239,7 @@ public static partial class SDK
     {
         // A by-ref string output follows the client id, the same pattern as the server location
         // name lookup.
-        add => HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetClientIPAddress>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetClientIPAddress", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(string).MakeByRefType()], null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameStreamingGetClientIPAddress>((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetClientIPAddress", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(string).MakeByRefType()], null), (Delegate)value);
+        add => HookEndpointManager.Modify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetClientIPAddress", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(string).MakeByRefType()], null), (Delegate)value);
+        remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameStreamingGetClientIPAddress", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(global::Unity.XGamingRuntime.XGameStreamingClientId), typeof(string).MakeByRefType()], null), (Delegate)value);
     }
 }

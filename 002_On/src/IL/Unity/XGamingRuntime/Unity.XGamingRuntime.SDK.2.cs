@@ -12,7 +12,7 @@ namespace IL.Unity.XGamingRuntime {
         // parameter list in declaration order. The NonPublic flag lets a non-public target resolve
         // too. The array parameter is matched as XPackageChunkSelector[], so the element type must
         // match as well.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageInstallChunksAsync_string_XPackageChunkSelectorArray_uint_bool_XAsyncBlock>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageInstallChunksAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XPackageChunkSelector[]), typeof(uint), typeof(bool), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null)), 
             value);
       }
@@ -21,7 +21,7 @@ namespace IL.Unity.XGamingRuntime {
       remove {
         // Removal repeats the same reflection lookup as add, so both resolve to one MethodBase. If
         // the two Type arrays drift apart, Unmodify would name a different method than Modify did.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageInstallChunksAsync_string_XPackageChunkSelectorArray_uint_bool_XAsyncBlock>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageInstallChunksAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XPackageChunkSelector[]), typeof(uint), typeof(bool), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null)), 
             value);
       }
@@ -33,14 +33,14 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XPackageInstallChunksResult {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageInstallChunksResult>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageInstallChunksResult", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.XPackageInstallationMonitorHandle).MakeByRefType() }, null)), 
             value);
       }
       // This removes a manipulator added through the add accessor above, using an identical
       // lookup.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageInstallChunksResult>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageInstallChunksResult", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.XPackageInstallationMonitorHandle).MakeByRefType() }, null)), 
             value);
       }
@@ -52,12 +52,12 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XPackageEstimateDownloadSize_string_XPackageChunkSelectorArray_refUInt64_refBoolean {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageEstimateDownloadSize_string_XPackageChunkSelectorArray_refUInt64_refBoolean>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEstimateDownloadSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XPackageChunkSelector[]), typeof(ulong).MakeByRefType(), typeof(bool).MakeByRefType() }, null)), 
             value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageEstimateDownloadSize_string_XPackageChunkSelectorArray_refUInt64_refBoolean>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEstimateDownloadSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XPackageChunkSelector[]), typeof(ulong).MakeByRefType(), typeof(bool).MakeByRefType() }, null)), 
             value);
       }
@@ -69,12 +69,12 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XPackageUninstallChunks {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageUninstallChunks>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageUninstallChunks", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XPackageChunkSelector[]) }, null)), 
             value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageUninstallChunks>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageUninstallChunks", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XPackageChunkSelector[]) }, null)), 
             value);
       }
@@ -85,12 +85,12 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XPackageCloseMountHandle {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageCloseMountHandle>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageCloseMountHandle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XPackageMountHandle) }, null)), 
             value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageCloseMountHandle>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageCloseMountHandle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XPackageMountHandle) }, null)), 
             value);
       }
@@ -102,12 +102,12 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XPackageEnumerateChunkAvailability_string_XPackageChunkSelectorType_IntPtr_XPackageChunkAvailabilityCallback {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageEnumerateChunkAvailability_string_XPackageChunkSelectorType_IntPtr_XPackageChunkAvailabilityCallback>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEnumerateChunkAvailability", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XPackageChunkSelectorType), typeof(nint), typeof(global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback) }, null)), 
             value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageEnumerateChunkAvailability_string_XPackageChunkSelectorType_IntPtr_XPackageChunkAvailabilityCallback>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEnumerateChunkAvailability", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XPackageChunkSelectorType), typeof(nint), typeof(global::Unity.XGamingRuntime.XPackageChunkAvailabilityCallback) }, null)), 
             value);
       }
@@ -119,12 +119,12 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XPackageEnumerateFeatures_string_IntPtr_XPackageFeatureEnumerationCallback {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageEnumerateFeatures_string_IntPtr_XPackageFeatureEnumerationCallback>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEnumerateFeatures", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(nint), typeof(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback) }, null)), 
             value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageEnumerateFeatures_string_IntPtr_XPackageFeatureEnumerationCallback>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEnumerateFeatures", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(nint), typeof(global::Unity.XGamingRuntime.XPackageFeatureEnumerationCallback) }, null)), 
             value);
       }
@@ -136,12 +136,12 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XPackageEnumeratePackages_XPackageKind_XPackageEnumerationScope_IntPtr_XPackageEnumerationCallback {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageEnumeratePackages_XPackageKind_XPackageEnumerationScope_IntPtr_XPackageEnumerationCallback>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEnumeratePackages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XPackageKind), typeof(global::Unity.XGamingRuntime.XPackageEnumerationScope), typeof(nint), typeof(global::Unity.XGamingRuntime.XPackageEnumerationCallback) }, null)), 
             value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageEnumeratePackages_XPackageKind_XPackageEnumerationScope_IntPtr_XPackageEnumerationCallback>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageEnumeratePackages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XPackageKind), typeof(global::Unity.XGamingRuntime.XPackageEnumerationScope), typeof(nint), typeof(global::Unity.XGamingRuntime.XPackageEnumerationCallback) }, null)), 
             value);
       }
@@ -152,12 +152,12 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XPackageGetMountPathSize {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageGetMountPathSize>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageGetMountPathSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XPackageMountHandle), typeof(ulong).MakeByRefType() }, null)), 
             value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageGetMountPathSize>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageGetMountPathSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XPackageMountHandle), typeof(ulong).MakeByRefType() }, null)), 
             value);
       }
@@ -169,12 +169,12 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XPackageGetMountPath_XPackageMountHandle_ulong_refString {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageGetMountPath_XPackageMountHandle_ulong_refString>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageGetMountPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XPackageMountHandle), typeof(ulong), typeof(string).MakeByRefType() }, null)), 
             value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageGetMountPath_XPackageMountHandle_ulong_refString>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageGetMountPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XPackageMountHandle), typeof(ulong), typeof(string).MakeByRefType() }, null)), 
             value);
       }
@@ -186,12 +186,12 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XPackageGetWriteStats {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageGetWriteStats>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageGetWriteStats", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XPackageWriteStats).MakeByRefType() }, null)), 
             value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageGetWriteStats>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageGetWriteStats", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XPackageWriteStats).MakeByRefType() }, null)), 
             value);
       }
@@ -203,12 +203,12 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XPackageMountWithUiAsync_string_XAsyncBlock {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageMountWithUiAsync_string_XAsyncBlock>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageMountWithUiAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null)), 
             value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageMountWithUiAsync_string_XAsyncBlock>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageMountWithUiAsync", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(global::Unity.XGamingRuntime.XAsyncBlock) }, null)), 
             value);
       }
@@ -219,12 +219,12 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XPackageMountWithUiResult {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageMountWithUiResult>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageMountWithUiResult", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.XPackageMountHandle).MakeByRefType() }, null)), 
             value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageMountWithUiResult>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageMountWithUiResult", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(global::Unity.XGamingRuntime.XPackageMountHandle).MakeByRefType() }, null)), 
             value);
       }
@@ -236,12 +236,12 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XPackageRegisterInstallationProgressChanged_XPackageInstallationMonitorHandle_IntPtr_XPackageInstallationProgressCallback_refXPackageRegisterInstallationProgressChangedToken {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageRegisterInstallationProgressChanged_XPackageInstallationMonitorHandle_IntPtr_XPackageInstallationProgressCallback_refXPackageRegisterInstallationProgressChangedToken>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageRegisterInstallationProgressChanged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XPackageInstallationMonitorHandle), typeof(nint), typeof(global::Unity.XGamingRuntime.XPackageInstallationProgressCallback), typeof(global::Unity.XGamingRuntime.XPackageRegisterInstallationProgressChangedToken).MakeByRefType() }, null)), 
             value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageRegisterInstallationProgressChanged_XPackageInstallationMonitorHandle_IntPtr_XPackageInstallationProgressCallback_refXPackageRegisterInstallationProgressChangedToken>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageRegisterInstallationProgressChanged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XPackageInstallationMonitorHandle), typeof(nint), typeof(global::Unity.XGamingRuntime.XPackageInstallationProgressCallback), typeof(global::Unity.XGamingRuntime.XPackageRegisterInstallationProgressChangedToken).MakeByRefType() }, null)), 
             value);
       }
@@ -253,12 +253,12 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XPackageRegisterPackageInstalled_XTaskQueueHandle_IntPtr_XPackageInstalledCallback_refXPackageRegisterPackageInstalledToken {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageRegisterPackageInstalled_XTaskQueueHandle_IntPtr_XPackageInstalledCallback_refXPackageRegisterPackageInstalledToken>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageRegisterPackageInstalled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(nint), typeof(global::Unity.XGamingRuntime.XPackageInstalledCallback), typeof(global::Unity.XGamingRuntime.XPackageRegisterPackageInstalledToken).MakeByRefType() }, null)), 
             value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageRegisterPackageInstalled_XTaskQueueHandle_IntPtr_XPackageInstalledCallback_refXPackageRegisterPackageInstalledToken>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageRegisterPackageInstalled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XTaskQueueHandle), typeof(nint), typeof(global::Unity.XGamingRuntime.XPackageInstalledCallback), typeof(global::Unity.XGamingRuntime.XPackageRegisterPackageInstalledToken).MakeByRefType() }, null)), 
             value);
       }
@@ -270,12 +270,12 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XPackageUninstallUWPInstance {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageUninstallUWPInstance>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageUninstallUWPInstance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null)), 
             value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageUninstallUWPInstance>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageUninstallUWPInstance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null)), 
             value);
       }
@@ -287,12 +287,12 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XPackageUninstallPackage {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageUninstallPackage>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageUninstallPackage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null)), 
             value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageUninstallPackage>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageUninstallPackage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null)), 
             value);
       }
@@ -306,12 +306,12 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XPackageUnregisterInstallationProgressChanged_XPackageInstallationMonitorHandle_XPackageRegisterInstallationProgressChangedToken_bool {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageUnregisterInstallationProgressChanged_XPackageInstallationMonitorHandle_XPackageRegisterInstallationProgressChangedToken_bool>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageUnregisterInstallationProgressChanged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XPackageInstallationMonitorHandle), typeof(global::Unity.XGamingRuntime.XPackageRegisterInstallationProgressChangedToken), typeof(bool) }, null)), 
             value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageUnregisterInstallationProgressChanged_XPackageInstallationMonitorHandle_XPackageRegisterInstallationProgressChangedToken_bool>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageUnregisterInstallationProgressChanged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XPackageInstallationMonitorHandle), typeof(global::Unity.XGamingRuntime.XPackageRegisterInstallationProgressChangedToken), typeof(bool) }, null)), 
             value);
       }
@@ -324,12 +324,12 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XPackageUnregisterInstallationProgressChanged_XPackageInstallationMonitorHandle_XPackageRegisterInstallationProgressChangedToken {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageUnregisterInstallationProgressChanged_XPackageInstallationMonitorHandle_XPackageRegisterInstallationProgressChangedToken>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageUnregisterInstallationProgressChanged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XPackageInstallationMonitorHandle), typeof(global::Unity.XGamingRuntime.XPackageRegisterInstallationProgressChangedToken) }, null)), 
             value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageUnregisterInstallationProgressChanged_XPackageInstallationMonitorHandle_XPackageRegisterInstallationProgressChangedToken>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageUnregisterInstallationProgressChanged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XPackageInstallationMonitorHandle), typeof(global::Unity.XGamingRuntime.XPackageRegisterInstallationProgressChangedToken) }, null)), 
             value);
       }
@@ -341,12 +341,12 @@ namespace IL.Unity.XGamingRuntime {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator XPackageUnregisterPackageInstalled_XPackageRegisterPackageInstalledToken {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageUnregisterPackageInstalled_XPackageRegisterPackageInstalledToken>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageUnregisterPackageInstalled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XPackageRegisterPackageInstalledToken) }, null)), 
             value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XPackageUnregisterPackageInstalled_XPackageRegisterPackageInstalledToken>(
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             ((global::System.Reflection.MethodBase)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XPackageUnregisterPackageInstalled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Unity.XGamingRuntime.XPackageRegisterPackageInstalledToken) }, null)), 
             value);
       }

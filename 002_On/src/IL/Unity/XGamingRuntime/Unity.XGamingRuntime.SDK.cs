@@ -26,13 +26,13 @@ namespace IL.Unity.XGamingRuntime {
                 // GetMethod returns null, and the cast passes that null on to Modify. The generic
                 // argument is the matching On hook delegate type, which HookEndpointManager uses
                 // to type the endpoint for this method.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XUserAddAsync_XUserAddOptions_XUserAddCompleted>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserAddAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XUserAddOptions), typeof(global::Unity.XGamingRuntime.XUserAddCompleted)}, null), value);
+                HookEndpointManager.Modify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserAddAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XUserAddOptions), typeof(global::Unity.XGamingRuntime.XUserAddCompleted)}, null), value);
             }
             remove {
                 // The lookup must match the add accessor exactly: same name, same binding flags,
                 // same types. If it resolved a different overload, the manipulator would stay
                 // applied to the original method.
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XUserAddAsync_XUserAddOptions_XUserAddCompleted>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserAddAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XUserAddOptions), typeof(global::Unity.XGamingRuntime.XUserAddCompleted)}, null), value);
+                HookEndpointManager.Unmodify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XUserAddAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XUserAddOptions), typeof(global::Unity.XGamingRuntime.XUserAddCompleted)}, null), value);
             }
         }
         
@@ -45,12 +45,12 @@ namespace IL.Unity.XGamingRuntime {
                 // MakeByRefType is needed because the second parameter is a ref
                 // XIsAppBroadcastingChangedRegistrationToken. With the plain type in the array,
                 // GetMethod would not match this signature.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAppBroadcastRegisterIsAppBroadcastingChanged_XAppBroadcastMonitorCallback_refXIsAppBroadcastingChangedRegistrationToken>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppBroadcastRegisterIsAppBroadcastingChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAppBroadcastMonitorCallback), typeof(global::Unity.XGamingRuntime.XIsAppBroadcastingChangedRegistrationToken).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppBroadcastRegisterIsAppBroadcastingChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAppBroadcastMonitorCallback), typeof(global::Unity.XGamingRuntime.XIsAppBroadcastingChangedRegistrationToken).MakeByRefType()}, null), value);
             }
             remove {
                 // This must use the same by-ref type list as the add accessor so it resolves the
                 // same method.
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAppBroadcastRegisterIsAppBroadcastingChanged_XAppBroadcastMonitorCallback_refXIsAppBroadcastingChangedRegistrationToken>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppBroadcastRegisterIsAppBroadcastingChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAppBroadcastMonitorCallback), typeof(global::Unity.XGamingRuntime.XIsAppBroadcastingChangedRegistrationToken).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppBroadcastRegisterIsAppBroadcastingChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAppBroadcastMonitorCallback), typeof(global::Unity.XGamingRuntime.XIsAppBroadcastingChangedRegistrationToken).MakeByRefType()}, null), value);
             }
         }
         
@@ -60,10 +60,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XAppBroadcastUnregisterIsAppBroadcastingChanged_XIsAppBroadcastingChangedRegistrationToken {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAppBroadcastUnregisterIsAppBroadcastingChanged_XIsAppBroadcastingChangedRegistrationToken>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppBroadcastUnregisterIsAppBroadcastingChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XIsAppBroadcastingChangedRegistrationToken)}, null), value);
+                HookEndpointManager.Modify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppBroadcastUnregisterIsAppBroadcastingChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XIsAppBroadcastingChangedRegistrationToken)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAppBroadcastUnregisterIsAppBroadcastingChanged_XIsAppBroadcastingChangedRegistrationToken>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppBroadcastUnregisterIsAppBroadcastingChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XIsAppBroadcastingChangedRegistrationToken)}, null), value);
+                HookEndpointManager.Unmodify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppBroadcastUnregisterIsAppBroadcastingChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XIsAppBroadcastingChangedRegistrationToken)}, null), value);
             }
         }
         
@@ -72,10 +72,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XAppCaptureRegisterMetadataPurged_XAppCaptureMetadataPurgedCallback_refXMetadataPurgedToken {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureRegisterMetadataPurged_XAppCaptureMetadataPurgedCallback_refXMetadataPurgedToken>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRegisterMetadataPurged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback), typeof(global::Unity.XGamingRuntime.XMetadataPurgedToken).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRegisterMetadataPurged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback), typeof(global::Unity.XGamingRuntime.XMetadataPurgedToken).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureRegisterMetadataPurged_XAppCaptureMetadataPurgedCallback_refXMetadataPurgedToken>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRegisterMetadataPurged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback), typeof(global::Unity.XGamingRuntime.XMetadataPurgedToken).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureRegisterMetadataPurged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAppCaptureMetadataPurgedCallback), typeof(global::Unity.XGamingRuntime.XMetadataPurgedToken).MakeByRefType()}, null), value);
             }
         }
         
@@ -85,10 +85,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XAppCaptureUnRegisterMetadataPurged_XMetadataPurgedToken {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureUnRegisterMetadataPurged_XMetadataPurgedToken>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureUnRegisterMetadataPurged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XMetadataPurgedToken)}, null), value);
+                HookEndpointManager.Modify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureUnRegisterMetadataPurged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XMetadataPurgedToken)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAppCaptureUnRegisterMetadataPurged_XMetadataPurgedToken>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureUnRegisterMetadataPurged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XMetadataPurgedToken)}, null), value);
+                HookEndpointManager.Unmodify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAppCaptureUnRegisterMetadataPurged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XMetadataPurgedToken)}, null), value);
             }
         }
         
@@ -97,10 +97,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XGameInviteRegisterForEvent_XGameInviteEventCallback_refXGameInviteRegistrationToken {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameInviteRegisterForEvent_XGameInviteEventCallback_refXGameInviteRegistrationToken>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameInviteRegisterForEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameInviteEventCallback), typeof(global::Unity.XGamingRuntime.XGameInviteRegistrationToken).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameInviteRegisterForEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameInviteEventCallback), typeof(global::Unity.XGamingRuntime.XGameInviteRegistrationToken).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameInviteRegisterForEvent_XGameInviteEventCallback_refXGameInviteRegistrationToken>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameInviteRegisterForEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameInviteEventCallback), typeof(global::Unity.XGamingRuntime.XGameInviteRegistrationToken).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameInviteRegisterForEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameInviteEventCallback), typeof(global::Unity.XGamingRuntime.XGameInviteRegistrationToken).MakeByRefType()}, null), value);
             }
         }
         
@@ -113,10 +113,10 @@ namespace IL.Unity.XGamingRuntime {
                 // The parameters are XAsyncBlock, two IntPtr values, string and XAsyncProvider, in
                 // that order. Reordering them or using a different pointer type would make
                 // GetMethod miss.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAsyncBegin>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(IntPtr), typeof(IntPtr), typeof(string), typeof(global::Unity.XGamingRuntime.XAsyncProvider)}, null), value);
+                HookEndpointManager.Modify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(IntPtr), typeof(IntPtr), typeof(string), typeof(global::Unity.XGamingRuntime.XAsyncProvider)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAsyncBegin>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(IntPtr), typeof(IntPtr), typeof(string), typeof(global::Unity.XGamingRuntime.XAsyncProvider)}, null), value);
+                HookEndpointManager.Unmodify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(IntPtr), typeof(IntPtr), typeof(string), typeof(global::Unity.XGamingRuntime.XAsyncProvider)}, null), value);
             }
         }
         
@@ -125,10 +125,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XAsyncSchedule {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAsyncSchedule>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncSchedule", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(uint)}, null), value);
+                HookEndpointManager.Modify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncSchedule", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(uint)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAsyncSchedule>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncSchedule", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(uint)}, null), value);
+                HookEndpointManager.Unmodify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncSchedule", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(uint)}, null), value);
             }
         }
         
@@ -137,10 +137,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XAsyncComplete {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAsyncComplete>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncComplete", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(uint), typeof(ulong)}, null), value);
+                HookEndpointManager.Modify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncComplete", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(uint), typeof(ulong)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAsyncComplete>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncComplete", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(uint), typeof(ulong)}, null), value);
+                HookEndpointManager.Unmodify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncComplete", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(uint), typeof(ulong)}, null), value);
             }
         }
         
@@ -152,10 +152,10 @@ namespace IL.Unity.XGamingRuntime {
             add {
                 // typeof(ulong).MakeByRefType() matches both ref and out parameters, since C# out
                 // is a by-ref type at the IL level.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XAsyncGetResult>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncGetResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(IntPtr), typeof(byte[]), typeof(ulong).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncGetResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(IntPtr), typeof(byte[]), typeof(ulong).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XAsyncGetResult>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncGetResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(IntPtr), typeof(byte[]), typeof(ulong).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XAsyncGetResult", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XAsyncBlock), typeof(IntPtr), typeof(byte[]), typeof(ulong).MakeByRefType()}, null), value);
             }
         }
         
@@ -164,10 +164,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XDisplayTryEnableHdrMode {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XDisplayTryEnableHdrMode>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XDisplayTryEnableHdrMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XDisplayHdrModePreference), typeof(global::Unity.XGamingRuntime.XDisplayHdrModeInfo).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XDisplayTryEnableHdrMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XDisplayHdrModePreference), typeof(global::Unity.XGamingRuntime.XDisplayHdrModeInfo).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XDisplayTryEnableHdrMode>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XDisplayTryEnableHdrMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XDisplayHdrModePreference), typeof(global::Unity.XGamingRuntime.XDisplayHdrModeInfo).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XDisplayTryEnableHdrMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XDisplayHdrModePreference), typeof(global::Unity.XGamingRuntime.XDisplayHdrModeInfo).MakeByRefType()}, null), value);
             }
         }
         
@@ -176,10 +176,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XDisplayAcquireTimeoutDeferral {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XDisplayAcquireTimeoutDeferral>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XDisplayAcquireTimeoutDeferral", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XDisplayTimeoutDeferralHandle).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XDisplayAcquireTimeoutDeferral", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XDisplayTimeoutDeferralHandle).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XDisplayAcquireTimeoutDeferral>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XDisplayAcquireTimeoutDeferral", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XDisplayTimeoutDeferralHandle).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XDisplayAcquireTimeoutDeferral", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XDisplayTimeoutDeferralHandle).MakeByRefType()}, null), value);
             }
         }
         
@@ -188,10 +188,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XDisplayCloseTimeoutDeferralHandle {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XDisplayCloseTimeoutDeferralHandle>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XDisplayCloseTimeoutDeferralHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XDisplayTimeoutDeferralHandle)}, null), value);
+                HookEndpointManager.Modify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XDisplayCloseTimeoutDeferralHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XDisplayTimeoutDeferralHandle)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XDisplayCloseTimeoutDeferralHandle>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XDisplayCloseTimeoutDeferralHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XDisplayTimeoutDeferralHandle)}, null), value);
+                HookEndpointManager.Unmodify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XDisplayCloseTimeoutDeferralHandle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XDisplayTimeoutDeferralHandle)}, null), value);
             }
         }
         
@@ -200,10 +200,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XErrorSetCallback {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XErrorSetCallback>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XErrorSetCallback", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XErrorCallback), typeof(IntPtr)}, null), value);
+                HookEndpointManager.Modify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XErrorSetCallback", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XErrorCallback), typeof(IntPtr)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XErrorSetCallback>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XErrorSetCallback", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XErrorCallback), typeof(IntPtr)}, null), value);
+                HookEndpointManager.Unmodify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XErrorSetCallback", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XErrorCallback), typeof(IntPtr)}, null), value);
             }
         }
         
@@ -213,10 +213,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XErrorSetOptions {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XErrorSetOptions>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XErrorSetOptions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XErrorOptions), typeof(global::Unity.XGamingRuntime.XErrorOptions)}, null), value);
+                HookEndpointManager.Modify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XErrorSetOptions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XErrorOptions), typeof(global::Unity.XGamingRuntime.XErrorOptions)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XErrorSetOptions>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XErrorSetOptions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XErrorOptions), typeof(global::Unity.XGamingRuntime.XErrorOptions)}, null), value);
+                HookEndpointManager.Unmodify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XErrorSetOptions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XErrorOptions), typeof(global::Unity.XGamingRuntime.XErrorOptions)}, null), value);
             }
         }
         
@@ -228,10 +228,10 @@ namespace IL.Unity.XGamingRuntime {
             add {
                 // typeof(T[]).MakeByRefType() gives T[]&. Passing typeof(T).MakeByRefType()
                 // instead would describe a different signature.
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveEnumerateBlobInfo_XGameSaveContainerHandle_refXGameSaveBlobInfoArray>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateBlobInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(global::Unity.XGamingRuntime.XGameSaveBlobInfo[]).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateBlobInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(global::Unity.XGamingRuntime.XGameSaveBlobInfo[]).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveEnumerateBlobInfo_XGameSaveContainerHandle_refXGameSaveBlobInfoArray>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateBlobInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(global::Unity.XGamingRuntime.XGameSaveBlobInfo[]).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateBlobInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(global::Unity.XGamingRuntime.XGameSaveBlobInfo[]).MakeByRefType()}, null), value);
             }
         }
         
@@ -241,10 +241,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XGameSaveGetContainerInfo_XGameSaveProviderHandle_string_refXGameSaveContainerInfo {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveGetContainerInfo_XGameSaveProviderHandle_string_refXGameSaveContainerInfo>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveGetContainerInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveProviderHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XGameSaveContainerInfo).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveGetContainerInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveProviderHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XGameSaveContainerInfo).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveGetContainerInfo_XGameSaveProviderHandle_string_refXGameSaveContainerInfo>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveGetContainerInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveProviderHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XGameSaveContainerInfo).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveGetContainerInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveProviderHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XGameSaveContainerInfo).MakeByRefType()}, null), value);
             }
         }
         
@@ -254,10 +254,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XGameSaveEnumerateContainerInfo_XGameSaveProviderHandle_refXGameSaveContainerInfoArray {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveEnumerateContainerInfo_XGameSaveProviderHandle_refXGameSaveContainerInfoArray>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateContainerInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveProviderHandle), typeof(global::Unity.XGamingRuntime.XGameSaveContainerInfo[]).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateContainerInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveProviderHandle), typeof(global::Unity.XGamingRuntime.XGameSaveContainerInfo[]).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveEnumerateContainerInfo_XGameSaveProviderHandle_refXGameSaveContainerInfoArray>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateContainerInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveProviderHandle), typeof(global::Unity.XGamingRuntime.XGameSaveContainerInfo[]).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateContainerInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveProviderHandle), typeof(global::Unity.XGamingRuntime.XGameSaveContainerInfo[]).MakeByRefType()}, null), value);
             }
         }
         
@@ -267,10 +267,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XGameSaveEnumerateContainerInfoByName_XGameSaveProviderHandle_string_refXGameSaveContainerInfoArray {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveEnumerateContainerInfoByName_XGameSaveProviderHandle_string_refXGameSaveContainerInfoArray>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateContainerInfoByName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveProviderHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XGameSaveContainerInfo[]).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateContainerInfoByName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveProviderHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XGameSaveContainerInfo[]).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveEnumerateContainerInfoByName_XGameSaveProviderHandle_string_refXGameSaveContainerInfoArray>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateContainerInfoByName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveProviderHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XGameSaveContainerInfo[]).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateContainerInfoByName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveProviderHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XGameSaveContainerInfo[]).MakeByRefType()}, null), value);
             }
         }
         
@@ -280,10 +280,10 @@ namespace IL.Unity.XGamingRuntime {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator XGameSaveEnumerateBlobInfoByName_XGameSaveContainerHandle_string_refXGameSaveBlobInfoArray {
             add {
-                HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveEnumerateBlobInfoByName_XGameSaveContainerHandle_string_refXGameSaveBlobInfoArray>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateBlobInfoByName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XGameSaveBlobInfo[]).MakeByRefType()}, null), value);
+                HookEndpointManager.Modify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateBlobInfoByName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XGameSaveBlobInfo[]).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.hook_XGameSaveEnumerateBlobInfoByName_XGameSaveContainerHandle_string_refXGameSaveBlobInfoArray>((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateBlobInfoByName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XGameSaveBlobInfo[]).MakeByRefType()}, null), value);
+                HookEndpointManager.Unmodify((MethodInfo)typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XGameSaveEnumerateBlobInfoByName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(global::Unity.XGamingRuntime.XGameSaveContainerHandle), typeof(string), typeof(global::Unity.XGamingRuntime.XGameSaveBlobInfo[]).MakeByRefType()}, null), value);
             }
         }
     }

@@ -20,7 +20,7 @@ namespace IL.Unity.XGamingRuntime
 					// The lookup matches the exact parameter list (handle, string, string). If the
 					// target method gains, loses or reorders a parameter, this array must be
 					// changed in both accessors, or GetMethod will not find the overload.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionCurrentUserSetCustomPropertyJson>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionCurrentUserSetCustomPropertyJson", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionCurrentUserSetCustomPropertyJson", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle),
 						typeof(string),
@@ -34,7 +34,7 @@ namespace IL.Unity.XGamingRuntime
 					// The parameter array here must stay identical to the one in add. Unmodify
 					// then resolves the same method the manipulator was registered against, and
 					// the same delegate instance passed to add has to be passed here.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionCurrentUserSetCustomPropertyJson>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionCurrentUserSetCustomPropertyJson", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionCurrentUserSetCustomPropertyJson", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle),
 						typeof(string),
@@ -50,7 +50,7 @@ namespace IL.Unity.XGamingRuntime
 					// There are two parameters here against three for the set variant. The delete
 					// and set hooks differ only by the trailing value string, so the arrays must
 					// not be swapped between these two events.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionCurrentUserDeleteCustomPropertyJson>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionCurrentUserDeleteCustomPropertyJson", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionCurrentUserDeleteCustomPropertyJson", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle),
 						typeof(string)
@@ -58,7 +58,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionCurrentUserDeleteCustomPropertyJson>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionCurrentUserDeleteCustomPropertyJson", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionCurrentUserDeleteCustomPropertyJson", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle),
 						typeof(string)
@@ -76,14 +76,14 @@ namespace IL.Unity.XGamingRuntime
 					// The binding flags cover public and non-public static methods only, so access
 					// level changes on the target do not break the lookup. An instance method with
 					// this name and signature would not be found.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionWriteStatus>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionWriteStatus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionWriteStatus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle)
 					}, null), value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionWriteStatus>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionWriteStatus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionWriteStatus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle)
 					}, null), value);
@@ -97,7 +97,7 @@ namespace IL.Unity.XGamingRuntime
 					// The two bool parameters are matched by position. Swapping or inserting a
 					// parameter in the target changes which overload is resolved, so both arrays
 					// must follow the declared order.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionJoin>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionJoin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionJoin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle),
 						typeof(string),
@@ -107,7 +107,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionJoin>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionJoin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionJoin", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle),
 						typeof(string),
@@ -123,7 +123,7 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// The device token parameter type is part of the match. If the SDK wraps or
 					// renames this type, both arrays here need the new type.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionSetHostDeviceToken>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionSetHostDeviceToken", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionSetHostDeviceToken", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle),
 						typeof(global::Unity.XGamingRuntime.XblDeviceToken)
@@ -131,7 +131,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionSetHostDeviceToken>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionSetHostDeviceToken", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionSetHostDeviceToken", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle),
 						typeof(global::Unity.XGamingRuntime.XblDeviceToken)
@@ -145,7 +145,7 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// The bool closed flag is the second parameter. Both accessors must list it so
 					// that add and remove resolve the same method.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionSetClosed>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionSetClosed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionSetClosed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle),
 						typeof(bool)
@@ -153,7 +153,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionSetClosed>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionSetClosed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionSetClosed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle),
 						typeof(bool)
@@ -167,7 +167,7 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// The change types parameter is matched by its enum type, not by its
 					// underlying integer type. An int here would not match.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionSetSessionChangeSubscription>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionSetSessionChangeSubscription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionSetSessionChangeSubscription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle),
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionChangeTypes)
@@ -175,7 +175,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionSetSessionChangeSubscription>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionSetSessionChangeSubscription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionSetSessionChangeSubscription", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle),
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionChangeTypes)
@@ -190,14 +190,14 @@ namespace IL.Unity.XGamingRuntime
 					// The leave call takes only the session handle, the same shape as the write
 					// status call. Only the method name string tells these two lookups apart, so
 					// that name must match the target exactly.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionLeave>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionLeave", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionLeave", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle)
 					}, null), value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionLeave>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionLeave", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionLeave", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle)
 					}, null), value);
@@ -210,7 +210,7 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// The member status parameter is matched by its enum type, so the enum type
 					// must appear here and not an integer.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionCurrentUserSetStatus>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionCurrentUserSetStatus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionCurrentUserSetStatus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle),
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionMemberStatus)
@@ -218,7 +218,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionCurrentUserSetStatus>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionCurrentUserSetStatus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionCurrentUserSetStatus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle),
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionMemberStatus)
@@ -232,7 +232,7 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// The base64 address is taken as a plain by-value string, unlike the format
 					// hook below, which returns its result through a by-ref string.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionCurrentUserSetSecureDeviceAddressBase64>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionCurrentUserSetSecureDeviceAddressBase64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionCurrentUserSetSecureDeviceAddressBase64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle),
 						typeof(string)
@@ -240,7 +240,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSessionCurrentUserSetSecureDeviceAddressBase64>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionCurrentUserSetSecureDeviceAddressBase64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSessionCurrentUserSetSecureDeviceAddressBase64", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandle),
 						typeof(string)
@@ -259,7 +259,7 @@ namespace IL.Unity.XGamingRuntime
 					// The second parameter is an out or ref string, so it has to be described as
 					// typeof(string).MakeByRefType(). A plain typeof(string) would match only a
 					// by-value overload, which is a different signature.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblFormatSecureDeviceAddress>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblFormatSecureDeviceAddress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblFormatSecureDeviceAddress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(string),
 						typeof(string).MakeByRefType()
@@ -269,7 +269,7 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// The by-ref parameter type must match the one used in add, or removal targets
 					// a different signature than registration.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblFormatSecureDeviceAddress>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblFormatSecureDeviceAddress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblFormatSecureDeviceAddress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(string),
 						typeof(string).MakeByRefType()
@@ -287,14 +287,14 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// The close call takes the search handle by value with no out parameters. The
 					// single-element array must stay in step with that signature.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleCloseHandle>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleCloseHandle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleCloseHandle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle)
 					}, null), value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleCloseHandle>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleCloseHandle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleCloseHandle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle)
 					}, null), value);
@@ -312,7 +312,7 @@ namespace IL.Unity.XGamingRuntime
 					// The session reference is passed by reference, so its type is made by-ref to
 					// match the method's out or ref parameter. The lookup fails to match without
 					// it.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetSessionReference>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetSessionReference", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetSessionReference", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle),
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference).MakeByRefType()
@@ -320,7 +320,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetSessionReference>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetSessionReference", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetSessionReference", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle),
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionReference).MakeByRefType()
@@ -334,7 +334,7 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// The id is returned through a by-ref string. This by-ref form is what
 					// separates this overload from any by-value one.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetId>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle),
 						typeof(string).MakeByRefType()
@@ -342,7 +342,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetId>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle),
 						typeof(string).MakeByRefType()
@@ -356,7 +356,7 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// The owner ids come back through a by-ref ulong array. The array type and the
 					// by-ref wrapper are both part of the signature being matched.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetSessionOwnerXuids>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetSessionOwnerXuids", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetSessionOwnerXuids", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle),
 						typeof(ulong[]).MakeByRefType()
@@ -364,7 +364,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetSessionOwnerXuids>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetSessionOwnerXuids", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetSessionOwnerXuids", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle),
 						typeof(ulong[]).MakeByRefType()
@@ -378,7 +378,7 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// Tags come back through a by-ref array of XblMultiplayerSessionTag. Changing
 					// the element type or dropping MakeByRefType stops this lookup from matching.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetTags>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetTags", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetTags", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle),
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionTag[]).MakeByRefType()
@@ -386,7 +386,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetTags>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetTags", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetTags", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle),
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionTag[]).MakeByRefType()
@@ -401,7 +401,7 @@ namespace IL.Unity.XGamingRuntime
 					// String attributes come back through a by-ref array. The element type here
 					// must match the declared parameter exactly, because the lookup has no
 					// fallback to a base or compatible type.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetStringAttributes>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetStringAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetStringAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle),
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionStringAttribute[]).MakeByRefType()
@@ -409,7 +409,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetStringAttributes>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetStringAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetStringAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle),
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionStringAttribute[]).MakeByRefType()
@@ -423,7 +423,7 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// Number attributes come back through a by-ref array. This mirrors the string
 					// attribute hook, and each one keeps its own element type.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetNumberAttributes>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetNumberAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetNumberAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle),
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionNumberAttribute[]).MakeByRefType()
@@ -431,7 +431,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetNumberAttributes>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetNumberAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetNumberAttributes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle),
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionNumberAttribute[]).MakeByRefType()
@@ -445,7 +445,7 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// Visibility is written through a by-ref enum parameter, so the enum type is
 					// made by-ref.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetVisibility>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetVisibility", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetVisibility", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle),
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionVisibility).MakeByRefType()
@@ -453,7 +453,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetVisibility>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetVisibility", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetVisibility", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle),
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionVisibility).MakeByRefType()
@@ -467,7 +467,7 @@ namespace IL.Unity.XGamingRuntime
 				{
 					// The join restriction is written through a by-ref parameter. As with
 					// visibility, only the by-ref form matches.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetJoinRestriction>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetJoinRestriction", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetJoinRestriction", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle),
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionRestriction).MakeByRefType()
@@ -475,7 +475,7 @@ namespace IL.Unity.XGamingRuntime
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.XGamingRuntime.SDK.XBL.hook_XblMultiplayerSearchHandleGetJoinRestriction>(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetJoinRestriction", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL).GetMethod("XblMultiplayerSearchHandleGetJoinRestriction", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
 					{
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle),
 						typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionRestriction).MakeByRefType()

@@ -16,11 +16,11 @@ namespace IL.Unity.XGamingRuntime {
             // The generic argument is the matching On delegate type. It must describe the same
             // overload as the Type array, or the endpoint manager works with a signature that does
             // not fit the method it was given.
-            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreDownloadAndInstallPackageUpdatesAsync_XStoreContext_StringArray_XStoreDownloadAndInstallPackageUpdatesCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreDownloadAndInstallPackageUpdatesAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string[]), typeof(global::Unity.XGamingRuntime.XStoreDownloadAndInstallPackageUpdatesCompleted) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreDownloadAndInstallPackageUpdatesAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string[]), typeof(global::Unity.XGamingRuntime.XStoreDownloadAndInstallPackageUpdatesCompleted) }, null), value);
             // Unmodify can only drop the manipulator that was added before, so a mod must pass the
             // same delegate instance it subscribed with. A new lambda with the same body is a
             // different delegate and leaves the first one in place.
-            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreDownloadAndInstallPackageUpdatesAsync_XStoreContext_StringArray_XStoreDownloadAndInstallPackageUpdatesCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreDownloadAndInstallPackageUpdatesAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string[]), typeof(global::Unity.XGamingRuntime.XStoreDownloadAndInstallPackageUpdatesCompleted) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreDownloadAndInstallPackageUpdatesAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string[]), typeof(global::Unity.XGamingRuntime.XStoreDownloadAndInstallPackageUpdatesCompleted) }, null), value);
         }
 
         /// <summary>
@@ -29,8 +29,8 @@ namespace IL.Unity.XGamingRuntime {
         /// that type points the hook at the wrong method.
         /// </summary>
         public static event ILContext.Manipulator XStoreDownloadPackageUpdatesAsync_XStoreContext_StringArray_XStoreDownloadPackageUpdatesCompleted {
-            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreDownloadPackageUpdatesAsync_XStoreContext_StringArray_XStoreDownloadPackageUpdatesCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreDownloadPackageUpdatesAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string[]), typeof(global::Unity.XGamingRuntime.XStoreDownloadPackageUpdatesCompleted) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreDownloadPackageUpdatesAsync_XStoreContext_StringArray_XStoreDownloadPackageUpdatesCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreDownloadPackageUpdatesAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string[]), typeof(global::Unity.XGamingRuntime.XStoreDownloadPackageUpdatesCompleted) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreDownloadPackageUpdatesAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string[]), typeof(global::Unity.XGamingRuntime.XStoreDownloadPackageUpdatesCompleted) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreDownloadPackageUpdatesAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string[]), typeof(global::Unity.XGamingRuntime.XStoreDownloadPackageUpdatesCompleted) }, null), value);
         }
 
         /// <summary>
@@ -39,8 +39,8 @@ namespace IL.Unity.XGamingRuntime {
         /// count is off.
         /// </summary>
         public static event ILContext.Manipulator XStoreGetUserCollectionsIdAsync_XStoreContext_string_string_XStoreGetUserCollectionsIdCompleted {
-            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreGetUserCollectionsIdAsync_XStoreContext_string_string_XStoreGetUserCollectionsIdCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreGetUserCollectionsIdAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreGetUserCollectionsIdCompleted) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreGetUserCollectionsIdAsync_XStoreContext_string_string_XStoreGetUserCollectionsIdCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreGetUserCollectionsIdAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreGetUserCollectionsIdCompleted) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreGetUserCollectionsIdAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreGetUserCollectionsIdCompleted) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreGetUserCollectionsIdAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreGetUserCollectionsIdCompleted) }, null), value);
         }
 
         /// <summary>
@@ -48,8 +48,8 @@ namespace IL.Unity.XGamingRuntime {
         /// the completion type. Both strings stay in this order.
         /// </summary>
         public static event ILContext.Manipulator XStoreGetUserPurchaseIdAsync_XStoreContext_string_string_XStoreGetUserPurchaseIdCompleted {
-            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreGetUserPurchaseIdAsync_XStoreContext_string_string_XStoreGetUserPurchaseIdCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreGetUserPurchaseIdAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreGetUserPurchaseIdCompleted) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreGetUserPurchaseIdAsync_XStoreContext_string_string_XStoreGetUserPurchaseIdCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreGetUserPurchaseIdAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreGetUserPurchaseIdCompleted) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreGetUserPurchaseIdAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreGetUserPurchaseIdCompleted) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreGetUserPurchaseIdAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreGetUserPurchaseIdCompleted) }, null), value);
         }
 
         /// <summary>
@@ -58,8 +58,8 @@ namespace IL.Unity.XGamingRuntime {
         /// events stay distinct.
         /// </summary>
         public static event ILContext.Manipulator XStoreProductsQueryNextPageAsync_XStoreProductQuery_XStoreQueryComplete {
-            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreProductsQueryNextPageAsync_XStoreProductQuery_XStoreQueryComplete>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreProductsQueryNextPageAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreProductQuery), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreProductsQueryNextPageAsync_XStoreProductQuery_XStoreQueryComplete>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreProductsQueryNextPageAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreProductQuery), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreProductsQueryNextPageAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreProductQuery), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreProductsQueryNextPageAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreProductQuery), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
         }
 
         /// <summary>
@@ -67,8 +67,8 @@ namespace IL.Unity.XGamingRuntime {
         /// Handlers on one overload do not touch calls that go through the other.
         /// </summary>
         public static event ILContext.Manipulator XStoreProductsQueryNextPageAsync_XStoreQueryResult_XStoreQueryComplete {
-            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreProductsQueryNextPageAsync_XStoreQueryResult_XStoreQueryComplete>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreProductsQueryNextPageAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreQueryResult), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreProductsQueryNextPageAsync_XStoreQueryResult_XStoreQueryComplete>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreProductsQueryNextPageAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreQueryResult), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreProductsQueryNextPageAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreQueryResult), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreProductsQueryNextPageAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreQueryResult), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
         }
 
         /// <summary>
@@ -78,8 +78,8 @@ namespace IL.Unity.XGamingRuntime {
         /// arguments.
         /// </summary>
         public static event ILContext.Manipulator XStoreQueryAssociatedProductsAsync_XStoreContext_XStoreProductKind_uint_Action2 {
-            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryAssociatedProductsAsync_XStoreContext_XStoreProductKind_uint_Action2>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryAssociatedProductsAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreProductKind), typeof(uint), typeof(Action<int, global::Unity.XGamingRuntime.XStoreProductQuery>) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryAssociatedProductsAsync_XStoreContext_XStoreProductKind_uint_Action2>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryAssociatedProductsAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreProductKind), typeof(uint), typeof(Action<int, global::Unity.XGamingRuntime.XStoreProductQuery>) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryAssociatedProductsAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreProductKind), typeof(uint), typeof(Action<int, global::Unity.XGamingRuntime.XStoreProductQuery>) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryAssociatedProductsAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreProductKind), typeof(uint), typeof(Action<int, global::Unity.XGamingRuntime.XStoreProductQuery>) }, null), value);
         }
 
         /// <summary>
@@ -88,8 +88,8 @@ namespace IL.Unity.XGamingRuntime {
         /// rewritten.
         /// </summary>
         public static event ILContext.Manipulator XStoreQueryAssociatedProductsAsync_XStoreContext_XStoreProductKind_uint_XStoreQueryComplete {
-            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryAssociatedProductsAsync_XStoreContext_XStoreProductKind_uint_XStoreQueryComplete>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryAssociatedProductsAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreProductKind), typeof(uint), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryAssociatedProductsAsync_XStoreContext_XStoreProductKind_uint_XStoreQueryComplete>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryAssociatedProductsAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreProductKind), typeof(uint), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryAssociatedProductsAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreProductKind), typeof(uint), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryAssociatedProductsAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreProductKind), typeof(uint), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
         }
 
         /// <summary>
@@ -97,8 +97,8 @@ namespace IL.Unity.XGamingRuntime {
         /// the Type array holds a single entry.
         /// </summary>
         public static event ILContext.Manipulator XStoreCloseProductsQueryHandle_XStoreQueryResult {
-            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreCloseProductsQueryHandle_XStoreQueryResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreCloseProductsQueryHandle", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreQueryResult) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreCloseProductsQueryHandle_XStoreQueryResult>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreCloseProductsQueryHandle", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreQueryResult) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreCloseProductsQueryHandle", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreQueryResult) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreCloseProductsQueryHandle", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreQueryResult) }, null), value);
         }
 
         /// <summary>
@@ -106,8 +106,8 @@ namespace IL.Unity.XGamingRuntime {
         /// Leaving it out would make GetMethod return null for every event in this class.
         /// </summary>
         public static event ILContext.Manipulator XStoreQueryAddOnLicensesAsync_XStoreContext_XStoreQueryAddOnLicensesCompleted {
-            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryAddOnLicensesAsync_XStoreContext_XStoreQueryAddOnLicensesCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryAddOnLicensesAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreQueryAddOnLicensesCompleted) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryAddOnLicensesAsync_XStoreContext_XStoreQueryAddOnLicensesCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryAddOnLicensesAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreQueryAddOnLicensesCompleted) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryAddOnLicensesAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreQueryAddOnLicensesCompleted) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryAddOnLicensesAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreQueryAddOnLicensesCompleted) }, null), value);
         }
 
         /// <summary>
@@ -115,8 +115,8 @@ namespace IL.Unity.XGamingRuntime {
         /// keep that order.
         /// </summary>
         public static event ILContext.Manipulator XStoreQueryConsumableBalanceRemainingAsync_XStoreContext_string_XStoreQueryConsumableBalanceRemainingCompleted {
-            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryConsumableBalanceRemainingAsync_XStoreContext_string_XStoreQueryConsumableBalanceRemainingCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryConsumableBalanceRemainingAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreQueryConsumableBalanceRemainingCompleted) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryConsumableBalanceRemainingAsync_XStoreContext_string_XStoreQueryConsumableBalanceRemainingCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryConsumableBalanceRemainingAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreQueryConsumableBalanceRemainingCompleted) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryConsumableBalanceRemainingAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreQueryConsumableBalanceRemainingCompleted) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryConsumableBalanceRemainingAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreQueryConsumableBalanceRemainingCompleted) }, null), value);
         }
 
         /// <summary>
@@ -124,8 +124,8 @@ namespace IL.Unity.XGamingRuntime {
         /// XStoreQueryAssociatedProductsAsync. Only the method name keeps them apart.
         /// </summary>
         public static event ILContext.Manipulator XStoreQueryEntitledProductsAsync_XStoreContext_XStoreProductKind_uint_XStoreQueryComplete {
-            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryEntitledProductsAsync_XStoreContext_XStoreProductKind_uint_XStoreQueryComplete>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryEntitledProductsAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreProductKind), typeof(uint), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryEntitledProductsAsync_XStoreContext_XStoreProductKind_uint_XStoreQueryComplete>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryEntitledProductsAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreProductKind), typeof(uint), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryEntitledProductsAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreProductKind), typeof(uint), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryEntitledProductsAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreProductKind), typeof(uint), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
         }
 
         /// <summary>
@@ -133,16 +133,16 @@ namespace IL.Unity.XGamingRuntime {
         /// method's access level differs.
         /// </summary>
         public static event ILContext.Manipulator XStoreQueryGameAndDlcPackageUpdatesAsync_XStoreContext_XStoreQueryGameAndDlcPackageUpdatesCompleted {
-            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryGameAndDlcPackageUpdatesAsync_XStoreContext_XStoreQueryGameAndDlcPackageUpdatesCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryGameAndDlcPackageUpdatesAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreQueryGameAndDlcPackageUpdatesCompleted) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryGameAndDlcPackageUpdatesAsync_XStoreContext_XStoreQueryGameAndDlcPackageUpdatesCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryGameAndDlcPackageUpdatesAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreQueryGameAndDlcPackageUpdatesCompleted) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryGameAndDlcPackageUpdatesAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreQueryGameAndDlcPackageUpdatesCompleted) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryGameAndDlcPackageUpdatesAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreQueryGameAndDlcPackageUpdatesCompleted) }, null), value);
         }
 
         /// <summary>
         /// Two-parameter form: the context, then the completion delegate.
         /// </summary>
         public static event ILContext.Manipulator XStoreQueryGameLicenseAsync_XStoreContext_XStoreQueryGameLicenseCompleted {
-            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryGameLicenseAsync_XStoreContext_XStoreQueryGameLicenseCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryGameLicenseAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreQueryGameLicenseCompleted) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryGameLicenseAsync_XStoreContext_XStoreQueryGameLicenseCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryGameLicenseAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreQueryGameLicenseCompleted) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryGameLicenseAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreQueryGameLicenseCompleted) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryGameLicenseAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreQueryGameLicenseCompleted) }, null), value);
         }
 
         /// <summary>
@@ -150,8 +150,8 @@ namespace IL.Unity.XGamingRuntime {
         /// string, callback) without the uint.
         /// </summary>
         public static event ILContext.Manipulator XStoreQueryLicenseTokenAsync_XStoreContext_StringArray_string_XStoreQueryLicenseTokenCompleted {
-            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryLicenseTokenAsync_XStoreContext_StringArray_string_XStoreQueryLicenseTokenCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryLicenseTokenAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string[]), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreQueryLicenseTokenCompleted) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryLicenseTokenAsync_XStoreContext_StringArray_string_XStoreQueryLicenseTokenCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryLicenseTokenAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string[]), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreQueryLicenseTokenCompleted) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryLicenseTokenAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string[]), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreQueryLicenseTokenCompleted) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryLicenseTokenAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string[]), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreQueryLicenseTokenCompleted) }, null), value);
         }
 
         /// <summary>
@@ -160,16 +160,16 @@ namespace IL.Unity.XGamingRuntime {
         /// overload has four parameters, not five.
         /// </summary>
         public static event ILContext.Manipulator XStoreQueryLicenseTokenAsync_XStoreContext_StringArray_uint_string_XStoreQueryLicenseTokenCompleted {
-            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryLicenseTokenAsync_XStoreContext_StringArray_uint_string_XStoreQueryLicenseTokenCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryLicenseTokenAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string[]), typeof(uint), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreQueryLicenseTokenCompleted) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryLicenseTokenAsync_XStoreContext_StringArray_uint_string_XStoreQueryLicenseTokenCompleted>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryLicenseTokenAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string[]), typeof(uint), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreQueryLicenseTokenCompleted) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryLicenseTokenAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string[]), typeof(uint), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreQueryLicenseTokenCompleted) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryLicenseTokenAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(string[]), typeof(uint), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreQueryLicenseTokenCompleted) }, null), value);
         }
 
         /// <summary>
         /// Takes only the context and the callback.
         /// </summary>
         public static event ILContext.Manipulator XStoreQueryProductForCurrentGameAsync_XStoreContext_XStoreQueryComplete {
-            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryProductForCurrentGameAsync_XStoreContext_XStoreQueryComplete>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryProductForCurrentGameAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryProductForCurrentGameAsync_XStoreContext_XStoreQueryComplete>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryProductForCurrentGameAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryProductForCurrentGameAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryProductForCurrentGameAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
         }
 
         /// <summary>
@@ -177,8 +177,8 @@ namespace IL.Unity.XGamingRuntime {
         /// lookup find no method.
         /// </summary>
         public static event ILContext.Manipulator XStoreQueryProductForPackageAsync_XStoreContext_XStoreProductKind_string_XStoreQueryComplete {
-            add => HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryProductForPackageAsync_XStoreContext_XStoreProductKind_string_XStoreQueryComplete>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryProductForPackageAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreProductKind), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.hook_XStoreQueryProductForPackageAsync_XStoreContext_XStoreProductKind_string_XStoreQueryComplete>(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryProductForPackageAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreProductKind), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryProductForPackageAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreProductKind), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK).GetMethod("XStoreQueryProductForPackageAsync", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Unity.XGamingRuntime.XStoreContext), typeof(global::Unity.XGamingRuntime.XStoreProductKind), typeof(string), typeof(global::Unity.XGamingRuntime.XStoreQueryComplete) }, null), value);
         }
     }
 }

@@ -25,12 +25,12 @@ namespace IL.Unity.XGamingRuntime {
                 /// </summary>
                 public static event ILContext.Manipulator ctor {
                     add {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult.hook_ctor>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
+                        HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
                     }
                     // The delegate to remove must be the one that was added. A new lambda with the
                     // same body will not match it.
                     remove {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult.hook_ctor>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
+                        HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
                     }
                 }
 
@@ -40,10 +40,10 @@ namespace IL.Unity.XGamingRuntime {
                 /// </summary>
                 public static event ILContext.Manipulator Invoke {
                     add {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult.hook_Invoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                        HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
                     }
                     remove {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult.hook_Invoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                        HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
                     }
                 }
 
@@ -53,10 +53,10 @@ namespace IL.Unity.XGamingRuntime {
                 /// </summary>
                 public static event ILContext.Manipulator BeginInvoke {
                     add {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
+                        HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
                     }
                     remove {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
+                        HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
                     }
                 }
 
@@ -66,10 +66,10 @@ namespace IL.Unity.XGamingRuntime {
                 /// </summary>
                 public static event ILContext.Manipulator EndInvoke {
                     add {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult.hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                        HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                     remove {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult.hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                        HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerDeleteSearchHandleResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
             }

@@ -24,12 +24,12 @@ namespace IL.Unity.XGamingRuntime {
                 /// </summary>
                 public static event ILContext.Manipulator ctor {
                     add {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult.hook_ctor>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
+                        HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
                     }
                     // Removing only works with the same manipulator instance that was added,
                     // applied to the same constructor.
                     remove {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult.hook_ctor>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
+                        HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
                     }
                 }
 
@@ -39,12 +39,12 @@ namespace IL.Unity.XGamingRuntime {
                 /// </summary>
                 public static event ILContext.Manipulator Invoke {
                     add {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult.hook_Invoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle[]) }, null), value);
+                        HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle[]) }, null), value);
                     }
                     // The same two-parameter signature is needed here to find the method whose
                     // edit is being undone.
                     remove {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult.hook_Invoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle[]) }, null), value);
+                        HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle[]) }, null), value);
                     }
                 }
 
@@ -54,12 +54,12 @@ namespace IL.Unity.XGamingRuntime {
                 /// </summary>
                 public static event ILContext.Manipulator BeginInvoke {
                     add {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle[]), typeof(AsyncCallback), typeof(object) }, null), value);
+                        HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle[]), typeof(AsyncCallback), typeof(object) }, null), value);
                     }
                     // Remove with the same delegate reference used in add, or the manipulator
                     // stays applied.
                     remove {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle[]), typeof(AsyncCallback), typeof(object) }, null), value);
+                        HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblMultiplayerSearchHandle[]), typeof(AsyncCallback), typeof(object) }, null), value);
                     }
                 }
 
@@ -68,10 +68,10 @@ namespace IL.Unity.XGamingRuntime {
                 /// </summary>
                 public static event ILContext.Manipulator EndInvoke {
                     add {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult.hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                        HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                     remove {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult.hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                        HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerGetSearchHandlesResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
             }

@@ -24,11 +24,11 @@ namespace IL.Unity.XGamingRuntime {
                 /// </summary>
                 public static event ILContext.Manipulator ctor {
                     add {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler.hook_ctor>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
+                        HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
                     }
                     // Removal needs the same manipulator instance that was added.
                     remove {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler.hook_ctor>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
+                        HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
                     }
                 }
 
@@ -38,12 +38,12 @@ namespace IL.Unity.XGamingRuntime {
                 /// </summary>
                 public static event ILContext.Manipulator Invoke {
                     add {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler.hook_Invoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                        HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                     }
                     // This must use the same empty-array lookup as add so that the same method is
                     // found.
                     remove {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler.hook_Invoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                        HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                     }
                 }
 
@@ -52,12 +52,12 @@ namespace IL.Unity.XGamingRuntime {
                 /// </summary>
                 public static event ILContext.Manipulator BeginInvoke {
                     add {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
+                        HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
                     }
                     // Detaching uses the same (AsyncCallback, object) signature and the same
                     // delegate reference as attaching.
                     remove {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
+                        HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
                     }
                 }
 
@@ -67,10 +67,10 @@ namespace IL.Unity.XGamingRuntime {
                 /// </summary>
                 public static event ILContext.Manipulator EndInvoke {
                     add {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler.hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                        HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                     remove {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler.hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                        HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSessionSubscriptionLostHandler).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
             }

@@ -21,13 +21,13 @@ namespace IL.Unity.XGamingRuntime {
                 /// </summary>
                 public static event ILContext.Manipulator BeginInvoke {
                     add {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSetTransferHandleResult.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSetTransferHandleResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandleId), typeof(AsyncCallback), typeof(object) }, null), value);
+                        HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSetTransferHandleResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandleId), typeof(AsyncCallback), typeof(object) }, null), value);
                     }
                     // Removal has to resolve the same MethodBase and get the same delegate
                     // instance as the add, or Unmodify has nothing to match and the edit stays in
                     // place.
                     remove {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSetTransferHandleResult.hook_BeginInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSetTransferHandleResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandleId), typeof(AsyncCallback), typeof(object) }, null), value);
+                        HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSetTransferHandleResult).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Unity.XGamingRuntime.XblMultiplayerSessionHandleId), typeof(AsyncCallback), typeof(object) }, null), value);
                     }
                 }
 
@@ -37,10 +37,10 @@ namespace IL.Unity.XGamingRuntime {
                 /// </summary>
                 public static event ILContext.Manipulator EndInvoke {
                     add {
-                        HookEndpointManager.Modify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSetTransferHandleResult.hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSetTransferHandleResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                        HookEndpointManager.Modify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSetTransferHandleResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                     remove {
-                        HookEndpointManager.Unmodify<global::On.Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSetTransferHandleResult.hook_EndInvoke>(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSetTransferHandleResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                        HookEndpointManager.Unmodify(typeof(global::Unity.XGamingRuntime.SDK.XBL.XblMultiplayerSetTransferHandleResult).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
             }

@@ -1,7 +1,6 @@
 #pragma warning disable CS0108 // hides inherited member
 #pragma warning disable CS0618 // Type or member is obsolete
 
-[assembly: global::System.Reflection.AssemblyVersion("0.0.0.0")]
 namespace IL.UnityEngine.Splines
 {
     using System;

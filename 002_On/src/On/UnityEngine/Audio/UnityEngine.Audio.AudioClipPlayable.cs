@@ -12,7 +12,6 @@ using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.Playables;
 using MonoMod.RuntimeDetour;
-using UMod = MonoMod.RuntimeDetour.HookGen.MMHook_UnityEngine.AudioClipPlayable;
 using On;
 using RuntimeDetour = MonoMod.RuntimeDetour;
 
@@ -33,8 +32,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_Create On_Create {
             // Installs or removes the Create hook.
-            add => UMod.Create.Add(value);
-            remove => UMod.Create.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Create>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("Create"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Create>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("Create"), value);
         }
         /// <summary>
         /// <para>Compares the handle underlying the AudioClipPlayable with another AudioClipPlayable for equality.</para>
@@ -45,8 +44,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_Equals On_Equals {
             // Installs or removes the Equals hook.
-            add => UMod.Equals.Add(value);
-            remove => UMod.Equals.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("Equals"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("Equals"), value);
         }
         /// <summary>
         /// <para>Retrieves the AudioClip that is being played.</para>
@@ -56,8 +55,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_GetClip On_GetClip {
             // Installs or removes the GetClip hook.
-            add => UMod.GetClip.Add(value);
-            remove => UMod.GetClip.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetClip>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("GetClip"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetClip>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("GetClip"), value);
         }
         /// <summary>
         /// <para>Gets the AudioClip's current playback position in seconds.</para>
@@ -67,8 +66,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_GetClipPositionSec On_GetClipPositionSec {
             // Installs or removes the position getter hook.
-            add => UMod.GetClipPositionSec.Add(value);
-            remove => UMod.GetClipPositionSec.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetClipPositionSec>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("GetClipPositionSec"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetClipPositionSec>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("GetClipPositionSec"), value);
         }
         /// <summary>
         /// <para>Converts the AudioClipPlayable to a PlayableHandle.</para>
@@ -78,8 +77,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_GetHandle On_GetHandle {
             // Installs or removes the GetHandle hook.
-            add => UMod.GetHandle.Add(value);
-            remove => UMod.GetHandle.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHandle>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("GetHandle"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHandle>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("GetHandle"), value);
         }
         /// <summary>
         /// <para>Determines whether the AudioClip will loop.</para>
@@ -89,8 +88,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_GetLooped On_GetLooped {
             // Installs or removes the GetLooped hook.
-            add => UMod.GetLooped.Add(value);
-            remove => UMod.GetLooped.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetLooped>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("GetLooped"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetLooped>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("GetLooped"), value);
         }
         /// <summary>
         /// <para>Gets the Pause delay in seconds.</para>
@@ -100,8 +99,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_GetPauseDelay On_GetPauseDelay {
             // Bound to the parameterless pause-delay getter only.
-            add => UMod.GetPauseDelay.Add(value);
-            remove => UMod.GetPauseDelay.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPauseDelay>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("GetPauseDelay"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPauseDelay>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("GetPauseDelay"), value);
         }
         /// <summary>
         /// <para>Sets the Resume delay in seconds.</para>
@@ -109,8 +108,8 @@ namespace On.UnityEngine.Audio {
         /// <param name="value">The delay in seconds.</param>
         public static event hook_GetPauseDelay_double On_GetPauseDelay_double {
             // Bound to the double-taking overload only, not to the getter.
-            add => UMod.GetPauseDelay_double.Add(value);
-            remove => UMod.GetPauseDelay_double.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPauseDelay_double>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("GetPauseDelay"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPauseDelay_double>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("GetPauseDelay"), value);
         }
         /// <summary>
         /// <para>Gets the spatial blend value used on the ChannelMixer when playing sound on a 3D Listener.</para>
@@ -120,8 +119,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_GetSpatialBlend On_GetSpatialBlend {
             // Installs or removes the spatial-blend getter hook.
-            add => UMod.GetSpatialBlend.Add(value);
-            remove => UMod.GetSpatialBlend.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSpatialBlend>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("GetSpatialBlend"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSpatialBlend>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("GetSpatialBlend"), value);
         }
         /// <summary>
         /// <para>Gets the playable's start delay in seconds.</para>
@@ -131,8 +130,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_GetStartDelay On_GetStartDelay {
             // Installs or removes the start-delay getter hook.
-            add => UMod.GetStartDelay.Add(value);
-            remove => UMod.GetStartDelay.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetStartDelay>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("GetStartDelay"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetStartDelay>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("GetStartDelay"), value);
         }
         /// <summary>
         /// <para>Gets the stereo pan of the AudioClip.</para>
@@ -142,8 +141,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_GetStereoPan On_GetStereoPan {
             // Installs or removes the stereo-pan getter hook.
-            add => UMod.GetStereoPan.Add(value);
-            remove => UMod.GetStereoPan.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetStereoPan>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("GetStereoPan"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetStereoPan>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("GetStereoPan"), value);
         }
         /// <summary>
         /// <para>Gets the volume of the AudioClip.</para>
@@ -153,8 +152,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_GetVolume On_GetVolume {
             // Installs or removes the volume getter hook.
-            add => UMod.GetVolume.Add(value);
-            remove => UMod.GetVolume.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetVolume>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("GetVolume"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetVolume>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("GetVolume"), value);
         }
         /// <summary>
         /// <para>This method is deprecated. Use AudioClipPlayable.GetPlayState() instead. This method its not affected by VOX voices and will report false even when VOX is playing and this playable is paused. (UnityUpgradable) -&gt; GetPlayState()*</para>
@@ -164,16 +163,16 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_IsChannelPlaying On_IsChannelPlaying {
             // Installs or removes the IsChannelPlaying hook.
-            add => UMod.IsChannelPlaying.Add(value);
-            remove => UMod.IsChannelPlaying.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsChannelPlaying>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("IsChannelPlaying"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsChannelPlaying>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("IsChannelPlaying"), value);
         }
         /// <summary>
         /// Indicates whether the AudioClip is currently playing.
         /// </summary>
         public static event hook_IsPlaying On_IsPlaying {
             // Installs or removes the IsPlaying hook.
-            add => UMod.IsPlaying.Add(value);
-            remove => UMod.IsPlaying.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsPlaying>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("IsPlaying"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsPlaying>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("IsPlaying"), value);
         }
         /// <summary>
         /// <para>Seek playback of the AudioClip by the given time in seconds.</para>
@@ -183,8 +182,8 @@ namespace On.UnityEngine.Audio {
         public static event hook_Seek_double_double On_Seek_double_double{
             // Bound only to the two-argument Seek. Calls with a duration go through the next
             // event.
-            add => UMod.Seek_double_double.Add(value);
-            remove => UMod.Seek_double_double.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Seek_double_double>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("Seek"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Seek_double_double>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("Seek"), value);
         }
         /// <summary>
         /// <para>Seek playback of the AudioClip by the given time in seconds.</para>
@@ -194,8 +193,8 @@ namespace On.UnityEngine.Audio {
         /// <param name="duration">The duration of the seek in seconds.</param>
         public static event hook_Seek_double_double_double On_Seek_double_double_double{
             // Bound only to the three-argument Seek.
-            add => UMod.Seek_double_double_double.Add(value);
-            remove => UMod.Seek_double_double_double.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Seek_double_double_double>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("Seek"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Seek_double_double_double>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("Seek"), value);
         }
         /// <summary>
         /// Set the AudioClip to play in the AudioClipPlayable.
@@ -203,8 +202,8 @@ namespace On.UnityEngine.Audio {
         /// <param name="value">The AudioClip that is being played.</param>
         public static event hook_SetClip On_SetClip {
             // Installs or removes the SetClip hook.
-            add => UMod.SetClip.Add(value);
-            remove => UMod.SetClip.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetClip>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("SetClip"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetClip>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("SetClip"), value);
         }
         /// <summary>
         /// <para>Set whether the AudioClip will loop.</para>
@@ -212,8 +211,8 @@ namespace On.UnityEngine.Audio {
         /// <param name="value">True if the AudioClip should loop, otherwise false.</param>
         public static event hook_SetLooped On_SetLooped {
             // Installs or removes the SetLooped hook.
-            add => UMod.SetLooped.Add(value);
-            remove => UMod.SetLooped.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetLooped>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("SetLooped"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetLooped>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("SetLooped"), value);
         }
         /// <summary>
         /// <para>Sets the spatial blend value used on the ChannelMixer when playing sound on a 3D Listener.</para>
@@ -221,8 +220,8 @@ namespace On.UnityEngine.Audio {
         /// <param name="value">Spatial blend value between 0 for 2D, and 1 for 3D.</param>
         public static event hook_SetSpatialBlend On_SetSpatialBlend {
             // Installs or removes the SetSpatialBlend hook.
-            add => UMod.SetSpatialBlend.Add(value);
-            remove => UMod.SetSpatialBlend.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetSpatialBlend>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("SetSpatialBlend"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetSpatialBlend>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("SetSpatialBlend"), value);
         }
         /// <summary>
         /// <para>Sets the playable's start delay in seconds.</para>
@@ -230,8 +229,8 @@ namespace On.UnityEngine.Audio {
         /// <param name="value">The playable's start delay in seconds.</param>
         public static event hook_SetStartDelay On_SetStartDelay {
             // Installs or removes the SetStartDelay hook.
-            add => UMod.SetStartDelay.Add(value);
-            remove => UMod.SetStartDelay.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetStartDelay>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("SetStartDelay"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetStartDelay>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("SetStartDelay"), value);
         }
         /// <summary>
         /// <para>Sets the stereo pan of the AudioClip.</para>
@@ -239,8 +238,8 @@ namespace On.UnityEngine.Audio {
         /// <param name="value">StereoPan value between -1 for a sound that is fully panned to the left, 1 for a sound that is fully panned to the right and 0 for a sound that is in the center.</param>
         public static event hook_SetStereoPan On_SetStereoPan {
             // Installs or removes the SetStereoPan hook.
-            add => UMod.SetStereoPan.Add(value);
-            remove => UMod.SetStereoPan.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetStereoPan>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("SetStereoPan"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetStereoPan>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("SetStereoPan"), value);
         }
         /// <summary>
         /// <para>Sets the volume of the AudioClip.</para>
@@ -248,8 +247,8 @@ namespace On.UnityEngine.Audio {
         /// <param name="value">The volume of the AudioClip.</param>
         public static event hook_SetVolume On_SetVolume {
             // Installs or removes the SetVolume hook.
-            add => UMod.SetVolume.Add(value);
-            remove => UMod.SetVolume.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetVolume>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("SetVolume"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetVolume>(typeof(global::UnityEngine.Audio.AudioClipPlayable).GetMethod("SetVolume"), value);
         }
     }
 }

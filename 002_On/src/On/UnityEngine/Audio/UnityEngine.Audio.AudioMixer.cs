@@ -10,7 +10,6 @@ using System.Security.Principal;
 using UnityEngine;
 using UnityEngine.Audio;
 using MonoMod.RuntimeDetour;
-using UMod = MonoMod.RuntimeDetour.HookGen.MMHook_UnityEngine.AudioMixer;
 using On;
 using RuntimeDetour = MonoMod.RuntimeDetour;
 
@@ -30,8 +29,8 @@ namespace On.UnityEngine.Audio {
         public static event hook_ClearFloat On_ClearFloat {
             // Subscribing installs the ClearFloat hook. Unsubscribing must pass the same delegate
             // instance.
-            add => UMod.ClearFloat.Add(value);
-            remove => UMod.ClearFloat.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClearFloat>(typeof(global::UnityEngine.Audio.AudioMixer).GetMethod("ClearFloat"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClearFloat>(typeof(global::UnityEngine.Audio.AudioMixer).GetMethod("ClearFloat"), value);
         }
         /// <summary>
         /// <para>Returns a sub path matched set of AudioMixerGroups*.</para>
@@ -42,8 +41,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_FindMatchingGroups On_FindMatchingGroups {
             // Installs or removes the FindMatchingGroups hook.
-            add => UMod.FindMatchingGroups.Add(value);
-            remove => UMod.FindMatchingGroups.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FindMatchingGroups>(typeof(global::UnityEngine.Audio.AudioMixer).GetMethod("FindMatchingGroups"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindMatchingGroups>(typeof(global::UnityEngine.Audio.AudioMixer).GetMethod("FindMatchingGroups"), value);
         }
         /// <summary>
         /// <para>Returns a AudioMixerSnapshot* with name.</para>
@@ -54,8 +53,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_FindSnapshot On_FindSnapshot {
             // Installs or removes the FindSnapshot hook.
-            add => UMod.FindSnapshot.Add(value);
-            remove => UMod.FindSnapshot.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FindSnapshot>(typeof(global::UnityEngine.Audio.AudioMixer).GetMethod("FindSnapshot"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindSnapshot>(typeof(global::UnityEngine.Audio.AudioMixer).GetMethod("FindSnapshot"), value);
         }
         /// <summary>
         /// <para>Returns the resulting relative audibility of a specified mixer group.</para>
@@ -66,8 +65,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_GetAbsoluteAudibilityFromGroup On_GetAbsoluteAudibilityFromGroup {
             // Installs or removes the audibility hook.
-            add => UMod.GetAbsoluteAudibilityFromGroup.Add(value);
-            remove => UMod.GetAbsoluteAudibilityFromGroup.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAbsoluteAudibilityFromGroup>(typeof(global::UnityEngine.Audio.AudioMixer).GetMethod("GetAbsoluteAudibilityFromGroup"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAbsoluteAudibilityFromGroup>(typeof(global::UnityEngine.Audio.AudioMixer).GetMethod("GetAbsoluteAudibilityFromGroup"), value);
         }
         /// <summary>
         /// <para>Gets the value of an exposed parameter in the AudioMixer.</para>
@@ -79,8 +78,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_GetFloat On_GetFloat {
             // Installs or removes the GetFloat hook.
-            add => UMod.GetFloat.Add(value);
-            remove => UMod.GetFloat.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetFloat>(typeof(global::UnityEngine.Audio.AudioMixer).GetMethod("GetFloat"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetFloat>(typeof(global::UnityEngine.Audio.AudioMixer).GetMethod("GetFloat"), value);
         }
         /// <summary>
         /// <para>Sets the value of an exposed parameter in the AudioMixer.</para>
@@ -92,8 +91,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_SetFloat On_SetFloat {
             // Installs or removes the SetFloat hook.
-            add => UMod.SetFloat.Add(value);
-            remove => UMod.SetFloat.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetFloat>(typeof(global::UnityEngine.Audio.AudioMixer).GetMethod("SetFloat"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetFloat>(typeof(global::UnityEngine.Audio.AudioMixer).GetMethod("SetFloat"), value);
         }
         /// <summary>
         /// <para>Transitions to an AudioMixerSnapshot.</para>
@@ -102,8 +101,8 @@ namespace On.UnityEngine.Audio {
         /// <param name="timeToReach">Time in seconds to transition over.</param>
         public static event hook_TransitionToSnapshot On_TransitionToSnapshot {
             // Bound only to the single-snapshot overload. The array form has its own event.
-            add => UMod.TransitionToSnapshot.Add(value);
-            remove => UMod.TransitionToSnapshot.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TransitionToSnapshot>(typeof(global::UnityEngine.Audio.AudioMixer).GetMethod("TransitionToSnapshot"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TransitionToSnapshot>(typeof(global::UnityEngine.Audio.AudioMixer).GetMethod("TransitionToSnapshot"), value);
         }
         /// <summary>
         /// <para>Transition to a list of AudioMixerSnapshots. Each Snapshot will have the specifed snapshot weight applied towards the transition progress.</para>
@@ -113,8 +112,8 @@ namespace On.UnityEngine.Audio {
         /// <param name="timeToReach">Time in seconds to transition over.</param>
         public static event hook_TransitionToSnapshots On_TransitionToSnapshots {
             // Bound only to the weighted-array overload.
-            add => UMod.TransitionToSnapshots.Add(value);
-            remove => UMod.TransitionToSnapshots.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TransitionToSnapshots>(typeof(global::UnityEngine.Audio.AudioMixer).GetMethod("TransitionToSnapshots"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TransitionToSnapshots>(typeof(global::UnityEngine.Audio.AudioMixer).GetMethod("TransitionToSnapshots"), value);
         }
 
     }

@@ -9,7 +9,6 @@ using System.Security.Principal;
 using UnityEngine;
 using UnityEngine.Audio;
 using MonoMod.RuntimeDetour;
-using UMod = MonoMod.RuntimeDetour.HookGen.MMHook_UnityEngine.AudioMixerGroup;
 using On;
 using RuntimeDetour = MonoMod.RuntimeDetour;
 

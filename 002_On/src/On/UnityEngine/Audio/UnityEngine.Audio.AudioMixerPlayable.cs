@@ -11,7 +11,6 @@ using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.Playables;
 using MonoMod.RuntimeDetour;
-using UMod = MonoMod.RuntimeDetour.HookGen.MMHook_UnityEngine.AudioMixerPlayable;
 using On;
 using RuntimeDetour = MonoMod.RuntimeDetour;
 
@@ -31,8 +30,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_Create On_Create {
             // Installs or removes the Create hook.
-            add => UMod.Create.Add(value);
-            remove => UMod.Create.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Create>(typeof(global::UnityEngine.Audio.AudioMixerPlayable).GetMethod("Create"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Create>(typeof(global::UnityEngine.Audio.AudioMixerPlayable).GetMethod("Create"), value);
         }
         /// <summary>
         /// Check if two AudioMixerPlayables are equal.
@@ -43,8 +42,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_Equals On_Equals {
             // Installs or removes the Equals hook.
-            add => UMod.Equals.Add(value);
-            remove => UMod.Equals.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals>(typeof(global::UnityEngine.Audio.AudioMixerPlayable).GetMethod("Equals"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals>(typeof(global::UnityEngine.Audio.AudioMixerPlayable).GetMethod("Equals"), value);
         }
         /// <summary>
         /// Converts the AudioMixerPlayable to a PlayableHandle.
@@ -54,8 +53,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_GetHandle On_GetHandle {
             // Installs or removes the GetHandle hook.
-            add => UMod.GetHandle.Add(value);
-            remove => UMod.GetHandle.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHandle>(typeof(global::UnityEngine.Audio.AudioMixerPlayable).GetMethod("GetHandle"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHandle>(typeof(global::UnityEngine.Audio.AudioMixerPlayable).GetMethod("GetHandle"), value);
         }
 
     }

@@ -10,7 +10,6 @@ using System.Security.Principal;
 using UnityEngine;
 using UnityEngine.Audio;
 using MonoMod.RuntimeDetour;
-using UMod = MonoMod.RuntimeDetour.HookGen.MMHook_UnityEngine.AudioMixerSnapshot;
 using On;
 using RuntimeDetour = MonoMod.RuntimeDetour;
 
@@ -25,8 +24,8 @@ namespace On.UnityEngine.Audio {
         /// <param name="timeToReach">Time in seconds to do the transition.</param>
         public static event hook_TransitionTo On_TransitionTo {
             // Installs or removes the TransitionTo hook.
-            add => UMod.TransitionTo.Add(value);
-            remove => UMod.TransitionTo.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TransitionTo>(typeof(global::UnityEngine.Audio.AudioMixerSnapshot).GetMethod("TransitionTo"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TransitionTo>(typeof(global::UnityEngine.Audio.AudioMixerSnapshot).GetMethod("TransitionTo"), value);
         }
 
     }

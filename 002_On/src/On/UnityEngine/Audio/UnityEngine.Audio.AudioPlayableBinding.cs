@@ -12,7 +12,6 @@ using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.Playables;
 using MonoMod.RuntimeDetour;
-using UMod = MonoMod.RuntimeDetour.HookGen.MMHook_UnityEngine.AudioPlayableBinding;
 using On;
 using RuntimeDetour = MonoMod.RuntimeDetour;
 
@@ -31,8 +30,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_Create On_Create {
             // Installs or removes the Create hook.
-            add => UMod.Create.Add(value);
-            remove => UMod.Create.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Create>(typeof(global::UnityEngine.Audio.AudioPlayableBinding).GetMethod("Create"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Create>(typeof(global::UnityEngine.Audio.AudioPlayableBinding).GetMethod("Create"), value);
         }
     }
 }

@@ -11,7 +11,6 @@ using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.Playables;
 using MonoMod.RuntimeDetour;
-using UMod = MonoMod.RuntimeDetour.HookGen.MMHook_UnityEngine.AudioPlayableOutput;
 using On;
 using RuntimeDetour = MonoMod.RuntimeDetour;
 
@@ -31,16 +30,16 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_Create On_Create {
             // Installs or removes the Create hook.
-            add => UMod.Create.Add(value);
-            remove => UMod.Create.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Create>(typeof(global::UnityEngine.Audio.AudioPlayableOutput).GetMethod("Create"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Create>(typeof(global::UnityEngine.Audio.AudioPlayableOutput).GetMethod("Create"), value);
         }
         /// <summary>
         /// <para>Gets the value of the 'evaluate on seek' option on the received output.</para>
         /// </summary>
         public static event hook_GetEvaluateOnSeek On_GetEvaluateOnSeek {
             // Installs or removes the evaluate-on-seek getter hook.
-            add => UMod.GetEvaluateOnSeek.Add(value);
-            remove => UMod.GetEvaluateOnSeek.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetEvaluateOnSeek>(typeof(global::UnityEngine.Audio.AudioPlayableOutput).GetMethod("GetEvaluateOnSeek"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetEvaluateOnSeek>(typeof(global::UnityEngine.Audio.AudioPlayableOutput).GetMethod("GetEvaluateOnSeek"), value);
         }
         /// <summary>
         /// <para>Gets the output's target AudioSource.</para>
@@ -50,8 +49,8 @@ namespace On.UnityEngine.Audio {
         /// </returns>
         public static event hook_GetTarget On_GetTarget {
             // Installs or removes the GetTarget hook.
-            add => UMod.GetTarget.Add(value);
-            remove => UMod.GetTarget.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTarget>(typeof(global::UnityEngine.Audio.AudioPlayableOutput).GetMethod("GetTarget"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetTarget>(typeof(global::UnityEngine.Audio.AudioPlayableOutput).GetMethod("GetTarget"), value);
         }
         /// <summary>
         /// <para>Sets the value of the 'evaluate on seek' option on the received output.</para>
@@ -59,8 +58,8 @@ namespace On.UnityEngine.Audio {
         /// <param name="value">The value of the evaluate on seek option. True to set the evaluate on seek to true, false otherwise.</param>
         public static event hook_SetEvaluateOnSeek On_SetEvaluateOnSeek {
             // Installs or removes the evaluate-on-seek setter hook.
-            add => UMod.SetEvaluateOnSeek.Add(value);
-            remove => UMod.SetEvaluateOnSeek.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetEvaluateOnSeek>(typeof(global::UnityEngine.Audio.AudioPlayableOutput).GetMethod("SetEvaluateOnSeek"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetEvaluateOnSeek>(typeof(global::UnityEngine.Audio.AudioPlayableOutput).GetMethod("SetEvaluateOnSeek"), value);
         }
         /// <summary>
         /// <para>Changes the output's target AudioSource.</para>
@@ -68,8 +67,8 @@ namespace On.UnityEngine.Audio {
         /// <param name="value">The target AudioSource for this output.</param>
         public static event hook_SetTarget On_SetTarget {
             // Installs or removes the SetTarget hook.
-            add => UMod.SetTarget.Add(value);
-            remove => UMod.SetTarget.Remove(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetTarget>(typeof(global::UnityEngine.Audio.AudioPlayableOutput).GetMethod("SetTarget"), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetTarget>(typeof(global::UnityEngine.Audio.AudioPlayableOutput).GetMethod("SetTarget"), value);
         }
 
     }

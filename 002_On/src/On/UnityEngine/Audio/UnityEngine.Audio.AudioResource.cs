@@ -8,7 +8,6 @@ using System.Security.Policy;
 using System.Security.Principal;
 using UnityEngine;
 using MonoMod.RuntimeDetour;
-using UMod = MonoMod.RuntimeDetour.HookGen.MMHook_UnityEngine.AudioResource;
 using On;
 using RuntimeDetour = MonoMod.RuntimeDetour;
 

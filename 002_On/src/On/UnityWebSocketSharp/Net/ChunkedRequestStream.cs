@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.IO;
 using MMDiagnostics = System.Diagnostics;
-using RuntimeILReferenceBag = MonoMod.RuntimeDetour.RuntimeILReferenceBag;
 
 namespace On.UnityWebSocketSharp.Net {
     /// <summary>

@@ -3,7 +3,6 @@
 using System;
 using System.ComponentModel;
 using MMDiagnostics = System.Diagnostics;
-using RuntimeILReferenceBag = MonoMod.RuntimeDetour.RuntimeILReferenceBag;
 
 namespace On.UnityWebSocketSharp.Net {
     /// <summary>

@@ -30,17 +30,6 @@ namespace On.Unity.Burst.Intrinsics
             private static readonly Type[] NeonV64x2 = { typeof(global::Unity.Burst.Intrinsics.v64), typeof(global::Unity.Burst.Intrinsics.v64) };
 
             /// <summary>
-            /// Resolves the target afresh on each add and remove, with no cache. Reflection returns
-            /// null when no method matches the name and parameter types.
-            /// </summary>
-            private static MethodBase NeonMethod(string name, Type[] parameters)
-            {
-                // A null binder selects the default binder, and the parameter array narrows the
-                // match to one overload among routines that share a name.
-                return typeof(global::Unity.Burst.Intrinsics.Arm.Neon).GetMethod(name, NeonBindingFlags, null, parameters, null);
-            }
-
-            /// <summary>
             /// Every event follows this pattern. Add and remove must pass the same name and
             /// parameter array, so that remove finds the same method the handler was attached to.
             /// </summary>

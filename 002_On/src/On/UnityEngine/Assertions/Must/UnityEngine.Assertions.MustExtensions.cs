@@ -9,7 +9,6 @@ using System.Security.Cryptography;
 using System.Security.Policy;
 using System.Security.Principal;
 using MonoMod.RuntimeDetour;
-using UMod = MonoMod.RuntimeDetour.HookGen.MMHook_UnityEngine_Assertions_Must.MustExtensions;
 using On;
 using RuntimeDetour = MonoMod.RuntimeDetour;
 
@@ -26,10 +25,10 @@ namespace On.UnityEngine.Assertions.Must {
             // Subscribing installs the handler through the MonoMod hook for this overload. Each
             // overload has its own hook, so a handler here never sees calls to the tolerance or
             // message overloads.
-            add => UMod.MustBeApproximatelyEqual_float_float.Add(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MustBeApproximatelyEqual_float_float>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustBeApproximatelyEqual"), value);
             // Unsubscribing must pass the same delegate instance that was added. A new lambda with
             // the same body is a different delegate.
-            remove => UMod.MustBeApproximatelyEqual_float_float.Remove(value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MustBeApproximatelyEqual_float_float>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustBeApproximatelyEqual"), value);
         }
         /// <summary>
         /// <para>Passes if the float is approximately equal to the expected value.
@@ -41,9 +40,9 @@ namespace On.UnityEngine.Assertions.Must {
         public static event hook_MustBeApproximatelyEqual_float_float_float On_MustBeApproximatelyEqual_float_float_float {
             // Bound only to the three-float overload. Calls that also pass a message go through a
             // different event.
-            add => UMod.MustBeApproximatelyEqual_float_float_float.Add(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MustBeApproximatelyEqual_float_float_float>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustBeApproximatelyEqual"), value);
             // Removes a handler added through the matching add accessor.
-            remove => UMod.MustBeApproximatelyEqual_float_float_float.Remove(value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MustBeApproximatelyEqual_float_float_float>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustBeApproximatelyEqual"), value);
         }
         /// <summary>
         /// <para>Passes if the float is approximately equal to the expected value.
@@ -54,9 +53,9 @@ namespace On.UnityEngine.Assertions.Must {
         /// <param name="message">A custom message to display when failing.</param>
         public static event hook_MustBeApproximatelyEqual_float_float_string On_MustBeApproximatelyEqual_float_float_string {
             // Bound only to the float, float, string overload.
-            add => UMod.MustBeApproximatelyEqual_float_float_string.Add(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MustBeApproximatelyEqual_float_float_string>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustBeApproximatelyEqual"), value);
             // Removes a handler added through the matching add accessor.
-            remove => UMod.MustBeApproximatelyEqual_float_float_string.Remove(value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MustBeApproximatelyEqual_float_float_string>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustBeApproximatelyEqual"), value);
         }
         /// <summary>
         /// <para>Passes if the float is approximately equal to the expected value.
@@ -69,17 +68,17 @@ namespace On.UnityEngine.Assertions.Must {
         public static event hook_MustBeApproximatelyEqual_float_float_float_string On_MustBeApproximatelyEqual_float_float_float_string {
             // Bound only to the four-argument overload. The shorter overloads each need their own
             // subscription.
-            add => UMod.MustBeApproximatelyEqual_float_float_float_string.Add(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MustBeApproximatelyEqual_float_float_float_string>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustBeApproximatelyEqual"), value);
             // Removes a handler added through the matching add accessor.
-            remove => UMod.MustBeApproximatelyEqual_float_float_float_string.Remove(value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MustBeApproximatelyEqual_float_float_float_string>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustBeApproximatelyEqual"), value);
         }
         /// <summary>Passes if the value is false. Fails with a default message if the value is true.</summary>
         /// <param name="value">The value to check.</param>
         public static event hook_MustBeFalse_bool On_MustBeFalse_bool {
             // Bound only to the bool overload. The bool, string form has its own event.
-            add => UMod.MustBeFalse_bool.Add(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MustBeFalse_bool>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustBeFalse"), value);
             // Removes a handler added through the matching add accessor.
-            remove => UMod.MustBeFalse_bool.Remove(value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MustBeFalse_bool>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustBeFalse"), value);
         }
         /// <summary>
         /// <para>Passes if the value is false.
@@ -89,17 +88,17 @@ namespace On.UnityEngine.Assertions.Must {
         /// <param name="message">A custom message to display when failing.</param>
         public static event hook_MustBeFalse_bool_string On_MustBeFalse_bool_string {
             // Bound only to the bool, string overload.
-            add => UMod.MustBeFalse_bool_string.Add(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MustBeFalse_bool_string>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustBeFalse"), value);
             // Removes a handler added through the matching add accessor.
-            remove => UMod.MustBeFalse_bool_string.Remove(value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MustBeFalse_bool_string>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustBeFalse"), value);
         }
         /// <summary>Passes if the value is true. Fails with a default message if the value is false.</summary>
         /// <param name="value">The value to check.</param>
         public static event hook_MustBeTrue_bool On_MustBeTrue_bool {
             // Bound only to the bool overload of the true check.
-            add => UMod.MustBeTrue_bool.Add(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MustBeTrue_bool>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustBeTrue"), value);
             // Removes a handler added through the matching add accessor.
-            remove => UMod.MustBeTrue_bool.Remove(value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MustBeTrue_bool>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustBeTrue"), value);
         }
         /// <summary>
         /// <para>Passes if the value is true.
@@ -109,9 +108,9 @@ namespace On.UnityEngine.Assertions.Must {
         /// <param name="message">A custom message to display when failing.</param>
         public static event hook_MustBeTrue_bool_string On_MustBeTrue_bool_string {
             // Bound only to the bool, string overload of the true check.
-            add => UMod.MustBeTrue_bool_string.Add(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MustBeTrue_bool_string>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustBeTrue"), value);
             // Removes a handler added through the matching add accessor.
-            remove => UMod.MustBeTrue_bool_string.Remove(value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MustBeTrue_bool_string>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustBeTrue"), value);
         }
         /// <summary>
         /// <para>Passes if the float is not approximately equal to the expected value (using <see cref="F:UnityEngine.Mathf.Epsilon"/>).
@@ -121,9 +120,9 @@ namespace On.UnityEngine.Assertions.Must {
         /// <param name="expected">The expected value of the float.</param>
         public static event hook_MustNotBeApproximatelyEqual_float_float On_MustNotBeApproximatelyEqual_float_float {
             // Bound only to the two-float negated overload.
-            add => UMod.MustNotBeApproximatelyEqual_float_float.Add(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MustNotBeApproximatelyEqual_float_float>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustNotBeApproximatelyEqual"), value);
             // Removes a handler added through the matching add accessor.
-            remove => UMod.MustNotBeApproximatelyEqual_float_float.Remove(value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MustNotBeApproximatelyEqual_float_float>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustNotBeApproximatelyEqual"), value);
         }
         /// <summary>
         /// <para>Passes if the float is not approximately equal to the expected value.
@@ -134,9 +133,9 @@ namespace On.UnityEngine.Assertions.Must {
         /// <param name="tolerance">The amount by which the two values can difference and still be considered equal.</param>
         public static event hook_MustNotBeApproximatelyEqual_float_float_float On_MustNotBeApproximatelyEqual_float_float_float {
             // Bound only to the three-float negated overload.
-            add => UMod.MustNotBeApproximatelyEqual_float_float_float.Add(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MustNotBeApproximatelyEqual_float_float_float>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustNotBeApproximatelyEqual"), value);
             // Removes a handler added through the matching add accessor.
-            remove => UMod.MustNotBeApproximatelyEqual_float_float_float.Remove(value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MustNotBeApproximatelyEqual_float_float_float>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustNotBeApproximatelyEqual"), value);
         }
         /// <summary>
         /// <para>Passes if the float is not approximately equal to the expected value.
@@ -147,9 +146,9 @@ namespace On.UnityEngine.Assertions.Must {
         /// <param name="message">A custom message to display when failing.</param>
         public static event hook_MustNotBeApproximatelyEqual_float_float_string On_MustNotBeApproximatelyEqual_float_float_string {
             // Bound only to the float, float, string negated overload.
-            add => UMod.MustNotBeApproximatelyEqual_float_float_string.Add(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MustNotBeApproximatelyEqual_float_float_string>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustNotBeApproximatelyEqual"), value);
             // Removes a handler added through the matching add accessor.
-            remove => UMod.MustNotBeApproximatelyEqual_float_float_string.Remove(value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MustNotBeApproximatelyEqual_float_float_string>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustNotBeApproximatelyEqual"), value);
         }
         /// <summary>
         /// <para>Passes if the float is not approximately equal to the expected value.
@@ -161,9 +160,9 @@ namespace On.UnityEngine.Assertions.Must {
         /// <param name="message">A custom message to display when failing.</param>
         public static event hook_MustNotBeApproximatelyEqual_float_float_float_string On_MustNotBeApproximatelyEqual_float_float_float_string {
             // Bound only to the four-argument negated overload.
-            add => UMod.MustNotBeApproximatelyEqual_float_float_float_string.Add(value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MustNotBeApproximatelyEqual_float_float_float_string>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustNotBeApproximatelyEqual"), value);
             // Removes a handler added through the matching add accessor.
-            remove => UMod.MustNotBeApproximatelyEqual_float_float_float_string.Remove(value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MustNotBeApproximatelyEqual_float_float_float_string>(typeof(global::UnityEngine.Assertions.Must.MustExtensions).GetMethod("MustNotBeApproximatelyEqual"), value);
         }
 
     }

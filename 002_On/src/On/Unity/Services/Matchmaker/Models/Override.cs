@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using MonoMod;
 using System.ComponentModel;
 
-using MMILLogger = global::MonoMod.Logs.Logger;
-using MMILLogLevel = global::MonoMod.Logs.LogLevel;
 
 namespace On.Unity.Services.Matchmaker.Models
 {
