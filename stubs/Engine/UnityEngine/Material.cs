@@ -67,6 +67,7 @@ namespace UnityEngine
 		/// </summary>
 		public void Lerp(Material start, Material end, float t)
 		{
+			t = Mathf.Clamp01(t);
 			foreach (var pair in start.m_Values)
 			{
 				if (!end.m_Values.TryGetValue(pair.Key, out var other))
