@@ -55,20 +55,17 @@ namespace UnityEngine.InputSystem
 
 		private static InputActionAsset s_Actions;
 
-		private static bool s_ProjectActionsRead;
-
 		/// <summary>
 		/// The project-wide actions: unless set in code, the project's actions file
-		/// (InputSystem_Actions.inputactions under Application.dataPath), read and enabled on first use
-		/// as the engine does at play start.
+		/// (InputSystem_Actions.inputactions under Application.dataPath), read and enabled when asked
+		/// for with none set, as the engine does at play start.
 		/// </summary>
 		public static InputActionAsset actions
 		{
 			get
 			{
-				if (s_Actions == null && !s_ProjectActionsRead)
+				if ((object)s_Actions == null)
 				{
-					s_ProjectActionsRead = true;
 					string path = System.IO.Path.Combine(EngineLoop.DataPath, "InputSystem_Actions.inputactions");
 					if (System.IO.File.Exists(path))
 					{
