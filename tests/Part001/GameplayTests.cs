@@ -8,10 +8,19 @@ using Xunit;
 
 namespace Tests.Part001;
 
-public class GameplayTests
+public class GameplayTests : System.IDisposable
 {
 	public GameplayTests()
 	{
+		EngineLoop.Reset();
+	}
+
+	public void Dispose()
+	{
+		RunHandler.InRun = false;
+		Player.localPlayer = null;
+		ItemDatabase.instance = null;
+		PlayerVocalSFX.Instance = null;
 		EngineLoop.Reset();
 	}
 
@@ -121,5 +130,61 @@ public class GameplayTests
 		Assert.Equal(0f, FactSystem.GetFact(new Fact("encounter_test_chance_zero")));
 		EngineLoop.RunForSeconds(1f);
 		Assert.Equal(NGOPlayer.PlayerNodeStatus.EncounteringComplete, RunHandler.RunData.currentNodeStatus);
+	}
+
+	private static PlayerStats NeutralStats()
+	{
+		PlayerStats stats = new PlayerStats();
+		foreach (FieldInfo field in typeof(PlayerStats).GetFields())
+		{
+			field.SetValue(stats, new PlayerStat { baseValue = 0f, multiplier = 1f });
+		}
+		return stats;
+	}
+
+	/// <summary>
+	/// Buying in the shop takes the price in sparks and gives the item, whose stats then count
+	/// for the player; the item is marked bought.
+	/// </summary>
+	[Fact]
+	public void BuyingAnItemSpendsSparksAndAddsTheItem()
+	{
+		Player player = RunPlayer();
+		player.data.resource = 300f;
+		EngineLoop.RunFrame();
+		GameObject prefabObject = new GameObject("Test_Boots");
+		prefabObject.SetActive(false);
+		ItemInstance boots = prefabObject.AddComponent<ItemInstance>();
+		boots.itemName = "Test_Boots";
+		boots.stats = NeutralStats();
+		boots.stats.maxHealth.baseValue = 20f;
+		GameObject database = new GameObject("ItemDatabase");
+		database.SetActive(false);
+		ItemDatabase.instance = database.AddComponent<ItemDatabase>();
+		GameObject cloakObject = new GameObject("Test_Cloak");
+		cloakObject.SetActive(false);
+		ItemInstance cloak = cloakObject.AddComponent<ItemInstance>();
+		cloak.itemName = "Test_Cloak";
+		ItemDatabase.instance.items = new List<ItemInstance> { boots, cloak };
+		GameObject shopObject = new GameObject("Shop");
+		shopObject.SetActive(false);
+		ShopItemHandler shop = shopObject.AddComponent<ShopItemHandler>();
+		shop.buy = ScriptableObject.CreateInstance<SFX_Instance>();
+		GameObject voice = new GameObject("Voice");
+		voice.SetActive(false);
+		PlayerVocalSFX.Instance = voice.AddComponent<PlayerVocalSFX>();
+		Zorro.ControllerSupport.Rumble.RumbleClip rumble = ScriptableObject.CreateInstance<Zorro.ControllerSupport.Rumble.RumbleClip>();
+		rumble.LowFrequencyCurve = AnimationCurve.Constant(0f, 0.1f, 0f);
+		rumble.HighFrequencyCurve = AnimationCurve.Constant(0f, 0.1f, 0f);
+		Zorro.Core.SingletonAsset<StaticReferences>.Instance.BuyItemRumble = rumble;
+
+		shop.BuyItemImpl(boots, 120);
+		EngineLoop.RunFrame();
+
+		Assert.Equal(180f, player.data.resource);
+		Assert.Single(player.items);
+		Assert.Equal(120f, player.GetMaxHealth());
+		Assert.True(boots.IsBought);
+		Assert.Contains(RunHandler.RunData.itemData, entry => entry.Item1 == boots);
 	}
 }

@@ -97,6 +97,7 @@ public class NetworkAndAchievementTests : IDisposable
 		string folder = Path.Combine(Path.GetTempPath(), "stats-test-" + Guid.NewGuid().ToString("N"));
 		EngineLoop.PersistentDataPath = folder;
 		int slot = SaveSystem.CurrentSlot;
+		bool hadSave = SaveSystem.SaveSlots.TryGetValue(0, out HasteSave previousSave);
 		SaveSystem.CurrentSlot = 0;
 		try
 		{
@@ -109,6 +110,15 @@ public class NetworkAndAchievementTests : IDisposable
 		}
 		finally
 		{
+			// The save made here is not left for later tests.
+			if (hadSave)
+			{
+				SaveSystem.SaveSlots[0] = previousSave;
+			}
+			else
+			{
+				SaveSystem.SaveSlots.Remove(0);
+			}
 			SaveSystem.CurrentSlot = slot;
 			if (Directory.Exists(folder))
 			{
