@@ -187,4 +187,66 @@ public class GameplayTests : System.IDisposable
 		Assert.True(boots.IsBought);
 		Assert.Contains(RunHandler.RunData.itemData, entry => entry.Item1 == boots);
 	}
+
+	private static ItemInstance DatabaseItem(string name, Rarity rarity)
+	{
+		GameObject gameObject = new GameObject(name);
+		gameObject.SetActive(false);
+		ItemInstance item = gameObject.AddComponent<ItemInstance>();
+		item.itemName = name;
+		item.rarity = rarity;
+		return item;
+	}
+
+	/// <summary>
+	/// Items are drawn by rarity: with no rarity weight only common ones come up, with a large
+	/// weight mostly legendary ones; locked and excluded items are never drawn.
+	/// </summary>
+	[Fact]
+	public void ItemsRollByRarity()
+	{
+		string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "item-roll-" + System.Guid.NewGuid().ToString("N"));
+		EngineLoop.PersistentDataPath = folder;
+		PlatformSelector.Platform = new DebugPlatform();
+		try
+		{
+			new GameObject("GameHandler").AddComponent<GameHandler>();
+			Player player = RunPlayer();
+			ItemInstance common = DatabaseItem("Test_Common", Rarity.Common);
+			ItemInstance legendary = DatabaseItem("Test_Legendary", Rarity.Legendary);
+			ItemInstance locked = DatabaseItem("Test_Locked", Rarity.Legendary);
+			ItemInstance excluded = DatabaseItem("Test_Excluded", Rarity.Common);
+			GameObject database = new GameObject("ItemDatabase");
+			database.SetActive(false);
+			ItemDatabase.instance = database.AddComponent<ItemDatabase>();
+			ItemDatabase.instance.items = new List<ItemInstance> { common, legendary, locked, excluded };
+			ItemDatabase.instance.defaultUnlockedItemsSet = new HashSet<string> { "Test_Common", "Test_Legendary", "Test_Excluded" };
+			ItemDatabase.instance.equalProbabilityPoint = 1f;
+			System.Random random = new System.Random(11);
+			List<ItemInstance> exclude = new List<ItemInstance> { excluded };
+
+			for (int i = 0; i < 20; i++)
+			{
+				Assert.Same(common, ItemDatabase.GetRandomItem(player, random, GetRandomItemFlags.Major, TagInteraction.None, null, exclude));
+			}
+			player.stats.itemRarity.baseValue = 100f;
+			int legendaries = 0;
+			for (int i = 0; i < 20; i++)
+			{
+				ItemInstance drawn = ItemDatabase.GetRandomItem(player, random, GetRandomItemFlags.Major, TagInteraction.None, null, exclude);
+				Assert.True(drawn == common || drawn == legendary);
+				legendaries += (drawn == legendary) ? 1 : 0;
+			}
+			Assert.True(legendaries >= 18, $"{legendaries} of 20 legendary");
+		}
+		finally
+		{
+			PlatformSelector.Platform = null;
+			EngineLoop.Reset();
+			if (System.IO.Directory.Exists(folder))
+			{
+				System.IO.Directory.Delete(folder, recursive: true);
+			}
+		}
+	}
 }
