@@ -249,4 +249,30 @@ public class GameplayTests : System.IDisposable
 			}
 		}
 	}
+
+	/// <summary>
+	/// A skin goes from locked to unlocked to bought, and a later unlock never takes a bought skin
+	/// back; others stay locked. Abilities unlock through their facts.
+	/// </summary>
+	[Fact]
+	public void SkinsAndAbilitiesUnlockAndSkinsAreBought()
+	{
+		foreach (SkinManager.Skin skin in new[] { SkinManager.Skin.Weeboh, SkinManager.Skin.Clown })
+		{
+			FactSystem.SetFact(new Fact("skin_status_" + skin), 0f);
+		}
+		FactSystem.SetFact(MetaProgression.GrappleUnlocked, 0f);
+
+		SkinManager.UnlockSkin(SkinManager.Skin.Weeboh);
+		Assert.Equal(SkinManager.SkinStatus.Unlocked, SkinManager.GetSkinStatus(SkinManager.Skin.Weeboh));
+		Assert.Equal(SkinManager.SkinStatus.Locked, SkinManager.GetSkinStatus(SkinManager.Skin.Clown));
+
+		SkinManager.PurchaseSkin(SkinManager.Skin.Weeboh);
+		SkinManager.UnlockSkin(SkinManager.Skin.Weeboh);
+		Assert.Equal(SkinManager.SkinStatus.Purchased, SkinManager.GetSkinStatus(SkinManager.Skin.Weeboh));
+
+		Assert.False(MetaProgression.IsUnlocked(AbilityKind.Grapple));
+		MetaProgression.Unlock(AbilityKind.Grapple);
+		Assert.True(MetaProgression.IsUnlocked(AbilityKind.Grapple));
+	}
 }
